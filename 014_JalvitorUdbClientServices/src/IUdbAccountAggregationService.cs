@@ -76,6 +76,16 @@ namespace Jalvitor.Udb.Client.Services
         Task<HttpResponseMessage> DeleteAggregatedAccount(int aggregatedAccountId, int externalAccountId, CancellationToken cancellationToken);
 
         /// <summary>
+        /// An external invest account's details, and its removal, at the account's own aggregation
+        /// service (the address the account carries): accounts/{id} read, and deleted by number.
+        /// </summary>
+        async Task<Jalvitor.Udb.Models.Accounts.UdbAccountDetails> GetServicesUriByAccountIdAsync(System.Uri servicesUri, string accountId)
+            => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Models.Accounts.UdbAccountDetails>(await ServicesClient.GetStringAsync(new System.Uri(servicesUri, "accounts/" + accountId)));
+        Task<HttpResponseMessage> DeleteExternalServicesUriAsync(System.Uri servicesUri, Jalvitor.Udb.Models.Accounts.UdbAccountDetails accountDetails)
+            => ServicesClient.DeleteAsync(new System.Uri(servicesUri, "accounts/" + accountDetails.AccountNumber));
+        private static readonly HttpClient ServicesClient = new HttpClient();
+
+        /// <summary>
         /// Reuses the request type from Authenticate for changing stored credentials.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -14,6 +14,9 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Commands;
+using Jalvitor.Udb.Mobile.ViewModels.SelfDirectedTrading;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

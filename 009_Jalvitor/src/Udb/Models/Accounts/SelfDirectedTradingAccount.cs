@@ -17,6 +17,14 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool Master { get; set; }
         /// <summary>The name a loan of the external borrow accounts sheet is shown by, and whether it is closed.</summary>
         public string DisplayName { get; set; }
+
+        /// <summary>
+        /// An account held at another firm (an external invest account): the firm's name and the
+        /// address of the aggregation service that links it.
+        /// </summary>
+        public bool IsExternalInvestAccount { get; set; }
+        public string CustodialFirmName { get; set; }
+        public string DirectAggregationServicesUri { get; set; }
         public bool IsClosed { get; set; }
         public bool IsIRAAccount { get; set; }
         /// <summary>

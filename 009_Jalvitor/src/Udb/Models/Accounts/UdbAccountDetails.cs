@@ -25,6 +25,21 @@ namespace Jalvitor.Udb.Models.Accounts
         public decimal? PurchaseAPR { get; set; }
         public AvailableBalanceDetails AvailableBalance { get; set; } = new AvailableBalanceDetails();
         public sealed class AvailableBalanceDetails { public decimal AvailableAmount { get; set; } }
+
+        /// <summary>
+        /// An external (aggregated) invest account's details: its name, product and institution,
+        /// its accounts linked at that institution, the state of its link and when it was last
+        /// tried, and the account itself.
+        /// </summary>
+        public string DisplayName { get; set; }
+        public string ProducType { get; set; }
+        public AggregationInstitutionDetails AggregationInstitution { get; set; }
+        public sealed class AggregationInstitutionDetails { public string InstitutionName { get; set; } }
+        public System.Collections.Generic.List<InvestmentAccount> LinkedInvestmentAccounts { get; set; } = new System.Collections.Generic.List<InvestmentAccount>();
+        public AggregationStatusDetails AggregationStatus { get; set; } = new AggregationStatusDetails();
+        public sealed class AggregationStatusDetails { public Jalvitor.Udb.Models.AccountAggregation.Enums.AggregationStatusEnum AggregationStatusEnum { get; set; } }
+        public System.DateTime LastAttemptDate { get; set; }
+        public object VerticalAccount { get; set; }
         public string RelationshipType { get; set; }
         public System.Collections.Generic.List<Jalvitor.Udb.Models.DebitCards.AccountDebitCard> AccountDebitCards { get; set; }
 

@@ -143,6 +143,28 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		/// </summary>
 		public MilestoneType? MilestoneType { get => milestoneType; set => milestoneType = value; }
 		public Guid MilestoneId { get => milestoneId; set => milestoneId = value; }
+
+		/// <summary>The balance the account shows, as an external account's total sums it.</summary>
+		public decimal AvailableBalance() => balanceToDisplay;
+
+		/// <summary>
+		/// The clearing account read as the trading account the invest screens show: its number,
+		/// name, kind, balance, day change, state and margin.
+		/// </summary>
+		public static implicit operator Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount(InvestmentAccount account) => account == null ? null : new Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount
+		{
+			AccountNumber = account.accountNumber,
+			AccountName = account.accountName,
+			AccountType = account.accountType,
+			BalanceToDisplay = account.balanceToDisplay,
+			VerticalAccountType = account.verticalAccountType,
+			DayChange = account.dayChange,
+			DayChangePercent = account.dayChangePercent,
+			WithoutFunds = account.withoutFunds,
+			RemainingDaysForFund = account.remainingDaysForFund,
+			EnableMargin = account.enableMargin,
+			IsClosed = account.isClosed,
+		};
 		public string TimeHorizon { get => timeHorizon; set => timeHorizon = value; }
 		public string FundingSource { get => fundingSource; set => fundingSource = value; }
 		public string DividendDripOptions { set => dividendDripOptions = value; }

@@ -6,5 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
     public static class PageNames
     {
         public const string MyExternalAccountsPage = nameof(MyExternalAccountsPage);
+        public const string ExternalInvestmentsAccountsPage = nameof(ExternalInvestmentsAccountsPage);
+
+        /// <summary>The dialog page a screen's question is shown on.</summary>
+        public const string DialogModal = nameof(DialogModal);
     }
 }

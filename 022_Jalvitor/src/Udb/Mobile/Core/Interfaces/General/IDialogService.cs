@@ -141,6 +141,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
+
+		/// <summary>
+		/// A question on the dialog page given (the current page when none): its title, text and
+		/// one or two buttons; answers the text of the button chosen.
+		/// </summary>
+		Task<string> DisplayDialogAsync(object dialogPage, DialogModalData data)
+			=> DisplayAlert(data.Title, data.Description, data.Button1, data.DialogModalCTACount == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DialogModalCTACount.Two ? data.Button2 : null);
 		/// <summary>Asks the question: true when the yes button is tapped.</summary>
 		async Task<bool> ShowAlertAsync(string question, string yes, string no) => await DisplayAlert(null, question, yes, no) == yes;
 		Task<bool> Confirmation(string question, string yes, string no) => ShowAlertAsync(question, yes, no);

@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void CompleteLoadingEvent() => IsLoading = false;
         /// <summary>Opens the loading popup when it is closed, closes it when it is open.</summary>
         void ToggleLoading() => IsLoading = !IsLoading;
+        void OnLoading(bool isLoading) => IsLoading = isLoading;
         void ShowLoadingSpinner() => _ = Show();
         void LoadingOn() => _ = Show();
         void LoadingOff() => _ = Hide();

@@ -131,6 +131,38 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task Push(System.Func<PageLocator, string> page) => PushAsync(page(new PageLocator()));
         Task PopAsync(bool animated = true);
+
+        /// <summary>The page registered under the name (null when none is).</summary>
+        Xamarin.Forms.Page Get(string pageName)
+        {
+            try
+            {
+                return Xamarin.Forms.Routing.GetOrCreateContent(pageName) as Xamarin.Forms.Page;
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Goes back to the page of the name: the pages above it are popped (one page when the
+        /// stack holds none of that name).
+        /// </summary>
+        async Task BackToAsync(string pageName, bool animated)
+        {
+            var navigation = Xamarin.Forms.Shell.Current?.Navigation ?? Xamarin.Forms.Application.Current.MainPage.Navigation;
+            var stack = System.Linq.Enumerable.ToList(navigation.NavigationStack);
+            var index = stack.FindLastIndex(page => page?.GetType().Name == pageName);
+            if (index < 0 || index == stack.Count - 1)
+            {
+                await PopAsync(animated);
+                return;
+            }
+            for (var i = stack.Count - 2; i > index; i--)
+                navigation.RemovePage(stack[i]);
+            await PopAsync(animated);
+        }
         Task PopModalAsync(bool animated = true);
 
         /// <summary>

@@ -60,6 +60,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task<Xamarin.Forms.Style> StyleResourcesFind(string key)
             => System.Threading.Tasks.Task.FromResult(Xamarin.Forms.Application.Current?.Resources.TryGetValue(key, out var style) == true ? style as Xamarin.Forms.Style : null);
         string GetString(string key);
+        string GetStringNoTokens(string key) => GetString(key);
+
+        /// <summary>The texts the screens read by name (the text store's entries).</summary>
+        ResourceTexts Resources => new ResourceTexts();
         string GetResourceText(string key);
         T GetResourceValue<T>(string key);
         string GetResourceValue(string key);
