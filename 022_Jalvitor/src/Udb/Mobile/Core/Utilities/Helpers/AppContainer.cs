@@ -562,6 +562,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.LinkedCardsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ActivationDebitCardViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.DeliveryAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestReplacementCardViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingMailACheckViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingWireTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel>();
@@ -572,6 +574,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddFundsSheetViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IIconHelper, IconHelper>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel>();
         }
 
         /// <summary>
