@@ -10,7 +10,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 namespace Jalvitor.Udb.Mobile.Pages.Intercepts
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class FundingInterceptPage : ModalBasePage
+    public partial class FundingInterceptPage : ModalBasePage, IQueryAttributable
     {
         /// <summary>
         /// Modal intercept page; its layout and bindings live in the XAML, so this constructor only
@@ -20,5 +20,12 @@ namespace Jalvitor.Udb.Mobile.Pages.Intercepts
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The funding button's route hands the account in the query: the page is bound to its view
+        /// model with it.
+        /// </summary>
+        public void ApplyQueryAttributes(System.Collections.Generic.IDictionary<string, string> query) =>
+            ((Services.General.NavigationService)DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>()).BindViewModel(this, query);
     }
 }

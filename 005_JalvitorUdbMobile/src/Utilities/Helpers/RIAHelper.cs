@@ -37,5 +37,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             var json = GetRiaClient() && !string.IsNullOrEmpty(key) ? _preferencesService.Get(key, (string)null) : null;
             return System.Threading.Tasks.Task.FromResult(string.IsNullOrEmpty(json) ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<Core.Models.Observable.AlertBannerListItem>>(json));
         }
+    
+        public string OriginRIAPage { get; set; }
+        public string TradingAccountMask { get; set; }
     }
 }

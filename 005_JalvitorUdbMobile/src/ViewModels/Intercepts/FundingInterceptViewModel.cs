@@ -13,6 +13,7 @@ using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Interceptor;
 using Xamarin.Forms;
+using Account = Jalvitor.Udb.Models.Accounts.Account;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 {
@@ -20,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
     /// Modal prompt to fund a newly opened account, with a path to set up funding and a path to be
     /// reminded later.
     /// </summary>
-    public sealed class FundingInterceptViewModel : BaseViewModel
+    public sealed partial class FundingInterceptViewModel : BaseViewModel
     {
         private readonly IInvestApiHandler _investApiHandler;
         private readonly ICommandManager _commandManager;
@@ -89,7 +90,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         }
 
         public ICommand SetUpNowCommand { get; private set; }
-        public ICommand CloseCommand { private get; set; }
+        public ICommand CloseCommand { get; set; }
         public ICommand RemaindMeLatterCommand { get; set; }
 
         #endregion
@@ -131,7 +132,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                                 var bankAccountsResponse = await _accountApiHandler.GetBankAccountsAsync();
                             // Find returns null when the account is not in the fetched list, and
                             // that null is passed on to the details page.
-                            var bankAccount = bankAccountsResponse.Accounts.Find(b => b.AccountId == _fundingAccount.AccountId);
+                            var bankAccount = bankAccountsResponse.Accounts.Find(b => b.AccountId.ToString() == _fundingAccount.AccountId);
 
                             // Not awaited, so the storage flag below may be set while navigation
                             // is still running.

@@ -52,5 +52,9 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore]
         public List<SelfDirectedTradingAccount> SelfDirected => new List<SelfDirectedTradingAccount>(TradingAccounts);
         public IEnumerable<SelfDirectedTradingAccount> Invest360Accounts { get; set; }
+    
+        /// <summary>The managed portfolios and the self-directed trading accounts, as portfolio accounts.</summary>
+        public IEnumerable<IPortfolioAccount> InvestPortfolioAccounts => ManagedPortfolioAccounts;
+        public IEnumerable<IPortfolioAccount> InvestSelfDirectedAccounts => TradingAccounts;
     }
 }

@@ -761,5 +761,9 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore] public bool IsWalletAccount => false;
         [Newtonsoft.Json.JsonIgnore] public decimal? CashBalanceAmount => TradingAccountOptions != null && TradingAccountOptions.TryGetValue("LongBuyingPower", out var cash) && decimal.TryParse(cash, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var amount) ? amount : null;
         [Newtonsoft.Json.JsonIgnore] public TradingDetailsAccount Account => new TradingDetailsAccount { AccountId = AccountId, Name = Name, AccountType = AccountType };
+    
+        /// <summary>The account's id, as text.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public string SelfDirectedAccountId { get => Id.ToString(); set => Id = int.TryParse(value, out var id) ? id : 0; }
     }
 }

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.Accounts
     /// Base for accounts shown in a single list, whether held here or linked from another
     /// institution.
     /// </summary>
-    public abstract class VerticalAccount
+    public abstract class VerticalAccount : IPortfolioAccount
     {
         /// <summary>The account's number as the settings key its cached details by, when it was last active
         /// (its last update), and its link number at the aggregator (none for an account held here).</summary>
@@ -96,5 +96,9 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsOpenedInSBank => ActiveAccess;
         public string AccountTypeToDisplayString() => AccountType ?? ProductCode;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public VerticalAccount BalanceInformation => this;
+    
+        string IPortfolioAccount.AccountId => Id.ToString();
+        string IPortfolioAccount.SignatureName => Name;
+        string IPortfolioAccount.AccountNumberMask => AccountNumber;
     }
 }

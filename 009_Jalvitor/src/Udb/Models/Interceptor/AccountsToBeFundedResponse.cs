@@ -6,11 +6,13 @@ namespace Jalvitor.Udb.Models.Interceptor
     [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
     public class AccountsToBeFundedResponse
     {
-        public string AccountId { set; private get; }
+        public string AccountId { set; get; }
         public string AccountNumber { set; get; }
         public string Name { set; private get; }
         public string NickName { set; private get; }
-        public string AccountType { set; private get; }
+        public string AccountType { set; get; }
+        /// <summary>Whether the account is held in a zero-cost trust relationship (funded through bill pay).</summary>
+        public bool IsZeroCostTrustRelationship { get; set; }
         public string ProductType { set; private get; }
         public int DaysRemainigToClose { set; private get; }
         public string LabelToDisplay { set; private get; }

@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>The user's name as the plan's caches key it (the sign-in's user id).</summary>
         public string UserName => UserId;
         public bool IsAuthenticated { get; set; }
+        /// <summary>The user's role (an entity officer funds investment accounts through trades).</summary>
+        public string Role { get; set; }
         public LastLoginPersonalInformation PersonalInformation { get; set; } = new LastLoginPersonalInformation();
         public List<LastLoginAccountAssociation> AccountsAssociation { get; set; } = new List<LastLoginAccountAssociation>();
         /// <summary>The user's primary contact (the e-mail the payment alerts go to).</summary>

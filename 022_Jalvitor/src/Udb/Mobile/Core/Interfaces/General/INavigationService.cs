@@ -93,6 +93,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateToAsync<TViewModel>(object parameter, object data, System.Type backToPage) => NavigateToAsync<TViewModel>(parameter);
 
+        /// <summary>Opens the view model's page with the values given (handed on together).</summary>
+        Task NavigateToAsync<TViewModel>(object parameter, object data) => NavigateToAsync<TViewModel>(new[] { parameter, data });
+        Task NavigateToAsync<TViewModel>(object parameter, object data, object account, object tiles) => NavigateToAsync<TViewModel>(new[] { parameter, data, account, tiles });
+
+        /// <summary>Opens the page of the name with the values given (one value as it is, several together).</summary>
+        Task NavigateToAsync(string pageName, bool animated = true, params object[] args) => NavigateAsync(pageName, args.Length == 1 ? args[0] : args);
+
         /// <summary>
         /// Pushes the page mapped to the view model's type, bound to that view model.
         /// </summary>
@@ -976,5 +983,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             var toast = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault(p => p is Jalvitor.Udb.Mobile.UIControls.Controls.Toast.JalvitorToast);
             return toast == null ? Task.CompletedTask : Rg.Plugins.Popup.Services.PopupNavigation.Instance.RemovePageAsync(toast, animated);
         }
-}
+
+        /// <summary>The binding context of the page on show.</summary>
+        Task<object> GetCurrentPageContextAsync() => Task.FromResult(this.GetCurrentPage()?.BindingContext);
+
+        /// <summary>The page before the one on show (its type's name and binding context); null when there is none.</summary>
+        Task<(string PageName, object Context)?> GetPreviousBankingPage()
+        {
+            var stack = Xamarin.Forms.Shell.Current?.Navigation.NavigationStack;
+            var previous = stack != null && stack.Count > 1 ? stack[stack.Count - 2] : null;
+            return Task.FromResult(previous == null ? null : ((string PageName, object Context)?)(previous.GetType().Name, previous.BindingContext));
+        }
+    }
 }

@@ -28,5 +28,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>The advisor firm's brand bar, as the organization helper builds it.</summary>
         System.Threading.Tasks.Task<Models.RIABrandBarModel> GetRIABrandBarModelAsync(Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization organization)
             => Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.IRIAOrganizationHelper>().GetRIABrandBarModelAsync(organization);
+    
+        /// <summary>The page the trade flow was started from, and the mask of the trading account it trades.</summary>
+        string OriginRIAPage { get; set; }
+        string TradingAccountMask { get; set; }
+
+        /// <summary>The user's accounts, as the uber tiles show them (their invest accounts among them).</summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.Accounts.AllAccountResponse> GetRIAUberTilesAsync()
+            => Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.Api.IAccountApiHandler>().RequestAllAccounts(new Jalvitor.Udb.Models.Accounts.AllAccountRequest(), null);
     }
 }

@@ -115,5 +115,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Runs the action on the invest activity row the command is given.
         /// </summary>
         System.Windows.Input.ICommand OnInvestmentActivityItemCommand(Func<Models.Observable.InvestActivityItem, Task> execute) => CreateCommand(execute);
+    
+        /// <summary>
+        /// Reminds the user later to fund the account: the time the funding prompt may show again
+        /// (now and the minutes given) is kept under the account's key.
+        /// </summary>
+        void AddBankAccountFundingRequirementRemainder(string accountId, string minutes) => AddFundingRequirementRemainder("BankAccountFundingRemainder", accountId, minutes);
+        void AddPortfolioAccountFundingRequirementRemainder(string accountId, string minutes) => AddFundingRequirementRemainder("PortfolioAccountFundingRemainder", accountId, minutes);
+        void AddUnmanagedTradingAccountFundingRequirementRemainder(string accountId, string minutes) => AddFundingRequirementRemainder("UnmanagedTradingAccountFundingRemainder", accountId, minutes);
+        private static void AddFundingRequirementRemainder(string key, string accountId, string minutes)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageKeyHandler>().SetKeyValue(DateTime.Now.AddMinutes(double.Parse(minutes, System.Globalization.CultureInfo.InvariantCulture)), key + accountId);
     }
 }

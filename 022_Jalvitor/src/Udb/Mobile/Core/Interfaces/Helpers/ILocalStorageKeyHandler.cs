@@ -54,6 +54,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void SetKeyValue<T>(T value, string key)
             => _ = Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().SetAsync(GetKey(key), value);
 
+        /// <summary>Keeps the flag in the app's cache under the user's key of the name.</summary>
+        void SetValue(string key, bool value) => SetKeyValue(value, key);
+
         /// <summary>Keeps the value in the app's cache under the key for the time given.</summary>
         System.Threading.Tasks.Task PutLocalStorageValueAsync<T>(string key, System.TimeSpan expiration, T value)
             => Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().SetAsync(key, value, expiration);
@@ -145,5 +148,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         public StorageKeyGenerator(System.Func<string> generate) => _generate = generate;
 
         public string GenerateKey() => _generate();
+
     }
 }

@@ -204,5 +204,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         General.ITextLocalization GetLocalization(Utilities.Enumerations.ApplicationLocalization area) => TextLocalization;
         IResourceManager GetTextLocalizationConfigurator(string key) => this;
         General.ITextLocalization GetLocalisation(string key) => TextLocalization;
-}
+
+        /// <summary>An account number as shown masked: its last four digits after an asterisk.</summary>
+        string ParseAccountNumber(string accountNumber)
+            => string.IsNullOrEmpty(accountNumber) ? string.Empty : "*" + (accountNumber.Length > 4 ? accountNumber.Substring(accountNumber.Length - 4) : accountNumber);
+    }
 }

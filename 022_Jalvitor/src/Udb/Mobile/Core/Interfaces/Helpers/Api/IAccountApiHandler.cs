@@ -173,5 +173,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
                 AccountStatus = Jalvitor.Udb.Client.Models.Account.EnumAccountStatus.RDConinuousEnrolled
             };
         }
+    
+        /// <summary>The user's bank accounts, with no cancellation and no error notification.</summary>
+        Task<BankAccountsResponse> GetBankAccountsAsync() => GetBankAccountsAsync(CancellationToken.None, null);
     }
 }

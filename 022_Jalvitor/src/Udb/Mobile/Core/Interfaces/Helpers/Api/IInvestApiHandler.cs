@@ -89,5 +89,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task GetClosedInvestmentAccountsAsync();
         InvestAccountResponse ClosedInvestmentAccounts { get; }
+    
+        /// <summary>The user's bank accounts (the accounts a trade or transfer is funded from).</summary>
+        Task<Jalvitor.Udb.Models.Accounts.BankAccountsResponse> GetBankAccountsAsync()
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IAccountApiHandler>().GetBankAccountsAsync();
     }
 }
