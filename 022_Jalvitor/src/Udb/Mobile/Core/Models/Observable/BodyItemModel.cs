@@ -16,6 +16,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Text { get => _text; set => _text = value; }
         /// <summary>The card's body line: the item's text.</summary>
         public string Body { get => _text; set => _text = value; }
+        /// <summary>The row's text as a cell names it (its spoken "title value").</summary>
+        public string Title { get => _text; set => _text = value; }
         public string AutomationId { get => _automationId; set => _automationId = value; }
         public string Key { get; set; }
         /// <summary>The row's value beside its text.</summary>

@@ -6,6 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// Small is 0 and is the default for an unset field.
 		/// </summary>
 		Small,
-		Large
+		Large,
+		/// <summary>The size between (a list cell's plain left icon).</summary>
+		Normal
 	}
 }
