@@ -151,6 +151,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel, Pages.Invest.ManagedPortfolios.MPTransactionsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ExternalInvestAccountSettingsViewModel, Pages.Invest.ExternalInvestAccountsSettingsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
             RegisterViewModelMapping<ReviewP2PTransferViewModel, ReviewP2PTransferPage>();
             RegisterViewModelMapping<SetupP2PViewModel, SetupP2PPage>();
@@ -360,6 +362,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.LinkedCardsViewModel, Pages.DebitCards.LinkedCardsPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ActivationDebitCardViewModel, Pages.DebitCards.ActivationDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.DeliveryAddressViewModel, Pages.DebitCards.DeliveryAddressPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.RequestReplacementCardViewModel, Pages.DebitCards.RequestReplacementCardPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingMailACheckViewModel, Pages.Intercepts.Funding.FundingMailACheckPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel, Pages.Sheets.SelectAccountSheet>();

@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The screens' commands: awaited work, or an action on the command parameter (typed or not).
         /// </summary>
         System.Windows.Input.ICommand CreateCommand(Func<Task> execute);
+        /// <summary>The commands' can-execute changed; the commands the manager makes have no condition to read again.</summary>
+        void RaiseCanExecuteChanged() { }
 
         /// <summary>A tappable cell's command, made enabled.</summary>
         System.Windows.Input.ICommand CreateForTappableCell(Func<bool, System.Windows.Input.ICommand> create) => create(true);
@@ -46,6 +48,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>
         /// A command over awaited work; it runs once at a time unless multiple executions are allowed.
         /// </summary>
+        /// <summary>A command over the work, made under the name the view model gives it.</summary>
+        System.Windows.Input.ICommand InitializeCommand(string name, Action<object> execute) => new Xamarin.Forms.Command(execute);
+
         System.Windows.Input.ICommand InitializeCommand(Func<Task> execute, bool allowsMultipleExecutions = false)
             => new Xamarin.CommunityToolkit.ObjectModel.AsyncCommand(execute, allowsMultipleExecutions: allowsMultipleExecutions);
 

@@ -4,12 +4,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILocalStorageKeyHandler
     {
+        /// <summary>The language the app shows (its culture's name).</summary>
+        string GetSelectedLanguageAppKey() => System.Globalization.CultureInfo.CurrentUICulture.Name;
+
         /// <summary>A key kept per id (the key's name and the id), and whether the customer is signed in.</summary>
         string GenerateCustomKeyWithId(string baseKey, string id) => GetKey(baseKey + id);
         /// <summary>The key a user's debit cards are cached under.</summary>
         string DebitCardsResponseDataModel(string userToken) => GetKey(nameof(DebitCardsResponseDataModel) + userToken);
         /// <summary>The key the signed-in user's e-mail is kept under.</summary>
         StorageKeyGenerator EmailHandler => new StorageKeyGenerator(() => GetKey("Email"));
+        /// <summary>The names the replacement request's commands are made under (terms, comments, clear, submit).</summary>
+        string ViewTermsCommand => nameof(ViewTermsCommand);
+        string CommentCommand => nameof(CommentCommand);
+        string RightIconCommand => nameof(RightIconCommand);
+        string SubmitCommand => nameof(SubmitCommand);
         bool IsAuthenticated() => !string.IsNullOrEmpty(Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken);
 
         /// <summary>
