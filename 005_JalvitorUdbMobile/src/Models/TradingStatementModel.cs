@@ -44,6 +44,18 @@ namespace Jalvitor.Udb.Mobile.Models
             DownloadUrl = statement.DownloadUrl;
         }
 
+        /// <summary>A statement of the documents service: its name, day and document.</summary>
+        public TradingStatementModel(DocumentV2 document)
+        {
+            _document = document;
+            _title = document.DisplayName;
+            Date = document.Date;
+            _fileDate = document.Date.ToString("MM/dd/yyyy");
+        }
+
+        public System.DateTime Date { get; set; }
+        public DocumentV2 DocumentInfo => _document;
+
         public TradingStatementModel()
         {
         }

@@ -151,6 +151,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel, Pages.Invest.ManagedPortfolios.MPTransactionsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.StatementsAndDocumentsViewModel, Pages.Invest.ManagedPortfolios.StatementsAndDocumentsPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestAccountSettingsViewModel, Pages.Invest.ExternalInvestAccountsSettingsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();

@@ -16,6 +16,7 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Elrilia.Models.Documents.V2;
+using JalvitorException = Jalvitor.Udb.Mobile.UDBHttpException;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

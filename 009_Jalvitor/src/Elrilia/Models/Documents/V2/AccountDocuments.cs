@@ -60,6 +60,11 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
         public DateTime? EntryDate => DocDate;
         public string PeriodName => DocDate?.ToString("yyyy-MM");
 
+        /// <summary>The document's key, day and category (a notice is correspondence) as the statements list reads them.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string ID => DocId;
+        [Newtonsoft.Json.JsonIgnore] public DateTime Date => DocDate ?? default;
+        [Newtonsoft.Json.JsonIgnore] public Jalvitor.Udb.Models.Documents.V2.DocumentCategory Category => DocumentSubType == Jalvitor.Udb.Models.Documents.DocumentSubType.Notice ? Jalvitor.Udb.Models.Documents.V2.DocumentCategory.Correspondence : Jalvitor.Udb.Models.Documents.V2.DocumentCategory.None;
+
         /// <summary>The archive's dates and flags of a document: when it was archived, dated, e-mailed and read, downloaded; new, updated, picked; its account's kind.</summary>
         public DateTime? ArchiveDate { get; set; }
         public DateTime? DataDate { get; set; }

@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	    public int? TotalDocumentsCount { get; set; }
 	    /// <summary>The statements screen's answer: each account's documents.</summary>
 	    public List<AccountDocuments> AccountResponses { get; set; }
+	    /// <summary>The answer read with its documents (the managed portfolio's statements read them here).</summary>
+	    [Newtonsoft.Json.JsonIgnore] public DocumentResponse AdditionalInformation => this;
 
 		#region Field Members
 

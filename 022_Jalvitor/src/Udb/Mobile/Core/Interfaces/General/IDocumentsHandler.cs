@@ -37,6 +37,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             }
         }
 
+
+        /// <summary>
+        /// A documents request built step by step (a new one, its accounts, the kinds asked for)
+        /// and then run: the documents of those accounts and kinds, false when none could be read.
+        /// </summary>
+        void SetDocumentRequest();
+        void AddAccountNumbers(string[] accountNumbers);
+        void AddStatementCategory();
+        void AddTaxCategory();
+        void AddEnvelopeDocumentType();
+        bool TryGetV2DocumentResponse(out Jalvitor.Udb.Models.Documents.V2.DocumentResponse documentResponse);
         System.Threading.Tasks.Task OpenDocumentAsync(Models.StatementsDocuments.StatementsDocumentsModel document);
 
         /// <summary>Shares the statement or document as a file.</summary>

@@ -39,6 +39,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void ShowToast(string message) => Utilities.Helpers.AppContainer.Instance.Resolve<IToastService>().ShowToast(message);
         /// <summary>The failure shown (and recorded).</summary>
         Task ShowErrorAsync(Exception exception) => ShowAsync(exception, exception?.Message, true);
+        Task HandleAPIError(Exception exception) => ShowErrorAsync(exception);
         Task DisplayAlertAsync(Exception exception) => ShowErrorAsync(exception);
         /// <summary>A failure recorded under the name of the place it was caught.</summary>
         void CreateNewErrorExceptionSll(Exception exception, string name, bool isApiError = false) => TrackError(exception, isApiError, name);

@@ -31,6 +31,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The element a details screen asks the screen reader to focus as it opens (none asked).</summary>
         System.WeakReference RequestFocusIfRequired => null;
         void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsSupport;
+
+        /// <summary>
+        /// The portfolio the details screen shows (its kind and its account), and the screen's
+        /// empty view shown when it has nothing to list.
+        /// </summary>
+        Jalvitor.Udb.Mobile.Core.Utilities.Constants.NavigationTypeEnum PortfolioType { get; set; }
+        Jalvitor.Udb.Mobile.Core.Models.Observable.AccountInformation AccountInformation { get; set; }
+        void ShowNullView();
         void LoadData<T, Q>(T controlPlugin) where T : IControlPlugin<Q>;
         void SetPlaceholderStatus<PluginType>(bool isLoading, object _dataModelParam);
 

@@ -43,6 +43,34 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             _handleDocuments = handleDocuments;
         }
 
+        // The documents request being built (SetDocumentRequest, the Add steps), run by TryGetV2DocumentResponse.
+        private Jalvitor.Udb.Models.Documents.V2.DocumentRequest _documentRequest = new Jalvitor.Udb.Models.Documents.V2.DocumentRequest();
+
+        public void SetDocumentRequest()
+            => _documentRequest = new Jalvitor.Udb.Models.Documents.V2.DocumentRequest { AccountNumbers = new System.Collections.Generic.List<string>(), DisplaySubTypes = new System.Collections.Generic.List<string>() };
+
+        public void AddAccountNumbers(string[] accountNumbers) => (_documentRequest.AccountNumbers ??= new System.Collections.Generic.List<string>()).AddRange(accountNumbers);
+
+        public void AddStatementCategory() => AddDocumentSubTypes(Jalvitor.Udb.Models.Documents.DocumentSubType.Statement, Jalvitor.Udb.Models.Documents.DocumentSubType.Statements);
+
+        public void AddTaxCategory() => AddDocumentSubTypes(Jalvitor.Udb.Models.Documents.DocumentSubType.TaxDocuments);
+
+        // What comes in the statement's envelope: the trade confirmations and notices.
+        public void AddEnvelopeDocumentType() => AddDocumentSubTypes(Jalvitor.Udb.Models.Documents.DocumentSubType.TradeConfirmation, Jalvitor.Udb.Models.Documents.DocumentSubType.Notice);
+
+        private void AddDocumentSubTypes(params Jalvitor.Udb.Models.Documents.DocumentSubType[] subTypes)
+            => (_documentRequest.DisplaySubTypes ??= new System.Collections.Generic.List<string>()).AddRange(subTypes.Select(subType => subType.ToString()));
+
+        public bool TryGetV2DocumentResponse(out Jalvitor.Udb.Models.Documents.V2.DocumentResponse documentResponse)
+        {
+            var request = _documentRequest;
+            documentResponse = Jalvitor.Extensions.AsyncExtension.RunSync(() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Interfaces.Helpers.Api.IDocumentsApiHelper>().GetDocuments(request, System.Threading.CancellationToken.None)());
+            if (documentResponse == null)
+                return false;
+            documentResponse.Documents ??= documentResponse.AccountResponses?.SelectMany(account => account.Documents ?? new System.Collections.Generic.List<Jalvitor.Elrilia.Models.Documents.V2.DocumentV2>()).ToList() ?? new System.Collections.Generic.List<Jalvitor.Elrilia.Models.Documents.V2.DocumentV2>();
+            return true;
+        }
+
         public Task OpenDocumentAsync(Models.StatementsDocuments.StatementsDocumentsModel document)
             => HandlePdfFile(Download(document), FileName(document), FileActionEnum.OpenFile, document.DocumentInfo?.Name);
 

@@ -21,6 +21,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
         private static IOrbisServiceApiHandler Orbis => Utilities.Helpers.AppContainer.Instance.Resolve<IOrbisServiceApiHandler>();
 
+        /// <summary>The content of one of the customer's documents, by its key.</summary>
+        async Task<System.IO.Stream> DocumentStreamV2(Jalvitor.Udb.Models.Documents.V2.DocumentDownloadRequest request)
+        {
+            var documents = Utilities.Helpers.AppContainer.Instance.Resolve<IDocumentsApiHelper>();
+            var response = await documents.GetDocuments(new Jalvitor.Udb.Models.Documents.V2.DocumentRequest(), CancellationToken.None)();
+            var document = (response?.AccountResponses ?? new List<Jalvitor.Elrilia.Models.Documents.V2.AccountDocuments>()).SelectMany(account => account.Documents).FirstOrDefault(d => d.Key == request.DocumentId);
+            return document == null ? null : new System.IO.MemoryStream(await documents.GetDocumentFunction(document, CancellationToken.None)());
+        }
+
         /// <summary>The quotes of the instruments the request names, as the brokerage gives them.</summary>
         async Task<IEnumerable<Equity>> GetEquityDetails(EquityRequest request)
         {
