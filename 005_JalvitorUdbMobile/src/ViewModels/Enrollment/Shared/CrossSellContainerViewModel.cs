@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
     /// holds the offer's page address, title and button state, records when the offer is displayed,
     /// clicked or dismissed, and builds member-status selector cards.
     /// </summary>
-    public sealed class CrossSellContainerViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class CrossSellContainerViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         private readonly IUdbProfileService _udbProfileService;
         private readonly ILocalStorageKeyHandler _localStorageKeyHandler;

@@ -183,6 +183,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PopSheetAsync();
         Task GoToBackAsync();
         Task GoBackAsync(IDictionary<string, string> queryParams = null);
+
+        /// <summary>Goes back one page without waiting for it.</summary>
+        void BackgroundPopPage() => _ = GoBackAsync();
         Task NavigateBackAsync();
         Task GoBack();
 

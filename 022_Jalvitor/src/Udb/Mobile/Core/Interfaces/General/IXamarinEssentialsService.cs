@@ -9,6 +9,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface IXamarinEssentialsService
     {
+        /// <summary>The customer's id and the session's, as the device's preferences keep them (null when none is kept).</summary>
+        Task<string> GetCustomerIdAsync() => Task.FromResult(Utilities.Helpers.AppContainer.Instance.Resolve<IPreferencesService>().Get("CustomerId", (string)null));
+        Task<string> GetSessionIdAsync() => Task.FromResult(Utilities.Helpers.AppContainer.Instance.Resolve<IPreferencesService>().Get("SessionId", (string)null));
+
         /// <summary>The app's version, as the cache's entries are kept under.</summary>
         string GetVersionData() => typeof(IXamarinEssentialsService).Assembly.GetName().Version?.ToString(3);
 

@@ -6,6 +6,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>The enrollment's texts: the area its keys are named in.</summary>
+        string EnrollmentResource => nameof(EnrollmentResource);
+
+        /// <summary>The app's layout manager.</summary>
+        ILayoutManager LayoutManager => Utilities.Helpers.AppContainer.Instance.Resolve<ILayoutManager>();
+
         /// <summary>
         /// Keeps the latest agreements a sign-up must read (in the cache, under this member's name) for the legal
         /// documents screen.

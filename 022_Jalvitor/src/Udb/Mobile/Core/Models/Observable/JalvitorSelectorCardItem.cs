@@ -54,6 +54,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string OptionLabel { get; set; }
         public int ActualCode { get; set; }
         public object AdditionalDataModel { get; set; }
+        /// <summary>An enrollment choice's card: its number, header, description, whether it is checked, and its tag's icon and colour.</summary>
+        public int ID { get; set; }
+        public string CardHeader { get; set; }
+        public string CardDescription { get; set; }
+        public bool Checked { get; set; }
+        public string TagIcon { get; set; }
+        public Color TagIconColor { get; set; }
         public int Tag_Value { get; set; }
         public bool Id { get; set; }
 

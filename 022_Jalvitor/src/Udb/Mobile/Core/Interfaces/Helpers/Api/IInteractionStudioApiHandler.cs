@@ -81,6 +81,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<bool> RecordClickStat(string experienceId, string userId);
         Task<bool> RecordDisplayedStat(string experienceId, string userId);
+        /// <summary>
+        /// Records a tile's stat (its kind: displayed, clicked or dismissed, as the interaction studio's <c>Stat</c>) for the customer on
+        /// the page's experience.
+        /// </summary>
+        Task AddStat(int statType, string customerId, string sessionId, string tileName, string experienceName, string contentName, object attributes)
+            => SendInteractionStat(customerId ?? sessionId, experienceName, (Stat)statType);
 
         /// <summary>
         /// Records an interaction event of the app with its attributes (as an impression of the
