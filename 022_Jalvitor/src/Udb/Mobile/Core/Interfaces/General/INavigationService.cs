@@ -183,6 +183,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PopSheetAsync();
         Task GoToBackAsync();
         Task GoBackAsync(IDictionary<string, string> queryParams = null);
+
+        /// <summary>Goes back one page without waiting for it.</summary>
+        void BackgroundPopPage() => _ = GoBackAsync();
         Task NavigateBackAsync();
         Task GoBack();
 
@@ -965,6 +968,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             return run == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.ModalAsync
                 ? NavigateToModalAsync(view.ToString(), query)
                 : NavigateAsync(view.ToString(), query.ToDictionary(pair => pair.Key, pair => (object)pair.Value));
+        }
+
+        /// <summary>
+        /// Closes the toast shown (the last JalvitorToast of the popups); its offset is where it stands
+        /// as it goes. With none shown it does nothing.
+        /// </summary>
+        Task CloseJalvitorToast(object parameter, bool animated, double translationY)
+        {
+            var toast = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault(p => p is Jalvitor.Udb.Mobile.UIControls.Controls.Toast.JalvitorToast);
+            return toast == null ? Task.CompletedTask : Rg.Plugins.Popup.Services.PopupNavigation.Instance.RemovePageAsync(toast, animated);
         }
 }
 }

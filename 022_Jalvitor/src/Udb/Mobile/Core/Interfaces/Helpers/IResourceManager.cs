@@ -6,6 +6,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>The enrollment's texts: the area its keys are named in.</summary>
+        string EnrollmentResource => nameof(EnrollmentResource);
+
+        /// <summary>The app's layout manager.</summary>
+        ILayoutManager LayoutManager => Utilities.Helpers.AppContainer.Instance.Resolve<ILayoutManager>();
+
+        /// <summary>
+        /// Keeps the latest agreements a sign-up must read (in the cache, under this member's name) for the legal
+        /// documents screen.
+        /// </summary>
+        System.Threading.Tasks.Task SetLatestAgreements(System.Collections.Generic.List<Jalvitor.Udb.Models.IXDEZO.AgreementData> agreements)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<General.ICacheService>().SetAsync(nameof(SetLatestAgreements), agreements);
+
         /// <summary>
         /// The app's text store, read by entry name (null while it holds none).
         /// </summary>
