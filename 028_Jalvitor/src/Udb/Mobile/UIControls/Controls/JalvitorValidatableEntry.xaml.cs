@@ -125,5 +125,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         #endregion
 
+    
+        /// <summary>The view before this one is done: this entry takes the focus.</summary>
+        public void OnInputFieldCompleted(object sender, System.EventArgs e) => Focus();
     }
 }
