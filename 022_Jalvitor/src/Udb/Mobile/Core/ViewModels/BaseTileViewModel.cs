@@ -49,6 +49,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public bool ShouldBeDisabled { get => _shouldBeDisabled; set { SetProperty<bool>(ref _shouldBeDisabled, value); } }
         public bool DisplayTile { get => _displayTile; set { SetProperty<bool>(ref _displayTile, value); } }
         public string DataModelCacheKey { set { _dataModelCacheKey = value; } }
+        /// <summary>The cache key set, as the tiles read it back.</summary>
+        protected string DataModelCacheKeyValue => _dataModelCacheKey;
         public System.Windows.Input.ICommand RefreshCommand { get => _refreshCommand; set { _refreshCommand = value; } }
         public TimeSpan? CachedModelLifeSpan { set { _cachedModelLifeSpan = value; } }
         public bool IsCacheDataModelExpired { set { _isCacheDataExpired = value; } }

@@ -16,7 +16,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// View model for one marketing billboard tile; TileCacheKey picks which billboard slot it
     /// fills and so its background and which headlines are shown.
     /// </summary>
-    public sealed class MarkettingBillboardTileViewModel : BaseTileViewModel<object>, ILayoutManagerSupport
+    public sealed partial class MarkettingBillboardTileViewModel : BaseTileViewModel<object>, ILayoutManagerSupport
     {
         private string _imageUrl;
         private object _titleModel;

@@ -27,5 +27,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>Opens the address in the in-app browser (OpenURL, launched in the app).</summary>
 		Task OpenUrlInAppBrowserAsync(string url) => OpenURL(url, BrowserLaunchMode.SystemPreferred);
+		/// <summary>Opens the address in the in-app browser (the browser view controller).</summary>
+		Task GoToBrowserVCAsync(string url) => OpenUrlInAppBrowserAsync(url);
 	}
 }

@@ -196,6 +196,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void OnManualErrorThrow(Exception exception) => _ = HandleError(exception);
         /// <summary>A failure shown with the screen's own message in place of the failure's.</summary>
         Task HandleError(Exception exception, string message) => ShowAsync(exception, message, true);
+        /// <summary>Records a failure the user is not told of (passive): tracked with its message, no alert.</summary>
+        void HandleError(Exception exception, string passiveErrorMessage, bool isPassive = true) => TrackError(exception, false, passiveErrorMessage);
 
         /// <summary>The same, with the screen's message when it gives one.</summary>
         Task HandleException(Exception ex, string message = null) => ShowAsync(ex, message, true);

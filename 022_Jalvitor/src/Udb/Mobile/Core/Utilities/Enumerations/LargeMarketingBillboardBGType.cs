@@ -13,7 +13,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Unknown,
 		Full,
 		Middle,
-		Below
+		Below,
+		/// <summary>A marketing billboard's backgrounds: none, gray, white, the image over the whole tile.</summary>
+		None,
+		GrayBackground,
+		WhiteBackground,
+		FullBleed
 
 	}
 }
