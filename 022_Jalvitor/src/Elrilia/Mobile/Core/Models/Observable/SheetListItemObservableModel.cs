@@ -279,6 +279,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         ICommand _onContentViewSelectedCommand;
         public ICommand OnContentViewSelectedCommand { get => _onContentViewSelectedCommand; set => SetProperty(ref _onContentViewSelectedCommand, value); }
 
+        // The icons of the attachment sheet's rows (a menu icon, a content icon).
+        Enumerations.MessageCenter.IconPackType _menuIconSource;
+        public Enumerations.MessageCenter.IconPackType MenuIconSource { get => _menuIconSource; set => SetProperty(ref _menuIconSource, value); }
+
+        Enumerations.MessageCenter.IconPackType _contentIconSource;
+        public Enumerations.MessageCenter.IconPackType ContentIconSource { get => _contentIconSource; set => SetProperty(ref _contentIconSource, value); }
+
         Enumerations.ElementViewType _viewType;
         public Enumerations.ElementViewType ViewType { get => _viewType; set => SetProperty(ref _viewType, value); }
 

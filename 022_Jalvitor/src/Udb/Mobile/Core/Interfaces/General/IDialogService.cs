@@ -245,7 +245,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Asks a yes-or-no question; true for yes.
 		/// </summary>
 		async Task<bool> YesNoDialogAsync(string title, string message, string yes, string no) => await DisplayAlert(title, message, yes, no) == yes;
-	
+
 		/// <summary>
 		/// An alert whose buttons are the calls to action given (their titles); the title of the one
 		/// tapped is answered (null when dismissed), after finish has run.
@@ -257,5 +257,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			finish?.Invoke();
 			return answer;
 		}
-}
+
+		/// <summary>A dialog with its title, message and one button.</summary>
+		Task<string> ShowDialog(string title, string message, string button) => DisplayAlert(title, message, button);
+	}
 }

@@ -218,6 +218,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             closeCommand?.Execute(null);
         }
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
+        /// <summary>
+        /// A failure told by its message (and the id it was recorded under): recorded, and shown
+        /// when showAlert says so (the alert has one button: a retry passed is not offered).
+        /// </summary>
+        async Task HandleErrorAsync(string message, string errorGuid, bool showAlert, Func<Task> retry = null, object data = null)
+        {
+            TrackError(new Exception(message), false, errorGuid);
+            if (showAlert)
+                await HandleError(message);
+        }
 
         /// <summary>
         /// A screen's own failure (a file upload's): shown as the error alert.

@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         System.Threading.Tasks.Task OpenMoveMoneyFromAccount(Jalvitor.Udb.Models.IXDEZO.Account account)
             => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().PushAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Navigation.TRANSFER_FUNDS_PAGE, new System.Collections.Generic.Dictionary<string, object> { [nameof(account)] = account });
 
-    
+
         /// <summary>
         /// The user's own accounts the sheets offer for a payment of the kind (a person paid: those
         /// P2P may send from; a bill (Ach): those bill pay may pay from; a transfer: the bank
@@ -58,5 +58,5 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         System.Collections.Generic.IEnumerable<System.Threading.Tasks.Task<Models.MoveMoney.PayPersonAccountResult>> TryGetInternalPayPersonAccounts(Utilities.Enumerations.PaymentType paymentType)
             => System.Linq.Enumerable.Select(TryGetInternalAccounts(paymentType).SelectAccountViewModels,
                 account => System.Threading.Tasks.Task.FromResult(new Models.MoveMoney.PayPersonAccountResult { SelectAccountViewModel = account }));
-}
+    }
 }

@@ -839,7 +839,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task<bool> ShowCustomAlertLink(string title, string message)
             => DisplayAlertAsync(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
-    
+
         /// <summary>
         /// Starts a new stack at the screen of the view model: its route when it names one (a
         /// const Route), else its mapped page.
@@ -934,5 +934,5 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 ? NavigateToModalAsync(view.ToString(), query)
                 : NavigateAsync(view.ToString(), query.ToDictionary(pair => pair.Key, pair => (object)pair.Value));
         }
-}
+    }
 }

@@ -103,7 +103,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>The signed-in user as the device keeps the last sign-in (an empty one when none is kept).</summary>
         Jalvitor.Udb.Mobile.Core.Models.LastLoginContext CurrentUserLoggin
             => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalCacheHelper>().GetLastLogin().Result ?? new Jalvitor.Udb.Mobile.Core.Models.LastLoginContext();
-    
+
         /// <summary>The single sign-on transfer's cookie, kept while a transfer started elsewhere is open (null: none).</summary>
         string SSOTransferTempCookie
         {
@@ -122,5 +122,5 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 : Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IMoveMoneyHelper>().TryGetInternalAccounts(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.PaymentType.TransferTo).SelectAccountViewModels;
             set => Set(nameof(MoveMoneyAccounts), Newtonsoft.Json.JsonConvert.SerializeObject(value));
         }
-}
+    }
 }

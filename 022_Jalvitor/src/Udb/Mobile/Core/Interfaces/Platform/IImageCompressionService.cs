@@ -19,5 +19,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Platform
         byte[] CompressCapturedPhoto(byte[] imageData, float compressPercent);
         [MethodImpl(MethodImplOptions.NoInlining)]
         bool CompressLibraryImage (string sourceFile, string targetFile, float maxWidth, float maxHeight);
+
+        /// <summary>A photo compressed for a message (its quality halved), or the failure's message.</summary>
+        async System.Threading.Tasks.Task<ImageCompressionResponse> CompressImageAsync(System.IO.Stream input)
+        {
+            using var buffer = new System.IO.MemoryStream();
+            await input.CopyToAsync(buffer);
+            var compressed = CompressCapturedPhoto(buffer.ToArray(), 50);
+            return compressed == null
+                ? new ImageCompressionResponse { ErrorMessage = nameof(CompressImageAsync), ErrorGuid = System.Guid.NewGuid().ToString() }
+                : new ImageCompressionResponse { IsSuccessful = true, Data = new System.IO.MemoryStream(compressed) };
+        }
+    }
+
+    /// <summary>A compression's answer: the compressed image, or the failure's message and id.</summary>
+    public sealed class ImageCompressionResponse
+    {
+        public bool IsSuccessful { get; set; }
+        public System.IO.MemoryStream Data { get; set; }
+        public string ErrorMessage { get; set; }
+        public string ErrorGuid { get; set; }
     }
 }

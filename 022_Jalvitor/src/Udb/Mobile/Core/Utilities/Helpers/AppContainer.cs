@@ -574,6 +574,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddFundsSheetViewModel>();
             RegisterSingleton<Interfaces.Helpers.IIconHelper, IconHelper>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel>();
         }
 
         /// <summary>

@@ -19,11 +19,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
     /// Sheet offering a photo or a document as an attachment for a secure message. The chosen file
     /// is returned through the callback command supplied on navigation.
     /// </summary>
-    public sealed class MessageAttachmentSheetViewModel : BaseSheetViewModel
+    public sealed partial class MessageAttachmentSheetViewModel : BaseSheetViewModel
     {
-        private readonly IErrorService _errorService;
-        private readonly IImageCompressionService _imageCompressionService;
-        private ObservableRangeCollection<SheetListItemObservableModel> _sheetItems;
+        private readonly IErrorService _errorService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IErrorService>();
+        private readonly IImageCompressionService _imageCompressionService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IImageCompressionService>();
+        private ObservableRangeCollection<SheetListItemObservableModel> _sheetItems = new ObservableRangeCollection<SheetListItemObservableModel>();
         private Command _callbackCommand;
 
 

@@ -21,5 +21,23 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.MessageCenter
 
         [Description("Light Speak")]
         LightSpeak,
+
+        // The message attachment sheet's two options: a photo (camera or gallery) or a document.
+        Image,
+        Document,
+    }
+
+    /// <summary>How an attachment is kept (the standard secure message store).</summary>
+    public enum AttachableDocumentSecureType
+    {
+        StandardSecure
+    }
+
+    /// <summary>The icons of the attachment sheet's rows.</summary>
+    public enum IconPackType
+    {
+        None,
+        Photo,
+        Attachment
     }
 }
