@@ -5,6 +5,8 @@ namespace Jalvitor.Udb.Login.Core.Models
     /// </summary>
     public sealed class GetUrlsResponse
     {
+        /// <summary>The app's addresses by kind (the agreements' folder).</summary>
+        public System.Collections.Generic.Dictionary<Jalvitor.Udb.Login.Core.Enums.GetUrlType, string> Urls { get; set; }
         public string OnlineAccessAgreementUrl { private get; set; }
         public string TermsAndConditionsUrl { private get; set; }
         public string PrivacyAndSecurityLink { private get; set; }

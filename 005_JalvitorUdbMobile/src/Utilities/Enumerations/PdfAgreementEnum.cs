@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
     {
         OnlineAccessAgreement = 1,
         TermsAndCondition = 2,
-        InvestElectronicAgreement = 3
+        InvestElectronicAgreement = 3,
+        EconsentOnlyAgreement = 4,
+        TermsAndConditions = 5
     }
 }

@@ -25,6 +25,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string Id { get; set; }
 
+        /// <summary>The option itself (as the constructor takes it) and its place in the list.</summary>
+        public T Item { get => _objectRef; set => _objectRef = value; }
+        public int Index { get; set; }
+
         private string _name;
 
         /// <summary>
@@ -49,7 +53,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Key => Id;
         public string Name { get => _name ?? Text; set => _name = value; }
 
-        public string Text { get; private set; }
+        public string Text { get; set; }
 
         public string Description { get; private set; }
 

@@ -5,6 +5,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Utilities.Enumerations.Environments GetCurrentEnvironment();
 
         /// <summary>
+        /// The environments a tester may pick at registration: each on the back end's address, the current one active.
+        /// </summary>
+        bool ExecuteGetEnvironmentsAsync(System.Guid requestId, out System.Collections.Generic.List<Models.Response.EnvironmentsResponse> environments)
+        {
+            var address = System.Environment.GetEnvironmentVariable(Services.General.EnvironmentsService.BackendAddressSetting) ?? Services.General.EnvironmentsService.DefaultBackendAddress;
+            var current = GetCurrentEnvironment();
+            environments = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.Enum.GetValues<Utilities.Enumerations.Environments>(),
+                environment => new Models.Response.EnvironmentsResponse { Name = environment.ToString(), Url = address, Enabled = true, Active = environment == current }));
+            return true;
+        }
+
+        /// <summary>
         /// The environments a tester may pick on the splash: whether the picker shows (not in production), all of them,
         /// and the current one.
         /// </summary>

@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>A text of the store by its key.</summary>
+        string GetLocalizedString(string key) => GetResourceText(key);
+
         /// <summary>The enrollment's texts: the area its keys are named in.</summary>
         string EnrollmentResource => nameof(EnrollmentResource);
 
