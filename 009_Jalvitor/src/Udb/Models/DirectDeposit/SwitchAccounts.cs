@@ -49,6 +49,8 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 		
 		public int Index { get => _index; [MethodImpl(MethodImplOptions.NoInlining)] set { _index = value; } }
 		public string Label { get => _label; [MethodImpl(MethodImplOptions.NoInlining)] set { _label = value; } }
+		/// <summary>The bank account picked, when the choice comes from the user's accounts.</summary>
+		public Jalvitor.Udb.Models.Accounts.BankAccount BankAccount { get; set; }
 
 		#endregion
 	}

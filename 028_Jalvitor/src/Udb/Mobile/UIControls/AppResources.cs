@@ -46,6 +46,9 @@ namespace Jalvitor.Udb.Mobile.UIControls
 
         public Style SheetContainerStyle => (Style)this[nameof(SheetContainerStyle)];
 
+        /// <summary>The key of the deposit account card's background (a hex colour in the app's resources).</summary>
+        public const string MyDepositAccountsCardBackgroundColor = nameof(MyDepositAccountsCardBackgroundColor);
+
         private static Style Find(string key) =>
             Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out object value) ? value as Style : null;
     }

@@ -60,5 +60,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 		public string AccountInputDescription { get { return _accountInputDescription; } set { _accountInputDescription = value; } }
 		public string AccountDropDownDescription { get { return _accountDropDownDescription; } set { _accountDropDownDescription = value; } }
 		public string ButtonDescription { get { return _buttonDescription; } set { _buttonDescription = value; } }
+		// The deposit accounts input's names for the account chosen, its text and the accounts offered.
+		public AccountChoice SelectedAccountChoice { get => Account ?? new AccountChoice(); set => Account = value; }
+		public string SelectedAccountText { get; set; }
+		public List<BankAccount> DepositAccountsList { get => BankAccounts; set => BankAccounts = value; }
     }
 }

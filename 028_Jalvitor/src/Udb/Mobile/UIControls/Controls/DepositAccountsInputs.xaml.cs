@@ -11,6 +11,8 @@ using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Elrilia.Mobile.Core.Models;
+using Application = Xamarin.Forms.Application;
+using VisualElement = Xamarin.Forms.VisualElement;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
