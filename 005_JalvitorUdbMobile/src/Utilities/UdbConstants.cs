@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public static class NavigationRoutes
         {
             public const string AlertMessageSheetNavigation = nameof(AlertMessageSheetNavigation);
+            public const string AgreementsCTA = nameof(AgreementsCTA);
         }
     }
 }
@@ -21,5 +22,6 @@ namespace Jalvitor.Udb.Mobile.Utilities
     public static class PageParameters
     {
         public const string MakeAPaymentPreload = nameof(MakeAPaymentPreload);
+        public const string Attechment = nameof(Attechment);
     }
 }

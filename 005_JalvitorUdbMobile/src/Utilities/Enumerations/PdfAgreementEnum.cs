@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         TermsAndCondition = 2,
         InvestElectronicAgreement = 3,
         EconsentOnlyAgreement = 4,
-        TermsAndConditions = 5
+        TermsAndConditions = 5,
+        SignleOwnerAchAuthorization = 6,
+        MultipleOwnerAchAuthorization = 7
     }
 }

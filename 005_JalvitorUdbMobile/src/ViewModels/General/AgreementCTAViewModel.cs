@@ -40,7 +40,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
     /// View model for the agreement screen. It reads the agreement id and access URL from the route
     /// query, and posts acceptance to the bank.
     /// </summary>
-    public sealed class AgreementCTAViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class AgreementCTAViewModel : BaseViewModel, IQueryAttributable
     {
         #region Private Members
         private readonly INavigationService _navigationService;

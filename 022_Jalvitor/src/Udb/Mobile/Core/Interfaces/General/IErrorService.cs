@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Records an error (LogExceptionAsync with its message).
         /// </summary>
         Task LogAsync(Exception exception) => LogExceptionAsync(exception, exception?.Message);
+        /// <summary>The error recorded with where it happened and its kind.</summary>
+        Task LogAsync(Exception exception, string source, string kind) => LogExceptionAsync(exception, $"{source} ({kind}): {exception?.Message}");
 
         /// <summary>
         /// An intercept's error: recorded without a word to the user (SilentErrors), or shown

@@ -184,6 +184,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task GoToBackAsync();
         Task GoBackAsync(IDictionary<string, string> queryParams = null);
 
+        /// <summary>The identity confirmation at its address (in the browser).</summary>
+        Task GoToConfirmIdentity(string address, bool fromAgreement) => Xamarin.Essentials.Browser.OpenAsync(address);
+
+        /// <summary>An alert over the current page (its title and message; one button).</summary>
+        Task GoToAlertModal(string title, string message, Jalvitor.Udb.Mobile.Utilities.Enumerations.AlertSheetType type)
+            => Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(title, message, null) ?? Task.CompletedTask;
+
         /// <summary>Goes back one page without waiting for it.</summary>
         void BackgroundPopPage() => _ = GoBackAsync();
         Task NavigateBackAsync();

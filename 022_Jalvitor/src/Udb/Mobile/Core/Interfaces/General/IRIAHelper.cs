@@ -3,6 +3,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IRIAHelper
     {
         /// <summary>
+        /// A RIA requirement met: recorded with the campaign it sends and how its template is filled.
+        /// </summary>
+        void LevelUpRequirement(Jalvitor.Udb.Mobile.Utilities.Enumerations.RiaRequirement requirement, Jalvitor.Udb.Mobile.Utilities.Enumerations.CampaignEnum campaign,
+            System.Collections.Generic.KeyValuePair<Jalvitor.Udb.Mobile.Utilities.Enumerations.TemplatePropertiesEnum, string> template)
+            => Microsoft.AppCenter.Analytics.Analytics.TrackEvent(requirement.ToString(), new System.Collections.Generic.Dictionary<string, string>
+            {
+                [nameof(campaign)] = campaign.ToString(),
+                [template.Key.ToString()] = template.Value
+            });
+
+        /// <summary>
         /// Whether the user is a RIA banking client, as the preferences hold it.
         /// </summary>
         bool GetRiaClient();

@@ -13,6 +13,28 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IVerticalsHelpers
     {
         /// <summary>
+        /// The agreement's document from the agreements' folder on the back end's address (<c>Agreements/&lt;name&gt;.pdf</c>); null
+        /// when it can't be read.
+        /// </summary>
+        System.IO.Stream GetPdf(Jalvitor.Udb.Mobile.Utilities.Enumerations.PdfAgreementEnum agreement, object context)
+        {
+            try
+            {
+                using var client = new System.Net.Http.HttpClient();
+                var bytes = Task.Run(() => client.GetByteArrayAsync((System.Environment.GetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting) ?? Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.DefaultBackendAddress).TrimEnd('/') + "/" + "Agreements/" + agreement + ".pdf")).GetAwaiter().GetResult();
+                return new System.IO.MemoryStream(bytes);
+            }
+            catch (System.Net.Http.HttpRequestException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>The external account's linking (its page on the back end) for the account's option.</summary>
+        Task FetchPlaidPopUp(string accountOption)
+            => Xamarin.Essentials.Browser.OpenAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Routes.ConnectExternalAccounts);
+
+        /// <summary>
         /// The user's vertical is no longer intercepted: no intercept is the last history entry's.
         /// </summary>
         void UnInterceptUserVertical() => InterceptAreaHistory = Jalvitor.Udb.Mobile.Models.Enum.HistoricActionAreasMask.None;

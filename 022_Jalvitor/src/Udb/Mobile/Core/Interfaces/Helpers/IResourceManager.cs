@@ -6,6 +6,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>A property of a flow (its kind <typeparamref name="T"/>, its name) kept in the cache.</summary>
+        System.Threading.Tasks.Task SetFlowPropertyFor<T>(string flow, string property, Jalvitor.Udb.Mobile.Utilities.Enumerations.AwsEmailValue value)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<General.ICacheService>().SetAsync($"{typeof(T).Name}.{flow}.{property}", value.ToString());
+
         /// <summary>A text of the store by its key.</summary>
         string GetLocalizedString(string key) => GetResourceText(key);
 

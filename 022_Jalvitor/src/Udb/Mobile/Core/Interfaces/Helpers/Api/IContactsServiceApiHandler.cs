@@ -12,6 +12,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IContactsServiceApiHandler
     {
+        /// <summary>The member's accounts an agreement's withdrawals may come from: their bank accounts' numbers.</summary>
+        async Task<MemberInformation> GetMemberInformation()
+        {
+            var accounts = await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IAccountApiHandler>().GetBankAccounts(false);
+            return new MemberInformation { WithdrawalBalanceAccounts = accounts?.AccountsAll?.ConvertAll(account => account.AccountNumber) ?? new List<string>() };
+        }
+
         /// <summary>
         /// Saves the questions of a member who signs in with a second factor: the same save as the
         /// security questions handler's.
