@@ -198,6 +198,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void OnManualErrorThrow(Exception exception) => _ = HandleError(exception);
         /// <summary>A failure shown with the screen's own message in place of the failure's.</summary>
         Task HandleError(Exception exception, string message) => ShowAsync(exception, message, true);
+        /// <summary>Records a failure the user is not told of (passive): tracked with its message, no alert.</summary>
+        void HandleError(Exception exception, string passiveErrorMessage, bool isPassive = true) => TrackError(exception, false, passiveErrorMessage);
 
         /// <summary>The same, with the screen's message when it gives one.</summary>
         Task HandleException(Exception ex, string message = null) => ShowAsync(ex, message, true);
@@ -221,6 +223,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             closeCommand?.Execute(null);
         }
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
+        /// <summary>
+        /// A failure told by its message (and the id it was recorded under): recorded, and shown
+        /// when showAlert says so (the alert has one button: a retry passed is not offered).
+        /// </summary>
+        async Task HandleErrorAsync(string message, string errorGuid, bool showAlert, Func<Task> retry = null, object data = null)
+        {
+            TrackError(new Exception(message), false, errorGuid);
+            if (showAlert)
+                await HandleError(message);
+        }
 
         /// <summary>
         /// A screen's own failure (a file upload's): shown as the error alert.

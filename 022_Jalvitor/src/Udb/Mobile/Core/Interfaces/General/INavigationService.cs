@@ -881,7 +881,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task<bool> ShowCustomAlertLink(string title, string message)
             => DisplayAlertAsync(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
-    
+
         /// <summary>
         /// Starts a new stack at the screen of the view model: its route when it names one (a
         /// const Route), else its mapped page.
@@ -986,5 +986,5 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             var toast = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault(p => p is Jalvitor.Udb.Mobile.UIControls.Controls.Toast.JalvitorToast);
             return toast == null ? Task.CompletedTask : Rg.Plugins.Popup.Services.PopupNavigation.Instance.RemovePageAsync(toast, animated);
         }
-}
+    }
 }
