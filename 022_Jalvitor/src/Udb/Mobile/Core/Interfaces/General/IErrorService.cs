@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Records an error (LogExceptionAsync with its message).
         /// </summary>
         Task LogAsync(Exception exception) => LogExceptionAsync(exception, exception?.Message);
+        /// <summary>The error recorded with where it happened and its kind.</summary>
+        Task LogAsync(Exception exception, string source, string kind) => LogExceptionAsync(exception, $"{source} ({kind}): {exception?.Message}");
 
         /// <summary>
         /// An intercept's error: recorded without a word to the user (SilentErrors), or shown
@@ -39,6 +41,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void ShowToast(string message) => Utilities.Helpers.AppContainer.Instance.Resolve<IToastService>().ShowToast(message);
         /// <summary>The failure shown (and recorded).</summary>
         Task ShowErrorAsync(Exception exception) => ShowAsync(exception, exception?.Message, true);
+        Task HandleAPIError(Exception exception) => ShowErrorAsync(exception);
         Task DisplayAlertAsync(Exception exception) => ShowErrorAsync(exception);
         /// <summary>A failure recorded under the name of the place it was caught.</summary>
         void CreateNewErrorExceptionSll(Exception exception, string name, bool isApiError = false) => TrackError(exception, isApiError, name);
@@ -195,6 +198,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void OnManualErrorThrow(Exception exception) => _ = HandleError(exception);
         /// <summary>A failure shown with the screen's own message in place of the failure's.</summary>
         Task HandleError(Exception exception, string message) => ShowAsync(exception, message, true);
+        /// <summary>Records a failure the user is not told of (passive): tracked with its message, no alert.</summary>
+        void HandleError(Exception exception, string passiveErrorMessage, bool isPassive = true) => TrackError(exception, false, passiveErrorMessage);
 
         /// <summary>The same, with the screen's message when it gives one.</summary>
         Task HandleException(Exception ex, string message = null) => ShowAsync(ex, message, true);
@@ -218,6 +223,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             closeCommand?.Execute(null);
         }
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
+        /// <summary>
+        /// A failure told by its message (and the id it was recorded under): recorded, and shown
+        /// when showAlert says so (the alert has one button: a retry passed is not offered).
+        /// </summary>
+        async Task HandleErrorAsync(string message, string errorGuid, bool showAlert, Func<Task> retry = null, object data = null)
+        {
+            TrackError(new Exception(message), false, errorGuid);
+            if (showAlert)
+                await HandleError(message);
+        }
 
         /// <summary>
         /// A screen's own failure (a file upload's): shown as the error alert.

@@ -190,6 +190,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PopSheetAsync();
         Task GoToBackAsync();
         Task GoBackAsync(IDictionary<string, string> queryParams = null);
+
+        /// <summary>The identity confirmation at its address (in the browser).</summary>
+        Task GoToConfirmIdentity(string address, bool fromAgreement) => Xamarin.Essentials.Browser.OpenAsync(address);
+
+        /// <summary>An alert over the current page (its title and message; one button).</summary>
+        Task GoToAlertModal(string title, string message, Jalvitor.Udb.Mobile.Utilities.Enumerations.AlertSheetType type)
+            => Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(title, message, null) ?? Task.CompletedTask;
+
+        /// <summary>Goes back one page without waiting for it.</summary>
+        void BackgroundPopPage() => _ = GoBackAsync();
         Task NavigateBackAsync();
         Task GoBack();
 
@@ -878,7 +888,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task<bool> ShowCustomAlertLink(string title, string message)
             => DisplayAlertAsync(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
-    
+
         /// <summary>
         /// Starts a new stack at the screen of the view model: its route when it names one (a
         /// const Route), else its mapped page.

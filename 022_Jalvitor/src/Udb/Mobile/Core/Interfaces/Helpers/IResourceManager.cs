@@ -6,6 +6,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>A property of a flow (its kind <typeparamref name="T"/>, its name) kept in the cache.</summary>
+        System.Threading.Tasks.Task SetFlowPropertyFor<T>(string flow, string property, Jalvitor.Udb.Mobile.Utilities.Enumerations.AwsEmailValue value)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<General.ICacheService>().SetAsync($"{typeof(T).Name}.{flow}.{property}", value.ToString());
+
+        /// <summary>A text of the store by its key.</summary>
+        string GetLocalizedString(string key) => GetResourceText(key);
+
+        /// <summary>The enrollment's texts: the area its keys are named in.</summary>
+        string EnrollmentResource => nameof(EnrollmentResource);
+
+        /// <summary>The app's layout manager.</summary>
+        ILayoutManager LayoutManager => Utilities.Helpers.AppContainer.Instance.Resolve<ILayoutManager>();
+
         /// <summary>
         /// Keeps the latest agreements a sign-up must read (in the cache, under this member's name) for the legal
         /// documents screen.
