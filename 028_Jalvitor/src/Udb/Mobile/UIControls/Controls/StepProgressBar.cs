@@ -1,3 +1,4 @@
+using System.Windows.Input;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
@@ -29,6 +30,18 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                 Update();
             }
         }
+
+        /// <summary>The step reached: Progress under the name the step's callers use.</summary>
+        public int CurrentStep
+        {
+            get => Progress;
+            set => Progress = value;
+        }
+
+        /// <summary>Run by StepChange, once the step is set.</summary>
+        public ICommand StepChanged { get; set; }
+
+        public void StepChange() => StepChanged?.Execute(this);
 
         private void Update() => base.Progress = _totalSteps > 0 ? (double)_step / _totalSteps : 0;
     }

@@ -8,7 +8,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Elrilia.Mobile.Pages.YourApplication
 {
-    [XamlFilePath("Pages/YourApplication/YourApplicationDetailPage.xaml")]
     public sealed partial class YourApplicationDetailPage : FullScreenBaseContentPage
     {
         /// <summary>

@@ -3,10 +3,10 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Elrilia.Mobile.Pages.YourApplication
 {
-    [XamlFilePath("Pages/YourApplication/YourApplicationLandingPage.xaml")]
     public sealed partial class YourApplicationLandingPage : FullScreenBaseContentPage
     {
         /// <summary>
