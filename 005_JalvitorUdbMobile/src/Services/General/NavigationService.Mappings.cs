@@ -355,6 +355,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.ReactivateAccountInterceptViewModel, Pages.Intercepts.ReactivateAccountInterceptPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.BiometricsInterceptPageViewModel, Pages.Intercepts.BiometricsInterceptPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.FundingInterceptViewModel, Pages.Intercepts.FundingInterceptPage>();
+            RegisterViewModelMapping<ViewModels.FastLink.FastLinkPageViewModel, Pages.FastLink.FastLinkPage>();
             RegisterViewModelMapping<SecurityQuestionsWordViewModel, Pages.SecurityQuestionsWordPage>();
             RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();

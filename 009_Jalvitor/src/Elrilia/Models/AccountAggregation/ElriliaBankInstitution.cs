@@ -24,5 +24,9 @@ namespace Jalvitor.Elrilia.Models.AccountAggregation
         public string ForgetPasswordUrl { set; private get; }
         public int ProviderAccountId { set; private get; }
         public FastlinkFlow FastlinkFlow { set; private get; }
+    
+        /// <summary>The linked member's site and the institution's identity in the aggregation.</summary>
+        public System.Guid? SSOLibertySiteGuid { get; set; }
+        public System.Guid? IdentityGuid { get; set; }
     }
 }

@@ -267,5 +267,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>A dialog with its title, message and one button.</summary>
 		Task<string> ShowDialog(string title, string message, string button) => DisplayAlert(title, message, button);
-	}
+	
+        /// <summary>Tells the user: an alert of the title and the message (or the error's message).</summary>
+        Task Notify(string title, string message) => ShowAlert(title, message);
+        Task Notify(string title, System.Exception exception) => ShowAlert(title, exception?.Message);
+    }
 }

@@ -54,5 +54,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Runs the awaited work on the main thread; the task ends when the work has ended.
         /// </summary>
         Task InvokeOnMainThreadAsync(Func<Task> work);
+    
+        /// <summary>Runs the work on the main thread (handed no state) and completes when it has run.</summary>
+        Task BeginInvokeOnMainThreadAsync(Action<object> action) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(() => action(null));
+        Task BeginInvokeOnMainThreadAsync(Func<object, Task> work) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(() => work(null));
     }
 }

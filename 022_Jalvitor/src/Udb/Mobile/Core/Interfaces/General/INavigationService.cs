@@ -97,6 +97,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToAsync<TViewModel>(object parameter, object data) => NavigateToAsync<TViewModel>(new[] { parameter, data });
         Task NavigateToAsync<TViewModel>(object parameter, object data, object account, object tiles) => NavigateToAsync<TViewModel>(new[] { parameter, data, account, tiles });
 
+        /// <summary>Opens the page of the route with the values given (handed on together).</summary>
+        Task NavigateToAsync(string route, object parameter, object data) => NavigateAsync(route, new[] { parameter, data });
+
+        /// <summary>Goes back from the view model's screen.</summary>
+        Task NavigateFromAsync<TViewModel>() => GoBackAsync();
+
         /// <summary>Opens the page of the name with the values given (one value as it is, several together).</summary>
         Task NavigateToAsync(string pageName, bool animated = true, params object[] args) => NavigateAsync(pageName, args.Length == 1 ? args[0] : args);
 

@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// Reads the app's resources by key; the string readers return the key's text, or null when
     /// the key holds none, except FindResourceOrDefault, which returns an empty text then.
     /// </summary>
-    public interface IResourceManager
+    public interface IResourceManager : Interfaces.General.ITextLocalization
     {
         /// <summary>A property of a flow (its kind <typeparamref name="T"/>, its name) kept in the cache.</summary>
         System.Threading.Tasks.Task SetFlowPropertyFor<T>(string flow, string property, Jalvitor.Udb.Mobile.Utilities.Enumerations.AwsEmailValue value)
@@ -221,5 +221,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>An account number as shown masked: its last four digits after an asterisk.</summary>
         string ParseAccountNumber(string accountNumber)
             => string.IsNullOrEmpty(accountNumber) ? string.Empty : "*" + (accountNumber.Length > 4 ? accountNumber.Substring(accountNumber.Length - 4) : accountNumber);
+    
+        /// <summary>The resources as a text store: a text by its key, in the culture the texts are read in.</summary>
+        string Interfaces.General.ITextLocalization.GetText(string key) => GetString(key);
+        string Interfaces.General.ITextLocalization.GetLocalization(string key) => GetString(key);
+        void Interfaces.General.ITextLocalization.SetCulture(System.Globalization.CultureInfo culture) => Jalvitor.Udb.Mobile.Resources.TextResources.Culture = culture;
     }
 }

@@ -11,5 +11,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.FastLink
         public bool IsSuccess { get; set; }
         public string ErrorMessage { get; set; }
         public System.Collections.Generic.List<Jalvitor.Udb.Models.AccountAggregation.FastLinkProcessResponse> Accounts { get; set; }
+    
+        /// <summary>Whether the aggregation is still fetching the member's accounts.</summary>
+        public bool IsProcessing { get; set; }
     }
 }

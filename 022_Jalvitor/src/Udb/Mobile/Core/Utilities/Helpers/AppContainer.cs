@@ -557,6 +557,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.ReactivateAccountInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.BiometricsInterceptPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.FundingInterceptViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FastLink.FastLinkPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SecurityQuestionsWordViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();

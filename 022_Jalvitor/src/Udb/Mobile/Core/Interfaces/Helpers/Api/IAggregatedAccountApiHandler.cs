@@ -29,5 +29,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         public Task RemoveExternalAccount(RemoveExternalAccountRequest request) => throw new System.NotSupportedException(nameof(RemoveExternalAccount));
 
         #endregion
+    
+        /// <summary>
+        /// The linked members' accounts fetch and the member's status monitor of the aggregation:
+        /// no client service or route gives them, so each is refused.
+        /// </summary>
+        public Task<FastLinkAddAndSyncResponse> ApiExecuteList_MemberAccountsFetch(System.Collections.Generic.List<System.Guid> memberGuids, bool refresh) => throw new System.NotSupportedException(nameof(ApiExecuteList_MemberAccountsFetch));
+        public Task<FastLinkAddAndSyncResponse> ApiPost_StatusMonitor(System.Guid memberGuid, System.Guid? identityGuid, bool refresh) => throw new System.NotSupportedException(nameof(ApiPost_StatusMonitor));
     }
 }
