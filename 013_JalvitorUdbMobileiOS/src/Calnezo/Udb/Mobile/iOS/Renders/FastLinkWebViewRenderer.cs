@@ -17,7 +17,7 @@ namespace Calnezo.Udb.Mobile.iOS.Renders
     /// Renders a FastLink web page and receives its posted messages through the "iosListener"
     /// script handler, turning each into a FastLinkCustomEvent.
     /// </summary>
-    public sealed class FastLinkWebViewRenderer : WkWebViewRenderer, IWKScriptMessageHandler
+    public sealed partial class FastLinkWebViewRenderer : WkWebViewRenderer, IWKScriptMessageHandler
     {
         public static SFSafariViewController SfViewController;
 
