@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls
@@ -17,5 +18,28 @@ namespace Jalvitor.Udb.Mobile.UIControls
 
         /// <summary>The text of a control that is switched off.</summary>
         public Color DisabledControlTextColor { get; } = AppColors.Neutral_Granite;
+
+        /// <summary>The invest charts' theme colours.</summary>
+        public ThemeBase CurrentThemeBase { get; } = new ThemeBase();
+
+        /// <summary>The highlight colours of a value that went up.</summary>
+        public HighlightBase CurrentHighlightBase { get; } = new HighlightBase();
+
+        public sealed class ThemeBase
+        {
+            /// <summary>The palette of an invest chart's line.</summary>
+            public IList<Color> InvBaseThemeChartColors { get; } = new List<Color> { AppColors.Blue_Premy };
+
+            /// <summary>The palette of a managed portfolio's fee bars.</summary>
+            public IList<Color> InvBaseWealthManagementFeeColor { get; } = new List<Color> { AppColors.Neutral_Gray };
+
+            /// <summary>The text of a value that did not go up.</summary>
+            public Color SceneAutomatedInvestingTopBarTextColor { get; } = AppColors.Neutral_Granite;
+        }
+
+        public sealed class HighlightBase
+        {
+            public Color DefaultDarkColor { get; } = AppColors.Green_Accent;
+        }
     }
 }

@@ -117,5 +117,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         private bool _isSelected;
 
         public bool IsSelected { get => _isSelected; set => SetProperty(ref _isSelected, value); }
+
+        /// <summary>What the segment stands for, as its control reads it (a time filter's index).</summary>
+        public object Tag { get; set; }
     }
 }

@@ -42,5 +42,17 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             => decimal.TryParse(amount, NumberStyles.Number | NumberStyles.AllowCurrencySymbol, CultureInfo.GetCultureInfo("en-US"), out var value)
                 ? value.ToString("C", CultureInfo.GetCultureInfo("en-US"))
                 : amount;
+
+        /// <summary>An amount in US dollars: 1234.5 gives $1,234.50.</summary>
+        public static string ToCurrencyString(this decimal amount) => amount.ToString("C", CultureInfo.GetCultureInfo("en-US"));
+
+        /// <summary>The items' own colours as the chart's palette, in their order.</summary>
+        public static IList<Color> ToNestedBrushCollection(this IEnumerable<Jalvitor.Udb.Mobile.Core.Models.Observable.DataItem> items)
+        {
+            var colors = new List<Color>();
+            foreach (var item in items)
+                colors.Add(item.IconColor);
+            return colors;
+        }
     }
 }

@@ -48,5 +48,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public double YValue { get => (double)(_value ?? 0); set => _value = (decimal)value; }
         /// <summary>The item's value as a doughnut's slice reads it.</summary>
         public decimal YAxis { get => _value ?? 0; set => _value = value; }
+        /// <summary>The point's time as a chart's x axis reads it.</summary>
+        public System.DateTime XAxis { get => _date ?? default; set => _date = value; }
     }
 }

@@ -1,5 +1,6 @@
 using DIPS.Xamarin.UI.Extensions;
 using Xamarin.CommunityToolkit.Extensions;
+using Jalvitor.Udb.Mobile.iOS.Utilities.Enumerations;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
