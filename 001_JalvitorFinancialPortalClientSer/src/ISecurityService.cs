@@ -182,5 +182,10 @@ namespace Jalvitor.FinancialPortal.Client.Services
         /// The signed-in session's token (JWT); null before sign-in.
         /// </summary>
         Task<string> GetJwtTokenAsync();
+
+        /// <summary>
+        /// A saved investment profile application by its id: its links name the catalogs it draws from.
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentProfileApplication> GetInvestmentProfileApplicationAsync(Guid investmentProfileApplicationId, CancellationToken cancellationToken = default);
     }
 }

@@ -53,5 +53,13 @@ namespace Jalvitor.Udb.Client.Services
         /// The transaction categories the back end offers.
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Models.AccountAggregation.UdbCategoryResponse> GetUdbCategoriesAsync(System.Threading.CancellationToken cancellationToken = default);
+        /// <summary>
+        /// The default managed portfolio's catalog entry, read from the catalog link's address: its link names the simple catalog.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentProfileResponseDataModel> GetDefaultManagedPortfolioAsync(string endpoint);
+        /// <summary>
+        /// The simple catalog at the address: its product filters carry each product's properties (its minimums).
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> GetSimpleCatalogAsync(string endpoint);
     }
 }

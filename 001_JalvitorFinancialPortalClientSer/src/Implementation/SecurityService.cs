@@ -275,6 +275,12 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             return await ResponseHelper.GetDataResponseAsync<IEnumerable<string>>(response, cancellationToken);
         }
 
+        public async Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentProfileApplication> GetInvestmentProfileApplicationAsync(Guid investmentProfileApplicationId, CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync($"{BaseUrl}investmentProfileApplication/{investmentProfileApplicationId}", cancellationToken);
+            return await ResponseHelper.GetDataResponseAsync<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentProfileApplication>(response, cancellationToken);
+        }
+
         public async Task<int?> GetFailedLoginAttempts(int userID, CancellationToken cancellationToken)
         {
             // Null (no count known) stays distinct from zero.

@@ -150,6 +150,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return new Jalvitor.Udb.Models.AccountAggregation.UdbCategoryResponse { Categories = categories?.Categories };
         }
 
+        public async System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentProfileResponseDataModel> GetDefaultManagedPortfolioAsync(string endpoint)
+            => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentProfileResponseDataModel>(await Client.GetStringAsync(endpoint).ConfigureAwait(false));
+
+        public async System.Threading.Tasks.Task<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> GetSimpleCatalogAsync(string endpoint)
+            => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog>(await Client.GetStringAsync(endpoint).ConfigureAwait(false));
+
         private Enums.UdbClientEnvironment Environment
         {
             get => _environment;

@@ -13,6 +13,9 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         /// </summary>
         public string PublicId { private get; set; }
         public string InvestmentLevel { private get; set; }
+
+        /// <summary>The chosen answer's value: the answer token.</summary>
+        public string AnswerValue { get => AnswerToken; set => AnswerToken = value; }
         #endregion
     }
 }

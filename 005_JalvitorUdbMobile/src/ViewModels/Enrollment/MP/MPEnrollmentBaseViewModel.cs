@@ -21,7 +21,7 @@ using static Jalvitor.Udb.Mobile.Core.Constants.AppConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.MP
 {
-    public class MPEnrollmentBaseViewModel : EnrollmentBaseViewModel
+    public partial class MPEnrollmentBaseViewModel : EnrollmentBaseViewModel
     {
         private readonly IDeviceInformationService _deviceInfoService;
         private readonly IDialogService _dialogService;

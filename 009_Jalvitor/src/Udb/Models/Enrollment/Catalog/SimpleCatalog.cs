@@ -5,5 +5,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Catalog
         /// <summary>The catalog entry's id and its text (an investment type's, as the catalog lists them).</summary>
         public int id { get; set; }
         public string description { get; set; }
+
+        /// <summary>The catalog's products, each by its address with its properties (a managed portfolio's minimums).</summary>
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ProductFilter> ProductFilters { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ProductFilter>();
     }
 }

@@ -14,5 +14,9 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
         public string ManagedPortfolioRiskQuestion { get { return managedPortfolioRiskQuestionValue; } set { managedPortfolioRiskQuestionValue = value; } }
         public string AnswerDisplayName { get { return answerDisplayNameValue; } set { answerDisplayNameValue = value; } }
         public string QuestionDisplayName { get { return questionDisplayNameValue; } set { questionDisplayNameValue = value; } }
+
+        /// <summary>The question and answer under the token names the risk survey's callers use.</summary>
+        public string QuestionToken { get => ManagedPortfolioRiskQuestion; set => ManagedPortfolioRiskQuestion = value; }
+        public string AnswerToken { get => ManagedPortfolioRiskAnswer; set => ManagedPortfolioRiskAnswer = value; }
     }
 }

@@ -13,5 +13,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		T GetAppResource<T>(string key);
+
+		/// <summary>
+		/// A saved managed portfolio application's risk survey answers; like the applications' handler's portfolio answers,
+		/// no service member or route serves them.
+		/// </summary>
+		System.Threading.Tasks.Task<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolioAnswer>> GetMPApplicationRiskSurveyResponseAsync(System.Guid applicationId)
+			=> throw new System.NotSupportedException();
 	}
 }

@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// </summary>
     public sealed class InvestmentProfileResponseDataModel : IDataModel<TradingInvestmentProfile>
     {
+        /// <summary>The catalog link's name (for example "ManagedPortfolio.Default") and its address, as a profile's links list them.</summary>
+        public string Key { get; set; }
+        public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.EndpointLink Value { get; set; }
+
         public TradingInvestmentProfile Model
         {
             // NoInlining keeps this setter out of its callers' compiled code.

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Jalvitor.Udb.Mobile.Core.Models.Cache;
+
+namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
+{
+    /// <summary>
+    /// An investment profile application: its links name the catalogs (by key, for example "ManagedPortfolio.Default").
+    /// </summary>
+    public sealed class InvestmentProfileApplication
+    {
+        public InvestmentProfileLinks Url { get; set; } = new InvestmentProfileLinks();
+    }
+
+    public sealed class InvestmentProfileLinks
+    {
+        public List<InvestmentProfileResponseDataModel> CatalogLinks { get; set; } = new List<InvestmentProfileResponseDataModel>();
+    }
+
+    /// <summary>The address a catalog link points at.</summary>
+    public sealed class EndpointLink
+    {
+        public Uri Endpoint { get; set; }
+    }
+
+    /// <summary>A catalog's product: its address and its properties.</summary>
+    public sealed class ProductFilter
+    {
+        public string ProductUrl { get; set; }
+        public ProductProperties ProductProperties { get; set; } = new ProductProperties();
+    }
+
+    /// <summary>A product's properties by name, their values as the catalog gives them.</summary>
+    public sealed class ProductProperties : Dictionary<string, string>
+    {
+        public decimal GetDecimal(string key) => decimal.Parse(this[key], NumberStyles.Number, CultureInfo.InvariantCulture);
+    }
+
+    public static class EndpointExtensions
+    {
+        /// <summary>The address as a path on the client's base address (an absolute one keeps its path and query).</summary>
+        public static Uri ToRelativeUri(this Uri endpoint)
+            => endpoint.IsAbsoluteUri ? new Uri(endpoint.PathAndQuery, UriKind.Relative) : endpoint;
+    }
+}
