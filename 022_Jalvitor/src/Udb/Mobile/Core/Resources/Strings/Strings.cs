@@ -26,5 +26,8 @@ namespace Jalvitor.Udb.Mobile.Core.Resources.Strings
         public static string SORRY => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(SORRY), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
 
         public static string QUOTES_AND_HOLDINGS_BANNER_TEXT => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(QUOTES_AND_HOLDINGS_BANNER_TEXT), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+
+        /// <summary>The taxes card's helper text when the amount is below its minimum.</summary>
+        public static string HOLDING_LIST_REBALANCE_TAXES_BELOW_MINIMUM_DOLLAR_VALUE_ERROR_MESSAGE => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(HOLDING_LIST_REBALANCE_TAXES_BELOW_MINIMUM_DOLLAR_VALUE_ERROR_MESSAGE), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
     }
 }

@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         DeliveryTime,
         TakesAccumulatedIXDEZO,
         TakesAccumulatedSDT,
-        WithoutBenefits
+        WithoutBenefits,
+        // An amount below its minimum: the helper text gives the minimum's error.
+        InValid
     }
 }

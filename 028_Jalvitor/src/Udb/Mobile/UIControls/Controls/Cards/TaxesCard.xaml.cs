@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Strings = Jalvitor.Udb.Mobile.Core.Resources.Strings.Strings;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Cards
 {
