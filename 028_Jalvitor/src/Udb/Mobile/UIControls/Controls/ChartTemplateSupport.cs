@@ -155,4 +155,23 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     {
         public Color ForegroundColor { get => TextColor; set => TextColor = value; }
     }
+
+    /// <summary>
+    /// The base colours of the RIA chart's gradient: neutral, a rise and a fall.
+    /// </summary>
+    public static class ChartConstants
+    {
+        public static readonly Color GradientColor = AppColors.Blue_Premy;
+        public static readonly Color GreenGradientColor = AppColors.Green_Accent;
+        public static readonly Color RedGradientColor = Color.Red;
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.UIControls.Extensions
+{
+    public static class ColorAlphaExtensions
+    {
+        /// <summary>The colour with the given opacity (0 to 1).</summary>
+        public static Color Alpha(this Color color, double alpha) => new Color(color.R, color.G, color.B, alpha);
+    }
 }

@@ -163,7 +163,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                 case TimeRangeFilters.OneMonth:
                     DateTimeCategoryAxis.LabelFormat = "MMMdd";
                     break;
-                case TimeRangeFilters.ThreeMonths:
+                case TimeRangeFilters.ThreeMonth:
                     DateTimeCategoryAxis.LabelFormat = "MMM";
                     break;
                 case TimeRangeFilters.SixMonths:
@@ -299,7 +299,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             {
                 case TimeRangeFilters.OneMonth:
                     break;
-                case TimeRangeFilters.ThreeMonths:
+                case TimeRangeFilters.ThreeMonth:
                     DateTimeCategoryAxis.IntervalType = DateTimeIntervalType.Days;
                     DateTimeCategoryAxis.Interval = 20;
                     break;

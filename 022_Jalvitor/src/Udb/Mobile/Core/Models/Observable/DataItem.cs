@@ -50,5 +50,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public decimal YAxis { get => _value ?? 0; set => _value = value; }
         /// <summary>The point's time as a chart's x axis reads it.</summary>
         public System.DateTime XAxis { get => _date ?? default; set => _date = value; }
+        /// <summary>The point's time as the RIA chart reads it.</summary>
+        public System.DateTime? Time { get => _date; set => _date = value; }
+
+        /// <summary>A copy of the item with the same fields.</summary>
+        public object Clone() => MemberwiseClone();
     }
 }

@@ -8,6 +8,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
         Default,
         FirstDeposit,
         PendingFunds,
-        FirstDepositPendingFunds
+        FirstDepositPendingFunds,
+        // A chart of single data points: the series is drawn as a spline and its area hidden.
+        DataPoint
     }
 }
