@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Services.General
 {
-    public sealed class AppResourceService : IAppResourceService
+    public sealed class AppResourceService : IAppResourceService, IAppResourcesService
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public AppResourceService()
@@ -20,5 +20,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 return resource;
             return default(T);
         }
+
+        /// <summary>The same look-up under the other resources interface's name.</summary>
+        public T GetAppResource<T>(string key) => GetResource<T>(key);
     }
 }

@@ -129,6 +129,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ILoadingService, Jalvitor.Udb.Mobile.Services.General.LoadingService>();
             RegisterSingleton<IProgressDialogService, Jalvitor.Udb.Mobile.Services.General.ProgressDialogService>();
             RegisterSingleton<IAppResourceService, Jalvitor.Udb.Mobile.Services.General.AppResourceService>();
+            RegisterSingleton<IAppResourcesService, Jalvitor.Udb.Mobile.Services.General.AppResourceService>();
             RegisterSingleton<IResourceManager, ResourceManager>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbMaintenanceMode, Jalvitor.Udb.Client.Services.Implementation.UdbMaintenanceMode>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbConfigurationService, Jalvitor.Udb.Client.Services.Implementation.UdbConfigurationService>();
