@@ -54,7 +54,9 @@ namespace Jalvitor.Udb.Models.Accounts
         public IEnumerable<SelfDirectedTradingAccount> Invest360Accounts { get; set; }
     
         /// <summary>The managed portfolios and the self-directed trading accounts, as portfolio accounts.</summary>
+        [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<IPortfolioAccount> InvestPortfolioAccounts => ManagedPortfolioAccounts;
+        [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<IPortfolioAccount> InvestSelfDirectedAccounts => TradingAccounts;
     }
 }
