@@ -73,6 +73,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         // The screens that take no profile service of their own use the container's.
         internal IUdbProfileService _udbProfileService { get => _profileService ??= DependencyInjection.ViewModelLocator.Resolve<IUdbProfileService>(); set => _profileService = value; }
         private IUdbProfileService _profileService;
+        // The managed portfolio wizard's answers, kept through the device's store.
+        internal Jalvitor.Udb.Mobile.Core.Utilities.Helpers.EnrollmentFlowHelper _enrollmentFlowHelper => _flowHelper ??= new Jalvitor.Udb.Mobile.Core.Utilities.Helpers.EnrollmentFlowHelper(_localStorageManager);
+        private Jalvitor.Udb.Mobile.Core.Utilities.Helpers.EnrollmentFlowHelper _flowHelper;
+        // The key the application being filled in is kept under.
+        internal const string EnrollmentObjectWrapper = Jalvitor.Udb.Mobile.Core.Utilities.Infra.EnrollmentObjectWrapper;
         internal readonly IPreferencesService _preferencesService;
         internal readonly IToastService _toastService;
         internal readonly IErrorService _errorService;

@@ -192,6 +192,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.SelectFormulaSheetViewModel, Pages.Sheets.SelectFormulaSheet>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
+            RegisterViewModelMapping<GoalLargePurchaseTimeHorizonViewModel, Pages.Enrollment.MP.GoalLargePurchaseTimeHorizonPage>();
+            RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
+            RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();

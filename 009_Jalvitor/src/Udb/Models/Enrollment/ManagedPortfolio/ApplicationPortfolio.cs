@@ -25,5 +25,11 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
         public object ProductValue { get { return productValue; } set { productValue = value; } }
         [JsonProperty("available_milestones")]
         public IEnumerable<AvailableMilestones> AvailableMilestones { get { return availableMilestonesValue; } set { availableMilestonesValue = value; } }
+
+        /// <summary>The answers of the application's questions, by sub-category, each numbered.</summary>
+        public Dictionary<string, List<ApplicationPortfolioAnswer>> SubCategoryAnswers { get; set; } = new Dictionary<string, List<ApplicationPortfolioAnswer>>();
+
+        /// <summary>The goals the application sets, each with its target date.</summary>
+        public List<ApplicationPortfolioGoal> AppPortfolioGoal { get; set; } = new List<ApplicationPortfolioGoal>();
     }
 }

@@ -10,6 +10,19 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
         private string answerDisplayNameValue;
         private string questionDisplayNameValue;
 
+        public ApplicationPortfolioAnswer()
+        {
+        }
+
+        /// <summary>An answer of a sub-category, under its number.</summary>
+        public ApplicationPortfolioAnswer(string answer, int answerNumber)
+        {
+            ManagedPortfolioRiskAnswer = answer;
+            AnswerNumber = answerNumber;
+        }
+
+        public int AnswerNumber { get; set; }
+
         public string ManagedPortfolioRiskAnswer { get { return managedPortfolioRiskAnswerValue; } set { managedPortfolioRiskAnswerValue = value; } }
         public string ManagedPortfolioRiskQuestion { get { return managedPortfolioRiskQuestionValue; } set { managedPortfolioRiskQuestionValue = value; } }
         public string AnswerDisplayName { get { return answerDisplayNameValue; } set { answerDisplayNameValue = value; } }

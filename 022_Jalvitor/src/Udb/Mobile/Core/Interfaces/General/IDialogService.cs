@@ -195,6 +195,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>An error no screen expected: the app's error alert.</summary>
 		void OnUnexpectedError(System.Exception exception) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IErrorService>().HandleError(exception);
+		/// <summary>The general error for an exception, through the error service.</summary>
+		void ShowGeneralError(System.Exception exception) => OnUnexpectedError(exception);
 
 		/// <summary>The app's loading while a call runs, and its end.</summary>
 		Task DisplayProgress() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading();

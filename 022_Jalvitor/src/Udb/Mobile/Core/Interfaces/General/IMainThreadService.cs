@@ -58,5 +58,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Runs the work on the main thread (handed no state) and completes when it has run.</summary>
         Task BeginInvokeOnMainThreadAsync(Action<object> action) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(() => action(null));
         Task BeginInvokeOnMainThreadAsync(Func<object, Task> work) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(() => work(null));
+
+        /// <summary>Runs the action on the main thread (at once when called there).</summary>
+        void MainThread(Action action) => SmartBeginInvokeOnMainThread(action);
     }
 }

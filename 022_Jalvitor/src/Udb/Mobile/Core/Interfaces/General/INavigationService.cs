@@ -1010,5 +1010,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             var previous = stack != null && stack.Count > 1 ? stack[stack.Count - 2] : null;
             return Task.FromResult(previous == null ? null : ((string PageName, object Context)?)(previous.GetType().Name, previous.BindingContext));
         }
+
+        /// <summary>Pushes the view model's page, handing it the (key, value) pairs as its query.</summary>
+        Task PushAsync<TViewModel>(params (string Key, object Value)[] parameters)
+            => GoTo<TViewModel>(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
     }
 }

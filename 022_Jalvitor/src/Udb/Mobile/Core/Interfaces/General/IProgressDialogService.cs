@@ -59,5 +59,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// gives the live one, so it is the limit the product holds.
         /// </summary>
         Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpGoalLimit> ClearanceLimitListAsync(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpGoalLimit goalLimit, decimal enrollmentAmount, decimal jointAmount, string vesting) => Task.FromResult(goalLimit);
+
+        /// <summary>
+        /// Hands the dialog the titles of the wizard's steps: it shows the first, the step under way.
+        /// </summary>
+        Task SetWizardTitles(System.Collections.Generic.IEnumerable<string> titles)
+        {
+            UpdateMessage(System.Linq.Enumerable.FirstOrDefault(titles), null);
+            return Task.CompletedTask;
+        }
     }
 }

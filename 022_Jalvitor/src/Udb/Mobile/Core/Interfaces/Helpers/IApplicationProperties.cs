@@ -104,5 +104,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// address, path ApplicationSiteCoreBaseUrl), with no closing slash.
         /// </summary>
         string GetApplicationSiteCoreBaseUrl() => Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL.TrimEnd('/') + "/ApplicationSiteCoreBaseUrl";
+
+        /// <summary>The sub-category of a managed portfolio application that holds the large purchase's time horizon answers.</summary>
+        string EnrollmentGoalLargePurchaseTimeHorizon => nameof(EnrollmentGoalLargePurchaseTimeHorizon);
     }
 }

@@ -61,5 +61,31 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         Task SaveLastKnownStepAsync<T>(System.Guid applicationId, T step);
         Task DeleteLastKnownStepAsync(System.Guid applicationId);
+
+        /// <summary>
+        /// Reads the enrollment object kept under the key (a new one when none is), lets the update
+        /// change it, and keeps it again.
+        /// </summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus> SaveOrUpdateEnrollmentObject<T>(string key, System.Action<T> update) where T : class, new()
+        {
+            var value = await GetAsync<T>(key) ?? new T();
+            update(value);
+            await SetAsync(key, value);
+            return Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus.Success;
+        }
+
+        /// <summary>
+        /// The enrollment object kept under the key, or a new one when none is; the enrollment
+        /// service keeps no answers of an application being filled in, so it is not asked.
+        /// </summary>
+        Task<Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus> GetOrCreateEnrollmentObject<T>(string key, ref T value, Api.IEnrollApiHandler enrollmentApi = null) where T : class, new()
+        {
+            value = Get<T>(key) ?? new T();
+            return Task.FromResult(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus.Success);
+        }
+
+        /// <summary>The titles of the enrollment wizard's steps (none when none are kept).</summary>
+        async Task<System.Collections.Generic.List<string>> GetWizardTitlesList() =>
+            await GetAsync<System.Collections.Generic.List<string>>(Jalvitor.Udb.Mobile.Core.Utilities.Infra.WizardTitles) ?? new System.Collections.Generic.List<string>();
     }
 }

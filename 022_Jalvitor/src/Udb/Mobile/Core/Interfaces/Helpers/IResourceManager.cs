@@ -226,5 +226,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string Interfaces.General.ITextLocalization.GetText(string key) => GetString(key);
         string Interfaces.General.ITextLocalization.GetLocalization(string key) => GetString(key);
         void Interfaces.General.ITextLocalization.SetCulture(System.Globalization.CultureInfo culture) => Jalvitor.Udb.Mobile.Resources.TextResources.Culture = culture;
+
+        /// <summary>
+        /// Readies the large purchase time horizon's texts; they are read by entry name from the text
+        /// store as the page shows them, so there is nothing to load beforehand.
+        /// </summary>
+        System.Threading.Tasks.Task LoadGoalLargePurchaseTimeHorizonLanguage() => System.Threading.Tasks.Task.CompletedTask;
     }
 }

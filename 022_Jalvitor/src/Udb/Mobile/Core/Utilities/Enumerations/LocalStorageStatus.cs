@@ -11,6 +11,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 
 		Failed,
 
-		Removed
+		Removed,
+
+		/// <summary>
+		/// An enrollment object read or saved.
+		/// </summary>
+		Success
 	};
 }

@@ -375,6 +375,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseTimeHorizonViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();

@@ -1,0 +1,17 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.Enrollment.MP
+{
+    /// <summary>
+    /// The page of the managed portfolio wizard's QuestionWizard view model.
+    /// </summary>
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class QuestionWizardPage : FullScreenBaseContentPage
+    {
+        public QuestionWizardPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
