@@ -49,6 +49,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             return min - Padding(items);
         }
 
+        /// <summary>A managed portfolio chart's value axis, as a portfolio chart's.</summary>
+        public double MaximumMPValue(IEnumerable<DataItem> items) => MaximumPortfolioValue(items);
+
+        public double MinimumMPValue(IEnumerable<DataItem> items) => MinimumPortfolioValue(items);
+
         private static double Padding(IEnumerable<DataItem> items)
             => (double)(items.Max(item => item.YAxis) - items.Min(item => item.YAxis)) / 10;
     }
@@ -60,6 +65,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         public const string YYYY = "yyyy";
         /// <summary>Month and day, for shorter ranges.</summary>
         public const string M = "M";
+        /// <summary>The date, for ranges within a year.</summary>
+        public const string D = "d";
     }
 
     /// <summary>
@@ -141,6 +148,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public string TileMessage { set => _message.Text = value; }
         public string TileButtonText { set => _button.Text = value; }
+        public string Description { set => TileMessage = value; }
+        public string ButtonText { set => TileButtonText = value; }
         public string TileAutomationId { set => _message.AutomationId = value; }
         public string TileButtonAutomationId { set => _button.AutomationId = value; }
         public ICommand TileButtonCommand { set => _button.Command = value; }
