@@ -14,5 +14,10 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ApplicantPhone> AddUpdatePhone(Guid applicantId, ApplicantPhone phoneDTO, CancellationToken cancellationToken, bool isUdb2);
+
+        /// <summary>
+        /// Sends the applicant's application back to the workflow location the request names, to be amended.
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse> AmendApplicant(Guid applicantId, Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse request, CancellationToken cancellationToken);
     }
 }

@@ -5,7 +5,9 @@
 // PUT api/YourApplications/Withdraw/{id} takes one off the list; GET api/Workflow/app/{id} gives the
 // workflow an application follows (its kind, product, confirmation number, and the applicant: the
 // user's name, birth date, phone and e-mail); POST api/Application/launch starts the website's
-// application of an account (its product code and owners), listed in progress, and gives its id.
+// application of an account (its product code and owners), listed in progress, and gives its id;
+// POST api/ApplicantDetails/AmendApplicant/{id} sends the application (the enrollment's applicant id
+// is its application's) back to the workflow location the body names.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -80,6 +82,21 @@ namespace UdbBackend
                             }
                         }
                     });
+                }
+            });
+
+            app.MapPost("/api/ApplicantDetails/AmendApplicant/{applicantId:guid}", async (HttpContext context, Guid applicantId) =>
+            {
+                var user = User(context, state);
+                var body = await Body<WorkflowBackResponse>(context.Request);
+                if (string.IsNullOrEmpty(body?.CurrentLocation))
+                    throw new BackendException(400, "An amendment needs the location to go back to.");
+                lock (state.Sync)
+                {
+                    var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicantId) ?? throw new BackendException(404, "The application was not found.");
+                    application.ApplicationState = body.CurrentLocation;
+                    application.ApplicationStatusTime = DateTime.UtcNow;
+                    return Json(body);
                 }
             });
 

@@ -10,6 +10,7 @@ using Jalvitor.Identity.Client;
 using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Login.Client;
 using Jalvitor.Udb.Mobile.Core.Enums;
+using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -29,7 +30,7 @@ using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class JointApplicantViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class JointApplicantViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         private readonly INavigationService _navigationService;
         private readonly IDialogService _dialogService;
@@ -56,7 +57,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private bool _isCheckBoxSelected;
         private bool _isKeyboardVisible;
         private readonly IKeyboardService _keyboardService;
-        private ObservableCollection<string> _selectedChecksValue;
+        private ObservableCollection<string> _selectedChecksValue = new ObservableCollection<string>();
         private string _homeAddressContentTitle;
         private bool _individualApplicant;
         private bool _primaryApplicant;
@@ -582,7 +583,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void KeyboardService_KeyboardChanged(object sender, KeyboardEventArgs e)
         {
-            IsKeyboardVisible = e.IsKeyboardShown;
+            IsKeyboardVisible = e.IsVisible;
         }
         #region Properties Change Events
 

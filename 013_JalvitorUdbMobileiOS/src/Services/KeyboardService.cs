@@ -27,6 +27,8 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
 
         private EventHandler<KeyboardEventArgs> keyboardChanged;
 
+        public bool IsEnabled { get; set; } = true;
+
         public event EventHandler<KeyboardEventArgs> KeyboardChanged {
             add {
                 keyboardChanged += value;
@@ -67,7 +69,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
 
             IsKeyboardVisible = true;
 
-            keyboardChanged?.Invoke(this, new KeyboardEventArgs { KeyboardHeight = KeyboardHeight, KeyboardVisible = true });
+            if (IsEnabled) keyboardChanged?.Invoke(this, new KeyboardEventArgs { KeyboardHeight = KeyboardHeight, KeyboardVisible = true });
         }
 
         private void OnKeyboardDidHide(object sender, UIKeyboardEventArgs e)
@@ -77,7 +79,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
             KeyboardHeight = 0;
 
             // The hide event carries default arguments: not visible, height zero.
-            keyboardChanged?.Invoke(this, new KeyboardEventArgs());
+            if (IsEnabled) keyboardChanged?.Invoke(this, new KeyboardEventArgs());
         }
     }
 }

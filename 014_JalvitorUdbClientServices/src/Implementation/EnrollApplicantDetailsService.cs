@@ -39,5 +39,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return AddOrReplaceApplicantPhoneTypeAsync(applicantId, isUdb2, phoneDTO, cancellationToken);
         }
+
+        public async Task<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse> AmendApplicant(Guid applicantId, Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse request, CancellationToken cancellationToken)
+        {
+            var response = await _client.PostAsync($"{_baseUdbAddress}{BaseAuth}AmendApplicant/{applicantId}", ResponseHelper.BuildContent(request), cancellationToken);
+            return await ResponseHelper.CastResponse<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse>(response, cancellationToken);
+        }
     }
 }

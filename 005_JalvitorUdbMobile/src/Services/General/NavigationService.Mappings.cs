@@ -345,6 +345,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.CancelWebApplicationViewModel, Pages.Enrollment.Shared.CancelWebApplicationPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel, Pages.Enrollment.Shared.ContinueWebApplicationPage>();
             RegisterViewModelMapping<ViewModels.CDJointApplicantViewModel, Pages.Enrollment.Shared.CDJointApplicantPage>();
+            RegisterViewModelMapping<ViewModels.JointApplicantViewModel, Pages.Enrollment.JointApplicantPage>();
             RegisterViewModelMapping<RegistrationConfirmationViewModel, RegistrationConfirmationPage>();
             RegisterViewModelMapping<SettingsVoiceIDBaseViewModel, SettingsVoiceIdModalPage>();
             RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();

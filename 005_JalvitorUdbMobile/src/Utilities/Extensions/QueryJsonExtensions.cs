@@ -11,6 +11,13 @@ namespace Jalvitor.Udb.Mobile
     public static class ListExtensions
     {
         public static System.Collections.ObjectModel.ObservableCollection<T> ToObservableCollection<T>(this System.Collections.Generic.List<T> items) => Jalvitor.Udb.Mobile.Core.Utilities.ObservableCollectionExtensions.ToObservableCollection(items);
+
+        /// <summary>The items in a new collection, which becomes both the collection given and the one handed out.</summary>
+        public static void ToObservableCollection<TSource, TResult>(this System.Collections.Generic.IEnumerable<TSource> items, ref System.Collections.ObjectModel.ObservableCollection<TResult> target, out System.Collections.ObjectModel.ObservableCollection<TResult> result) where TSource : TResult
+        {
+            target = new System.Collections.ObjectModel.ObservableCollection<TResult>(System.Linq.Enumerable.Cast<TResult>(items));
+            result = target;
+        }
     }
 
     public static class QueryJsonExtensions

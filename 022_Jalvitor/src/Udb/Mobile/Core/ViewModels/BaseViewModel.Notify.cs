@@ -88,6 +88,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "")
             => OnPropertyChanged(propertyName);
 
+        /// <summary>Stores the value as SetProperty does; when it changed, the handler is told.</summary>
+        protected bool SetProperty<T>(ref T field, T value, EventHandler onPropertyChanged, [CallerMemberName] string propertyName = "")
+        {
+            if (!SetProperty(ref field, value, propertyName))
+                return false;
+            onPropertyChanged?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
+
         /// <summary>The same, the value first.</summary>
         protected bool SetProperty<T>(T value, ref T field, [CallerMemberName] string propertyName = "")
             => SetProperty(ref field, value, propertyName);

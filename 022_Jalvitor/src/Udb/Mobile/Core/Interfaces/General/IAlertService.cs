@@ -101,6 +101,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		// A message, with or without a title, with the OK button (the scheduled transfer's details).
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message);
 		Task ShowAlertAsync(string title, string message) => DisplayAlert(title, message);
+		// A question with its confirm and reject buttons (the icon is not shown): whether it was confirmed.
+		Task<bool> ShowAlertAsync(string icon, string title, string message, string confirm, string reject) => DisplayYesNoAlert(title, message, confirm, reject);
 		Task HandleApiException(string message) => ShowErrorMessageBoxAsync(message);
 	}
 

@@ -175,6 +175,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         // A value of the resources by key; the store's name is the app's one store here.
         System.Threading.Tasks.Task<T> GetResourceValueAsync<T>(string key, string store) => System.Threading.Tasks.Task.FromResult(GetResourceValue<T>(key));
 
+        // The same, from the app's one store.
+        System.Threading.Tasks.Task<T> GetResourceValueAsync<T>(string key) => GetResourceValueAsync<T>(key, null);
+
         // The text of the key, as GetResource reads it.
         string GetTranslation(string key) => GetResource(key);
     

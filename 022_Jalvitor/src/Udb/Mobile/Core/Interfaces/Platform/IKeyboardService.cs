@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Platform
         double KeyboardHeight { [MethodImpl(MethodImplOptions.NoInlining)] get; }
         bool IsKeyboardVisible { [MethodImpl(MethodImplOptions.NoInlining)] get; }
         event EventHandler<KeyboardEventArgs> KeyboardChanged;
+        /// <summary>
+        /// Whether KeyboardChanged is raised (a screen turns it on while it shows).
+        /// </summary>
+        bool IsEnabled { get; set; }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void HideKeyboard();
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -539,6 +539,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CDJointApplicantViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantViewModel>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();

@@ -17,5 +17,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<ApplicantPhone>> AddUpdatePhone(Guid applicantId, ApplicantPhone phone, CancellationToken cancellationToken = default, bool isUdb2 = false);
+
+        /// <summary>
+        /// Sends the applicant's application back to the location the request names; a failed call is reported and thrown on.
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse> AmendApplicantAsync(Guid applicantId, Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse request, CancellationToken cancellationToken = default);
     }
 }

@@ -53,5 +53,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     throw;
                 }
             };
+
+        public async System.Threading.Tasks.Task<global::Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse> AmendApplicantAsync(Guid applicantId, global::Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse request, System.Threading.CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _enrollApplicantDetailsService.AmendApplicant(applicantId, request, cancellationToken);
+            }
+            catch (Exception exception)
+            {
+                _errorService.TrackError(exception, true, nameof(AmendApplicantAsync));
+                throw;
+            }
+        }
     }
 }
