@@ -371,6 +371,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel, Pages.Sheets.SelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel, Pages.Sheets.MessageAttachmentSheet>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel, Pages.Sheets.TransferFrequencySheet>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.AboutTransferingDetailViewModel, Pages.MoveMoney.AboutTransferingDetailPage>();
         }
 
         /// <summary>

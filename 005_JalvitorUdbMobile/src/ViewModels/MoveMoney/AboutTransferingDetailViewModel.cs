@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Formats = Jalvitor.Udb.Mobile.Resources.Formats;
 using Spans = Jalvitor.Udb.Mobile.Resources.Spans;
 
@@ -87,16 +88,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 			// from the Downpayment_Bio title used by the first case.
 			Title = parameters switch
 			{
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_DOWNPAYMENT => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Downpayment_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_EMERGENCYFUND => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Emergency_Fund_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_HOLIDAYS => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Holiday_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_INDIVIDUALRETIREMENTACCOUNT => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_IRA_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_MARRIAGE => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Marriage_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_MAJORMLIFEPURCHASE => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Major_Life_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_FEDXTAX => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Federal_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_STATETAX => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_State_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_RIAXTAX => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Bio_Rainy_Day_Fund_Title, Formats.General_Text_SpacingBefore_Neutral),
-				Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_OTHER => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_OtherStuff_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_DOWNPAYMENT => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Downpayment_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_EMERGENCYFUND => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Emergency_Fund_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_HOLIDAYS => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Holiday_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_INDIVIDUALRETIREMENTACCOUNT => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_IRA_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_MARRIAGE => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Marriage_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_MAJORMLIFEPURCHASE => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Major_Life_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_FEDXTAX => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Federal_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_STATETAX => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_State_Bio_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_RIAXTAX => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Bio_Rainy_Day_Fund_Title, Formats.General_Text_SpacingBefore_Neutral),
+				Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_OTHER => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_OtherStuff_Title, Formats.General_Text_SpacingBefore_Neutral),
 				_ => _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Down_Payment_Title, Formats.General_Text_SpacingBefore_Neutral),
 			};
 
@@ -108,7 +109,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 			// line, and paragraph 4 follows paragraph 3 after a single line break.
 			switch (parameters)
 			{
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_DOWNPAYMENT:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_DOWNPAYMENT:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Downpayment_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -123,7 +124,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_EMERGENCYFUND:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_EMERGENCYFUND:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Emergency_Fund_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -135,7 +136,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_HOLIDAYS:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_HOLIDAYS:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Holiday_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -147,7 +148,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_INDIVIDUALRETIREMENTACCOUNT:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_INDIVIDUALRETIREMENTACCOUNT:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_IRA_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -159,7 +160,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_MARRIAGE:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_MARRIAGE:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Marriage_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -171,7 +172,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_MAJORMLIFEPURCHASE:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_MAJORMLIFEPURCHASE:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Major_Life_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -183,7 +184,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_FEDXTAX:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_FEDXTAX:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Federal_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -195,7 +196,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_STATETAX:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_STATETAX:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_State_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -207,7 +208,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_RIAXTAX:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_RIAXTAX:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Bio_Rainy_Day_Fund_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });
@@ -219,7 +220,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 					}
 					break;
 
-				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.LOADEDITEM_OTHER:
+				case Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransferConstants.LOADEDITEM_OTHER:
 					{
 						formattedString.Spans.Add(new Span { Text = _resourceManager.FindResourceOrDefault(Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys.Transfer_Confirmation_FAQ_Other_Bio_Paragraph_1, Spans.General_Text_Malibu_Neutral) });
 						formattedString.Spans.Add(new Span { Text = $"{Environment.NewLine}{Environment.NewLine}" });

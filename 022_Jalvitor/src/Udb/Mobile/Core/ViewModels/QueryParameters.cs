@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public const string ValueAmount = nameof(ValueAmount);
         public const string PaymentDue = nameof(PaymentDue);
         public const string Account = nameof(Account);
+        /// <summary>The name of the item a detail screen is opened on (the transfer FAQ's purpose).</summary>
+        public const string LOADED_ITEM = nameof(LOADED_ITEM);
 
         public static Tuple<IDictionary<string, object>, IDictionary<string, string>> SeparateParameters(IDictionary<string, string> query)
         {

@@ -581,6 +581,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.IIconHelper, IconHelper>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.AboutTransferingDetailViewModel>();
         }
 
         /// <summary>
