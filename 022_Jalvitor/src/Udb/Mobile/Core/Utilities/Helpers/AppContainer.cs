@@ -539,6 +539,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CDJointApplicantViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantViewModel>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
@@ -581,6 +582,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.IIconHelper, IconHelper>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.AboutTransferingDetailViewModel>();
         }
 
         /// <summary>
