@@ -274,6 +274,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             => alertType.ToString().GetDescription();
 
         public static bool IsNotNullOrWhiteSpace(this string value) => !string.IsNullOrWhiteSpace(value);
+        public static bool IsNotNullAndNotEmptyNorWhitespaceString(this string value) => !string.IsNullOrWhiteSpace(value);
 
         /// <summary>
         /// A step's failure recorded under its class and method.

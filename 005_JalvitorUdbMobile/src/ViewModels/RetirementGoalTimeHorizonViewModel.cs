@@ -12,6 +12,8 @@ using Syncfusion.Licensing;
 using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Utilities.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -195,6 +195,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<GoalLargePurchaseTimeHorizonViewModel, Pages.Enrollment.MP.GoalLargePurchaseTimeHorizonPage>();
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
             RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
+            RegisterViewModelMapping<RetirementGoalTimeHorizonViewModel, Pages.Enrollment.MP.RetirementGoalTimeHorizonPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();

@@ -14,5 +14,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
         public const string KeyPendoKey = nameof(KeyPendoKey);
         public const string EvoChatVendorId = nameof(EvoChatVendorId);
         public const string RIABankingCustomersSystemPropertyKey = nameof(RIABankingCustomersSystemPropertyKey);
+        /// <summary>The managed portfolio application's goals kept on the device.</summary>
+        public const string JalvitorApplicationPortfolioGoals = nameof(JalvitorApplicationPortfolioGoals);
     }
 }

@@ -31,5 +31,8 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
 
         /// <summary>The goals the application sets, each with its target date.</summary>
         public List<ApplicationPortfolioGoal> AppPortfolioGoal { get; set; } = new List<ApplicationPortfolioGoal>();
+
+        /// <summary>The retirement goal the application sets.</summary>
+        public ApplicationPortfolioGoal Goal { get; set; } = new ApplicationPortfolioGoal();
     }
 }

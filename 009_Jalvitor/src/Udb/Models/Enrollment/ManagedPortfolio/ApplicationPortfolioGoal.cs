@@ -8,5 +8,9 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     public sealed class ApplicationPortfolioGoal
     {
         public DateTime? GoalDate { get; set; }
+
+        /// <summary>The age the customer means to retire at, and the yearly income wanted then.</summary>
+        public string AgeRetirement { get; set; }
+        public string AnnualIncome { get; set; }
     }
 }

@@ -138,5 +138,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void ChangeMessage(string message) => SetStandardLoading(message);
         /// <summary>The loading overlay closed once the work is done.</summary>
         Task Finish() => Hide();
-}
+
+        /// <summary>Shows the content in an information popup framed in the tint's colour; a tap outside closes it.</summary>
+        void ShowInfoPopup(Xamarin.Forms.View content, global::Jalvitor.Udb.Mobile.IconTint tint)
+        {
+            var color = tint == global::Jalvitor.Udb.Mobile.IconTint.LightTealBlue ? Xamarin.Forms.Color.FromHex("#7FC4D4") : Xamarin.Forms.Color.Gray;
+            _ = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(new Rg.Plugins.Popup.Pages.PopupPage
+            {
+                CloseWhenBackgroundIsClicked = true,
+                Content = new Xamarin.Forms.Frame { Content = content, BorderColor = color, Margin = 24, VerticalOptions = Xamarin.Forms.LayoutOptions.Center }
+            });
+        }
+    }
 }

@@ -122,5 +122,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 : Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IMoveMoneyHelper>().TryGetInternalAccounts(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.PaymentType.TransferTo).SelectAccountViewModels;
             set => Set(nameof(MoveMoneyAccounts), Newtonsoft.Json.JsonConvert.SerializeObject(value));
         }
+
+        /// <summary>The layout text of the goal time horizon's information popup (its entry of the text store when none is kept).</summary>
+        string GetGoalTimeHorizonLayout() => Get(nameof(GetGoalTimeHorizonLayout), global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance["GoalTimeHorizonLayout"]);
     }
 }

@@ -125,5 +125,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void AddUnmanagedTradingAccountFundingRequirementRemainder(string accountId, string minutes) => AddFundingRequirementRemainder("UnmanagedTradingAccountFundingRemainder", accountId, minutes);
         private static void AddFundingRequirementRemainder(string key, string accountId, string minutes)
             => Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageKeyHandler>().SetKeyValue(DateTime.Now.AddMinutes(double.Parse(minutes, System.Globalization.CultureInfo.InvariantCulture)), key + accountId);
+
+        /// <summary>The command of a numeric field's focus change: a command running the action.</summary>
+        System.Windows.Input.ICommand SetNumericCommand(Action<object> execute) => SetCommand(execute);
     }
 }

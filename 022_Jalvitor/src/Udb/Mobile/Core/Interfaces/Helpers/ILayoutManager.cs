@@ -195,11 +195,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         void OpenLendingFundingFilter(List<Jalvitor.Udb.Models.AccountAggregation.PFM.UdbReferenceAccount> accounts, List<Jalvitor.Udb.Mobile.Core.Models.Plan.BorrowingFilterModel> filters, Action<List<Jalvitor.Udb.Mobile.Core.Models.Plan.BorrowingFilterModel>> onFiltered)
             => _ = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateAsync(Jalvitor.Udb.Mobile.Core.PageUrlConstants.FilterAccountsPage);
+
+        /// <summary>Closes the popups on show and the loading indicator, so that the next popup shows alone.</summary>
+        async Task ResetPopUps(ILoadingService loadingService)
+        {
+            await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync();
+            await loadingService.HideLoading();
+        }
     }
 
     /// <summary>A control of the page that holds tiles (its controls), kept under its key.</summary>
     public interface ITileView<T> : IControlPlugin<T>
     {
         IList<T> Controls { get; }
+
     }
 }

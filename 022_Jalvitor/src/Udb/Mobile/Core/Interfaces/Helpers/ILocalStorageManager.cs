@@ -87,5 +87,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The titles of the enrollment wizard's steps (none when none are kept).</summary>
         async Task<System.Collections.Generic.List<string>> GetWizardTitlesList() =>
             await GetAsync<System.Collections.Generic.List<string>>(Jalvitor.Udb.Mobile.Core.Utilities.Infra.WizardTitles) ?? new System.Collections.Generic.List<string>();
+
+        /// <summary>The value kept under the key (the default of its type when none is).</summary>
+        Task<T> GetItem<T>(string key) => GetItemAsync<T>(key);
+
+        /// <summary>Keeps the value under the key.</summary>
+        void SaveItem<T>(string key, T value) => SetValue(key, value);
     }
 }
