@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
     /// <summary>
     /// Model class for DecisionStatusModel
     /// </summary>
-    public sealed class DecisionStatusModel
+    public sealed partial class DecisionStatusModel
     {
         #region Properties
         /// <summary>

@@ -54,5 +54,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         thirdpartysecurityfreeze = 39,
         [Description("Chex Systems Security Freeze")]
         chexsystemssecurityfreeze = 40,
+        // The reasons the decision model maps a decision's reason text to.
+        Create = 41,
+        CreditScore = 42,
+        IdVerification = 43,
+        AccountVerified = 44,
+        ChexSystemTransunion = 45,
     }
 }

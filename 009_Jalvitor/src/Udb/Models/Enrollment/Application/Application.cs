@@ -129,6 +129,16 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public short decisionReasonId { get; set; }
         public string decisionReason { get; set; }
         public string decisionStatus { get; set; }
+
+        /// <summary>The status as the app's decision model reads it (the status's name).</summary>
+        public global::Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationStatusStateCD ApplicationStatusStateCD
+        {
+            get => System.Enum.TryParse(status, true, out global::Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationStatusStateCD state) ? state : default;
+            set => status = value.ToString();
+        }
+
+        /// <summary>The decision's reason under the name the app's decision model reads.</summary>
+        public string ApplicationDecisionReason { get => decisionReason; set => decisionReason = value; }
     }
 
     /// <summary>

@@ -42,7 +42,14 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         WaitingForCustomer,
         [Description("--")]
         NoStatus,
-        JointApplicationPending
+        JointApplicationPending,
+        // The statuses the decision model maps an application's state to.
+        Approved,
+        Declined,
+        Pending,
+        Undefined,
+        FundingComplted,
+        Funding
     }
 
     /// <summary>
