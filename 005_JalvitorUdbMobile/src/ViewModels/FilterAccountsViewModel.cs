@@ -27,7 +27,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// View model for the account filter screen: lists cached accounts grouped by type, with added
     /// accounts ahead of accounts not added, and tracks which account entries are selected.
     /// </summary>
-    public sealed class FilterAccountsViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class FilterAccountsViewModel : BaseViewModel, IQueryAttributable
     {
         private readonly INavigationService _navigationService;
         private readonly IDialogService _dialogService;
@@ -53,7 +53,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private Command<object> _checkBoxCommand;
         private Command<object> _selectUnselectCommand;
         private ICommand _seeResultsCommand;
-        public List<long> AggregatedAccountsIds;
+        public List<long> AggregatedAccountsIds = new List<long>();
         private ICommand _restoreConnectionCommand;
         #region Command
         public Command<object> CheckBoxCommand { set; get; }
@@ -185,11 +185,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 case AccountSortType.TypeValues.BalanceAscending:
                     // Comparer returns 1 when x is larger, so lower balances come first; equal
                     // balances compare as 0.
-                    accounts.Sort((x, y) => x.Balance > y.Balance ? 1 : (x.Balance == y.Balance ? 0 : -1));
+                    accounts.Sort((x, y) => x.BalanceAmount > y.BalanceAmount ? 1 : (x.BalanceAmount == y.BalanceAmount ? 0 : -1));
                     break;
                 case AccountSortType.TypeValues.BalanceDescending:
                     // Mirror of the ascending comparer, so higher balances come first.
-                    accounts.Sort((x, y) => x.Balance < y.Balance ? 1 : (x.Balance == y.Balance ? 0 : -1));
+                    accounts.Sort((x, y) => x.BalanceAmount < y.BalanceAmount ? 1 : (x.BalanceAmount == y.BalanceAmount ? 0 : -1));
                     break;
             }
 

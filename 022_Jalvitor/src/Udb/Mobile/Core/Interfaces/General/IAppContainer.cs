@@ -50,5 +50,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// False, with a default service, when the service is not registered or does not resolve.
 		/// </summary>
 		bool TryResolve<T>(out T service);
+
+		/// <summary>The plan filters the app keeps while it runs.</summary>
+		Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.FilterManager FilterManager => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.FilterManager;
+
+		/// <summary>Drops what the app keeps of the signed-in user while it runs (the plan filters) as the session ends.</summary>
+		void CleanAppInstanceOnLogout()
+		{
+			FilterManager.ClearAccountsFilter();
+			FilterManager.ClearCategoriesFilter();
+		}
 	}
 }

@@ -16,6 +16,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// button); with both, the button tapped is answered.
 		/// </summary>
 		Task<string> ShowAlert(string title, string message) => DisplayAlert(title, message, null);
+		/// <summary>An alert of the message alone.</summary>
+		Task<string> ShowAlert(string message) => ShowAlert(null, message);
 		Task<string> ShowAlert(string title, string message, string accept, string cancel) => DisplayAlert(title, message, accept ?? cancel, accept == null ? null : cancel);
 
 	    /// <summary>Whether the device's keyboard is up: the stand-in device shows none.</summary>

@@ -163,6 +163,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task ShowErrorAlertAsync() => ShowAsync(new Exception());
 
+        /// <summary>The general error alert (the default one).</summary>
+        Task ShowDefaultErrorAlert() => ShowErrorAlertAsync();
+
         /// <summary>The general error alert, shown without waiting for it.</summary>
         void ShowErrorMessage() => _ = ShowErrorAlertAsync();
 

@@ -2,5 +2,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IFastLinkNavigationService
     {
+        /// <summary>Whether the accounts filter was reached through the filter's banner (the linking flow's return).</summary>
+        bool IsFilterAccountViaFilterBanner { get; set; }
     }
 }

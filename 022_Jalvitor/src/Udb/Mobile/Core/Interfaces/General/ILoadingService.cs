@@ -119,6 +119,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             finally { await StopLoadingAsync(); }
         }
         Task ExecuteWithLoadingAsync(System.Func<Task> action) => RunLoadingActionAsync(action);
+        /// <summary>Runs the work under the loading popup (of the message kind given).</summary>
+        Task LoadingAsync(System.Func<Task> action, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LoaderMessageBox messageBox) => RunLoadingActionAsync(action);
         Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, System.Func<Task> action);
         /// <summary>
         /// Shows and closes the loading popup, as Show and Hide do.

@@ -961,6 +961,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => NavigateToModalAsync(pageKey, new Dictionary<string, string> { [key] = value as string ?? Newtonsoft.Json.JsonConvert.SerializeObject(value) });
         /// <summary>A page of the magic space by its relative path: no page of the tree answers one, so it gives no model.</summary>
         Task<object> NavigateToPageAsync(string relativePath, bool userNavigation = false) => Task.FromResult<object>(null);
+        /// <summary>A screen by its name: the login view starts the sign-in again, any other opens the route of its name.</summary>
+        Task NavigateToPageAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ViewName view)
+            => view == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ViewName.LoginView ? this.ReInitializeLoginFlowAsync() : NavigateAsync(view.ToString());
 
         // The RIA account's screens, by the route named after each; shouldPop closes the screen they open from first.
         Task PushRIAAccountNicknameViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAccountNickname", shouldPop);

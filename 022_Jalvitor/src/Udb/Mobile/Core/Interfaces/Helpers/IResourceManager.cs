@@ -63,6 +63,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetValue(string key) => GetResource(key);
         /// <summary>The text of a key, or the key itself while the store holds none for it.</summary>
         string GetFromDictionary(string key) => GetKeyValueAsString(key) ?? key;
+        /// <summary>A message text by its key (MLResource), null while the store holds none.</summary>
+        string GetMessageStringByKey(string key) => GetKeyValueAsString(key);
         /// <summary>The key's text, when the store holds one.</summary>
         bool TryGetResourceValue(string key, out string value) => (value = GetKeyValueAsString(key)) != null;
         /// <summary>A menu's text by key, and whether the menu shows it (where the store holds its text).</summary>

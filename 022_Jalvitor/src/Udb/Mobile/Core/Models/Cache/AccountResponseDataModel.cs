@@ -29,5 +29,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public ModelState ModelState { get => _modelState; set => _modelState = value; }
         public ModelStatus ModelStatus { get => _modelStatus; set => _modelStatus = value; }
         public int RefreshWaitTime { set => _refreshWaitTime = value; }
+
+        /// <summary>The response as the accounts filter reads it: its accounts are the model.</summary>
+        public AccountResponseDataModel AccountResponse => this;
+        public ObservableCollection<Plan.Account> Accounts => _model;
     }
 }

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 	/// <summary>
 	/// Shared account summary for linked and internal accounts. AccountInfoWrapper derives from it.
 	/// </summary>
-	public class AccountInfo : ObservableObject
+	public partial class AccountInfo : ObservableObject
 	{
 		#region PRIMARY FIELDS
 		string _bank;

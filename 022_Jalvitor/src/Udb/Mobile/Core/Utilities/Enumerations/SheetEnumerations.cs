@@ -62,7 +62,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     /// </summary>
     public enum ViewName
     {
-        EnrollmentScreen
+        EnrollmentScreen,
+        /// <summary>The sign-in (a new login page: the session ends).</summary>
+        LoginView
     }
 
     /// <summary>
@@ -91,5 +93,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     {
         SelectAccountSheet,
         PaymentTransferSheet
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>The loading popup's kind of message while a task runs.</summary>
+    public enum LoaderMessageBox
+    {
+        Standard
     }
 }

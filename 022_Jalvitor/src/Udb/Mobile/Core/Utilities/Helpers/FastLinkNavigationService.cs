@@ -11,6 +11,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         string _routeToNavigateBack;
         public string RouteToNavigateBack { set => _routeToNavigateBack = value; }
 
+        public bool IsFilterAccountViaFilterBanner { get; set; }
+
         EventHandler _goBackNotifier;
         public event EventHandler OnGoBackNotifier
         {

@@ -23,6 +23,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
             if (!filterCategories.Any(c => c.Id.Equals(category.Id)))
                 filterCategories.Add(category);
         }
+
+        /// <summary>The account entries the accounts filter keeps chosen (none: no filter, every account).</summary>
+        public List<AccountInfo> filterAccounts = new List<AccountInfo>();
+
+        /// <summary>Whether an accounts filter is kept.</summary>
+        public bool filterChecker => filterAccounts.Count > 0;
+
+        public bool IsAccountSelected(AccountInfo accountInfo) => filterAccounts.Any(a => a.Id == accountInfo.Id);
+
+        public void ClearAccountsFilter() => filterAccounts.Clear();
     }
 
     /// <summary>The order a filter screen lists its rows in.</summary>
