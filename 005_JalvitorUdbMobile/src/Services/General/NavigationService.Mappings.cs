@@ -373,6 +373,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel, Pages.Sheets.MessageAttachmentSheet>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel, Pages.Sheets.TransferFrequencySheet>();
             RegisterViewModelMapping<ViewModels.MoveMoney.AboutTransferingDetailViewModel, Pages.MoveMoney.AboutTransferingDetailPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AccountsSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AlertEbillActionSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AddInterceptFundsSheetPage>();
         }
 
         /// <summary>

@@ -26,5 +26,11 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 
         /// <summary>Shows the chosen row's name.</summary>
         public void SelectItem(FullScreenListItem item) => _entry.Text = item?.ItemName;
+
+        /// <summary>Shows the chosen account's name (the accounts sheet's pick).</summary>
+        public void SetAccountValue(Jalvitor.Elrilia.Mobile.Core.Models.Observable.SheetListItemObservableModel item) => _entry.Text = item?.LeftText;
+
+        /// <summary>Shows the chosen option's caption (the add funds sheet's pick).</summary>
+        public void SetPayeeAccountValue(Jalvitor.Elrilia.Mobile.Core.Models.ActionSheetItem item) => _entry.Text = item?.Text;
     }
 }

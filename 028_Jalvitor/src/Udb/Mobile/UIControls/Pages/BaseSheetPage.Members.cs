@@ -36,5 +36,30 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
             get => SheetView.HorizontalOptions;
             set => SheetView.HorizontalOptions = value;
         }
+
+        /// <summary>
+        /// Runs the sheet's set-up with its view model (the binding context) once the sheet is bound,
+        /// at once when it already is (the Elrilia search sheets hand their view model their list and input).
+        /// </summary>
+        public void SetBindingContext(System.Action<object, dynamic> setUp)
+        {
+            if (BindingContext != null)
+            {
+                setUp(BindingContext, BindingContext);
+                return;
+            }
+            System.EventHandler bound = null;
+            bound = (sender, e) =>
+            {
+                if (BindingContext == null)
+                    return;
+                BindingContextChanged -= bound;
+                setUp(BindingContext, BindingContext);
+            };
+            BindingContextChanged += bound;
+        }
+
+        /// <summary>Hides the sheet and closes its page (a search sheet's close command).</summary>
+        public void CloseSheetPage() => CloseSheet();
     }
 }

@@ -583,6 +583,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.AboutTransferingDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel>();
         }
 
         /// <summary>

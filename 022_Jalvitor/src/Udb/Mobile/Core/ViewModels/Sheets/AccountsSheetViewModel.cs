@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
     /// Sheet that lists the user's bank accounts under a title showing their combined available
     /// balance.
     /// </summary>
-    public sealed class AccountsSheetViewModel : BaseSheetViewModel
+    public sealed partial class AccountsSheetViewModel : BaseSheetViewModel
     {
         #region private properties
 
