@@ -21,7 +21,7 @@ using Microsoft.Extensions.DependencyInjection;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class SavingAndInvestingViewModel : BaseViewModel, ILayoutManagerSupport, IQueryAttributable
+    public sealed partial class SavingAndInvestingViewModel : BaseViewModel, ILayoutManagerSupport, IQueryAttributable
     {
         private readonly INavigationService _navigationService;
         private readonly ILayoutManager _layoutManager;

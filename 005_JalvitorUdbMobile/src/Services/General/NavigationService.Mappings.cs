@@ -204,6 +204,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel, Pages.Plan.CreditScore.CreditScorePlanPage>();
             RegisterViewModelMapping<NetWorthViewModel, Pages.Plan.Details.NetWorthPage>();
             RegisterViewModelMapping<SpendingViewModel, Pages.Plan.Details.SpendingPage>();
+            RegisterViewModelMapping<SavingAndInvestingViewModel, Pages.Plan.Details.SavingAndInvestingPage>();
             RegisterViewModelMapping<BorrowingViewModel, Pages.Plan.Details.BorrowingPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();

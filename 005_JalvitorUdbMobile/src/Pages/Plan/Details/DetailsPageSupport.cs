@@ -63,3 +63,17 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
             => Children.FirstOrDefault(c => c.AutomationId == heading) is View view ? view.GetAbsoluteBounds().Y : 0;
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
+{
+    /// <summary>
+    /// The saving and investing page's list (its consumable view): the place of a heading in it, once its content is laid out.
+    /// </summary>
+    public class SavingInvestListView : StackLayout
+    {
+        public System.Threading.Tasks.Task WaitForContentReady() => System.Threading.Tasks.Task.CompletedTask;
+
+        public double GetHeaderHeight(string heading)
+            => Children.FirstOrDefault(c => c.AutomationId == heading) is View view ? view.GetAbsoluteBounds().Y : 0;
+    }
+}

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
 {
@@ -30,6 +31,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
             {
                 //Temporary fix for Xamarin Editor compile error.
             }
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
         #endregion
 
@@ -86,10 +88,10 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
             // Property names not listed here are ignored.
             switch (e.PropertyName)
             {
-                case nameof(SavingsAndInvestingViewModel.ScrollToThisHeading):
+                case nameof(SavingAndInvestingViewModel.ScrollToThisHeading):
                     OnGetHeaderHeight();
                     break;
-                case nameof(SavingsAndInvestingViewModel.IsContentReady):
+                case nameof(SavingAndInvestingViewModel.IsContentReady):
                     MakeTableReady();
                     break;
             }
@@ -134,7 +136,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
 
             // The full-page commands re-check CanExecute once the animation ends, so buttons that
             // were disabled during it become usable again.
-            if (ViewModel is SavingsAndInvestingViewModel vm)
+            if (ViewModel is SavingAndInvestingViewModel vm)
             {
                 (vm.FullPageDismissedCommand as Command)?.ChangeCanExecute();
                 (vm.FullPageDisplayedCommand as Command)?.ChangeCanExecute();

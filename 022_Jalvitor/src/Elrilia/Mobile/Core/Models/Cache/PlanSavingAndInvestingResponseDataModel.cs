@@ -65,5 +65,33 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// default, is stored.
         /// </summary>
         public DateTime ExpirationDate { get => _expirationDate; [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
+    
+        /// <summary>The saving and investing plans kept (their accounts and settlements).</summary>
+        public SavingAndInvestingPlans SavingAndInvestingPlans { get; set; } = new SavingAndInvestingPlans();
+
+        /// <summary>Whether the other model holds the same plans: the same accounts with the same balances, and the same settlements.</summary>
+        public System.Threading.Tasks.Task<bool> HasMatchAsync(PlanSavingAndInvestingResponseDataModel other)
+        {
+            var mine = SavingAndInvestingPlans ?? new SavingAndInvestingPlans();
+            var theirs = other?.SavingAndInvestingPlans ?? new SavingAndInvestingPlans();
+            bool sameAccounts = System.Linq.Enumerable.SequenceEqual(
+                System.Linq.Enumerable.Select(mine.SavingAndInvestingAccounts, account => (account.AccountId, account.Balance)),
+                System.Linq.Enumerable.Select(theirs.SavingAndInvestingAccounts, account => (account.AccountId, account.Balance)));
+            bool sameSettlements = System.Linq.Enumerable.SequenceEqual(
+                System.Linq.Enumerable.Select(mine.Settlements, settlement => (settlement.Title, settlement.Detail)),
+                System.Linq.Enumerable.Select(theirs.Settlements, settlement => (settlement.Title, settlement.Detail)));
+            return System.Threading.Tasks.Task.FromResult(sameAccounts && sameSettlements);
+        }
+
+        /// <summary>Carries the older model's settlements that this one lacks into it (the newer ones first).</summary>
+        public void UpdateAndOverwriteSettlements(PlanSavingAndInvestingResponseDataModel older)
+        {
+            SavingAndInvestingPlans ??= new SavingAndInvestingPlans();
+            foreach (var settlement in older?.SavingAndInvestingPlans?.Settlements ?? new System.Collections.Generic.List<TransactionInformationModel>())
+            {
+                if (!SavingAndInvestingPlans.Settlements.Exists(kept => kept.Title == settlement.Title && kept.Detail == settlement.Detail))
+                    SavingAndInvestingPlans.Settlements.Add(settlement);
+            }
+        }
     }
 }

@@ -54,6 +54,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Goes to the route with one parameter object, which the screen there reads back (NavigateAsync's form).</summary>
         Task NavigateToAsync(string route, object parameter) => NavigateAsync(route, parameter);
 
+        /// <summary>The filter screen's picker set up with the model it opens on (its tab, accounts and period); the filter screen reads the model handed to it.</summary>
+        Task InitFilterPicker(object model) => Task.CompletedTask;
+
+        /// <summary>Goes to the page of the token (its route) with the model it opens on.</summary>
+        Task TransitionToPageWithModelAsync(string pageToken, object model) => NavigateToAsync(pageToken, model);
+
         /// <summary>Goes back to the route given (with its query).</summary>
         Task NavigateBackToAsync(string route) => NavigateToAsync(route);
         /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>

@@ -21,6 +21,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         Task RefreshData(bool forceRefreshData = false, string itemId = null);
 
+        /// <summary>Raised once the layout's data is refreshed, for the screen to refresh what it shows beside it.</summary>
+        event EventHandler RefreshLayout;
+
         /// <summary>
         /// Shows or hides the layout's loading state (IsInitializing).
         /// </summary>

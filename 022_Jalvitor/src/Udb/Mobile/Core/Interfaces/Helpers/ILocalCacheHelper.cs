@@ -11,6 +11,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             => Get<System.Collections.Generic.Dictionary<string, string>>(((Jalvitor.Udb.Models.IXDEZO.Enums.LocalCachingKeysEnum)key).ToString()) ?? new System.Collections.Generic.Dictionary<string, string>();
         System.Threading.Tasks.Task<T> GetCachedDataModel<T>(string key) => System.Threading.Tasks.Task.FromResult(Get<T>(key));
 
+        /// <summary>The model kept under the key (its type's name when no key is given); default when none is kept.</summary>
+        System.Threading.Tasks.Task<T> GetCache<T>(string key) => System.Threading.Tasks.Task.FromResult(Get<T>(key ?? typeof(T).Name));
+
+        /// <summary>Keeps the model under its type's name.</summary>
+        System.Threading.Tasks.Task SetCache<T>(T model) => SetObjectAsync(typeof(T).Name, model);
+
         /// <summary>
         /// The scheduled transfer's details screen: the cached scheduled transfers are dropped after a deletion (the lists
         /// read them again), the cached loans and grouped accounts are read by their types' names.

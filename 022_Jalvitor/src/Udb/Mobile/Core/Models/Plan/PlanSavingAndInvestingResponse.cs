@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     /// </summary>
     public sealed class PlanSavingAndInvestingResponse
     {
+        /// <summary>The saving and investing plans answered (their accounts and settlements).</summary>
+        public SavingAndInvestingPlans savingAndInvestingPlans { get; set; }
+
         #region accounts
         BankAccountsResponse savingAccountResponse;
         public BankAccountsResponse SavingAccountResponse { set => savingAccountResponse = value; }

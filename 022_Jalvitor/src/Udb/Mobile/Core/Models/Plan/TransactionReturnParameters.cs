@@ -17,5 +17,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
         /// <summary>The transaction whose category changed, handed back to the screen that lists it.</summary>
         public TransactionDetail Transaction { get; set; }
+
+        /// <summary>The saving and investing tab the filter returns to, whether it showed tiles, and the accounts picked.</summary>
+        public Enums.SavingInvestTabOption SavingInterTabOption { get; set; }
+
+        public bool IsTiles { get; set; }
+
+        public System.Collections.Generic.List<string> SelectedAccountNumbers { get; set; }
     }
 }

@@ -33,4 +33,15 @@ public sealed class KeyboardEventArgs : EventArgs
     {
         set => IsVisible = value;
     }
+
+    /// <summary>
+    /// Whether the keyboard is shown or hidden.
+    /// </summary>
+    public KeyboardVisibility Visibility => IsVisible ? KeyboardVisibility.Shown : KeyboardVisibility.Hidden;
+}
+
+public enum KeyboardVisibility
+{
+    Hidden,
+    Shown
 }

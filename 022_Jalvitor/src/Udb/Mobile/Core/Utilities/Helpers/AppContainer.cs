@@ -394,6 +394,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.NetWorthViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SpendingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SavingAndInvestingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();

@@ -144,7 +144,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             // Refreshes the blocks the view model exposes in DataModels, cast to the object-typed
             // plugin interface.
             await RefreshData<IControlPlugin<Object>, Object>(_layoutManagerSupport.DataModels, forceRefreshData, itemId);
+            RefreshLayout?.Invoke(this, EventArgs.Empty);
         }
+
+        public event EventHandler RefreshLayout;
 
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
     /// Tile for savings and investing plan transactions: shows cached plans first, then refreshes
     /// them from the server and tracks keyboard visibility.
     /// </summary>
-    public sealed class SavingAndInvestingTransactionViewModel : TransactionViewModel
+    public sealed partial class SavingAndInvestingTransactionViewModel : TransactionViewModel
     {
         #region Private Fields
 

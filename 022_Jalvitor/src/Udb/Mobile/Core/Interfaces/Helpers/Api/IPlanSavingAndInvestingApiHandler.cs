@@ -16,6 +16,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     {
         Task<SavingInvestAccountResponse> GetSavingInvestAccounts(CancellationToken cancellationToken = default);
 
+        /// <summary>The saving and investing plans of the accounts (their ids, separated by commas), read again from the back end when forced.</summary>
+        Task<PlanSavingAndInvestingResponse> GetPlanSavingAndInvestingAsync(string accountIds, bool forceRefresh);
+
         /// <summary>
         /// Null account id and number lists are the defaults; the shown code does not say whether
         /// null means no filter. The default interval is six months, not the current month.

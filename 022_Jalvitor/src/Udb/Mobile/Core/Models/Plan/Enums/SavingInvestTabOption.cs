@@ -7,6 +7,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Enums
     {
         Saving,
         Investment,
-        Retirement
+        Retirement,
+        account,
+        checking,
+        savings,
+        investment
     }
 }
