@@ -371,6 +371,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel, Pages.Sheets.SelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel, Pages.Sheets.MessageAttachmentSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.FullScreenModalViewModel, Jalvitor.Udb.Mobile.UIControls.Controls.FullScreenModalPage>();
         }
 
         /// <summary>

@@ -173,6 +173,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         public Task NavigateToAsync(IViewModel viewModel, bool isModal = false)
         {
+            NavigationData = viewModel;
             var page = CreatePage(viewModel.GetType());
             page.BindingContext = viewModel;
             return isModal ? Navigation.PushModalAsync(page) : Navigation.PushAsync(page);
@@ -201,6 +202,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task NavigateBackAsync() => GoBackAsync();
 
         public Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel PopedViewModelModel { get; private set; }
+
+        /// <summary>The view model the last NavigateToAsync(IViewModel) opened its page with.</summary>
+        public object NavigationData { get; private set; }
 
         public async Task NavigateBackAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel popedViewModelModel)
         {

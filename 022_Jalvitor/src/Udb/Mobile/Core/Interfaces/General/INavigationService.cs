@@ -132,6 +132,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel PopedViewModelModel { get; }
 
         /// <summary>
+        /// The view model a page was last opened with (NavigateToAsync(IViewModel)): a page that takes
+        /// its view model from the navigation (FullScreenModalPage) reads it as it is built.
+        /// </summary>
+        object NavigationData => null;
+
+        /// <summary>
         /// Goes back, handing the popped view model to the page under it (its OnInitialize gets nameof(PopedViewModelModel)).
         /// </summary>
         Task NavigateBackAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel popedViewModelModel);
