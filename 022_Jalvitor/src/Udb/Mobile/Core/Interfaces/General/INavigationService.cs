@@ -138,6 +138,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel PopedViewModelModel { get; }
 
         /// <summary>
+        /// The view model a page was last opened with (NavigateToAsync(IViewModel)): a page that takes
+        /// its view model from the navigation (FullScreenModalPage) reads it as it is built.
+        /// </summary>
+        object NavigationData => null;
+
+        /// <summary>
         /// Goes back, handing the popped view model to the page under it (its OnInitialize gets nameof(PopedViewModelModel)).
         /// </summary>
         Task NavigateBackAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel popedViewModelModel);
@@ -1016,5 +1022,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             var previous = stack != null && stack.Count > 1 ? stack[stack.Count - 2] : null;
             return Task.FromResult(previous == null ? null : ((string PageName, object Context)?)(previous.GetType().Name, previous.BindingContext));
         }
+
+        /// <summary>Pushes the view model's page, handing it the (key, value) pairs as its query.</summary>
+        Task PushAsync<TViewModel>(params (string Key, object Value)[] parameters)
+            => GoTo<TViewModel>(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
     }
 }

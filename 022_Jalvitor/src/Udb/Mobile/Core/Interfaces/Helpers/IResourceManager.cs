@@ -175,6 +175,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         // A value of the resources by key; the store's name is the app's one store here.
         System.Threading.Tasks.Task<T> GetResourceValueAsync<T>(string key, string store) => System.Threading.Tasks.Task.FromResult(GetResourceValue<T>(key));
 
+        // The same, from the app's one store.
+        System.Threading.Tasks.Task<T> GetResourceValueAsync<T>(string key) => GetResourceValueAsync<T>(key, null);
+
         // The text of the key, as GetResource reads it.
         string GetTranslation(string key) => GetResource(key);
     
@@ -226,5 +229,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string Interfaces.General.ITextLocalization.GetText(string key) => GetString(key);
         string Interfaces.General.ITextLocalization.GetLocalization(string key) => GetString(key);
         void Interfaces.General.ITextLocalization.SetCulture(System.Globalization.CultureInfo culture) => Jalvitor.Udb.Mobile.Resources.TextResources.Culture = culture;
+
+        /// <summary>
+        /// Readies the large purchase time horizon's texts; they are read by entry name from the text
+        /// store as the page shows them, so there is nothing to load beforehand.
+        /// </summary>
+        System.Threading.Tasks.Task LoadGoalLargePurchaseTimeHorizonLanguage() => System.Threading.Tasks.Task.CompletedTask;
     }
 }

@@ -375,6 +375,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseTimeHorizonViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
@@ -540,6 +543,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CDJointApplicantViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantViewModel>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
@@ -582,6 +586,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.IIconHelper, IconHelper>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.AboutTransferingDetailViewModel>();
         }
 
         /// <summary>
