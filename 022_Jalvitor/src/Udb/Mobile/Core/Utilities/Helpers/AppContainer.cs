@@ -375,6 +375,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseTimeHorizonViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
@@ -394,6 +397,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.NetWorthViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SpendingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SavingAndInvestingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
@@ -539,6 +543,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CDJointApplicantViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantViewModel>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
