@@ -54,6 +54,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Goes to the route with one parameter object, which the screen there reads back (NavigateAsync's form).</summary>
         Task NavigateToAsync(string route, object parameter) => NavigateAsync(route, parameter);
 
+        /// <summary>The filter screen's picker set up with the model it opens on (its tab, accounts and period); the filter screen reads the model handed to it.</summary>
+        Task InitFilterPicker(object model) => Task.CompletedTask;
+
+        /// <summary>Goes to the page of the token (its route) with the model it opens on.</summary>
+        Task TransitionToPageWithModelAsync(string pageToken, object model) => NavigateToAsync(pageToken, model);
+
         /// <summary>Goes back to the route given (with its query).</summary>
         Task NavigateBackToAsync(string route) => NavigateToAsync(route);
         /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>
@@ -130,6 +136,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// The view model the last page popped with NavigateBackAsync handed back.
         /// </summary>
         Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel PopedViewModelModel { get; }
+
+        /// <summary>
+        /// The view model a page was last opened with (NavigateToAsync(IViewModel)): a page that takes
+        /// its view model from the navigation (FullScreenModalPage) reads it as it is built.
+        /// </summary>
+        object NavigationData => null;
 
         /// <summary>
         /// Goes back, handing the popped view model to the page under it (its OnInitialize gets nameof(PopedViewModelModel)).
@@ -1013,5 +1025,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             var previous = stack != null && stack.Count > 1 ? stack[stack.Count - 2] : null;
             return Task.FromResult(previous == null ? null : ((string PageName, object Context)?)(previous.GetType().Name, previous.BindingContext));
         }
+
+        /// <summary>Pushes the view model's page, handing it the (key, value) pairs as its query.</summary>
+        Task PushAsync<TViewModel>(params (string Key, object Value)[] parameters)
+            => GoTo<TViewModel>(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
     }
 }
