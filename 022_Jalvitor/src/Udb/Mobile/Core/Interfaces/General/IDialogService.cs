@@ -16,6 +16,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// button); with both, the button tapped is answered.
 		/// </summary>
 		Task<string> ShowAlert(string title, string message) => DisplayAlert(title, message, null);
+		/// <summary>An alert of the message alone.</summary>
+		Task<string> ShowAlert(string message) => ShowAlert(null, message);
 		Task<string> ShowAlert(string title, string message, string accept, string cancel) => DisplayAlert(title, message, accept ?? cancel, accept == null ? null : cancel);
 
 	    /// <summary>Whether the device's keyboard is up: the stand-in device shows none.</summary>
@@ -195,6 +197,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>An error no screen expected: the app's error alert.</summary>
 		void OnUnexpectedError(System.Exception exception) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IErrorService>().HandleError(exception);
+		/// <summary>The general error for an exception, through the error service.</summary>
+		void ShowGeneralError(System.Exception exception) => OnUnexpectedError(exception);
 
 		/// <summary>The app's loading while a call runs, and its end.</summary>
 		Task DisplayProgress() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading();

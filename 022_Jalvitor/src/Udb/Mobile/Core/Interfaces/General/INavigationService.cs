@@ -54,6 +54,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Goes to the route with one parameter object, which the screen there reads back (NavigateAsync's form).</summary>
         Task NavigateToAsync(string route, object parameter) => NavigateAsync(route, parameter);
 
+        /// <summary>The filter screen's picker set up with the model it opens on (its tab, accounts and period); the filter screen reads the model handed to it.</summary>
+        Task InitFilterPicker(object model) => Task.CompletedTask;
+
+        /// <summary>Goes to the page of the token (its route) with the model it opens on.</summary>
+        Task TransitionToPageWithModelAsync(string pageToken, object model) => NavigateToAsync(pageToken, model);
+
         /// <summary>Goes back to the route given (with its query).</summary>
         Task NavigateBackToAsync(string route) => NavigateToAsync(route);
         /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>
@@ -130,6 +136,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// The view model the last page popped with NavigateBackAsync handed back.
         /// </summary>
         Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel PopedViewModelModel { get; }
+
+        /// <summary>
+        /// The view model a page was last opened with (NavigateToAsync(IViewModel)): a page that takes
+        /// its view model from the navigation (FullScreenModalPage) reads it as it is built.
+        /// </summary>
+        object NavigationData => null;
 
         /// <summary>
         /// Goes back, handing the popped view model to the page under it (its OnInitialize gets nameof(PopedViewModelModel)).
@@ -961,6 +973,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => NavigateToModalAsync(pageKey, new Dictionary<string, string> { [key] = value as string ?? Newtonsoft.Json.JsonConvert.SerializeObject(value) });
         /// <summary>A page of the magic space by its relative path: no page of the tree answers one, so it gives no model.</summary>
         Task<object> NavigateToPageAsync(string relativePath, bool userNavigation = false) => Task.FromResult<object>(null);
+        /// <summary>A screen by its name: the login view starts the sign-in again, any other opens the route of its name.</summary>
+        Task NavigateToPageAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ViewName view)
+            => view == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ViewName.LoginView ? this.ReInitializeLoginFlowAsync() : NavigateAsync(view.ToString());
 
         // The RIA account's screens, by the route named after each; shouldPop closes the screen they open from first.
         Task PushRIAAccountNicknameViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAccountNickname", shouldPop);
@@ -1010,5 +1025,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             var previous = stack != null && stack.Count > 1 ? stack[stack.Count - 2] : null;
             return Task.FromResult(previous == null ? null : ((string PageName, object Context)?)(previous.GetType().Name, previous.BindingContext));
         }
+
+        /// <summary>Pushes the view model's page, handing it the (key, value) pairs as its query.</summary>
+        Task PushAsync<TViewModel>(params (string Key, object Value)[] parameters)
+            => GoTo<TViewModel>(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
     }
 }
