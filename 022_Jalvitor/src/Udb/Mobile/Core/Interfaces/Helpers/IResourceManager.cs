@@ -63,6 +63,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetValue(string key) => GetResource(key);
         /// <summary>The text of a key, or the key itself while the store holds none for it.</summary>
         string GetFromDictionary(string key) => GetKeyValueAsString(key) ?? key;
+        /// <summary>A message text by its key (MLResource), null while the store holds none.</summary>
+        string GetMessageStringByKey(string key) => GetKeyValueAsString(key);
         /// <summary>The key's text, when the store holds one.</summary>
         bool TryGetResourceValue(string key, out string value) => (value = GetKeyValueAsString(key)) != null;
         /// <summary>A menu's text by key, and whether the menu shows it (where the store holds its text).</summary>
@@ -229,5 +231,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string Interfaces.General.ITextLocalization.GetText(string key) => GetString(key);
         string Interfaces.General.ITextLocalization.GetLocalization(string key) => GetString(key);
         void Interfaces.General.ITextLocalization.SetCulture(System.Globalization.CultureInfo culture) => Jalvitor.Udb.Mobile.Resources.TextResources.Culture = culture;
+
+        /// <summary>
+        /// Readies the large purchase time horizon's texts; they are read by entry name from the text
+        /// store as the page shows them, so there is nothing to load beforehand.
+        /// </summary>
+        System.Threading.Tasks.Task LoadGoalLargePurchaseTimeHorizonLanguage() => System.Threading.Tasks.Task.CompletedTask;
     }
 }

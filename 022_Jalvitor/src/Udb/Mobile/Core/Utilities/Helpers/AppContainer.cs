@@ -375,6 +375,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseTimeHorizonViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
@@ -394,6 +397,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.NetWorthViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SpendingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SavingAndInvestingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
@@ -584,6 +588,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.AboutTransferingDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel>();
         }
 
         /// <summary>
