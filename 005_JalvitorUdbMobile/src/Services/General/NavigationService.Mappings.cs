@@ -208,6 +208,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel, Pages.Plan.CreditScore.CreditScorePlanPage>();
             RegisterViewModelMapping<NetWorthViewModel, Pages.Plan.Details.NetWorthPage>();
             RegisterViewModelMapping<SpendingViewModel, Pages.Plan.Details.SpendingPage>();
+            RegisterViewModelMapping<SavingAndInvestingViewModel, Pages.Plan.Details.SavingAndInvestingPage>();
             RegisterViewModelMapping<BorrowingViewModel, Pages.Plan.Details.BorrowingPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
@@ -376,8 +377,12 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel, Pages.Sheets.SelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel, Pages.Sheets.MessageAttachmentSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.FullScreenModalViewModel, Jalvitor.Udb.Mobile.UIControls.Controls.FullScreenModalPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel, Pages.Sheets.TransferFrequencySheet>();
             RegisterViewModelMapping<ViewModels.MoveMoney.AboutTransferingDetailViewModel, Pages.MoveMoney.AboutTransferingDetailPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AccountsSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AlertEbillActionSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AddInterceptFundsSheetPage>();
         }
 
         /// <summary>
