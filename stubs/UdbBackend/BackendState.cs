@@ -20,6 +20,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; set; } = new List<Jalvitor.Udb.Models.DirectDeposit.LocationResult>();
         public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; set; } = new List<Jalvitor.Udb.Models.Payees.BillerGroup>();
         public List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> Firms { get; set; } = new List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization>();
+        public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoals InvestmentGoals { get; set; }
     }
 
     internal sealed class UserRecord
@@ -221,6 +222,7 @@ namespace UdbBackend
             Offers = seed.Offers;
             Employers = seed.Employers;
             BillerGroups = seed.BillerGroups;
+            InvestmentGoals = seed.InvestmentGoals;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -270,6 +272,8 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; }
         /// <summary>The billers a payee can be added for, by group (the seed's).</summary>
         public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; }
+        /// <summary>The managed portfolio goals question's options (the seed's).</summary>
+        public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoals InvestmentGoals { get; }
 
         public Dictionary<(string ExperienceId, Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio.Stat Stat), int> OfferStats { get; } = new Dictionary<(string, Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio.Stat), int>();
 

@@ -17,6 +17,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>The values the page keeps while the app runs.</summary>
         public System.Collections.Generic.IDictionary<string, object> Cache { get; set; }
 
+        /// <summary>How long the goals' answers read from the service stay in the cache.</summary>
+        protected static readonly System.TimeSpan HoursCacheExpires = System.TimeSpan.FromHours(24);
+
+        /// <summary>The test user mode the goals are read in (0: none; a test user's mode keeps its own cache entries).</summary>
+        internal int _testUserMode;
+
+        /// <summary>The request of the application being filled in.</summary>
+        protected Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoalsRequest GetApiRequestModel()
+            => new Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoalsRequest { ApplicationId = _applicationProperties.ApplicationId };
+
         /// <summary>
         /// A popup's content from its layout text: its first lines (as many as titleLines) as the
         /// title, the rest as the body.

@@ -272,6 +272,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public static string GetDescription(this Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType)
             => alertType.ToString().GetDescription();
+        public static string GetDescription(this Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LargePurchaseType largePurchaseType)
+            => Jalvitor.Udb.Login.Core.Enums.EnumExtensions.GetDescription(largePurchaseType);
 
         public static bool IsNotNullOrWhiteSpace(this string value) => !string.IsNullOrWhiteSpace(value);
         public static bool IsNotNullAndNotEmptyNorWhitespaceString(this string value) => !string.IsNullOrWhiteSpace(value);

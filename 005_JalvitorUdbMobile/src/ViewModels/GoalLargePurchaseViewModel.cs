@@ -20,6 +20,7 @@ using Xamarin.Essentials;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Pages.Enrollment.MP;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

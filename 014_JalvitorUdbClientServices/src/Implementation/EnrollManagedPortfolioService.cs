@@ -20,6 +20,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed partial class EnrollManagedPortfolioService : EnrollServiceBase, IEnrollManagedPortfolioService
     {
+        public Task<InvestmentGoals> GetInvestmentGoalsAsync(Guid applicationId, CancellationToken cancellationToken)
+            => CallTo<InvestmentGoals>($"{BaseAuth}investmentgoals/{applicationId}", HttpMethod.Get, null, cancellationToken);
+
         public EnrollManagedPortfolioService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {
         }

@@ -196,6 +196,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
             RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
             RegisterViewModelMapping<RetirementGoalTimeHorizonViewModel, Pages.Enrollment.MP.RetirementGoalTimeHorizonPage>();
+            RegisterViewModelMapping<GoalLargePurchaseViewModel, Pages.Enrollment.MP.GoalLargePurchasePage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();

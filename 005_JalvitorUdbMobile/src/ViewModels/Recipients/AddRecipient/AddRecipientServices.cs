@@ -104,6 +104,7 @@ namespace Jalvitor.Udb.Mobile
     public static class PageConstants
     {
         public const string Id = nameof(Id);
+        public const string InvestGoalsPage = nameof(InvestGoalsPage);
     }
 
     public static class FullScreenListItemsExtensions

@@ -15,6 +15,9 @@ namespace Jalvitor.Udb.Client
     /// </summary>
     public partial interface IEnrollManagedPortfolioService
     {
+        /// <summary>The goals of the application: whether they are set, and the large purchase question's options.</summary>
+        Task<InvestmentGoals> GetInvestmentGoalsAsync(Guid applicationId, CancellationToken cancellationToken);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ApplicationPortfolio> GetApplicationPortfolio(Guid applicationId, CancellationToken cancellationToken);
 

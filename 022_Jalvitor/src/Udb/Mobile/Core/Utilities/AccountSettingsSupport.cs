@@ -56,6 +56,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
     {
         /// <summary>The start of an account's cached details key (the account's number follows).</summary>
         public const string ACCOUNT_DETAIL_CACHE_CONSTANT = "AccountDetail_";
+        /// <summary>The large purchase question's options; the user's chosen answer (after the user's id).</summary>
+        public const string GoalsLargePurchaseList = nameof(GoalsLargePurchaseList);
+        public const string GoalLargePurchaseType = nameof(GoalLargePurchaseType);
+        /// <summary>The application's goals as last read.</summary>
+        public const string InvestmentGoals = nameof(InvestmentGoals);
     }
 
     public static class AccountProperties

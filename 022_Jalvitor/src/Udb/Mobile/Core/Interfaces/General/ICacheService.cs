@@ -53,6 +53,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<Models.Cache.MessageDataModel> GetMessageDataModelAsync() => GetAsync<Models.Cache.MessageDataModel>(nameof(Models.Cache.MessageDataModel));
 		/// <summary>The value kept under the key, fetched by the factory when none is.</summary>
 		Task<T> Get<T>(string key, Func<Task<T>> factory) => GetAsync(key, factory);
+		/// <summary>The value kept under the key; fetched by the factory, and kept for the life span, when none is.</summary>
+		Task<T> Get<T>(string key, Func<Task<T>> factory, CancellationToken? cancellationToken, TimeSpan? lifeSpan)
+			=> GetAsync(key, factory, lifeSpan, cancellationToken ?? CancellationToken.None);
+		Task<T> Get<T>(string key, Func<T> factory, CancellationToken? cancellationToken, TimeSpan? lifeSpan)
+			=> GetAsync(key, () => Task.FromResult(factory()), lifeSpan, cancellationToken ?? CancellationToken.None);
 		/// <summary>Keeps the value under the key.</summary>
 		Task Set<T>(string key, T value) => SetAsync(key, value);
 

@@ -205,6 +205,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync();
             await loadingService.HideLoading();
         }
+
+        /// <summary>Shows the popup page over the screen.</summary>
+        Task ShowPopup(Rg.Plugins.Popup.Pages.PopupPage popup) => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popup);
     }
 
     /// <summary>A control of the page that holds tiles (its controls), kept under its key.</summary>

@@ -93,5 +93,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>Keeps the value under the key.</summary>
         void SaveItem<T>(string key, T value) => SetValue(key, value);
+
+        /// <summary>Records the value (a page opened) in the user's list kept under the bundle.</summary>
+        void SetLocalStorage(string bundle, string value, string userId)
+        {
+            var values = Get<System.Collections.Generic.List<string>>(bundle + userId) ?? new System.Collections.Generic.List<string>();
+            if (!values.Contains(value))
+            {
+                values.Add(value);
+                SetValue(bundle + userId, values);
+            }
+        }
+
+        /// <summary>The text kept under the key (null when none is).</summary>
+        Task<string> GetPlainLocalStorageAsync(string key) => GetAsync<string>(key);
     }
 }

@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// </summary>
     public sealed class InvestmentGoalResponseDataModel : IDataModel<ApplicationPortfolio>
     {
+        /// <summary>Whether the application's goals are set, and its goals.</summary>
+        public bool? _IsCompleted { get; set; }
+        public System.Collections.Generic.List<InvestmentGoal> _InvestmentGoals { get; set; }
+
         public ApplicationPortfolio Model
         {
             // NoInlining keeps this setter a real call, so any change to its body applies at every

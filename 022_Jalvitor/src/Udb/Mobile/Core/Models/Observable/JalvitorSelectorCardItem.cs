@@ -35,6 +35,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Name { get => _name; set => _name = value; }
         public string Title { get => _title; set => _title = value; }
         public string Description { get => _description; set => _description = value; }
+        /// <summary>The line under the title: the card's description.</summary>
+        public string Subtitle { get => Description; set => Description = value; }
         public bool IsSelected { get => _isSelected; set => SetProperty(ref _isSelected, value); }
         public bool HasIcon { get => _hasIcon; set => _hasIcon = value; }
         public string AutomationId { get => _automationId; set => _automationId = value; }

@@ -379,6 +379,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalTimeHorizonViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();

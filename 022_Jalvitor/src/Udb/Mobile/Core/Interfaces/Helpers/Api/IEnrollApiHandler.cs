@@ -387,6 +387,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<NextStepResult>> SaveInvestmentGoals(Guid applicationId, ApplicationPortfolio applicationPortfolio, bool skipHistory = false, CancellationToken cancellationToken = default);
 
+        /// <summary>The application's goals, through the managed portfolio service.</summary>
+        Task<InvestmentGoals> GetInvestmentGoals(InvestmentGoalsRequest request)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.IEnrollManagedPortfolioService>().GetInvestmentGoalsAsync(request.ApplicationId, CancellationToken.None);
+
         /// <summary>
         /// The cancellationToken is required even though this is a catalog read. Compare
         /// GetCountries, where it is optional.
