@@ -64,6 +64,19 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string AdvisorAutomationId { set => _advisorAutomationId = value; }
         public string AdvisorAmountAutomationId { set => _advisorAmountAutomationId = value; }
 
+        /// <summary>The group's account (GroupVariantList's header: its name and masked number).</summary>
+        public Jalvitor.Udb.Models.Accounts.Account AccountInfo { get; set; }
+        /// <summary>The account's balance as described to the user; the row's icon tint follows it.</summary>
+        public string BalanceDescription { get; set; }
+        /// <summary>The balance alert's heading, description, icon (a file or an address) and icon's automation id.</summary>
+        public string AlertBalanceCustomHeading { get; set; }
+        public string AlertBalanceDescription { get; set; }
+        public string AlertBalanceIconSource { get; set; }
+        public string AlertBalanceIconUrl { get; set; }
+        public string AlertBalanceIconAutomationId { get; set; }
+        public string NicknameAutomationId { get; set; }
+        public string AccountNumberAutomationId { get; set; }
+
         #endregion
     }
 }
