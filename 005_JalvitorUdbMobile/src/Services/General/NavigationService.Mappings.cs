@@ -195,6 +195,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<GoalLargePurchaseTimeHorizonViewModel, Pages.Enrollment.MP.GoalLargePurchaseTimeHorizonPage>();
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
             RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
+            RegisterViewModelMapping<RetirementGoalTimeHorizonViewModel, Pages.Enrollment.MP.RetirementGoalTimeHorizonPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
@@ -207,6 +208,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel, Pages.Plan.CreditScore.CreditScorePlanPage>();
             RegisterViewModelMapping<NetWorthViewModel, Pages.Plan.Details.NetWorthPage>();
             RegisterViewModelMapping<SpendingViewModel, Pages.Plan.Details.SpendingPage>();
+            RegisterViewModelMapping<SavingAndInvestingViewModel, Pages.Plan.Details.SavingAndInvestingPage>();
             RegisterViewModelMapping<BorrowingViewModel, Pages.Plan.Details.BorrowingPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
@@ -378,6 +380,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.FullScreenModalViewModel, Jalvitor.Udb.Mobile.UIControls.Controls.FullScreenModalPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel, Pages.Sheets.TransferFrequencySheet>();
             RegisterViewModelMapping<ViewModels.MoveMoney.AboutTransferingDetailViewModel, Pages.MoveMoney.AboutTransferingDetailPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AccountsSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AlertEbillActionSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AddInterceptFundsSheetPage>();
         }
 
         /// <summary>

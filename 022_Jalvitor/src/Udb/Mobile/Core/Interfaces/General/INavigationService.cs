@@ -54,6 +54,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Goes to the route with one parameter object, which the screen there reads back (NavigateAsync's form).</summary>
         Task NavigateToAsync(string route, object parameter) => NavigateAsync(route, parameter);
 
+        /// <summary>The filter screen's picker set up with the model it opens on (its tab, accounts and period); the filter screen reads the model handed to it.</summary>
+        Task InitFilterPicker(object model) => Task.CompletedTask;
+
+        /// <summary>Goes to the page of the token (its route) with the model it opens on.</summary>
+        Task TransitionToPageWithModelAsync(string pageToken, object model) => NavigateToAsync(pageToken, model);
+
         /// <summary>Goes back to the route given (with its query).</summary>
         Task NavigateBackToAsync(string route) => NavigateToAsync(route);
         /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>
@@ -967,6 +973,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => NavigateToModalAsync(pageKey, new Dictionary<string, string> { [key] = value as string ?? Newtonsoft.Json.JsonConvert.SerializeObject(value) });
         /// <summary>A page of the magic space by its relative path: no page of the tree answers one, so it gives no model.</summary>
         Task<object> NavigateToPageAsync(string relativePath, bool userNavigation = false) => Task.FromResult<object>(null);
+        /// <summary>A screen by its name: the login view starts the sign-in again, any other opens the route of its name.</summary>
+        Task NavigateToPageAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ViewName view)
+            => view == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ViewName.LoginView ? this.ReInitializeLoginFlowAsync() : NavigateAsync(view.ToString());
 
         // The RIA account's screens, by the route named after each; shouldPop closes the screen they open from first.
         Task PushRIAAccountNicknameViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAccountNickname", shouldPop);

@@ -21,6 +21,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         Task RefreshData(bool forceRefreshData = false, string itemId = null);
 
+        /// <summary>Raised once the layout's data is refreshed, for the screen to refresh what it shows beside it.</summary>
+        event EventHandler RefreshLayout;
+
         /// <summary>
         /// Shows or hides the layout's loading state (IsInitializing).
         /// </summary>
@@ -195,11 +198,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         void OpenLendingFundingFilter(List<Jalvitor.Udb.Models.AccountAggregation.PFM.UdbReferenceAccount> accounts, List<Jalvitor.Udb.Mobile.Core.Models.Plan.BorrowingFilterModel> filters, Action<List<Jalvitor.Udb.Mobile.Core.Models.Plan.BorrowingFilterModel>> onFiltered)
             => _ = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateAsync(Jalvitor.Udb.Mobile.Core.PageUrlConstants.FilterAccountsPage);
+
+        /// <summary>Closes the popups on show and the loading indicator, so that the next popup shows alone.</summary>
+        async Task ResetPopUps(ILoadingService loadingService)
+        {
+            await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync();
+            await loadingService.HideLoading();
+        }
     }
 
     /// <summary>A control of the page that holds tiles (its controls), kept under its key.</summary>
     public interface ITileView<T> : IControlPlugin<T>
     {
         IList<T> Controls { get; }
+
     }
 }
