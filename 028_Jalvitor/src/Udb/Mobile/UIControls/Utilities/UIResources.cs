@@ -22,5 +22,6 @@ namespace Jalvitor.Udb.Mobile.UIControls.Utilities
 
         /// <summary>The image file of the name, drawn at the size given.</summary>
         public ImageSource GetDrawableImageSource(string name, int width, int height) => ImageSource.FromFile(name);
+        public ImageSource GetDrawableImageSource(string name, double width, double height) => ImageSource.FromFile(name);
     }
 }

@@ -8,6 +8,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Small,
 		Large,
 		/// <summary>The size between (a list cell's plain left icon).</summary>
-		Normal
+		Normal,
+		/// <summary>The account aggregation icon's sizes, in points (AccountAggregationIcon).</summary>
+		Size24,
+		Size32,
+		Size48
 	}
 }
