@@ -47,6 +47,9 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<HttpResponseMessage> Recategorize(RecategorizeTransactionRequest request, CancellationToken cancellationToken);
 
+        /// <summary>The same recategorisation, with no cancellation.</summary>
+        Task<HttpResponseMessage> RecategorizeTransactionAsync(RecategorizeTransactionRequest request) => Recategorize(request, CancellationToken.None);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<IEnumerable<ExternalAccount>> GetPendingVerificationAccounts(CancellationToken cancellationToken);
 

@@ -29,12 +29,18 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 var request = await Body<RecategorizeTransactionRequest>(context.Request) ?? throw new BackendException(400, "A transaction and a category are required.");
-                var category = state.Categories.FirstOrDefault(c => c.Group != null && c.Id == request.Category?.PfmCategoryId)
+                // The category selector names the category and the transaction's id; the plan's category selection
+                // names the category by its id (SubCategoryId) and the transaction by its description and amount.
+                var categoryId = request.Category?.PfmCategoryId ?? request.SubCategoryId;
+                var category = state.Categories.FirstOrDefault(c => c.Group != null && c.Id == categoryId)
                     ?? throw new BackendException(400, "The category was not found.");
                 var id = ModelJson.Get<long>(request, "TransactionId");
                 lock (state.Sync)
                 {
-                    var transaction = user.Transactions.FirstOrDefault(t => t.Id == id) ?? throw new BackendException(404, "The transaction was not found.");
+                    var transaction = (id != 0
+                        ? user.Transactions.FirstOrDefault(t => t.Id == id)
+                        : user.Transactions.FirstOrDefault(t => t.Description == request.Description && (request.TransactionAmount == null || t.Amount == request.TransactionAmount)))
+                        ?? throw new BackendException(404, "The transaction was not found.");
                     var moved = ModelJson.Get<bool>(request, "MatchingTransactions")
                         ? user.Transactions.Where(t => t.Description == transaction.Description).ToList()
                         : new System.Collections.Generic.List<TransactionRecord> { transaction };

@@ -329,7 +329,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
 	        // Pops the page from the navigation stack of the application's main page with
 	        // animation; this page must therefore have been pushed on that stack.
-	        await Application.Current.MainPage.Navigation.PopAsync(true);
+	        await Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync(true);
         }
         #endregion [ callbacks ]
     }

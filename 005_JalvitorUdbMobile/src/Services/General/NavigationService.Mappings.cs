@@ -52,6 +52,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.Intercepts.FundingInterceptPage), typeof(Pages.Intercepts.FundingInterceptPage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.CashSweepProgramPage), typeof(Pages.Enrollment.CashSweepProgramPage));
+            Routing.RegisterRoute(nameof(Pages.Enrollment.EditApplication.EditCashSweepProgramPage), typeof(Pages.Enrollment.EditApplication.EditCashSweepProgramPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.AppSettings.CategoryViewPageRoute, typeof(Pages.Plan.Details.Transactions.CategorySelection));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_DETAIL_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationDetailPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
@@ -123,6 +125,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.ConfirmationTransViewModel, Pages.MoveMoney.ConfirmationTransPage>();
             RegisterViewModelMapping<CashSweepProgramViewModel, Pages.Enrollment.CashSweepProgramPage>();
+            RegisterViewModelMapping<EditCashSweepProgramViewModel, Pages.Enrollment.EditApplication.EditCashSweepProgramPage>();
+            RegisterViewModelMapping<CategorySelectionViewModel, Pages.Plan.Details.Transactions.CategorySelection>();
             RegisterViewModelMapping<ViewModels.Alerts.AlertsAccountsFiltersViewModel, Pages.Alerts.Filters.AlertsAccountsFiltersPage>();
             RegisterViewModelMapping<AccountBalanceDetailViewModel, AccountBalanceDetailPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel, Pages.Intercepts.InvestorCheckingEnrollmentConfirmationPage>();

@@ -27,5 +27,13 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public string NewCategoryName { get; set; }
         public bool HasFeedbackData { get; set; }
         public string Merchant { get; set; }
+
+        /// <summary>The transaction as the category selection names it (its account, date, description and amount) and the category chosen (SubCategoryId), of a bank account (FiAccountType 1).</summary>
+        public string AccountId { get; set; }
+        public string Date { get; set; }
+        public string Description { get; set; }
+        public int SubCategoryId { get; set; }
+        public int FiAccountType { get; set; }
+        public decimal? TransactionAmount { get; set; }
     }
 }

@@ -30,5 +30,9 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public const string IndexSpendingPageRoute = "//" + nameof(Jalvitor.Udb.Mobile.Core.PageUrlConstants.SpendingPage);
         public const string CategoryViewPageRoute = "CategorySelection";
         public const string PageType = nameof(PageType);
+
+        /// <summary>The preferences' keys of the signed-in user's id and of the categories kept for the user's accounts.</summary>
+        public const string UserId = nameof(UserId);
+        public const string PfmAccountCategories = nameof(PfmAccountCategories);
     }
 }

@@ -89,6 +89,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		T GetValue<T>(string key);
 		/// <summary>The bank's banking values kept in the cache (the cash sweep program's rate, fee and range); null when none are kept.</summary>
 		Models.Cache.BankingModel BankingModel => GetValue<Models.Cache.BankingModel>(nameof(Models.Cache.BankingModel));
+		/// <summary>The enrollment being edited (a new one while none is kept), its banking choices, and whether the flow is going back.</summary>
+		Models.EnrollmentDataModel EnrollmentData => GetValue<Models.EnrollmentDataModel>(nameof(Models.EnrollmentDataModel)) ?? new Models.EnrollmentDataModel();
+		Models.EnrollmentBankingData BankingData => EnrollmentData.BankingData;
+		bool IsGoingBack { get => GetValue<bool>(nameof(IsGoingBack)); set => _ = SetAsync(nameof(IsGoingBack), value); }
 		/// <summary>Keeps the application an enrollment fills, where its next step reads it.</summary>
 		Task KeepApplicationDetail(Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation application) => SetAsync(nameof(Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation), application);
 		/// <summary>The UDB users as the last read from the server kept them.</summary>

@@ -155,6 +155,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<bool> Confirmation(string question, string yes, string no) => ShowAlertAsync(question, yes, no);
 		/// <summary>A message with its OK button; the action runs once it is closed.</summary>
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
+		/// <summary>An alert of the failure's message.</summary>
+		Task ShowAlertAsync(System.Exception error) => ShowAlertAsync(error.Message);
 		Task AlertAsync(string message) => ShowAlertAsync(message);
 		Task ToastAsyncWithDuration(string message) => ShowToast(message);
 		async Task ShowAlertAsync(string message, string ok, System.Func<Task> onClosed)

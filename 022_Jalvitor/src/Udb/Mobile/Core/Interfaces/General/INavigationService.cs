@@ -148,6 +148,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateBackAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel popedViewModelModel);
 
+        /// <summary>Goes back, handing the parameters to the view model of the page beneath (its OnNavigatingBack).</summary>
+        async Task NavigateBackAsync<TParam>(TParam parameters) where TParam : class
+        {
+            await NavigateBackAsync();
+            (Xamarin.Forms.Shell.Current?.Navigation?.NavigationStack.LastOrDefault()?.BindingContext as Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IViewModel)?.OnNavigatingBack(parameters);
+        }
+
         Task GoToAsync(string route);
         Task PushAsync(string route);
 

@@ -63,6 +63,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetValue(string key) => GetResource(key);
         /// <summary>The text of a key, or the key itself while the store holds none for it.</summary>
         string GetFromDictionary(string key) => GetKeyValueAsString(key) ?? key;
+        string GetDictionaryValue(string key) => GetFromDictionary(key);
         /// <summary>A message text by its key (MLResource), null while the store holds none.</summary>
         string GetMessageStringByKey(string key) => GetKeyValueAsString(key);
         /// <summary>The key's text, when the store holds one.</summary>

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
     /// <summary>
     /// One card in a selector. Selecting it and its page colours raise a change notice (JalvitorSelectorCard repaints on IsSelected).
     /// </summary>
-    public sealed class JalvitorSelectorCardItem : ObservableObject
+    public sealed partial class JalvitorSelectorCardItem : ObservableObject
     {
         /// <summary>
         /// Keeps the domain object behind the card, so a selection can be mapped back to it without

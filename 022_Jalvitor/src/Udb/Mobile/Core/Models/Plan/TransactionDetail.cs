@@ -37,6 +37,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         public string Description { get => detail; set => detail = value; }
 
 
+        /// <summary>The transaction's account, date and amount, when the row is a transaction of a category's screen.</summary>
+        public long? AccountId { get; set; }
+        public System.DateTime TransactionDate { get; set; }
+        public decimal? Amount { get; set; }
+
         bool isPending;
         public bool IsPending { get => isPending; set => isPending = value; }
     }

@@ -16,5 +16,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         public int SelectedCategoryId { get; set; }
         public bool IsAllTransaction { get; set; }
         public System.Collections.ObjectModel.ObservableCollection<TransactionDetail> AllTransaction { get; set; }
+
+        /// <summary>The transaction whose category is shown, the places in AllTransaction of those to move, and where the list stood.</summary>
+        public int? SelectedTransactionId { get; set; }
+        public System.Collections.Generic.List<int> SelectedIndexTransaction { get; set; } = new System.Collections.Generic.List<int>();
+        public int IndexPageLocation { get; set; }
     }
 }

@@ -24,5 +24,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         public bool IsTiles { get; set; }
 
         public System.Collections.Generic.List<string> SelectedAccountNumbers { get; set; }
+
+        /// <summary>What the category selection hands back: whether to apply it, where the list stood, whether the change was saved, the transaction, its new category and its amount.</summary>
+        public bool IsApply { get; set; }
+        public int IndexPageLocation { get; set; }
+        public bool IsSuccess { get; set; }
+        public int? SelectedTransactionId { get; set; }
+        public int SelectedCategoryId { get; set; }
+        public decimal NewBalanceValue { get; set; }
     }
 }
