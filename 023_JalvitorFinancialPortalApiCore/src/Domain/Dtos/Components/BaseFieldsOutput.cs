@@ -322,6 +322,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
 
         private string size;
         public string Size { get => size; set { size = value; } }
+
+        /// <summary>The carousel's items: its tiles (none when the container holds no carousels).</summary>
+        public System.Collections.Generic.IEnumerable<CarouselTileFieldsOutput> CarouselItems => _carousels == null ? null : Tiles;
     }
 
     public sealed class CarouselTileFieldsOutput : BaseFieldsOutput

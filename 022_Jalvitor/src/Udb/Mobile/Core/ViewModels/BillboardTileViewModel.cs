@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// Dashboard tile that renders a marketing billboard: chooses the background image source, sets
     /// title, subtitle and call to action, and reports display and click statistics for the tile.
     /// </summary>
-    public sealed class BillboardTileViewModel : BaseTileViewModel<SiteCoreBaseComponentOutputDataModel>, ILayoutManagerSupport
+    public sealed partial class BillboardTileViewModel : BaseTileViewModel<SiteCoreBaseComponentOutputDataModel>, ILayoutManagerSupport
     {
         private string _imageUrl;
 

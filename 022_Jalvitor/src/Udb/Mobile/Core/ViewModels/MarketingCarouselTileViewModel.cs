@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// Dashboard tile for the marketing carousel. It also posts display and click events for
     /// offers, keyed by experience id.
     /// </summary>
-    public sealed class MarketingCarouselTileViewModel
+    public sealed partial class MarketingCarouselTileViewModel
         : BaseMarketingCarouselTileViewModel, Interfaces.General.ILayoutManagerSupport
     {
         private readonly IJalvitorDeepLinkerHelper _jalvitorDeepLinkerHelper;

@@ -15,6 +15,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		object Get(string key) => GetValue<object>(key);
 
+		/// <summary>Keeps the value under the key.</summary>
+		Task SetObject<T>(string key, T value) => SetAsync(key, value);
+
 		/// <summary>A claim of the sign-on to the bank's site, with its value.</summary>
 		Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.SingleSignOnClaim GetSingleSignOnRequestClaim(string name, string value, bool isEncrypted, bool isRequired)
 			=> new Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.SingleSignOnClaim { Name = name, Value = value, IsEncrypted = isEncrypted, IsRequired = isRequired };

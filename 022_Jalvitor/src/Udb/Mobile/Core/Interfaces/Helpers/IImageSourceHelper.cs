@@ -12,5 +12,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             using var client = new System.Net.Http.HttpClient();
             return new System.IO.MemoryStream(await client.GetByteArrayAsync(address));
         }
+    
+        /// <summary>The image at the address (an encoded address is read decoded); none for no address.</summary>
+        System.Threading.Tasks.Task<Xamarin.Forms.ImageSource> ConvertURLtoImageSourceAsync(string address)
+        {
+            if (string.IsNullOrWhiteSpace(address))
+                return System.Threading.Tasks.Task.FromResult<Xamarin.Forms.ImageSource>(null);
+            if (!System.Uri.TryCreate(address, System.UriKind.Absolute, out var uri))
+                uri = new System.Uri(System.Net.WebUtility.UrlDecode(address));
+            return System.Threading.Tasks.Task.FromResult<Xamarin.Forms.ImageSource>(new Xamarin.Forms.UriImageSource { Uri = uri });
+        }
     }
 }

@@ -28,5 +28,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         System.Threading.Tasks.Task UpdateInteractionStudioOnManagingSettingsScreenAsync() =>
             Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Api.IInteractionStudioApiHandler>().AddInteractionEventAsync(nameof(UpdateInteractionStudioOnManagingSettingsScreenAsync));
+    
+        /// <summary>The id the helper identifies the user by in the interaction studio; none until one is kept.</summary>
+        string InitialId => null;
+
+        /// <summary>The interaction studio's address the interactions are posted to (on the back end's address).</summary>
+        string BaseApiUrl => (System.Environment.GetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting)
+            ?? Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.DefaultBackendAddress).TrimEnd('/') + "/interactive-studio/v1/cin/interaction";
+
+        /// <summary>An interaction's post (JSON): the user's id, the action (Clicked, Displayed) and the experience.</summary>
+        string FormatPostData(string initialId, string action, string experienceId)
+            => Newtonsoft.Json.JsonConvert.SerializeObject(new { userId = initialId, action, experienceId });
+
+        /// <summary>An interaction's post for the helper's own id.</summary>
+        string FormatPostData(string action, string experienceId) => FormatPostData(InitialId, action, experienceId);
     }
 }

@@ -18,7 +18,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		None,
 		GrayBackground,
 		WhiteBackground,
-		FullBleed
+		FullBleed,
+		Image,
+		Video
 
 	}
 }

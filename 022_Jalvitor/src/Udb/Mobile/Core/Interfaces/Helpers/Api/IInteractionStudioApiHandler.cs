@@ -81,6 +81,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<bool> RecordClickStat(string experienceId, string userId);
         Task<bool> RecordDisplayedStat(string experienceId, string userId);
+
+        /// <summary>Posts the interaction's data (JSON) to the interaction studio's address; whether it was taken.</summary>
+        async Task<bool> PostCarouselData(string baseApiUrl, string postData)
+        {
+            using var client = new System.Net.Http.HttpClient();
+            using var content = new System.Net.Http.StringContent(postData ?? string.Empty, System.Text.Encoding.UTF8, "application/json");
+            using var response = await client.PostAsync(baseApiUrl, content);
+            return response.IsSuccessStatusCode;
+        }
+
+        /// <summary>Records a tile's click (its component, template and type) under the tile's id.</summary>
+        Task<bool> SendClickstat(string componentName, string templateName, string templateType, string tileId) => RecordClickStat(tileId, null);
+
+        /// <summary>Records a tile's display on the page (its component and template) under the tile's id.</summary>
+        Task<bool> SendDisplayStat(string componentName, string pageName, string templateName, string tileId) => RecordDisplayedStat(tileId, null);
         /// <summary>
         /// Records a tile's stat (its kind: displayed, clicked or dismissed, as the interaction studio's <c>Stat</c>) for the customer on
         /// the page's experience.

@@ -26,6 +26,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<UdbUser> GetUdbUserFromUdbClientAsync() => GetUdbUserTaskAsync(CancellationToken.None);
 
+        /// <summary>The signed-in user's record id (the user's id), which the interaction studio's posts name.</summary>
+        async Task<string> GetUserRecordId() => (await GetUdbUserFromUdbClientAsync())?.UserId.ToString();
+
         /// <summary>
         /// The address of the bank's co-branding page (a setting on the back end's address).
         /// </summary>
