@@ -195,6 +195,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<GoalLargePurchaseTimeHorizonViewModel, Pages.Enrollment.MP.GoalLargePurchaseTimeHorizonPage>();
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
             RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
+            RegisterViewModelMapping<RetirementGoalTimeHorizonViewModel, Pages.Enrollment.MP.RetirementGoalTimeHorizonPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
@@ -379,6 +380,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.FullScreenModalViewModel, Jalvitor.Udb.Mobile.UIControls.Controls.FullScreenModalPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel, Pages.Sheets.TransferFrequencySheet>();
             RegisterViewModelMapping<ViewModels.MoveMoney.AboutTransferingDetailViewModel, Pages.MoveMoney.AboutTransferingDetailPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AccountsSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AlertEbillActionSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AddInterceptFundsSheetPage>();
         }
 
         /// <summary>
