@@ -34,6 +34,14 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
 
         #region Public Properties
         public Milestone Milestone { get => milestone; set => milestone = value; }
+        /// <summary>The goal's milestone as the goal's details give it: its name, risk profile, start, end target, accounts and id, and the returns its profile expects.</summary>
+        public string MilestoneName { get; set; }
+        public string InvestmentProfileId { get; set; }
+        public System.DateTime? CreatedDatetime { get; set; }
+        public decimal? EndTarget { get; set; }
+        public System.Collections.Generic.List<MilestoneDetailAccount> MilestoneDetailAccounts { get; set; }
+        public long MilestoneId { get; set; }
+        public string ExpectedReturns { get; set; }
         /// <summary>The account's id in the bank's core (the transfer flow starts from it).</summary>
         public long ActRotId { get; set; }
         public ValueMovementType TypeMovement { set => typeMovement = value; }

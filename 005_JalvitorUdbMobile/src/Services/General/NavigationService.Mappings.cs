@@ -157,6 +157,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel, Pages.Invest.ManagedPortfolios.MPTransactionsPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.StatementsAndDocumentsViewModel, Pages.Invest.ManagedPortfolios.StatementsAndDocumentsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioSpecificInformationViewModel, Pages.Invest.ManagedPortfolios.PortfolioSpecificInformationPage>();
+            Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView), typeof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView));
+            Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView), typeof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView));
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestAccountSettingsViewModel, Pages.Invest.ExternalInvestAccountsSettingsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface IAppResourcesService
 	{
+		/// <summary>The text of the key from the app's text store.</summary>
+		string GetResourceString(string key) => global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance[key];
+
 		/// <summary>
 		/// A separate interface from IAppResourceService with the same signature shape; register
 		/// and resolve them independently.

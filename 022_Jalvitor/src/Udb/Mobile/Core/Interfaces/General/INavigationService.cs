@@ -331,6 +331,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushModalAsync(Xamarin.Forms.Page page);
 
         /// <summary>
+        /// Shows the view over the screen as a modal (over a blurred screen on the device), bound to
+        /// its view model from the container, which gets the values as its query.
+        /// </summary>
+        async Task NavigateModalBlurAsync<TView, TViewModel>(IDictionary<string, object> parameters = null) where TView : Xamarin.Forms.Page, new()
+        {
+            var viewModel = Utilities.Helpers.AppContainer.Instance.Resolve<TViewModel>();
+            if (viewModel is Xamarin.Forms.IQueryAttributable queryAttributable && parameters != null)
+            {
+                queryAttributable.ApplyQueryAttributes(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value?.ToString()));
+            }
+
+            await PushModalAsync(new TView { BindingContext = viewModel });
+        }
+
+        /// <summary>
         /// Pushes a modal view with its parameter: a view that is a page itself is made and pushed as it
         /// is (an overlay with no view model), another is the view model whose mapped page is pushed
         /// (PushModalAsync&lt;TViewModel&gt; takes both: a page type is its own page).

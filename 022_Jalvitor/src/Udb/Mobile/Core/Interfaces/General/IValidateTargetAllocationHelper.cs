@@ -5,5 +5,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface IValidateTargetAllocationHelper
     {
+        /// <summary>A target share, or zero when it is none or below zero.</summary>
+        decimal ValidateIfTargetIsZero(decimal target) => target > 0 ? target : 0;
     }
 }

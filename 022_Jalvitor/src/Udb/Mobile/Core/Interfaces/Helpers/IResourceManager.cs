@@ -84,6 +84,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             => System.Threading.Tasks.Task.FromResult(Xamarin.Forms.Application.Current?.Resources.TryGetValue(key, out var style) == true ? style as Xamarin.Forms.Style : null);
         string GetString(string key);
         string GetStringNoTokens(string key) => GetString(key);
+        /// <summary>The text of the key in the group of texts named (an investment profile's name among "InvestmentProfileIds"), read under "group.key".</summary>
+        string GetString(string key, string group) => GetString(group + "." + key);
 
         /// <summary>The texts the screens read by name (the text store's entries).</summary>
         ResourceTexts Resources => new ResourceTexts();

@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         #region Properties
 
         public string Name { get => _name; set => _name = value; }
+        /// <summary>The item's label: its name.</summary>
+        public string Label { get => _name; set => _name = value; }
         public decimal? Value { get => _value; set => _value = value; }
         public Color IconColor { get => _iconColor; set => _iconColor = value; }
         public double Opacity { get => _opacity; set => _opacity = value; }

@@ -273,6 +273,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.StatementsAndDocumentsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioSpecificInformationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.ManagePortfolioRiskLevelInformationModalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.ManagePortfolioAllocationInformationModalViewModel>();
+            RegisterSingleton<IValidateTargetAllocationHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.ValidateTargetAllocationHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExternalInvestProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExternalInvestAccountSettingsViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
