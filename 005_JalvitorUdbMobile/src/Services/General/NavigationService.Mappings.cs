@@ -150,6 +150,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ExitDebitCardsViewModel, Pages.DebitCards.ExitDebitCardsPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.SuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.PartialSuccessAddExternalAccountPage>();
+            RegisterViewModelMapping<ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel, Pages.AddExternalAccounts.ConfigurationSelectorPage>();
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();

@@ -137,5 +137,14 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
         public static string ADD_ACCOUNT_SUBTITLE_STATUS_ADDED => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_SUBTITLE_STATUS_ADDED), Resources.AppResources.Culture);
         public static string ADD_ACCOUNT_SUBTITLE_STATUS_UPDATED => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_SUBTITLE_STATUS_UPDATED), Resources.AppResources.Culture);
         public static string ADD_ACCOUNT_SUBTITLE_STATUS_COULDNT => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_SUBTITLE_STATUS_COULDNT), Resources.AppResources.Culture);
+
+        /// <summary>
+        /// The linking configuration selector's title (a format of the bank's name) and description, and its two
+        /// cards' names: one account alone, or two (Selector.SINGLE_ACCOUNT, DOUBLE_ACCOUNT).
+        /// </summary>
+        public static string CONFIGURATION_SELECTOR_TITLE => Resources.AppResources.ResourceManager.GetString(nameof(CONFIGURATION_SELECTOR_TITLE), Resources.AppResources.Culture);
+        public static string CONFIGURATION_SELECTOR_DESCRIPTION => Resources.AppResources.ResourceManager.GetString(nameof(CONFIGURATION_SELECTOR_DESCRIPTION), Resources.AppResources.Culture);
+        public const string FASTLINK_SELECTOR_1_NAME = Jalvitor.Udb.Mobile.Models.FastLink.Selector.SINGLE_ACCOUNT;
+        public const string FASTLINK_SELECTOR_2_NAME = Jalvitor.Udb.Mobile.Models.FastLink.Selector.DOUBLE_ACCOUNT;
     }
 }

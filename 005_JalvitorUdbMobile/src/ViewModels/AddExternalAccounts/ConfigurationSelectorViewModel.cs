@@ -17,6 +17,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
 
 using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
 namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts;
@@ -25,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts;
 /// View model for choosing how outside accounts are linked; it reads the bank from query parameters
 /// and builds the selector cards off the UI thread.
 /// </summary>
-public sealed class ConfigurationSelectorViewModel : BaseAddExternalAccountViewModel, IQueryAttributable {
+public sealed partial class ConfigurationSelectorViewModel : BaseAddExternalAccountViewModel, IQueryAttributable {
     #region Services
 
     private readonly IFastLinkHelper _fastLinkHelper;

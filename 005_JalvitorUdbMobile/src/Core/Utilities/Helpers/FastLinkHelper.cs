@@ -21,7 +21,7 @@ using AppConstants = Jalvitor.Udb.Mobile.Core.Constants.AppConstants;
 /// Closes the external-bank linking session and moves the user to the success or failure screen
 /// that fits the entry point.
 /// </summary>
-public sealed class FastLinkHelper : IFastLinkHelper
+public sealed partial class FastLinkHelper : IFastLinkHelper
 {
     private readonly INavigationService _navigationHelper;
     private readonly IProgressDialogService _progressDialogService;

@@ -7,7 +7,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
     /// View model for a selectable card; selection, enabled state and icons are all set from
     /// outside.
     /// </summary>
-    public sealed class SelectorCardObservableModel : ObservableObject
+    public sealed partial class SelectorCardObservableModel : ObservableObject
     {
         string _header;
         public string Header { get => _header; set => SetProperty(ref _header, value); }

@@ -16,5 +16,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the member is a customer of the bank.
         /// </summary>
         System.Threading.Tasks.Task<bool> IsCustomer();
+
+        /// <summary>Reads again whether the member is a customer of the bank.</summary>
+        System.Threading.Tasks.Task SetIsCustomer() => IsCustomer();
     }
 }

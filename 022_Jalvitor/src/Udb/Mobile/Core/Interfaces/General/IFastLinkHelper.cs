@@ -14,5 +14,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Links the flow's accounts again (the linking failure screen's try-again button).</summary>
         System.Threading.Tasks.Task UpdateAccounts(Jalvitor.Udb.Mobile.Models.FastLink.FastLinkData fastLinkData);
+
+        // The configuration selector's steps (ConfigurationSelectorViewModel): the bank kept and the selector's
+        // configurations filled, its cards built, single or double, the customer's identification (CIP) and the
+        // card it preselects, the cards as the screen shows them, and the double configuration's CIP states.
+        System.Threading.Tasks.Task Preload(Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution bank, Jalvitor.Udb.Mobile.Models.FastLink.LocalStorageKeys localStorageKeys, Jalvitor.Udb.Mobile.Models.FastLink.Selector selector);
+        void LoadSelectorCards(Jalvitor.Udb.Mobile.Models.FastLink.Selector selector);
+        void SingleOrDoubleSelectionAccount(Jalvitor.Udb.Mobile.Models.FastLink.Selector selector);
+        System.Threading.Tasks.Task<bool> HasCip();
+        string GetSelectorCip(Jalvitor.Udb.Mobile.Models.FastLink.Selector selector, bool isCip);
+        System.Collections.Generic.IEnumerable<Jalvitor.Elrilia.Mobile.Core.Models.Observable.SelectorCardObservableModel> SetListOfSelectorCards(System.Collections.Generic.List<Jalvitor.Udb.Mobile.Models.FastLink.AccountSelectorItem> cardItems);
+        void UpdateDoubleSelectorCipStatus(Jalvitor.Udb.Mobile.Models.FastLink.CipStatus status, bool value);
+        void UpdateDoubleSelectorCipTwoStatus(Jalvitor.Udb.Mobile.Models.FastLink.CipStatus status, bool value);
     }
 }

@@ -101,6 +101,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Opens the view model's page with the values given (handed on together).</summary>
         Task NavigateToAsync<TViewModel>(object parameter, object data) => NavigateToAsync<TViewModel>(new[] { parameter, data });
+        /// <summary>The view model's page, handed the parameter.</summary>
+        Task NavigateToAsync<TViewModel, TParam>(TParam param) => NavigateToAsync<TViewModel>((object)param);
         Task NavigateToAsync<TViewModel>(object parameter, object data, object account, object tiles) => NavigateToAsync<TViewModel>(new[] { parameter, data, account, tiles });
 
         /// <summary>Opens the page of the route with the values given (handed on together).</summary>

@@ -188,6 +188,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ExitDebitCardsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
