@@ -15,5 +15,11 @@ namespace Jalvitor.Udb.Models.CreditScores
         public string CurrentScoreRating { get; set; }
         public string ScoreChangePoints { get; set; }
         public UdbCreditScoreChangeType ChangeType { get; set; }
+
+        /// <summary>A score of the history as the chart reads it: its agency, date, score and change from the score before.</summary>
+        public string AgencyType { get; set; }
+        public System.DateTimeOffset CreatedDate { get; set; }
+        public int Score { get; set; }
+        public string ScoreChange { get; set; }
     }
 }

@@ -53,6 +53,9 @@ namespace Jalvitor.Elrilia.Mobile.Core
 
         /// <summary>The fewest scores a history chart draws, and the date form across it.</summary>
         public const int ChartMinCount = 2;
+
+        /// <summary>The fewest scores the change chart tile compares.</summary>
+        public const int ChartMinValidCount = ChartMinCount;
         public const string AcrossChartDateFormat = "MM/yyyy";
     }
 }

@@ -21,6 +21,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         Task RefreshData(bool forceRefreshData = false, string itemId = null);
 
+        /// <summary>A value the layout keeps for its tiles under the key (the tile's shared state); default when none.</summary>
+        T Get<T>(string key);
+
+        void Set<T>(string key, T value);
+
         /// <summary>Raised once the layout's data is refreshed, for the screen to refresh what it shows beside it.</summary>
         event EventHandler RefreshLayout;
 

@@ -17,6 +17,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>Keeps the model under its type's name.</summary>
         System.Threading.Tasks.Task SetCache<T>(T model) => SetObjectAsync(typeof(T).Name, model);
 
+        /// <summary>The credit score change tile's values kept, if any.</summary>
+        System.Threading.Tasks.Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreChartTileResponseDataModel> getCreditScoreChartCache()
+            => GetCache<Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreChartTileResponseDataModel>(null);
+
+        /// <summary>Keeps the credit score change tile's values, stamped with the time they were kept.</summary>
+        System.Threading.Tasks.Task UpdateCreditScoreChartCache(Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreChartTileResponseDataModel model)
+        {
+            model.DateAddedUtc = System.DateTime.UtcNow;
+            return SetCache(model);
+        }
+
         /// <summary>
         /// The scheduled transfer's details screen: the cached scheduled transfers are dropped after a deletion (the lists
         /// read them again), the cached loans and grouped accounts are read by their types' names.

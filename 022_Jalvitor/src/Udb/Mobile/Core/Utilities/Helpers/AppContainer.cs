@@ -402,6 +402,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreChartTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
             RegisterSingleton<Interfaces.Helpers.IStringFormatHelper, StringFormatHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();

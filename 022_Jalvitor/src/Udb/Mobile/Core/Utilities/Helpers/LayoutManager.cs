@@ -149,6 +149,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public event EventHandler RefreshLayout;
 
+        private readonly System.Collections.Concurrent.ConcurrentDictionary<string, object> _tileValues = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
+
+        public T Get<T>(string key) => _tileValues.TryGetValue(key, out var value) && value is T typed ? typed : default;
+
+        public void Set<T>(string key, T value) => _tileValues[key] = value;
+
 
         /// <summary>
         /// Loads the local cache for every block first, then calls the services only for blocks the

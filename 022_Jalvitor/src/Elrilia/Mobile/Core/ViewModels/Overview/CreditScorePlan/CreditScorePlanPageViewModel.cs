@@ -15,12 +15,18 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan
         string _scoreRating;
         string _scoreDate;
 
-        public CreditScorePlanPageViewModel(ICreditScoreApiHandler creditScoreApiHandler, CreditScoreUnenrollViewModel unenroll, Tiles.CreditScoreHistoryTileViewModel history)
+        public CreditScorePlanPageViewModel(ICreditScoreApiHandler creditScoreApiHandler, CreditScoreUnenrollViewModel unenroll, Tiles.CreditScoreHistoryTileViewModel history, Tiles.CreditScoreChartTileViewModel change)
         {
             _creditScoreApiHandler = creditScoreApiHandler;
             Unenroll = unenroll;
             History = history;
+            Change = change;
         }
+
+        /// <summary>
+        /// The page's score change tile (the change since the score before and last month's score), which loads as the page opens.
+        /// </summary>
+        public Tiles.CreditScoreChartTileViewModel Change { get; }
 
         /// <summary>
         /// The page's score history tile, which loads as the page opens.
@@ -39,6 +45,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan
         public override async void Initialize()
         {
             History.Init();
+            Change.Init();
             try
             {
                 var details = (await _creditScoreApiHandler.GetCreditScoreAsync()()).Item2;

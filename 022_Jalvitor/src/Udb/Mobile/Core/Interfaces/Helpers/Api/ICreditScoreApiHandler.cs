@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
@@ -46,6 +47,48 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<IEnumerable<UdbScoreDetailsResponse>> CreditScoreDetailsList(CancellationToken cancellationToken)
             => GetCreditScoresByDateRangeAsync(DateTime.Today.AddYears(-1), DateTime.Today, cancellationToken)();
+
+        /// <summary>
+        /// The change chart's call: the member's scores of the last year in the request's order (by date), each with its
+        /// change from the score before it; unsuccessful when the history can't be read.
+        /// </summary>
+        async Task<Jalvitor.Elrilia.Models.CreditScoreChartResult> CreditScoreDetailsList(Jalvitor.Elrilia.Models.ScoreDetailRequest request, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var scores = (await CreditScoreDetailsList(cancellationToken) ?? Enumerable.Empty<UdbScoreDetailsResponse>()).OrderBy(score => score.CreatedDate).ToList();
+                var chart = scores.Select((score, index) => new UdbCreditScoreChangeChartDataResponse
+                {
+                    AgencyType = score.AgencyType,
+                    CreatedDate = new DateTimeOffset(score.CreatedDate),
+                    Score = score.Score,
+                    CurrentScore = score.Score.ToString(),
+                    CurrentScoreRating = score.ScoreRating,
+                    ScoreChange = index == 0 ? "0" : (score.Score - scores[index - 1].Score).ToString("+0;-0;0")
+                }).ToList();
+                if (request?.OrderBy == Jalvitor.Elrilia.Models.ScoreDetailRequest.Descending)
+                    chart.Reverse();
+                return new Jalvitor.Elrilia.Models.CreditScoreChartResult { Success = true, Result = new Jalvitor.Elrilia.Models.CreditScoreChangeList(chart) };
+            }
+            catch (OperationCanceledException)
+            {
+                return new Jalvitor.Elrilia.Models.CreditScoreChartResult { IsTimeout = true };
+            }
+            catch (Exception)
+            {
+                return new Jalvitor.Elrilia.Models.CreditScoreChartResult();
+            }
+        }
+
+        /// <summary>The score's latest changes (the newest first), as the change chart shows them when no history is read.</summary>
+        async Task<Jalvitor.Elrilia.Models.CreditScoreChartResult> CreditScoreChangeData(CancellationToken cancellationToken = default)
+        {
+            var result = await CreditScoreDetailsList(new Jalvitor.Elrilia.Models.ScoreDetailRequest { OrderBy = Jalvitor.Elrilia.Models.ScoreDetailRequest.Descending }, cancellationToken);
+            return result;
+        }
+
+        /// <summary>Whether the change is a loss of points (a change written with a minus sign).</summary>
+        bool IsScoreSubtracted(string scoreChange) => scoreChange?.TrimStart().StartsWith("-") == true;
 
         /// <summary>
         /// The unenrol screen's call form: the session's token, and the unenrolment, which throws
