@@ -10,5 +10,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             propertyChanged: (b, o, n) => IconTintColorEffect.SetTintColor(b, (Color)n));
 
         public Color TintColor { get => (Color)GetValue(TintColorProperty); set => SetValue(TintColorProperty, value); }
+
+        /// <summary>The tint under the name the messaging card's arrow sets.</summary>
+        public Color IconTintColor { get => TintColor; set => TintColor = value; }
     }
 }

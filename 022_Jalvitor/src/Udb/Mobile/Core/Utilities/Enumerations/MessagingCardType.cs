@@ -8,6 +8,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Alert,
 		Informative,
 		RIAWhiteMessagingCard,
-		None
+		None,
+		/// <summary>The messaging card's themes (JalvitorMessagingCard), each with its colours and icon.</summary>
+		Success,
+		Warning,
+		Error,
+		Information,
+		Conditional,
+		Neutral,
+		Loading
 	}
 }
