@@ -52,6 +52,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.Intercepts.FundingInterceptPage), typeof(Pages.Intercepts.FundingInterceptPage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.CashSweepProgramPage), typeof(Pages.Enrollment.CashSweepProgramPage));
+            Routing.RegisterRoute(nameof(Pages.Enrollment.EditApplication.EditCashSweepProgramPage), typeof(Pages.Enrollment.EditApplication.EditCashSweepProgramPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.AppSettings.CategoryViewPageRoute, typeof(Pages.Plan.Details.Transactions.CategorySelection));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_DETAIL_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationDetailPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
@@ -123,6 +125,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.ConfirmationTransViewModel, Pages.MoveMoney.ConfirmationTransPage>();
             RegisterViewModelMapping<CashSweepProgramViewModel, Pages.Enrollment.CashSweepProgramPage>();
+            RegisterViewModelMapping<EditCashSweepProgramViewModel, Pages.Enrollment.EditApplication.EditCashSweepProgramPage>();
+            RegisterViewModelMapping<CategorySelectionViewModel, Pages.Plan.Details.Transactions.CategorySelection>();
             RegisterViewModelMapping<ViewModels.Alerts.AlertsAccountsFiltersViewModel, Pages.Alerts.Filters.AlertsAccountsFiltersPage>();
             RegisterViewModelMapping<AccountBalanceDetailViewModel, AccountBalanceDetailPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel, Pages.Intercepts.InvestorCheckingEnrollmentConfirmationPage>();
@@ -146,6 +150,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ExitDebitCardsViewModel, Pages.DebitCards.ExitDebitCardsPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.SuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.PartialSuccessAddExternalAccountPage>();
+            RegisterViewModelMapping<ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel, Pages.AddExternalAccounts.ConfigurationSelectorPage>();
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
@@ -196,6 +201,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
             RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
             RegisterViewModelMapping<RetirementGoalTimeHorizonViewModel, Pages.Enrollment.MP.RetirementGoalTimeHorizonPage>();
+            RegisterViewModelMapping<GoalLargePurchaseViewModel, Pages.Enrollment.MP.GoalLargePurchasePage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
