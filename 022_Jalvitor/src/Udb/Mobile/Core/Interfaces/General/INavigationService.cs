@@ -101,6 +101,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Opens the view model's page with the values given (handed on together).</summary>
         Task NavigateToAsync<TViewModel>(object parameter, object data) => NavigateToAsync<TViewModel>(new[] { parameter, data });
+        /// <summary>The view model's page, handed the parameter.</summary>
+        Task NavigateToAsync<TViewModel, TParam>(TParam param) => NavigateToAsync<TViewModel>((object)param);
         Task NavigateToAsync<TViewModel>(object parameter, object data, object account, object tiles) => NavigateToAsync<TViewModel>(new[] { parameter, data, account, tiles });
 
         /// <summary>Opens the page of the route with the values given (handed on together).</summary>
@@ -147,6 +149,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes back, handing the popped view model to the page under it (its OnInitialize gets nameof(PopedViewModelModel)).
         /// </summary>
         Task NavigateBackAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel popedViewModelModel);
+
+        /// <summary>Goes back, handing the parameters to the view model of the page beneath (its OnNavigatingBack).</summary>
+        async Task NavigateBackAsync<TParam>(TParam parameters) where TParam : class
+        {
+            await NavigateBackAsync();
+            (Xamarin.Forms.Shell.Current?.Navigation?.NavigationStack.LastOrDefault()?.BindingContext as Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IViewModel)?.OnNavigatingBack(parameters);
+        }
 
         Task GoToAsync(string route);
         Task PushAsync(string route);
