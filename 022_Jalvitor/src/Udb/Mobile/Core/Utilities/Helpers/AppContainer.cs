@@ -188,6 +188,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ExitDebitCardsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
@@ -407,6 +408,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreChartTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
             RegisterSingleton<Interfaces.Helpers.IStringFormatHelper, StringFormatHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
