@@ -25,7 +25,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details
     /// </summary>
     [QueryProperty(NavigationConstants.Invest.RIA.Details.ProductAccountDetail.TitleBarText, QueryPropertyConstants.RawString)]
     [QueryProperty(NavigationConstants.Invest.RIA.Details.ProductAccountDetail.AccountDetails, QueryPropertyConstants.TransferPayload)]
-    public sealed class ProductAccountDetailViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class ProductAccountDetailViewModel : BaseViewModel, IQueryAttributable
     {
         #region Private Vars
         private string _title;

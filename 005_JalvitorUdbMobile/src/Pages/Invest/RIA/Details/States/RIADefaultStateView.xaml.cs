@@ -1,4 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Identity.Client.Contracts;
 using Jalvitor.Udb.Mobile.Services;
 using Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details;
 using Xamarin.Forms;
@@ -44,7 +46,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Invest.RIA.Details.States
                     RiaImage.Source = GetImageFile(viewModel.HasFreeTrade);
 
                     // Applies only on iOS; other platforms ignore this platform-specific call.
-                    RiaImage.On<iOS>().SetIsShadowEnabled(true);
+                    RiaImage.On<Xamarin.Forms.PlatformConfiguration.iOS>().SetIsShadowEnabled(true);
 
                     // A free-trade account places an order directly and returns early; every other
                     // account goes through the process-order flow. Null commands are skipped
