@@ -378,6 +378,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseTimeHorizonViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalTimeHorizonViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
@@ -556,6 +557,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.EnrollmentErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CashSweepProgramViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditCashSweepProgramViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CategorySelectionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsAccountsFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsFiltersSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
