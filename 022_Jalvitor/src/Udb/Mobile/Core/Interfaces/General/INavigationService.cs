@@ -101,6 +101,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Opens the view model's page with the values given (handed on together).</summary>
         Task NavigateToAsync<TViewModel>(object parameter, object data) => NavigateToAsync<TViewModel>(new[] { parameter, data });
+        /// <summary>The view model's page, handed the parameter.</summary>
+        Task NavigateToAsync<TViewModel, TParam>(TParam param) => NavigateToAsync<TViewModel>((object)param);
         Task NavigateToAsync<TViewModel>(object parameter, object data, object account, object tiles) => NavigateToAsync<TViewModel>(new[] { parameter, data, account, tiles });
 
         /// <summary>Opens the page of the route with the values given (handed on together).</summary>
@@ -329,6 +331,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushModalAsync<TViewModel>();
 
         Task PushModalAsync(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Shows the view over the screen as a modal (over a blurred screen on the device), bound to
+        /// its view model from the container, which gets the values as its query.
+        /// </summary>
+        async Task NavigateModalBlurAsync<TView, TViewModel>(IDictionary<string, object> parameters = null) where TView : Xamarin.Forms.Page, new()
+        {
+            var viewModel = Utilities.Helpers.AppContainer.Instance.Resolve<TViewModel>();
+            if (viewModel is Xamarin.Forms.IQueryAttributable queryAttributable && parameters != null)
+            {
+                queryAttributable.ApplyQueryAttributes(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value?.ToString()));
+            }
+
+            await PushModalAsync(new TView { BindingContext = viewModel });
+        }
 
         /// <summary>
         /// Pushes a modal view with its parameter: a view that is a page itself is made and pushed as it

@@ -188,6 +188,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ExitDebitCardsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
@@ -273,6 +274,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.StatementsAndDocumentsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioSpecificInformationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.ManagePortfolioRiskLevelInformationModalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.ManagePortfolioAllocationInformationModalViewModel>();
+            RegisterSingleton<IValidateTargetAllocationHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.ValidateTargetAllocationHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExternalInvestProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExternalInvestAccountSettingsViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
@@ -403,6 +408,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreChartTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
             RegisterSingleton<Interfaces.Helpers.IStringFormatHelper, StringFormatHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
