@@ -7,7 +7,6 @@ using Xamarin.Forms.Platform.iOS;
 using ObjCRuntime;
 using UIKit;
 using CoreGraphics;
-using Jalvitor.Udb.Mobile.UIControls.Models;
 using System.ComponentModel;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.UIControls.CommonExtensions.Enums;
