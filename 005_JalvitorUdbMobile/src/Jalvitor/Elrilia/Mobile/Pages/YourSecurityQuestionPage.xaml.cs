@@ -5,7 +5,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Elrilia.Mobile.Pages
 {
-    [XamlFilePath("Pages/YourSecurityQuestionPage.xaml")]
     public sealed partial class YourSecurityQuestionPage : FullScreenBaseContentPage
     {
         /// <summary>
