@@ -79,5 +79,18 @@ namespace Jalvitor.Udb.Mobile.Services.General
             _preferenceService.Token = token;
             return true;
         }
+
+        /// <summary>
+        /// Renews the signed-in user's session through the security service (the request's token, the
+        /// user's as stored when it names none); the new token is both the access and the refresh token.
+        /// </summary>
+        public async System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.RefreshTokenResponse> RefreshTokenAsync(Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel.RefreshTokenRequest request,
+            string deviceId, string requestTime, string client, string bearer)
+        {
+            request.Username ??= _preferenceService.Get(BaseViewModel.Constants.Common.LastEmail, string.Empty);
+            var token = await _securityService.RefreshToken(request, System.Threading.CancellationToken.None);
+            return string.IsNullOrEmpty(token) ? null
+                : new Jalvitor.Udb.Mobile.Core.Models.RefreshTokenResponse { Data = new Jalvitor.Udb.Mobile.Core.Models.RefreshTokenData { AccessToken = token, RefreshToken = token } };
+        }
     }
 }

@@ -7,4 +7,7 @@ public sealed class RefreshTokenRequest
 {
     public string Username { get; set; }
     public string Token { get; set; }
+
+    /// <summary>The token renewed, under the name the inactivity timer sets.</summary>
+    public string RefreshToken { get => Token; set => Token = value; }
 }

@@ -26,6 +26,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public int auth_time { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? idp { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? cif { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>The token itself, as it is sent (a session's renewal is authorised by it).</summary>
+        public string? TokenValue { get; set; }
         public string? status { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? brandId { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? userType { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }

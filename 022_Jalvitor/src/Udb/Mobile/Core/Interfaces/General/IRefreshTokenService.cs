@@ -19,5 +19,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Swaps the stored session token for a new one; false when the back end gives none.
         /// </summary>
         Task<bool> RenewTokenAsync();
+
+        /// <summary>Renews the session for the device at the time given; null when no token comes back.</summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.RefreshTokenResponse> RefreshTokenAsync(Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel.RefreshTokenRequest request, string deviceId, string requestTime, string client, string bearer);
     }
 }
