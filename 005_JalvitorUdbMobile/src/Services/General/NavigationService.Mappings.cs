@@ -150,6 +150,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ExitDebitCardsViewModel, Pages.DebitCards.ExitDebitCardsPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.SuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.PartialSuccessAddExternalAccountPage>();
+            RegisterViewModelMapping<ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel, Pages.AddExternalAccounts.ConfigurationSelectorPage>();
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
@@ -157,6 +158,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel, Pages.Invest.ManagedPortfolios.MPTransactionsPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.StatementsAndDocumentsViewModel, Pages.Invest.ManagedPortfolios.StatementsAndDocumentsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioSpecificInformationViewModel, Pages.Invest.ManagedPortfolios.PortfolioSpecificInformationPage>();
+            Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView), typeof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView));
+            Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView), typeof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView));
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestAccountSettingsViewModel, Pages.Invest.ExternalInvestAccountsSettingsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
@@ -200,6 +204,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
             RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
             RegisterViewModelMapping<RetirementGoalTimeHorizonViewModel, Pages.Enrollment.MP.RetirementGoalTimeHorizonPage>();
+            RegisterViewModelMapping<GoalLargePurchaseViewModel, Pages.Enrollment.MP.GoalLargePurchasePage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();

@@ -21,6 +21,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         Task RefreshData(bool forceRefreshData = false, string itemId = null);
 
+        /// <summary>A value the layout keeps for its tiles under the key (the tile's shared state); default when none.</summary>
+        T Get<T>(string key);
+
+        void Set<T>(string key, T value);
+
         /// <summary>Raised once the layout's data is refreshed, for the screen to refresh what it shows beside it.</summary>
         event EventHandler RefreshLayout;
 
@@ -205,6 +210,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync();
             await loadingService.HideLoading();
         }
+
+        /// <summary>Shows the popup page over the screen.</summary>
+        Task ShowPopup(Rg.Plugins.Popup.Pages.PopupPage popup) => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popup);
     }
 
     /// <summary>A control of the page that holds tiles (its controls), kept under its key.</summary>
