@@ -49,5 +49,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
         public ICommand Command { get => ItemClickedCommand; set => ItemClickedCommand = value; }
         public Xamarin.Forms.Style ButtonStyle { get; set; }
         public Xamarin.Forms.ImageSource ButtonIcon { get; set; }
+
+        // The add and manage rows' texts of a sheet of linked accounts (the external accounts sheet).
+        public string AddAccount { get; set; }
+        public string AddAccountSubtitle { get; set; }
+        public string ManageAccount { get; set; }
+        public string ManageAccountSubtitle { get; set; }
     }
 }

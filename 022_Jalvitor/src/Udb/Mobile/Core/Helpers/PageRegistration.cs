@@ -19,6 +19,9 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
             public const string RemoteDepositInstructions = nameof(Jalvitor.Udb.Mobile.Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit);
             public const string StepOne = ViewModels.BaseViewModel.Constants.Navigation.TRANSFER_FUNDS_PAGE;
             public const string ErrorFlow = nameof(ErrorFlow);
+            public const string DeleteAccountsDrawer = nameof(DeleteAccountsDrawer);
+            public const string AccountErrorDetailsContent = nameof(AccountErrorDetailsContent);
+            public const string PendingAccountContent = nameof(PendingAccountContent);
         }
     }
 }

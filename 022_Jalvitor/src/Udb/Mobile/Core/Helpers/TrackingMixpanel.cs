@@ -14,6 +14,13 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
     {
         public static Task EventTrackingWithName(string name, Dictionary<string, object> properties)
             => ViewModelLocator.Resolve<IAnalyticService>().TrackEventAsync(name, properties.ToDictionary(p => p.Key, p => p.Value?.ToString()));
+
+        /// <summary>An event with no properties.</summary>
+        public static Task EventTrackingWithName(string name) => EventTrackingWithName(name, new Dictionary<string, object>());
+
+        /// <summary>An event with one property.</summary>
+        public static Task EventTracking(string name, string propertyName, object value)
+            => EventTrackingWithName(name, new Dictionary<string, object> { { propertyName, value } });
     }
 
     /// <summary>

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     /// <summary>
     /// Display data for one linked account on the dashboard.
     /// </summary>
-    public sealed class AccountAggregation
+    public sealed partial class AccountAggregation
     {
         /// <summary>
         /// Every setter here discards its value, so the backing fields below keep their default

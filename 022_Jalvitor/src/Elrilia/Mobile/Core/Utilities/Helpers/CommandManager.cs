@@ -42,13 +42,18 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
             => new Xamarin.Forms.Command(async () => await execute());
 
         public System.Windows.Input.ICommand CreateCommand(Action<object> execute)
-            => new Xamarin.Forms.Command(execute);
+            => new Xamarin.Forms.Command(parameter => { _parameter = parameter; execute(parameter); });
 
         public System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute)
-            => new Xamarin.Forms.Command<T>(async parameter => await execute(parameter));
+            => new Xamarin.Forms.Command<T>(async parameter => { _parameter = parameter; await execute(parameter); });
 
         public System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute)
-            => new Xamarin.Forms.Command<T>(execute);
+            => new Xamarin.Forms.Command<T>(parameter => { _parameter = parameter; execute(parameter); });
+
+        /// <summary>The parameter the last command made here ran with (a tapped row), kept for the screen it opens.</summary>
+        private object _parameter;
+
+        public T GetParameter<T>() => _parameter is T parameter ? parameter : default;
 
         /// <summary>
         /// Only queues the command; nothing runs here. This method always passes true as the third

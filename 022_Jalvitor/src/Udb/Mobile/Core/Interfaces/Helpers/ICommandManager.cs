@@ -30,6 +30,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The command parameter's awaited work, under the name the enrollment screens call.</summary>
         System.Windows.Input.ICommand CreateAsyncGenericCommand<T>(Func<T, Task> execute) => CreateCommand<T>(execute);
         System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute);
+        /// <summary>The parameter the last command the manager made ran with (default when it is of another type).</summary>
+        T GetParameter<T>();
         Xamarin.Forms.Command<T> Create<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
         /// <summary>
         /// Runs the work; a failure is reported under the given name instead of being raised.

@@ -38,6 +38,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string GetKey(string name);
 
+        /// <summary>A value kept on the device under the key (the local storage's; default when none is kept).</summary>
+        T Get<T>(string key) => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageManager>().Get<T>(key);
+
         /// <summary>The text kept in the app's cache under the key, else the default's.</summary>
         System.Threading.Tasks.Task<string> ReadKeyAsync(string key, System.Func<string> defaultValue, bool isSecure)
             => System.Threading.Tasks.Task.Run(async () => await GetLocalStorageValueAsync<string>(key) ?? defaultValue());
