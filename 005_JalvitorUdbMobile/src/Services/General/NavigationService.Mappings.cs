@@ -377,6 +377,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AlertEbillActionSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AddInterceptFundsSheetPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.ExternalAccountsSheetViewModel, Pages.Sheets.ExternalAccountsSheet>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.CDMaturityAlertsPageViewModel, Pages.Alerts.ManageAlerts.CDMaturityAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel, Pages.Alerts.ManageAlerts.BalanceSnapshotAlertsPage>();
         }
 
         /// <summary>

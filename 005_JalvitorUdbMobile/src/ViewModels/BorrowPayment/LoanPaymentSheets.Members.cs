@@ -158,7 +158,7 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
     }
 
     /// <summary>The bank's loan settings, from the device's preferences (unset: off).</summary>
-    public static class ApplicationData
+    public static partial class ApplicationData
     {
         public static CLSettings ReadCLSettings() => new CLSettings
         {

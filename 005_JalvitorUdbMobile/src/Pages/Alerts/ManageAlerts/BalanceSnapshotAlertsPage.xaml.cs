@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		void ManageAlertsNotificationsView_OnOptionsToggled(object sender, AlertsNotificationTypesModel alert)
 		{
 			// BindingContext must be a BalanceSnapshotAlertsViewModel, or this cast throws.
-			var viewModel = (ViewModels.BalanceSnapshotAlertsViewModel)BindingContext;
+			var viewModel = (ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel)BindingContext;
 
 			PopUpNotificationHelper.ModifyAccountOption(alert.Option, alert.IsOptionInEditMode, viewModel, viewModel.ItemSource.AlertType);
 		}

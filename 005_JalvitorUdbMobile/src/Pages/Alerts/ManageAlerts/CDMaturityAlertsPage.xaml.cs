@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		void ManageAlertsNotificationsView_OnOptionsToggled(object sender, AlertsNotificationTypesModel alert)
 		{
 			// BindingContext must be a CDMaturityAlertsViewModel, or this cast throws.
-			var viewModel = (ViewModels.CDMaturityAlertsViewModel)BindingContext;
+			var viewModel = (ViewModels.Alerts.ManageAlerts.CDMaturityAlertsPageViewModel)BindingContext;
 
 			PopUpNotificationHelper.ModifyAccountOption(alert.Option, alert.IsOptionInEditMode, viewModel, viewModel.ItemSource.AlertType);
 		}

@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Services;
+using Jalvitor.Udb.Mobile.Models.Borrow;
 using Jalvitor.Udb.Models.Alerts;
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
     /// View model for the screen that turns on text-message alerts. It only sets the page title and
     /// closes the screen.
     /// </summary>
-    public sealed class SMSActivationViewModel : BaseViewModel
+    public sealed partial class SMSActivationViewModel : BaseViewModel
     {
         private readonly INavigationService _navigationService;
         private readonly IMainThreadService _mainThreadService;

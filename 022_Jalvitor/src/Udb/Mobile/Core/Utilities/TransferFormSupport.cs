@@ -76,6 +76,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
 
         public static string JsonEncode(object value) => JsonConvert.SerializeObject(value);
 
+        /// <summary>A value read from its JSON text (default for none), and a value as JSON text (the alerts' conditions).</summary>
+        public static T FromJson<T>(string value) => string.IsNullOrEmpty(value) ? default : JsonConvert.DeserializeObject<T>(value);
+
+        public static string ToJson(object value) => JsonConvert.SerializeObject(value);
+
         /// <summary>Reads the JSON; with ignoreErrors a member that doesn't fit is skipped.</summary>
         public static T Deserialize<T>(string value) => Deserialize<T>(value, false);
 

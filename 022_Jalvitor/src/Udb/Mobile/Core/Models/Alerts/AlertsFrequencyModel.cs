@@ -17,6 +17,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         /// </summary>
         public string APIFrequency { get; set; }
 
+        /// <summary>The option's number in the frequency list.</summary>
+        public int Id { get; set; }
+
+        /// <summary>Whether the option is a way the alert is received (else a time it is sent).</summary>
+        public bool IsMethod { get; set; }
+
         #endregion Public Properties
     }
 }

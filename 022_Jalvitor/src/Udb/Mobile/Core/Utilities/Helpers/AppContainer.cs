@@ -586,6 +586,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.ExternalAccountsSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CDMaturityAlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel>();
         }
 
         /// <summary>

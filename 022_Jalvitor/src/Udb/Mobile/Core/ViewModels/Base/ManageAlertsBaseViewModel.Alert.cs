@@ -122,6 +122,18 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                     case "CreditScoreChange":
                         await service.UpdateCreditScoreChangeAlert(new UdbUpdateRuleBase(), CancellationToken.None);
                         break;
+                    case "CDMaturity" when adding:
+                        await service.AddCDMaturityAlert(new AddCDMaturityAlertRequest { AlertType = AlertKind, AccountNumber = account, MaturityDays = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "CDMaturity":
+                        await service.UpdateCDMaturityAlert(new UpdateCDMaturityAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, MaturityDays = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "BalanceSnapshot" when adding:
+                        await service.AddAccountBalanceSnapShotAlert(new AddBalanceSnapshotAlertRequest { AlertType = AlertKind, AccountNumber = account, Frequency = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "BalanceSnapshot":
+                        await service.UpdateAccountBalanceSnapShotAlert(new UpdateBalanceSnapshotAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Frequency = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
                     case "StatementsTaxForms" when adding:
                         await service.AddStatementAlert(new CreateRule { AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;

@@ -100,9 +100,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             set => IsValidThreshold = !value;
         }
 
-        public ICommand AddAlertCommand => _addAlertCommand ??= new Command(async () => await SendUserAccountAlertAsync(ThresholdAlert(), true));
+        public ICommand AddAlertCommand { get => _addAlertCommand ??= new Command(async () => await SendUserAccountAlertAsync(ThresholdAlert(), true)); set => _addAlertCommand = value; }
 
-        public ICommand UpdateAlertCommand => _updateAlertCommand ??= new Command(async () => await SendUserAccountAlertAsync(ThresholdAlert(), false));
+        public ICommand UpdateAlertCommand { get => _updateAlertCommand ??= new Command(async () => await SendUserAccountAlertAsync(ThresholdAlert(), false)); set => _updateAlertCommand = value; }
 
         /// <summary>
         /// The accounts chosen for the alert.
