@@ -379,6 +379,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.ExternalAccountsSheetViewModel, Pages.Sheets.ExternalAccountsSheet>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.CDMaturityAlertsPageViewModel, Pages.Alerts.ManageAlerts.CDMaturityAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel, Pages.Alerts.ManageAlerts.BalanceSnapshotAlertsPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.AddAccountSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AddAccountSheet>();
         }
 
         /// <summary>
