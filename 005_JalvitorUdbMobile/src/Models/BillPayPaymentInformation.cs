@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Models
     /// Extends Payment with the screen's selections and alert state. Apart from AmountText, the
     /// setters here only store values.
     /// </summary>
-    public sealed class BillPayPaymentInformation : Payment
+    public sealed partial class BillPayPaymentInformation : Payment
     {
         private BankAccount _selectedAccount;
         private Payee _selectedRecipient;

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Models.Payees
     /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://www.bank.example/Common")]
-    public class ScheduledPayment
+    public partial class ScheduledPayment
     {
         /// <summary>
         /// Used both for requests and for returned data; some members, such as PayeeName, are
