@@ -192,6 +192,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.SelectFormulaSheetViewModel, Pages.Sheets.SelectFormulaSheet>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
+            RegisterViewModelMapping<GoalLargePurchaseTimeHorizonViewModel, Pages.Enrollment.MP.GoalLargePurchaseTimeHorizonPage>();
+            RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
+            RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
@@ -204,6 +207,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel, Pages.Plan.CreditScore.CreditScorePlanPage>();
             RegisterViewModelMapping<NetWorthViewModel, Pages.Plan.Details.NetWorthPage>();
             RegisterViewModelMapping<SpendingViewModel, Pages.Plan.Details.SpendingPage>();
+            RegisterViewModelMapping<SavingAndInvestingViewModel, Pages.Plan.Details.SavingAndInvestingPage>();
             RegisterViewModelMapping<BorrowingViewModel, Pages.Plan.Details.BorrowingPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
@@ -345,6 +349,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.CancelWebApplicationViewModel, Pages.Enrollment.Shared.CancelWebApplicationPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel, Pages.Enrollment.Shared.ContinueWebApplicationPage>();
             RegisterViewModelMapping<ViewModels.CDJointApplicantViewModel, Pages.Enrollment.Shared.CDJointApplicantPage>();
+            RegisterViewModelMapping<ViewModels.JointApplicantViewModel, Pages.Enrollment.JointApplicantPage>();
             RegisterViewModelMapping<RegistrationConfirmationViewModel, RegistrationConfirmationPage>();
             RegisterViewModelMapping<SettingsVoiceIDBaseViewModel, SettingsVoiceIdModalPage>();
             RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();
@@ -371,6 +376,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel, Pages.Sheets.SelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel, Pages.Sheets.MessageAttachmentSheet>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.FullScreenModalViewModel, Jalvitor.Udb.Mobile.UIControls.Controls.FullScreenModalPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel, Pages.Sheets.TransferFrequencySheet>();
             RegisterViewModelMapping<ViewModels.MoveMoney.AboutTransferingDetailViewModel, Pages.MoveMoney.AboutTransferingDetailPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AccountsSheet>();
