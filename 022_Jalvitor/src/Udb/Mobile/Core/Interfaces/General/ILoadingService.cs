@@ -119,6 +119,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             finally { await StopLoadingAsync(); }
         }
         Task ExecuteWithLoadingAsync(System.Func<Task> action) => RunLoadingActionAsync(action);
+        /// <summary>Runs the work under the loading popup (of the message kind given).</summary>
+        Task LoadingAsync(System.Func<Task> action, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LoaderMessageBox messageBox) => RunLoadingActionAsync(action);
         Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, System.Func<Task> action);
         /// <summary>
         /// Shows and closes the loading popup, as Show and Hide do.
@@ -138,5 +140,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void ChangeMessage(string message) => SetStandardLoading(message);
         /// <summary>The loading overlay closed once the work is done.</summary>
         Task Finish() => Hide();
-}
+
+        /// <summary>Shows the content in an information popup framed in the tint's colour; a tap outside closes it.</summary>
+        void ShowInfoPopup(Xamarin.Forms.View content, global::Jalvitor.Udb.Mobile.IconTint tint)
+        {
+            var color = tint == global::Jalvitor.Udb.Mobile.IconTint.LightTealBlue ? Xamarin.Forms.Color.FromHex("#7FC4D4") : Xamarin.Forms.Color.Gray;
+            _ = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(new Rg.Plugins.Popup.Pages.PopupPage
+            {
+                CloseWhenBackgroundIsClicked = true,
+                Content = new Xamarin.Forms.Frame { Content = content, BorderColor = color, Margin = 24, VerticalOptions = Xamarin.Forms.LayoutOptions.Center }
+            });
+        }
+    }
 }
