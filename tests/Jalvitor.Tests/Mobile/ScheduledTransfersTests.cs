@@ -133,6 +133,21 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task The_transfer_forms_learn_more_link_opens_the_transfer_FAQ()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferAboutButton", "until AboutTransferingPage", "wait 500", "screen", "quit"
+                }));
+
+                Assert.StartsWith("AboutTransferingPage", screens.Split("=== ").Last());
+            });
+        }
+
+        [Fact]
         public async Task The_footer_of_an_account_with_no_scheduled_transfers_opens_nothing()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>

@@ -46,6 +46,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             OpenFromSheet = new Command(async () => await OpenAccountSheetAsync(AccountlistSheet, true));
             OpenToSheet = new Command(async () => await OpenAccountSheetAsync(AccountTolistSheet, false));
             EditFrequencyCommand = new Command(async () => await OpenFrequencySheetAsync());
+            // The form's learn more link: the transfer FAQ.
+            GoToAboutCommand = new Command(async () => await navigationService.NavigateToAsync<AboutTransferingViewModel>());
             DateChangedCommand = new Command<DateChangedEventArgs>(DateCommandAction);
             GoToTransferCommand = new Command(async () => await GoToTransferAsync());
             SelectIraDisclosureCommand = new Command(OnSelectIraDisclosure);
