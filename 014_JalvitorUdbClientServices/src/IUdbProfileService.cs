@@ -220,6 +220,15 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbUser> GetUdbUser(CancellationToken cancellationToken);
 
+        /// <summary>A choice list of the profile's metadata, by its name.</summary>
+        Task<T> RetrieveMetadataAsync<T>(string listName, CancellationToken cancellationToken);
+
+        /// <summary>A choice list of the profile's reference data, by its name.</summary>
+        Task<T> RetrieveReferenceDataAsync<T>(string listName, CancellationToken cancellationToken);
+
+        /// <summary>Changes the customer's name; gives the user as it stands after.</summary>
+        Task<UdbUser> UpdateCustomerProfileName(ProfileNameRequest request);
+
         /// <summary>
         /// Retrieves the list of User Preferences
         /// </summary>

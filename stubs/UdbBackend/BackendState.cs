@@ -16,6 +16,7 @@ namespace UdbBackend
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
+        public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; set; } = new Dictionary<string, Newtonsoft.Json.Linq.JToken>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; set; } = new List<Jalvitor.Udb.Models.DirectDeposit.LocationResult>();
         public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; set; } = new List<Jalvitor.Udb.Models.Payees.BillerGroup>();
@@ -218,6 +219,7 @@ namespace UdbBackend
             Holidays = seed.Holidays;
             Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
+            ProfileLists = seed.ProfileLists;
             Offers = seed.Offers;
             Employers = seed.Employers;
             BillerGroups = seed.BillerGroups;
@@ -263,6 +265,9 @@ namespace UdbBackend
 
         /// <summary>The security questions a customer may pick from (the seed's).</summary>
         public List<string> SecurityQuestionChoices { get; }
+
+        /// <summary>The profile's choice lists by name (the seed's): e-mail, phone, employment, marital and tax id types.</summary>
+        public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; }
 
         /// <summary>The offers page's decision offers (the seed's), and the impressions and click-throughs counted per experience.</summary>
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; }

@@ -1,5 +1,5 @@
 // Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
-// as the 014 services send them: its phone numbers, emails (the personal-information screens' one
+// as the 014 services send them: its name, the profile's choice lists, its phone numbers, emails (the personal-information screens' one
 // e-mail and phone too), addresses, security word and date of birth (UdbProfileService) and an account's
 // nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
 // userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
@@ -216,6 +216,32 @@ namespace UdbBackend
             // a plain page each.
             foreach (var page in new[] { "SmfLandingPageUrl", "SmfLandingPageUrl_PageOption_0", "SmfLandingPageUrl_PageOption_1" })
                 app.MapGet("/" + page, () => Results.Content($"<html><body><h1>{page}</h1></body></html>", "text/html"));
+
+            // The profile's choice lists, by name (metadata and reference data read the same lists).
+            foreach (var kind in new[] { "metadata", "referenceData" })
+                app.MapGet($"/udb/profile/{kind}/{{listName}}", (HttpContext context, string listName) =>
+                {
+                    User(context, state);
+                    return state.ProfileLists.TryGetValue(listName, out var list) ? Results.Content(list.ToString(Newtonsoft.Json.Formatting.None), "application/json") : throw new BackendException(404, "No such list.");
+                });
+
+            // { firstName, middleName, lastName }: the customer's name changed; a first and last name
+            // are required; the user as it stands after.
+            app.MapPost("/udb/profile/name", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<JObject>(context.Request) ?? new JObject();
+                var firstName = LoginRoutes.Value(request, "firstName");
+                var lastName = LoginRoutes.Value(request, "lastName");
+                if (string.IsNullOrWhiteSpace(firstName) || string.IsNullOrWhiteSpace(lastName))
+                    throw new BackendException(400, "A first and last name are required.");
+                lock (state.Sync)
+                {
+                    user.FirstName = firstName.Trim();
+                    user.LastName = lastName.Trim();
+                    return Json(LoginRoutes.UdbUserOf<Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser>(user));
+                }
+            });
 
             // { dateOfBirth }: the customer's date of birth, as a date the invariant culture reads.
             app.MapPost("/udb/profile/dateOfBirth", async (HttpContext context) =>

@@ -466,6 +466,26 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetUdbUserAsync(cancellationToken);
         }
 
+        public async Task<T> RetrieveMetadataAsync<T>(string listName, CancellationToken cancellationToken)
+        {
+            var response = await HttpClientDefault.Value.Get($"{BaseAuth}metadata/{listName}").Execute(cancellationToken);
+            return await response.Content.ReadAsAsync<T>(cancellationToken);
+        }
+
+        public async Task<T> RetrieveReferenceDataAsync<T>(string listName, CancellationToken cancellationToken)
+        {
+            var response = await HttpClientDefault.Value.Get($"{BaseAuth}referenceData/{listName}").Execute(cancellationToken);
+            return await response.Content.ReadAsAsync<T>(cancellationToken);
+        }
+
+        public async Task<UdbUser> UpdateCustomerProfileName(ProfileNameRequest request)
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}name").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(CancellationToken.None);
+            return await response.Content.ReadAsAsync<UdbUser>(CancellationToken.None);
+        }
+
         /// <inheritdoc />
         public async Task<ProfilePictureResponse> UploadOrReplaceProfilePictureAsync(string filePath, CancellationToken cancellationToken = default)
         {

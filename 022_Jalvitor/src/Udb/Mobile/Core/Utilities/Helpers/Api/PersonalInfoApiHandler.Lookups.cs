@@ -19,10 +19,7 @@ using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
-    // The handler's lookups of choice lists and its name change. They stay out of the build: the
-    // configs and metadata calls they use (Retrieve*Config, ConfigureRetrieveMetadata,
-    // ConfigureRetrieveReferenceData), ProfileNameRequest and the profile service's
-    // UpdateCustomerProfileName exist nowhere, no service serves these lists, and nothing calls them.
+    // The handler's lookups of choice lists (PersonalInfoApiHandler.Lists.cs) and its name change.
     public sealed partial class PersonalInfoApiHandler
     {
         /// <summary>
