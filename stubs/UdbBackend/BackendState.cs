@@ -17,6 +17,7 @@ namespace UdbBackend
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; set; } = new Dictionary<string, Newtonsoft.Json.Linq.JToken>();
+        public List<PromoCodeOrganizationRecord> PromoCodeOrganizations { get; set; } = new List<PromoCodeOrganizationRecord>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; set; } = new List<Jalvitor.Udb.Models.DirectDeposit.LocationResult>();
         public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; set; } = new List<Jalvitor.Udb.Models.Payees.BillerGroup>();
@@ -220,6 +221,7 @@ namespace UdbBackend
             Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
             ProfileLists = seed.ProfileLists;
+            PromoCodeOrganizations = seed.PromoCodeOrganizations;
             Offers = seed.Offers;
             Employers = seed.Employers;
             BillerGroups = seed.BillerGroups;
@@ -268,6 +270,10 @@ namespace UdbBackend
 
         /// <summary>The profile's choice lists by name (the seed's): e-mail, phone, employment, marital and tax id types.</summary>
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; }
+
+        /// <summary>The partner organizations and their promo codes (the seed's), and the code each user saved.</summary>
+        public List<PromoCodeOrganizationRecord> PromoCodeOrganizations { get; }
+        public Dictionary<int, Jalvitor.Udb.Models.Enrollment.PromoCode.AddPromoCode> SavedPromoCodes { get; } = new Dictionary<int, Jalvitor.Udb.Models.Enrollment.PromoCode.AddPromoCode>();
 
         /// <summary>The offers page's decision offers (the seed's), and the impressions and click-throughs counted per experience.</summary>
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; }

@@ -83,6 +83,7 @@ namespace UdbBackend
             DisputeRoutes.Map(app, state);
             CategoryRoutes.Map(app, state);
             ApplicationRoutes.Map(app, state);
+            PromoCodeRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);
             HelpRoutes.Map(app, state);

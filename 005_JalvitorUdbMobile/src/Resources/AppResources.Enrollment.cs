@@ -22,5 +22,8 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string EmailRequiredErrorMessage => ResourceManager.GetString(nameof(EmailRequiredErrorMessage), Culture);
         internal static string EmailOptionalMessage => ResourceManager.GetString(nameof(EmailOptionalMessage), Culture);
         internal static string SuffixValidErrorMessage => ResourceManager.GetString(nameof(SuffixValidErrorMessage), Culture);
+        internal static string AddEditPromoCode_Enterprises_Messagee => ResourceManager.GetString(nameof(AddEditPromoCode_Enterprises_Messagee), Culture);
+        internal static string CommercialLoanProductsNavigation_RenderTables_Title => ResourceManager.GetString(nameof(CommercialLoanProductsNavigation_RenderTables_Title), Culture);
+        internal static string CommercialLoanProducts_RenderTables_Title => ResourceManager.GetString(nameof(CommercialLoanProducts_RenderTables_Title), Culture);
     }
 }

@@ -16,7 +16,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class AddEditPromoCodeViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class AddEditPromoCodeViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region private variables
         private readonly INavigationService _navigationService;
@@ -266,7 +266,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <param name="e"></param>
         private void KeyboardService_KeyboardChanged(object sender, Jalvitor.Udb.Mobile.Core.Utilities.Events.KeyboardEventArgs e)
         {
-            IsKeyboardVisible = e.IsKeyboardVisible;
+            IsKeyboardVisible = e.IsVisible;
         }
 
         private void OnPromoCodeCommand()

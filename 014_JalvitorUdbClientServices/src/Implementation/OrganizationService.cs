@@ -36,5 +36,40 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return GetOrganizationFeatures(organizationRequest, cancellationToken);
         }
+
+        private const string PromoCodes = "api/Organization/";
+
+        private async Task<T> GetAsync<T>(string path)
+        {
+            using (var response = await HttpClient.GetAsync(PromoCodes + path))
+                return await response.Content.ReadAsAsync<T>();
+        }
+
+        private async Task<T> PostAsync<T>(string path, object body)
+        {
+            using (var response = await HttpClient.PostAsync(PromoCodes + path, new ObjectContent(typeof(object), body, JsonMediaType)))
+                return await response.Content.ReadAsAsync<T>();
+        }
+
+        public Task<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationTitle>>> GetMergedGetTitlesByOrgId(int organizationId)
+            => GetAsync<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationTitle>>>($"{organizationId}/titles");
+
+        public Task<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<Jalvitor.Udb.Models.Enrollment.PromoCode.AddPromoCode>> PromoCodeCreateOrSave(Jalvitor.Udb.Models.Enrollment.PromoCode.AddPromoCode promoCode)
+            => PostAsync<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<Jalvitor.Udb.Models.Enrollment.PromoCode.AddPromoCode>>("promoCode", promoCode);
+
+        public Task<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<Jalvitor.Udb.Models.Enrollment.Organization.Organization>> GetOrganizationDetailsByPromoCode(string promoCode)
+            => GetAsync<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<Jalvitor.Udb.Models.Enrollment.Organization.Organization>>($"promoCode/{Uri.EscapeDataString(promoCode)}");
+
+        public Task<Jalvitor.Udb.Models.Enrollment.Organization.Organization> GetMergedOrganizationDetailsByPromoCode(string promoCode)
+            => GetAsync<Jalvitor.Udb.Models.Enrollment.Organization.Organization>($"promoCode/{Uri.EscapeDataString(promoCode)}/merged");
+
+        public Task<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<Jalvitor.Udb.Models.Enrollment.Organization.Organization>> GetPromoCodeUsageStatus(string promoCode)
+            => GetAsync<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<Jalvitor.Udb.Models.Enrollment.Organization.Organization>>($"promoCode/{Uri.EscapeDataString(promoCode)}/usage");
+
+        public Task<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<bool>> RequestDataSyncAsync()
+            => PostAsync<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<bool>>("dataSync", new object());
+
+        public Task<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<bool>> RequestDataSyncByOrgIdAsync(int organizationId)
+            => PostAsync<Jalvitor.Udb.Models.Enrollment.Organization.OrganizationResult<bool>>($"dataSync/{organizationId}", new object());
     }
 }

@@ -80,6 +80,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit), typeof(Pages.CheckDeposit.MobileCheckDepositePage));
             Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.LandingViewModel), typeof(Pages.DirectDeposit.LandingPage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.Shared.CreateOnlineSavingsPage), typeof(Pages.Enrollment.Shared.CreateOnlineSavingsPage));
+            Routing.RegisterRoute(nameof(ViewModels.BusinessTypesViewModel), typeof(Pages.Enrollment.BusinessTypesPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE, typeof(Pages.DirectDeposit.IncomeSourcePage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
@@ -350,6 +351,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel, Pages.Enrollment.Shared.ContinueWebApplicationPage>();
             RegisterViewModelMapping<ViewModels.CDJointApplicantViewModel, Pages.Enrollment.Shared.CDJointApplicantPage>();
             RegisterViewModelMapping<ViewModels.JointApplicantViewModel, Pages.Enrollment.JointApplicantPage>();
+            RegisterViewModelMapping<ViewModels.AddEditPromoCodeViewModel, Pages.Enrollment.Edit.AddEditPromoCodePage>();
+            RegisterViewModelMapping<ViewModels.BusinessTypesViewModel, Pages.Enrollment.BusinessTypesPage>();
             RegisterViewModelMapping<RegistrationConfirmationViewModel, RegistrationConfirmationPage>();
             RegisterViewModelMapping<SettingsVoiceIDBaseViewModel, SettingsVoiceIdModalPage>();
             RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();

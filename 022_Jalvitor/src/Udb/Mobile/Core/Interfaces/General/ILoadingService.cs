@@ -112,6 +112,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task StartLoading(System.Threading.CancellationTokenSource cancellationTokenSource, string message) => Show();
         Task StartLoading(System.Func<Task> action) => RunLoadingActionAsync(action);
         void CloseLoading() => _ = Hide();
+        void Open() => _ = Show();
+        void Close() => _ = Hide();
         async Task RunLoadingActionAsync(System.Func<Task> action)
         {
             await StartLoadingAsync();

@@ -54,6 +54,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Goes to the route with one parameter object, which the screen there reads back (NavigateAsync's form).</summary>
         Task NavigateToAsync(string route, object parameter) => NavigateAsync(route, parameter);
 
+        /// <summary>Pushes the screen of the route with one parameter object (NavigateAsync's form).</summary>
+        Task PushPage(string route, object parameter) => NavigateAsync(route, parameter);
+
+        /// <summary>A plain alert of the title and message, with its OK button.</summary>
+        Task PushModalAsBasicAlert(string title, string message)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IAlertService>().DisplayAlert(title, message);
+
+        /// <summary>
+        /// A plain alert of the message with its OK and cancel buttons; the callback is handed the
+        /// button chosen (Constant.Ok or Constant.Cancel).
+        /// </summary>
+        async Task PushModalAsBasicAlert(string messagestring, System.Action<string> callback)
+        {
+            var confirmed = await Utilities.Helpers.AppContainer.Instance.Resolve<IAlertService>().DisplayYesNoAlert(null, messagestring, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
+            callback?.Invoke(confirmed ? Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok : Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
+        }
+
         /// <summary>The filter screen's picker set up with the model it opens on (its tab, accounts and period); the filter screen reads the model handed to it.</summary>
         Task InitFilterPicker(object model) => Task.CompletedTask;
 

@@ -544,6 +544,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CDJointApplicantViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddEditPromoCodeViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.BusinessTypesViewModel>();
+            RegisterSingleton<Interfaces.General.IDistributionListService, Jalvitor.Udb.Mobile.Services.General.DistributionListService>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
