@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Xamarin.Essentials;
 using Organization = Jalvitor.Udb.Models.Enrollment.Organization.Organization;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
@@ -33,10 +32,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private Task OnBackPressed() => OnBackButtonPressed(PageTitle);
 
-        /// <summary>Runs the operation while the device is online; offline it is not run.</summary>
-        private static async Task DoOperationWhenOnlineAsync(Func<Task> operation)
+        /// <summary>Runs the operation while the device is online (HasInternetConnectionOnces); offline it is not run.</summary>
+        private async Task DoOperationWhenOnlineAsync(Func<Task> operation)
         {
-            if (Connectivity.NetworkAccess == NetworkAccess.Internet)
+            if (HasInternetConnectionOnces())
                 await operation();
         }
 

@@ -62,7 +62,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private bool _individualApplicant;
         private bool _primaryApplicant;
         private bool _secondaryApplicant;
-        private ObservableCollection<ItemPicker<Object>> _suffixItemsList;
+        private ObservableCollection<ItemPicker<Object>> _suffixItemsList = new ObservableCollection<ItemPicker<Object>>();
         private bool _isEditHomeAddress;
         private string _emailError;
         private string _phoneError;
