@@ -151,6 +151,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ExitDebitCardsViewModel, Pages.DebitCards.ExitDebitCardsPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.SuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.PartialSuccessAddExternalAccountPage>();
+            RegisterViewModelMapping<ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel, Pages.AddExternalAccounts.ConfigurationSelectorPage>();
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
@@ -201,6 +202,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
             RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
             RegisterViewModelMapping<RetirementGoalTimeHorizonViewModel, Pages.Enrollment.MP.RetirementGoalTimeHorizonPage>();
+            RegisterViewModelMapping<GoalLargePurchaseViewModel, Pages.Enrollment.MP.GoalLargePurchasePage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();

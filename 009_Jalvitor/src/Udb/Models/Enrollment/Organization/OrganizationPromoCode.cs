@@ -44,7 +44,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Organization
     {
         public bool IsSuccess { get; set; }
         public T Result { get; set; }
-        public List<OrganizationError> Errors { get; set; }
+        public List<OrganizationError> Errors { get; set; } = new List<OrganizationError>();
         public string ErrMsg { get; set; }
     }
 

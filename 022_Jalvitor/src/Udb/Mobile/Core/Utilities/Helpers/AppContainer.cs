@@ -188,6 +188,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ExitDebitCardsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
@@ -379,6 +380,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalTimeHorizonViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
@@ -402,6 +404,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreChartTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
             RegisterSingleton<Interfaces.Helpers.IStringFormatHelper, StringFormatHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
