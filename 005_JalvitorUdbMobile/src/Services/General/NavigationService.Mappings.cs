@@ -82,6 +82,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit), typeof(Pages.CheckDeposit.MobileCheckDepositePage));
             Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.LandingViewModel), typeof(Pages.DirectDeposit.LandingPage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.Shared.CreateOnlineSavingsPage), typeof(Pages.Enrollment.Shared.CreateOnlineSavingsPage));
+            Routing.RegisterRoute(nameof(ViewModels.BusinessTypesViewModel), typeof(Pages.Enrollment.BusinessTypesPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE, typeof(Pages.DirectDeposit.IncomeSourcePage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
@@ -360,6 +361,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel, Pages.Enrollment.Shared.ContinueWebApplicationPage>();
             RegisterViewModelMapping<ViewModels.CDJointApplicantViewModel, Pages.Enrollment.Shared.CDJointApplicantPage>();
             RegisterViewModelMapping<ViewModels.JointApplicantViewModel, Pages.Enrollment.JointApplicantPage>();
+            RegisterViewModelMapping<ViewModels.AddEditPromoCodeViewModel, Pages.Enrollment.Edit.AddEditPromoCodePage>();
+            RegisterViewModelMapping<ViewModels.BusinessTypesViewModel, Pages.Enrollment.BusinessTypesPage>();
             RegisterViewModelMapping<RegistrationConfirmationViewModel, RegistrationConfirmationPage>();
             RegisterViewModelMapping<SettingsVoiceIDBaseViewModel, SettingsVoiceIdModalPage>();
             RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();
@@ -388,10 +391,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel, Pages.Sheets.MessageAttachmentSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.FullScreenModalViewModel, Jalvitor.Udb.Mobile.UIControls.Controls.FullScreenModalPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel, Pages.Sheets.TransferFrequencySheet>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.AboutTransferingViewModel, Pages.MoveMoney.AboutTransferingPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.AboutTransferingDetailViewModel, Pages.MoveMoney.AboutTransferingDetailPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AccountsSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AlertEbillActionSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AddInterceptFundsSheetPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.ExternalAccountsSheetViewModel, Pages.Sheets.ExternalAccountsSheet>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.CDMaturityAlertsPageViewModel, Pages.Alerts.ManageAlerts.CDMaturityAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel, Pages.Alerts.ManageAlerts.BalanceSnapshotAlertsPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.AddAccountSheetViewModel, Jalvitor.Elrilia.Mobile.Pages.Sheets.AddAccountSheet>();
         }
 
         /// <summary>

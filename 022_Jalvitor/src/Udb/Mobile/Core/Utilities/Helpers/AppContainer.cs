@@ -552,6 +552,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CDJointApplicantViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddEditPromoCodeViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.BusinessTypesViewModel>();
+            RegisterSingleton<Interfaces.General.IDistributionListService, Jalvitor.Udb.Mobile.Services.General.DistributionListService>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
@@ -597,9 +600,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MessageAttachmentSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.TransferFrequencySheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.AboutTransferingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.AboutTransferingDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AlertEbillActionSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AddInterceptFundsSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.ExternalAccountsSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CDMaturityAlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel>();
         }
 
         /// <summary>
