@@ -220,6 +220,17 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbUser> GetUdbUser(CancellationToken cancellationToken);
 
+        /// <summary>
+        /// The user as the app keeps it locally: the last one the back end gave or saved (an empty
+        /// one before any), whose profile holds the enrollment being edited.
+        /// </summary>
+        UdbUser GetUdbUserLocal();
+
+        /// <summary>
+        /// Saves the locally kept user and its profile to the back end, and keeps the saved copy.
+        /// </summary>
+        Task SaveOptimisticConcurrencyAsync(UdbUser udbUser);
+
         /// <summary>A choice list of the profile's metadata, by its name.</summary>
         Task<T> RetrieveMetadataAsync<T>(string listName, CancellationToken cancellationToken);
 

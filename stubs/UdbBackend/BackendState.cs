@@ -32,6 +32,8 @@ namespace UdbBackend
         public bool AccountNumberAuthorized { get; set; }
         public bool PhoneNumberAuthorized { get; set; }
         public bool EmailUnsubscribed { get; set; }
+        /// <summary>The profile the app saves with its user (the enrollment it edits).</summary>
+        public Jalvitor.Udb.Models.Enrollment.Common.UdbUserLocalProfile Profile { get; set; }
         public string Password { get; set; }
         public string FirstName { get; set; }
         public string LastName { get; set; }

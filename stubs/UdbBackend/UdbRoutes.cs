@@ -482,7 +482,18 @@ namespace UdbBackend
             app.MapGet("/api/profile/getUdbUser", (HttpContext context) =>
             {
                 var user = User(context, state);
-                return Json(LoginRoutes.UdbUserOf<UdbUser>(user));
+                var udbUser = LoginRoutes.UdbUserOf<UdbUser>(user);
+                lock (state.Sync) udbUser.Profile = user.Profile ?? udbUser.Profile;
+                return Json(udbUser);
+            });
+
+            app.MapPost("/api/profile/saveUdbUser", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var saved = await Body<UdbUser>(context.Request);
+                var udbUser = LoginRoutes.UdbUserOf<UdbUser>(user);
+                lock (state.Sync) udbUser.Profile = user.Profile = saved?.Profile ?? user.Profile ?? udbUser.Profile;
+                return Json(udbUser);
             });
 
             app.MapGet("/api/profile/userProfile", (HttpContext context) =>

@@ -23,6 +23,7 @@ using Lottie.Forms;
 using Task = System.Threading.Tasks.Task;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -31,6 +31,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         private const string BaseAuth = "udb/profile/";
         private const string BaseAuthApi = "api/profile/";
 
+        private UdbUser _udbUserLocal;
+
         /// <inheritdoc />
         public async Task<UdbUser> GetUdbUserAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
@@ -39,7 +41,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await HttpClientDefault.Value.Get($"{BaseAuthApi}getUdbUser").Execute(cancellationToken);
             if (response != null)
             {
-                return await response.Content.ReadAsAsync<UdbUser>(cancellationToken);
+                return _udbUserLocal = await response.Content.ReadAsAsync<UdbUser>(cancellationToken);
             }
 
             // The exception message is just the method name, so callers get no detail about the
@@ -459,6 +461,18 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public Task<CustomerDetailsResponse> GetCustomerDetails(CancellationToken cancellationToken, bool checkInJh)
         {
             return GetUserProfileAsync(checkInJh, cancellationToken);
+        }
+
+        public UdbUser GetUdbUserLocal() => _udbUserLocal ??= new UdbUser();
+
+        /// <inheritdoc />
+        public async Task SaveOptimisticConcurrencyAsync(UdbUser udbUser)
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuthApi}saveUdbUser").WithJsonContent(udbUser)
+                .WithJsonMediaType()
+                .Execute(CancellationToken.None);
+            response.EnsureSuccessStatusCode();
+            _udbUserLocal = await response.Content.ReadAsAsync<UdbUser>(CancellationToken.None);
         }
 
         public Task<UdbUser> GetUdbUser(CancellationToken cancellationToken)

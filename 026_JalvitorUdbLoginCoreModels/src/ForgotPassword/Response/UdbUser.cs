@@ -174,6 +174,11 @@ public class UdbUser : IAuthenticationResponse
 
     public UdbUserLoginProfile LoginProfile { get; set; }
 
+    /// <summary>
+    /// The user's profile as the app keeps it locally: the enrollment being edited.
+    /// </summary>
+    public Jalvitor.Udb.Models.Enrollment.Common.UdbUserLocalProfile Profile { get; set; } = new Jalvitor.Udb.Models.Enrollment.Common.UdbUserLocalProfile();
+
     public UdbUserSmartAlerts SmartAlerts { get; set; }
 
     public UdbUserOffices Offices { get; set; }

@@ -54,6 +54,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Name { get => _name ?? Text; set => _name = value; }
 
         public string Text { get; set; }
+        /// <summary>The entry's text under the name the enrollment edit screens set.</summary>
+        public string Label { get => Text; set => Text = value; }
 
         public string Description { get; private set; }
 

@@ -77,6 +77,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task Start();
         Task StartLoadingAsync();
         Task ShowAsync();
+        /// <summary>The loading with a message (the indicator shows no text).</summary>
+        Task ShowAsync(string message) => ShowAsync();
         Task ShowLoadingAsync();
         Task Stop();
         Task StopLoadingAsync();

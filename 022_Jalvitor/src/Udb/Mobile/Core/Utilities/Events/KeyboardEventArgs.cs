@@ -37,6 +37,11 @@ public sealed class KeyboardEventArgs : EventArgs
     /// <summary>
     /// Whether the keyboard is shown or hidden.
     /// </summary>
+    /// <summary>
+    /// Whether the keyboard is shown, under the name the enrollment edit screens read.
+    /// </summary>
+    public bool Visible => IsVisible;
+
     public KeyboardVisibility Visibility => IsVisible ? KeyboardVisibility.Shown : KeyboardVisibility.Hidden;
 }
 
