@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// it asks whether to keep or discard edits. The "typeofPage" query attribute decides whether
     /// it runs in Edit or Add mode.
     /// </summary>
-    public sealed class EditLegalNameViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class EditLegalNameViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
 
         #region -- Public properties --

@@ -15,5 +15,11 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         /// </summary>
         public ItemPicker<object> LegalNameSuffix { get; set; }
         public ReviewInfoType ReviewType { get; set; }
+
+        /// <summary>The names under the names the legal name edit screen reads and sets, and the suffix as text.</summary>
+        public string FirstName { get => LegalFirstName; set => LegalFirstName = value; }
+        public string MiddleName { get => LegalInitialName; set => LegalInitialName = value; }
+        public string LastName { get => LegalLastName; set => LegalLastName = value; }
+        public string NameSuffix { get; set; }
     }
 }

@@ -33,6 +33,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         LealName,
         JointLegalName,
         IdentityInfo,
-        IdAddressInfo
+        IdAddressInfo,
+        Edit,
+        Add
     }
 }

@@ -56,6 +56,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Text { get; set; }
         /// <summary>The entry's text under the name the enrollment edit screens set.</summary>
         public string Label { get => Text; set => Text = value; }
+        /// <summary>The entry's text under the name the legal name screen's suffix list sets.</summary>
+        public string DisplayItem { get => Text; set => Text = value; }
 
         public string Description { get; private set; }
 

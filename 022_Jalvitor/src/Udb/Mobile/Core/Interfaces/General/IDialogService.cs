@@ -11,6 +11,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface IDialogService
 	{
+        /// <summary>A toast of the message, through the app's toast service.</summary>
+        Task DisplayToastAsync(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
+
+        /// <summary>
+        /// A decision among several buttons (the title and content above them); the answer names the
+        /// button chosen.
+        /// </summary>
+        async Task<MultiButtonDecision> DisplayMultiButtonDecisionAsync(string title, string content, string[] buttonTitles)
+            => new MultiButtonDecision { Title = await Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(string.Join("\n", title, content), null, null, buttonTitles) };
+
 		/// <summary>
 		/// An alert with its title and message and one button (accept, else cancel, else the OK
 		/// button); with both, the button tapped is answered.
@@ -277,5 +287,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Tells the user: an alert of the title and the message (or the error's message).</summary>
         Task Notify(string title, string message) => ShowAlert(title, message);
         Task Notify(string title, System.Exception exception) => ShowAlert(title, exception?.Message);
+    }
+
+    /// <summary>The button chosen in a multi-button decision.</summary>
+    public sealed class MultiButtonDecision
+    {
+        public string Title { get; set; }
     }
 }

@@ -167,6 +167,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateBackAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel popedViewModelModel);
 
+        /// <summary>
+        /// The template of the given kind and id that the enrollment's cached state keeps (under
+        /// the kind and id), to go back to; its default where the cache holds none.
+        /// </summary>
+        Task<TTemplate> CachedNavigateBackToTemplateAsync<TState, TTemplate>(Jalvitor.Udb.Mobile.Utilities.Enumerations.EnrollmentTemplateTypes templateType, string id)
+            => Task.FromResult(Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ICacheService>().GetValue<TTemplate>(templateType + id));
+
         /// <summary>Goes back, handing the parameters to the view model of the page beneath (its OnNavigatingBack).</summary>
         async Task NavigateBackAsync<TParam>(TParam parameters) where TParam : class
         {

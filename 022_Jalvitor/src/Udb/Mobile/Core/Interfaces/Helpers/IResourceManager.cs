@@ -76,6 +76,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetAccountCardTypeNumber(Jalvitor.Udb.Models.DebitCards.AccountDebitCard debitCard) => debitCard.CardMasked;
 
         T GetResource<T>(string key);
+
+        /// <summary>The resource of the key from the named dictionary (the app keeps its resources in one store).</summary>
+        T GetResource<T>(string key, string resourceDictionaryName) => GetResource<T>(key);
         /// <summary>The text of a key (GetResource).</summary>
         string this[string key] => GetResource(key);
         string GetResource(string key);
