@@ -8,6 +8,8 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
     {
         public int AccountID { get; set; }
         public bool IsSigned { get; set; }
+        /// <summary>Where the agreement stands (AgreementStatusType): accepted once signed.</summary>
+        public int Status => (int)(IsSigned ? AgreementStatusType.Accepted : AgreementStatusType.Pending);
         public OptionsLevel LastOptionsLevel { get; set; }
     }
 
@@ -22,5 +24,12 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
         Pending,
         Approved,
         Rejected
+    }
+
+    /// <summary>Where an exchange agreement stands (ExchangeAgreement.Status).</summary>
+    public enum AgreementStatusType
+    {
+        Pending,
+        Accepted
     }
 }

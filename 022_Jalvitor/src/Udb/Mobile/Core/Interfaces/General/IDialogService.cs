@@ -271,6 +271,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			return answer;
 		}
 
+		/// <summary>
+		/// An alert of calls to action: the one tapped goes to actionLink when it carries a link, else to action.
+		/// </summary>
+		async Task<string> ShowAlert(string title, string message, System.Collections.Generic.List<Jalvitor.Elrilia.Mobile.Core.Models.CTAItemModel> ctaList, Jalvitor.Udb.Mobile.Core.Models.BackgroundType background,
+			System.Action<Jalvitor.Elrilia.Mobile.Core.Models.CTAItemModel> action, System.Action<Jalvitor.Elrilia.Mobile.Core.Models.CTAItemModel> actionLink)
+		{
+			var answer = await ShowAlert(title, message, ctaList: ctaList);
+			var cta = System.Linq.Enumerable.FirstOrDefault(ctaList, c => c.Title == answer);
+			if (!string.IsNullOrEmpty(cta?.DeepLink))
+				actionLink?.Invoke(cta);
+			else
+				action?.Invoke(cta);
+			return answer;
+		}
+
 		/// <summary>A dialog with its title, message and one button.</summary>
 		Task<string> ShowDialog(string title, string message, string button) => DisplayAlert(title, message, button);
 	

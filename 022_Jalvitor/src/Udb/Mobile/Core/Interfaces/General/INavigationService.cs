@@ -1070,5 +1070,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Pushes the view model's page, handing it the (key, value) pairs as its query.</summary>
         Task PushAsync<TViewModel>(params (string Key, object Value)[] parameters)
             => GoTo<TViewModel>(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
+
+        /// <summary>Whether the user is a client of the type given: IAVINVEST, an advised investor, while the app keeps the user's advised (RIA) account.</summary>
+        bool CheckAllowedClientTypes(string clientType)
+            => clientType == "IAVINVEST" && Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.IJalvitorEliteHelper>().GetAccount(Utilities.Enumerations.UDBAccountTypes.Unspecified) != null;
+
+        /// <summary>
+        /// Runs the command (a deep link or route) with the parameters, the extra key among them, through the
+        /// command manager; answers the navigation it runs on. An empty command runs nothing.
+        /// </summary>
+        Xamarin.Forms.INavigation RunCommand(string command, IDictionary<string, object> parameters, string additionalKeys)
+        {
+            if (!string.IsNullOrEmpty(additionalKeys))
+                parameters[nameof(additionalKeys)] = additionalKeys;
+            if (!string.IsNullOrEmpty(command))
+                _ = Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.ICommandManager>().RunCommand(command, parameters);
+            return Xamarin.Forms.Application.Current.MainPage.Navigation;
+        }
     }
 }

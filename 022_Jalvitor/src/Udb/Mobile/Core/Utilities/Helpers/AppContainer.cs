@@ -592,6 +592,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.ICardLockMethod, Interfaces.Helpers.Api.CardLockMethod>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MPWalletSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.InvestTradeSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.GetStartedMessageSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();

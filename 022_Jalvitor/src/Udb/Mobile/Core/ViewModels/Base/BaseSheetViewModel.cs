@@ -110,6 +110,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         /// The navigation of the app's main page, for the sheets that read its stack or pop the
         /// modal they sit on.
         /// </summary>
-        protected Xamarin.Forms.INavigation Navigation => Xamarin.Forms.Application.Current.MainPage.Navigation;
+        protected Xamarin.Forms.INavigation Navigation
+        {
+            get => _navigation ?? Xamarin.Forms.Application.Current.MainPage.Navigation;
+            set => _navigation = value;
+        }
+        private Xamarin.Forms.INavigation _navigation;
+
+        /// <summary>Puts the sheet away before its choice leads on to another screen.</summary>
+        protected void Reset() => CloseSheet();
     }
 }

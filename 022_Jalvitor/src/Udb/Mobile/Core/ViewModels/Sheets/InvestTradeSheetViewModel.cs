@@ -16,6 +16,8 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Models.JalvitorClearing;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 {
@@ -38,6 +40,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
         private readonly INavigationService _navigationService;
         private readonly ILoadingService _loadingService;
         private readonly IIconHelper _iconHelper;
+        private readonly IOrbisServiceApiHandler _managementActions;
+        private readonly UsbActions _usbActions = new UsbActions();
+
+        public InvestTradeSheetViewModel()
+        {
+            _navigationService = NavigationService;
+            _errorService = AppContainer.Instance.Resolve<IErrorService>();
+            _orbisServiceApiHandler = _managementActions = AppContainer.Instance.Resolve<IOrbisServiceApiHandler>();
+        }
 
         public bool? IsJalvitorElite
         {
@@ -219,6 +230,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
                      "jalvitor://pThemeEliteMarginToolTip" : "jalvitor://pThemeIATradeMarginCheckingToolTip";
                 }
 
+                var accountNumbersInPortfolio = _sheetItems.Where(i => i.IsChecked)
+                    .Select(i => (i.ParentModel as SelfDataCellContentModel)?.AccountNumber).ToList();
                 Navigation = _navigationService.RunCommand(endpoint,
                     new Dictionary<string, object>
                     {
