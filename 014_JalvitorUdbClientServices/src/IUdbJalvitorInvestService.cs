@@ -139,5 +139,11 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns>Position value, allocation, cost basis, and return.</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<MilestonePositionsResponse> GetMilestonePositions(Guid milestoneId, CancellationToken cancellationToken);
+
+        /// <summary>One milestone, by its id.</summary>
+        Task<Milestone> GetMilestone(Guid milestoneId, CancellationToken cancellationToken);
+
+        /// <summary>The glide path allocation recommended for the user's goal.</summary>
+        Task<GlidePathAllocation> GetGoalILPAllocation(CancellationToken cancellationToken);
     }
 }

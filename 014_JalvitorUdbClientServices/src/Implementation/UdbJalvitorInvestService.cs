@@ -260,6 +260,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 cancellationToken);
         }
 
+        public Task<Milestone> GetMilestone(Guid milestoneId, CancellationToken cancellationToken)
+        {
+            return SentAsync<Milestone>($"{UdbBase}JalvitorInvest/GetMilestone?milestoneId=({milestoneId})", HttpMethod.Get, null, cancellationToken);
+        }
+
+        public Task<GlidePathAllocation> GetGoalILPAllocation(CancellationToken cancellationToken)
+        {
+            return SentAsync<GlidePathAllocation>($"{UdbBase}JalvitorInvest/GetGoalILPAllocation", HttpMethod.Get, null, cancellationToken);
+        }
+
         /// <summary>
         /// A single sign-on token for the investment site (the text of the reply).
         /// </summary>

@@ -53,6 +53,16 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         public decimal DayChangePercentage { set => dayChangePercentage = value; }
         public decimal DayChangeAmount { set => dayChangeAmount = value; }
         public bool IsGrayLineVisible { set => isGrayLineVisible = value; }
+
+        /// <summary>The query key the goal goes back to the edit page under, as JSON.</summary>
+        public const string GOAL_JSON_KEY = "GoalJson";
+
+        /// <summary>The goal's settings, read from its milestone: its id, name and end date.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public MPGoalSettings GoalSettings => new MPGoalSettings(milestone);
+
+        /// <summary>The goal's target: its milestone, or none when it has none.</summary>
+        public Milestone GetTarget() => milestone;
         #endregion
     }
 }

@@ -12,5 +12,7 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
 
         public List<MilestoneAccount> MilestoneAccounts { set => _milestoneAccounts = value; }
         public MilestoneScheduleClient Client { get => _client; set => _client = value; }
+        /// <summary>The milestone the schedule is for.</summary>
+        public System.Guid Id { get; set; }
     }
 }

@@ -10,5 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
 
         /// <summary>The dialog page a screen's question is shown on.</summary>
         public const string DialogModal = nameof(DialogModal);
+
+        /// <summary>The pages any flow opens: the confirmation of a choice.</summary>
+        public static class Global
+        {
+            public const string ConfirmationPage = nameof(ConfirmationPage);
+        }
     }
 }

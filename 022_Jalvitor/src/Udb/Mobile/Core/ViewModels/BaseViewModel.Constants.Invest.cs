@@ -4,6 +4,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     {
         public static partial class Constants
         {
+            /// <summary>The query key of the kind of screen a shared page shows.</summary>
+            public const string ENUM_KEY = nameof(ENUM_KEY);
+
             /// <summary>
             /// The invest screens' routes and the keys of the values they hand on; each is its own name.
             /// </summary>

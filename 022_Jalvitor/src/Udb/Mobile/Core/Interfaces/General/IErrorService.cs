@@ -41,6 +41,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void ShowToast(string message) => Utilities.Helpers.AppContainer.Instance.Resolve<IToastService>().ShowToast(message);
         /// <summary>The failure shown (and recorded).</summary>
         Task ShowErrorAsync(Exception exception) => ShowAsync(exception, exception?.Message, true);
+        /// <summary>Shows the error (a load that failed in the background).</summary>
+        void Show(Exception exception) => _ = ShowErrorAsync(exception);
         Task HandleAPIError(Exception exception) => ShowErrorAsync(exception);
         Task DisplayAlertAsync(Exception exception) => ShowErrorAsync(exception);
         /// <summary>A failure recorded under the name of the place it was caught.</summary>

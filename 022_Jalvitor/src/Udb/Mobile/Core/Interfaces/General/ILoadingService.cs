@@ -127,6 +127,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// Shows and closes the loading popup, as Show and Hide do.
         /// </summary>
+        /// <summary>
+        /// Loads tracked by name: a load keeps its reload, runs once at a time under its name, and
+        /// the loading popup shows while any named load runs.
+        /// </summary>
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Action> ResourceReloads = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Action>();
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, bool> ActiveLoadingResources = new System.Collections.Concurrent.ConcurrentDictionary<string, bool>();
+        void StartListeningForResourceLoad(System.Action reload, string resourceName) => ResourceReloads[resourceName] = reload;
+        bool HaveActiveLoadingResources(string resourceName) => ActiveLoadingResources.ContainsKey(resourceName);
+        void StartLoadingResource(string resourceName)
+        {
+            ActiveLoadingResources[resourceName] = true;
+            IsLoading = true;
+        }
+        void StopLoadingResource(string resourceName)
+        {
+            ActiveLoadingResources.TryRemove(resourceName, out _);
+            if (ActiveLoadingResources.IsEmpty)
+                IsLoading = false;
+        }
         Task ShowLoadingIndicatorAsync(System.Threading.CancellationToken cancellationToken) => Show();
         Task DismissLoadingIndicatorAsync() => Hide();
     

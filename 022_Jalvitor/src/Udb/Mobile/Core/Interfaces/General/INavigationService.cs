@@ -902,6 +902,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// screen reads back (GetNavigationParameters); a filter state kept for the app by its type.
         /// </summary>
         Task NavigateAsync(string route, object parameter);
+        /// <summary>Opens the route with its query (animated, as a push always is here).</summary>
+        Task NavigateAsync(string route, Dictionary<string, string> parameters, bool animated) => NavigateToAsync(route, parameters);
 
         /// <summary>Opens the page the parameter names, handing it the parameter.</summary>
         Task NavigateNext(Jalvitor.Udb.Mobile.Core.Models.NavigationParameter parameter) => NavigateAsync(parameter.PagePath, parameter.Parameter);

@@ -47,6 +47,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             ErrorHandlerDelegate errorHandlerDelegate = null);
         Func<Task<MilestonePositionsResponse>> GetMilestonePositions(Guid milestoneId,
             CancellationToken cancellationToken,ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>A milestone with its holdings, and a goal's portfolio holdings, by the milestone's id.</summary>
+        Task<KeyValuePair<Milestone, List<MPAccount>>> GetMilestonePositions(Guid milestoneId);
+        Task<KeyValuePair<PortfolioItem, List<MPAccount>>> GetPortfolioPositionsByMilestone(Guid milestoneId);
+        /// <summary>A goal's milestone, read again, and the glide path allocation a goal's target update takes.</summary>
+        Task<Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel> GetMilestone(Guid milestoneId);
+        Task<GlidePathAllocation> GetGoalILPAllocation();
         /// <summary>
         /// Takes the same ForecastRequest as the graph methods, so one request object can feed the
         /// forecast and the graph.

@@ -43,6 +43,16 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     {
         /// <summary>Money with no cents: $1,235.</summary>
         public const string CurrencyFormatWithNoDecimals = "C0";
+
+        /// <summary>The app's own formats.</summary>
+        public static class Custom
+        {
+            public static class DateString
+            {
+                /// <summary>A day with its month written out: December 15, 2026.</summary>
+                public const string DateTodayFormatExtended = "MMMM d, yyyy";
+            }
+        }
     }
 }
 

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
+using Jalvitor.Udb.Models.JalvitorInvest;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// The managed portfolio goal's reads: a milestone and its holdings by asset class, and the
+    /// glide path allocation a target update takes.
+    /// </summary>
+    public sealed partial class InvestApiHandler
+    {
+        public async Task<KeyValuePair<Milestone, List<MPAccount>>> GetMilestonePositions(Guid milestoneId)
+        {
+            Milestone milestone = await _udbJalvitorInvestService.GetMilestone(milestoneId, CancellationToken.None);
+            MilestonePositionsResponse positions = await _udbJalvitorInvestService.GetMilestonePositions(milestoneId, CancellationToken.None);
+            return new KeyValuePair<Milestone, List<MPAccount>>(milestone, MPAccount.FromPositions(positions));
+        }
+
+        public async Task<KeyValuePair<PortfolioItem, List<MPAccount>>> GetPortfolioPositionsByMilestone(Guid milestoneId)
+        {
+            List<MPAccount> accounts = MPAccount.FromPositions(await _udbJalvitorInvestService.GetMilestonePositions(milestoneId, CancellationToken.None));
+            return new KeyValuePair<PortfolioItem, List<MPAccount>>(new PortfolioItem(accounts), accounts);
+        }
+
+        public async Task<MPAccountOverviewModel> GetMilestone(Guid milestoneId)
+        {
+            Milestone milestone = await _udbJalvitorInvestService.GetMilestone(milestoneId, CancellationToken.None);
+            return new MPAccountOverviewModel { Milestone = milestone, GoalName = milestone?.Name, EndTarget = milestone?.TargetAmount };
+        }
+
+        public Task<GlidePathAllocation> GetGoalILPAllocation() => _udbJalvitorInvestService.GetGoalILPAllocation(CancellationToken.None);
+    }
+}
