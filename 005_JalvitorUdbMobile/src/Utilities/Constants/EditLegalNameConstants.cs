@@ -42,7 +42,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
     /// </summary>
     public static class RegexFormats
     {
-        public const string LettersNameFormat = "^[a-zA-Z]+$";
+        /// <summary>A character other than a letter: the first and last names' error condition matches it.</summary>
+        public const string LettersNameFormat = "[^a-zA-Z]";
+        /// <summary>Letters and spaces only: the middle name's error condition is a mismatch.</summary>
         public const string LettersAndSpaceNameFormat = "^[a-zA-Z ]+$";
     }
 }
