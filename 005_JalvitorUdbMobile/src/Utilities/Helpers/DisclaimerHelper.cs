@@ -46,6 +46,22 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         }
 
         /// <summary>
+        /// Opens the disclosure's page at its address on the bank's site; a failure is reported to
+        /// the error service.
+        /// </summary>
+        public async void ShowPDFForSpecialDisclaimer(string disclaimerKey, int disclaimerId, bool isExportable, bool showBottomButton)
+        {
+            try
+            {
+                await _browserURLHelper.OpenURL(Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(disclaimerKey));
+            }
+            catch (System.Exception e)
+            {
+                HandleBaseException(e, nameof(ShowPDFForSpecialDisclaimer));
+            }
+        }
+
+        /// <summary>
         /// Checks biometric support for the disclaimer flow, apart from the support check in
         /// FingerPrintIntegrationHelper.
         /// </summary>

@@ -57,5 +57,50 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                 _errorService.ShowGenericDialog(exception);
             }
         }
+
+        /// <summary>
+        /// The area page's layout, as the site's content gives it.
+        /// </summary>
+        public ProductDetail LayoutConfig { get; set; }
+
+        /// <summary>
+        /// The screen's analytics tag: the events recorded, then sent.
+        /// </summary>
+        protected GoogleTag googleTag { get; } = new GoogleTag();
+
+        /// <summary>
+        /// Shows the disclosure at its address, as the browser opens it.
+        /// </summary>
+        protected void ShowTransDisclosure(string disclosureAddress)
+            => SafeFireAndForget(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().OpenUrl(disclosureAddress));
+
+        /// <summary>
+        /// Adds a banner with the text to the page's list, unless the list already holds as many
+        /// as it may; the banner closes when tapped, or after the minutes given.
+        /// </summary>
+        protected void ShowAlertBanner(int timeoutMinutes, int maxListCounter, string text)
+        {
+            var alertBanners = AlertBannerListItems ?? new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.AlertBannerListItem>();
+            if (alertBanners.Count >= maxListCounter)
+            {
+                return;
+            }
+
+            var alertBanner = new Jalvitor.Udb.Mobile.Core.Models.Observable.AlertBannerListItem { ContentText = text };
+            void close()
+            {
+                alertBanners.Remove(alertBanner);
+                IsVisibleAlertBannersList = alertBanners.Count > 0;
+            }
+            alertBanner.CloseCommand = new Xamarin.Forms.Command(close);
+            alertBanners.Add(alertBanner);
+            AlertBannerListItems = alertBanners;
+            IsVisibleAlertBannersList = true;
+            Xamarin.Forms.Device.StartTimer(System.TimeSpan.FromMinutes(timeoutMinutes), () =>
+            {
+                close();
+                return false;
+            });
+        }
     }
 }

@@ -138,5 +138,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> GetAsync<Jalvitor.Udb.Models.JalvitorClearing.Equity>(Utilities.Constants.CacheKeys.IndividualStockKey + symbol);
 		Func<bool> UpdateTileDebounced(string symbol, bool delayed, bool isMutualFund)
 			=> () => { _ = RemoveAsync(Utilities.Constants.CacheKeys.IndividualStockKey + symbol); return false; };
+
+		/// <summary>
+		/// The signed-in session's tokens: its bearer token, and the refresh token kept in the cache.
+		/// </summary>
+		string AccessToken => Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken;
+		string RefreshToken => GetValue<string>(nameof(RefreshToken));
 	}
 }

@@ -15,6 +15,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task OpenLinkAsync(DisclaimerLink disclaimerLink);
 
+		/// <summary>
+		/// Opens a disclosure the bank keeps by its key (its page on the bank's site).
+		/// </summary>
+		void ShowPDFForSpecialDisclaimer(string disclaimerKey, int disclaimerId, bool isExportable, bool showBottomButton);
+
 		// The disclaimer footer's links, each opening its disclaimer.
 		Task TapDisclaimerFinraAsync() => OpenLinkAsync(DisclaimerLink.FINRA);
 		Task TapDisclaimerSipcAsync() => OpenLinkAsync(DisclaimerLink.SIPC);

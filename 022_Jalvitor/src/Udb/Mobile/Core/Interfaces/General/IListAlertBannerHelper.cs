@@ -22,5 +22,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         int GetAlertShowCounter() => Services.General.Preferences.Get(Constants.SecureStorageKeys.AlertCounter, 0) + 1;
 
         const int ListTappedCounterReset = 3;
-}
+
+        /// <summary>
+        /// Removes the banner from the list the page on screen shows.
+        /// </summary>
+        void RemoveMessage(Models.Observable.AlertBannerListItem item)
+        {
+            var alertBanners = GetAlertBanners().Result;
+            alertBanners.Remove(item);
+            DisplayAlerts(alertBanners);
+        }
+    }
 }

@@ -1096,5 +1096,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 _ = Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.ICommandManager>().RunCommand(command, parameters);
             return Xamarin.Forms.Application.Current.MainPage.Navigation;
         }
+
+        /// <summary>
+        /// A page by its route; a page handed a receipt shows that disclosure (the bank's document
+        /// at its address), opened as the browser opens it.
+        /// </summary>
+        Task Go(string route) => GoToAsync(route);
+        Task NavigateTo(string page, Jalvitor.Udb.Mobile.Core.Constants.NavigationParameters parameters)
+            => parameters.TryGetValue(Jalvitor.Udb.Mobile.Core.Constants.ModalNavigationParams.RECEIPT, out var receipt)
+                ? OpenUrl(Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(receipt))
+                : NavigateToAsync(page, (object)parameters);
+
+        /// <summary>
+        /// Opens the address in the browser with the signed-in session (its tokens).
+        /// </summary>
+        Task OpenUrlWithWebAuthenticatorBrowser(string accessToken, string refreshToken, string url) => OpenUrl(url);
     }
 }

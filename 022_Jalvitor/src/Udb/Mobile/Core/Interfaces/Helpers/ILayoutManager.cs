@@ -213,6 +213,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>Shows the popup page over the screen.</summary>
         Task ShowPopup(Rg.Plugins.Popup.Pages.PopupPage popup) => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popup);
+
+        /// <summary>
+        /// A page's layout by its id: the layout the site's content the app ships holds under it
+        /// (null when none).
+        /// </summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices.ProductDetail> FetchLayout(string layoutId)
+            => Task.FromResult(Jalvitor.Udb.Mobile.Core.Utilities.SiteCoreContentStore.Get(layoutId)?.DataModel is string dataModel
+                ? Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices.ProductDetail>(dataModel)
+                : null);
     }
 
     /// <summary>A control of the page that holds tiles (its controls), kept under its key.</summary>

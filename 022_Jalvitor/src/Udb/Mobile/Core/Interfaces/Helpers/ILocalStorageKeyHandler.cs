@@ -141,6 +141,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task<string> GetStringNoSetValueToLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key) + "_text", null));
 
         System.Threading.Tasks.Task<bool> GetBoolValueFromLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key), false));
+
+        /// <summary>
+        /// The value kept on the device under the key, and a value kept under it.
+        /// </summary>
+        T Read<T>(string key) => Get<T>(key);
+        void Write<T>(T value, string key) => _ = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageManager>().SetAsync(key, value);
 }
 
     /// <summary>Makes a storage key when asked.</summary>

@@ -243,5 +243,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// store as the page shows them, so there is nothing to load beforehand.
         /// </summary>
         System.Threading.Tasks.Task LoadGoalLargePurchaseTimeHorizonLanguage() => System.Threading.Tasks.Task.CompletedTask;
+
+        /// <summary>
+        /// The bank's disclosure of the type: its address on the bank's site, handed to the callback.
+        /// </summary>
+        System.Threading.Tasks.Task RequestTransDisclosureAsync(Jalvitor.Udb.Mobile.Core.Constants.TransDisclosureEventTypes disclosureType, System.Action<string> onDisclosure)
+        {
+            onDisclosure(Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(disclosureType));
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
     }
 }

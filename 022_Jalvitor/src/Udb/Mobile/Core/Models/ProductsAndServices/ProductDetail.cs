@@ -86,5 +86,18 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
         public List<HeaderList> ProductsServicesTiles { get; set; } = new List<HeaderList>();
         public List<HeaderList> ProductsServicesVerticals { get; set; } = new List<HeaderList>();
         public List<HeaderList> MyMembers { get; set; } = new List<HeaderList>();
+
+        /// <summary>
+        /// An area page's layout: its subtitle, its summary texts (the first is the footer) and
+        /// its rows, each under its anchor's heading.
+        /// </summary>
+        public string Subtitle { get; set; }
+        public List<ProductSummaryText> SummaryText { get; set; } = new List<ProductSummaryText>();
+        public List<ProductServicesVerticalDisplayModel> VerticalRows { get; set; } = new List<ProductServicesVerticalDisplayModel>();
+    }
+
+    public sealed class ProductSummaryText
+    {
+        public string MessageText { get; set; }
     }
 }

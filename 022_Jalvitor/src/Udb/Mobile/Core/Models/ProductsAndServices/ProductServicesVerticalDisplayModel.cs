@@ -84,5 +84,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
         /// command is assigned.
         /// </summary>
         public Command<ProductServicesVerticalDisplayModel> RowTappedCommand { get; set; } = null!;
+
+        /// <summary>
+        /// The heading the row is listed under, what a tap does (UnauthenticatedConstants'
+        /// product modes), the address it opens and the id of the disclosure it names.
+        /// </summary>
+        public string AnchorText { get; set; }
+        public string ActionTypeDisplay { get; set; }
+        public string ActionMessageLink { get; set; }
+        public string Guid { get; set; }
     }
 }

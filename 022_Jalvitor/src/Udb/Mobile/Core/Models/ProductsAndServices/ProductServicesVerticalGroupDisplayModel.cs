@@ -17,5 +17,27 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
             get { return _groupTitle; }
             private set { _groupTitle = value; }
         }
+
+        /// <summary>
+        /// The group's heading (its GroupTitle) and its rows (the collection's own items).
+        /// </summary>
+        public string Title
+        {
+            get => GroupTitle;
+            set => GroupTitle = value;
+        }
+
+        public System.Collections.Generic.List<ProductServicesVerticalDisplayModel> List
+        {
+            get => new System.Collections.Generic.List<ProductServicesVerticalDisplayModel>(this);
+            set
+            {
+                Clear();
+                foreach (var row in value)
+                {
+                    Add(row);
+                }
+            }
+        }
     }
 }

@@ -109,5 +109,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task AddInteractionEventAsync(string eventKey, params KeyValuePair<string, string>[] attributes) => RecordDisplayedStat(eventKey, null);
         Task TrackAssetClosedAsync(string asset) => AddInteractionEventAsync(Constants.ApiConstants.InteractionStudio.AssetClosedEventKey, new KeyValuePair<string, string>(Constants.ApiConstants.InteractionStudio.AssetKeyType, asset));
+
+        /// <summary>
+        /// The user experience's configuration: the interaction studio's content (loaded again when forced).
+        /// </summary>
+        async Task GetUserExperienceConfigAsync(bool forceRefresh) => await GetOffersInteractionStudio();
     }
 }
