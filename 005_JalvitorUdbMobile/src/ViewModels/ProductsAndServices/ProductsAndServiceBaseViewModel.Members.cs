@@ -59,6 +59,41 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         }
 
         /// <summary>
+        /// The screen's logs and analytics, and the value an event's label takes when it has none.
+        /// </summary>
+        protected const string AnalyticsEventLabelValueNotAvailable = "N/A";
+        protected AppLogsManager appLogsManager { get; } = new AppLogsManager();
+        protected PendoAnalyticsTasks pendoAnalyticsTasks { get; } = new PendoAnalyticsTasks();
+        protected PrisatixTracingService prisatixTracingService { get; } = new PrisatixTracingService();
+        protected AnalyticsService analyticsService => new AnalyticsService(GetType().Name);
+
+        /// <summary>
+        /// The product the page shows, and whether the device is on line (the network's state).
+        /// </summary>
+        protected ProductDetail productDetail;
+        protected bool IsInternetConnected { get; set; }
+        protected NetworkState _networkService { get; } = new NetworkState();
+
+        protected sealed class NetworkState
+        {
+            public bool IsOnline => Xamarin.Essentials.Connectivity.NetworkAccess == Xamarin.Essentials.NetworkAccess.Internet;
+        }
+
+        /// <summary>
+        /// Back to the page the screen was opened from.
+        /// </summary>
+        protected void BackButtonAction()
+            => SafeFireAndForget(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().GoBackAsync());
+
+        /// <summary>
+        /// A row's request: more information on the product is asked for on the bank's site, at
+        /// the page the request names.
+        /// </summary>
+        protected Task GetFinalActionAccordingToButtonAsync(FinalActionResult finalActionResult)
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>()
+                .OpenUrl(Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(System.Uri.EscapeDataString(finalActionResult.QueryParameters.PageTitle)));
+
+        /// <summary>
         /// The area page's layout, as the site's content gives it.
         /// </summary>
         public ProductDetail LayoutConfig { get; set; }

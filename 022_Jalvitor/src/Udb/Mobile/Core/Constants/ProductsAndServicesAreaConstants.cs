@@ -113,3 +113,50 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public static string _11793 => Get(nameof(_11793));
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.Helpers
+{
+    /// <summary>
+    /// The session signals' page names, the row designations of the invest page, and the names
+    /// of its analytics events; each its own name.
+    /// </summary>
+    public static class LyraSignalPageNames
+    {
+        public const string PNABrokerage = nameof(PNABrokerage);
+    }
+
+    public static class ProductConstants
+    {
+        public const string StockLoan = "Stock Loan";
+        public const string StockLoanDetails = "Stock Loan Details";
+        public const string StockLoans = "Stock Loans";
+        public const string Close = "Close";
+        public const string CloseDetails = "Close Details";
+        public const string CloseOut = "Close Out";
+    }
+
+    public static class PendoAnalyticsUserActionValues
+    {
+        public const string CollectionDetail = nameof(CollectionDetail);
+    }
+
+    public static class AnalyticsEventLabels
+    {
+        public const string AccountsVertical = nameof(AccountsVertical);
+    }
+
+    public static class AnalyticsEventCategook
+    {
+        public const string Invest = nameof(Invest);
+    }
+
+    /// <summary>
+    /// The invest page's links (FINRA, SIPC, the investment disclosure): pages of the bank's site.
+    /// </summary>
+    public static class JalvitorSettings
+    {
+        public static string InvestFinraUrlText => Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(nameof(InvestFinraUrlText));
+        public static string InvestSipcUrlText => Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(nameof(InvestSipcUrlText));
+        public static string InvestDisclosureUrlText => Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(nameof(InvestDisclosureUrlText));
+    }
+}

@@ -20,6 +20,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		void ShowPDFForSpecialDisclaimer(string disclaimerKey, int disclaimerId, bool isExportable, bool showBottomButton);
 
+		/// <summary>
+		/// The disclaimer's links open through OpenLinkAsync: there are no commands to set up.
+		/// </summary>
+		void InitializeCommands() { }
+
 		// The disclaimer footer's links, each opening its disclaimer.
 		Task TapDisclaimerFinraAsync() => OpenLinkAsync(DisclaimerLink.FINRA);
 		Task TapDisclaimerSipcAsync() => OpenLinkAsync(DisclaimerLink.SIPC);

@@ -30,5 +30,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public AlertBannerTheme Theme { get => _theme; set => _theme = value; }
         public ICommand LinkCommand { get => _linkCommand; set => _linkCommand = value; }
         public ICommand CloseCommand { get => _closeCommand; set => _closeCommand = value; }
+
+        /// <summary>
+        /// The banner's key (its name in the analytics), and whether it is shown.
+        /// </summary>
+        bool _isVisible = true;
+        public string KeyName { get; set; }
+        public bool IsVisible { get => _isVisible; set => SetProperty(ref _isVisible, value); }
     }
 }

@@ -94,6 +94,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
         public string Subtitle { get; set; }
         public List<ProductSummaryText> SummaryText { get; set; } = new List<ProductSummaryText>();
         public List<ProductServicesVerticalDisplayModel> VerticalRows { get; set; } = new List<ProductServicesVerticalDisplayModel>();
+
+        /// <summary>
+        /// The product's agreement, as the invest page lists it.
+        /// </summary>
+        public ProductAgreement Agreement { get; set; }
     }
 
     public sealed class ProductSummaryText

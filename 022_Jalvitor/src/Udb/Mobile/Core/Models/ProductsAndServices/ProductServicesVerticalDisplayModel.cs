@@ -93,5 +93,22 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
         public string ActionTypeDisplay { get; set; }
         public string ActionMessageLink { get; set; }
         public string Guid { get; set; }
+
+        /// <summary>
+        /// A row of an agreement: its title, the category its value names, and its button's title.
+        /// </summary>
+        public ProductServicesVerticalDisplayModel()
+        {
+        }
+
+        public ProductServicesVerticalDisplayModel(AgreementInformationDisplayInformation information)
+        {
+            Title = information.Title;
+            Value = information.Value;
+            RowButtonTitle = information.RowButtonTitle;
+        }
+
+        public string Value { get; set; }
+        public string RowButtonTitle { get; set; }
     }
 }

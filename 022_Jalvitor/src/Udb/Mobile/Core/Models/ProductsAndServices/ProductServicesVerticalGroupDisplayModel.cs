@@ -27,6 +27,18 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
             set => GroupTitle = value;
         }
 
+        public string Group
+        {
+            get => GroupTitle;
+            set => GroupTitle = value;
+        }
+
+        public new ObservableCollection<ProductServicesVerticalDisplayModel> Items
+        {
+            get => new ObservableCollection<ProductServicesVerticalDisplayModel>(this);
+            set => List = new System.Collections.Generic.List<ProductServicesVerticalDisplayModel>(value);
+        }
+
         public System.Collections.Generic.List<ProductServicesVerticalDisplayModel> List
         {
             get => new System.Collections.Generic.List<ProductServicesVerticalDisplayModel>(this);

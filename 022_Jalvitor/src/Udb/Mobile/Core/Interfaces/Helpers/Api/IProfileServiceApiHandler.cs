@@ -33,5 +33,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// The address of the bank's co-branding page (a setting on the back end's address).
         /// </summary>
         Task<string> RetrieveCobrandingUrl() => Task.FromResult(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.CobrandingUrl);
+
+        /// <summary>
+        /// The session's signals for the page (the page and the time it was opened), logged as
+        /// they are collected and when submitted.
+        /// </summary>
+        Task CollectAndLogSessionSignalsAsync(string pageName)
+        {
+            Jalvitor.Udb.Client.Logging.Logger.WriteStart($"session signals of {pageName} at {System.DateTime.UtcNow:O}");
+            return Task.CompletedTask;
+        }
+
+        Task SubmitSessionSignalsAsync()
+        {
+            Jalvitor.Udb.Client.Logging.Logger.WriteStart("session signals submitted");
+            return Task.CompletedTask;
+        }
     }
 }
