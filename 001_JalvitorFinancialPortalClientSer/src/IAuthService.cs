@@ -18,6 +18,11 @@ namespace Jalvitor.FinancialPortal.Client.Services
     public interface IAuthService : IAuditService
     {
         /// <summary>
+        /// The signed-in session's token, which the enrollment's requests carry as their key.
+        /// </summary>
+        Task<string> GetAuthTokenAsync();
+
+        /// <summary>
         /// The token is optional; passing null sends the request without it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

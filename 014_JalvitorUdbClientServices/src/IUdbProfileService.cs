@@ -220,6 +220,15 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbUser> GetUdbUser(CancellationToken cancellationToken);
 
+        /// <summary>The user's status and profile fields, with no way to cancel the call.</summary>
+        Task<UdbUser> GetUdbUser() => GetUdbUser(CancellationToken.None);
+
+        /// <summary>
+        /// Verifies the applicant's SSN (the request's service, a hard inquiry): gives the application's
+        /// status after it and the credit history's length.
+        /// </summary>
+        Task<Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUpdateSsnDobResponse> UpdateSsnAndDob(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUpdateSsnDobRequest request);
+
         /// <summary>
         /// The user as the app keeps it locally: the last one the back end gave or saved (an empty
         /// one before any), whose profile holds the enrollment being edited.

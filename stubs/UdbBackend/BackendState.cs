@@ -65,6 +65,7 @@ namespace UdbBackend
 
         [JsonIgnore] public int FailedSignIns { get; set; }
         [JsonIgnore] public bool Locked { get; set; }
+        [JsonIgnore] public int SsnVerificationFailures { get; set; }
         [JsonIgnore] public HashSet<string> RememberedDevices { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         [JsonIgnore] public HashSet<string> PairedDevices { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         [JsonIgnore] public List<ScheduledRecord> ScheduledTransfers { get; } = new List<ScheduledRecord>();

@@ -358,7 +358,10 @@ namespace UdbBackend
             TelephoneNumber = user.Phone,
             HasSecurityQuestions = user.SecurityQuestions.Count > 0,
             EmailNotificationAvailable = !string.IsNullOrEmpty(user.Email),
-            SmsNotificationAvailable = !string.IsNullOrEmpty(user.Phone)
+            SmsNotificationAvailable = !string.IsNullOrEmpty(user.Phone),
+            ApplicantProductEntityID = user.Applications.FirstOrDefault()?.ApplicationId.ToString(),
+            ApplicantLookupEntityID = user.UserId.ToString(),
+            PrimaryApplicantCalnezoId = user.UserId.ToString()
         };
 
         /// <summary>The first of the named fields a JSON body holds (names compared without case).</summary>

@@ -496,6 +496,44 @@ namespace UdbBackend
                 return Json(udbUser);
             });
 
+            // The SSN verification (a hard inquiry) of the signed-in applicant: the SSN searched for, else the
+            // one on file, against the user's tax id; two misses exceed the attempts, a locked user is
+            // restricted, an applicant under 18 is not valid for the product; else verified, with the
+            // credit history's length in months since the user's first credit score.
+            app.MapPost("/api/profile/updateSsnAndDob", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUpdateSsnDobRequest>(context.Request);
+                string digits(string value) => new string((value ?? string.Empty).Where(char.IsDigit).ToArray());
+                var searched = request?.ApplicantSearchEntity?.FirstOrDefault()?.SocialSecurityNbr;
+                var response = new Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUpdateSsnDobResponse();
+                lock (state.Sync)
+                {
+                    bool matches = digits(user.TaxId).Length == 9 && digits(searched ?? user.TaxId) == digits(user.TaxId);
+                    bool underAge = user.DateOfBirth.Date.AddYears(18) > DateTime.Today;
+                    if (!matches) user.SsnVerificationFailures++;
+                    if (user.SsnVerificationFailures >= 2)
+                        response.UdbApplicationStatus = nameof(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ApplicationStates.ExceededVerificationAttempts);
+                    else if (user.Locked)
+                        response.UdbApplicationStatus = nameof(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ApplicationStates.Restricted);
+                    else if (matches && underAge)
+                    {
+                        response.UdbApplicationStatus = nameof(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ApplicationStates.ProductNotValidForApplicant);
+                        response.ProductErrorCode = "p1316";
+                        response.ProductNotValidReasonStrings = new[] { "PrimaryApplicantAge,age:18" };
+                    }
+                    else if (matches)
+                    {
+                        response.UdbApplicationStatus = nameof(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ApplicationStates.Verified);
+                        response.TaxIdNumber = user.TaxId;
+                        var first = user.CreditScores.Select(c => c.Date).DefaultIfEmpty(DateTime.Today).Min();
+                        response.CreditScoreYearsReportedLength = "true";
+                        response.CreditScoreYearsReported = (((DateTime.Today.Year - first.Year) * 12) + DateTime.Today.Month - first.Month).ToString();
+                    }
+                }
+                return Json(response);
+            });
+
             app.MapGet("/api/profile/userProfile", (HttpContext context) =>
             {
                 var user = User(context, state);

@@ -23,7 +23,15 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
     {
         public AuthService(IBrivodorManagerService brivodorManagerService) : base(brivodorManagerService)
         {
+            _brivodorManagerService = brivodorManagerService;
         }
+
+        private readonly IBrivodorManagerService _brivodorManagerService;
+
+        /// <summary>
+        /// The signed-in session's token, as the security service gives it (GetJwtTokenAsync).
+        /// </summary>
+        public Task<string> GetAuthTokenAsync() => Task.FromResult(_brivodorManagerService.AuthService.AuthenticationToken);
 
         private readonly ICryptographyService _cryptographyService;
 

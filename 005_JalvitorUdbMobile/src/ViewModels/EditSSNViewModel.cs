@@ -13,6 +13,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using UdbUser = Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -20,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// Screen for entering or changing the SSN that drives a hard-inquiry credit verification, then
     /// routes by the returned application status.
     /// </summary>
-    public sealed class EditSSNViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class EditSSNViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         private readonly INavigationService _navigationService;
         private readonly IKeyboardService _keyboardService;

@@ -480,6 +480,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetUdbUserAsync(cancellationToken);
         }
 
+        /// <inheritdoc />
+        public async Task<Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUpdateSsnDobResponse> UpdateSsnAndDob(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUpdateSsnDobRequest request)
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuthApi}updateSsnAndDob").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(CancellationToken.None);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsAsync<Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUpdateSsnDobResponse>(CancellationToken.None);
+        }
+
         public async Task<T> RetrieveMetadataAsync<T>(string listName, CancellationToken cancellationToken)
         {
             var response = await HttpClientDefault.Value.Get($"{BaseAuth}metadata/{listName}").Execute(cancellationToken);

@@ -189,4 +189,14 @@ public class UdbUser : IAuthenticationResponse
     public Jalvitor.Udb.Login.Core.Enums.RegistrationType RegistrationType { get; set; }
 
     public bool TreasuryManagementApprovalFlag { get; set; }
+
+    /// <summary>
+    /// The ids the bank keeps the user's application under (its product and look-up entities) and the
+    /// primary applicant's id, which the SSN verification names the applicant by.
+    /// </summary>
+    public string ApplicantProductEntityID { get; set; }
+
+    public string ApplicantLookupEntityID { get; set; }
+
+    public string PrimaryApplicantCalnezoId { get; set; }
 }

@@ -794,6 +794,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushPopupAsync(string route, object parameters) => Push(route, new Dictionary<string, object> { [nameof(parameters)] = parameters });
 
         /// <summary>
+        /// Opens the popup of the view model's type (its mapped page, as a modal), its view model
+        /// initialised with the arguments.
+        /// </summary>
+        Task PushPopupAsync<TViewModel>(TViewModel viewModel, object[] modelArguments) where TViewModel : class => PushModal<TViewModel>(modelArguments);
+
+        /// <summary>
+        /// A popup of a title, a message and one button that closes it.
+        /// </summary>
+        Task ShowSingleButtonPopupAsync(string title, string message, string buttonText) => DisplayAlert(title, message, buttonText);
+
+        /// <summary>
         /// Closes the flow the page is in: back to the page that opened it.
         /// </summary>
         Task NavigateCloseAsync() => GoBackAsync();

@@ -42,6 +42,11 @@ public sealed class KeyboardEventArgs : EventArgs
     /// </summary>
     public bool Visible => IsVisible;
 
+    /// <summary>
+    /// Whether the keyboard is shown, under the name the SSN screen reads.
+    /// </summary>
+    public bool IsShowing => IsVisible;
+
     public KeyboardVisibility Visibility => IsVisible ? KeyboardVisibility.Shown : KeyboardVisibility.Hidden;
 }
 
