@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Jalvitor.Udb.Models.AccountAggregation.PFM
 {
@@ -30,5 +31,11 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public IEnumerable<PfmNetworth> Networthses => PfmNetworth ?? new List<PfmNetworth>();
         public bool FiAggregated { get; set; }
         public int DateRangeSpan { get; set; }
+
+        /// <summary>
+        /// The net worth chart tile's points (the response's PfmNetworth) and whether the call failed.
+        /// </summary>
+        public List<PfmNetworth> PfmNetworthList { get => PfmNetworth?.ToList(); set => PfmNetworth = value; }
+        public bool HasErrors { get; set; }
     }
 }

@@ -112,7 +112,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>A segment of a time range: its text, and the range it stands for.</summary>
         public SegmentedControlItem(string text) : this(text, null) { }
 
-        public Jalvitor.Udb.Models.JalvitorInvest.Enums.TimeRangeFilters Value { get; set; }
+        public SegmentedControlValue Value { get; set; }
+
+        /// <summary>A segment of a chart's time filter: its text, and what it stands for (its Tag).</summary>
+        public SegmentedControlItem(string text, object tag) : this(text, (ICommand)null)
+        {
+            Tag = tag;
+        }
 
         private bool _isSelected;
 
@@ -120,5 +126,35 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>What the segment stands for, as its control reads it (a time filter's index).</summary>
         public object Tag { get; set; }
+    }
+
+    /// <summary>
+    /// A segment's Value: the time range it stands for (the invest charts' filters), or whether it is the one
+    /// picked (the net worth chart's filter sets true on its first segment).
+    /// </summary>
+    public readonly struct SegmentedControlValue : System.IEquatable<SegmentedControlValue>
+    {
+        private readonly object _value;
+
+        private SegmentedControlValue(object value) => _value = value;
+
+        public static implicit operator SegmentedControlValue(Jalvitor.Udb.Models.JalvitorInvest.Enums.TimeRangeFilters timeRange) => new SegmentedControlValue(timeRange);
+
+        public static implicit operator SegmentedControlValue(bool isPicked) => new SegmentedControlValue(isPicked);
+
+        public static implicit operator Jalvitor.Udb.Models.JalvitorInvest.Enums.TimeRangeFilters(SegmentedControlValue value)
+            => value._value is Jalvitor.Udb.Models.JalvitorInvest.Enums.TimeRangeFilters timeRange ? timeRange : default;
+
+        public static bool operator ==(SegmentedControlValue left, SegmentedControlValue right) => left.Equals(right);
+
+        public static bool operator !=(SegmentedControlValue left, SegmentedControlValue right) => !left.Equals(right);
+
+        public bool Equals(SegmentedControlValue other) => Equals(_value, other._value);
+
+        public override bool Equals(object obj) => obj is SegmentedControlValue other && Equals(other);
+
+        public override int GetHashCode() => _value?.GetHashCode() ?? 0;
+
+        public override string ToString() => _value?.ToString();
     }
 }

@@ -48,7 +48,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public bool IsLoading { get => _isLoading; set { SetProperty<bool>(ref _isLoading, value); } }
         public bool ShouldBeDisabled { get => _shouldBeDisabled; set { SetProperty<bool>(ref _shouldBeDisabled, value); } }
         public bool DisplayTile { get => _displayTile; set { SetProperty<bool>(ref _displayTile, value); } }
-        public string DataModelCacheKey { set { _dataModelCacheKey = value; } }
+        public string DataModelCacheKey { get => _dataModelCacheKey; set { _dataModelCacheKey = value; } }
         /// <summary>The cache key set, as the tiles read it back.</summary>
         protected string DataModelCacheKeyValue => _dataModelCacheKey;
         public System.Windows.Input.ICommand RefreshCommand { get => _refreshCommand; set { _refreshCommand = value; } }

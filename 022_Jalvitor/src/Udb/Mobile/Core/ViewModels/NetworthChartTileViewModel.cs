@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// Net-worth chart tile; TimeSelected decides the day, month or year grouping, the chart axis
     /// interval and which cache key is read and written.
     /// </summary>
-    public sealed class NetworthChartTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
+    public sealed partial class NetworthChartTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
     {
         #region FIELDS
         // ** SERVICES **

@@ -98,6 +98,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
+        /// Sets the field and raises the property's change when the value differs; gives the value set.
+        /// </summary>
+        protected T RaiseAndSetIfChanged<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            SetProperty(ref field, value, propertyName);
+            return value;
+        }
+
+        /// <summary>
         /// The tile's busy state around a command.
         /// </summary>
         protected void SetBusyState(bool isBusy) => IsLoading = isBusy;

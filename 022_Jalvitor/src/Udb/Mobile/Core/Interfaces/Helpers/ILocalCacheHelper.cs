@@ -109,5 +109,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreUberTileCache> GetCreditScoreUberTileCache()
             => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreUberTileCache>(nameof(Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreUberTileCache)));
+            /// <summary>
+        /// The net worth chart tile's answer kept under the tile's cache key (by interval), or null when none is kept.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Cache.PfmNetworthResponseDataModel> GetPfmNetworthResponseDataModelAsync(string cacheKey)
+            => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Udb.Mobile.Core.Models.Cache.PfmNetworthResponseDataModel>(cacheKey));
+        System.Threading.Tasks.Task SavePfmNetworthResponseDataModelAsync(string cacheKey, Jalvitor.Udb.Mobile.Core.Models.Cache.PfmNetworthResponseDataModel dataModel)
+            => SetObjectAsync(cacheKey, dataModel);
     }
 }

@@ -51,5 +51,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// Set refresh wait time
         /// </summary>
         public int RefreshWaitTime { set => _refreshWaitTime = value; }
+
+        /// <summary>
+        /// A kept answer and when it was read (UTC), as the net worth chart tile keeps it.
+        /// </summary>
+        public PfmNetworthResponseDataModel()
+        {
+        }
+
+        public PfmNetworthResponseDataModel(PfmNetworthResponse model, DateTime updateTime)
+        {
+            _model = model;
+            UpdateTime = updateTime;
+        }
+
+        public DateTime UpdateTime { get; set; }
     }
 }

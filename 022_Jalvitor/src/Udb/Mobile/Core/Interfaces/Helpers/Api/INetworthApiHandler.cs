@@ -52,5 +52,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 				}
 			};
 		}
+
+		/// <summary>
+		/// The net worth over the interval, as the net worth chart tile reads it (its filter names no
+		/// accounts: all of the user's).
+		/// </summary>
+		async Task<PfmNetworthResponse> GetNetWorth(string filterParams, NetworthInterval timeFilter)
+			=> await GetPlanNetWorthChartDataAsync(networthInterval: timeFilter)();
     }
 }
