@@ -25,6 +25,9 @@ namespace Jalvitor.Udb.Mobile
         public static bool P2PServicesEnabled { get; set; } = true;
         public static bool AlwaysEligibleForP2P { get; set; }
 
+        /// <summary>The preference naming the way the user came into the managed portfolio's screens (AppConstants.MgGuidedNavigation, ...).</summary>
+        public const string CurrentNavigation = nameof(CurrentNavigation);
+
         public sealed class OverlaySettings
         {
             public ForgotSoftTokenOverlay ForgotSoftTokenOverlay { get; } = new ForgotSoftTokenOverlay();

@@ -16,6 +16,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Utilities.Settings;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -155,7 +156,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 {
                     var confirmation =
                   await _dialogService.DisplayAlert(AppConstants.SaveConfirmationTitle,
-                      AppConstants.SaveConfirmation, AppConstants.CancelMessages, AppConstants.YesMessages);
+                      AppConstants.SaveConfirmation, AppConstants.CancelMessages, AppConstants.YesMessages) == AppConstants.YesMessages;
 
                     if (confirmation)
                     {

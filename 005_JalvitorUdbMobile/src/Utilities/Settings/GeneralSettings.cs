@@ -28,5 +28,23 @@ namespace Jalvitor.Udb.Mobile.Utilities.Settings
             try { return read() ?? string.Empty; }
             catch (System.Exception) { return string.Empty; }
         }
+
+        /// <summary>
+        /// How long the managed portfolio's enrollment keeps what it read (its portfolio, goal and
+        /// allocations) in the cache.
+        /// </summary>
+        public static readonly System.TimeSpan OneWeekCacheExpiration = System.TimeSpan.FromDays(7);
+    }
+
+    /// <summary>
+    /// The managed portfolio's texts of a bonds share: the target split and the risk level.
+    /// </summary>
+    public static class GeneralUtilities
+    {
+        /// <summary>The target split, stocks to bonds (a bonds share of 30 is "70/30").</summary>
+        public static string SetTargetGoal(decimal bondsPercentage) => $"{100 - bondsPercentage:0}/{bondsPercentage:0}";
+
+        /// <summary>The risk level, as its number.</summary>
+        public static string SetRiskLevel(int riskLevel) => riskLevel.ToString();
     }
 }

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     /// <summary>
     /// Allocation targets with snake_case API names.
     /// </summary>
-    public sealed class AssetAllocationCollection
+    public sealed partial class AssetAllocationCollection
     {
         private string allocationScoreValue;
         private double targetBondRateValue;

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     /// <summary>
     /// One asset class within an allocation.
     /// </summary>
-    public sealed class AssetClass
+    public sealed partial class AssetClass
     {
         private string nameValue;
         private string codeValue;

@@ -138,5 +138,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> GetAsync<Jalvitor.Udb.Models.JalvitorClearing.Equity>(Utilities.Constants.CacheKeys.IndividualStockKey + symbol);
 		Func<bool> UpdateTileDebounced(string symbol, bool delayed, bool isMutualFund)
 			=> () => { _ = RemoveAsync(Utilities.Constants.CacheKeys.IndividualStockKey + symbol); return false; };
+
+		/// <summary>
+		/// The managed portfolio's call forms: a value read, and a value kept for its life span (the
+		/// flag asks for it to be kept on the device, as every entry here is).
+		/// </summary>
+		T GetValue<T>(string key, bool isPersistent) => GetValue<T>(key);
+		void Add<T>(string key, T value, TimeSpan lifeSpan, bool isPersistent) => SetAsync(key, value, lifeSpan).GetAwaiter().GetResult();
+		/// <summary>The managed portfolios kept by the feature they are offered for (none while none are kept).</summary>
+		async Task<System.Collections.Generic.Dictionary<Utilities.Enumerations.HomeMenuItem, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AssetAllocationCollection>> GetAssetsAllocationCollection()
+			=> await GetAsync<System.Collections.Generic.Dictionary<Utilities.Enumerations.HomeMenuItem, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AssetAllocationCollection>>(nameof(GetAssetsAllocationCollection))
+			   ?? new System.Collections.Generic.Dictionary<Utilities.Enumerations.HomeMenuItem, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AssetAllocationCollection>();
 	}
 }

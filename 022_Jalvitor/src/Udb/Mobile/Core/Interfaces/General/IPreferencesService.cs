@@ -64,6 +64,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool EmailIsEnabled { get => Get(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_EMAIL, false); set => Set(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_EMAIL, value); }
         int Get(string key, int defaultValue);
         int GetValue(string key, int defaultValue) => Get(key, defaultValue);
+        string GetValue(string key, string defaultValue) => Get(key, defaultValue);
         /// <summary>The text kept under the key, as the type asked for (null when none is kept).</summary>
         T GetValue<T>(string key) => (T)System.Convert.ChangeType(Get(key, (string)null), typeof(T));
         string GetValue(string key) => Get(key, (string)null);

@@ -15,5 +15,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<MpAssetsAllocation>> GetRiskScoreModel(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The enrollment's portfolio with its recommendations: no service member or route gives them.
+        /// </summary>
+        Task<ApplicationPortfolio> EnrollGetPortfolioRecomendationsAsync(ApplicationPortfolio portfolio) => throw new NotSupportedException();
     }
 }

@@ -99,5 +99,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>The user's bank accounts (the accounts a trade or transfer is funded from).</summary>
         Task<Jalvitor.Udb.Models.Accounts.BankAccountsResponse> GetBankAccountsAsync()
             => Utilities.Helpers.AppContainer.Instance.Resolve<IAccountApiHandler>().GetBankAccountsAsync();
+
+        /// <summary>
+        /// A managed portfolio's goal and its allocation saved by the edit portfolio screen: no
+        /// service member or route takes them.
+        /// </summary>
+        Task<Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel> UpdateInvestmentGoalDetail(Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel goal) => throw new NotSupportedException();
+        Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation> UpdatePortfolioAndStrategy(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation assetAllocation) => throw new NotSupportedException();
     }
 }
