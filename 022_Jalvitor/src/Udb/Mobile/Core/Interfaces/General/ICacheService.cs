@@ -140,6 +140,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> () => { _ = RemoveAsync(Utilities.Constants.CacheKeys.IndividualStockKey + symbol); return false; };
 
 		/// <summary>
+		/// The signed-in session's tokens: its bearer token, and the refresh token kept in the cache.
+		/// </summary>
+		string AccessToken => Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken;
+		string RefreshToken => GetValue<string>(nameof(RefreshToken));
+
+		/// <summary>
 		/// The managed portfolio's call forms: a value read, and a value kept for its life span (the
 		/// flag asks for it to be kept on the device, as every entry here is).
 		/// </summary>
