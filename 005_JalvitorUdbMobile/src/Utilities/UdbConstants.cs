@@ -11,6 +11,19 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
             public const string AlertMessageSheetNavigation = nameof(AlertMessageSheetNavigation);
             public const string AgreementsCTA = nameof(AgreementsCTA);
         }
+
+        /// <summary>
+        /// The analytics events and their parameters' names; each its own name.
+        /// </summary>
+        public static class Events
+        {
+            public const string AlertBannerClosedEvent = nameof(AlertBannerClosedEvent);
+        }
+
+        public static class Parameters
+        {
+            public const string AlertBannerPageTypeParameter = nameof(AlertBannerPageTypeParameter);
+        }
     }
 }
 

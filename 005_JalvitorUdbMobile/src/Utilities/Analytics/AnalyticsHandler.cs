@@ -10,5 +10,11 @@ namespace Jalvitor.Udb.Mobile
     {
         public static void TrackPageView(string pageName, string className)
             => Analytics.TrackEvent(nameof(TrackPageView), new Dictionary<string, string> { ["page"] = pageName, ["class"] = className });
+
+        public static System.Threading.Tasks.Task TracksEventsAsync(string eventName, Dictionary<string, string> properties)
+        {
+            Analytics.TrackEvent(eventName, properties);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
     }
 }

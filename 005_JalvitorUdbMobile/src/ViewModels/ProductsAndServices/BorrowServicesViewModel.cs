@@ -15,6 +15,8 @@ using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
 using Jalvitor.Udb.Mobile.Core.Resources;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.ResourceStrings;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {

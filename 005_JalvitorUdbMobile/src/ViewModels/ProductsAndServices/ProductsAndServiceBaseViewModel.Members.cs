@@ -80,6 +80,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         }
 
         /// <summary>
+        /// Whether a tap may navigate (off while one is being handled), the page's banners (the
+        /// base's list and its visibility) and the command that closes one.
+        /// </summary>
+        protected bool CanNavigate { get; set; } = true;
+        public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.AlertBannerListItem> AlertBannerList { get => AlertBannerListItems; set => AlertBannerListItems = value; }
+        public bool IsAlertBannerVisible { get => IsVisibleAlertBannersList; set => IsVisibleAlertBannersList = value; }
+        public ICommand CloseCommand { get; set; }
+
+        /// <summary>
+        /// A command running the task (its failure handled by the error service), or the action
+        /// on its parameter.
+        /// </summary>
+        protected ICommand HandleCommand(System.Func<Task> execute) => new Xamarin.Forms.Command(() => SafeFireAndForget(execute()));
+        protected ICommand HandleCommand<T>(System.Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
+
+        /// <summary>
         /// Back to the page the screen was opened from.
         /// </summary>
         protected void BackButtonAction()

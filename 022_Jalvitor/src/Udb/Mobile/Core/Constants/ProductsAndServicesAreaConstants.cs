@@ -111,6 +111,10 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         private static string Get(string name) => ResourceManager.GetString(name, CultureInfo.CurrentUICulture);
 
         public static string _11793 => Get(nameof(_11793));
+        public static string ApplicationLockedTitle => Get(nameof(ApplicationLockedTitle));
+        public static string ApplicationLockedMessage => Get(nameof(ApplicationLockedMessage));
+        public static string ProductAndServicesViewModel_Borrow_Borrow => Get(nameof(ProductAndServicesViewModel_Borrow_Borrow));
+        public static string ProductAndServicesViewModel_ApplyForLoan => Get(nameof(ProductAndServicesViewModel_ApplyForLoan));
     }
 }
 
@@ -123,16 +127,6 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
     public static class LyraSignalPageNames
     {
         public const string PNABrokerage = nameof(PNABrokerage);
-    }
-
-    public static class ProductConstants
-    {
-        public const string StockLoan = "Stock Loan";
-        public const string StockLoanDetails = "Stock Loan Details";
-        public const string StockLoans = "Stock Loans";
-        public const string Close = "Close";
-        public const string CloseDetails = "Close Details";
-        public const string CloseOut = "Close Out";
     }
 
     public static class PendoAnalyticsUserActionValues
@@ -158,5 +152,46 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         public static string InvestFinraUrlText => Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(nameof(InvestFinraUrlText));
         public static string InvestSipcUrlText => Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(nameof(InvestSipcUrlText));
         public static string InvestDisclosureUrlText => Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(nameof(InvestDisclosureUrlText));
+    }
+}
+
+namespace Jalvitor.Udb.Mobile
+{
+    /// <summary>
+    /// The products' classifications and the invest page's row designations.
+    /// </summary>
+    public static class ProductConstants
+    {
+        public const string StockLoan = "Stock Loan";
+        public const string StockLoanDetails = "Stock Loan Details";
+        public const string StockLoans = "Stock Loans";
+        public const string Close = "Close";
+        public const string CloseDetails = "Close Details";
+        public const string CloseOut = "Close Out";
+        public const string Loans = nameof(Loans);
+    }
+
+    /// <summary>
+    /// The products screens' analytics names (each its own name), and
+    /// the pages they report.
+    /// </summary>
+    public static class EventAnalytics
+    {
+        public const string ProductsAndServicesAction = nameof(ProductsAndServicesAction);
+    }
+
+    public enum EcommerceEvents
+    {
+        ProductChange
+    }
+
+    public sealed class EcommerceData
+    {
+        public string ProductCategory { get; set; }
+    }
+
+    public enum ApiErrorMessageDisplayType
+    {
+        UserMessage
     }
 }

@@ -27,5 +27,8 @@ namespace Jalvitor.Udb.Mobile.Core.ResourceStrings
 
         /// <summary>The signed-in user's name data, dropped when a payment's confirmation closes.</summary>
         public const string UsernameUserData = nameof(UsernameUserData);
+
+        /// <summary>The checking product last selected on the products screens.</summary>
+        public const string LASTACTIVECHECKING = nameof(LASTACTIVECHECKING);
     }
 }

@@ -257,6 +257,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>A refusal a screen handles itself: its message (and the text that heads it), shown in the screen's context.</summary>
         Task SetHandledException(string message, string context) => ShowAsync(context, message);
         Task SetHandledException(string message, string title, string context) => ShowAsync(context, message ?? title);
+
+        /// <summary>
+        /// A failure a screen caught: shown, else (passive) only recorded.
+        /// </summary>
+        Task HandleError(Exception exception, bool isPassive)
+        {
+            if (isPassive)
+            {
+                HandleError(exception, (string)null, true);
+                return Task.CompletedTask;
+            }
+            return HandleError(exception);
+        }
     }
 }
 

@@ -32,5 +32,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             alertBanners.Remove(item);
             DisplayAlerts(alertBanners);
         }
+
+        /// <summary>
+        /// The page's active banners (those not dismissed), and a banner marked dismissed (kept in
+        /// the preferences under its key).
+        /// </summary>
+        System.Collections.Generic.List<Models.Observable.AlertBannerListItem> LoadUserActiveAlert(Models.AlertBanners.AlertBannerPageType pageType)
+            => GetAlertBanners().Result.FindAll(item => !Services.General.Preferences.Get(nameof(AddNotificationDismissed) + item.KeyName, false));
+
+        void AddNotificationDismissed(Models.Observable.AlertBannerListItem item)
+            => Services.General.Preferences.Set(nameof(AddNotificationDismissed) + item.KeyName, true, null);
     }
 }

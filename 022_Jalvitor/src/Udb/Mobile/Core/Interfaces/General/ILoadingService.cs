@@ -174,5 +174,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 Content = new Xamarin.Forms.Frame { Content = content, BorderColor = color, Margin = 24, VerticalOptions = Xamarin.Forms.LayoutOptions.Center }
             });
         }
+
+        /// <summary>The loading screen shown, and taken away.</summary>
+        Task DisplayLoadingView() => ShowLoading();
+        Task RemoveLoadingView() => HideLoading();
     }
 }

@@ -42,5 +42,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>An interaction's post for the helper's own id.</summary>
         string FormatPostData(string action, string experienceId) => FormatPostData(InitialId, action, experienceId);
+
+        /// <summary>
+        /// The helpers the products screens run their calls, banners, navigation and analytics through.
+        /// </summary>
+        Jalvitor.Udb.Mobile.ApiExecutionHelper ApiExecutionHelper => new Jalvitor.Udb.Mobile.ApiExecutionHelper();
+        Jalvitor.Udb.Mobile.ApiHandlerHelper ApiHandlerHelper => new Jalvitor.Udb.Mobile.ApiHandlerHelper();
+        Jalvitor.Udb.Mobile.ProductBannerHelper BannerHelper => new Jalvitor.Udb.Mobile.ProductBannerHelper();
+        Jalvitor.Udb.Mobile.ProductNavigationHelper NavigationHelper => new Jalvitor.Udb.Mobile.ProductNavigationHelper();
+        Jalvitor.Udb.Mobile.AnalyticsHandlerHelper AnalyticsHandlerHelper => new Jalvitor.Udb.Mobile.AnalyticsHandlerHelper();
     }
 }

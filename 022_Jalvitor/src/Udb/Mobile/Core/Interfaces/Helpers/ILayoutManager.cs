@@ -222,6 +222,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             => Task.FromResult(Jalvitor.Udb.Mobile.Core.Utilities.SiteCoreContentStore.Get(layoutId)?.DataModel is string dataModel
                 ? Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices.ProductDetail>(dataModel)
                 : null);
+
+        /// <summary>
+        /// The status bar's background: the colour the app's resources hold under the key, as the
+        /// Shell's background.
+        /// </summary>
+        Task SetStatusBarBackground(string colorKey)
+        {
+            if (Xamarin.Forms.Shell.Current != null && Xamarin.Forms.Application.Current?.Resources.TryGetValue(colorKey, out var color) == true && color is Xamarin.Forms.Color background)
+            {
+                Xamarin.Forms.Shell.SetBackgroundColor(Xamarin.Forms.Shell.Current, background);
+            }
+            return Task.CompletedTask;
+        }
     }
 
     /// <summary>A control of the page that holds tiles (its controls), kept under its key.</summary>

@@ -147,6 +147,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         T Read<T>(string key) => Get<T>(key);
         void Write<T>(T value, string key) => _ = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageManager>().SetAsync(key, value);
+
+        /// <summary>The value kept on the device under the key, removed.</summary>
+        System.Threading.Tasks.Task RemoveLocalData(string key) => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageManager>().DeleteAsync(key);
 }
 
     /// <summary>Makes a storage key when asked.</summary>

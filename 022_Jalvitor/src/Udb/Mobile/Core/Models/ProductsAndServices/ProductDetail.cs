@@ -99,6 +99,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
         /// The product's agreement, as the invest page lists it.
         /// </summary>
         public ProductAgreement Agreement { get; set; }
+
+        /// <summary>
+        /// The product's rows (each under its group's label) and whether its page shows a footer.
+        /// </summary>
+        public List<ProductServicesVerticalDisplayModel> ProductItemsMap { get; set; } = new List<ProductServicesVerticalDisplayModel>();
+        public bool HasFooter { get; set; }
     }
 
     public sealed class ProductSummaryText

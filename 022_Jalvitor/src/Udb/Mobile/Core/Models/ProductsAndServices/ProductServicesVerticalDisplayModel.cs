@@ -110,5 +110,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
 
         public string Value { get; set; }
         public string RowButtonTitle { get; set; }
+
+        /// <summary>
+        /// The product's name, the label of the group it is listed under, and what a tap opens
+        /// (an address, else the product's page by its name).
+        /// </summary>
+        public string Name { get; set; }
+        public string GroupLabel { get; set; }
+        public string Action { get; set; }
     }
 }

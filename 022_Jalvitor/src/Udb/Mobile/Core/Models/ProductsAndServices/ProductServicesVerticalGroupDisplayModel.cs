@@ -39,6 +39,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
             set => List = new System.Collections.Generic.List<ProductServicesVerticalDisplayModel>(value);
         }
 
+        public ObservableCollection<ProductServicesVerticalDisplayModel> ProductItems
+        {
+            get => Items;
+            set => Items = value;
+        }
+
         public System.Collections.Generic.List<ProductServicesVerticalDisplayModel> List
         {
             get => new System.Collections.Generic.List<ProductServicesVerticalDisplayModel>(this);

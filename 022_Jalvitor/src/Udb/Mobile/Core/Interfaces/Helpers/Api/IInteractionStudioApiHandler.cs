@@ -114,5 +114,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// The user experience's configuration: the interaction studio's content (loaded again when forced).
         /// </summary>
         async Task GetUserExperienceConfigAsync(bool forceRefresh) => await GetOffersInteractionStudio();
+
+        /// <summary>
+        /// The promotions on offer for the member: the offers the interaction studio holds; a
+        /// promo's display is recorded when there is one (the offers page shows them).
+        /// </summary>
+        async Task DisplayPromoModal()
+        {
+            var offers = await GetOffersInteractionStudio();
+            if (offers != null && offers.Count > 0)
+            {
+                await AddInteractionEventAsync(nameof(DisplayPromoModal));
+            }
+        }
     }
 }

@@ -23,5 +23,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<Jalvitor.Udb.Models.Accounts.BorrowAccountResponse> GetLoanAccountById(string loanId) => throw new System.NotSupportedException(nameof(GetLoanAccountById));
         Task<decimal?> GetInterestPaidAccount(string entityId, string accountId) => throw new System.NotSupportedException(nameof(GetInterestPaidAccount));
         void GetTransactionsByAccount(AccountTransactionRequest request, bool refresh, string transactionType, string listType) => throw new System.NotSupportedException(nameof(GetTransactionsByAccount));
+
+        /// <summary>
+        /// The member's loan application as the app keeps it in its cache (none when no
+        /// application is kept).
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.General.AdaptiveMax4WStateClient> GetLoanApplicationDetails()
+            => System.Threading.Tasks.Task.FromResult(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService>().GetValue<Jalvitor.Udb.Mobile.Core.Models.General.AdaptiveMax4WStateClient>(nameof(Jalvitor.Udb.Mobile.Core.Models.General.AdaptiveMax4WStateClient)));
     }
 }
