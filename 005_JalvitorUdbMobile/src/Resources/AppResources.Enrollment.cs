@@ -25,5 +25,12 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string AddEditPromoCode_Enterprises_Messagee => ResourceManager.GetString(nameof(AddEditPromoCode_Enterprises_Messagee), Culture);
         internal static string CommercialLoanProductsNavigation_RenderTables_Title => ResourceManager.GetString(nameof(CommercialLoanProductsNavigation_RenderTables_Title), Culture);
         internal static string CommercialLoanProducts_RenderTables_Title => ResourceManager.GetString(nameof(CommercialLoanProducts_RenderTables_Title), Culture);
+        internal static string BackText => ResourceManager.GetString(nameof(BackText), Culture);
+        internal static string Loading => ResourceManager.GetString(nameof(Loading), Culture);
+        internal static string PleaseSelectAPrimarySourceOfFunds => ResourceManager.GetString(nameof(PleaseSelectAPrimarySourceOfFunds), Culture);
+        internal static string PleaseSelectAnAnnualIncomeAmount => ResourceManager.GetString(nameof(PleaseSelectAnAnnualIncomeAmount), Culture);
+        internal static string PleaseSelectATotalNetWorthAmount => ResourceManager.GetString(nameof(PleaseSelectATotalNetWorthAmount), Culture);
+        internal static string PleaseSelectALiquidNetWorthAmount => ResourceManager.GetString(nameof(PleaseSelectALiquidNetWorthAmount), Culture);
+        internal static string PleaseSelectATaxBracket => ResourceManager.GetString(nameof(PleaseSelectATaxBracket), Culture);
     }
 }

@@ -21,6 +21,7 @@ using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using AppResources = Jalvitor.Udb.Mobile.Resources.AppResources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -33,5 +33,19 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         ///  Tax bracket.
         /// </summary>
         public SimpleCatalog TaxBrackets { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        ///  The source of funds and the tax bracket under the names the edit screen reads.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public SimpleCatalog SourceofFunds => SourceOfFunds;
+        [Newtonsoft.Json.JsonIgnore]
+        public SimpleCatalog TaxBracket => TaxBrackets;
+
+        /// <summary>
+        ///  The field last edited, with its description.
+        /// </summary>
+        public string FieldEdited { get; set; }
+        public string DescriptionFieldEdited { get; set; }
     }
 }

@@ -31,5 +31,11 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         ///  Tax bracket.
         /// </summary>
         public string TaxBrackets { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        ///  The field edited, with its description.
+        /// </summary>
+        public string FieldEdited { get; set; }
+        public string DescriptionFieldEdited { get; set; }
     }
 }

@@ -49,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>The entry's id and text under the names the manual income source screen reads; the
         /// name is the text unless a picker sets one.</summary>
-        public string ID => Id;
+        public string ID { get => Id; set => Id = value; }
         public string Key => Id;
         public string Name { get => _name ?? Text; set => _name = value; }
 
@@ -58,6 +58,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Label { get => Text; set => Text = value; }
         /// <summary>The entry's text under the name the legal name screen's suffix list sets.</summary>
         public string DisplayItem { get => Text; set => Text = value; }
+        /// <summary>The entry's text and its option under the names the financial information screen sets.</summary>
+        public string DisplayName { get => Text; set => Text = value; }
+        public T ItemObject { get => _objectRef; set => _objectRef = value; }
 
         public string Description { get; private set; }
 

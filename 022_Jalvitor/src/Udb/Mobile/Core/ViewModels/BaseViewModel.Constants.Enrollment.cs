@@ -24,6 +24,24 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             public const string ParentOrLegalGuardian = nameof(ParentOrLegalGuardian);
             public const string BusinessPartner = nameof(BusinessPartner);
             public const string Other = nameof(Other);
+
+            /// <summary>
+            /// The messages the enrollment's screens send one another.
+            /// </summary>
+            public static class MessageEvents
+            {
+                /// <summary>The trading financial information passed its check: it is to be read again.</summary>
+                public const string GetEnrollmentTradingFinancialInformation = nameof(GetEnrollmentTradingFinancialInformation);
+            }
+
+            /// <summary>
+            /// The keys the enrollment keeps its values under in the preferences.
+            /// </summary>
+            public static class StorageString
+            {
+                /// <summary>The trading application's id (a Guid) of the trading account type chosen.</summary>
+                public const string TradingGuidTradingAccountTypeKeyName = nameof(TradingGuidTradingAccountTypeKeyName);
+            }
         }
     }
 }

@@ -218,6 +218,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>The app's loading with its text (the loading shows no text), and its end.</summary>
 		void ShowLoading(string text) => _ = Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading(text);
 		void HideLoading() => _ = HideProgressWithTimerSupport();
+		/// <summary>An alert of the message; the action runs once it is closed.</summary>
+		async void Alert(string message, System.Action onOkayed)
+		{
+			await ShowAlertAsync(message);
+			onOkayed?.Invoke();
+		}
 		/// <summary>
 		/// The action-sheet call form of ShowDialogAsync: the same dialog with up to three actions.
 		/// </summary>

@@ -81,6 +81,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         T GetResource<T>(string key, string resourceDictionaryName) => GetResource<T>(key);
         /// <summary>The text of a key (GetResource).</summary>
         string this[string key] => GetResource(key);
+
+        /// <summary>The store's text of the key, when it holds one.</summary>
+        bool TryGetLocalizedString(string key, out string value)
+        {
+            value = this[key];
+            return !string.IsNullOrEmpty(value);
+        }
         string GetResource(string key);
         /// <summary>The style of that key in the app's resources, or null.</summary>
         System.Threading.Tasks.Task<Xamarin.Forms.Style> StyleResourcesFind(string key)
