@@ -18,6 +18,8 @@ using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Services;
+using Jalvitor.Udb.Mobile.Pages.Enrollment;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -26,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// the features the customer opted into, loads the saved investment profile, and on next stores
     /// it and moves on.
     /// </summary>
-    public sealed class ApplicationDetailsVerifyViewModel
+    public sealed partial class ApplicationDetailsVerifyViewModel
         : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region Properties

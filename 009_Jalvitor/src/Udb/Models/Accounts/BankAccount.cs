@@ -190,5 +190,9 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsX9 { get; set; }
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string PAN => AccountDebitCards?.Count > 0 ? AccountDebitCards[0].CardMasked : null;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string PlasticCardType => AccountDebitCards?.Count > 0 ? AccountDebitCards[0].StatusCode.ToString() : null;
+        /// <summary>The account as the trading application's account listing names it: its name, its number, and whether it is restricted.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string Title => Name;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string InternalId => AccountNumber;
+        public bool Restricted { get; set; }
     }
 }

@@ -24,5 +24,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         ///  It indicates the date when the feature was enrolled.
         /// </summary>
         public DateTime? Date { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    
+        /// <summary>Whether the customer opted into the feature.</summary>
+        public bool FeatureOpted { get; set; }
     }
 }

@@ -30,5 +30,38 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         public List<TradingExperience> TradingExperiences { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         /// <summary>The investment types the profile holds (each a catalog entry).</summary>
         public List<TradingType> tradingTypes { get; set; }
+
+        /// <summary>The profile's id, the features the customer opted into (margin, options, the elite tier, in that order)
+        /// and the trading wizard's state.</summary>
+        public System.Guid Id { get; set; }
+        public List<TradingFeature> Features { get; set; }
+        public TradingWizardState WizardState { get; set; } = new TradingWizardState();
+
+        /// <summary>The experiences under the name the experience step uses.</summary>
+        public List<TradingExperience> Experiences { get => TradingExperiences; set => TradingExperiences = value; }
+
+        /// <summary>The experience level picked for each kind of security (a catalog entry by its key).</summary>
+        public Catalog.TradingSecurities.ExperienceLevel MarginExperienceLevel { get; set; }
+        public Catalog.TradingSecurities.ExperienceLevel StockExperienceLevel { get; set; }
+        public Catalog.TradingSecurities.ExperienceLevel AnnuitiesExperienceLevel { get; set; }
+        public Catalog.TradingSecurities.ExperienceLevel BondExperienceLevel { get; set; }
+        public Catalog.TradingSecurities.ExperienceLevel MutualFundExperienceLevel { get; set; }
+        public Catalog.TradingSecurities.ExperienceLevel OptionExperienceLevel { get; set; }
+        public Catalog.TradingSecurities.ExperienceLevel OptionTransactionExperienceLevel { get; set; }
+    }
+
+    /// <summary>
+    /// Where the trading wizard stands: whether it is left (the completion screen follows) and the sections it has recorded.
+    /// </summary>
+    public sealed class TradingWizardState
+    {
+        public bool Exit { get; set; }
+        public List<TradingFormSection> SectionStateList { get; set; } = new List<TradingFormSection>();
+    }
+
+    /// <summary>The trading wizard's sections (the documents section follows the experiences).</summary>
+    public enum TradingFormSection
+    {
+        Documents
     }
 }

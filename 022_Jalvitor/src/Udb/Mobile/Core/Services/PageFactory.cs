@@ -12,6 +12,13 @@ namespace Jalvitor.Udb.Mobile.Core.Services
     {
         public static PageFactory Local { get; } = new PageFactory();
 
+        /// <summary>The trading wizard's page of a section: the documents section is the enrollment's disclosures review.</summary>
+        public static Page CreateTradingPage(Jalvitor.Udb.Models.Enrollment.Trading.TradingFormSection section, System.Guid profileId) => section switch
+        {
+            Jalvitor.Udb.Models.Enrollment.Trading.TradingFormSection.Documents => new Jalvitor.Udb.Mobile.Pages.Enrollment.ReviewDisclosuresPage(),
+            _ => throw new System.ArgumentOutOfRangeException(nameof(section), section, null)
+        };
+
         public OpenedPage Navigate<TPage>() where TPage : Page, new()
         {
             var page = new TPage();

@@ -7,5 +7,22 @@ namespace Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities
     {
         /// <summary>The investment types an investment profile offers.</summary>
         public System.Collections.Generic.List<SimpleCatalog> investmentTypes { get; set; }
+
+        /// <summary>The experience levels offered for each kind of security.</summary>
+        public System.Collections.Generic.List<ExperienceLevel> MarginExperienceLevels { get; set; } = new System.Collections.Generic.List<ExperienceLevel>();
+        public System.Collections.Generic.List<ExperienceLevel> StockExperienceLevels { get; set; } = new System.Collections.Generic.List<ExperienceLevel>();
+        public System.Collections.Generic.List<ExperienceLevel> AnnuitiesExperienceLevels { get; set; } = new System.Collections.Generic.List<ExperienceLevel>();
+        public System.Collections.Generic.List<ExperienceLevel> BondExperienceLevels { get; set; } = new System.Collections.Generic.List<ExperienceLevel>();
+        public System.Collections.Generic.List<ExperienceLevel> MutualFundExperienceLevels { get; set; } = new System.Collections.Generic.List<ExperienceLevel>();
+        public System.Collections.Generic.List<ExperienceLevel> OptionExperienceLevels { get; set; } = new System.Collections.Generic.List<ExperienceLevel>();
+        public System.Collections.Generic.List<ExperienceLevel> TransactionExperienceLevels { get; set; } = new System.Collections.Generic.List<ExperienceLevel>();
+    }
+
+    /// <summary>An experience level of the catalog, by its key; the one a profile holds is marked active.</summary>
+    public sealed class ExperienceLevel
+    {
+        public string Key { get; set; }
+        public string Description { get; set; }
+        public bool IsActive { get; set; }
     }
 }

@@ -107,5 +107,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>The text kept under the key (null when none is).</summary>
         Task<string> GetPlainLocalStorageAsync(string key) => GetAsync<string>(key);
+
+        /// <summary>The app's cache kept on the device (a new one when none is).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.Cache.AppCacheData GetAppCacheData() =>
+            Get<Jalvitor.Udb.Mobile.Core.Models.Cache.AppCacheData>(nameof(Jalvitor.Udb.Mobile.Core.Models.Cache.AppCacheData)) ?? new Jalvitor.Udb.Mobile.Core.Models.Cache.AppCacheData();
+
+        /// <summary>Keeps the app's cache on the device.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.Cache.StorageResult SaveAppCacheData(Jalvitor.Udb.Mobile.Core.Models.Cache.AppCacheData data)
+        {
+            SetValue(nameof(Jalvitor.Udb.Mobile.Core.Models.Cache.AppCacheData), data);
+            return new Jalvitor.Udb.Mobile.Core.Models.Cache.StorageResult { LocalStorageStatus = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus.Success };
+        }
     }
 }

@@ -16,6 +16,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public string Key { get; set; }
         public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.EndpointLink Value { get; set; }
 
+        /// <summary>The investment profile being filled in and the trading wizard's sections completed.</summary>
+        public TradingInvestmentProfile InvestmentProfile { get; set; }
+        public System.Collections.Generic.List<TradingFormSection> CompletedSections { get; set; }
+
         public TradingInvestmentProfile Model
         {
             // NoInlining keeps this setter out of its callers' compiled code.
