@@ -60,6 +60,7 @@ namespace UdbBackend
         {
             TransferFrequency.Weekly => date.AddDays(7),
             TransferFrequency.EveryTwoWeeks => date.AddDays(14),
+            TransferFrequency.EveryFourWeeks => date.AddDays(28),
             TransferFrequency.Monthly => date.AddMonths(1),
             TransferFrequency.EveryThreeMonths => date.AddMonths(3),
             TransferFrequency.EverySixMonths => date.AddMonths(6),

@@ -33,6 +33,13 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
 
         public int FrequencyId => (int)Frequency;
 
+        /// <summary>The series' first and last days, its count and the destination's available balance, as the frequency screen reads them.</summary>
+        public DateTime FirstDate => ScheduledDate;
+        public DateTime? LastDate => SelectedStopDate;
+        public int? NoOfTransfers => NumOfTrans;
+        public bool IsTaxExempted => TaxExempted;
+        public decimal ToAccountAvailable => TransferTo?.bankAccount?.AvailableBalance ?? 0;
+
         public int SelectedDividendType { get; set; }
 
         public InvestTransferModel InvestTransferModel { get; set; } = new InvestTransferModel();

@@ -167,9 +167,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
 
             // The picker order is fixed. Each title is the enum member's name, for example
-            // "EVERY_TWO_WEEKS".
-            foreach (TransferFrequencyType f in new TransferFrequencyType[] { TransferFrequencyType.ONE_TIME, TransferFrequencyType.WEEKLY,
-            TransferFrequencyType.EVERY_TWO_WEEKS, TransferFrequencyType.EVERY_FOUR_WEEKS, TransferFrequencyType.MONTHLY })
+            // "EveryTwoWeeks".
+            foreach (TransferFrequencyType f in new TransferFrequencyType[] { TransferFrequencyType.OneTime, TransferFrequencyType.Weekly,
+            TransferFrequencyType.EveryTwoWeeks, TransferFrequencyType.EveryFourWeeks, TransferFrequencyType.Monthly })
             {
                 ItemPicker<object> p = new ItemPicker<object>();
                 p.Title = f.ToString();
@@ -193,7 +193,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
             if (input.Contains("0"))
             {
-                MessagingCenter.Send(Core.Utilities.Constants.KEYBOARD_CLOSED, Core.Utilities.Constants.KEYBOARD_CLOSED);
+                MessagingCenter.Send(Core.Utilities.Constants.KeyboardMessages.KEYBOARD_CLOSED, Core.Utilities.Constants.KeyboardMessages.KEYBOARD_CLOSED);
 
             }
             else
@@ -207,7 +207,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                 {
                     NumTransInputFocused = false;
 
-                    MessagingCenter.Send(Core.Utilities.Constants.KEYBOARD_CLOSED, Core.Utilities.Constants.KEYBOARD_CLOSED);
+                    MessagingCenter.Send(Core.Utilities.Constants.KeyboardMessages.KEYBOARD_CLOSED, Core.Utilities.Constants.KeyboardMessages.KEYBOARD_CLOSED);
 
                 }
             }
@@ -275,25 +275,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         {
             switch (transferFrequencyType)
             {
-                case TransferFrequencyType.WEEKLY:
+                case TransferFrequencyType.Weekly:
                     FromHandler(async () => await _navigationService.NavigatingToAsync(NavigationPath.EditFrequency, new Dictionary<string, string>
                     {
                         {nameof(Parameters.Key.INIT_VALUES), ConvertUtilities.SerializeObject(6500)}
                     }));
 
                     break;
-                case TransferFrequencyType.EVERY_TWO_WEEKS:
+                case TransferFrequencyType.EveryTwoWeeks:
                     FromHandler(async () => await _navigationService.NavigatingToAsync(NavigationPath.EditFrequency, new Dictionary<string, string>
                     {
                         {nameof(Parameters.Key.INIT_VALUES), ConvertUtilities.SerializeObject(6500*2)}
                     }));
 
                     break;
-                case TransferFrequencyType.EVERY_FOUR_WEEKS:
+                case TransferFrequencyType.EveryFourWeeks:
                     FromHandler(async () => await _navigationService.NavigatingToAsync(NavigationPath.EditFrequency, new Dictionary<string, string> {
                         {nameof(Parameters.Key.INIT_VALUES), ConvertUtilities.SerializeObject(6500*4)}
                     })); break;
-                case TransferFrequencyType.MONTHLY:
+                case TransferFrequencyType.Monthly:
                     FromHandler(async () => await _navigationService.NavigatingToAsync(NavigationPath.EditFrequency, new Dictionary<string, string>
                     {
                         {nameof(Parameters.Key.INIT_VALUES), ConvertUtilities.SerializeObject(6500)}
@@ -321,7 +321,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                     // transfers and the other frequencies up to 52; above that the
                     // too-many-transfers page opens.
                     var max = string.IsNullOrEmpty(NumOfTrans) ? 0 : int.Parse(NumOfTrans);
-                    if (TransferItemSelected == Core.Utilities.Enumerations.TransferFrequencyType.MONTHLY)
+                    if (TransferItemSelected == Core.Utilities.Enumerations.TransferFrequencyType.Monthly)
                     {
                         if (max <= 38)
                             break;
@@ -377,7 +377,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                 SaveButtonEnabled = false;
                 if (NumOfTrans == "0" && IsKeyboardVisible)
                 {
-                    MessagingCenter.Send(Core.Utilities.Constants.KEYBOARD_CLOSED, Core.Utilities.Constants.KEYBOARD_CLOSED);
+                    MessagingCenter.Send(Core.Utilities.Constants.KeyboardMessages.KEYBOARD_CLOSED, Core.Utilities.Constants.KeyboardMessages.KEYBOARD_CLOSED);
                 }
 
                 return;
@@ -388,7 +388,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
                 SaveButtonEnabled = false;
                 if (IsKeyboardVisible)
-                    MessagingCenter.Send(Core.Utilities.Constants.KEYBOARD_CLOSED, Core.Utilities.Constants.KEYBOARD_CLOSED);
+                    MessagingCenter.Send(Core.Utilities.Constants.KeyboardMessages.KEYBOARD_CLOSED, Core.Utilities.Constants.KeyboardMessages.KEYBOARD_CLOSED);
                 return;
             }
 
@@ -436,33 +436,33 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             {
                 list.AddRange(new List<FullScreenListItem>
                 {
-                    await GenerateListFromFrequency(TransferFrequencyType.ONE_TIME, "1"),
-                    await GenerateListFromFrequency(TransferFrequencyType.WEEKLY, "1"),
-                    await GenerateListFromFrequency(TransferFrequencyType.EVERY_TWO_WEEKS, "1"),
-                    await GenerateListFromFrequency(TransferFrequencyType.EVERY_FOUR_WEEKS, "1"),
-                    await GenerateListFromFrequency(TransferFrequencyType.MONTHLY, "1"),
+                    await GenerateListFromFrequency(TransferFrequencyType.OneTime, "1"),
+                    await GenerateListFromFrequency(TransferFrequencyType.Weekly, "1"),
+                    await GenerateListFromFrequency(TransferFrequencyType.EveryTwoWeeks, "1"),
+                    await GenerateListFromFrequency(TransferFrequencyType.EveryFourWeeks, "1"),
+                    await GenerateListFromFrequency(TransferFrequencyType.Monthly, "1"),
                 });
             }
             else if (models.FirstOrDefault() == 26000)
             {
                 list.AddRange(new List<FullScreenListItem>
                 {
-                    await GenerateListFromFrequency(TransferFrequencyType.ONE_TIME, "1"),
-                    await GenerateListFromFrequency(TransferFrequencyType.WEEKLY, "2"),
-                    await GenerateListFromFrequency(TransferFrequencyType.EVERY_TWO_WEEKS, "3"),
-                    await GenerateListFromFrequency(TransferFrequencyType.EVERY_FOUR_WEEKS, "2"),
-                    await GenerateListFromFrequency(TransferFrequencyType.MONTHLY, "2"),
+                    await GenerateListFromFrequency(TransferFrequencyType.OneTime, "1"),
+                    await GenerateListFromFrequency(TransferFrequencyType.Weekly, "2"),
+                    await GenerateListFromFrequency(TransferFrequencyType.EveryTwoWeeks, "3"),
+                    await GenerateListFromFrequency(TransferFrequencyType.EveryFourWeeks, "2"),
+                    await GenerateListFromFrequency(TransferFrequencyType.Monthly, "2"),
                 });
             }
             else
             {
                 list.AddRange(new List<FullScreenListItem>()
                 {
-                    await GenerateListFromFrequency(TransferFrequencyType.ONE_TIME),
-                    await GenerateListFromFrequency(TransferFrequencyType.WEEKLY),
-                    await GenerateListFromFrequency(TransferFrequencyType.EVERY_TWO_WEEKS),
-                    await GenerateListFromFrequency(TransferFrequencyType.EVERY_FOUR_WEEKS),
-                    await GenerateListFromFrequency(TransferFrequencyType.MONTHLY),
+                    await GenerateListFromFrequency(TransferFrequencyType.OneTime),
+                    await GenerateListFromFrequency(TransferFrequencyType.Weekly),
+                    await GenerateListFromFrequency(TransferFrequencyType.EveryTwoWeeks),
+                    await GenerateListFromFrequency(TransferFrequencyType.EveryFourWeeks),
+                    await GenerateListFromFrequency(TransferFrequencyType.Monthly),
                 });
             }
 

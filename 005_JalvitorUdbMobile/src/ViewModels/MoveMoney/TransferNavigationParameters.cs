@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -16,7 +17,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             TransferFrom,
             TransferTo,
             Amount,
-            FrequencyType
+            FrequencyType,
+            INIT_VALUES,
+            SCHEDULED_TRANSFER_MODEL
         }
     }
 
@@ -28,6 +31,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
     {
         public const string BaseNavigationPage = nameof(BaseNavigationPage);
         public const string MyMoneyPage = nameof(MyMoneyPage);
+        /// <summary>The frequency screen, and the page a series of too many transfers opens (no file holds it).</summary>
+        public const string EditFrequency = "EditFrequencyPage";
+        public const string FrequencyToManyTransfer = "FrequencyToManyTransferPage";
     }
 
     /// <summary>
@@ -56,5 +62,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             aes.Key = _key;
             return Encoding.UTF8.GetString(aes.DecryptCbc(bytes.AsSpan(16), bytes.AsSpan(0, 16)));
         }
+    }
+
+    /// <summary>
+    /// The values the frequency screen hands on in its query, as JSON.
+    /// </summary>
+    public static class ConvertUtilities
+    {
+        public static string SerializeObject(object value) => JsonConvert.SerializeObject(value);
+
+        public static T DeserializeObject<T>(string json) => JsonConvert.DeserializeObject<T>(json);
     }
 }

@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Models.Enums
         Once,
         Weekly,
         EveryTwoWeeks,
+        EveryFourWeeks,
         Monthly,
         EveryThreeMonths,
         EverySixMonths,

@@ -58,6 +58,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Label { get => Text; set => Text = value; }
         /// <summary>The entry's text under the name the legal name screen's suffix list sets.</summary>
         public string DisplayItem { get => Text; set => Text = value; }
+        /// <summary>The entry's text under the name the frequency screen's picker sets.</summary>
+        public string Title { get => Text; set => Text = value; }
 
         public string Description { get; private set; }
 

@@ -30,6 +30,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		[Description("Every 2 Weeks")]
 		EveryTwoWeeks,
 
+		[Description("Every 4 Weeks")]
+		EveryFourWeeks,
+
 		[Description("Monthly")]
 		Monthly,
 

@@ -43,6 +43,15 @@ public sealed class KeyboardEventArgs : EventArgs
     public bool Visible => IsVisible;
 
     public KeyboardVisibility Visibility => IsVisible ? KeyboardVisibility.Shown : KeyboardVisibility.Hidden;
+
+    /// <summary>The visibility under the name the frequency screen reads.</summary>
+    public KeyboardEventType KeyboardEventType => IsVisible ? KeyboardEventType.Visible : KeyboardEventType.Hidden;
+}
+
+public enum KeyboardEventType
+{
+    Hidden,
+    Visible
 }
 
 public enum KeyboardVisibility
