@@ -794,6 +794,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushPopupAsync(string route, object parameters) => Push(route, new Dictionary<string, object> { [nameof(parameters)] = parameters });
 
         /// <summary>
+        /// Opens the popup of the view model's type (its mapped page, as a modal), its view model
+        /// initialised with the arguments.
+        /// </summary>
+        Task PushPopupAsync<TViewModel>(TViewModel viewModel, object[] modelArguments) where TViewModel : class => PushModal<TViewModel>(modelArguments);
+
+        /// <summary>
+        /// A popup of a title, a message and one button that closes it.
+        /// </summary>
+        Task ShowSingleButtonPopupAsync(string title, string message, string buttonText) => DisplayAlert(title, message, buttonText);
+
+        /// <summary>
         /// Closes the flow the page is in: back to the page that opened it.
         /// </summary>
         Task NavigateCloseAsync() => GoBackAsync();
@@ -1096,5 +1107,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 _ = Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.ICommandManager>().RunCommand(command, parameters);
             return Xamarin.Forms.Application.Current.MainPage.Navigation;
         }
+
+        /// <summary>
+        /// A page by its route; a page handed a receipt shows that disclosure (the bank's document
+        /// at its address), opened as the browser opens it.
+        /// </summary>
+        Task Go(string route) => GoToAsync(route);
+        Task NavigateTo(string page, Jalvitor.Udb.Mobile.Core.Constants.NavigationParameters parameters)
+            => parameters.TryGetValue(Jalvitor.Udb.Mobile.Core.Constants.ModalNavigationParams.RECEIPT, out var receipt)
+                ? OpenUrl(Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(receipt))
+                : NavigateToAsync(page, (object)parameters);
+
+        /// <summary>
+        /// Opens the address in the browser with the signed-in session (its tokens).
+        /// </summary>
+        Task OpenUrlWithWebAuthenticatorBrowser(string accessToken, string refreshToken, string url) => OpenUrl(url);
     }
 }
