@@ -61,6 +61,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>The entry's text and its option under the names the financial information screen sets.</summary>
         public string DisplayName { get => Text; set => Text = value; }
         public T ItemObject { get => _objectRef; set => _objectRef = value; }
+        /// <summary>The entry's text under the name the frequency screen's picker sets.</summary>
+        public string Title { get => Text; set => Text = value; }
 
         public string Description { get; private set; }
 
