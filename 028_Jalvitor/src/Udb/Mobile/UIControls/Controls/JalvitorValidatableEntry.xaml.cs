@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// This is an Entry that declares configuration properties only. Nothing in this class reads
     /// their values.
     /// </summary>
-    public sealed class JalvitorValidatableEntry : Entry
+    public sealed partial class JalvitorValidatableEntry : Entry
     {
         #region Public Propperties
 

@@ -17,6 +17,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         TakesAccumulatedSDT,
         WithoutBenefits,
         // An amount below its minimum: the helper text gives the minimum's error.
-        InValid
+        InValid,
+        // The validatable input's helper text: shown on an error, or on an error while focused;
+        // a password's rules (eight characters and more).
+        ShowOnHasError,
+        ShowOnHasErrorAndFocused,
+        Meet8Char
     }
 }

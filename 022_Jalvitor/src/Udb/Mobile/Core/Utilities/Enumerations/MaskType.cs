@@ -35,6 +35,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Ssn,
 		Ein,
 		Itin,
-		PaymentCard
+		PaymentCard,
+		// The validatable input's masks (JalvitorValidatableInput.SetMaskFormat).
+		CreditCard,
+		PhoneNumber,
+		ExpirationDate,
+		MobileApp_ReferenceNumber
 	}
 }

@@ -1,0 +1,48 @@
+using Jalvitor.Elrilia.Mobile.UIControls.Controls;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Jalvitor.Tests.UIControls
+{
+    /// <summary>
+    /// The validatable input checks a password against its rules as it is typed, and its field
+    /// keeps to the characters its type allows.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class ValidatableInputTests : HeadlessDeviceTests
+    {
+        public ValidatableInputTests()
+        {
+            Application.Current = new Application();
+            Application.Current.Resources["TextColor"] = Color.Black;
+        }
+
+        [Fact]
+        public void Password_IsValidOnlyOnceEveryRuleIsMet()
+        {
+            var input = new JalvitorValidatableInput { HasPasswordValidation = true };
+
+            input.Text = "abcdefgh";
+            Assert.False(input.IsValid);
+
+            input.Text = "Abcdefg1!";
+            Assert.True(input.IsValid);
+
+            input.Text = "Abcdefg1!Abcdefg1!Abc";
+            Assert.False(input.IsValid);
+        }
+
+        [Fact]
+        public void NumericField_TakesBackALetter()
+        {
+            var input = new JalvitorValidatableInput { CharacterType = CharacterType.Numeric };
+            input.MaskType = MaskType.Ssn;
+
+            input.Text = "123";
+            input.Text = "123a";
+
+            Assert.Equal("123", input.Text);
+        }
+    }
+}
