@@ -125,5 +125,24 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// </summary>
         protected void HandleWebExceptionMessage(System.Net.WebException exception)
             => _errorService?.TrackError(exception, true, $"{exception?.Status}: {exception?.Message}");
+
+        /// <summary>
+        /// Reports a failure to the error service.
+        /// </summary>
+        protected void TrackError(System.Exception exception) => _errorService?.TrackError(exception);
+
+        /// <summary>
+        /// Shows a page of the type given over the current one (a maintenance or error page the helper's
+        /// check names).
+        /// </summary>
+        protected void NavigateToPage(System.Type pageType)
+            => Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
+                await Xamarin.Forms.Shell.Current.Navigation.PushAsync((Xamarin.Forms.Page)System.Activator.CreateInstance(pageType)));
+
+        /// <summary>
+        /// The member's chasse id kept in the device's preferences (null when none is kept).
+        /// </summary>
+        protected System.Threading.Tasks.Task<string> GetSavedChasseId()
+            => System.Threading.Tasks.Task.FromResult(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IPreferencesService>().Get("ChasseId", (string)null));
     }
 }

@@ -29,5 +29,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task OpenUrlInAppBrowserAsync(string url) => OpenURL(url, BrowserLaunchMode.SystemPreferred);
 		/// <summary>Opens the address in the in-app browser (the browser view controller).</summary>
 		Task GoToBrowserVCAsync(string url) => OpenUrlInAppBrowserAsync(url);
+		/// <summary>Opens the address in the native browser (OpenURL).</summary>
+		Task OpenUrl(string url) => OpenURL(url);
 	}
 }

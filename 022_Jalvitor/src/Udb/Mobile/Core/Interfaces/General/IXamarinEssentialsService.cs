@@ -91,6 +91,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             PhoneDialer_Open(number);
             return Task.CompletedTask;
         }
+
+        /// <summary>
+        /// Whether the device is online; a platform that cannot tell counts as online, so the call itself
+        /// then reports a failure.
+        /// </summary>
+        bool IsConnected
+        {
+            get
+            {
+                try { return Connectivity.NetworkAccess == NetworkAccess.Internet; }
+                catch (Exception) { return true; }
+            }
+        }
 }
 
     /// <summary>

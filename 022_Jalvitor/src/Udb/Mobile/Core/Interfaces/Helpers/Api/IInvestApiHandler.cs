@@ -45,6 +45,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             TransactionFiltersRequest filters = null, ErrorHandlerDelegate errorHandlerDelegate = null);
         Task<string> GetSSOToken(CancellationToken cancellationToken,
             ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>
+        /// The investing site's page of the request's kind, signed on with the member's SSO token and chasse id.
+        /// </summary>
+        async Task<string> GetUrl(Jalvitor.Udb.Models.InvestLinksRequest investLinksRequest)
+        {
+            var token = await GetSSOToken(CancellationToken.None);
+            return $"{investLinksRequest.InvestUrl}{investLinksRequest.Status.ToString().ToLowerInvariant()}?token={Uri.EscapeDataString(token ?? string.Empty)}&chasseId={Uri.EscapeDataString(investLinksRequest.ChasseId ?? string.Empty)}";
+        }
         Func<Task<MilestonePositionsResponse>> GetMilestonePositions(Guid milestoneId,
             CancellationToken cancellationToken,ErrorHandlerDelegate errorHandlerDelegate = null);
         /// <summary>A milestone with its holdings, and a goal's portfolio holdings, by the milestone's id.</summary>
