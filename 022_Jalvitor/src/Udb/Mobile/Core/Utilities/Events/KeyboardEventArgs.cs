@@ -42,7 +42,21 @@ public sealed class KeyboardEventArgs : EventArgs
     /// </summary>
     public bool Visible => IsVisible;
 
+    /// <summary>
+    /// Whether the keyboard is shown, under the name the SSN screen reads.
+    /// </summary>
+    public bool IsShowing => IsVisible;
+
     public KeyboardVisibility Visibility => IsVisible ? KeyboardVisibility.Shown : KeyboardVisibility.Hidden;
+
+    /// <summary>The visibility under the name the frequency screen reads.</summary>
+    public KeyboardEventType KeyboardEventType => IsVisible ? KeyboardEventType.Visible : KeyboardEventType.Hidden;
+}
+
+public enum KeyboardEventType
+{
+    Hidden,
+    Visible
 }
 
 public enum KeyboardVisibility
