@@ -45,6 +45,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             TransactionFiltersRequest filters = null, ErrorHandlerDelegate errorHandlerDelegate = null);
         Task<string> GetSSOToken(CancellationToken cancellationToken,
             ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>
+        /// The investing site's page of the request's kind, signed on with the member's SSO token and chasse id.
+        /// </summary>
+        async Task<string> GetUrl(Jalvitor.Udb.Models.InvestLinksRequest investLinksRequest)
+        {
+            var token = await GetSSOToken(CancellationToken.None);
+            return $"{investLinksRequest.InvestUrl}{investLinksRequest.Status.ToString().ToLowerInvariant()}?token={Uri.EscapeDataString(token ?? string.Empty)}&chasseId={Uri.EscapeDataString(investLinksRequest.ChasseId ?? string.Empty)}";
+        }
         Func<Task<MilestonePositionsResponse>> GetMilestonePositions(Guid milestoneId,
             CancellationToken cancellationToken,ErrorHandlerDelegate errorHandlerDelegate = null);
         /// <summary>A milestone with its holdings, and a goal's portfolio holdings, by the milestone's id.</summary>
@@ -99,5 +107,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>The user's bank accounts (the accounts a trade or transfer is funded from).</summary>
         Task<Jalvitor.Udb.Models.Accounts.BankAccountsResponse> GetBankAccountsAsync()
             => Utilities.Helpers.AppContainer.Instance.Resolve<IAccountApiHandler>().GetBankAccountsAsync();
+
+        /// <summary>
+        /// A managed portfolio's goal and its allocation saved by the edit portfolio screen: no
+        /// service member or route takes them.
+        /// </summary>
+        Task<Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel> UpdateInvestmentGoalDetail(Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel goal) => throw new NotSupportedException();
+        Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation> UpdatePortfolioAndStrategy(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation assetAllocation) => throw new NotSupportedException();
     }
 }
