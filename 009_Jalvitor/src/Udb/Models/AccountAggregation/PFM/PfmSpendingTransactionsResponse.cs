@@ -22,6 +22,13 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
 
         /// <summary>The period's spending by category: each category with its split (its amount spent).</summary>
         public IEnumerable<PfmSpendingCategoryData> TransactionData { get; set; }
+
+        /// <summary>
+        /// The spending tile's chart: the answer's categories, its month and its total (AllCategoriesTotalAmount).
+        /// </summary>
+        public List<ExpenseCategory> ExpenseCategory { get; set; }
+        public PlanSpendingRequestSummary Request { get; set; }
+        public decimal TotalAmount => AllCategoriesTotalAmount;
     }
 
     /// <summary>One category's spending of the period: its name, code, icon and its split.</summary>

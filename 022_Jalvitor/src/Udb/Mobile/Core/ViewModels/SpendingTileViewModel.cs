@@ -20,6 +20,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using Task = System.Threading.Tasks.Task;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
@@ -29,7 +30,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// the result of the API call; the tile falls back to the empty state when no account has the
     /// feature or there are no categories.
     /// </summary>
-    public sealed class SpendingTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
+    public sealed partial class SpendingTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
     {
         private readonly INavigationService _navigationService;
         private readonly ILayoutManager _layoutManager;

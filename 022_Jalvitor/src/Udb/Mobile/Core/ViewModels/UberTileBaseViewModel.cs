@@ -107,6 +107,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
+        /// Sets the field and raises the property's change when the value differs.
+        /// </summary>
+        protected bool Set<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+            => SetProperty(ref field, value, propertyName);
+
+        /// <summary>
         /// The tile's busy state around a command.
         /// </summary>
         protected void SetBusyState(bool isBusy) => IsLoading = isBusy;

@@ -11,7 +11,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
     /// Cache wrapper for a PlanSpendingResponse with refresh times, state, status and wait time. It
     /// has no expiry, and its properties cannot be read back.
     /// </summary>
-    public sealed class PlanSpendingResponseDataModel : IDataModel<PlanSpendingResponse>
+    public sealed class PlanSpendingResponseDataModel : IDataModel<PlanSpendingResponse>, IDataModelExtended
     {
         PlanSpendingResponse _model;
         DateTime _previousRefreshTimeEnd;
@@ -65,5 +65,15 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         public DateTime? LastUpdateDateTime { get; set; }
         public System.Collections.Generic.List<decimal> Values { get; set; }
         public bool IsPlaceholder { get; set; }
+
+        /// <summary>
+        /// The spending tile's reads of the kept answer (its categories, month and total), and when the kept
+        /// answer is no longer shown.
+        /// </summary>
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.AccountAggregation.PFM.ExpenseCategory> Categories => _model?.Categories;
+        public Jalvitor.Udb.Models.AccountAggregation.PFM.PlanSpendingRequestSummary Request => _model?.Request;
+        public decimal TotalAmount => _model?.TotalAmount ?? 0;
+        public DateTime ExpiredDate { get; set; }
+        DateTime IDataModelExtended.ExpirationDate { set => ExpiredDate = value; }
     }
 }

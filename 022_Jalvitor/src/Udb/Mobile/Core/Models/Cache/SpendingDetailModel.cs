@@ -75,7 +75,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
             }
         }
 
-        public Color Color { get; set; }
+        public string Color { get; set; }
 
         private decimal _spendingTotal;
 

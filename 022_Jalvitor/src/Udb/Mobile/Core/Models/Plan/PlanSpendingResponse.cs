@@ -46,6 +46,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         public string ReferenceAccount { get; set; }
         public System.Collections.ObjectModel.ObservableCollection<Spending.SpentByCategoryModel> SpentByCategories { get; set; }
 
+        /// <summary>The spending tile's month: its categories, which month it is and its total.</summary>
+        public List<ExpenseCategory> Categories { get; set; }
+        public PlanSpendingRequestSummary Request { get; set; }
+        public decimal TotalAmount { get; set; }
+
         #endregion
     }
 }

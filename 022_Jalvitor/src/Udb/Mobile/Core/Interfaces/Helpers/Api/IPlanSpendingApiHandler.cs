@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
@@ -37,5 +38,34 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// the transactions may not match the shown totals.
         /// </summary>
         Task<(PfmSpendingTransactionsResponse, List<string>)> GetTransactionsAsync(PlanSpendingResponse planSpendingResponse, PfmCategoriesResponse categoriesResponse, List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// This month's spending as the spending tile shows it: the overview's categories (each its amount,
+        /// name and colour, in the overview's order), this month and its total so far; OK once the overview
+        /// is read, else the failure's status and no model.
+        /// </summary>
+        async Task<PlanSpendingApiResponse> GetPlanSpendingAsync(List<FilterCategory> selectedCategories, bool forceRefresh)
+        {
+            try
+            {
+                var response = await LoadPlanSpendingAsync();
+                if (response == null)
+                    return new PlanSpendingApiResponse { StatusCode = System.Net.HttpStatusCode.NoContent };
+                response.Categories = response.SpentByCategories?.Select((category, index) => new ExpenseCategory
+                {
+                    Amount = decimal.TryParse(category.Amount, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out var amount) ? amount : 0,
+                    Category = category.PfmCategory,
+                    CategoryId = index,
+                    Hexcolour = category.PfmCategoryColor
+                }).ToList() ?? new List<ExpenseCategory>();
+                response.Request = new PlanSpendingRequestSummary { Month = 0, Year = System.DateTime.Now.Year };
+                response.TotalAmount = response.TotalMonthToDate ?? 0;
+                return new PlanSpendingApiResponse { StatusCode = System.Net.HttpStatusCode.OK, Model = response };
+            }
+            catch (System.Exception)
+            {
+                return new PlanSpendingApiResponse { StatusCode = System.Net.HttpStatusCode.InternalServerError };
+            }
+        }
     }
 }
