@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 	/// Extends VerticalAccount; sealed, so it cannot be subclassed further. Nullable money and date
 	/// fields let a missing value stay distinct from zero.
 	/// </summary>
-	public sealed class Account: VerticalAccount {
+	public sealed partial class Account: VerticalAccount {
 		/// <summary>The account's class ("ira" for a retirement one).</summary>
 		public string AccountClassification { get; set; }
 		/// <summary>The provider and portfolio its past performance is asked for by.</summary>

@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 	/// <summary>
 	/// CanActIndependently is nullable, so an unknown answer stays distinct from false.
 	/// </summary>
-	public sealed class AccountAuthorizedParties {
+	public sealed partial class AccountAuthorizedParties {
 		public IEnumerable<string> AuthorizedParties {
 			get;
 			set;

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 	/// Beneficiary lists use the Beneficiary type, but the Tod lists use InterestedParty. Code that
 	/// handles both must treat them as different types.
 	/// </summary>
-	public sealed class AccountPeople {
+	public sealed partial class AccountPeople {
 		public IEnumerable<TrustedContact> TrustedContacts {
 			get;
 			set;

@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
     /// Percentages are whole integers, for example 50 and 50 for two equal primary beneficiaries.
     /// BirthDate is not nullable, so a missing date reads as DateTime.MinValue.
     /// </summary>
-    public sealed class Beneficiary
+    public sealed partial class Beneficiary
     {
         public string Name { get; set; }
 

@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
     /// <summary>
     /// Phones may be null or empty.
     /// </summary>
-    public sealed class InterestedParty
+    public sealed partial class InterestedParty
     {
         public string Name { get; set; }
 

@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
     /// <summary>
     /// Class that represents RIAFirm.
     /// </summary>
-    public sealed class RIAFirm
+    public sealed partial class RIAFirm
     {
         public string Name { get; set; }
 

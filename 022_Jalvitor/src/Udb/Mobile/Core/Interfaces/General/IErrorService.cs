@@ -257,6 +257,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>A refusal a screen handles itself: its message (and the text that heads it), shown in the screen's context.</summary>
         Task SetHandledException(string message, string context) => ShowAsync(context, message);
         Task SetHandledException(string message, string title, string context) => ShowAsync(context, message ?? title);
+
+        /// <summary>
+        /// The error screen of a screen that cannot go on: its title and message shown, then its action
+        /// button's handler run (the handlers are in its data under AppConstants.ActionButtonClickedEventHandler
+        /// and ReturnClickedEventHandler); the buttons and font size are the screen's look.
+        /// </summary>
+        async Task NavigateAsync(string headerTitle, string message, int bodyContentFontSize, object buttons, IDictionary<string, object> additionalData)
+        {
+            await ShowAsync(headerTitle, message);
+            if (additionalData != null && additionalData.TryGetValue(Jalvitor.Udb.Mobile.Core.Constants.AppConstants.ActionButtonClickedEventHandler, out var handler) && handler is Func<Task> run)
+                await run();
+        }
     }
 }
 

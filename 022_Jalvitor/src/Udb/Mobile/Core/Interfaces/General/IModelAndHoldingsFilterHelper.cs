@@ -21,5 +21,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Holdings> LimitedHoldingSortedFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Holdings> holdings);
         System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> LimitedAggregatePercentaFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> models);
         System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> LimitedAggregatePercentaSortedFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> models);
+
+        /// <summary>
+        /// The advisor firm of an organization (its name, e-mail and phone); an organization missing
+        /// fails, and the screen shows the firm's error.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.IXDEZO.RIAFirm> GetRIAFirmDataByOrganization(Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization organization)
+            => System.Threading.Tasks.Task.FromResult(new Jalvitor.Udb.Models.IXDEZO.RIAFirm { Name = organization.DisplayName ?? organization.Name, Email = organization.Email, MobilePhone = organization.Phone });
+
+        /// <summary>The firm's brand bar: its name as the bar's text.</summary>
+        Models.RIABrandBarModel GetResponseWithFormat(Jalvitor.Udb.Models.IXDEZO.RIAFirm firm)
+            => new Models.RIABrandBarModel { AutomationId = nameof(Models.RIABrandBarModel), Description = firm.Name };
     }
 }

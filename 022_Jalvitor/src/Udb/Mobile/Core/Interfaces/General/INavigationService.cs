@@ -50,6 +50,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; the values travel as the route's query.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, string> parameters = null);
+        /// <summary>The RIA screens' ways on: a route opened with its query, and a route opened from the root's screen.</summary>
+        Task Open(string route, IDictionary<string, string> parameters) => NavigateToAsync(route, parameters);
+        Task OpenToTheRoot(string destination) => NavigateToAsync(destination);
 
         /// <summary>Goes to the route with one parameter object, which the screen there reads back (NavigateAsync's form).</summary>
         Task NavigateToAsync(string route, object parameter) => NavigateAsync(route, parameter);

@@ -18,5 +18,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         async System.Threading.Tasks.Task<Models.RIABrandBarModel> GetRIABrandBarModelAsync(bool isSkipClientCallIfCached)
             => await GetRIABrandBarModelAsync(await Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>()
                 .GetAsync<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization>(Utilities.Constants.CacheKeys.RIAOrganization));
+
+        /// <summary>
+        /// The firm's name, and its representative's name and phone and the investor's name as the
+        /// firm's settings of those names give them (the representative's phone: the firm's phone
+        /// when none is set).
+        /// </summary>
+        string GetFirmName(Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization organization) => organization?.DisplayName ?? organization?.Name;
+        string GetRepresentativeName(Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization organization) => GetSetting(organization, "RepresentativeName");
+        string GetRepresentativePhoneNumber(Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization organization) => GetSetting(organization, "RepresentativePhoneNumber") ?? organization?.Phone;
+        string GetInvestorName(Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization organization) => GetSetting(organization, "InvestorName");
+        private static string GetSetting(Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization organization, string name)
+            => System.Linq.Enumerable.FirstOrDefault(organization?.Settings ?? new Calnezo.Olb.Api.Models.ViewModels.Organizations.OrganizationSetting[0], setting => setting.Name == name)?.Value;
     }
 }

@@ -95,6 +95,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetResourceText(string key);
         T GetResourceValue<T>(string key);
         string GetResourceValue(string key);
+        /// <summary>An image and a style of the app's resources, by key (an image not among them: the file of that name).</summary>
+        Xamarin.Forms.ImageSource GetImageAsResourceValue(string key) => GetResourceValue<Xamarin.Forms.ImageSource>(key) ?? Xamarin.Forms.ImageSource.FromFile(key);
+        Xamarin.Forms.Style GetStyleAsResourceValue(string key) => GetResourceValue<Xamarin.Forms.Style>(key);
 
         /// <summary>The message shown when the plan's transactions could not be read.</summary>
         string AccountLastPlanTransactionErrorMessage => GetResourceValue(nameof(AccountLastPlanTransactionErrorMessage));

@@ -65,6 +65,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IAvailableCashServiceApiHandler, Api.RIA.AvailableCashServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IBalanceServiceApiHandler, Api.RIA.BalanceServiceApiHandler>();
             RegisterSingleton<IHoldingServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.IModelAndHoldingsServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.PeopleTabViewModel>();
             RegisterSingleton<IPeopleServiceApiHandler, Api.RIA.PeopleServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IContactInfoApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactInfoApiHandler>();
             RegisterSingleton<ILocalStorageManager, LocalStorageManager>();

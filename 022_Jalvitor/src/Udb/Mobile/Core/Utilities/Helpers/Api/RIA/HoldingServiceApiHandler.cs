@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
     /// <summary>
     /// Thin wrapper over the holding service for one account.
     /// </summary>
-    public sealed class HoldingServiceApiHandler : BaseHelper, IHoldingServiceApiHandler
+    public sealed class HoldingServiceApiHandler : BaseHelper, IHoldingServiceApiHandler, Interfaces.Helpers.IModelAndHoldingsServiceApiHandler
     {
         readonly IAnalyticService _analyticService;
         readonly IHoldingService _holdingService;
