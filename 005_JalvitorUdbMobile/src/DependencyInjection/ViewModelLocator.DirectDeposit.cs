@@ -21,4 +21,16 @@ namespace Jalvitor.Udb.Mobile.DependencyInjection
         public const string DebitCardDetailsPage = nameof(DebitCardDetailsPage);
         public const string DebitCardListPage = nameof(DebitCardListPage);
     }
+
+    /// <summary>
+    /// The routes the wire amount screen opens: the wire's information and its fee's.
+    /// </summary>
+    public static partial class ViewModelLocator
+    {
+        public static class MoveMoney
+        {
+            public const string WireTransferPopUp = nameof(Pages.MoveMoney.WiresTransfer.AboutWirePage);
+            public const string WireTransferFee = nameof(Pages.MoveMoney.WiresTransfer.AboutWireTransferFeePage);
+        }
+    }
 }

@@ -39,6 +39,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.ClosedAccounts.ClosedAccountSettingsView.Route, typeof(Pages.ClosedAccounts.ClosedAccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
             Routing.RegisterRoute(ViewModels.MoveMoney.NavigationPath.EditFrequency, typeof(Pages.MoveMoney.EditFrequencyPage));
+            Routing.RegisterRoute(DependencyInjection.ViewModelLocator.MoveMoney.WireTransferPopUp, typeof(Pages.MoveMoney.WiresTransfer.AboutWirePage));
+            Routing.RegisterRoute(DependencyInjection.ViewModelLocator.MoveMoney.WireTransferFee, typeof(Pages.MoveMoney.WiresTransfer.AboutWireTransferFeePage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.AdditionalPrincipalPage), typeof(Pages.BorrowPayment.AdditionalPrincipalPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentHistoryPage), typeof(Pages.Recipients.PaymentHistoryPage));
@@ -135,6 +137,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel, Pages.Intercepts.InvestorCheckingEnrollmentConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel, Pages.Intercepts.InvestorCheckingEnrollmentResultInReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireTransferViewModel, Pages.MoveMoney.WiresTransfer.WireTransferPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireTransferDetailsViewModel, Pages.MoveMoney.WiresTransfer.WireTransferDetailsPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.AboutWiresViewModel, Pages.MoveMoney.WiresTransfer.AboutWirePage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.AboutWireTransferFeeViewModel, Pages.MoveMoney.WiresTransfer.AboutWireTransferFeePage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreSummaryDetailViewModel, Pages.Plan.CreditScore.CreditScoreSummaryDetailPage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreEnrollOverviewViewModel, Pages.Plan.CreditScore.CreditScoreEnrollOverviewPage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreCustomerOverviewViewModel, Pages.Plan.CreditScore.CreditScoreCustomerOverviewPage>();

@@ -14,6 +14,8 @@ using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Services;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using System;
 using System.Linq;
 using System.Windows.Input;
@@ -27,7 +29,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Events;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 {
-    public sealed class WireTransferDetailsViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class WireTransferDetailsViewModel : BaseViewModel, IQueryAttributable
     {
         #region Variables
 
@@ -424,16 +426,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
             _navigationService.NavigateTo(ViewModelLocator.MoveMoney.WireTransferPopUp));
 
             OpenFromSheet = new Command(async (param) => await
-            _navigationService.NavigateTo<MovemoneyFromTransferViewModel, object[]>(SetAccountsValues,
+            _navigationService.NavigateTo<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel, object[]>(SetAccountsValues,
                 new object[] { _accountlistSheet, _amountListSheet, _wireTransfer, _isValidFromList, _selectAmountItemName }));
 
             // The review screen receives one pipe-delimited string, so the field order here is a
-            // contract with TransferReviewViewModel. The fields are a true flag, domestic flag,
+            // contract with the review (WireReviewViewModel). The fields are a true flag, domestic flag,
             // subject, fee, source name, selected amount name, custom amount, total, Ucindex, type
             // label and purpose. Dollar signs are stripped from the money fields. Any value
             // containing "|" would shift every later field.
             GoToReviewCommand = new Command(async (param) => await
-            _navigationService.NavigateTo<TransferReviewViewModel, string>((obj) => StartTransfer(),
+            _navigationService.NavigateTo<WireReviewViewModel, string>((obj) => StartTransfer(),
                                                 $@"{true}|{_domesticType}|{_subject}|{_fee.Replace("$", "")}|{_selectedFrom.DisplayName}|{_selectedAmount.DisplayName}|{_customAmount.value.Replace("$", "")}|{_totalTransfer.Replace("$", "")}|{_selectedAmount.Ucindex}|{(_domesticType == false ? "INTERNATIONAL" : "DOMESTIC")}|{_purposeOfWireTransfer}"));
 
             GoToAboutFeeCommand = new Command(async () => await _navigationService.NavigateTo(ViewModelLocator.MoveMoney.WireTransferFee));
@@ -466,7 +468,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                     IsCustomAccountEnabled = IsCustomAmount = IsCurrentAmount = true;
                 }
                 else
-                   if (payload.AvailableBalance.Value < 0)
+                   if (payload.AvailableBalance < 0)
                 {
                     IsCurrentAmount = false;
                     IsCustomAmount = false;
@@ -508,7 +510,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                     // When AmountDescription is blank, the numeric Amount is formatted instead.
                     // For example, 250 gives "The balance exceeds the $250.00 transfer amount.",
                     // assuming ToCurrency uses that format.
-                    BalanceHelper = $"The balance exceeds the {(string.IsNullOrWhiteSpace(_wireTransfer.AmountDescription) ? _wireTransfer.Amount.Value.ToCurrency() : _wireTransfer.AmountDescription)} transfer amount.";
+                    BalanceHelper = $"The balance exceeds the {(string.IsNullOrWhiteSpace(_wireTransfer.AmountDescription) ? _wireTransfer.Amount.ToCurrency() : _wireTransfer.AmountDescription)} transfer amount.";
 
                     IsValidTransferAmount = true;
                     // An AccountNumber of "Balance" marks a full-balance transfer. Any other value

@@ -142,6 +142,8 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName => Nickname;
         /// <summary>The account as the dispute screens name it: its shown name, and its id as the key of its cards.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string DisplayName => DisplayText;
+        /// <summary>The account's place in the wire form's amount list, handed on to the review.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int Ucindex { get; set; }
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string BaseKeyValue => Id.ToString();
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string MaskedIdentifier => AccountMask;
         /// <summary>The account that funds this one, when another does (none here).</summary>

@@ -40,5 +40,17 @@ namespace Jalvitor.Udb.Models.Transfers
         public string OptionalInstructions { get; set; }
         public int WireUploadedFileCount { get; set; }
         public System.Collections.Generic.List<WireUploadedFile> WireUploadedFiles { get; set; }
+
+        /// <summary>The form's values as the wire amount screen keeps them: the account it is sent
+        /// from, the amount and fee as shown, its name and purpose, domestic or not, the amount's
+        /// account number ("Balance" for the whole balance) and its kind ("O": outgoing).</summary>
+        public BankAccount Source { get; set; }
+        public string AmountDescription { get; set; }
+        public string FeeDescription { get; set; }
+        public string Nickname { get; set; }
+        public string PurposeOfWireTransfer { get; set; }
+        public bool IsDomestic { get; set; }
+        public string AccountNumber { get; set; }
+        public string TransferType { get; set; }
     }
 }

@@ -24,6 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void ToggleLoading() => IsLoading = !IsLoading;
         void OnLoading(bool isLoading) => IsLoading = isLoading;
         void ShowLoadingSpinner() => _ = Show();
+        void ShowDefaultLoading() => _ = Show();
         void LoadingOn() => _ = Show();
         void LoadingOff() => _ = Hide();
         /// <summary>The names the activation sheet shows and closes the popup by.</summary>

@@ -1113,6 +1113,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// at its address), opened as the browser opens it.
         /// </summary>
         Task Go(string route) => GoToAsync(route);
+        /// <summary>A page by its route, under the name the wire amount screen calls.</summary>
+        Task NavigateTo(string route) => GoToAsync(route);
+        /// <summary>A screen handed its data (the wire amount screen's sheet and review); no screen hands
+        /// an answer back to the callback.</summary>
+        Task NavigateTo<TViewModel, TData>(System.Action<TData> callback, TData data) => NavigateToAsync<TViewModel>(data);
         Task NavigateTo(string page, Jalvitor.Udb.Mobile.Core.Constants.NavigationParameters parameters)
             => parameters.TryGetValue(Jalvitor.Udb.Mobile.Core.Constants.ModalNavigationParams.RECEIPT, out var receipt)
                 ? OpenUrl(Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(receipt))

@@ -87,6 +87,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             => System.Threading.Tasks.Task.FromResult(Xamarin.Forms.Application.Current?.Resources.TryGetValue(key, out var style) == true ? style as Xamarin.Forms.Style : null);
         string GetString(string key);
         string GetStringNoTokens(string key) => GetString(key);
+        /// <summary>A text of the store by its key, under the name the wire amount screen reads.</summary>
+        string GetStringDictionary(string key) => GetString(key);
         /// <summary>The text of the key in the group of texts named (an investment profile's name among "InvestmentProfileIds"), read under "group.key".</summary>
         string GetString(string key, string group) => GetString(group + "." + key);
 

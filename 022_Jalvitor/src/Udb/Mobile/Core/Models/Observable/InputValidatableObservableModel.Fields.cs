@@ -14,6 +14,13 @@ public partial class InputValidatableObservableModel<T>
 {
     public InputValidatableObservableModel(IValidationRule<T> validation) : this() => Validations.Add(validation);
 
+    /// <summary>A model that runs the action when its value changes (the wire amount screen's inputs).</summary>
+    public InputValidatableObservableModel(Action<object> onValueChanged) : this() => OnValueChanged(onValueChanged);
+
+    /// <summary>The value under the name the wire amount screen reads, and its text trimmed.</summary>
+    public T value { get => InputValue; set => InputValue = value; }
+    public string ValueTrimmed => Text?.Trim();
+
     public T Content { get => InputValue; set { InputValue = value; OnPropertyChanged(nameof(Content)); } }
     public string Id { get; set; }
     public string DataBindId { get; set; }

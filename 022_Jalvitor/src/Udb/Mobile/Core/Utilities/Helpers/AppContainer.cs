@@ -164,6 +164,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.EditFrequencyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireTransferDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.AboutWiresViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.AboutWireTransferFeeViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel>();
             // The review takes the invest transfers' request builder, which it never calls and no class implements.
