@@ -81,6 +81,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         T GetResource<T>(string key, string resourceDictionaryName) => GetResource<T>(key);
         /// <summary>The text of a key (GetResource).</summary>
         string this[string key] => GetResource(key);
+
+        /// <summary>The store's text of the key, when it holds one.</summary>
+        bool TryGetLocalizedString(string key, out string value)
+        {
+            value = this[key];
+            return !string.IsNullOrEmpty(value);
+        }
         string GetResource(string key);
         /// <summary>The style of that key in the app's resources, or null.</summary>
         System.Threading.Tasks.Task<Xamarin.Forms.Style> StyleResourcesFind(string key)
@@ -97,6 +104,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetResourceText(string key);
         T GetResourceValue<T>(string key);
         string GetResourceValue(string key);
+        /// <summary>An image and a style of the app's resources, by key (an image not among them: the file of that name).</summary>
+        Xamarin.Forms.ImageSource GetImageAsResourceValue(string key) => GetResourceValue<Xamarin.Forms.ImageSource>(key) ?? Xamarin.Forms.ImageSource.FromFile(key);
+        Xamarin.Forms.Style GetStyleAsResourceValue(string key) => GetResourceValue<Xamarin.Forms.Style>(key);
 
         /// <summary>The message shown when the plan's transactions could not be read.</summary>
         string AccountLastPlanTransactionErrorMessage => GetResourceValue(nameof(AccountLastPlanTransactionErrorMessage));

@@ -65,6 +65,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IAvailableCashServiceApiHandler, Api.RIA.AvailableCashServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IBalanceServiceApiHandler, Api.RIA.BalanceServiceApiHandler>();
             RegisterSingleton<IHoldingServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.IModelAndHoldingsServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.PeopleTabViewModel>();
             RegisterSingleton<IPeopleServiceApiHandler, Api.RIA.PeopleServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IContactInfoApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactInfoApiHandler>();
             RegisterSingleton<ILocalStorageManager, LocalStorageManager>();
@@ -140,6 +142,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountService>();
             RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
+            RegisterSingleton<Interfaces.General.IInvestSSOHelper, Api.InvestSSOHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IAggregatedAccountApiHandler, Api.AggregatedAccountApiHandler>();
             RegisterSingleton<IFastLinkHelper, FastLinkHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertsEditDeliveryPreferencesApiHandler, Api.AlertsEditDeliveryPreferencesApiHandler>();
@@ -548,6 +551,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.ProductsAndServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FinancialInfoAboutViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
