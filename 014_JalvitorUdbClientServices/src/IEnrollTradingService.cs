@@ -12,6 +12,12 @@ namespace Jalvitor.Udb.Client.Services
     /// </summary>
     public interface IEnrollTradingService
     {
+        /// <summary>
+        /// Saves the applicant's affiliation answers (the person's) and trading affiliations.
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Enrollment.Application.ApplicationSaveAboutResponse> SaveAffiliations(Guid applicationId, Guid applicantId, Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation person,
+            System.Collections.Generic.IEnumerable<TradingAffiliationSave> affiliations, CancellationToken cancellationToken);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<TradingFinancialInformation> Get(Guid applicationId, CancellationToken cancellationToken);
 

@@ -283,6 +283,9 @@ namespace UdbBackend
         /// <summary>Each trading application's financial information as last saved, by the application's id.</summary>
         public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave> SavedFinancialInformation { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave>();
 
+        /// <summary>The applicants of the applications, as their person and affiliations were saved, by the applicant's id.</summary>
+        public Dictionary<Guid, Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson> EnrollmentApplicants { get; } = new Dictionary<Guid, Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>();
+
         /// <summary>The offers page's decision offers (the seed's), and the impressions and click-throughs counted per experience.</summary>
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; }
         /// <summary>The employers' locations a direct deposit can be switched from (the seed's), each with its employer's name.</summary>

@@ -3,7 +3,10 @@
 // and the managed portfolio's goals (EnrollManagedPortfolioService, 014): api/managedportfolio/investmentgoals/{applicationId}
 // answers the goals question's options from the seed; the trading financial information (EnrollTradingSecuritiesService,
 // EnrollTradingService, 014): api/trading/catalog/financial-information answers the choices of the seed's profile list
-// of that name, api/application/{id}/trading/financial-information gives (GET) and keeps (POST) an application's.
+// of that name, api/application/{id}/trading/financial-information gives (GET) and keeps (POST) an application's;
+// an applicant's person (EnrollApplicationService: api/Application/{id}/applicants/{applicantId}/about, PUT) and
+// affiliations (EnrollTradingService: .../trading/affiliations, POST) are kept, and the application's applicants
+// listed (EnrollApplicantService: api/applicant/{id}).
 using System;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Microsoft.AspNetCore.Builder;
@@ -16,6 +19,41 @@ namespace UdbBackend
     {
         public static void Map(WebApplication app, BackendState state)
         {
+            Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson applicant(Guid applicationId, Guid applicantId)
+            {
+                if (!state.EnrollmentApplicants.TryGetValue(applicantId, out var person))
+                    state.EnrollmentApplicants[applicantId] = person = new Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson { ApplicantId = applicantId, ApplicationId = applicationId };
+                return person;
+            }
+
+            app.MapPut("/api/Application/{applicationId:guid}/applicants/{applicantId:guid}/about", async (HttpContext context, Guid applicationId, Guid applicantId) =>
+            {
+                var person = await Body<Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation>(context.Request);
+                lock (state.Sync)
+                    applicant(applicationId, applicantId).Person = person;
+                return Json(new Jalvitor.Udb.Models.Enrollment.Application.ApplicationSaveAboutResponse { isSuccessStatus = person != null });
+            });
+
+            app.MapPost("/api/application/{applicationId:guid}/applicants/{applicantId:guid}/trading/affiliations", async (HttpContext context, Guid applicationId, Guid applicantId) =>
+            {
+                var body = await Body<Newtonsoft.Json.Linq.JObject>(context.Request);
+                var saves = body?["Affiliations"]?.ToObject<System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Trading.TradingAffiliationSave>>() ?? new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Trading.TradingAffiliationSave>();
+                lock (state.Sync)
+                {
+                    var person = applicant(applicationId, applicantId);
+                    person.Person = body?["Person"]?.ToObject<Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation>() ?? person.Person;
+                    person.Affiliations = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.SelectMany(saves,
+                        s => new[] { s.affiliationEmployment, s.affiliationDirector, s.affiliationPolitical }), a => a != null));
+                }
+                return Json(new Jalvitor.Udb.Models.Enrollment.Application.ApplicationSaveAboutResponse { isSuccessStatus = true });
+            });
+
+            app.MapGet("/api/applicant/{applicationId:guid}", (Guid applicationId) =>
+            {
+                lock (state.Sync)
+                    return Json(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(state.EnrollmentApplicants.Values, a => a.ApplicationId == applicationId)));
+            });
+
             app.MapGet("/api/trading/catalog/financial-information", () =>
                 Results.Content(state.ProfileLists["financialInformation"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
 

@@ -26,6 +26,9 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string CommercialLoanProductsNavigation_RenderTables_Title => ResourceManager.GetString(nameof(CommercialLoanProductsNavigation_RenderTables_Title), Culture);
         internal static string CommercialLoanProducts_RenderTables_Title => ResourceManager.GetString(nameof(CommercialLoanProducts_RenderTables_Title), Culture);
         internal static string BackText => ResourceManager.GetString(nameof(BackText), Culture);
+        internal static string ToastMesssageSave => ResourceManager.GetString(nameof(ToastMesssageSave), Culture);
+        internal static string ErrorTitle => ResourceManager.GetString(nameof(ErrorTitle), Culture);
+        internal static string NoOptionSelected => ResourceManager.GetString(nameof(NoOptionSelected), Culture);
         internal static string Loading => ResourceManager.GetString(nameof(Loading), Culture);
         internal static string PleaseSelectAPrimarySourceOfFunds => ResourceManager.GetString(nameof(PleaseSelectAPrimarySourceOfFunds), Culture);
         internal static string PleaseSelectAnAnnualIncomeAmount => ResourceManager.GetString(nameof(PleaseSelectAnAnnualIncomeAmount), Culture);

@@ -25,7 +25,7 @@ using Jalvitor.Udb.Mobile.Services.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class EditPersonalAffiliationsViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class EditPersonalAffiliationsViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region Enum
         public enum ErrorMethod

@@ -24,6 +24,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
         }
 
+        public async Task<Jalvitor.Udb.Models.Enrollment.Application.ApplicationSaveAboutResponse> SaveAffiliations(Guid applicationId, Guid applicantId, Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation person,
+            System.Collections.Generic.IEnumerable<TradingAffiliationSave> affiliations, CancellationToken cancellationToken)
+        {
+            return await this.PostAsync(new[] { BaseAuth, applicationId.ToString(), "/applicants/", applicantId.ToString(), "/trading/affiliations" },
+                new { Person = person, Affiliations = affiliations }, cancellationToken);
+        }
+
         #region Constants
 
         /// <summary>

@@ -26,6 +26,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
         readonly IPopupNavigation _popupNavigation;
         readonly IErrorService _errorService;
 
+        /// <summary>
+        /// A navigation service over the container's popup navigation and error service.
+        /// </summary>
+        public NavigationService()
+            : this(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IPopupNavigation>(), Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IErrorService>())
+        {
+        }
+
         public NavigationService(IPopupNavigation popupNavigation, IErrorService errorService)
         {
             mappings = new Dictionary<Type, Type>();

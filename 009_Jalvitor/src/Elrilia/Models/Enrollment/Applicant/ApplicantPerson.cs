@@ -26,5 +26,14 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         /// in agreement.
         /// </summary>
         public ApplicantIdentificationInfo IdentificationInfo { get; set; }
+
+        /// <summary>
+        /// The product applied for and the applicant's key in the identity service; the first name is
+        /// the person's.
+        /// </summary>
+        public string ProductId { get; set; }
+        public string ApplicantExternalKey { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string FirstName => Person?.FirstName;
     }
 }

@@ -107,6 +107,10 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     {
         public ApplicationSaveAbout data { get; set; }
         public MetaData metaData { get; set; }
+        /// <summary>Whether the save succeeded, and its errors and messages when not.</summary>
+        public bool isSuccessStatus { get; set; }
+        public System.Collections.Generic.IEnumerable<string> errors { get; set; }
+        public System.Collections.Generic.IEnumerable<string> messages { get; set; }
     }
 
     public sealed class ApplicationStatusMetaData

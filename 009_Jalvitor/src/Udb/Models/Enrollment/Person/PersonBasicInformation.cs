@@ -60,5 +60,26 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         public bool? AgeAndUSCitizenshipAffirmation { get; set; }
         public bool? AffirmationUnderPenaltyOfPerjury { get; set; }
         public bool? AffirmationOfEligibility { get; set; }
+
+        /// <summary>
+        /// The person's affiliation answers and job as the personal affiliations screen sends them.
+        /// </summary>
+        public string trustedDeviceId { get; set; }
+        public bool affiliation { get; set; }
+        public bool corporateOfficerShareholderTrading { get; set; }
+        public bool politicallyExposed { get; set; }
+        public string noJobData { get; set; }
+        public string employedBy { get; set; }
+        public string department { get; set; }
+        public string jobTitle { get; set; }
+        public string yearsEmployed { get; set; }
+        public string isSelectedCONo { get; set; }
+        public string isSelectedPONo { get; set; }
+        public string jobStreetAddress { get; set; }
+        public string jobStreetAddress2 { get; set; }
+        public string jobCity { get; set; }
+        public string jobZipCode { get; set; }
+        public string jobCountry { get; set; }
+        public string jobState { get; set; }
     }
 }

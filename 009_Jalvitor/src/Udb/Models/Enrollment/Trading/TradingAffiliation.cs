@@ -45,5 +45,30 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         /// </summary>
         public string AffiliationType { get; set; }
         public bool? IsSelected { get; set; }
+
+        /// <summary>
+        /// The affiliation as the personal affiliations screen sends it: whether the applicant has it,
+        /// its description, the entity's and owner's names, the company and its symbol, the person it
+        /// names and the applicant's answers on the industry and crimes.
+        /// </summary>
+        public bool affiliation { get; set; }
+        public string description { get; set; }
+        public string name { get; set; }
+        public string nameOfOwner { get; set; }
+        public string symbols { get; set; }
+        public TradingAffiliationSymbol symbol { get; set; }
+        public string selectedPerson { get; set; }
+        public bool removedFromIndustry { get; set; }
+        public bool convictedOfCrime { get; set; }
+        public bool chargedWithCrime { get; set; }
+    }
+
+    /// <summary>
+    /// A company and its trading symbol.
+    /// </summary>
+    public sealed class TradingAffiliationSymbol
+    {
+        public string CompanyName { get; set; }
+        public string CompanySymbol { get; set; }
     }
 }

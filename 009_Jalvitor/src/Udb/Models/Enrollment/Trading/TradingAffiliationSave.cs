@@ -16,5 +16,18 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         public string Entity { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string CompanySymbol { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string CompanyTitleName { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// The applicant's affiliations as the personal affiliations screen saves them: the application's
+        /// keys and its employment, director and political affiliations.
+        /// </summary>
+        public string docuSignAccountNumber { get; set; }
+        public string enrollmentExternalKey { get; set; }
+        public string identityExternalKey { get; set; }
+        public System.Guid referenceNumber { get; set; }
+        public string applicationEntitlementSet { get; set; }
+        public TradingAffiliation affiliationEmployment { get; set; }
+        public TradingAffiliation affiliationDirector { get; set; }
+        public TradingAffiliation affiliationPolitical { get; set; }
     }
 }

@@ -64,6 +64,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             get;
         }
 
+        /// <summary>
+        /// A manager over the app's own text and resource services, as the container holds them.
+        /// </summary>
+        public ResourceManager()
+            : this(AppContainer.Instance.Resolve<Interfaces.General.ITextLocalizationService>(), AppContainer.Instance.Resolve<Interfaces.General.ITextLocalizationService>(),
+                  AppContainer.Instance.Resolve<Interfaces.General.ITextLocalizationService>(), AppContainer.Instance.Resolve<Interfaces.General.IAppResourceService>())
+        {
+        }
+
         /// <summary> Initializes a new instance of the <see cref="ResourceManager"/> class. </summary>
         /// <param name="textLocalizationService">      Service for getting the text localization. </param>
         /// <param name="automationLocalizationService"> Service for getting the text automation
