@@ -7,7 +7,7 @@ namespace Jalvitor.Tests.UIControls
 {
     /// <summary>
     /// The validatable input checks a password against its rules as it is typed, and its field
-    /// keeps to the characters its type allows.
+    /// keeps to the characters its type allows; the large input's field keeps to its length.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class ValidatableInputTests : HeadlessDeviceTests
@@ -16,6 +16,8 @@ namespace Jalvitor.Tests.UIControls
         {
             Application.Current = new Application();
             Application.Current.Resources["TextColor"] = Color.Black;
+            foreach (var style in new[] { "FloatingElementMainStyle", "FloatingLabelFocusedStyle", "ValidatableFloatingLabelErrorStyle", "InputLabelDefaultStyle" })
+                Application.Current.Resources[style] = new Style(typeof(Label));
         }
 
         [Fact]
@@ -43,6 +45,17 @@ namespace Jalvitor.Tests.UIControls
             input.Text = "123a";
 
             Assert.Equal("123", input.Text);
+        }
+
+        [Fact]
+        public void LargeInput_CutsTheTextAtItsMaximumLength()
+        {
+            var input = new Jalvitor.Udb.Mobile.UIControls.Controls.JalvitorValidatableLargeInput { MaxLength = 5 };
+            var field = input.FindByName<Entry>("InputField");
+
+            field.Text = "abcdefg";
+
+            Assert.Equal("abcde", field.Text);
         }
     }
 }

@@ -1,6 +1,8 @@
 using System.Linq;
 using Jalvitor.Udb.Mobile.UIControls.Commons;
 using Jalvitor.Udb.Mobile.UIControls.Commons.Extensions;
+using Jalvitor.Udb.Mobile.UIControls.Components.Events;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Controls;
 using Xamarin.Forms;
 
@@ -157,7 +159,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
             {
                 // Only a change from non-empty to empty text takes this branch; an empty value
                 // that was already empty matches no case and does nothing.
-                case true when !oldValue?.ToString().IsNullOrEmpty():
+                case true when !(oldValue?.ToString()).IsNullOrEmpty():
                     new ValueConverterExtension().TranslateDefaultToBoolean(out bool pickerState, validatableInputVisualStateBindable.IsInputEnabled);
                     new ValueConverterExtension().TranslateDefaultToBoolean(out bool newValidityState, validatableInputVisualStateBindable.IsValid);
 
