@@ -61,5 +61,9 @@ namespace Jalvitor.Udb.Client.Services
         /// The simple catalog at the address: its product filters carry each product's properties (its minimums).
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> GetSimpleCatalogAsync(string endpoint);
+        /// <summary>
+        /// Whether the login name (the model's CID) is taken, with the headers given.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbValidateUserViewModel> UserCheckAsync(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbValidateUserViewModel model, System.Threading.CancellationToken? cancellationToken, IDictionary<string, string> headers);
     }
 }

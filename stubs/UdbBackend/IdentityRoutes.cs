@@ -51,6 +51,10 @@ namespace UdbBackend
                 return Json(new IdentityResponse<List<User>> { Data = found, IsSuccess = true });
             });
 
+            // Whether a login name is taken (the new user ID's check): the seed's users by name.
+            app.MapGet("/api/userProfile/username/{username}/validate", (string username) =>
+                Json(new { UserExists = state.FindUser(username) != null, Message = state.FindUser(username) != null ? "The user ID is taken." : string.Empty }));
+
             app.MapGet("/api/security/users/{username}/questions", (string username) => Json(Known(state, username).SecurityQuestions.Select(q => q.QuestionText).ToList()));
 
             // A one-time code for the user (printed on the stand-in's console), checked by the

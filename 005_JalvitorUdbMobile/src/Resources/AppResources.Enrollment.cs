@@ -25,5 +25,8 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string AddEditPromoCode_Enterprises_Messagee => ResourceManager.GetString(nameof(AddEditPromoCode_Enterprises_Messagee), Culture);
         internal static string CommercialLoanProductsNavigation_RenderTables_Title => ResourceManager.GetString(nameof(CommercialLoanProductsNavigation_RenderTables_Title), Culture);
         internal static string CommercialLoanProducts_RenderTables_Title => ResourceManager.GetString(nameof(CommercialLoanProducts_RenderTables_Title), Culture);
+        internal static string BiometricSettingsTitle => ResourceManager.GetString(nameof(BiometricSettingsTitle), Culture);
+        internal static string CreateUserIDPendoPage => ResourceManager.GetString(nameof(CreateUserIDPendoPage), Culture);
+        internal static string Loading_Authenticating => ResourceManager.GetString(nameof(Loading_Authenticating), Culture);
     }
 }

@@ -156,6 +156,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async System.Threading.Tasks.Task<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> GetSimpleCatalogAsync(string endpoint)
             => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog>(await Client.GetStringAsync(endpoint).ConfigureAwait(false));
 
+        public async System.Threading.Tasks.Task<Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbValidateUserViewModel> UserCheckAsync(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbValidateUserViewModel model, System.Threading.CancellationToken? cancellationToken, IDictionary<string, string> headers)
+        {
+            using var request = new HttpRequestMessage(HttpMethod.Get, $"api/userProfile/username/{Uri.EscapeDataString(model.CID)}/validate");
+            foreach (var header in headers ?? new Dictionary<string, string>())
+                request.Headers.TryAddWithoutValidation(header.Key, header.Value);
+            var response = await Client.SendAsync(request, cancellationToken ?? default).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbValidateUserViewModel>(await response.Content.ReadAsStringAsync().ConfigureAwait(false));
+        }
+
         private Enums.UdbClientEnvironment Environment
         {
             get => _environment;

@@ -203,6 +203,19 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             UpdateEnrollmentToken(token);
         }
 
+        /// <summary>Keeps the user's id.</summary>
+        public void UpdateUserId(int userId) => _preferencesService.Set(nameof(userId), userId);
+
+        /// <summary>Keeps the name the renewal sends.</summary>
+        public void UpdateUsername(string username) => _preferencesService.Set(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Common.LastEmail, username);
+
+        /// <summary>Keeps the token the renewal sends and hands it to the services.</summary>
+        public void UpdateAuthorizationToken(string token)
+        {
+            _preferencesService.Token = token;
+            UpdateOLBAndEnrollmentTokens(token);
+        }
+
         #endregion
     }
 }

@@ -16,6 +16,9 @@ namespace Jalvitor.Udb.Mobile
         public static TypeLogger For(Type type) => new TypeLogger(type);
 
         public void Error(Exception exception) => AppContainer.Instance.Resolve<IErrorService>().TrackError(exception, false, _type.Name);
+
+        /// <summary>A message for the developer's debug output, under the type's name.</summary>
+        public void LogDebugMessage(string message) => System.Diagnostics.Debug.WriteLine($"{_type.Name}: {message}");
     }
 
     public static class TypeLoggerExtensions

@@ -61,6 +61,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public const string GoalLargePurchaseType = nameof(GoalLargePurchaseType);
         /// <summary>The application's goals as last read.</summary>
         public const string InvestmentGoals = nameof(InvestmentGoals);
+        /// <summary>The signed-up user's id, name and session token.</summary>
+        public const string Userid = nameof(Userid);
+        public const string Username = nameof(Username);
+        public const string Token = nameof(Token);
     }
 
     public static class AccountProperties

@@ -212,5 +212,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
         /// The signed-in member's number.
         /// </summary>
         Task<string> GetMemberNumber();
+
+        /// <summary>What the sign-up knows of the device: whether the sign-in's code page was asked to remember it.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.EnrollmentInfo GetEnrollmentInfo()
+            => new Jalvitor.Udb.Mobile.Core.Models.EnrollmentInfo { IsDeviceRemember = Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.ISessionManagerService>().GetRememberDevice() };
     }
 }

@@ -13,5 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void UpdateOLBAndEnrollmentTokens(string token);
+
+        /// <summary>The user whose session is renewed (the id and the name the renewal sends), and the session's token.</summary>
+        void UpdateUserId(int userId);
+        void UpdateUsername(string username);
+        void UpdateAuthorizationToken(string token);
     }
 }

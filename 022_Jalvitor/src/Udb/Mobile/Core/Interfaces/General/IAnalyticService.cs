@@ -100,5 +100,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	        => StopTimer(MeasuredRequest.Value ?? Stopwatch.StartNew(), $"{className}.{methodName}");
 
 	    private static readonly System.Threading.AsyncLocal<Stopwatch> MeasuredRequest = new System.Threading.AsyncLocal<Stopwatch>();
+
+	    /// <summary>
+	    /// The Prisatix and Pendo calls of the sign-up screens: a view's name (as given), the view and the page shown, and
+	    /// an event with its page, each tracked as an event.
+	    /// </summary>
+	    string CreateAnalyticViewName(string name) => name;
+	    void SetPrisatixAnalyticViewName(string viewName) => _ = TrackEventAsync(viewName);
+	    void SetPendoPageNames(string pageName) => _ = TrackEventAsync(pageName);
+	    void PrisatixTrackEvent(string eventName) => _ = TrackEventAsync(eventName);
+	    void PendoTrackEvent(string eventName) => _ = TrackEventAsync(eventName);
+	    void PendoTrackEvent(string eventName, Jalvitor.Udb.Mobile.Core.Models.Requests.PendoUdbEvent udbEvent)
+	        => _ = TrackEventAsync(eventName, new Dictionary<string, string> { { nameof(udbEvent.page), udbEvent?.page } });
 	}
 }

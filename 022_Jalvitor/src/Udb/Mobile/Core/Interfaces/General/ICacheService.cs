@@ -155,5 +155,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		async Task<System.Collections.Generic.Dictionary<Utilities.Enumerations.HomeMenuItem, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AssetAllocationCollection>> GetAssetsAllocationCollection()
 			=> await GetAsync<System.Collections.Generic.Dictionary<Utilities.Enumerations.HomeMenuItem, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AssetAllocationCollection>>(nameof(GetAssetsAllocationCollection))
 			   ?? new System.Collections.Generic.Dictionary<Utilities.Enumerations.HomeMenuItem, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AssetAllocationCollection>();
+
+		/// <summary>The new user ID's form as the user left it (its name, password and the name's error), whether the
+		/// password is being edited in the sign-up, and a value kept under its key.</summary>
+		string UserName { get => GetValue<string>(nameof(UserName)); set => _ = SetAsync(nameof(UserName), value); }
+		string UserPass { get => GetValue<string>(nameof(UserPass)); set => _ = SetAsync(nameof(UserPass), value); }
+		string UserNameError { get => GetValue<string>(nameof(UserNameError)); set => _ = SetAsync(nameof(UserNameError), value); }
+		bool EditPasswordEnrollment { get => GetValue<bool>(nameof(EditPasswordEnrollment)); set => _ = SetAsync(nameof(EditPasswordEnrollment), value); }
+		void SetValue<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
 	}
 }

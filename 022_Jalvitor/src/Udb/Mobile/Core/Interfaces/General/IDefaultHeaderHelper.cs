@@ -13,5 +13,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		IDictionary<string, string> SetDefaultHeaders();
+
+		/// <summary>The app's default headers.</summary>
+		IDictionary<string, string> GetDefaultHeaders() => SetDefaultHeaders();
 	}
 }

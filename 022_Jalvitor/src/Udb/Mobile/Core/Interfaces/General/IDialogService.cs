@@ -305,6 +305,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Tells the user: an alert of the title and the message (or the error's message).</summary>
         Task Notify(string title, string message) => ShowAlert(title, message);
         Task Notify(string title, System.Exception exception) => ShowAlert(title, exception?.Message);
+
+        /// <summary>The loading indicator with its text, and its close.</summary>
+        void ShowLoadingDialog(string loadingText = null) => ShowLoading(loadingText);
+        void CloseLoadingDialog() => HideLoading();
     }
 
     /// <summary>The button chosen in a multi-button decision.</summary>

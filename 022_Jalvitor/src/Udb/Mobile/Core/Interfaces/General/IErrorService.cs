@@ -257,6 +257,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>A refusal a screen handles itself: its message (and the text that heads it), shown in the screen's context.</summary>
         Task SetHandledException(string message, string context) => ShowAsync(context, message);
         Task SetHandledException(string message, string title, string context) => ShowAsync(context, message ?? title);
+
+        /// <summary>Clears the error a screen shows.</summary>
+        void ResetErrorState() => ClearError();
     }
 }
 

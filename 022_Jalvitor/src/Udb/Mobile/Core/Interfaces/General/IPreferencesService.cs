@@ -126,5 +126,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>The layout text of the goal time horizon's information popup (its entry of the text store when none is kept).</summary>
         string GetGoalTimeHorizonLayout() => Get(nameof(GetGoalTimeHorizonLayout), global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance["GoalTimeHorizonLayout"]);
+
+        /// <summary>Keeps the value under the key, replacing the one kept.</summary>
+        void AddOrReplace<T>(string key, T value) => Set(key, value);
     }
 }

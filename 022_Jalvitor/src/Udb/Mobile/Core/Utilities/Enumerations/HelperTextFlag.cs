@@ -17,6 +17,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         TakesAccumulatedSDT,
         WithoutBenefits,
         // An amount below its minimum: the helper text gives the minimum's error.
-        InValid
+        InValid,
+        // A password the rules refuse: the sign-up's submit stays off.
+        PasswordBlockError
     }
 }
