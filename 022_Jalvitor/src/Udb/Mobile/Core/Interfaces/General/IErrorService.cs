@@ -270,6 +270,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 await run();
         }
 
+        /// <summary>
+        /// A failure a screen caught: shown, else (passive) only recorded.
+        /// </summary>
+        Task HandleError(Exception exception, bool isPassive)
+        {
+            if (isPassive)
+            {
+                HandleError(exception, (string)null, true);
+                return Task.CompletedTask;
+            }
+            return HandleError(exception);
+        }
+
         /// <summary>Clears the error a screen shows.</summary>
         void ResetErrorState() => ClearError();
     }
