@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Jalvitor.Udb.Models.CreditScores
 {
     public sealed class UdbExploreCreditSummaryResponse
@@ -36,5 +38,17 @@ namespace Jalvitor.Udb.Models.CreditScores
         public UdbExploreCreditSummaryResponse()
         {
         }
+
+        /// <summary>
+        /// The revolving accounts tile's reads: the credit application's status and the summary shown for it
+        /// (this answer), the address of the revolving lines' report, the revolving accounts and how many of
+        /// them are open and closed.
+        /// </summary>
+        public string ApplicationStatus { get; set; }
+        public UdbExploreCreditSummaryResponse Summary => this;
+        public string CreditLineRevolversUrl { get; set; }
+        public System.Collections.Generic.List<UdbRevolvingAccount> Revolvers => RevolvingAccounts?.UdbRevolvingAccountList;
+        public int OpenCreditLineRevolversCount => Revolvers?.Count(account => !account.PaidClosed && !string.Equals(account.Status, "closed", System.StringComparison.OrdinalIgnoreCase)) ?? 0;
+        public int ClosedCreditLineRevolversCount => Revolvers?.Count(account => !account.PaidClosed && string.Equals(account.Status, "closed", System.StringComparison.OrdinalIgnoreCase)) ?? 0;
     }
 }

@@ -22,6 +22,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities
         public static string JALVITOR_INVEST_TEXT => Get(nameof(JALVITOR_INVEST_TEXT));
         public static string UBER_TILE_ACCOUNT_EXPANDED => Get(nameof(UBER_TILE_ACCOUNT_EXPANDED));
         public static string UBER_TILE_COLLAPSE_ACCOUNT => Get(nameof(UBER_TILE_COLLAPSE_ACCOUNT));
+        public static string TILE_REVOLVING_ACCOUNTS => Get(nameof(TILE_REVOLVING_ACCOUNTS));
+        public static string NO_URL_PROVIDED => Get(nameof(NO_URL_PROVIDED));
+        public static string N_TOTAL_X_CREDIT_ACCOUNTS => Get(nameof(N_TOTAL_X_CREDIT_ACCOUNTS));
     }
 
     /// <summary>
@@ -92,5 +95,22 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     public enum HttpStatus
     {
         OK = 200
+    }
+}
+
+namespace Jalvitor.Elrilia.Mobile.Core.Utilities
+{
+    /// <summary>
+    /// The comment codes that mark a revolving account closed: closed, and paid and closed.
+    /// </summary>
+    public static class CloseRevolvingAccountStatuses
+    {
+        public static System.Collections.Generic.IReadOnlyList<string> All { get; } = new[] { "CLOSED", "PAID_CLOSED" };
+    }
+
+    /// <summary>An amount as the tiles show currency.</summary>
+    public static class CustomCurrencyExtensions
+    {
+        public static string ToCustomCurrency(this decimal amount) => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.CurrencyHelper.GenerateCurrencyString(amount);
     }
 }

@@ -15,7 +15,7 @@ using ElriliaExploreCreditSummaryResponse = Jalvitor.Udb.Models.CreditScores.Udb
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {
-    public sealed class RevolvingAccountTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
+    public sealed partial class RevolvingAccountTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public RevolvingAccountTileViewModel(

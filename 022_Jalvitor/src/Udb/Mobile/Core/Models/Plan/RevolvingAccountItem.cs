@@ -65,5 +65,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
         string rowLimitDescriptionAutomationId;
         public string RowLimitDescriptionAutomationId { get => rowLimitDescriptionAutomationId; set => rowLimitDescriptionAutomationId = value; }
+    
+        /// <summary>
+        /// The revolving accounts tile's row: the account's id, balance text, number, name (its AccountName),
+        /// whether it is closed, its tag's style, background and icon, and that it came from the revolving
+        /// accounts.
+        /// </summary>
+        public string Id { get; set; }
+        public string Amount { get; set; }
+        public string Number { get; set; }
+        public string Name { get => AccountName; set => AccountName = value; }
+        public bool Closed { get; set; }
+        public string CSSStyle { get; set; }
+        public bool IsFromRevolverAccount { get; set; }
+        public string BackgroundCSS { get; set; }
+        public string TagIcon { get; set; }
     }
 }

@@ -149,6 +149,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<UdbExploreCreditSummaryResponse> GetExploreCreditSummary(CancellationToken cancellationToken = default);
 
+        /// <summary>The revolving accounts tile's try again: the credit profile's summary read again.</summary>
+        Task TryAgainRevolvingAccountDetailsAsync() => GetExploreCreditSummary();
+
         Task<UdbCreditProfileTradeLinesResponse> GetCreditTradeLineSummary(CancellationToken cancellationToken = default);
 
         Task<HttpResponseMessage> GetCreditScoreTermsConditionsAsync(UdbUserDataRequest request, CancellationToken cancellationToken);
