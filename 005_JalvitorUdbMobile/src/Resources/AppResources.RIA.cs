@@ -13,5 +13,14 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal const string Invest_PeopleTab_PrimaryBeneficiaries = nameof(Invest_PeopleTab_PrimaryBeneficiaries);
         internal const string Invest_PeopleTab_ContingentBeneficiaries = nameof(Invest_PeopleTab_ContingentBeneficiaries);
         internal const string RIA_Account = nameof(RIA_Account);
+        internal const string BankWire_AccountNumberFormat = nameof(BankWire_AccountNumberFormat);
+        internal const string Invest_PeopleTab_RIAAuthorizations_RIAFirm = nameof(Invest_PeopleTab_RIAAuthorizations_RIAFirm);
+        internal const string Invest_PeopleTab_RIAAuthorizations_Key1 = nameof(Invest_PeopleTab_RIAAuthorizations_Key1);
+        internal const string Invest_PeopleTab_RIAAuthorizations_Key2 = nameof(Invest_PeopleTab_RIAAuthorizations_Key2);
+        internal const string Invest_PeopleTab_RIAAuthorizations_Yes = nameof(Invest_PeopleTab_RIAAuthorizations_Yes);
+        internal const string Invest_PeopleTab_RIAAuthorizations_No = nameof(Invest_PeopleTab_RIAAuthorizations_No);
+        internal const string Invest_PeopleTab_RIAAuthorizations_AdvisorDistribution_Authorized = nameof(Invest_PeopleTab_RIAAuthorizations_AdvisorDistribution_Authorized);
+        internal const string Invest_PeopleTab_RIAAuthorizations_AdvisorDistribution_ThirdPartyCheck = nameof(Invest_PeopleTab_RIAAuthorizations_AdvisorDistribution_ThirdPartyCheck);
+        internal const string Invest_PeopleTab_RIAAuthorizations_AdvisorDistribution_MailToACollateralAssignee = nameof(Invest_PeopleTab_RIAAuthorizations_AdvisorDistribution_MailToACollateralAssignee);
     }
 }

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Models.IXDEZO;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 {

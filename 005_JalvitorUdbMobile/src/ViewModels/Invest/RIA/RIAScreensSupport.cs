@@ -37,6 +37,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
         public const string PeopleInterestedIcon = "people_interested_icon.png";
     }
 
+    /// <summary>The RIA screens' checks of what their query handed them.</summary>
+    public static class Validations
+    {
+        public static bool IsNotNull(object value) => Utilities.Extensions.ObjectExtensions.IsNotNull(value);
+    }
+
     /// <summary>The font sizes a screen's body text is given, by their size.</summary>
     public enum FontSizeDefaultValues
     {

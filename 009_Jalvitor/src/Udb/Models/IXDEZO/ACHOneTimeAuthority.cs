@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 	/// <summary>
 	/// DateAdded is non-nullable, so a record without a date holds DateTime.MinValue.
 	/// </summary>
-	public sealed class ACHOneTimeAuthority {
+	public sealed partial class ACHOneTimeAuthority {
 		public string BankAccountNumber {
 			get;
 			set;

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 	/// Groups one account's authorizations. Either collection may be null as well as empty, so
 	/// callers should check both.
 	/// </summary>
-	public sealed class AccountAuthorizations {
+	public sealed partial class AccountAuthorizations {
 		public AdvisorContributionAuthority AdvisorContributionAuthority {
 			get;
 			set;

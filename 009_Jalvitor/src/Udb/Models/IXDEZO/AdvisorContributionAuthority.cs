@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
     /// <summary>
     /// The two ACH fields are strings rather than flags, while OneTimeACH is a nullable bool.
     /// </summary>
-    public sealed class AdvisorContributionAuthority
+    public sealed partial class AdvisorContributionAuthority
     {
         public string EstablishRecurringACH { get; set; }
 

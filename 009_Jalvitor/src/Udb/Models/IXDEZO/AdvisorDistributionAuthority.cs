@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
     /// String ACH fields sit beside nullable bool flags. Null on a flag means not supplied, not
     /// false.
     /// </summary>
-    public sealed class AdvisorDistributionAuthority
+    public sealed partial class AdvisorDistributionAuthority
     {
         public string EstablishRecurringACH { get; set; }
 

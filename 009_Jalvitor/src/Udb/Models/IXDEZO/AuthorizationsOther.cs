@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
     /// <summary>
     /// Each flag is nullable, so there are three states: true, false, and not supplied.
     /// </summary>
-    public sealed class AuthorizationsOther
+    public sealed partial class AuthorizationsOther
     {
         public System.Nullable<bool> TaxLien { get; set; }
 

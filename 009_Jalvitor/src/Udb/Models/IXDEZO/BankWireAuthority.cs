@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
     /// <summary>
     /// Routing and account numbers are strings, so leading zeros survive.
     /// </summary>
-    public sealed class BankWireAuthority
+    public sealed partial class BankWireAuthority
     {
         public string BankAccountNumber { get; set; }
 

@@ -13,5 +13,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         /// <summary>Loads a screen its query fills: its commands.</summary>
         protected void Load() => InitializeCommands();
+
+        /// <summary>
+        /// The status bar's text made white over a screen's dark header, kept as the app's resource
+        /// StatusBarTextColor (the stand-in host shows no status bar).
+        /// </summary>
+        protected void UpdateToWhiteStatusBarTextColor()
+        {
+            if (Xamarin.Forms.Application.Current != null)
+                Xamarin.Forms.Application.Current.Resources["StatusBarTextColor"] = Xamarin.Forms.Color.White;
+        }
     }
 }

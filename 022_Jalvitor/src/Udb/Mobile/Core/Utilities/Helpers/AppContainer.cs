@@ -67,6 +67,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IHoldingServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.IModelAndHoldingsServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.PeopleTabViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.RIAAuthorizationsViewModel>();
             RegisterSingleton<IPeopleServiceApiHandler, Api.RIA.PeopleServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IContactInfoApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactInfoApiHandler>();
             RegisterSingleton<ILocalStorageManager, LocalStorageManager>();
