@@ -269,6 +269,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             if (additionalData != null && additionalData.TryGetValue(Jalvitor.Udb.Mobile.Core.Constants.AppConstants.ActionButtonClickedEventHandler, out var handler) && handler is Func<Task> run)
                 await run();
         }
+
+        /// <summary>
+        /// A failure a screen caught: shown, else (passive) only recorded.
+        /// </summary>
+        Task HandleError(Exception exception, bool isPassive)
+        {
+            if (isPassive)
+            {
+                HandleError(exception, (string)null, true);
+                return Task.CompletedTask;
+            }
+            return HandleError(exception);
+        }
     }
 }
 
