@@ -1,7 +1,12 @@
 // Stands in for the bank's back end: the enrollment's identity users (EnrollUserService, 014):
 // api/identity/users/{token} (POST) creates the online-banking user of the enrollment token;
 // and the managed portfolio's goals (EnrollManagedPortfolioService, 014): api/managedportfolio/investmentgoals/{applicationId}
-// answers the goals question's options from the seed.
+// answers the goals question's options from the seed; the trading financial information (EnrollTradingSecuritiesService,
+// EnrollTradingService, 014): api/trading/catalog/financial-information answers the choices of the seed's profile list
+// of that name, api/application/{id}/trading/financial-information gives (GET) and keeps (POST) an application's;
+// an applicant's person (EnrollApplicationService: api/Application/{id}/applicants/{applicantId}/about, PUT) and
+// affiliations (EnrollTradingService: .../trading/affiliations, POST) are kept, and the application's applicants
+// listed (EnrollApplicantService: api/applicant/{id}).
 using System;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Microsoft.AspNetCore.Builder;
@@ -14,6 +19,84 @@ namespace UdbBackend
     {
         public static void Map(WebApplication app, BackendState state)
         {
+            Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson applicant(Guid applicationId, Guid applicantId)
+            {
+                if (!state.EnrollmentApplicants.TryGetValue(applicantId, out var person))
+                    state.EnrollmentApplicants[applicantId] = person = new Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson { ApplicantId = applicantId, ApplicationId = applicationId };
+                return person;
+            }
+
+            app.MapPut("/api/Application/{applicationId:guid}/applicants/{applicantId:guid}/about", async (HttpContext context, Guid applicationId, Guid applicantId) =>
+            {
+                var person = await Body<Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation>(context.Request);
+                lock (state.Sync)
+                    applicant(applicationId, applicantId).Person = person;
+                return Json(new Jalvitor.Udb.Models.Enrollment.Application.ApplicationSaveAboutResponse { isSuccessStatus = person != null });
+            });
+
+            app.MapPost("/api/application/{applicationId:guid}/applicants/{applicantId:guid}/trading/affiliations", async (HttpContext context, Guid applicationId, Guid applicantId) =>
+            {
+                var body = await Body<Newtonsoft.Json.Linq.JObject>(context.Request);
+                var saves = body?["Affiliations"]?.ToObject<System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Trading.TradingAffiliationSave>>() ?? new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Trading.TradingAffiliationSave>();
+                lock (state.Sync)
+                {
+                    var person = applicant(applicationId, applicantId);
+                    person.Person = body?["Person"]?.ToObject<Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation>() ?? person.Person;
+                    person.Affiliations = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.SelectMany(saves,
+                        s => new[] { s.affiliationEmployment, s.affiliationDirector, s.affiliationPolitical }), a => a != null));
+                }
+                return Json(new Jalvitor.Udb.Models.Enrollment.Application.ApplicationSaveAboutResponse { isSuccessStatus = true });
+            });
+
+            app.MapGet("/api/applicant/{applicationId:guid}", (Guid applicationId) =>
+            {
+                lock (state.Sync)
+                    return Json(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(state.EnrollmentApplicants.Values, a => a.ApplicationId == applicationId)));
+            });
+
+            app.MapGet("/api/trading/catalog/financial-information", () =>
+                Results.Content(state.ProfileLists["financialInformation"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
+
+            app.MapGet("/api/application/{applicationId:guid}/trading/financial-information", (Guid applicationId) =>
+            {
+                var catalog = state.ProfileLists["financialInformation"].ToObject<Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities.FinancialInformationCatalog>();
+                Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog entry(System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> list, string value)
+                    => System.Linq.Enumerable.FirstOrDefault(list, c => value != null && (c.Id == value || c.description == value));
+                lock (state.Sync)
+                {
+                    state.SavedFinancialInformation.TryGetValue(applicationId, out var saved);
+                    return Json(new Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformation
+                    {
+                        AnnualIncome = entry(catalog.AnnualIncomes, saved?.AnnualIncome),
+                        TotalNetWorth = entry(catalog.TotalNetWorths, saved?.TotalNetWorth),
+                        LiquidNetWorth = entry(catalog.LiquidNetWorths, saved?.LiquidNetWorth),
+                        SourceOfFunds = entry(catalog.SourcesOfFunds, saved?.SourceOfFunds),
+                        TaxBrackets = entry(catalog.TaxBrackets, saved?.TaxBrackets),
+                        FieldEdited = saved?.FieldEdited,
+                        DescriptionFieldEdited = saved?.DescriptionFieldEdited
+                    });
+                }
+            });
+
+            app.MapPost("/api/application/{applicationId:guid}/trading/financial-information", async (HttpContext context, Guid applicationId) =>
+            {
+                var save = await Body<Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave>(context.Request);
+                lock (state.Sync)
+                {
+                    state.SavedFinancialInformation.TryGetValue(applicationId, out var saved);
+                    saved ??= new Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave();
+                    saved.AnnualIncome = save.AnnualIncome ?? saved.AnnualIncome;
+                    saved.TotalNetWorth = save.TotalNetWorth ?? saved.TotalNetWorth;
+                    saved.LiquidNetWorth = save.LiquidNetWorth ?? saved.LiquidNetWorth;
+                    saved.SourceOfFunds = save.SourceOfFunds ?? saved.SourceOfFunds;
+                    saved.TaxBrackets = save.TaxBrackets ?? saved.TaxBrackets;
+                    saved.FieldEdited = save.FieldEdited;
+                    saved.DescriptionFieldEdited = save.DescriptionFieldEdited;
+                    state.SavedFinancialInformation[applicationId] = saved;
+                    return Json(new Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSaveResponse { Success = true, Data = saved });
+                }
+            });
+
             app.MapPost("/api/identity/users/{token:guid}", (Guid token) =>
             {
                 bool created;

@@ -218,6 +218,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>The app's loading with its text (the loading shows no text), and its end.</summary>
 		void ShowLoading(string text) => _ = Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading(text);
 		void HideLoading() => _ = HideProgressWithTimerSupport();
+		/// <summary>An alert of the message; the action runs once it is closed.</summary>
+		async void Alert(string message, System.Action onOkayed)
+		{
+			await ShowAlertAsync(message);
+			onOkayed?.Invoke();
+		}
 		/// <summary>
 		/// The action-sheet call form of ShowDialogAsync: the same dialog with up to three actions.
 		/// </summary>
@@ -305,6 +311,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Tells the user: an alert of the title and the message (or the error's message).</summary>
         Task Notify(string title, string message) => ShowAlert(title, message);
         Task Notify(string title, System.Exception exception) => ShowAlert(title, exception?.Message);
+
+        /// <summary>The loading indicator with its text, and its close.</summary>
+        void ShowLoadingDialog(string loadingText = null) => ShowLoading(loadingText);
+        void CloseLoadingDialog() => HideLoading();
     }
 
     /// <summary>The button chosen in a multi-button decision.</summary>
