@@ -282,6 +282,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             }
             return HandleError(exception);
         }
+
+        /// <summary>Clears the error a screen shows.</summary>
+        void ResetErrorState() => ClearError();
     }
 }
 

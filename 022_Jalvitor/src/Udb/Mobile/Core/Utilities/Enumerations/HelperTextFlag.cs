@@ -22,6 +22,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         // a password's rules (eight characters and more).
         ShowOnHasError,
         ShowOnHasErrorAndFocused,
-        Meet8Char
+        Meet8Char,
+        // A password the rules refuse: the sign-up's submit stays off.
+        PasswordBlockError
     }
 }
