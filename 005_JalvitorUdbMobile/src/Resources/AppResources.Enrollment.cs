@@ -35,5 +35,8 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string PleaseSelectATotalNetWorthAmount => ResourceManager.GetString(nameof(PleaseSelectATotalNetWorthAmount), Culture);
         internal static string PleaseSelectALiquidNetWorthAmount => ResourceManager.GetString(nameof(PleaseSelectALiquidNetWorthAmount), Culture);
         internal static string PleaseSelectATaxBracket => ResourceManager.GetString(nameof(PleaseSelectATaxBracket), Culture);
+        internal static string BiometricSettingsTitle => ResourceManager.GetString(nameof(BiometricSettingsTitle), Culture);
+        internal static string CreateUserIDPendoPage => ResourceManager.GetString(nameof(CreateUserIDPendoPage), Culture);
+        internal static string Loading_Authenticating => ResourceManager.GetString(nameof(Loading_Authenticating), Culture);
     }
 }
