@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
     /// Display data for one goal row in the portfolio overview. It stores the milestone with text
     /// that has already been formatted.
     /// </summary>
-    public sealed class MPAccountOverviewModel
+    public sealed partial class MPAccountOverviewModel
     {
         #region Private Vars
         private Milestone milestone;

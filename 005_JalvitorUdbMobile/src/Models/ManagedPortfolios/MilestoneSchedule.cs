@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
     /// <summary>
     /// The schedule response: the client's totals plus each milestone account.
     /// </summary>
-    public sealed class MilestoneSchedule
+    public sealed partial class MilestoneSchedule
     {
         List<MilestoneAccount> _milestoneAccounts;
         MilestoneScheduleClient _client;

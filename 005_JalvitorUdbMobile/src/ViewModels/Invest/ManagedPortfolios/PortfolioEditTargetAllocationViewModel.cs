@@ -19,6 +19,7 @@ using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
 using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.DependencyInjection;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

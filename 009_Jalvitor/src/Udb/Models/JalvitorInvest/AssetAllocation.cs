@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Jalvitor.Udb.Models.JalvitorInvest
 {
-    public sealed class AssetAllocation
+    public sealed partial class AssetAllocation
     {
         /// <summary>
         /// Score and target rates are kept as received; null rates mean no target was given.

@@ -1,6 +1,6 @@
 namespace Jalvitor.Udb.Models.JalvitorInvest
 {
-    public sealed class GlidePathAllocation
+    public sealed partial class GlidePathAllocation
     {
         /// <summary>
         /// Start and end of the glide path allocation; cash amounts may be null.

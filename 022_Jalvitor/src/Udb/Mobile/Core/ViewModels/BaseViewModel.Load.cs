@@ -25,3 +25,33 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    public partial class BaseViewModel
+    {
+        /// <summary>A screen made with its dialog and loading services and the nightly maintenance service.</summary>
+        public BaseViewModel(Interfaces.General.IDialogService dialogService, Interfaces.General.ILoadingService loadingService, Interfaces.Helpers.INightlyMaintenanceService fakeTimeoutService)
+            : this(fakeTimeoutService)
+        {
+        }
+
+        /// <summary>Marks the screen busy while it loads.</summary>
+        protected void SetIsBusy(bool isBusy) => IsBusy = isBusy;
+
+        public static partial class Constants
+        {
+            /// <summary>
+            /// The target allocation screens' values: the error's automation id and text (from the
+            /// app's text store), a zero share and the percent sign.
+            /// </summary>
+            public static class Invest
+            {
+                public const string TargetAllocationExistError = nameof(TargetAllocationExistError);
+                public static string TargetAllocationExistErrorMessage => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(TargetAllocationExistErrorMessage));
+                public const string ZeroPercentageConstant = "0";
+                public const string PercentageText = "%";
+            }
+        }
+    }
+}

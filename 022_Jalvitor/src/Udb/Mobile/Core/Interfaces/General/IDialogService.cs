@@ -162,6 +162,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> DisplayAlert(data.Title, data.Description, data.Button1, data.DialogModalCTACount == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DialogModalCTACount.Two ? data.Button2 : null);
 		/// <summary>Asks the question: true when the yes button is tapped.</summary>
 		async Task<bool> ShowAlertAsync(string question, string yes, string no) => await DisplayAlert(null, question, yes, no) == yes;
+		/// <summary>A question with its cancel and accept buttons: the work runs when it is accepted.</summary>
+		async Task ShowAlertAsync(string question, string cancel, string accept, System.Func<Task> onAccept)
+		{
+			if (await DisplayAlert(null, question, accept, cancel) == accept)
+				await onAccept();
+		}
 		Task<bool> Confirmation(string question, string yes, string no) => ShowAlertAsync(question, yes, no);
 		/// <summary>A message with its OK button; the action runs once it is closed.</summary>
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);

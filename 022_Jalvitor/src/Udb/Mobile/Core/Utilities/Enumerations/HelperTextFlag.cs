@@ -22,6 +22,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         // a password's rules (eight characters and more).
         ShowOnHasError,
         ShowOnHasErrorAndFocused,
-        Meet8Char
+        Meet8Char,
+        // The target allocation's cash helper text: cleared, or shown as an error.
+        Clean,
+        Error
     }
 }

@@ -113,6 +113,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// service member or route takes them.
         /// </summary>
         Task<Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel> UpdateInvestmentGoalDetail(Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel goal) => throw new NotSupportedException();
+        /// <summary>A milestone's target (its glide path and risk): no service member or route gives it.</summary>
+        Task<Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MilestoneSchedule> GetMilestoneTargetAsync(string managedPortfolioId, string goalId, long milestoneId, CancellationToken cancellationToken) => throw new NotSupportedException();
         Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation> UpdatePortfolioAndStrategy(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation assetAllocation) => throw new NotSupportedException();
     }
 }

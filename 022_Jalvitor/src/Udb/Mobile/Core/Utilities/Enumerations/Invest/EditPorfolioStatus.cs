@@ -49,6 +49,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
         /// <summary>
         /// Marks editing of the glide path as a whole.
         /// </summary>
-        editPortfolioGlidepath
+        editPortfolioGlidepath,
+
+        /// <summary>
+        /// The edit screen was opened by the set-up end target button.
+        /// </summary>
+        FromSetUpEndTargetButton
     }
 }
