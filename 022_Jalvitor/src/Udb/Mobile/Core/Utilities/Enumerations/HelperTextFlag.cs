@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         ShowOnHasError,
         ShowOnHasErrorAndFocused,
         Meet8Char,
+        // A password the rules refuse: the sign-up's submit stays off.
+        PasswordBlockError,
         // The target allocation's cash helper text: cleared, or shown as an error.
         Clean,
         Error
