@@ -16,5 +16,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         /// not cast to T.
         /// </summary>
         public AsyncCommand(Func<object, Task> execute) : base(execute) { }
+
+        /// <summary>A command over the item it is handed, as its type.</summary>
+        public AsyncCommand(Func<T, Task> execute, bool allowsMultipleExecutions = true) : base(execute, allowsMultipleExecutions: allowsMultipleExecutions) { }
     }
 }

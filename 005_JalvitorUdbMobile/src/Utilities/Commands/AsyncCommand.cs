@@ -24,6 +24,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         /// </summary>
         public AsyncCommand(Action<object> execute) : base(() => { execute(null); return Task.CompletedTask; }) { }
 
+        public AsyncCommand(Func<object, Task> execute, bool allowsMultipleExecutions) : base(() => execute(null), allowsMultipleExecutions: allowsMultipleExecutions) { }
+
         /// <summary>
         /// A second execution that starts within the interval of the last one is ignored.
         /// </summary>

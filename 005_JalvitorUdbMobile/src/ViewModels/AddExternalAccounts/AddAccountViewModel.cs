@@ -405,8 +405,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts
             Device.BeginInvokeOnMainThread(async () =>
             {
                 if (e.IsShowing)
-                    await _navigationService.ScrollToAndFocus(pageName: "AddAccountPage",
-                        strLayoutName: "FinancialInstitutionFormField", yPadding: 70);
+                    await _navigationService.ScrollToAndFocus(scrollViewName: "AddAccountPage",
+                        elementName: "FinancialInstitutionFormField", offset: 70);
             });
         }
 

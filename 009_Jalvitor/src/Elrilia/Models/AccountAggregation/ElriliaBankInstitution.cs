@@ -16,6 +16,10 @@ namespace Jalvitor.Elrilia.Models.AccountAggregation
         public string Name { set; get; }
         /// <summary>The institution's name as the screens show it.</summary>
         [Newtonsoft.Json.JsonIgnore] public string DisplayName => Name;
+        /// <summary>The institution's id and name under the names the bank search reads, and whether it is under maintenance.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string InstitutionId => BankId;
+        [Newtonsoft.Json.JsonIgnore] public string InstitutionName => Name;
+        public bool IsUnderMaintenance { get; set; }
         public IEnumerable<ElriliaBankForm> Forms { set; private get; }
         public string Url { set; private get; }
         public string Logo { set; private get; }

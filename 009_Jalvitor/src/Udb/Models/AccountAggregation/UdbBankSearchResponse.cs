@@ -5,5 +5,6 @@ namespace Jalvitor.Udb.Models.AccountAggregation
     /// </summary>
     public sealed class UdbBankSearchResponse
     {
+        public System.Collections.Generic.List<Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution> UdbBankInstitution { get; set; } = new System.Collections.Generic.List<Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution>();
     }
 }

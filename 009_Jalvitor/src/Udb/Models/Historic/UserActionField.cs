@@ -63,5 +63,22 @@ namespace Jalvitor.Udb.Models.Historic
         /// </summary>
         public string Label { get; set; }
         public string ActionType { get; set; }
+
+        /// <summary>An audited action's stamp: when, who (the user's id, name and session), on which
+        /// page and device, what (its name and kind), with or without MFA, and its location number.</summary>
+        public DateTime ActivityStamp { get; set; }
+        public object UserId { get; set; }
+        public string UserName { get; set; }
+        public string SenseId { get; set; }
+        public int PageId { get; set; }
+        public string MachineName { get; set; }
+        public string OS { get; set; }
+        public string AppVersion { get; set; }
+        public double? Longitude { get; set; }
+        public double? Latitude { get; set; }
+        public string EventName { get; set; }
+        public int EventType { get; set; }
+        public bool MFA { get; set; }
+        public string LS { get; set; }
     }
 }

@@ -9,19 +9,14 @@ using UserSubType = Jalvitor.Financial.Portal.Api.Core.Domain.UserSubType;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
 {
-    public sealed class UdbUser
+    public sealed partial class UdbUser
     {
         /// <summary>
         /// Assigned by the database on insert; this is the key, separate from UserId below.
         /// </summary>
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int Id
-        {
-            set
-            {
-            }
-        }
+        public int Id { get; set; }
 
         public AuthenticationStatus AuthStatus
         {

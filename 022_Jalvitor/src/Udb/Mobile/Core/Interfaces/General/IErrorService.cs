@@ -39,6 +39,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         }
 
         void ShowToast(string message) => Utilities.Helpers.AppContainer.Instance.Resolve<IToastService>().ShowToast(message);
+        void ShowToastMessage(string message) => ShowToast(message);
         /// <summary>The failure shown (and recorded).</summary>
         Task ShowErrorAsync(Exception exception) => ShowAsync(exception, exception?.Message, true);
         /// <summary>Shows the error (a load that failed in the background).</summary>

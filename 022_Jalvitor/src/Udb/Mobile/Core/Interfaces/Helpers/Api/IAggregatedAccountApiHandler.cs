@@ -16,6 +16,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         public Task<UdbBankSearchResponse> SearchBankAsync(string keyword, CancellationToken cancellationToken = default(CancellationToken));
 
+        /// <summary>The institutions found for a bank's name (the page of results asked for is the search's one).</summary>
+        public Task<UdbBankSearchResponse> GetDFIBanks(string bankName, string page) => SearchBankAsync(bankName);
+
+        /// <summary>The banks the search offers before any text: no service or route of the tree lists them.</summary>
+        public Task<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Mobile.Models.AddExternalAccounts.BankData>> GetDefaultBanks() => throw new System.NotSupportedException(nameof(GetDefaultBanks));
+
         public Task<FastLinkConnectionInfo> GetFastLinkConnectionInfoAsync(FastlinkFlow flow, CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>

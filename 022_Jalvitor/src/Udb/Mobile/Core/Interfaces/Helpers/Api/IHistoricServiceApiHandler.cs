@@ -34,6 +34,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Records the user's action (its fields: each label and value) in the member's history.
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> LogUserActionAsync(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Historic.UserActionField> fields);
+
+        /// <summary>Records one audited action (the bank search's choice) as the user's action.</summary>
+        System.Threading.Tasks.Task AuditUserAction(Jalvitor.Udb.Models.Historic.UserActionField field) => LogUserActionAsync(new[] { field });
         /// <summary>
         /// Records the last accounts a remote deposit used (the deposit's account and the account it funded) as a step of
         /// the deposit's terms screen.
