@@ -1,3 +1,4 @@
+using System;
 using Jalvitor.Elrilia.Mobile.UIControls.Controls;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Xamarin.Forms;
@@ -7,7 +8,8 @@ namespace Jalvitor.Tests.UIControls
 {
     /// <summary>
     /// The validatable input checks a password against its rules as it is typed, and its field
-    /// keeps to the characters its type allows; the large input's field keeps to its length.
+    /// keeps to the characters its type allows; the large input's field keeps to its length; the
+    /// date picker shows its date in its format.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class ValidatableInputTests : HeadlessDeviceTests
@@ -56,6 +58,19 @@ namespace Jalvitor.Tests.UIControls
             field.Text = "abcdefg";
 
             Assert.Equal("abcde", field.Text);
+        }
+
+        [Fact]
+        public void DatePicker_ShowsItsDateInItsFormat_AndHandsItToItsCommand()
+        {
+            DateTime? changed = null;
+            var picker = new JalvitorDatePicker { Format = "MM/dd/yyyy" };
+            picker.DateChangedCommand = new Command(() => changed = picker.Date);
+
+            picker.Date = new DateTime(2020, 1, 2);
+
+            Assert.Equal("01/02/2020", picker.FindByName<Label>("PickerLabel").Text);
+            Assert.Equal(new DateTime(2020, 1, 2), changed);
         }
     }
 }
