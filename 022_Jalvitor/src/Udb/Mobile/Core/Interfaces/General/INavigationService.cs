@@ -1116,10 +1116,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// at its address), opened as the browser opens it.
         /// </summary>
         Task Go(string route) => GoToAsync(route);
-        /// <summary>A page by its route, under the name the wire amount screen calls.</summary>
-        Task NavigateTo(string route) => GoToAsync(route);
-        /// <summary>A route opened with the values handed on.</summary>
-        Task NavigateTo(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, (object)parameters);
         /// <summary>A screen handed its data (the wire amount screen's sheet and review); no screen hands
         /// an answer back to the callback.</summary>
         Task NavigateTo<TViewModel, TData>(System.Action<TData> callback, TData data) => NavigateToAsync<TViewModel>(data);
