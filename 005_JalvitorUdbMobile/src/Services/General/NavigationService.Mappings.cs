@@ -23,6 +23,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.ReviewAndSubmitBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferReviewAndSubmitPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.TermsBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferTermsPage));
+            Routing.RegisterRoute(nameof(Pages.ProductAndServices.ProductsServicesDetailsContainerPage), typeof(Pages.ProductAndServices.ProductsServicesDetailsContainerPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.TermsConfirmationViewBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferConfirmationPage));
             RegisterRouteConstants();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
@@ -361,6 +362,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BankServicesViewModel, Pages.ProductAndServices.BankServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.InvestServicesViewModel, Pages.ProductAndServices.InvestServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BorrowServicesViewModel, Pages.ProductAndServices.BorrowServicesPage>();
+            RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsServicesDetailsContainerViewModel, Pages.ProductAndServices.ProductsServicesDetailsContainerPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();

@@ -59,7 +59,7 @@ namespace Jalvitor.Udb.Mobile
     /// </summary>
     public sealed class ProductNavigationHelper
     {
-        public const string ProductDetailsRoute = "ProductsServicesDetailsContainerPage";
+        public const string ProductDetailsRoute = nameof(Pages.ProductAndServices.ProductsServicesDetailsContainerPage);
 
         public Task NavigateToProductAndServiceByNameAsync(string productName)
             => AppContainer.Instance.Resolve<INavigationService>().NavigateToAsync(ProductDetailsRoute, new Dictionary<string, string> { ["ProductName"] = productName });

@@ -24,6 +24,7 @@ using Jalvitor.Udb.Models.Enrollment.Bundling;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Jalvitor.Udb.Models.Product;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
+using CommandManager = Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager;
 using BaseComponentOutput = Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers;
 
@@ -554,7 +555,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
             if ((_cacheService.GetDataFromCacheBasedOnKey(CacheConstants.FeatureFlag_UH_OnlineEnrollment) is bool isEnrollmentOn && isEnrollmentOn)
                 && (_cacheService.GetDataFromCacheBasedOnKey(CacheConstants.FeatureFlag_UH_Checkout) is bool isCheckoutOn && isCheckoutOn))
             {
-                Core.Models.AppCenter.DTOs.JalvitorResult appCenterResult =
+                Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult appCenterResult =
                     await GetActiveApplicationWithMultipleProducts(ProductCode);
 
                 // ContentResult is cast to bool only on success. On failure the flag keeps the
@@ -652,7 +653,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                         if ((_cacheService.GetDataFromCacheBasedOnKey(CacheConstants.FeatureFlag_UH_OnlineEnrollment) is bool isEnrollmentOn && isEnrollmentOn)
                             && (_cacheService.GetDataFromCacheBasedOnKey(CacheConstants.FeatureFlag_UH_Checkout) is bool isCheckoutOn && isCheckoutOn))
                         {
-                            Core.Models.AppCenter.DTOs.JalvitorResult appCenterResult =
+                            Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult appCenterResult =
                                 await GetActiveApplicationWithMultipleProducts(ProductCode);
 
                             if (appCenterResult.Success)

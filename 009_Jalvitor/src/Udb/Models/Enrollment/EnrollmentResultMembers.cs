@@ -12,6 +12,9 @@ namespace Jalvitor.Udb.Models.Enrollment.JalvitorResult
         public string RequestId { get; set; }
 
         public JalvitorMessage JalvitorStatus { get; set; } = new JalvitorMessage();
+
+        /// <summary>What the call answered (a flag, a list, ...).</summary>
+        public object ContentResult { get; set; }
     }
 
     public sealed partial class JalvitorResult<T>

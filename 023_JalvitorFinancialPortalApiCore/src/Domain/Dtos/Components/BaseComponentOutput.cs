@@ -8,6 +8,15 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
     public partial class BaseComponentOutput
     {
         /// <summary>
+        /// The value of the component's field of that name (false, and null, when its fields hold none).
+        /// </summary>
+        public bool TryGetFieldValue(string fieldName, out object value)
+        {
+            value = Fields?.GetType().GetProperty(fieldName)?.GetValue(Fields);
+            return value != null;
+        }
+
+        /// <summary>
         /// Parameterless constructor for serializers and object initialisers; origin and type stay
         /// at their enum defaults.
         /// </summary>

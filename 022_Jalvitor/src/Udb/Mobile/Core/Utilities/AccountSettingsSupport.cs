@@ -65,6 +65,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public const string Userid = nameof(Userid);
         public const string Username = nameof(Username);
         public const string Token = nameof(Token);
+        /// <summary>The online enrollment's and checkout's feature flags (true when on).</summary>
+        public const string FeatureFlag_UH_OnlineEnrollment = nameof(FeatureFlag_UH_OnlineEnrollment);
+        public const string FeatureFlag_UH_Checkout = nameof(FeatureFlag_UH_Checkout);
     }
 
     public static class AccountProperties

@@ -7,6 +7,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.Sitecore
     /// </summary>
     public sealed class ProductDetailFieldsOutput : BaseFieldsOutput
     {
+        /// <summary>The product page's title (its text as the value).</summary>
+        public ClauseOutput PageTitle { get; set; }
+
         public LinkFieldsOutput CtaLink
         {
             get => ctaLink;

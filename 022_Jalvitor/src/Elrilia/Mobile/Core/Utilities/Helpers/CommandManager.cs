@@ -41,6 +41,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
         public System.Windows.Input.ICommand CreateCommand(Func<Task> execute)
             => new Xamarin.Forms.Command(async () => await execute());
 
+        /// <summary>A command running the action, or the task, on its parameter (as CreateCommand makes it).</summary>
+        public System.Windows.Input.ICommand GetCommand(Action<object> execute) => CreateCommand(execute);
+        public System.Windows.Input.ICommand GetCommand(Func<object, Task> execute) => CreateCommand<object>(execute);
+
         public System.Windows.Input.ICommand CreateCommand(Action<object> execute)
             => new Xamarin.Forms.Command(parameter => { _parameter = parameter; execute(parameter); });
 

@@ -163,5 +163,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		string UserNameError { get => GetValue<string>(nameof(UserNameError)); set => _ = SetAsync(nameof(UserNameError), value); }
 		bool EditPasswordEnrollment { get => GetValue<bool>(nameof(EditPasswordEnrollment)); set => _ = SetAsync(nameof(EditPasswordEnrollment), value); }
 		void SetValue<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
+
+		/// <summary>The value the cache holds under the key (null when none).</summary>
+		object GetDataFromCacheBasedOnKey(string key) => GetValue<object>(key);
 	}
 }

@@ -285,6 +285,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Clears the error a screen shows.</summary>
         void ResetErrorState() => ClearError();
+
+        /// <summary>
+        /// Refuses to go on without the internet (the device's connection), and a failure a
+        /// screen caught in the method named, shown as HandleError shows one.
+        /// </summary>
+        Task CheckForInternetAccessAsync(bool isSilent)
+            => Xamarin.Essentials.Connectivity.NetworkAccess == Xamarin.Essentials.NetworkAccess.Internet
+                ? Task.CompletedTask
+                : Task.FromException(new System.Net.Http.HttpRequestException(nameof(CheckForInternetAccessAsync)));
+
+        Task HandleExceptionAsync(Exception exception, string classMethodName, object userProfile, bool isApiError) => HandleError(exception);
     }
 }
 

@@ -61,5 +61,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Runs the action on the main thread (at once when called there).</summary>
         void MainThread(Action action) => SmartBeginInvokeOnMainThread(action);
+
+        /// <summary>Runs the action on the main thread.</summary>
+        System.Threading.Tasks.Task RunOnUIThreadAsync(Action action) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(action);
     }
 }

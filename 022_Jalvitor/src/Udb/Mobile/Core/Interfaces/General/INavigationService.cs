@@ -1130,5 +1130,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the address in the browser with the signed-in session (its tokens).
         /// </summary>
         Task OpenUrlWithWebAuthenticatorBrowser(string accessToken, string refreshToken, string url) => OpenUrl(url);
+
+        /// <summary>Opens the page the parameters name (its type's name as the route), as the menu does.</summary>
+        Task NavigateFromMenuAsync(object parameters) => NavigateToAsync(parameters.GetType().Name, parameters);
     }
 }

@@ -107,5 +107,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>The sub-category of a managed portfolio application that holds the large purchase's time horizon answers.</summary>
         string EnrollmentGoalLargePurchaseTimeHorizon => nameof(EnrollmentGoalLargePurchaseTimeHorizon);
+
+        /// <summary>The signed-in customer's profile: the first name the sign-in stored.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.AuthUserProfile AuthUserProfile => new Jalvitor.Udb.Mobile.Core.Models.AuthUserProfile
+        {
+            FirstName = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService>().Get("FirstName", "FIRSTNAME")
+        };
     }
 }

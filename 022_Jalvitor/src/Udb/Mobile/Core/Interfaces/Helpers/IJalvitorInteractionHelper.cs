@@ -51,5 +51,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Mobile.ProductBannerHelper BannerHelper => new Jalvitor.Udb.Mobile.ProductBannerHelper();
         Jalvitor.Udb.Mobile.ProductNavigationHelper NavigationHelper => new Jalvitor.Udb.Mobile.ProductNavigationHelper();
         Jalvitor.Udb.Mobile.AnalyticsHandlerHelper AnalyticsHandlerHelper => new Jalvitor.Udb.Mobile.AnalyticsHandlerHelper();
+
+        /// <summary>The selection sheet's click recorded in the interaction studio, with the spinner shown meanwhile.</summary>
+        async System.Threading.Tasks.Task AppendSelectionSheetClickInteractionAsync(System.Action showSpinner, System.Action hideSpinner)
+        {
+            showSpinner();
+            await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Api.IInteractionStudioApiHandler>().AddInteractionEventAsync(nameof(AppendSelectionSheetClickInteractionAsync));
+            hideSpinner();
+        }
     }
 }

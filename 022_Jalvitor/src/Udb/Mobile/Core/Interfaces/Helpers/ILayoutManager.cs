@@ -235,6 +235,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             }
             return Task.CompletedTask;
         }
+
+        /// <summary>The layout's context: the view model it lays out.</summary>
+        void SetContextForMauiLayout<TVM>(TVM vm) where TVM : ILayoutManagerSupport => Initialize(vm);
     }
 
     /// <summary>A control of the page that holds tiles (its controls), kept under its key.</summary>

@@ -264,5 +264,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             onDisclosure(Jalvitor.Udb.Mobile.Core.Constants.UnauthenticatedConstants.DisclosureAddress(disclosureType));
             return System.Threading.Tasks.Task.CompletedTask;
         }
+
+        /// <summary>The products pages' error headers and the CD title, from the text store.</summary>
+        string ConnectionInterruptedHeaderText => GetKeyValueAsString(nameof(ConnectionInterruptedHeaderText));
+        string EnrollmentErrorHeader => GetKeyValueAsString(nameof(EnrollmentErrorHeader));
+        string CDTitle => GetKeyValueAsString(nameof(CDTitle));
     }
 }

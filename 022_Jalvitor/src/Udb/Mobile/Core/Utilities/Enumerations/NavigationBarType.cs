@@ -36,6 +36,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         // A form's bar with a cancel button that closes it.
         Cancel,
         // No bar type was handed on (the security word screen's default).
-        Unkown
+        Unkown,
+        ProductsDetail,
+        ChooseProduct
     };
 }
