@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Mobile.Models
     /// notification, so only Name, IsValidShare, IsNewBenificary, the focus flags, DateOfBirth and
     /// IsEnableSaveBtn refresh bindings.
     /// </summary>
-    public sealed class BeneficiaryItem : ObservableObject
+    public sealed partial class BeneficiaryItem : ObservableObject
     {
         private int _id;
         private int _bankAccountId;

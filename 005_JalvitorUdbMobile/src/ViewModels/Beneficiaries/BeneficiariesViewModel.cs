@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
     /// View model for the beneficiary screen. It loads existing entries or starts five blank slots,
     /// checks that shares total 100, saves the entries and maps server errors back onto each entry.
     /// </summary>
-    public sealed class BeneficiariesViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class BeneficiariesViewModel : BaseViewModel, IQueryAttributable
     {
         private readonly IDialogService _dialogService;
         private readonly INavigationService _navigationService;
@@ -358,7 +358,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
                             // local storage.
                             if (errorList.Count == 0)
                             {
-                                await _navigationService.PushAsync(PageNames.AccountPage, new()
+                                await _navigationService.PushAsync(PageNames.AccountPage, new Dictionary<string, object>()
                                         {
                                             { PassableProperties.AccountIdIndex, LocalStorageService.ISelectedProduct.BankAccountId.ToString() },
                                             { PassableProperties.AccountType,LocalStorageService.ISelectedProduct.Type }

@@ -23,5 +23,23 @@ namespace Jalvitor.Udb.Models.Accounts
         public string FullName => Name;
         public string PhoneNumber { get; set; }
         public int PercentOwnership => Percent;
+
+        /// <summary>
+        /// The entry as the account's beneficiaries screen reads and saves it: its number and GUID
+        /// with the bank, the account, the person, the share in percent, the relationship chosen and
+        /// the status of its last update.
+        /// </summary>
+        public int BeneficiaryNumber { get; set; }
+        public string GuidId { get; set; }
+        public int BankAccountId { get; set; }
+        public string BeneficiaryName { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public string ChaseCustomerId { get; set; }
+        public System.DateTime? BirthDate { get; set; }
+        public string Ssn { get; set; }
+        public int BeneficiaryRatioPercent { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.ItemPicker<object>> RelationshipTypeCode { get; set; }
+        public string UpdatedStatus { get; set; }
     }
 }

@@ -11,5 +11,10 @@ namespace Jalvitor.Udb.Models.Accounts
         /// </summary>
         public bool IsNew { get; set; }
         public bool MustDelete { get; set; }
+
+        /// <summary>The entry's GUID (the answer names it back), its update status and whether the screen found it valid.</summary>
+        public string BeneficiaryGuidId { get; set; }
+        public string UpdateStatus { get; set; }
+        public bool IsValid { get; set; }
     }
 }

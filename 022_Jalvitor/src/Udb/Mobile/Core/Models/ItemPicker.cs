@@ -89,5 +89,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string ItemId { get => Id; set => Id = value; }
 
         public string ItemDescription { get => Text; set => Text = value; }
+
+        /// <summary>The entry's text and its code under the names the beneficiaries' relationship picker sets.</summary>
+        public string DisplayValue { get => Text; set => Text = value; }
+        public string BindableValue { get => Value; set => Value = value; }
     }
 }

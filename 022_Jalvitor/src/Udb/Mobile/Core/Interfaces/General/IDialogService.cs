@@ -188,6 +188,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 				? Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowErrorToast(message) : ShowToast(message);
 
 		void ShowErrorDialog(string title, string message) => _ = DisplayAlert(title, message, null);
+		/// <summary>An error alert with its title, message and the one button's text.</summary>
+		Task ShowError(string title, string message, string accept) => DisplayAlert(title, message, accept);
 		Task OpenDialog(string title, string message, string accept) => DisplayAlert(title, message, accept);
 
 		/// <summary>The actions as a sheet under the title and message; the one tapped, or null.</summary>

@@ -40,6 +40,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowToastMessage(Jalvitor.Udb.Mobile.Core.Utilities.Validations.Login.LoginErrorCodeManager.Type type, string message, object data) => ShowErrorToast(message);
         Task ShowFailed(string message) => ShowErrorToast(message);
         Task LaunchToast(string message) => ShowToast(message);
+        /// <summary>Shows the message in a toast without waiting for it.</summary>
+        void ShortAlert(string message) => _ = ShowToast(message);
 
         /// <summary>
         /// Shows the text of the key from the app's text resources.

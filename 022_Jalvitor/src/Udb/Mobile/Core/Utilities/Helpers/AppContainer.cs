@@ -200,6 +200,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentMemoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DuplicateAccountPageViewModel>();

@@ -112,6 +112,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<BankAccount> GetBalance(int accountId) => throw new System.NotSupportedException(nameof(GetBalance));
         Task UpdateLocalStoragePropertyThatWasReceivedByCurrentBalanceRequest(BankAccount account) => throw new System.NotSupportedException(nameof(UpdateLocalStoragePropertyThatWasReceivedByCurrentBalanceRequest));
         Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);
+
+        /// <summary>
+        /// An account's beneficiaries and their save: no client service holds them and no file gives
+        /// their routes.
+        /// </summary>
+        Task<System.Collections.ObjectModel.ObservableCollection<Beneficiary>> GetAccountBeneficiary(int bankAccountId) => throw new System.NotSupportedException(nameof(GetAccountBeneficiary));
+        Task<List<SaveBeneficiaryResponse>> SetAccountBeneficiaries(List<BeneficiaryRequest> beneficiaries) => throw new System.NotSupportedException(nameof(SetAccountBeneficiaries));
         /// <summary>
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.
         /// </summary>
