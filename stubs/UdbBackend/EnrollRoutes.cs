@@ -7,6 +7,8 @@
 // an applicant's person (EnrollApplicationService: api/Application/{id}/applicants/{applicantId}/about, PUT) and
 // affiliations (EnrollTradingService: .../trading/affiliations, POST) are kept, and the application's applicants
 // listed (EnrollApplicantService: api/applicant/{id}).
+// The person service's address check (PersonAPIsClient): api/person/address/check answers SUCCESS with the address
+// verified when it is already in its standard form, else with that form suggested; ERROR when a line is missing.
 using System;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Microsoft.AspNetCore.Builder;
@@ -52,6 +54,19 @@ namespace UdbBackend
             {
                 lock (state.Sync)
                     return Json(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(state.EnrollmentApplicants.Values, a => a.ApplicationId == applicationId)));
+            });
+
+            app.MapPost("/api/person/address/check", async (HttpContext context) =>
+            {
+                var body = await Body<Newtonsoft.Json.Linq.JObject>(context.Request);
+                string field(string name) => body?[name]?.ToString()?.Trim() ?? string.Empty;
+                string street = field("AddressLine1"), apartment = field("AddressLine2"), city = field("City"), stateName = field("State"), zip = field("Zip");
+                if (street.Length == 0 || city.Length == 0 || stateName.Length == 0 || !System.Text.RegularExpressions.Regex.IsMatch(zip, @"^\d{5}(-?\d{4})?$"))
+                    return Json(new { Code = "ERROR", IsAddressVerified = (bool?)false });
+                string title(string text) => System.Globalization.CultureInfo.InvariantCulture.TextInfo.ToTitleCase(System.Text.RegularExpressions.Regex.Replace(text.ToLowerInvariant(), @"\s+", " "));
+                var standard = new { Street = title(street), ApartmentOrSuite = apartment.ToUpperInvariant(), City = title(city), State = stateName, Zip5 = zip.Substring(0, 5) };
+                bool verified = standard.Street == street && standard.ApartmentOrSuite == apartment && standard.City == city && standard.Zip5 == zip;
+                return Json(new { Code = "SUCCESS", IsAddressVerified = (bool?)verified, SuggestedAddresses = verified ? null : new[] { standard } });
             });
 
             app.MapGet("/api/trading/catalog/financial-information", () =>

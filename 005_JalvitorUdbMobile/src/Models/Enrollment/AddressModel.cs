@@ -26,6 +26,8 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string City { get => _city; set => _city = value; }
         public ItemPicker<object> State { get => _stateCode; set => _stateCode = value; }
         public string ZipCode { get => _zipCode; set => _zipCode = value; }
+        /// <summary>The ZIP code under the name the identification address screen sets.</summary>
+        public string Zip { get => _zipCode; set => _zipCode = value; }
         #endregion
 
         /// <summary>

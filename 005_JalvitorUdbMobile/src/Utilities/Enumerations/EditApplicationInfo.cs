@@ -35,6 +35,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         IdentityInfo,
         IdAddressInfo,
         Edit,
-        Add
+        Add,
+        IDAddressMain,
+        IDAddressPrimaryApplicant,
+        IDAddressSecondaryApplicant,
+        IDTaxInformationMain
     }
 }

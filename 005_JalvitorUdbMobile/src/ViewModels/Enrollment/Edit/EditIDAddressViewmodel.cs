@@ -40,7 +40,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
     /// applicant during enrollment. It prefills the stored address, validates each field and runs
     /// the address check with its suggested corrections.
     /// </summary>
-    public sealed class EditIDAddressViewmodel : EnrollmentBaseViewModel,IQueryAttributable
+    public sealed partial class EditIDAddressViewmodel : EnrollmentBaseViewModel,IQueryAttributable
     {
         /// <summary>
         /// Records which step an address-check failure came from. The check paths here only ever

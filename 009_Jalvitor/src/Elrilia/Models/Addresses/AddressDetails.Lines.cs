@@ -10,5 +10,10 @@ namespace Jalvitor.Elrilia.Models.Addresses
         public string AddressLine2 => StreetAddress2 ?? ApartmentOrSuite;
         public string Zip => Zip5 ?? PostalCode;
         public string AlternateAddressLine => string.Concat(AddressLine2, City);
+
+        /// <summary>The street, ZIP and state's code under the names the address check's suggestions are read by.</summary>
+        public string StreetAddress => AddressLine1;
+        public string ZipCode => Zip;
+        public string StateCode => State ?? StateProvinceCodeUSPS;
     }
 }

@@ -17,7 +17,7 @@ namespace Jalvitor.Elrilia.Models.Addresses
         public string Zip5 { private get; set; }
         public string Zip4 { private get; set; }
         public string Street { private get; set; }
-        public string ApartmentOrSuite { private get; set; }
+        public string ApartmentOrSuite { get; set; }
         public string PostalCode { private get; set; }
     }
 }

@@ -42,5 +42,19 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         public string CityName { get { return cityValue; } set { cityValue = value; } }
         public string PostalCode { get { return zipValue; } set { zipValue = value; } }
         public StateProvince StateProvince { get; set; }
+
+        /// <summary>
+        /// The lines, ZIP and state under the names the identification address screen reads, with the
+        /// state's name.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string StreetAddress { get => Street; set => Street = value; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string ApartmentOrSuite { get => Street2; set => Street2 = value; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string ZipCode { get => Zip; set => Zip = value; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string StateCode { get => State; set => State = value; }
+        public string StateName { get; set; }
     }
 }

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
     /// </summary>
     public sealed class AddressResponse
     {
+        /// <summary>The addresses the check suggests in place of the one sent.</summary>
+        public System.Collections.Generic.IEnumerable<Jalvitor.Elrilia.Models.Addresses.AddressDetails> SuggestedAddresses { get; set; }
+
         private bool isSuccessValue;
         private string errorMessageValue;
         private int codeValue;

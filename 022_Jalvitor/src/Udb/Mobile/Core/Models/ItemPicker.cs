@@ -60,6 +60,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string DisplayItem { get => Text; set => Text = value; }
         /// <summary>The entry's text and its option under the names the financial information screen sets.</summary>
         public string DisplayName { get => Text; set => Text = value; }
+        /// <summary>The entry's code, text and choice under the names the address screens' state lists set.</summary>
+        public string HiddenValue { get => Value; set => Value = value; }
+        public string DisplayValue { get => Text; set => Text = value; }
+        public bool ItemSelected { get => IsSelected; set => IsSelected = value; }
+
+        /// <summary>A text as the entry it names (a state's name given where its entry is kept).</summary>
+        public static implicit operator ItemPicker<T>(string text) => text == null ? null : new ItemPicker<T> { Text = text };
         public T ItemObject { get => _objectRef; set => _objectRef = value; }
         /// <summary>The entry's text under the name the frequency screen's picker sets.</summary>
         public string Title { get => Text; set => Text = value; }

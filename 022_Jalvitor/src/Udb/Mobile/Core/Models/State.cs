@@ -17,6 +17,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string Value => StateNameAbbreviation;
 
+        /// <summary>The state's code, under the name the address screens read.</summary>
+        public string StateCode => StateNameAbbreviation;
+
         /// <summary>
         /// A state where an address keeps its state's code (the address change screen's pick).
         /// </summary>

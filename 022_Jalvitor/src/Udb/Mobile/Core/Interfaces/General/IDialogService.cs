@@ -218,6 +218,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>The app's loading with its text (the loading shows no text), and its end.</summary>
 		void ShowLoading(string text) => _ = Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading(text);
 		void HideLoading() => _ = HideProgressWithTimerSupport();
+		/// <summary>An alert of a title and message with one button (the app's OK by default); gives the button pressed.</summary>
+		async Task<Jalvitor.Udb.Mobile.Core.Models.DTOs.DialogModalPopupResult> AlertInfoAsync(string title, string message, string accept = null)
+		{
+			accept ??= Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK;
+			await DisplayAlert(title, message, accept);
+			return new Jalvitor.Udb.Mobile.Core.Models.DTOs.DialogModalPopupResult { Button = accept };
+		}
+		Task<Jalvitor.Udb.Mobile.Core.Models.DTOs.DialogModalPopupResult> AlertModalExtendedInfoAsync(string title, string message, string accept) => AlertInfoAsync(title, message, accept);
 		/// <summary>An alert of the message; the action runs once it is closed.</summary>
 		async void Alert(string message, System.Action onOkayed)
 		{

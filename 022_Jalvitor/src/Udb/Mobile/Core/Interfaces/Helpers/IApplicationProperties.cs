@@ -33,6 +33,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         // The values below are kept by their own names in the application's properties.
         string APIHost { get; set; }
+
+        /// <summary>The joint application's members and the primary and secondary applicants.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.ApplicationGroupData ApplicationGroupData { get; set; }
+        Jalvitor.Udb.Mobile.Core.Models.ApplicantMemberInfo PrimaryApplicantInfo { get; set; }
+        Jalvitor.Udb.Mobile.Core.Models.ApplicantMemberInfo SecondaryApplicantInfo { get; set; }
+
+        /// <summary>The membership application's look-ups (its states), over the container's enrollment services.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.MembershipApplication GetMembershipApp()
+            => new Jalvitor.Udb.Mobile.Core.Models.MembershipApplication(Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Api.IEnrollCommonApiHandler>());
         string AppCurrentWishText { get; set; }
         short ApplicantIdentificationTypeID { get; set; }
         Guid ApplicationId { get; set; }

@@ -44,6 +44,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Models.IXDEZO.IxdeZoAccount GetIxdeZoAccount(string accountNumber) => Get<Jalvitor.Udb.Models.IXDEZO.IxdeZoAccount>(nameof(Jalvitor.Udb.Models.IXDEZO.IxdeZoAccount) + accountNumber);
         /// <summary>The value kept under the key, read and written synchronously.</summary>
         T GetValue<T>(string key) => Get<T>(key);
+
+        /// <summary>The address answers a store keeps under its name (an empty entry before any).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel GetStoreData(string storeName)
+            => Get<Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel>(storeName) ?? new Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel();
         void SetValue<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
         T TryGetValue<T>(string key);
         T GetPreference<T>(string key, T defaultValue);

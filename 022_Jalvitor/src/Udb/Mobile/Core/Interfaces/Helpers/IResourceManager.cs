@@ -82,6 +82,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The text of a key (GetResource).</summary>
         string this[string key] => GetResource(key);
 
+        /// <summary>The texts by name, under the name the enrollment's address screens read them.</summary>
+        ResourceTexts Resource => Resources;
+
         /// <summary>The store's text of the key, when it holds one.</summary>
         bool TryGetLocalizedString(string key, out string value)
         {

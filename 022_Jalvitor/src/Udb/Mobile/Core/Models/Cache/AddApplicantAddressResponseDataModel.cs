@@ -24,6 +24,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// </summary>
         public AddressResponse Model { get => _model; set => _model = value; }
 
+        /// <summary>The client the person service is called through (the back end's, unless one is kept).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public System.Net.Http.HttpClient HttpClient { get => _httpClient ??= new System.Net.Http.HttpClient(); set => _httpClient = value; }
+        private System.Net.Http.HttpClient _httpClient;
+
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }
         public ModelState ModelState { get => _modelState; set => _modelState = value; }

@@ -29,6 +29,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
             set { mModel = value; }
         }
 
+        /// <summary>The states, under the name the address screens read.</summary>
+        public IEnumerable<State> States => mModel ?? System.Linq.Enumerable.Empty<State>();
+
         public DateTime LastRefreshTimeEnd
         {
             set { mLastRefreshTimeEnd = value; }

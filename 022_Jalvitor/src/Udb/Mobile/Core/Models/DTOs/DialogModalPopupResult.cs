@@ -14,6 +14,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs
     {
         [JsonProperty("button")]
         public string Button { get; set; }
+
+        /// <summary>The button pressed, under the name the address screens read (and trim) it by.</summary>
+        public string Result { get => Button; set => Button = value; }
         /// <summary>
         /// The text of the button the selector dialog was closed with.
         /// </summary>

@@ -46,6 +46,7 @@ public sealed class KeyboardEventArgs : EventArgs
     /// Whether the keyboard is shown, under the name the SSN screen reads.
     /// </summary>
     public bool IsShowing => IsVisible;
+    public bool IsKeyboardOpen => IsVisible;
 
     public KeyboardVisibility Visibility => IsVisible ? KeyboardVisibility.Shown : KeyboardVisibility.Hidden;
 
