@@ -67,6 +67,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IHoldingServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.IModelAndHoldingsServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.PeopleTabViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.RIAAuthorizationsViewModel>();
             RegisterSingleton<IPeopleServiceApiHandler, Api.RIA.PeopleServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IContactInfoApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactInfoApiHandler>();
             RegisterSingleton<ILocalStorageManager, LocalStorageManager>();
@@ -167,6 +168,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.EditFrequencyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireTransferDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.AboutWiresViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.AboutWireTransferFeeViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel>();
             // The review takes the invest transfers' request builder, which it never calls and no class implements.
@@ -549,6 +553,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CreateUserIDViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FinancialInfoAboutViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
