@@ -24,6 +24,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         ShowOnHasErrorAndFocused,
         Meet8Char,
         // A password the rules refuse: the sign-up's submit stays off.
-        PasswordBlockError
+        PasswordBlockError,
+        // The target allocation's cash helper text: cleared, or shown as an error.
+        Clean,
+        Error
     }
 }
