@@ -97,8 +97,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string ItemDescription { get => Text; set => Text = value; }
 
-        /// <summary>The entry's text and its code under the names the beneficiaries' relationship picker sets.</summary>
-        public string DisplayValue { get => Text; set => Text = value; }
+        /// <summary>The entry's code under the name the beneficiaries' relationship picker sets.</summary>
         public string BindableValue { get => Value; set => Value = value; }
     }
 }
