@@ -15,6 +15,11 @@ namespace Jalvitor.Udb.Mobile
         /// </summary>
         public int UsernameMaximumCharacters => 20;
 
+        /// <summary>
+        /// The pause a form waits after a keystroke before it checks its fields again.
+        /// </summary>
+        public Task DelayOnTextChangedEvents() => Task.Delay(500);
+
         public OverlaySettings Overlays { get; } = new OverlaySettings();
 
         /// <summary>

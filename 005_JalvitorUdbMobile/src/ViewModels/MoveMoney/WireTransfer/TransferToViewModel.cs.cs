@@ -13,6 +13,7 @@ using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Mobile.Core.Validations;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 {
@@ -187,7 +188,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Validator = Validations.NullorWhitespace()
                     .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Incoming, @"^([a-zA-Z ]+|(\s\s+)|\r|\n)+$"))
             })
-            { Label = _resourceManager.GetResource("Name"), Placeholder = _resourceManager.GetResource("EnterName") };
+            { TitleValue = _resourceManager.GetResource("Name"), PlaceholderValue = _resourceManager.GetResource("EnterName") };
             Name.PropertyChanged += OnValuesChanges;
 
             JointRecipient = new InputValidatableObservableModel<string>(new Core.Validations.ValidatableObject<string>
@@ -197,8 +198,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                     .Must(Validations.NameLengthAndSymbols(Core.Models.Enums.DLSBookBalance.Incoming))
             })
             {
-                Label = _resourceManager.GetResource("JointRecipient"),
-                Placeholder = _resourceManager.GetResource("JointRecipientPlaceholder")
+                TitleValue = _resourceManager.GetResource("JointRecipient"),
+                PlaceholderValue = _resourceManager.GetResource("JointRecipientPlaceholder")
             };
             JointRecipient.PropertyChanged += OnValuesChanges;
 
@@ -210,8 +211,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.Address))
             })
             {
-                Label = _resourceManager.GetResource("Address"),
-                Placeholder = _resourceManager.GetResource("Address")
+                TitleValue = _resourceManager.GetResource("Address"),
+                PlaceholderValue = _resourceManager.GetResource("Address")
             };
             Address.PropertyChanged += OnValuesChanges;
 
@@ -224,9 +225,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 .Must(Validations.QuickPasswordValdationCheck(Core.Models.Enums.QuickPasswordValidationLevel.UserOnlyNumbersNoSpaces))
             })
             {
-                Label = _resourceManager.GetResource("ZipCode"),
-                Placeholder = _resourceManager.GetResource("ZipCode"),
-                KeyboardType = Keyboard.Numeric
+                TitleValue = _resourceManager.GetResource("ZipCode"),
+                PlaceholderValue = _resourceManager.GetResource("ZipCode"),
+                Keyboard = Keyboard.Numeric
             };
             ZipCode.PropertyChanged += OnValuesChanges;
 
@@ -236,7 +237,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Validator = Validations.NullorWhitespace()
                 .And(Validations.MinMax(minChars: 1, maxChars: 35))
                 .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.AlphaAndWhitespace))
-            }) { Label = _resourceManager.GetResource("City"), Placeholder = _resourceManager.GetResource("City") };
+            }) { TitleValue = _resourceManager.GetResource("City"), PlaceholderValue = _resourceManager.GetResource("City") };
             City.PropertyChanged += OnValuesChanges;
 
             Country = new InputValidatableObservableModel<string>(new Core.Validations.ValidatableObject<string>
@@ -245,7 +246,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Validator = Validations.NullorWhitespace()
                         .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.AlphaAndWhitespace))
             })
-            { Label = _resourceManager.GetResource("Country"), Placeholder = _resourceManager.GetResource("Country") };
+            { TitleValue = _resourceManager.GetResource("Country"), PlaceholderValue = _resourceManager.GetResource("Country") };
             Country.PropertyChanged += OnValuesChanges;
 
             StateProvidenceRegion = new InputValidatableObservableModel<string>(new Core.Validations.ValidatableObject<string>
@@ -253,7 +254,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Value = WireTransfer.Recipient.AddressProvinceState,
                 Validator = Validations
                             .NonFixedSelectState()
-            }) { Label = _resourceManager.GetResource("FixedSelectState"), Placeholder = _resourceManager.GetResource("FixedSelectState") };
+            }) { TitleValue = _resourceManager.GetResource("FixedSelectState"), PlaceholderValue = _resourceManager.GetResource("FixedSelectState") };
             StateProvidenceRegion.PropertyChanged += OnValuesChanges;
 
             CityTown = new InputValidatableObservableModel<string>(new Core.Validations.ValidatableObject<string>
@@ -261,7 +262,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Value = WireTransfer.Recipient.AddressRegion,
                 Validator = Validations.NullorWhitespace()
                             .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^([a-zA-Z0-9]{1,20}|(\s\s+)|\r|\n)+$"))
-            }) { Label = _resourceManager.GetResource("City"), Placeholder = _resourceManager.GetResource("City") };
+            }) { TitleValue = _resourceManager.GetResource("City"), PlaceholderValue = _resourceManager.GetResource("City") };
             CityTown.PropertyChanged += OnValuesChanges;
 
             ZipCodePostalCode = new InputValidatableObservableModel<string>(new Core.Validations.ValidatableObject<string>
@@ -271,7 +272,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 .And(Validations.MinMax(minChars: 3, maxChars: 10))
                 .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.Alphanumericsymbol))
             })
-            { Label = _resourceManager.GetResource("ZipPostCode"), Placeholder = _resourceManager.GetResource("ZipPostCode") };
+            { TitleValue = _resourceManager.GetResource("ZipPostCode"), PlaceholderValue = _resourceManager.GetResource("ZipPostCode") };
             ZipCodePostalCode.PropertyChanged += OnValuesChanges;
         }
 
@@ -280,7 +281,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
         /// and StateProvidenceRegion from the result, overwriting whatever the user typed there. A
         /// null result leaves both unchanged.
         /// </summary>
-        private async void OnValuesChanges(object obj)
+        private async void OnValuesChanges(object obj, System.ComponentModel.PropertyChangedEventArgs args)
         {
             await GlobalSetting.Instance.DelayOnTextChangedEvents();
 

@@ -19,6 +19,8 @@ namespace Jalvitor.Udb.Models.Payees
         public float Latitude { get; set; }
         public float Longitude { get; set; }
         public string StateCode { get; set; }
+        /// <summary>The state, by its code.</summary>
+        public string State => StateCode;
         public string StateName { get; set; }
         /// <summary>
         /// Stored as int, so leading zeros are dropped: 02134 becomes 2134.

@@ -13,6 +13,8 @@ namespace Jalvitor.Udb.Models.Transfers
         public decimal Amount { get; set; }
         public string AccountFrom { get; set; }
         public string RecipientBank { get; set; }
+        /// <summary>The recipient as the wire's recipient form fills it.</summary>
+        public WireTransferDetails Recipient { get; set; }
         public int BrandId { get; set; }
         public WireTransferDetails WireTransferDetails { get; set; }
         /// <summary>

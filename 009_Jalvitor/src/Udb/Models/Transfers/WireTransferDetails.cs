@@ -29,5 +29,17 @@ namespace Jalvitor.Udb.Models.Transfers
         public string destination { get; set; }
         [JsonProperty(PropertyName = "closeAccount")]
         public bool closeAccount { get; set; }
+
+        /// <summary>The recipient's name, joint account holders, account type and address, as the wire's recipient form fills them.</summary>
+        public string Description { get; set; }
+        public string JointTransferAccounts { get; set; }
+        public string RecipientAccountType { get; set; }
+        public string AddressGlobal { get; set; }
+        public string AddressZipCode { get; set; }
+        public string AddressCity { get; set; }
+        public string AddressCountry { get; set; }
+        public string AddressProvinceState { get; set; }
+        public string AddressRegion { get; set; }
+        public string AddressPostalCode { get; set; }
     }
 }

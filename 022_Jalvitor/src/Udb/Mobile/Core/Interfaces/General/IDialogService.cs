@@ -169,6 +169,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 				await onAccept();
 		}
 		Task<bool> Confirmation(string question, string yes, string no) => ShowAlertAsync(question, yes, no);
+		/// <summary>A warning with its cancel and accept buttons: the action runs when it is accepted.</summary>
+		Task ShowWarningDialogWithActionAsync(string message, System.Action onAccept, string cancel, string accept)
+			=> ShowAlertAsync(message, cancel, accept, () => { onAccept(); return Task.CompletedTask; });
 		/// <summary>A message with its OK button; the action runs once it is closed.</summary>
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
 		/// <summary>An alert of the failure's message.</summary>

@@ -241,6 +241,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task OpenMessageDocument(string documentPath, string documentTitle)
             => Utilities.Helpers.AppContainer.Instance.Resolve<IXamarinEssentialsService>().Launcher_OpenAsync(documentPath, documentTitle);
         Task PopToRootAsync(bool animated = true);
+
+        /// <summary>Leaves a flow for the page it started from (move money: the first page of the stack).</summary>
+        Task ReturnToPage(Jalvitor.Udb.Mobile.Core.Models.Enums.ReturnToPageKey pageKey) => PopToRootAsync();
+
+        /// <summary>Opens the page a <see cref="Jalvitor.Udb.Mobile.Core.Utilities.PagesCatalog"/> key names, handing it the values.</summary>
+        Task ChangePageFromList(string pageKey, IDictionary<string, object> parameters) => NavigateToAsync<object>(pageKey, parameters);
         Task PopSheetAsync();
         Task GoToBackAsync();
         Task GoBackAsync(IDictionary<string, string> queryParams = null);

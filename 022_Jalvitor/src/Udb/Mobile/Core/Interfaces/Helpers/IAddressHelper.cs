@@ -28,6 +28,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Task<ZipCodeDetails> GetZipCodeDataByCityAndState(string state);
 
         /// <summary>
+        /// The city and state of a ZIP code (null when unknown).
+        /// </summary>
+        Task<ZipCodeDetails> FindZipCode(string zipCode) => Task.FromResult(GetZipCodeData(zipCode));
+
+        /// <summary>
         /// The address on one line: its parts that are not empty, the state and ZIP code together.
         /// </summary>
         string GetFormattedAddress(string street, string address2, string city, string state, string zipCode, string country);
