@@ -13,6 +13,7 @@ using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Mobile.Core.Validations;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 {
@@ -241,8 +242,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                     .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^([a-zA-Z0-9]{1,20}|(\s\s+)|\r|\n)+$"))
             })
             {
-                Label = _resourceManager.GetResource("AccountInstitution"),
-                Placeholder = _resourceManager.GetResource("AccountInstitution")
+                TitleValue = _resourceManager.GetResource("AccountInstitution"),
+                PlaceholderValue = _resourceManager.GetResource("AccountInstitution")
             };
             BankFinantialInstitute.PropertyChanged += OnValuesChanges;
 
@@ -254,9 +255,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                         .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^([0-9]|(\s\s+)|\r|\n)+$"))
             })
             {
-                Label = _resourceManager.GetResource("RoutingFFCNumber"),
-                Placeholder = _resourceManager.GetResource("RoutingFFCNumber"),
-                KeyboardType = Keyboard.Numeric
+                TitleValue = _resourceManager.GetResource("RoutingFFCNumber"),
+                PlaceholderValue = _resourceManager.GetResource("RoutingFFCNumber"),
+                Keyboard = Keyboard.Numeric
             };
             RoutingNumber.PropertyChanged += OnValuesChanges;
 
@@ -270,9 +271,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
             })
             {
 
-                Label = _resourceManager.GetResource("AccountNumberIBAN"),
-                Placeholder = _resourceManager.GetResource("AccountNumberIBAN"),
-                KeyboardType = Keyboard.Numeric
+                TitleValue = _resourceManager.GetResource("AccountNumberIBAN"),
+                PlaceholderValue = _resourceManager.GetResource("AccountNumberIBAN"),
+                Keyboard = Keyboard.Numeric
             };
             AccountNumber.PropertyChanged += OnValuesChanges;
 
@@ -283,8 +284,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Validator = Validations.Flag(false)
             })
             {
-                Label = _resourceManager.GetResource("AccountInstitution"),
-                Placeholder = _resourceManager.GetResource("AccountInstitution")
+                TitleValue = _resourceManager.GetResource("AccountInstitution"),
+                PlaceholderValue = _resourceManager.GetResource("AccountInstitution")
             };
             IntermediaryBankInstitution.PropertyChanged += OnValuesChanges;
 
@@ -294,9 +295,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Validator = Validations.Flag(false)
             })
             {
-                Label = _resourceManager.GetResource("AccountNumberIBAN"),
-                Placeholder = _resourceManager.GetResource("AccountNumberIBAN"),
-                KeyboardType = Keyboard.Numeric
+                TitleValue = _resourceManager.GetResource("AccountNumberIBAN"),
+                PlaceholderValue = _resourceManager.GetResource("AccountNumberIBAN"),
+                Keyboard = Keyboard.Numeric
             };
             IntermediaryAccountNumber.PropertyChanged += OnValuesChanges;
 
@@ -310,8 +311,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                         .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.Alphanumericsymbol))
             })
             {
-                Label = _resourceManager.GetResource("SWIFTBICCodeRoutingNumber"),
-                Placeholder = _resourceManager.GetResource("SWIFTBICCodeRoutingNumber")
+                TitleValue = _resourceManager.GetResource("SWIFTBICCodeRoutingNumber"),
+                PlaceholderValue = _resourceManager.GetResource("SWIFTBICCodeRoutingNumber")
             };
             SWIFTBICCodeRoutingNumber.PropertyChanged += OnValuesChanges;
 
@@ -322,7 +323,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                         .And(Validations.MinMax(minChars: 1, maxChars: 34))
                         .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.Alphanumericsymbol))
             })
-            { Label = _resourceManager.GetResource("AccountNumberIBAN"), Placeholder = _resourceManager.GetResource("AccountNumberIBAN") };
+            { TitleValue = _resourceManager.GetResource("AccountNumberIBAN"), PlaceholderValue = _resourceManager.GetResource("AccountNumberIBAN") };
             AccountNumberIBAN.PropertyChanged += OnValuesChanges;
 
             Address = new Core.Models.Observable.InputValidatableObservableModel<string>(new Core.Validations.ValidatableObject<string>
@@ -332,8 +333,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                         .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.Address))
             })
             {
-                Label = _resourceManager.GetResource("Address"),
-                Placeholder = _resourceManager.GetResource("Address")
+                TitleValue = _resourceManager.GetResource("Address"),
+                PlaceholderValue = _resourceManager.GetResource("Address")
             };
             Address.PropertyChanged += OnValuesChanges;
 
@@ -342,7 +343,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Value = WireTransfer?.IntermediaryBank?.Country,
                 Validator = Validations.NullorWhitespace()
                         .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.AlphaAndWhitespace))
-            }) { Label = _resourceManager.GetResource("Country"), Placeholder = _resourceManager.GetResource("Country") };
+            }) { TitleValue = _resourceManager.GetResource("Country"), PlaceholderValue = _resourceManager.GetResource("Country") };
             Country.PropertyChanged += OnValuesChanges;
 
             StateProvidenceRegion = new Core.Models.Observable.InputValidatableObservableModel<string>(new Core.Validations.ValidatableObject<string>
@@ -351,8 +352,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Validator = Validations.NonFixedSelectState(),
             })
             {
-                Label = _resourceManager.GetResource("FixedSelectState"),
-                Placeholder = _resourceManager.GetResource("FixedSelectState")
+                TitleValue = _resourceManager.GetResource("FixedSelectState"),
+                PlaceholderValue = _resourceManager.GetResource("FixedSelectState")
             };
             StateProvidenceRegion.PropertyChanged += OnValuesChanges;
 
@@ -361,7 +362,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Value = WireTransfer?.IntermediaryBank?.City,
                 Validator = Validations.NullorWhitespace()
                             .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^([a-zA-Z0-9]{1,20}|(\s\s+)|\r|\n)+$"))
-            }) { Label = _resourceManager.GetResource("City"), Placeholder = _resourceManager.GetResource("City") };
+            }) { TitleValue = _resourceManager.GetResource("City"), PlaceholderValue = _resourceManager.GetResource("City") };
             CityTown.PropertyChanged += OnValuesChanges;
 
             ZipCodePostalCode = new Core.Models.Observable.InputValidatableObservableModel<string>(new Core.Validations.ValidatableObject<string>
@@ -371,7 +372,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                .And(Validations.MinMax(minChars: 3, maxChars: 10))
                .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, Core.Utilities.RegularExpressions.Alphanumericsymbol))
             })
-            { Label = _resourceManager.GetResource("ZipPostCode"), Placeholder = _resourceManager.GetResource("ZipPostCode") };
+            { TitleValue = _resourceManager.GetResource("ZipPostCode"), PlaceholderValue = _resourceManager.GetResource("ZipPostCode") };
             ZipCodePostalCode.PropertyChanged += OnValuesChanges;
         }
 
@@ -380,7 +381,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
         /// recompute on every keystroke. Being async void, several of these can still be pending at
         /// once.
         /// </summary>
-        private async void OnValuesChanges(object obj)
+        private async void OnValuesChanges(object obj, System.ComponentModel.PropertyChangedEventArgs args)
         {
             await GlobalSetting.Instance.DelayOnTextChangedEvents();
             CheckEnableNextButton();

@@ -12,7 +12,9 @@ namespace Jalvitor.Udb.Models.Transfers
         public string RecipientName { get; set; }
         public decimal Amount { get; set; }
         public string AccountFrom { get; set; }
-        public string RecipientBank { get; set; }
+        /// <summary>The recipient's bank as the wire's recipient bank form fills it, and an intermediary bank when one is used.</summary>
+        public WireTransferBankDetails RecipientBank { get; set; }
+        public WireTransferBankDetails IntermediaryBank { get; set; }
         /// <summary>The recipient as the wire's recipient form fills it.</summary>
         public WireTransferDetails Recipient { get; set; }
         public int BrandId { get; set; }

@@ -41,5 +41,16 @@ namespace Jalvitor.Udb.Models.Transfers
         public string interBankName { get; set; }
         [JsonProperty(PropertyName = "interBankAccount")]
         public string interBankAccount { get; set; }
+
+        /// <summary>The bank's values under the names the wire's recipient bank form gives them.</summary>
+        [JsonIgnore] public string InstitutionName { get => bank; set => bank = value; }
+        [JsonIgnore] public string RoutingCode { get => abaNumber; set => abaNumber = value; }
+        [JsonIgnore] public string RecipientBankAccountNumber { get => accountNumber; set => accountNumber = value; }
+        [JsonIgnore] public string IntermediaryBankAccountNumber { get => accountNumber; set => accountNumber = value; }
+        [JsonIgnore] public string Address { get => address; set => address = value; }
+        [JsonIgnore] public string Country { get => country; set => country = value; }
+        [JsonIgnore] public string City { get => city; set => city = value; }
+        [JsonIgnore] public string State { get => state; set => state = value; }
+        [JsonIgnore] public string ZipCode { get => postalcode; set => postalcode = value; }
     }
 }
