@@ -23,7 +23,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class ApplicationDetailsPreferencesViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class ApplicationDetailsPreferencesViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region -- Private Accessors --
         /// <summary>
@@ -446,7 +446,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     // Turn the stored code into its display text. A null stored code gives an
                     // empty string, and a code that is not in the catalog gives null from
                     // FirstOrDefault. Both reach GetCachedObject unchanged.
-                    string TimeHorizonDesc = UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.TimeHorizon != null ? TimeHorizonList.Where(x => Equals(x.Code, UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.TimeHorizon)).Select(x => x.Value).FirstOrDefault() : string.Empty;
+                    string TimeHorizonDesc = UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.TimeHorizon != null ? TimeHorizonList.Where(x => Equals(x.Code, UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.TimeHorizon.Code)).Select(x => x.Value).FirstOrDefault() : string.Empty;
 
                     // Index 0, the list and the saved description are passed as given. The choice
                     // of item is left to GetCachedObject.
@@ -463,7 +463,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         RiskToleranceList.Add(new Core.Models.ItemPicker<object>(record.Code, record.Description));
                     }
 
-                    string RiskToleranceDesc = UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.RiskTolerance != null ? RiskToleranceList.Where(x => Equals(x.Code, UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.RiskTolerance)).Select(x => x.Value).FirstOrDefault() : string.Empty;
+                    string RiskToleranceDesc = UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.RiskTolerance != null ? RiskToleranceList.Where(x => Equals(x.Code, UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.RiskTolerance.Code)).Select(x => x.Value).FirstOrDefault() : string.Empty;
 
                     SelectedItemRiskTolerance = Core.Models.ItemPicker<object>.GetCachedObject(0, RiskToleranceList, RiskToleranceDesc);
 
@@ -613,8 +613,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // the reply instead.
                 TradingInvestmentProfileSave data = new TradingInvestmentProfileSave()
                 {
-                    TimeHorizon = model.TimeHorizon,
-                    RiskTolerance = model.RiskTolerance,
+                    TimeHorizon = model.TimeHorizon?.Code,
+                    RiskTolerance = model.RiskTolerance?.Code,
                     DividendInstruction = model.DividendInstruction,
                     Id = id,
                     Status = Enum_INVESTMENT_PROFILE_STATUS.NEW.ToString(),

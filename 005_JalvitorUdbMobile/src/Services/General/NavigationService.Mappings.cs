@@ -368,6 +368,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
+            RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
+            RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();
             RegisterViewModelMapping<ViewModels.CreateUserIDViewModel, Pages.CreateUserIDPage>();
             RegisterViewModelMapping<ViewModels.FinancialInfoAboutViewModel, Pages.Enrollment.FinancialInfoAboutPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();

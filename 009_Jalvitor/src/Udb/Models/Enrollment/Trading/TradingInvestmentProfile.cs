@@ -48,6 +48,28 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         public Catalog.TradingSecurities.ExperienceLevel MutualFundExperienceLevel { get; set; }
         public Catalog.TradingSecurities.ExperienceLevel OptionExperienceLevel { get; set; }
         public Catalog.TradingSecurities.ExperienceLevel OptionTransactionExperienceLevel { get; set; }
+
+        /// <summary>The dividend instruction's code (the entry <see cref="DividendInstructions"/> holds).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string DividendInstruction { get => DividendInstructions?.Code; set => DividendInstructions = value; }
+
+        /// <summary>The member the profile belongs to, its state and its record's history.</summary>
+        public string MemberId { get; set; }
+        public string MembershipId { get; set; }
+        public string MembershipNumber { get; set; }
+        public string Status { get; set; }
+        public string SourceCode { get; set; }
+        public bool IsActive { get; set; }
+        public string CreatedBy { get; set; }
+        public System.DateTime? DateCreated { get; set; }
+        public string ModifiedBy { get; set; }
+        public System.DateTime? DateModified { get; set; }
+    }
+
+    /// <summary>An investment profile's state: a new one, not yet reviewed.</summary>
+    public enum Enum_INVESTMENT_PROFILE_STATUS
+    {
+        NEW
     }
 
     /// <summary>

@@ -25,5 +25,13 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         public List<TradingExperience> TradingExperiences { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         /// <summary>The investment types chosen (each a catalog entry).</summary>
         public List<TradingType> tradingTypes { get; set; }
+
+        /// <summary>The dividend instruction's code (<see cref="DividendInstructions"/>), the profile's id, state and last change.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string DividendInstruction { get => DividendInstructions; set => DividendInstructions = value; }
+        public System.Guid Id { get; set; }
+        public string Status { get; set; }
+        public bool IsActive { get; set; }
+        public System.DateTime? DateModified { get; set; }
     }
 }

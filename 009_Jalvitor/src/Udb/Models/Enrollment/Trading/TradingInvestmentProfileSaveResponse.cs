@@ -18,5 +18,12 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         /// NextStep is the only field not taken from the save request.
         /// </summary>
         public string NextStep { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>The dividend instruction's code (<see cref="DividendInstructions"/>), the profile's id, state and last change.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string DividendInstruction { get => DividendInstructions; set => DividendInstructions = value; }
+        public string Status { get; set; }
+        public bool IsActive { get; set; }
+        public System.DateTime? DateModified { get; set; }
     }
 }

@@ -8,6 +8,9 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     {
         public const string Login_UdbUser = nameof(Login_UdbUser);
         public const string HomeController_UdbUserBoseZipCode = nameof(HomeController_UdbUserBoseZipCode);
+        /// <summary>The trading application's investment profile catalog, and the saved profile read with it.</summary>
+        public const string InvestmentProfileCatalogData = nameof(InvestmentProfileCatalogData);
+        public const string TradingInvestmentProfileCatalogData = nameof(TradingInvestmentProfileCatalogData);
     }
 
     /// <summary>

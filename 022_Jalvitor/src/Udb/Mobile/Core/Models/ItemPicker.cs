@@ -1,5 +1,6 @@
 namespace Jalvitor.Udb.Mobile.Core.Models
 {
+    using System.Linq;
     using Xamarin.CommunityToolkit.ObjectModel;
 
     /// <summary>
@@ -22,6 +23,18 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
             _objectRef = item;
         }
+
+        /// <summary>An option of a catalog: its code and its text.</summary>
+        public ItemPicker(T code, string text) : this(code, code?.ToString(), text, text)
+        {
+        }
+
+        /// <summary>The option's code (the item it was made of).</summary>
+        public T Code => _objectRef;
+
+        /// <summary>The option of the list whose text is the one kept, else the one at the index (none for an empty list).</summary>
+        public static ItemPicker<T> GetCachedObject(int index, System.Collections.Generic.IList<ItemPicker<T>> list, string cachedText)
+            => list?.FirstOrDefault(option => !string.IsNullOrEmpty(cachedText) && option.Text == cachedText) ?? (list != null && index < list.Count ? list[index] : null);
 
         public string Id { get; set; }
 

@@ -20,6 +20,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public TradingInvestmentProfile InvestmentProfile { get; set; }
         public System.Collections.Generic.List<TradingFormSection> CompletedSections { get; set; }
 
+        /// <summary>The investment preferences' choices from the catalog.</summary>
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> TimeHorizonCatalog { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog>();
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> RiskToleranceCatalog { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog>();
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> DividendInstructionCatalog { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog>();
+
         public TradingInvestmentProfile Model
         {
             // NoInlining keeps this setter out of its callers' compiled code.

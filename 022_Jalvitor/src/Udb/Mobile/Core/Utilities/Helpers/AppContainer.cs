@@ -556,6 +556,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsPreferencesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsInvestmentPopupViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CreateUserIDViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FinancialInfoAboutViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
