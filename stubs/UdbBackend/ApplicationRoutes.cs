@@ -73,6 +73,7 @@ namespace UdbBackend
                             ProductCode = product?.ProductCode,
                             ProductName = product?.ProductName,
                             ConfirmationNumber = application.ConfirmationNumber,
+                            WorkflowStep = application.WorkflowStep,
                             CreatedOn = application.CreatedDate,
                             Applicant = new Jalvitor.Udb.Models.Enrollment.Applicant.Applicant
                             {

@@ -282,6 +282,7 @@ namespace UdbBackend
 
         /// <summary>Each trading application's financial information as last saved, by the application's id.</summary>
         public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave> SavedFinancialInformation { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave>();
+        public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfileSave> SavedInvestmentProfiles { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfileSave>();
 
         /// <summary>The applicants of the applications, as their person and affiliations were saved, by the applicant's id.</summary>
         public Dictionary<Guid, Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson> EnrollmentApplicants { get; } = new Dictionary<Guid, Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>();

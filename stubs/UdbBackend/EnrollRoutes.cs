@@ -69,6 +69,49 @@ namespace UdbBackend
                 return Json(new { Code = "SUCCESS", IsAddressVerified = (bool?)verified, SuggestedAddresses = verified ? null : new[] { standard } });
             });
 
+            app.MapGet("/api/trading/catalog/investment-profile", () =>
+                Results.Content(state.ProfileLists["investmentProfile"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
+
+            app.MapGet("/api/application/{applicationId:guid}/trading/investment-profile", (Guid applicationId) =>
+            {
+                var catalog = state.ProfileLists["investmentProfile"].ToObject<Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities.InvestmentProfileCatalog>();
+                Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog entry(System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Catalog.SimpleCatalog> list, string code)
+                    => System.Linq.Enumerable.FirstOrDefault(list, c => code != null && c.Id == code);
+                lock (state.Sync)
+                {
+                    state.SavedInvestmentProfiles.TryGetValue(applicationId, out var saved);
+                    return Json(new Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfile
+                    {
+                        Id = applicationId,
+                        TimeHorizon = entry(catalog.TimeHorizons, saved?.TimeHorizon),
+                        RiskTolerance = entry(catalog.RiskTolerances, saved?.RiskTolerance),
+                        DividendInstructions = entry(catalog.DividendInstructions, saved?.DividendInstructions),
+                        Status = saved?.Status,
+                        IsActive = saved != null
+                    });
+                }
+            });
+
+            app.MapPost("/api/application/{applicationId:guid}/trading/investment-profile", async (HttpContext context, Guid applicationId) =>
+            {
+                var save = await Body<Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfileSave>(context.Request);
+                if (string.IsNullOrEmpty(save?.TimeHorizon) || string.IsNullOrEmpty(save.RiskTolerance) || string.IsNullOrEmpty(save.DividendInstructions))
+                    throw new BackendException(400, "The time horizon, risk tolerance and dividend instructions are required.");
+                lock (state.Sync)
+                {
+                    state.SavedInvestmentProfiles[applicationId] = save;
+                    return Json(new Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfileSaveResponse
+                    {
+                        TimeHorizon = save.TimeHorizon,
+                        RiskTolerance = save.RiskTolerance,
+                        DividendInstructions = save.DividendInstructions,
+                        Status = save.Status,
+                        IsActive = true,
+                        DateModified = DateTime.UtcNow
+                    });
+                }
+            });
+
             app.MapGet("/api/trading/catalog/financial-information", () =>
                 Results.Content(state.ProfileLists["financialInformation"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
 

@@ -93,8 +93,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
             await _navigationService.NavigateBackAsync();
         }
 
-        /// <summary>The application's workflow, at the step it was left at.</summary>
-        private Task ShowStepPage() => _navigationService.NavigateAsync(Constant.EnrollmentWorkflowUri);
+        /// <summary>The application's workflow, at the step it was left at: the workflow route is handed the application,
+        /// which its steps then save to.</summary>
+        private Task ShowStepPage()
+        {
+            _applicationProperties.ApplicationId = _applicationID;
+            return _navigationService.NavigateAsync(Constant.EnrollmentWorkflowUri, (object)_enrollWorkflow?.FirstWorkflow);
+        }
 
         private Task ShowPrimaryApplicantRelationshipBasic() => ShowStepPage();
         private Task ShowPersonalInformation() => ShowStepPage();

@@ -28,6 +28,8 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollWorkflow
         public string ProductCode { get; set; }
         public string ProductName { get; set; }
         public string ConfirmationNumber { get; set; }
+        /// <summary>The step the application was left at (a workflow step's name, as the app's steps describe them).</summary>
+        public string WorkflowStep { get; set; }
         public string AppType { get; set; }
         public string VestingType { get; set; }
         public System.DateTime CreatedOn { get; set; }

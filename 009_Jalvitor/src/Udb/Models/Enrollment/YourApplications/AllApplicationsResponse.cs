@@ -46,6 +46,8 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         public bool IsBundle { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public bool IsCrossSell { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string PortfolioType { get; set; }
+        /// <summary>The workflow step the application was left at (the workflow's step name).</summary>
+        public string WorkflowStep { get; set; }
         public int CurrentProgress { get; set; }
         public string StatusEnumValue { get; set; }
         public string StatusDisplay { get; set; }

@@ -1,0 +1,65 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Utilities.Enumerations;
+using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Services.General
+{
+    /// <summary>
+    /// The enrollment's workflow route (<see cref="Constant.EnrollmentWorkflowUri"/>): it opens the screen of the
+    /// application's step. Handed an application (its workflow, as the application's details continue it), the step it
+    /// was left at; else, from a step's screen, the next step of the workflow, in the order of its steps
+    /// (<see cref="WorkflowStepEnum"/>). A step no screen shows opens the enrollment's error screen.
+    /// </summary>
+    public sealed partial class NavigationService
+    {
+        /// <summary>The workflow's steps that have a screen, each with its view model, in the workflow's order.</summary>
+        static readonly (WorkflowStepEnum Step, Type ViewModel)[] WorkflowScreens =
+        {
+            (WorkflowStepEnum.InvestmentProfile, typeof(ViewModels.ApplicationDetailsPreferencesViewModel)),
+            (WorkflowStepEnum.InvestmentExperience, typeof(ViewModels.ApplicationDetailsVerifyViewModel)),
+            (WorkflowStepEnum.InvestmentObjective, typeof(ViewModels.ApplicationDetailsObjectiveViewModel)),
+        };
+
+        WorkflowStepEnum? _workflowStep;
+
+        void RegisterWorkflowRoute() => Routing.RegisterRoute(Constant.EnrollmentWorkflowUri, new WorkflowRouteFactory(this));
+
+        Page CreateWorkflowStepPage()
+        {
+            if (_navigationParameters.TryGetValue(Constant.EnrollmentWorkflowUri, out var handed) && handed is WorkflowApplication application)
+            {
+                _navigationParameters.Remove(Constant.EnrollmentWorkflowUri);
+                _workflowStep = Enum.GetValues(typeof(WorkflowStepEnum)).Cast<WorkflowStepEnum>()
+                    .Select(step => (WorkflowStepEnum?)step)
+                    .FirstOrDefault(step => string.Equals(Describe(step.Value), application.WorkflowStep, StringComparison.OrdinalIgnoreCase));
+            }
+            else if (_workflowStep != null && mappings.TryGetValue(ScreenOf(_workflowStep.Value) ?? typeof(object), out var shown)
+                && Shell.Current?.CurrentPage?.GetType() == shown)
+            {
+                var next = WorkflowScreens.Where(screen => screen.Step > _workflowStep.Value).Select(screen => (WorkflowStepEnum?)screen.Step).FirstOrDefault();
+                _workflowStep = next;
+            }
+            var viewModel = _workflowStep == null ? null : ScreenOf(_workflowStep.Value);
+            return CreatePage(viewModel ?? typeof(ViewModels.EnrollmentErrorViewModel));
+        }
+
+        static Type ScreenOf(WorkflowStepEnum step) => WorkflowScreens.FirstOrDefault(screen => screen.Step == step).ViewModel;
+
+        static string Describe(WorkflowStepEnum step)
+            => typeof(WorkflowStepEnum).GetField(step.ToString())?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? step.ToString();
+
+        sealed class WorkflowRouteFactory : RouteFactory
+        {
+            readonly NavigationService _navigationService;
+
+            public WorkflowRouteFactory(NavigationService navigationService) => _navigationService = navigationService;
+
+            public override Element GetOrCreate() => _navigationService.CreateWorkflowStepPage();
+        }
+    }
+}
