@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
     {
         public string Name => IncomeSourceName;
         public string SourceType { get; set; }
+        public string EnrollmentId { get; set; }
         public List<DirectDepositAddress> AddressLocation { get; set; }
 
         /// <summary>

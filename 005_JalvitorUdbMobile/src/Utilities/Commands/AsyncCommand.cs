@@ -50,6 +50,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         public AsyncCommand(Func<Task> execute, Func<object, Task<bool>> canExecute, bool allowsMultipleExecutions)
             : base(execute, parameter => { var check = canExecute(parameter); return !check.IsCompleted || check.Result; }, allowsMultipleExecutions: allowsMultipleExecutions) { }
 
+        /// <summary>The work runs through the executor given (the command manager's), handed the parameter (always null, as above).</summary>
+        public AsyncCommand(Func<Func<object, Task>, object, Task> executor, Func<object, Task> execute) : base(() => executor(execute, null)) { }
+
         public static AsyncCommand Create(Func<Task> execute) => new AsyncCommand(execute);
     }
 }

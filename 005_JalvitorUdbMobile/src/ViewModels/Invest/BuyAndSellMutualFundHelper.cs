@@ -136,6 +136,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public static void RegisterAction(string name, Action<object> action) => Actions[name] = action;
 
+        /// <summary>Runs a command's work through the app's command manager, which reports what it throws.</summary>
+        public static Task ExecuteAsyncCommand(Func<object, Task> execute, object parameter)
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ICommandManager>()
+                .ExecuteAsyncTask(() => execute(parameter), nameof(ExecuteAsyncCommand));
+
         public static void ExecuteAction(string name, object parameter)
         {
             if (Actions.TryGetValue(name, out var action))

@@ -1,11 +1,13 @@
 using Xamarin.Forms;
 using System.Windows.Input;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Models.DirectDeposit;
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest;
 

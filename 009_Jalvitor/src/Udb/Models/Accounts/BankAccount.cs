@@ -196,5 +196,8 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string Title => Name;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string InternalId => AccountNumber;
         public bool Restricted { get; set; }
+        /// <summary>The account's bank code and the tracking id a direct deposit switch names it by.</summary>
+        public string BankCode { get; set; }
+        public string TrackingID { get; set; }
     }
 }

@@ -51,6 +51,10 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 		public string Label { get => _label; [MethodImpl(MethodImplOptions.NoInlining)] set { _label = value; } }
 		/// <summary>The bank account picked, when the choice comes from the user's accounts.</summary>
 		public Jalvitor.Udb.Models.Accounts.BankAccount BankAccount { get; set; }
+		/// <summary>The deposit account's bank code, number and tracking id, as a switch's source or destination names them.</summary>
+		public string BankCode { get; set; }
+		public string AccountNumber { get; set; }
+		public string TrackingId { get; set; }
 
 		#endregion
 	}

@@ -27,6 +27,9 @@ namespace Jalvitor.Udb.Models.DirectDeposit
         public string StatusMessage => ProcessStatus?.Message;
         public System.Collections.Generic.List<Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccountInformation> DepositAccounts { get; set; }
         public string ButtonCommandMode { get; set; }
+        /// <summary>The switch staff set up before (its last source) and the switch the target goes to (its destination).</summary>
+        public StaffSwitch PreviousStaffSwitch { get; set; }
+        public StaffSwitch TargetSwitch { get; set; }
     }
 
     /// <summary>
@@ -56,5 +59,16 @@ namespace Jalvitor.Udb.Models.DirectDeposit
         FAILED,
         VALIDATION_FAILED,
         ERROR
+    }
+
+    public sealed class StaffSwitch
+    {
+        public SwitchTransfer LastTransferSource { get; set; }
+        public SwitchTransfer TransferDestination { get; set; }
+    }
+
+    public sealed class SwitchTransfer
+    {
+        public AccountChoice DepositAccount { get; set; }
     }
 }

@@ -46,6 +46,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 		public ObservableCollection<AccountChoice> Accounts { get { return _accounts; } set { _accounts = value; } }
 		public List<BankAccount> BankAccounts { get { return _bankAccounts; } set { _bankAccounts = value; } }
 		public string HeaderText { get { return _headerText; } set { _headerText = value; } }
+		public string Header => HeaderText;
 		public InputValidatableObservableModel<string> DepositInputValidatable { get { return _depositInputValidatable; } set { _depositInputValidatable = value; } }
 		public InputValidatableObservableModel<string> AccountDropDownValidatable { get { return _accountDropDownValidatable; } set { _accountDropDownValidatable = value; } }
 		/// <summary>

@@ -169,6 +169,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 				await onAccept();
 		}
 		Task<bool> Confirmation(string question, string yes, string no) => ShowAlertAsync(question, yes, no);
+		/// <summary>An alert with one button; the title and button are entry names of the text store.</summary>
+		Task ConfirmAsync(string title, string message, string accept) => DisplayAlert(title, message, accept);
+		void Confirm(string title, string message, string accept) => _ = ConfirmAsync(title, message, accept);
 		/// <summary>A warning with its cancel and accept buttons: the action runs when it is accepted.</summary>
 		Task ShowWarningDialogWithActionAsync(string message, System.Action onAccept, string cancel, string accept)
 			=> ShowAlertAsync(message, cancel, accept, () => { onAccept(); return Task.CompletedTask; });

@@ -1100,6 +1100,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync<TViewModel>(params (string Key, object Value)[] parameters)
             => GoTo<TViewModel>(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
 
+        /// <summary>Pushes the view model's page, handing it the navigation data as its query.</summary>
+        Task PushAsync<TViewModel>(IDictionary<string, object> navigationData) => GoTo<TViewModel>(navigationData);
+
         /// <summary>Whether the user is a client of the type given: IAVINVEST, an advised investor, while the app keeps the user's advised (RIA) account.</summary>
         bool CheckAllowedClientTypes(string clientType)
             => clientType == "IAVINVEST" && Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.IJalvitorEliteHelper>().GetAccount(Utilities.Enumerations.UDBAccountTypes.Unspecified) != null;

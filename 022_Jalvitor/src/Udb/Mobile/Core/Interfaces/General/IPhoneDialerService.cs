@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         System.Threading.Tasks.Task OpenPhoneDialerAsync(string phoneNumber);
         System.Threading.Tasks.Task PhoneDialer(string phoneNumber) => OpenPhoneDialerAsync(phoneNumber);
+        System.Threading.Tasks.Task OpenAsync(string phoneNumber) => OpenPhoneDialerAsync(phoneNumber);
         System.Threading.Tasks.Task SendPhoneCall(string phoneNumber) => OpenPhoneDialerAsync(phoneNumber);
     }
 }

@@ -48,6 +48,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         bool IsVisibleCityState() => true;
 
+        /// <summary>
+        /// The titles of the direct deposit forms the keys (comma separated) name. No service member gives
+        /// them: the answer is null, as the handler's calls answer when the service fails.
+        /// </summary>
+        Task<Dictionary<string, string>> GetQuestionnaireForms(string keys) => Task.FromResult<Dictionary<string, string>>(null);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<SwitchDetails>> GetSwitchDetailsFunc(int index, CancellationToken cancellationToken = default);
 
