@@ -93,6 +93,69 @@ namespace UdbBackend
                     });
                 }
             });
+        
+
+            // The saving and investing tile's accounts (IPlanSavingAndInvestingApiHandler.Get,
+            // SavingsAndInvestUberTileViewModel): the user's savings (money market and certificates by
+            // their product, the app's AccountType names) and brokerage accounts, and the advisor firms' (RIA) accounts, each with
+            // its group, type and available balance; checking accounts are not saving or investing.
+            app.MapGet("/AccountAggregator/Aggregations/{userId}", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var savings = user.Accounts.Where(a => a.ProductType != "Checking").Select(a =>
+                    {
+                        var type = a.ProductType switch
+                        {
+                            "MoneyMarket" => Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.Money_Market,
+                            "ShareCertificate" => Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.CD,
+                            _ => Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.Savings
+                        };
+                        return new Jalvitor.Udb.Mobile.Core.Models.SavingInvestAccountInfo
+                        {
+                            UdbAccountId = a.Id,
+                            AccountNumber = a.AccountNumber,
+                            AccountName = a.Name,
+                            AccountProductGroup = type == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.CD ? type : Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.Savings,
+                            AccountType = type,
+                            AccountProductType = type,
+                            AvailableBalance = a.Balance
+                        };
+                    });
+                    var investments = user.Brokerage.Select(b => new Jalvitor.Udb.Mobile.Core.Models.SavingInvestAccountInfo
+                    {
+                        UdbAccountId = b.Id,
+                        AccountNumber = b.AccountNumber,
+                        AccountName = b.Name,
+                        AccountProductGroup = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.Investment,
+                        AccountType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.Investment,
+                        AccountProductType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.Investment,
+                        AvailableBalance = b.Balance
+                    });
+                    return Json(new Jalvitor.Udb.Mobile.Core.Models.SavingInvestAccountResponse
+                    {
+                        Accounts = savings.Concat(investments).ToList(),
+                        RIAAccounts = user.RiaAccounts.Select(r => new Jalvitor.Udb.Mobile.Core.Models.SavingInvestAccountInfo
+                        {
+                            UdbAccountId = r.Id,
+                            AccountNumber = r.AccountNumber,
+                            AccountName = r.AccountDisplayName,
+                            AccountProductGroup = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.Investment,
+                            AccountType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.RIA,
+                            AccountProductType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AccountProductType.RIA,
+                            AvailableBalance = r.AccountBalance
+                        }).ToList()
+                    });
+                }
+            });
+
+            // The user's managed portfolios: the seed keeps none for any user, so the list is empty.
+            app.MapGet("/AccountAggregator/ManagedPortfolio", (HttpContext context) =>
+            {
+                User(context, state);
+                return Json(new System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.ManagedPortfolioAccount>());
+            });
         }
     }
 }

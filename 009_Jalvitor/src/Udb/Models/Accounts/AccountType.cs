@@ -24,6 +24,8 @@ namespace Jalvitor.Udb.Models.Accounts
         ELRILIA_ACCOUNT,
         JALVITOR_INVEST,
         /// <summary>The deposit accounts together (checking and savings), as the net worth's filter takes them.</summary>
-        Deposits
+        Deposits,
+        /// <summary>The managed portfolios together, as the saving and investing tile groups them.</summary>
+        ManagedPortfolio
     }
 }

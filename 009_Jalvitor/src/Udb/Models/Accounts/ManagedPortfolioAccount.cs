@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Models.Accounts
     {
         /// <summary>The portfolio holding the others of its root (Master), or one of them (IsSubAccount).</summary>
         public bool Master { get; set; }
+        /// <summary>The portfolio's account id (its Id) as the plan tiles read it.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public long UdbAccountId => Id;
         public bool IsSubAccount { get; set; }
         public VerticalAccountType VerticalAccountType { get; set; }
         

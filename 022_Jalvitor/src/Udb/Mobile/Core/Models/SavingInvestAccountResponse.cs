@@ -13,5 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public InvestAccountResponse InvestAccountResponse { get; set; }
 
         public System.Collections.Generic.List<GetOrganizationResponse> OrganizationSettings { get; set; }
+
+        /// <summary>The user's saving and investing accounts, and the advisor firms' (RIA) accounts (the aggregations' answer).</summary>
+        public System.Collections.Generic.List<SavingInvestAccountInfo> Accounts { get; set; }
+
+        public System.Collections.Generic.List<SavingInvestAccountInfo> RIAAccounts { get; set; }
     }
 }

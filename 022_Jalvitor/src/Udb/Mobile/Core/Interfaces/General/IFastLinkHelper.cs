@@ -2,6 +2,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IFastLinkHelper
     {
+        /// <summary>
+        /// Opens the financial activity of the saving and investing accounts (the planning tile's
+        /// saving and investing page, PageUrlConstants.SavingAndInvestingPage); the retry operation
+        /// reads the accounts again first when the page is opened anew.
+        /// </summary>
+        System.Func<System.Threading.Tasks.Task> GotoFinancialActivityPageWrapper(System.Func<System.Threading.Tasks.Task<bool>> retryOperation) =>
+            () => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateToAsync(PageUrlConstants.SavingAndInvestingPage);
+
         /// <summary>Opens the customer's page of a flow (debit-card onboarding, find an ATM); no file gives their addresses.</summary>
         System.Threading.Tasks.Task OpenPersonnalUrlAsync(Jalvitor.Elrilia.Models.AccountAggregation.Enums.FastlinkFlow flow) =>
             throw new System.NotSupportedException(flow.ToString());

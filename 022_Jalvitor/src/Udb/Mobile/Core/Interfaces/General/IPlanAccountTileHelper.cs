@@ -2,5 +2,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IPlanAccountTileHelper
     {
+        /// <summary>The groups of accounts the saving and investing tile shows, which the adds below fill.</summary>
+        System.Collections.ObjectModel.ObservableCollection<Models.Plan.Account> Accounts { get; set; }
+
+        /// <summary>
+        /// Adds the saving or investing account of the id (the kept aggregations' answer,
+        /// SavingInvestAccountsResponseDataModel) to its group; none when the answer holds no such account.
+        /// </summary>
+        System.Threading.Tasks.Task<Models.Plan.AccountInfo> AddUdbAccountById(long udbAccountId);
+
+        /// <summary>The same for a managed portfolio's or an advisor firm's (RIA) account.</summary>
+        System.Threading.Tasks.Task<Models.Plan.AccountInfo> AddUdbBankAccountById(long udbAccountId);
     }
 }

@@ -4,6 +4,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILocalStorageKeyHandler
     {
+        /// <summary>The key the saving and investing accounts' answer is kept under (SavingInvestAccountsResponseDataModel).</summary>
+        string SavingInvestAccounts => GetKey(nameof(SavingInvestAccounts));
+
         /// <summary>The language the app shows (its culture's name).</summary>
         string GetSelectedLanguageAppKey() => System.Globalization.CultureInfo.CurrentUICulture.Name;
 

@@ -2,6 +2,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IRIAOrganizationHelper
     {
+        /// <summary>The advisor firms the helper has made brand bars for.</summary>
+        System.Collections.Generic.List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> RiaOrgItems { get; }
+
         /// <summary>
         /// The advisor firm's brand bar: its name and the primary colour its settings name; none for no firm.
         /// </summary>

@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager : Interfaces.General.ITextLocalization
     {
+        /// <summary>The text kept under the key (GetKeyValueAsString).</summary>
+        string GetStringByKey(string key) => GetKeyValueAsString(key);
+
         /// <summary>A property of a flow (its kind <typeparamref name="T"/>, its name) kept in the cache.</summary>
         System.Threading.Tasks.Task SetFlowPropertyFor<T>(string flow, string property, Jalvitor.Udb.Mobile.Utilities.Enumerations.AwsEmailValue value)
             => Utilities.Helpers.AppContainer.Instance.Resolve<General.ICacheService>().SetAsync($"{typeof(T).Name}.{flow}.{property}", value.ToString());

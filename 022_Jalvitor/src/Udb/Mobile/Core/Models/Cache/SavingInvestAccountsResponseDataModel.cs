@@ -18,6 +18,39 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         private ModelStatus mModelStatus;
         private int mRefreshWaitTime;
 
+        public SavingInvestAccountsResponseDataModel()
+        {
+        }
+
+        /// <summary>
+        /// The aggregations' answer kept with the managed portfolios and the advisor firms known
+        /// when it was read; its accounts are the answer's, then the managed portfolios' (marked as such).
+        /// </summary>
+        public SavingInvestAccountsResponseDataModel(SavingInvestAccountResponse model, System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.ManagedPortfolioAccount> managedPortfolioAccounts, System.Collections.Generic.List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> riaOrganizations)
+        {
+            mModel = model;
+            RiaOrganizations = riaOrganizations;
+            Accounts = new System.Collections.Generic.List<SavingInvestAccountInfo>(model?.Accounts ?? new System.Collections.Generic.List<SavingInvestAccountInfo>());
+            foreach (var managedPortfolio in managedPortfolioAccounts ?? new System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.ManagedPortfolioAccount>())
+            {
+                Accounts.Add(new SavingInvestAccountInfo
+                {
+                    UdbAccountId = managedPortfolio.UdbAccountId,
+                    AccountNumber = managedPortfolio.AccountNumber,
+                    AccountName = managedPortfolio.AccountName,
+                    AccountProductGroup = AccountProductType.Investment,
+                    AccountType = AccountProductType.Investment,
+                    AccountProductType = AccountProductType.Investment,
+                    AccountIsManagedPortfolio = true,
+                    AvailableBalance = managedPortfolio.CurrentValue
+                });
+            }
+        }
+
+        public System.Collections.Generic.List<SavingInvestAccountInfo> Accounts { get; set; }
+
+        public System.Collections.Generic.List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> RiaOrganizations { get; set; }
+
         public SavingInvestAccountResponse Model
         {
             get => mModel;

@@ -35,10 +35,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     
 		/// <summary> The advisor firm's brand bar: the firm's name, and the primary colour named by the first of its settings shown in the online app; none for no firm. </summary>
 		/// <param name="organization"> The firm. </param>
+		public System.Collections.Generic.List<Organization> RiaOrgItems { get; } = new System.Collections.Generic.List<Organization>();
+
 		public System.Threading.Tasks.Task<RIABrandBarModel> GetRIABrandBarModelAsync(Organization organization)
 		{
 			if (organization == null)
 				return System.Threading.Tasks.Task.FromResult<RIABrandBarModel>(null);
+			if (!RiaOrgItems.Contains(organization))
+				RiaOrgItems.Add(organization);
 
 			var colorName = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.Select(
 				System.Linq.Enumerable.Where(organization.Settings ?? new OrganizationSetting[0], setting => setting.DisplayInOnlineAppFlag && !string.IsNullOrEmpty(setting.PrimaryColor)),

@@ -14,6 +14,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IPlanSavingAndInvestingApiHandler : INetworthApiHandler, IPlanApiHandler
     {
+        /// <summary>
+        /// The back end's answer at the path (its query added), read with the session's client;
+        /// the default when it is refused.
+        /// </summary>
+        async Task<T> Get<T>(string path, IDictionary<string, string> query, CancellationToken cancellationToken = default)
+        {
+            var uri = query == null || query.Count == 0 ? path : path + "?" + string.Join("&", System.Linq.Enumerable.Select(query, pair => System.Uri.EscapeDataString(pair.Key) + "=" + System.Uri.EscapeDataString(pair.Value ?? string.Empty)));
+            using var response = await Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient.GetAsync(uri, cancellationToken);
+            return response.IsSuccessStatusCode ? Newtonsoft.Json.JsonConvert.DeserializeObject<T>(await response.Content.ReadAsStringAsync()) : default;
+        }
+
         Task<SavingInvestAccountResponse> GetSavingInvestAccounts(CancellationToken cancellationToken = default);
 
         /// <summary>The saving and investing plans of the accounts (their ids, separated by commas), read again from the back end when forced.</summary>

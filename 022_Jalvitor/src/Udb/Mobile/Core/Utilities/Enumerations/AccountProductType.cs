@@ -1,0 +1,16 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>
+    /// A saving or investing account's product group and type, as the aggregations' answer gives
+    /// them (SavingInvestAccountInfo): the kinds the saving and investing tile counts and totals.
+    /// </summary>
+    public enum AccountProductType
+    {
+        Savings,
+        CD,
+        Money_Market,
+        Investment,
+        Retirement_Accounts,
+        RIA
+    }
+}
