@@ -17,6 +17,8 @@ using Jalvitor.Udb.Models.Enrollment;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Utilities.Settings;
+using Shiny;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -34,6 +34,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Settings
         /// allocations) in the cache.
         /// </summary>
         public static readonly System.TimeSpan OneWeekCacheExpiration = System.TimeSpan.FromDays(7);
+
+        /// <summary>The cache keys of the enrollment's goal and portfolio.</summary>
+        public const string StorageGoalsKey = nameof(StorageGoalsKey);
+        public const string StoragePortfolio = nameof(StoragePortfolio);
     }
 
     /// <summary>
@@ -46,5 +50,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Settings
 
         /// <summary>The risk level, as its number.</summary>
         public static string SetRiskLevel(int riskLevel) => riskLevel.ToString();
+
+        /// <summary>How many answers the portfolio's last step returned.</summary>
+        public static int MonthsInvested { get; set; }
     }
 }

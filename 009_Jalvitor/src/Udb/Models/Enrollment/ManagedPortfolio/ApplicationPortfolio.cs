@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     /// <summary>
     /// Portfolio selection state. Only AvailableMilestones has an explicit JSON name.
     /// </summary>
-    public sealed class ApplicationPortfolio
+    public sealed partial class ApplicationPortfolio
     {
         private string selectedGoalValue;
         private IEnumerable<GoalsKeyValue> selectionsValue;

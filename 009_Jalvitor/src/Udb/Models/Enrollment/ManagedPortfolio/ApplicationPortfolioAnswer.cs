@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     /// <summary>
     /// Risk question and answer pair, stored as plain strings.
     /// </summary>
-    public class ApplicationPortfolioAnswer
+    public partial class ApplicationPortfolioAnswer
     {
         private string managedPortfolioRiskAnswerValue;
         private string managedPortfolioRiskQuestionValue;

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     /// <summary>
     /// A goal of a managed portfolio application: the date it is to be reached by.
     /// </summary>
-    public sealed class ApplicationPortfolioGoal
+    public sealed partial class ApplicationPortfolioGoal
     {
         public DateTime? GoalDate { get; set; }
 

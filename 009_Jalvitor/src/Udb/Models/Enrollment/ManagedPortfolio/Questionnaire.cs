@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     /// <summary>
     /// The answered risk questionnaire a risk score is worked out from (sent as is; no member is set by the client).
     /// </summary>
-    public sealed class Questionnaire
+    public sealed partial class Questionnaire
     {
     }
 }

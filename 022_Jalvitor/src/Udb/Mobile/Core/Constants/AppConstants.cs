@@ -50,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public const string PortfolioObj = nameof(PortfolioObj);
         public const string GoalOverview = nameof(GoalOverview);
         public const string IsEnableSkip = nameof(IsEnableSkip);
+        public const string ProductType = nameof(ProductType);
         public const string FeatureSelected = nameof(FeatureSelected);
         public const string IsEditWorkFlow = nameof(IsEditWorkFlow);
         public const string Account = nameof(Account);

@@ -130,5 +130,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>The command of a numeric field's focus change: a command running the action.</summary>
         System.Windows.Input.ICommand SetNumericCommand(Action<object> execute) => SetCommand(execute);
+
+        /// <summary>The chat with the bank: no chat service stands in the tree (see BankingHelpers.OpenChatbot).</summary>
+        System.Windows.Input.ICommand ChatWithUsCommand => new Xamarin.Forms.Command(() => throw new NotSupportedException(nameof(ChatWithUsCommand)));
     }
 }

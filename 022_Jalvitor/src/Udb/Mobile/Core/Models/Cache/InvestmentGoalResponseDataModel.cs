@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// Sealed cache holder for one ApplicationPortfolio, with the same refresh bookkeeping members
     /// as the other IDataModel holders.
     /// </summary>
-    public sealed class InvestmentGoalResponseDataModel : IDataModel<ApplicationPortfolio>
+    public sealed partial class InvestmentGoalResponseDataModel : IDataModel<ApplicationPortfolio>
     {
         /// <summary>Whether the application's goals are set, and its goals.</summary>
         public bool? _IsCompleted { get; set; }

@@ -1,0 +1,17 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// The goal the enrollment keeps while it is set up: its amount, its time horizon in months
+    /// (and in whole years, once converted) and the product type it is for.
+    /// </summary>
+    public sealed partial class InvestmentGoalResponseDataModel
+    {
+        public decimal GoalAmount { get; set; }
+        public int TimeHorizon { get; set; }
+        public int TimeHorizonYears { get; set; }
+        public string ProductTypeCode { get; set; }
+
+        /// <summary>The time horizon in years: its months, a part of a year counting as one.</summary>
+        public void ConvertMonthsToYears() => TimeHorizonYears = (TimeHorizon + 11) / 12;
+    }
+}
