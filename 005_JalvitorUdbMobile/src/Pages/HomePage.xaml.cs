@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Pages
             Services.General.NavigationService.AddMenuIcon(this);
             Greeting.BindingContext = ViewModelLocator.Resolve<GreetingTileViewModel>();
             LoanPaymentsDue.BindingContext = ViewModelLocator.Resolve<LoanPaymentsDueTileViewModel>();
+            BorrowTile.BindingContext = ViewModelLocator.Resolve<BorrowUberTileViewModel>();
             // The greeting starts again once the home tiles have loaded the customer's profile.
             BindingContextChanged += (sender, args) => Watch();
             Watch();
@@ -51,6 +52,11 @@ namespace Jalvitor.Udb.Mobile.Pages
             base.OnAppearing();
             (BindingContext as HomeUberTileViewModel)?.Init();
             (LoanPaymentsDue.BindingContext as LoanPaymentsDueTileViewModel)?.Init();
+            if (BorrowTile.BindingContext is BorrowUberTileViewModel borrow)
+            {
+                borrow.Init();
+                _ = borrow.LoadApiDataAsync(default(Jalvitor.Udb.Mobile.Core.Enums.ComponentRefreshPurpose));
+            }
         }
 
         /// <summary>

@@ -59,5 +59,26 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("BorrowProductDetailPage", parts.Last());
             });
         }
-    }
+    
+        /// <summary>
+        /// Home's borrow tile (BorrowUberTileViewModel) sums up the internal loans (jdoe's auto loan:
+        /// its balance as the total and the row's title) and its row opens the Borrow tab.
+        /// </summary>
+        [Fact]
+        public async Task Home_borrow_tile_sums_up_the_loans_and_opens_the_borrow_tab()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "until [Internal Loans] Label \"$12,000.00\"", "wait 500", "screen", "tap Internal Loans", "until BorrowPage", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var home = parts.Last(p => p.StartsWith("HomePage", StringComparison.Ordinal) && p.Contains("[Internal Loans]"));
+
+                Assert.Contains("[Internal Loans] Label \"$12,000.00\"", home);
+                Assert.StartsWith("BorrowPage", parts.Last());
+            });
+        }
+}
 }

@@ -65,5 +65,33 @@ namespace Jalvitor.Udb.Models.Accounts
 
         [Newtonsoft.Json.JsonIgnore]
         public BorrowAccountStatus AccountStatusId => System.Enum.TryParse(Status, true, out BorrowAccountStatus status) ? status : BorrowAccountStatus.Unknown;
+    
+        /// <summary>
+        /// The borrow tile's reading of the loan: what it owes, when it matures (the default of a loan
+        /// that names no date), whether it is shown (open), and the bank type of an account held elsewhere.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public decimal? LoanBalance => BorrowAccountDetails?.OutstandingBalance ?? BalanceToDisplay;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public DateTime MatureDate => BorrowAccountDetails?.MaturityDate ?? DateTime.MinValue;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public bool IsVisibleOnARMMW => ActiveAccess;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public BorrowExternalAccount External => new BorrowExternalAccount { OverallItems = new BorrowExternalAccountItems { BankTypeDescription = AccountTypeExternal.ToString() } };
+    }
+}
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    /// <summary>An account held elsewhere as the borrow tile reads it: its items overall.</summary>
+    public sealed class BorrowExternalAccount
+    {
+        public BorrowExternalAccountItems OverallItems { get; set; }
+    }
+
+    /// <summary>The items of an account held elsewhere: the description of its bank's type.</summary>
+    public sealed class BorrowExternalAccountItems
+    {
+        public string BankTypeDescription { get; set; }
     }
 }

@@ -35,5 +35,15 @@ namespace Jalvitor.Udb.Models.Accounts
         // Every account the response holds, whatever its group.
         [Newtonsoft.Json.JsonIgnore]
         public List<BorrowAccount> AccountsAll => new[] { Internal, External, CreditCard, Closed }.Where(group => group != null).SelectMany(group => group).ToList();
+    
+        // The borrow tile's reading of the answer: its credits, the internal loans, the loans and the cards held elsewhere.
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public BorrowAccountResponse Credits => this;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public IEnumerable<BorrowAccount> InternalAccounts => Internal ?? Enumerable.Empty<BorrowAccount>();
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public IEnumerable<BorrowAccount> ExternalAccounts => External ?? Enumerable.Empty<BorrowAccount>();
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public IEnumerable<BorrowAccount> ExternalCreditCards => CreditCard ?? Enumerable.Empty<BorrowAccount>();
     }
 }

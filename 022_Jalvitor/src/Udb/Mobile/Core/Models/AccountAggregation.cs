@@ -64,6 +64,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public System.Collections.Generic.List<AccountAggregation> Aggregates { get; set; }
         public bool ExceedsAccountLimit { get; set; }
 
+        /// <summary>The aggregate as a slice of the borrow tile's chart: its colour, share, vertical and value.</summary>
+        public Xamarin.Forms.Color? Color { get; set; }
+        public decimal Percentage { get; set; }
+        public string VerticalType { get; set; }
+        public decimal? Value { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
 
         public AccountAggregation()

@@ -27,7 +27,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// Dashboard tile summarising internal loans, external loans or external credit cards, with a
     /// doughnut chart of the balances.
     /// </summary>
-    public sealed class BorrowUberTileViewModel : VerticalTileBaseViewModel<BorrowAccountResponseDataModel, BorrowAccountResponse>
+    public sealed partial class BorrowUberTileViewModel : VerticalTileBaseViewModel<BorrowAccountResponseDataModel, BorrowAccountResponse>
     {
         private readonly IMainThreadService _mainThreadService;
         private readonly ILocalStorageKeyHandler _localStorageKeyHandler;

@@ -82,6 +82,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Drops the value kept under the key.
         /// </summary>
         System.Threading.Tasks.Task RemoveCacheData<T>(string key);
+        /// <summary>Drops what is kept under the key (the borrow tile's reload).</summary>
+        System.Threading.Tasks.Task RemoveAsync(string key) => RemoveCacheData<object>(key);
 
         /// <summary>
         /// The model cached under its type's name while the offline cache is on; null otherwise.

@@ -87,6 +87,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string ZcontactIdKey => GetKey(nameof(ZcontactIdKey));
         /// <summary>The account the account screens hand on to the rename screen.</summary>
         string BankAccount => GetKey(nameof(BankAccount));
+        /// <summary>The keys of the borrow, card and account answers the borrow tile drops on reload.</summary>
+        string BorrowQuestKey => GetKey(nameof(BorrowQuestKey));
+        string AccountCardQuestKey => GetKey(nameof(AccountCardQuestKey));
+        string AccountQuestKey => GetKey(nameof(AccountQuestKey));
 
         /// <summary>
         /// The user's choice, stored on the device, to see an invest account's whole activity

@@ -36,6 +36,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// <summary>The item's share of the whole, in percent (the doughnut chart lists only the items above zero).</summary>
         public decimal Percentage { get; set; }
         public string Relationship { get => _relationship; set => _relationship = value; }
+        /// <summary>The vertical (the kind of account) the item stands for.</summary>
+        public string VerticalType { get; set; }
         /// <summary>
         /// The item's own colour in a chart (its IconColor); none (null) leaves the chart's palette
         /// colour.

@@ -115,7 +115,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		{ get => _accountType; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _accountType = value; } }
 
 		public string ProductType
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _accountproduct; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _accountproduct = value; } }
 
 		public decimal AccountBalance
 		{ get => _accountBalance; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _accountBalance = value; } }
@@ -250,6 +250,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
 		private object _tag;
 		public object Tag { get => _tag; set => SetProperty(ref _tag, value); }
+
+		// The borrow tile's rows: title and subtitle (where the subtitle goes and how it is decorated),
+		// background, icon, category and the vertical the row sums up.
+		public string Title { get; set; }
+		public string Subtitle { get; set; }
+		public int SubtitlePosition { get; set; }
+		public TextDecorations SubtitleTextDecorations { get; set; }
+		public string Background { get; set; }
+		public string IconSymbol { get; set; }
+		public string Category { get; set; }
+		public BorrorProductVerticalKey Verticaltype { get; set; }
 
 		#endregion
 

@@ -622,6 +622,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.ExternalAccountsSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CDMaturityAlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IUberTileItemHelper, UberTileItemHelper>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.BorrowUberTileViewModel>();
         }
 
         /// <summary>
