@@ -5,7 +5,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
     /// <summary>
     /// This model class represents the external service GET method BrokerOpenPositionTillPull response
     /// </summary>
-    public sealed class Attributes
+    public sealed partial class Attributes
     {
         public string type { set; get; }
         public string url { set; get; }

@@ -6,5 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     /// </summary>
     public sealed class ApplicationConfig
     {
+        /// <summary>The dialogs' OK and the error toast's texts (the MobileResources text store).</summary>
+        public static string DialogOk => Jalvitor.Udb.Mobile.Utilities.Constants.StringConstants.Ok;
+        public static string Error_Occured => Constants.MobileResources.Error_Occured;
     }
 }

@@ -21,6 +21,11 @@ using Xamarin.Forms.Internals;
 using static Jalvitor.Udb.Mobile.AppEnums;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {
@@ -29,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
     /// address, sets the call-to-action buttons from the page layout and records clicks, dismissals
     /// and views.
     /// </summary>
-    public sealed class UpSellContainerViewModel : BaseViewModel, ILayoutManagerSupport, IQueryAttributable
+    public sealed partial class UpSellContainerViewModel : BaseViewModel, ILayoutManagerSupport, IQueryAttributable
     {
         private readonly INavigationService _navigationService;
         private readonly IDialogService _dialogService;

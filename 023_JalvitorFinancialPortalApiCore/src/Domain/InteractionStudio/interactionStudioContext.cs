@@ -71,7 +71,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.InteractionStudio
         public string SitecoreComponentsResult { get; set; } // 6        
     }
 
-    public sealed class SitecoreRoute
+    public sealed partial class SitecoreRoute
     {
         public string Name { get; set; } // 0
 

@@ -9,7 +9,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
     /// <summary>
     /// Shared field bag for all component types; the derived classes add type-specific members.
     /// </summary>
-    public class BaseFieldsOutput : IBaseFieldsOutput
+    public partial class BaseFieldsOutput : IBaseFieldsOutput
     {
         public BaseFieldsOutput()
         {

@@ -115,6 +115,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public static string ApplicationLockedMessage => Get(nameof(ApplicationLockedMessage));
         public static string ProductAndServicesViewModel_Borrow_Borrow => Get(nameof(ProductAndServicesViewModel_Borrow_Borrow));
         public static string ProductAndServicesViewModel_ApplyForLoan => Get(nameof(ProductAndServicesViewModel_ApplyForLoan));
+        public static string Error_Occured => Get(nameof(Error_Occured));
     }
 }
 

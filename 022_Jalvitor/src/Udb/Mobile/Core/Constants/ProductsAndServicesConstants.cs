@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     /// <summary>
     /// The interaction events the app records, their keys and values.
     /// </summary>
-    public static class ApiConstants
+    public static partial class ApiConstants
     {
         public static class InteractionStudio
         {
@@ -48,5 +48,17 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
                 public const string ProductAndServiceModal = nameof(ProductAndServiceModal);
             }
         }
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.Constants
+{
+    public static partial class ApiConstants
+    {
+        /// <summary>The path of the upsell product details the interaction studio serves.</summary>
+        public const string UPSELL_PRODUCTDETAILS_API_PATH = "upsell/productdetails/";
+
+        /// <summary>The interaction studio's address: the back end's, with its name.</summary>
+        public static string InteractionStudioBaseUrl => Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL + nameof(InteractionStudioBaseUrl);
     }
 }

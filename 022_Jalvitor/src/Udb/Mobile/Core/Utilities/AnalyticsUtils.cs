@@ -16,6 +16,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
             data[nameof(category)] = category;
             _ = AppContainer.Instance.Resolve<IAnalyticService>().TrackEventAsync(name, data);
         }
+
+        public static void TrackEvent(string name, Dictionary<string, string> attributes)
+            => _ = AppContainer.Instance.Resolve<IAnalyticService>().TrackEventAsync(name, attributes);
     }
 
     public static class AnalyticsCategories

@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
     /// </summary>
     public interface IEnrollmentInfoHelper
     {
+        /// <summary>The marketing customer the lookup found: its e-mail, reached through marketing.</summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Cache.UpSellCustomer> ConstructCustomerFromData(Jalvitor.Udb.Mobile.Core.Models.Cache.EnrollmentDataStore data)
+            => System.Threading.Tasks.Task.FromResult(new Jalvitor.Udb.Mobile.Core.Models.Cache.UpSellCustomer { Channel = AppEnums.NavigationChannel.Marketing, EmailAddress = data?.MemberEmail });
+
         /// <summary>
         /// The id of the investor checking experience of the page: its path's last segment.
         /// </summary>

@@ -166,5 +166,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>The value the cache holds under the key (null when none).</summary>
 		object GetDataFromCacheBasedOnKey(string key) => GetValue<object>(key);
+
+		/// <summary>The layout of the page shown, as the cache keeps it.</summary>
+		Models.Cache.SitecoreRouteOutputPageLayoutModel CurrentPageLayout
+		{
+			get => GetValue<Models.Cache.SitecoreRouteOutputPageLayoutModel>(nameof(CurrentPageLayout));
+			set => SetValue(nameof(CurrentPageLayout), value);
+		}
+
+		/// <summary>The route model of the page shown, as the cache keeps it.</summary>
+		Jalvitor.Elrilia.Mobile.Core.Models.Cache.SiteCoreRouteOutputDataModel CurrentPageLayoutV2
+		{
+			get => GetValue<Jalvitor.Elrilia.Mobile.Core.Models.Cache.SiteCoreRouteOutputDataModel>(nameof(CurrentPageLayoutV2));
+			set => SetValue(nameof(CurrentPageLayoutV2), value);
+		}
+
+		/// <summary>The page's layout: the route model the cache keeps (none fetched: null).</summary>
+		Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.SiteCoreRouteOutputDataModel> GetPageLayoutAsync(bool cache) => Task.FromResult(CurrentPageLayoutV2);
+
+		/// <summary>Keeps the data under its key.</summary>
+		void AddData(Jalvitor.Enums.CacheDataKeyEnum key, object value) => SetValue(key.ToString(), value);
 	}
 }

@@ -207,6 +207,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task ShowSnackbarAsync(string message, Utilities.Enumerations.ToastTypeEnum toastTypeEnum) => ShowToast(message, toastTypeEnum);
 		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
 		Task DisplayToast(string message) => ShowToast(message);
+		Task ShowToast(string message, AppEnums.ToastPosition position) => ShowToast(message);
+		/// <summary>A dialog with a title, a message and one button.</summary>
+		Task ShowSimpleDialogAsync(string title, string message, string okText) => Xamarin.Forms.Application.Current.MainPage.DisplayAlert(title, message, okText);
 		void ShowLongToast(string message, Xamarin.Forms.Color color) => _ = ShowToast(message);
 
 		/// <summary>The list's items by title as a sheet under its title; the item tapped, or null.</summary>

@@ -179,5 +179,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>The loading screen shown, and taken away.</summary>
         Task DisplayLoadingView() => ShowLoading();
         Task RemoveLoadingView() => HideLoading();
+        Task ShowLoader(bool show) => show ? Show() : Hide();
     }
 }

@@ -1137,5 +1137,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Opens the page the parameters name (its type's name as the route), as the menu does.</summary>
         Task NavigateFromMenuAsync(object parameters) => NavigateToAsync(parameters.GetType().Name, parameters);
+
+        /// <summary>The member's products: the products and services page.</summary>
+        Task GoToMyNewProducts() => NavigateToAsync<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.ProductsAndServicesViewModel>();
+
+        /// <summary>The landing page: the Home tab.</summary>
+        Task GoToLandingPageAsync() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.Pages.HOME);
     }
 }

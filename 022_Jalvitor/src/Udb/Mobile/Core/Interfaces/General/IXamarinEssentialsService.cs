@@ -79,6 +79,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the address in the system's browser.
         /// </summary>
         void OpenBrowser(string url) => _ = Browser_OpenAsync(url, BrowserLaunchModeExternal);
+        void OpenBrowser(System.Uri uri) => OpenBrowser(uri.ToString());
 
         /// <summary>The browser, as the sheets open an address in it (Browser.OpenAsync).</summary>
         EssentialsBrowser Browser => new EssentialsBrowser(this);

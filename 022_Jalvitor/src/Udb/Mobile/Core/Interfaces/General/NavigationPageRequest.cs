@@ -10,6 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         DebitCardRequestLimitFromManageCard,
         DebitCardDailyLimits,
         Trinet,
+        MyMarketingProductDetails,
     }
 
     /// <summary>The popups a card action asks through.</summary>
@@ -28,6 +29,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             NavigationPageRequest.ManageDebitCardTravelScheduleGoToTravelListFromCardDetails => "ScheduledTravelListPage",
             NavigationPageRequest.ManageDebitCardTravelScheduleAddTravelPlansFromCardDetails => "ScheduleNewTravelPage",
             NavigationPageRequest.DebitCardRequestLimitFromManageCard => "RequestLimitIncreasePage",
+            NavigationPageRequest.MyMarketingProductDetails => "ProductsServicesDetailsContainerPage",
             _ => request.ToString(),
         };
     }

@@ -9,6 +9,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IApplicationProperties
     {
+        /// <summary>The query a page's address carries, from its encoded form (Base64 of its JSON).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.Cache.WebviewUrlEncryptedQueryString GetDecryptedResult(string encryptedQueryString)
+            => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Core.Models.Cache.WebviewUrlEncryptedQueryString>(System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(encryptedQueryString)));
+
         TradingFinancialInformation FinancialInformation { set; }
         string InvestmentProfile { set; }
         bool IsSecondaryApplicant { set; }

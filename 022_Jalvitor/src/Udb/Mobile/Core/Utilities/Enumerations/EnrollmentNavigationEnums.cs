@@ -20,7 +20,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     /// <summary>The experiences whose address segment the enrollment's links name.</summary>
     public enum ExperienceType
     {
-        Enrollment
+        Enrollment,
+        UpSell
     }
 
     /// <summary>The preferences the enrollment keeps on the device.</summary>

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     /// Sealed, so it cannot be subclassed; the preferences service field is readonly and can only
     /// be set in a constructor.
     /// </summary>
-    public sealed class LocalStorageKeyHandler : BaseHelper, ILocalStorageKeyHandler
+    public sealed partial class LocalStorageKeyHandler : BaseHelper, ILocalStorageKeyHandler
     {
         private readonly IPreferencesService _preferencesService;
 

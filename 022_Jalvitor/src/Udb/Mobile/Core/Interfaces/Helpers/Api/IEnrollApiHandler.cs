@@ -805,5 +805,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Starts the website's application of an account shared by its owners.
         /// </summary>
         Task<List<Jalvitor.Udb.Models.LaunchApplicationData>> LaunchApplicationJointAsync(List<Jalvitor.Udb.Models.LaunchApplicationRequest> owners, CancellationToken cancellationToken, Jalvitor.Udb.Models.AccountData accountData, bool skipHistory);
+
+        /// <summary>The pre-login lookup of a member by e-mail: no service of the tree serves it.</summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.Cache.EnrollmentDataStore> MemberLookup(Jalvitor.Udb.Mobile.Core.Models.Cache.EnrollmentDataStore enrollmentDataStore, bool isPreLogin) => throw new System.NotSupportedException(nameof(MemberLookup));
     }
 }

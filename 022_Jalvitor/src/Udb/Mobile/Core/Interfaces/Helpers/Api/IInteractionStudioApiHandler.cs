@@ -108,6 +108,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// event's experience); a modal's closing is one.
         /// </summary>
         Task AddInteractionEventAsync(string eventKey, params KeyValuePair<string, string>[] attributes) => RecordDisplayedStat(eventKey, null);
+
+        /// <summary>Records an interaction stat of its kind for the campaign placement.</summary>
+        async Task<bool> CreateInteractionStat(int interactionType, Jalvitor.Udb.Mobile.Core.Enums.CampaignPlacementEnum campaignPlacement)
+        {
+            await AddInteractionEventAsync(((Jalvitor.Udb.Mobile.Core.Enums.InteractionTypeEnum)interactionType).ToString(), new KeyValuePair<string, string>(nameof(campaignPlacement), campaignPlacement.ToString()));
+            return true;
+        }
         Task TrackAssetClosedAsync(string asset) => AddInteractionEventAsync(Constants.ApiConstants.InteractionStudio.AssetClosedEventKey, new KeyValuePair<string, string>(Constants.ApiConstants.InteractionStudio.AssetKeyType, asset));
 
         /// <summary>
