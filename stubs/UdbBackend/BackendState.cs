@@ -23,6 +23,8 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; set; } = new List<Jalvitor.Udb.Models.Payees.BillerGroup>();
         public List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> Firms { get; set; } = new List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization>();
         public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoals InvestmentGoals { get; set; }
+        public List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow> WorkflowSteps { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow>();
+        public List<Jalvitor.Udb.Models.Enrollment.EnrollVestingType.VestingType> VestingTypes { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.EnrollVestingType.VestingType>();
     }
 
     internal sealed class UserRecord
@@ -230,6 +232,8 @@ namespace UdbBackend
             Employers = seed.Employers;
             BillerGroups = seed.BillerGroups;
             InvestmentGoals = seed.InvestmentGoals;
+            WorkflowSteps = seed.WorkflowSteps;
+            VestingTypes = seed.VestingTypes;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -282,6 +286,11 @@ namespace UdbBackend
 
         /// <summary>Each trading application's financial information as last saved, by the application's id.</summary>
         public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave> SavedFinancialInformation { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave>();
+
+        /// <summary>The enrollment workflow's steps (the seed's, as the app changes them), the vesting types it offers (the seed's) and its applicants.</summary>
+        public List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow> WorkflowSteps { get; }
+        public List<Jalvitor.Udb.Models.Enrollment.EnrollVestingType.VestingType> VestingTypes { get; }
+        public List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson> WorkflowApplicants { get; } = new List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>();
 
         /// <summary>The applicants of the applications, as their person and affiliations were saved, by the applicant's id.</summary>
         public Dictionary<Guid, Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson> EnrollmentApplicants { get; } = new Dictionary<Guid, Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>();

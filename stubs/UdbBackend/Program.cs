@@ -84,6 +84,7 @@ namespace UdbBackend
             CategoryRoutes.Map(app, state);
             ApplicationRoutes.Map(app, state);
             PromoCodeRoutes.Map(app, state);
+            WorkflowRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);
             HelpRoutes.Map(app, state);

@@ -56,6 +56,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.Intercepts.FundingInterceptPage), typeof(Pages.Intercepts.FundingInterceptPage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.CashSweepProgramPage), typeof(Pages.Enrollment.CashSweepProgramPage));
+            Routing.RegisterRoute(nameof(Pages.Enrollment.AccountTypePage), typeof(Pages.Enrollment.AccountTypePage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.EditApplication.EditCashSweepProgramPage), typeof(Pages.Enrollment.EditApplication.EditCashSweepProgramPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.AppSettings.CategoryViewPageRoute, typeof(Pages.Plan.Details.Transactions.CategorySelection));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
@@ -131,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MoveMoney.ConfirmationTransViewModel, Pages.MoveMoney.ConfirmationTransPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.EditFrequencyViewModel, Pages.MoveMoney.EditFrequencyPage>();
             RegisterViewModelMapping<CashSweepProgramViewModel, Pages.Enrollment.CashSweepProgramPage>();
+            RegisterViewModelMapping<AccountTypeViewModel, Pages.Enrollment.AccountTypePage>();
             RegisterViewModelMapping<EditCashSweepProgramViewModel, Pages.Enrollment.EditApplication.EditCashSweepProgramPage>();
             RegisterViewModelMapping<CategorySelectionViewModel, Pages.Plan.Details.Transactions.CategorySelection>();
             RegisterViewModelMapping<ViewModels.Alerts.AlertsAccountsFiltersViewModel, Pages.Alerts.Filters.AlertsAccountsFiltersPage>();

@@ -107,6 +107,7 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollVestingType
         public Guid BranchPublicID { get; set; }
         public string VestingTypeName { get; set; }
         public string DisplayName { get; set; }
+        public string VestingMethod { get; set; }
         public string Abbreviation { get; set; }
         public Guid VestingTypePublicID { get; set; }
         public bool IsActive { get; set; }

@@ -33,6 +33,7 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         /// </summary>
         public string ProductId { get; set; }
         public string ApplicantExternalKey { get; set; }
+        public AccountApplicant AccountApplicant { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public string FirstName => Person?.FirstName;
     }

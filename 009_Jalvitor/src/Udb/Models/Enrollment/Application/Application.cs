@@ -81,6 +81,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public List<ProductOrder> ProductOrders { get; set; }
 
         public List<DetailProduct> ProductOrderDetails { get; set; }
+        public string EnrollCode { get; set; }
     }
 
     public sealed class ApplicationPersonalData

@@ -41,6 +41,7 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollVestingType
         public string ApplicationType { get; set; }
         public string BranchName { get; set; }
         public bool IsBundling { get; set; }
+        public int? OwnerUserId { get; set; }
         #endregion
     }
 

@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Records an error (LogExceptionAsync with its message).
         /// </summary>
         Task LogAsync(Exception exception) => LogExceptionAsync(exception, exception?.Message);
+        /// <summary>Records a client error under its source and method (the enrollment screens).</summary>
+        Task LogErrorClientResponse(Guid id, Exception exception, string source, string method) => LogAsync(exception, source, method);
         /// <summary>The error recorded with where it happened and its kind.</summary>
         Task LogAsync(Exception exception, string source, string kind) => LogExceptionAsync(exception, $"{source} ({kind}): {exception?.Message}");
 

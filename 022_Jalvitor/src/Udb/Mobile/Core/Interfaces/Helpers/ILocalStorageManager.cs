@@ -54,6 +54,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Task<T> GetAsync<T>(string key);
         /// <summary>The value cached under the key (the default of its type when none is).</summary>
         Task<T> GetFromCacheAsync<T>(string key) => GetAsync<T>(key);
+        Task<T> RetrieveAsync<T>(string key) => GetAsync<T>(key);
+        /// <summary>The signed-in user's ids (the user itself the first whose accounts it serves).</summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.Cache.UserInstanceVariables> GetUserInstanceVariables()
+        {
+            var user = GetProfileSecurity();
+            var variables = new Jalvitor.Udb.Mobile.Core.Models.Cache.UserInstanceVariables();
+            if (user != null)
+                variables.UDBUserViewAccountServicingResult.Add(new Jalvitor.Udb.Mobile.Core.Models.Cache.UserAccountServicing { UdbUserId = user.UserId });
+            return Task.FromResult(variables);
+        }
         Task<T> GetItemAsync<T>(string key);
 
         /// <summary>A response kept in the store under its model's type name.</summary>
