@@ -210,6 +210,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockSheetViewModel, Pages.Invest.BuyAndSellStockSheet>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.SelectFormulaSheetViewModel, Pages.Sheets.SelectFormulaSheet>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
+            RegisterViewModelMapping<EmergencyFundViewModel, Pages.Enrollment.MP.EmergencyFundPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseTimeHorizonViewModel, Pages.Enrollment.MP.GoalLargePurchaseTimeHorizonPage>();
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
@@ -370,6 +371,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
+            RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
+            RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();
             RegisterViewModelMapping<ViewModels.CreateUserIDViewModel, Pages.CreateUserIDPage>();
             RegisterViewModelMapping<ViewModels.FinancialInfoAboutViewModel, Pages.Enrollment.FinancialInfoAboutPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();
