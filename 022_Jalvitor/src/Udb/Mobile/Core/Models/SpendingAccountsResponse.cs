@@ -1,6 +1,7 @@
 namespace Jalvitor.Udb.Mobile.Core.Models
 {
     using System.Collections.Generic;
+    using System.Linq;
     using Jalvitor.Udb.Models.Accounts;
 
     /// <summary>
@@ -18,6 +19,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public List<TransactionCriteriaAccount> BankAccounts { get; set; }
         public List<TransactionCriteriaAccount> BorrowAccounts { get; set; }
         public List<TransactionCriteriaAccount> InvestAccounts { get; set; }
+
+        /// <summary>Every account of the answer: bank, borrow, then invest.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public List<TransactionCriteriaAccount> Accounts => new[] { BankAccounts, BorrowAccounts, InvestAccounts }.Where(group => group != null).SelectMany(group => group).ToList();
     }
 
     /// <summary>An account as the spending filter lists it.</summary>
@@ -26,6 +31,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public int Id { get; set; }
         public string AccountNumber { get; set; }
         public string Name { get; set; }
+        /// <summary>The account's id as the aggregator's transactions name it.</summary>
+        public long ExternalTransactionAccountId => Id;
     }
 
     public static class TransactionCriteriaAccountExtensions

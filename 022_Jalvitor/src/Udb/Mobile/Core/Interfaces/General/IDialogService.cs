@@ -153,6 +153,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
+		/// <summary>An information alert with its title and message.</summary>
+		Task ShowInfoAsync(string title, string message) => DisplayAlert(title, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
 
 		/// <summary>
 		/// A question on the dialog page given (the current page when none): its title, text and

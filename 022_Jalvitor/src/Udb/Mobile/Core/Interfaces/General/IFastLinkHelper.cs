@@ -30,6 +30,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void LoadSelectorCards(Jalvitor.Udb.Mobile.Models.FastLink.Selector selector);
         void SingleOrDoubleSelectionAccount(Jalvitor.Udb.Mobile.Models.FastLink.Selector selector);
         System.Threading.Tasks.Task<bool> HasCip();
+        /// <summary>Refreshes the aggregated accounts of the ids; the aggregator's refresh has no route here.</summary>
+        System.Threading.Tasks.Task<bool> UpdateExternalTransactionAccountsAsync(long[] accountIds) => throw new System.NotSupportedException(nameof(UpdateExternalTransactionAccountsAsync));
         string GetSelectorCip(Jalvitor.Udb.Mobile.Models.FastLink.Selector selector, bool isCip);
         System.Collections.Generic.IEnumerable<Jalvitor.Elrilia.Mobile.Core.Models.Observable.SelectorCardObservableModel> SetListOfSelectorCards(System.Collections.Generic.List<Jalvitor.Udb.Mobile.Models.FastLink.AccountSelectorItem> cardItems);
         void UpdateDoubleSelectorCipStatus(Jalvitor.Udb.Mobile.Models.FastLink.CipStatus status, bool value);

@@ -13,5 +13,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>The same for a managed portfolio's or an advisor firm's (RIA) account.</summary>
         System.Threading.Tasks.Task<Models.Plan.AccountInfo> AddUdbBankAccountById(long udbAccountId);
+
+        /// <summary>A spending account as a tile's account: its number, name and id.</summary>
+        Models.Plan.Account CreateTileFromPlanSpendingAccount(Models.TransactionCriteriaAccount spendingAccount)
+            => new Models.Plan.Account
+            {
+                ApiAccountId = spendingAccount.ExternalTransactionAccountId.ToString(),
+                AccountInfo = new Xamarin.CommunityToolkit.ObjectModel.ObservableRangeCollection<Models.Plan.AccountInfo>
+                {
+                    new Models.Plan.AccountInfo { Id = spendingAccount.Id, AccountNumber = spendingAccount.AccountNumber, Nickname = spendingAccount.Name, AccountName = spendingAccount.Name }
+                }
+            };
     }
 }

@@ -84,6 +84,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task RemoveCacheData<T>(string key);
         /// <summary>Drops what is kept under the key (the borrow tile's reload).</summary>
         System.Threading.Tasks.Task RemoveAsync(string key) => RemoveCacheData<object>(key);
+        /// <summary>The key of a kept answer for the ids it was asked for.</summary>
+        string CreateCacheKey(string baseKey, params long[] ids) => ids == null || ids.Length == 0 ? baseKey : baseKey + "_" + string.Join("_", ids);
+        /// <summary>The value kept under the key; else the factory's (kept under the key when it gives one); else the default.</summary>
+        async System.Threading.Tasks.Task<T> GetOrDefaultAsync<T>(string key, System.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<T>> factory = null)
+        {
+            var kept = Get<T>(key);
+            if (kept != null || factory == null)
+                return kept;
+            var value = await factory(System.Threading.CancellationToken.None);
+            if (value != null)
+                await SetObjectAsync(key, value);
+            return value;
+        }
 
         /// <summary>
         /// The model cached under its type's name while the offline cache is on; null otherwise.

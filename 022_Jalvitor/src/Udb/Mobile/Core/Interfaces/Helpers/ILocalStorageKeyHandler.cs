@@ -94,6 +94,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string BorrowQuestKey => GetKey(nameof(BorrowQuestKey));
         string AccountCardQuestKey => GetKey(nameof(AccountCardQuestKey));
         string AccountQuestKey => GetKey(nameof(AccountQuestKey));
+        /// <summary>The keys of the linking flow's access token and the institution it was fetched for.</summary>
+        string FastLinkAccessToken => GetKey(nameof(FastLinkAccessToken));
+        string FastLinkPreCacheId => GetKey(nameof(FastLinkPreCacheId));
 
         /// <summary>
         /// The user's choice, stored on the device, to see an invest account's whole activity

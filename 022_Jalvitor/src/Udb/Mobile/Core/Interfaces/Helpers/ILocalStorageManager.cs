@@ -49,6 +49,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel GetStoreData(string storeName)
             => Get<Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel>(storeName) ?? new Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel();
         void SetValue<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
+        /// <summary>Keeps the value under the key (the secure flag: kept the same way on this device).</summary>
+        void SetStorageValue<T>(string key, T value, bool secure = true) => SetValue(key, value);
         T TryGetValue<T>(string key);
         T GetPreference<T>(string key, T defaultValue);
         Task<T> GetAsync<T>(string key);

@@ -18,6 +18,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         private ModelStatus mModelStatus;
         private int mRefreshWaitTime;
 
+        /// <summary>The accounts of the answer kept.</summary>
+        public System.Collections.Generic.List<TransactionCriteriaAccount> Accounts => mModel?.Accounts;
+
         public SpendingAccountsResponse Model
         {
             get => mModel;

@@ -374,7 +374,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                         CardNumber = accountInfo?.AccountNumber,
                         CardExpirationMonth = "01",
                         CardExpirationYear = "2020",
-                        CurrentBalance = accountInfo?.Balance ?? 0.0,
+                        CurrentBalance = (accountInfo?.Balance ?? 0.0).ToString(System.Globalization.CultureInfo.InvariantCulture),
                         ExternalTransactionAccountId = tile.ApiAccountId,
                         IsInterestFullyProcessed = accountInfo?.Balance > 0.00 ? true : false,
                         ProductDefinitionID = accountInfo?.ProductDefinitionId,

@@ -33,6 +33,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Closes the flow's linking session: no client service or route closes one by its flow.
         /// </summary>
         public Task RemoveExternalAccount(RemoveExternalAccountRequest request) => throw new System.NotSupportedException(nameof(RemoveExternalAccount));
+        /// <summary>The member's aggregations and an institution's linking token: no route serves them here.</summary>
+        public Task<Jalvitor.Udb.Mobile.Core.Models.FastLink.AggregatedAccountsResponse> GetAggregatedAccountsAsync() => throw new System.NotSupportedException(nameof(GetAggregatedAccountsAsync));
+        public Task<Jalvitor.Udb.Mobile.Core.Models.FastLink.FastLinkAccessTokenResponse> GetFastLinkTokenAsync(string fastLinkId) => throw new System.NotSupportedException(nameof(GetFastLinkTokenAsync));
 
         #endregion
     

@@ -20,6 +20,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanSpendingResponseDataModel> GetSpendingAsync(string periodKey, CancellationToken cancellationToken = default);
 
         Task<SpendingAccountsResponse> GetAllSpendingAccounts(CancellationToken cancellationToken = default);
+        /// <summary>The spending accounts (all of them: the answer names no aggregated ids).</summary>
+        Task<SpendingAccountsResponse> GetSpendingAccountsAsync(long[] aggregatedAccountsIds) => GetAllSpendingAccounts();
 
         /// <summary>
         /// The spending of the last 60 days (its transactions and its categories), and this month's spending overview.
