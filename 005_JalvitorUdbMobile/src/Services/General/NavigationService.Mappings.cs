@@ -208,6 +208,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockSheetViewModel, Pages.Invest.BuyAndSellStockSheet>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.SelectFormulaSheetViewModel, Pages.Sheets.SelectFormulaSheet>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
+            RegisterViewModelMapping<EmergencyFundViewModel, Pages.Enrollment.MP.EmergencyFundPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseTimeHorizonViewModel, Pages.Enrollment.MP.GoalLargePurchaseTimeHorizonPage>();
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();
@@ -365,6 +366,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ProductsAndServices.InvestServicesViewModel, Pages.ProductAndServices.InvestServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BorrowServicesViewModel, Pages.ProductAndServices.BorrowServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsServicesDetailsContainerViewModel, Pages.ProductAndServices.ProductsServicesDetailsContainerPage>();
+            RegisterViewModelMapping<ViewModels.ProductsAndServices.UpSellContainerViewModel, Pages.ProductAndServices.UpSellContainerPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
