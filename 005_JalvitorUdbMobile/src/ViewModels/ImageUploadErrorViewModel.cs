@@ -8,6 +8,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Newtonsoft.Json;
+using Xamarin.Forms;
+using ApplicantType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.ApplicantType;
 using WorkflowStepTypes = Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowStepTypes;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
@@ -16,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// Lets the user fall back to manual entry after an image upload failure by resuming the
     /// enrollment workflow at its current step.
     /// </summary>
-    public sealed class ImageUploadErrorViewModel : BaseViewModel
+    public sealed partial class ImageUploadErrorViewModel : BaseViewModel
     {
 		#region Fields
 

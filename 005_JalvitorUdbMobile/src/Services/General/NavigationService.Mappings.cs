@@ -375,6 +375,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();
+            RegisterViewModelMapping<ViewModels.ImageUploadErrorViewModel, Pages.Enrollment.ImageUploadErrorPage>();
+            RegisterViewModelMapping<ViewModels.SsnViewModel, Pages.Enrollment.SsnPage>();
+            RegisterViewModelMapping<ViewModels.KycViewModel, Pages.Enrollment.KycPage>();
+            RegisterViewModelMapping<ViewModels.EKycViewModel, Pages.Enrollment.EKycPage>();
             RegisterViewModelMapping<ViewModels.CreateUserIDViewModel, Pages.CreateUserIDPage>();
             RegisterViewModelMapping<ViewModels.FinancialInfoAboutViewModel, Pages.Enrollment.FinancialInfoAboutPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();

@@ -559,6 +559,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsPreferencesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsInvestmentPopupViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ImageUploadErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.KycViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EKycViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CreateUserIDViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FinancialInfoAboutViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
