@@ -41,6 +41,9 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<PfmCategoriesResponse> GetCategories(CancellationToken cancellationToken);
 
+        /// <summary>The PFM categories (GetCategories).</summary>
+        Task<PfmCategoriesResponse> GetPfmCategoriesAsync(PfmCategoriesRequest request) => GetCategories(default);
+
         /// <summary>
         /// Returns the raw HttpResponseMessage, so callers must check the status and dispose it.
         /// </summary>

@@ -218,6 +218,34 @@ namespace Jalvitor.Udb.Client.Services
         /// <summary>
         /// The member's accounts: all of them, and those of each area (bank, borrow, invest).
         /// </summary>
+        /// <summary>
+        /// The user's loans of a kind as the plan's net worth reads them (the borrow accounts'
+        /// answer, for the signed-in user the identity names): mortgages, the other loans (secured),
+        /// and the credit lines (the cards).
+        /// </summary>
+        async Task<BorrowAccountResponse> GetMortgageAccountsAsync(string idp) => BorrowGroup((await GetBorrowAccounts(false, default))?.Internal?.Where(IsMortgage));
+        async Task<BorrowAccountResponse> GetSecuredLoanAccountsAsync(string idp) => BorrowGroup((await GetBorrowAccounts(false, default))?.Internal?.Where(account => !IsMortgage(account)));
+        async Task<BorrowAccountResponse> GetCreditLineAccountsAsync(string idp) => BorrowGroup((await GetBorrowAccounts(false, default))?.CreditCard);
+        private static bool IsMortgage(BorrowAccount account) => (account.ProductType ?? string.Empty).IndexOf("Mortgage", System.StringComparison.OrdinalIgnoreCase) >= 0;
+        private static BorrowAccountResponse BorrowGroup(IEnumerable<BorrowAccount> accounts) => new BorrowAccountResponse { Internal = accounts?.ToList(), Accounts = ReferenceAccountGroup.From(accounts).Accounts };
+
+        /// <summary>
+        /// The user's deposit accounts by group (checking, the first checking as the primary,
+        /// savings, share certificates), by each account's product.
+        /// </summary>
+        async Task<BankAccountsResponse> GetAllAccountAsync(AllAccountRequest request)
+        {
+            var accounts = await GetBankAccounts(false, default);
+            var open = (accounts?.Internal ?? Enumerable.Empty<BankAccount>()).ToList();
+            var checking = open.Where(account => account.ProductType == nameof(AccountType.Checking)).ToList();
+            accounts ??= new BankAccountsResponse();
+            accounts.CheckingAccounts = ReferenceAccountGroup.From(checking);
+            accounts.PrimaryCheckingAccounts = ReferenceAccountGroup.From(checking.Take(1));
+            accounts.SavingsAccounts = ReferenceAccountGroup.From(open.Where(account => account.ProductType == nameof(AccountType.Savings)));
+            accounts.OpenCertificateSavingsAccounts = ReferenceAccountGroup.From(open.Where(account => account.ProductType == nameof(AccountType.ShareCertificate)));
+            return accounts;
+        }
+
         Task<AllAccountResponse> GetAllAccountAsync() => GetAllAccounts(new AllAccountRequest { IncludeBank = true, IncludeBorrow = true, IncludeCreditCard = true, IncludeInvest = true }, default);
         async Task<VerticalAccountsResult> GetBankAccountAsync() { var accounts = await GetBankAccounts(true, default); return new VerticalAccountsResult { Accounts = (accounts?.Internal ?? new List<BankAccount>()).Concat(accounts?.External ?? new List<BankAccount>()) }; }
         async Task<VerticalAccountsResult> GetBorrowAccountAsync() { var accounts = await GetBorrowAccounts(true, default); return new VerticalAccountsResult { Accounts = (accounts?.Internal ?? new List<BorrowAccount>()).Concat(accounts?.External ?? new List<BorrowAccount>()) }; }

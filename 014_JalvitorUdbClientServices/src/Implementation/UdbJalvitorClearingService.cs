@@ -16,6 +16,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbJalvitorClearingService : UdbServiceBase, IUdbJalvitorClearingService
     {
+        /// <summary>A clearing service over the app's manager service (the container's).</summary>
+        public UdbJalvitorClearingService() : this(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IUdbManagerService>())
+        {
+        }
+
+        /// <summary>The user's investment accounts with the group the plan's net worth reads (each account's balance and reference).</summary>
+        public async Task<InvestmentAccountsResponse> GetInvestmentAccounts(InvestmentAccountsRequest request)
+        {
+            var response = await GetAccounts(false, default);
+            if (response != null)
+                response.InvestmentAccounts = new Jalvitor.Udb.Models.Accounts.ReferenceAccountGroup
+                {
+                    Accounts = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(response.Internal ?? new InvestmentAccount[0], account => new Jalvitor.Udb.Models.Accounts.ReferenceBalanceAccount
+                    {
+                        CurrentBalance = account.BalanceToDisplay,
+                        ReferenceAccount = new Jalvitor.Udb.Models.AccountAggregation.PFM.UdbReferenceAccount { AccountId = account.ProviderAccountId, AccountNumber = account.AccountNumber, AccountType = account.AccountType }
+                    }))
+                };
+            return response;
+        }
+
         public UdbJalvitorClearingService(IUdbManagerService udbManagerService) : base(udbManagerService)
         {
         }

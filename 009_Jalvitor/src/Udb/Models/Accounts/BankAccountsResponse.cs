@@ -15,6 +15,12 @@ namespace Jalvitor.Udb.Models.Accounts
         /// </summary>
         public IEnumerable<BankAccount> Internal { get; set; }
 
+        /// <summary>The deposit groups the plan's net worth reads (checking, the primary checking, savings, open certificates).</summary>
+        public ReferenceAccountGroup CheckingAccounts { get; set; }
+        public ReferenceAccountGroup PrimaryCheckingAccounts { get; set; }
+        public ReferenceAccountGroup SavingsAccounts { get; set; }
+        public ReferenceAccountGroup OpenCertificateSavingsAccounts { get; set; }
+
         public IEnumerable<BankAccount> External { get; set; }
 
         public IEnumerable<BankAccount> Closed { get; set; }

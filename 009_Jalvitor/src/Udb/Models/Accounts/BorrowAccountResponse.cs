@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Models.Accounts
         /// </summary>
         public IEnumerable<BorrowAccount> Internal { get; set; }
 
+        /// <summary>The loans of one kind as the plan's net worth reads them (mortgages, secured loans, credit lines), and their count.</summary>
+        public List<ReferenceBalanceAccount> Accounts { get; set; }
+        public int TotalRecords => Accounts?.Count ?? 0;
+
         public IEnumerable<BorrowAccount> External { get; set; }
 
         public IEnumerable<BorrowAccount> CreditCard { get; set; }

@@ -118,7 +118,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		/// lists and zero or negative amounts are stored as given.
 		/// </summary>
 		public int ProviderAccountId { get => providerAccountId; set => providerAccountId = value; }
-		public decimal BalanceToDisplay { set => balanceToDisplay = value; }
+		public decimal BalanceToDisplay { get => balanceToDisplay; set => balanceToDisplay = value; }
 		public string AccountNumber { get => accountNumber; set => accountNumber = value; }
 		public string AccountName { get => accountName; set => accountName = value; }
 		public string AccountType { get => accountType; set => accountType = value; }

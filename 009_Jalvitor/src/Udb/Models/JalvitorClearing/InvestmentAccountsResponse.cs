@@ -29,6 +29,8 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		#region Properties
 
 		public IEnumerable<InvestmentAccount> Internal { get => internalAccounts; set => internalAccounts = value; }
+		/// <summary>The investment accounts as the plan's net worth reads them.</summary>
+		public Jalvitor.Udb.Models.Accounts.ReferenceAccountGroup InvestmentAccounts { get; set; }
 		public IEnumerable<InvestmentAccount> External { get => externalAccounts; set => externalAccounts = value; }
 		public decimal TotalPortfolioBalance { set => totalPortfolioBalance = value; }
 		public decimal SDTDaychange { set => sdtDaychange = value; }

@@ -22,6 +22,9 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
 
         /// <summary>The category's id, its names as a list shows it and in its group, and its group (none for a group).</summary>
         public int PfmCategoryId { get => Id; set => Id = value; }
+        /// <summary>The category as transactions name it (its code, else its name), and its name shown.</summary>
+        public string CategoryId => Code ?? Name;
+        public string CategoryName => NameDisplay ?? Name;
         public string NameDisplay { get; set; }
         public string NameGroupDisplay { get; set; }
         public PfmCategory Parent { get; set; }

@@ -87,5 +87,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         public Jalvitor.Udb.Models.IXDEZO.Accounts ManagedPortfolioAccounts { get; set; }
         public Jalvitor.Udb.Models.IXDEZO.Accounts Invest360Accounts { get; set; }
         public Jalvitor.Udb.Models.IXDEZO.Accounts PhysicalAccounts { get; set; }
+    
+        /// <summary>
+        /// The accounts of the net worth by group (each with its transactions), the PFM
+        /// transactions of the period and the names of the categories they fall in.
+        /// </summary>
+        public List<Jalvitor.Udb.Models.AccountAggregation.PFM.ReferenceAccountWithTransaction> MortgageAccounts { get; set; }
+        public List<Jalvitor.Udb.Models.AccountAggregation.PFM.ReferenceAccountWithTransaction> SecuredLoanAccounts { get; set; }
+        public List<Jalvitor.Udb.Models.AccountAggregation.PFM.ReferenceAccountWithTransaction> CheckingAccounts { get; set; }
+        public List<Jalvitor.Udb.Models.AccountAggregation.PFM.ReferenceAccountWithTransaction> PrimaryCheckingAccounts { get; set; }
+        public List<Jalvitor.Udb.Models.AccountAggregation.PFM.ReferenceAccountWithTransaction> SavingsAccounts { get; set; }
+        public List<Jalvitor.Udb.Models.AccountAggregation.PFM.ReferenceAccountWithTransaction> OpenCertificateAccounts { get; set; }
+        public List<Jalvitor.Udb.Models.AccountAggregation.PFM.ReferenceAccountWithTransaction> CreditLineAccounts { get; set; }
+        public List<Jalvitor.Udb.Models.AccountAggregation.PFM.ReferenceAccountWithTransaction> InvestmentAccounts { get; set; }
+        public PfmTransactionsResponse PfmTransactionsResponse { get; set; }
+        public List<string> PfmCategories { get; set; }
     }
 }

@@ -400,6 +400,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanNetWorthApiHandler, Api.PlanNetWorthApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanSpendingApiHandler, Api.PlanSpendingApiHandler>();
             RegisterSingleton<IApplicationAnalyticHelper, ApplicationAnalyticHelper>();
             RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 
 using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -147,7 +148,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// On failure this yields null, and GetPlanNetWorth then throws on categories.Categories,
         /// landing in its catch and returning the previous summary.
         /// </summary>
-        private async Task<PfmCategoriesResponse> GetCategoriesAsync(CancellationToken cancellationToken)
+        public async Task<PfmCategoriesResponse> GetCategoriesAsync(CancellationToken cancellationToken)
         {
             try
             {

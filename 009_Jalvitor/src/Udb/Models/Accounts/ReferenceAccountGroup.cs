@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Linq;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    /// <summary>
+    /// A group of accounts as the plan's net worth reads them (checking, savings, certificates,
+    /// loans, credit lines, investments): each account's current balance and its reference account.
+    /// </summary>
+    public sealed class ReferenceAccountGroup
+    {
+        public List<ReferenceBalanceAccount> Accounts { get; set; } = new List<ReferenceBalanceAccount>();
+
+        public static ReferenceAccountGroup From(IEnumerable<VerticalAccount> accounts) => new ReferenceAccountGroup
+        {
+            Accounts = (accounts ?? Enumerable.Empty<VerticalAccount>()).Select(account => new ReferenceBalanceAccount
+            {
+                CurrentBalance = account.AccountBalance ?? account.AvailableBalance,
+                ReferenceAccount = new UdbReferenceAccount { AccountId = account.Id, AccountNumber = account.AccountNumber, AccountType = account.ProductType }
+            }).ToList()
+        };
+    }
+
+    /// <summary>An account of a group: its current balance (none when not known) and its reference account.</summary>
+    public sealed class ReferenceBalanceAccount
+    {
+        public decimal? CurrentBalance { get; set; }
+
+        public UdbReferenceAccount ReferenceAccount { get; set; }
+
+        public UdbReferenceAccount CreateUdbReferenceAccount() => ReferenceAccount;
+    }
+}
