@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollWorkflow
     /// <summary>
     /// An enrollment workflow (api/Workflow/...): by name, or the one an application follows.
     /// </summary>
-    public sealed class EnrollWorkflow
+    public sealed partial class EnrollWorkflow
     {
         /// <summary>
         /// The e-mail of the user already registered under the applicant's SSN, when there is one.
@@ -28,6 +28,8 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollWorkflow
         public string ProductCode { get; set; }
         public string ProductName { get; set; }
         public string ConfirmationNumber { get; set; }
+        /// <summary>The step the application was left at (a workflow step's name, as the app's steps describe them).</summary>
+        public string WorkflowStep { get; set; }
         public string AppType { get; set; }
         public string VestingType { get; set; }
         public System.DateTime CreatedOn { get; set; }

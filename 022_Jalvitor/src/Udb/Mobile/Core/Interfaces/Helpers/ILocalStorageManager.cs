@@ -49,11 +49,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel GetStoreData(string storeName)
             => Get<Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel>(storeName) ?? new Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel();
         void SetValue<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
+        /// <summary>Keeps the value under the key (the secure flag: kept the same way on this device).</summary>
+        void SetStorageValue<T>(string key, T value, bool secure = true) => SetValue(key, value);
         T TryGetValue<T>(string key);
         T GetPreference<T>(string key, T defaultValue);
         Task<T> GetAsync<T>(string key);
         /// <summary>The value cached under the key (the default of its type when none is).</summary>
         Task<T> GetFromCacheAsync<T>(string key) => GetAsync<T>(key);
+        Task<T> RetrieveAsync<T>(string key) => GetAsync<T>(key);
+        /// <summary>The signed-in user's ids (the user itself the first whose accounts it serves).</summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.Cache.UserInstanceVariables> GetUserInstanceVariables()
+        {
+            var user = GetProfileSecurity();
+            var variables = new Jalvitor.Udb.Mobile.Core.Models.Cache.UserInstanceVariables();
+            if (user != null)
+                variables.UDBUserViewAccountServicingResult.Add(new Jalvitor.Udb.Mobile.Core.Models.Cache.UserAccountServicing { UdbUserId = user.UserId });
+            return Task.FromResult(variables);
+        }
         Task<T> GetItemAsync<T>(string key);
 
         /// <summary>A response kept in the store under its model's type name.</summary>

@@ -388,6 +388,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IChatWithEvoHelper, Elrilia.Mobile.Core.Utilities.Helpers.ChatWithEvoHelper>();
             RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EmergencyFundViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseTimeHorizonViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
@@ -584,6 +585,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.EnrollmentErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CashSweepProgramViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AccountTypeViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditCashSweepProgramViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CategorySelectionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsAccountsFiltersViewModel>();
@@ -625,6 +627,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.ExternalAccountsSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CDMaturityAlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IUberTileItemHelper, UberTileItemHelper>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.BorrowUberTileViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.FailureViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.TermsAndConditionsDirectDepositViewModel>();
         }
 
         /// <summary>
