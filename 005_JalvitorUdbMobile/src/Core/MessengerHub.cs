@@ -57,7 +57,7 @@ namespace Jalvitor.Udb.Mobile.Core
     /// <summary>
     /// The addresses (routes) of the plan's pages: the page's type name.
     /// </summary>
-    public static class PageUrlConstants
+    public static partial class PageUrlConstants
     {
         public const string NetWorthPage = nameof(NetWorthPage);
         public const string FilterAccountsPage = nameof(FilterAccountsPage);

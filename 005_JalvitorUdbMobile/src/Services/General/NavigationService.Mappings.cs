@@ -367,6 +367,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BorrowServicesViewModel, Pages.ProductAndServices.BorrowServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsServicesDetailsContainerViewModel, Pages.ProductAndServices.ProductsServicesDetailsContainerPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.UpSellContainerViewModel, Pages.ProductAndServices.UpSellContainerPage>();
+            RegisterViewModelMapping<ViewModels.ProductsAndServices.PlanServicesViewModel, Pages.ProductAndServices.PlanServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();

@@ -10,6 +10,9 @@ using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ProductAndServices;
 using Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore;
+using Jalvitor.Udb.Mobile.Core;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Enums;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.Collections.Generic;
@@ -60,7 +63,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         #region Properties
 
         public string SectionHeaderValue { get; set; }
-        public Core.Models.CreditScoreTileResponse tileData;
+        public Jalvitor.Elrilia.Mobile.Core.Models.CreditScoreTileResponse tileData;
 
         public PlanServicesViewModel(IErrorService errorService, ICacheService cacheService, ILayoutManager layoutManager, IInteractionStudioApiHandler interactionStudioApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, INightlyMaintenanceService nightlyMaintenanceService, IVerticalsHelpers verticalsHelpers, IProfileServiceApiHandler profileServiceApiHandler, IPreferencesService preferencesService, IJalvitorInteractionHelper jalvitorInteractionHelper, ILoadingService loadingService, INavigationService navigationService, IDialogService dialogService, IXamarinEssentialsService xamarinEssentialsService, IResourceManager resourceManager, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, ICIFService cifService, ICreditScoreApiHandler creditScoreApiHandler, ILocalCacheHelper localCacheHelper, IToastService toastService)
             : base(errorService, cacheService, layoutManager, interactionStudioApiHandler, localStorageKeyHandler, nightlyMaintenanceService, verticalsHelpers, profileServiceApiHandler, preferencesService, jalvitorInteractionHelper)

@@ -11,7 +11,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 	/// Tile payload for the credit score screen; ApiFails marks that at least one backing call
 	/// failed, so the other members may be null.
 	/// </summary>
-	public sealed class CreditScoreTileResponse : IApiExtendedResponse
+	public sealed partial class CreditScoreTileResponse : IApiExtendedResponse
 	{
 		public bool ApiFails { get; set; }
 

@@ -65,7 +65,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     /// <summary>
     /// The ids of the pages' layouts in the site's content the app ships.
     /// </summary>
-    public static class LayoutIds
+    public static partial class LayoutIds
     {
         public const string UNAUTH_BANKING_SERVICES_PAGE = nameof(UNAUTH_BANKING_SERVICES_PAGE);
     }

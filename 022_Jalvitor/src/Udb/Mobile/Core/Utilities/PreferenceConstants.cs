@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
     /// <summary>
     /// Keys of the app's preferences.
     /// </summary>
-    public static class PreferenceConstants
+    public static partial class PreferenceConstants
     {
         /// <summary>
         /// The sign-in choice (a SignInPreferenceType, as a number); the PIN until one is chosen.

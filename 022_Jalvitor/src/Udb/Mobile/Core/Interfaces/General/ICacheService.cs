@@ -186,5 +186,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>Keeps the data under its key.</summary>
 		void AddData(Jalvitor.Enums.CacheDataKeyEnum key, object value) => SetValue(key.ToString(), value);
+
+		/// <summary>Keeps the item under its key.</summary>
+		Task SetCacheItem(string key, object value) => SetAsync(key, value);
 	}
 }

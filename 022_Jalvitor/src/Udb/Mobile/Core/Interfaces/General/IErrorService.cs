@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IErrorService
     {
+        /// <summary>The generic error (its text from the AppResources store), shown as the mobile error.</summary>
+        Task ShowGenericError() { ShowMobileError(Jalvitor.Udb.Mobile.Resources.AppResources.GenericErrorMessage); return Task.CompletedTask; }
+
         /// <summary>
         /// Records an error (LogExceptionAsync with its message).
         /// </summary>

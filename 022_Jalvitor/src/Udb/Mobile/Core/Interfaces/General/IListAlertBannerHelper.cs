@@ -2,6 +2,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IListAlertBannerHelper
     {
+        /// <summary>A product row as an alert banner of the list: its title and its key.</summary>
+        Models.Observable.AlertBannerListItem ConvertModelToAlertBannerListItemModel(Models.ProductsAndServices.ProductServicesVerticalDisplayModel model)
+            => new Models.Observable.AlertBannerListItem { ContentText = model.Title, KeyName = model.Label };
+
         /// <summary>
         /// The alert banners the signed-in member has.
         /// </summary>

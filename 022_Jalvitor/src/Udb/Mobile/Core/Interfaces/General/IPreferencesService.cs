@@ -81,6 +81,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         System.Threading.Tasks.Task<bool> GetOfferBB() => System.Threading.Tasks.Task.FromResult(Get(nameof(GetOfferBB), false));
         void Remove(string key);
+        void RemoveValue(string key) => Remove(key);
         System.Threading.Tasks.Task DestroyAsync(string key)
         {
             Remove(key);

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
     /// <summary>
     /// Product Services Vertical Display Model
     /// </summary>
-    public sealed class ProductServicesVerticalDisplayModel : ObservableObject
+    public sealed partial class ProductServicesVerticalDisplayModel : ObservableObject
     {
         /// <summary>
         /// Only IsSelected goes through SetProperty. The string properties use plain setters, so

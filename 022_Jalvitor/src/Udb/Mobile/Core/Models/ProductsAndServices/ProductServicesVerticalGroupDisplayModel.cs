@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
     /// <summary>
     /// Product Services Vertical Group Display Model
     /// </summary>
-    public sealed class ProductServicesVerticalGroupDisplayModel : ObservableCollection<ProductServicesVerticalDisplayModel>
+    public sealed partial class ProductServicesVerticalGroupDisplayModel : ObservableCollection<ProductServicesVerticalDisplayModel>
     {
         /// <summary>
         /// The group is itself the collection of rows. GroupTitle has a private setter and nothing

@@ -115,6 +115,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             await AddInteractionEventAsync(((Jalvitor.Udb.Mobile.Core.Enums.InteractionTypeEnum)interactionType).ToString(), new KeyValuePair<string, string>(nameof(campaignPlacement), campaignPlacement.ToString()));
             return true;
         }
+
+        /// <summary>Records the credit score status the row asked for.</summary>
+        Task CreditScoreStatus(Jalvitor.Udb.Mobile.Core.Models.CreditScoreRequest request) => AddInteractionEventAsync(nameof(CreditScoreStatus), new KeyValuePair<string, string>(nameof(request.IncomingMessage), request.IncomingMessage));
         Task TrackAssetClosedAsync(string asset) => AddInteractionEventAsync(Constants.ApiConstants.InteractionStudio.AssetClosedEventKey, new KeyValuePair<string, string>(Constants.ApiConstants.InteractionStudio.AssetKeyType, asset));
 
         /// <summary>
