@@ -218,6 +218,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<EditPortfolioViewModel, Pages.Enrollment.MP.EditPortfolioPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel, Pages.Invest.ManagedPortfolios.PortfolioEditTargetAllocationPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel, Pages.Invest.ManagedPortfolios.PortfolioTargetAllocationPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Jalvitor.Udb.Models.JalvitorInvest
 {
-    public sealed class AssetAllocationCollection
+    public sealed partial class AssetAllocationCollection
     {
         /// <summary>
         /// Allocations keyed by portfolio name; duplicate keys cannot exist, so one allocation per

@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
   /// Allocation choice for a milestone. Start and end are kept as strings, while the cash bounds
   /// are nullable decimals, so null means no value was set.
   /// </summary>
-  public sealed class MilestoneAllocation
+  public sealed partial class MilestoneAllocation
   {
     /// <summary>
     /// The starting (and lower end of the range) allocation.

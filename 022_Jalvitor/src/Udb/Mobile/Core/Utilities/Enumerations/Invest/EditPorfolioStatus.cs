@@ -54,6 +54,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
         /// <summary>
         /// The edit screen was opened by the set-up end target button.
         /// </summary>
-        FromSetUpEndTargetButton
+        FromSetUpEndTargetButton,
+
+        EndAllocationTarget
     }
 }
