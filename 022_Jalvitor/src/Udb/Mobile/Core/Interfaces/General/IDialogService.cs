@@ -153,6 +153,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
+		/// <summary>An information alert with its title and message.</summary>
+		Task ShowInfoAsync(string title, string message) => DisplayAlert(title, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
 
 		/// <summary>
 		/// A question on the dialog page given (the current page when none): its title, text and
@@ -169,6 +171,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 				await onAccept();
 		}
 		Task<bool> Confirmation(string question, string yes, string no) => ShowAlertAsync(question, yes, no);
+		/// <summary>An alert with one button; the title and button are entry names of the text store.</summary>
+		Task ConfirmAsync(string title, string message, string accept) => DisplayAlert(title, message, accept);
+		void Confirm(string title, string message, string accept) => _ = ConfirmAsync(title, message, accept);
 		/// <summary>A warning with its cancel and accept buttons: the action runs when it is accepted.</summary>
 		Task ShowWarningDialogWithActionAsync(string message, System.Action onAccept, string cancel, string accept)
 			=> ShowAlertAsync(message, cancel, accept, () => { onAccept(); return Task.CompletedTask; });
@@ -207,6 +212,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task ShowSnackbarAsync(string message, Utilities.Enumerations.ToastTypeEnum toastTypeEnum) => ShowToast(message, toastTypeEnum);
 		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
 		Task DisplayToast(string message) => ShowToast(message);
+		Task ShowToast(string message, AppEnums.ToastPosition position) => ShowToast(message);
+		/// <summary>A dialog with a title, a message and one button.</summary>
+		Task ShowSimpleDialogAsync(string title, string message, string okText) => Xamarin.Forms.Application.Current.MainPage.DisplayAlert(title, message, okText);
 		void ShowLongToast(string message, Xamarin.Forms.Color color) => _ = ShowToast(message);
 
 		/// <summary>The list's items by title as a sheet under its title; the item tapped, or null.</summary>

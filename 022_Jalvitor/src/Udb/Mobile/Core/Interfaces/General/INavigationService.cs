@@ -1100,6 +1100,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync<TViewModel>(params (string Key, object Value)[] parameters)
             => GoTo<TViewModel>(System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
 
+        /// <summary>Pushes the view model's page, handing it the navigation data as its query.</summary>
+        Task PushAsync<TViewModel>(IDictionary<string, object> navigationData) => GoTo<TViewModel>(navigationData);
+
         /// <summary>Whether the user is a client of the type given: IAVINVEST, an advised investor, while the app keeps the user's advised (RIA) account.</summary>
         bool CheckAllowedClientTypes(string clientType)
             => clientType == "IAVINVEST" && Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.IJalvitorEliteHelper>().GetAccount(Utilities.Enumerations.UDBAccountTypes.Unspecified) != null;
@@ -1137,5 +1140,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Opens the page the parameters name (its type's name as the route), as the menu does.</summary>
         Task NavigateFromMenuAsync(object parameters) => NavigateToAsync(parameters.GetType().Name, parameters);
+
+        /// <summary>The member's products: the products and services page.</summary>
+        Task GoToMyNewProducts() => NavigateToAsync<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.ProductsAndServicesViewModel>();
+
+        /// <summary>The landing page: the Home tab.</summary>
+        Task GoToLandingPageAsync() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.Pages.HOME);
     }
 }
