@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public void Init()
         {
             InitRegisterViewModelMappings();
+            RegisterWorkflowRoute();
             Routing.RegisterRoute(ViewModels.Invest.DashboardRoutes.BuyAndSellReviewTrade, typeof(Pages.Invest.BuyAndSellReviewPage));
             Routing.RegisterRoute(ViewModels.Invest.TradingViewPageConstants.ORDERCONFIRMATION, typeof(Pages.Invest.BuyAndSellConfirmationPage));
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
@@ -56,6 +57,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.Intercepts.FundingInterceptPage), typeof(Pages.Intercepts.FundingInterceptPage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.CashSweepProgramPage), typeof(Pages.Enrollment.CashSweepProgramPage));
+            Routing.RegisterRoute(nameof(Pages.Enrollment.AccountTypePage), typeof(Pages.Enrollment.AccountTypePage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.EditApplication.EditCashSweepProgramPage), typeof(Pages.Enrollment.EditApplication.EditCashSweepProgramPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.AppSettings.CategoryViewPageRoute, typeof(Pages.Plan.Details.Transactions.CategorySelection));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
@@ -131,6 +133,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MoveMoney.ConfirmationTransViewModel, Pages.MoveMoney.ConfirmationTransPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.EditFrequencyViewModel, Pages.MoveMoney.EditFrequencyPage>();
             RegisterViewModelMapping<CashSweepProgramViewModel, Pages.Enrollment.CashSweepProgramPage>();
+            RegisterViewModelMapping<AccountTypeViewModel, Pages.Enrollment.AccountTypePage>();
             RegisterViewModelMapping<EditCashSweepProgramViewModel, Pages.Enrollment.EditApplication.EditCashSweepProgramPage>();
             RegisterViewModelMapping<CategorySelectionViewModel, Pages.Plan.Details.Transactions.CategorySelection>();
             RegisterViewModelMapping<ViewModels.Alerts.AlertsAccountsFiltersViewModel, Pages.Alerts.Filters.AlertsAccountsFiltersPage>();
@@ -218,6 +221,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<EditPortfolioViewModel, Pages.Enrollment.MP.EditPortfolioPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel, Pages.Invest.ManagedPortfolios.PortfolioEditTargetAllocationPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel, Pages.Invest.ManagedPortfolios.PortfolioTargetAllocationPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
