@@ -286,6 +286,7 @@ namespace UdbBackend
 
         /// <summary>Each trading application's financial information as last saved, by the application's id.</summary>
         public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave> SavedFinancialInformation { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave>();
+        public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfileSave> SavedInvestmentProfiles { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfileSave>();
 
         /// <summary>The enrollment workflow's steps (the seed's, as the app changes them), the vesting types it offers (the seed's) and its applicants.</summary>
         public List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow> WorkflowSteps { get; }

@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public void Init()
         {
             InitRegisterViewModelMappings();
+            RegisterWorkflowRoute();
             Routing.RegisterRoute(ViewModels.Invest.DashboardRoutes.BuyAndSellReviewTrade, typeof(Pages.Invest.BuyAndSellReviewPage));
             Routing.RegisterRoute(ViewModels.Invest.TradingViewPageConstants.ORDERCONFIRMATION, typeof(Pages.Invest.BuyAndSellConfirmationPage));
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
@@ -220,6 +221,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<EditPortfolioViewModel, Pages.Enrollment.MP.EditPortfolioPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel, Pages.Invest.ManagedPortfolios.PortfolioEditTargetAllocationPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel, Pages.Invest.ManagedPortfolios.PortfolioTargetAllocationPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
