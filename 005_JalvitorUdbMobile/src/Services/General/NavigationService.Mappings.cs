@@ -221,6 +221,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<EditPortfolioViewModel, Pages.Enrollment.MP.EditPortfolioPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel, Pages.Invest.ManagedPortfolios.PortfolioEditTargetAllocationPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel, Pages.Invest.ManagedPortfolios.PortfolioTargetAllocationPage>();
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
@@ -370,6 +371,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BorrowServicesViewModel, Pages.ProductAndServices.BorrowServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsServicesDetailsContainerViewModel, Pages.ProductAndServices.ProductsServicesDetailsContainerPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.UpSellContainerViewModel, Pages.ProductAndServices.UpSellContainerPage>();
+            RegisterViewModelMapping<ViewModels.ProductsAndServices.PlanServicesViewModel, Pages.ProductAndServices.PlanServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
