@@ -53,6 +53,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         /// <summary>The work runs through the executor given (the command manager's), handed the parameter (always null, as above).</summary>
         public AsyncCommand(Func<Func<object, Task>, object, Task> executor, Func<object, Task> execute) : base(() => executor(execute, null)) { }
 
+        public AsyncCommand(Func<Func<object, Task>, object, Task> executor, Func<Task> execute) : base(() => executor(_ => execute(), null)) { }
+
         public static AsyncCommand Create(Func<Task> execute) => new AsyncCommand(execute);
     }
 }

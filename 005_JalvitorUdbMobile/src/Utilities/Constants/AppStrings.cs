@@ -34,5 +34,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
         public const string DirectDepositTermsInfo15 = nameof(DirectDepositTermsInfo15);
         public const string DirectDepositTermsInfo17 = nameof(DirectDepositTermsInfo17);
         public const string DirectDepositTermsBrandName = nameof(DirectDepositTermsBrandName);
+        /// <summary>The brokerage transfer confirmation's text entries, and the trading account's name.</summary>
+        public const string TheTransferWasCompleted = nameof(TheTransferWasCompleted);
+        public const string EmailConfirmationSentTo = nameof(EmailConfirmationSentTo);
+        public const string TradingAccount = nameof(TradingAccount);
     }
 }

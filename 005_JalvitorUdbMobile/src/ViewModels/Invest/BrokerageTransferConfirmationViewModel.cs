@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using Xamarin.Forms;
 using System.Windows.Input;
 using System.Collections.Generic;
@@ -12,6 +14,8 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
+using AppTheme = Jalvitor.Udb.Mobile.UIControls.AppTheme;
 using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest;

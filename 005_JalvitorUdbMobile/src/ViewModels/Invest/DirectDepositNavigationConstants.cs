@@ -1,3 +1,5 @@
+using Jalvitor.Udb.Mobile.Utilities.Constants;
+
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest;
 
 /// <summary>The keys the invest and direct deposit screens hand each other their values under.</summary>
@@ -16,6 +18,7 @@ public static class BroadcastMessageConstants
     public const string BackToDirectDeposit = nameof(BackToDirectDeposit);
     public const string MobileLoadInvestPage = nameof(MobileLoadInvestPage);
     public const string MyMoneyMapLoadPage = nameof(MyMoneyMapLoadPage);
+    public const string RefreshHomeAfterTransferComplete = nameof(RefreshHomeAfterTransferComplete);
 }
 
 /// <summary>The direct deposit page's keys and the values of its entries and button layouts.</summary>
@@ -60,4 +63,26 @@ public static class DirectDepositEntryExtensions
 
     /// <summary>Whether the deposit type is a deposit into the same account.</summary>
     public static bool IsSameAccount(this string directDepositType) => directDepositType == StartDepositPageViewModel.SameAccount;
+}
+
+/// <summary>The images the invest transfer confirmation shows, for the light and dark themes.</summary>
+public static class Images
+{
+    public static class Icons
+    {
+        public const string EmailIcon = "email_icon.png";
+        public const string EmailIconDr = "email_icon_dark.png";
+    }
+
+    public static class AccountIcons
+    {
+        public const string BlackInvestTradeAccountPlan = "black_invest_trade_account_plan.png";
+        public const string WhiteInvestTradeAccountPlan = "white_invest_trade_account_plan.png";
+    }
+}
+
+public static class InvestAccountDescriptionExtensions
+{
+    /// <summary>Whether the account the description names is a standard account (not the trading account).</summary>
+    public static bool IsStandardAccount(this string description) => description is not AppStrings.TradingAccount;
 }

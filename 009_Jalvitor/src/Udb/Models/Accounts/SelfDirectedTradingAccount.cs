@@ -753,6 +753,16 @@ namespace Jalvitor.Udb.Models.Accounts
 
         /// <summary>The holding the stock page shows the account with.</summary>
         public Jalvitor.Udb.Mobile.Models.PortfolioPositionModel Position { get; set; }
+        /// <summary>The account as a brokerage transfer lists it: available balance, display number, term, rate and whether it is a standard or forecast account.</summary>
+        [Newtonsoft.Json.JsonIgnore] public decimal? Available { get => AvailableBalance; set => AvailableBalance = value; }
+        [Newtonsoft.Json.JsonIgnore] public string DisplayAccountNumber { get => AccountNumberDisplay; set => AccountNumberDisplay = value; }
+        public DateTime? MaturityDate { get; set; }
+        public int? TermInMonths { get; set; }
+        public string Description { get; set; }
+        public string AccountRelationship { get; set; }
+        public bool IsStandardAccount { get; set; }
+        public bool IsForecastAccount { get; set; }
+        public string ApyRate { get; set; }
 
         // The account as the portfolio reads it: trading on margin, whether it is a cash wallet (no
         // such account here), its cash (the buying power the account's options give) and its

@@ -72,7 +72,7 @@ namespace Jalvitor.Udb.Models.Accounts
         private string _accountName;
         public bool? IsOpen { get; set; }
         public decimal? AccountBalance { get; set; }
-        public decimal? Balance => AccountBalance;
+        public decimal? Balance { get => AccountBalance; set => AccountBalance = value; }
         public decimal? AvailableBalance { get; set; }
         public decimal? AvailableTransferAmount { get; set; }
         public string AccountNumberDisplay { get; set; }

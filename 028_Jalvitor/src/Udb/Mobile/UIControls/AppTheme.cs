@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.UIControls
     {
         public static AppTheme Instance { get; } = new AppTheme();
 
+        /// <summary>The animation a completed step shows.</summary>
+        public const string SuccessVerificaitonCodeAnimation = "success_verification_code.json";
+
         /// <summary>The label and fill of an action footer's primary button.</summary>
         public Color ControlActionFooterPrimaryButtonLabelTextColor { get; } = AppColors.Blue_Premy;
 

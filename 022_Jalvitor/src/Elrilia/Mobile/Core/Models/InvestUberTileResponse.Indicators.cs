@@ -9,6 +9,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
     public sealed partial class InvestUberTileResponse
     {
         public List<string> AccountsWithInitiateIndicator { get; set; } = new List<string>();
+        /// <summary>The invest accounts and the forecasts the answer lists.</summary>
+        public IEnumerable<Jalvitor.Udb.Models.Accounts.EportalAccountResponse> Accounts { get; set; }
+        public IEnumerable<Jalvitor.Udb.Models.Accounts.EportalAccountResponse> ForecastAccount { get; set; }
         public List<string> AccountsWithoutInitiateIndicator { get; set; } = new List<string>();
         public int TotalTaxAccounts { get; set; }
         public bool IsValidAttribute { get; set; }

@@ -28,5 +28,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public Jalvitor.Elrilia.Models.Interceptor.AccountsToBeFundedResponse Account { get; set; }
         public FileUploadModel File { get; set; }
         public string NameDocument { get; set; }
+        /// <summary>The transfer into an invest account: the account, its trading account, its type and the amount.</summary>
+        public string InvestAccountNumber { get; set; }
+        public string TradingAccountNumber { get; set; }
+        public string InvestAccountType { get; set; }
+        public string InvestAccount { get; set; }
+        public string InvestTradingAccount { get; set; }
+        public string InvestAmount { get; set; }
     }
 }

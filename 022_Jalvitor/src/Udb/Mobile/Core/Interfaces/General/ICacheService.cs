@@ -75,6 +75,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		bool KeyExists(string key);
 
+		/// <summary>The value kept under the key, read at once; false when none is kept.</summary>
+		bool TryGetData<T>(string key, out T data)
+		{
+			data = KeyExists(key) ? GetAsync<T>(key).GetAwaiter().GetResult() : default(T);
+			return data != null;
+		}
+
+		/// <summary>Keeps the value under its key for the time given.</summary>
+		void StoreData(System.Collections.Generic.KeyValuePair<string, dynamic> item, TimeSpan lifeSpan) => _ = SetAsync<object>(item.Key, (object)item.Value, lifeSpan);
+
 		Task<T> RetrieveAsync<T>(string key, CancellationToken cancellationToken = default(CancellationToken));
 
 		/// <summary>

@@ -37,6 +37,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Runs the work; a failure is reported under the given name instead of being raised.
         /// </summary>
         Task ExecuteAsyncTask(Func<Task> execute, string name);
+        /// <summary>Runs a command's work, handed the parameter, through <see cref="ExecuteAsyncTask"/>, which reports what it throws.</summary>
+        Task ExecuteAsyncCommand(Func<object, Task> execute, object parameter) => ExecuteAsyncTask(() => execute(parameter), nameof(ExecuteAsyncCommand));
         /// <summary>
         /// The same command as CreateCommand, under the name the screens also call.
         /// </summary>

@@ -6,6 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     {
         /// <summary>The key the saving and investing accounts' answer is kept under (SavingInvestAccountsResponseDataModel).</summary>
         string SavingInvestAccounts => GetKey(nameof(SavingInvestAccounts));
+        /// <summary>The key the invest tab's answer for an account type is kept under.</summary>
+        string ItemConfig(string accountType) => GetKey(nameof(ItemConfig) + accountType);
 
         /// <summary>The language the app shows (its culture's name).</summary>
         string GetSelectedLanguageAppKey() => System.Globalization.CultureInfo.CurrentUICulture.Name;

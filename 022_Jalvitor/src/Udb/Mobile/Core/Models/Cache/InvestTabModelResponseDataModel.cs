@@ -16,6 +16,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         DateTime _expirationDate;
         Func<InvestUberTileResponse, bool> _filter;
 
+        /// <summary>The accounts of the answer kept.</summary>
+        public System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Accounts.EportalAccountResponse> Accounts => _model?.Accounts;
+
         public InvestUberTileResponse Model
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

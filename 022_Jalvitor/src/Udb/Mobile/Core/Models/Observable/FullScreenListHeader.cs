@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
     {
         public string Title { get; set; }
         public bool IsVisible { get; set; }
+
+        /// <summary>A header given as its title is shown.</summary>
+        public static implicit operator FullScreenListHeader(string title) => new FullScreenListHeader { Title = title, IsVisible = true };
     }
 
     /// <summary>

@@ -629,6 +629,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.BorrowUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.FailureViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.TermsAndConditionsDirectDepositViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BrokerageTransferConfirmationViewModel>();
         }
 
         /// <summary>

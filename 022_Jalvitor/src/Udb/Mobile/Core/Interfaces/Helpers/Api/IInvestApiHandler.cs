@@ -116,5 +116,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>A milestone's target (its glide path and risk): no service member or route gives it.</summary>
         Task<Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MilestoneSchedule> GetMilestoneTargetAsync(string managedPortfolioId, string goalId, long milestoneId, CancellationToken cancellationToken) => throw new NotSupportedException();
         Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation> UpdatePortfolioAndStrategy(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation assetAllocation) => throw new NotSupportedException();
+
+        /// <summary>The customer's details, through the personal information handler.</summary>
+        Task<Jalvitor.Elrilia.Models.Profile.CustomerDetailsResponse> GetCustomerDetails()
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IPersonalInfoApiHandler>().GetCustomerDetails(CancellationToken.None);
+
+        /// <summary>The invest tab's answer (its accounts) kept as the tab's data model; null when it is not read.</summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestTabModelResponseDataModel> LoadInvestTabData(string accountType)
+        {
+            var response = await GetInvestUberTileDataAsync(CancellationToken.None)();
+            return response is null ? null : new Jalvitor.Udb.Mobile.Core.Models.Cache.InvestTabModelResponseDataModel { Model = response };
+        }
     }
 }
