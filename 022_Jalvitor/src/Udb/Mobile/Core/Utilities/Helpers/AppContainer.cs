@@ -402,6 +402,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanNetWorthApiHandler, Api.PlanNetWorthApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanSpendingApiHandler, Api.PlanSpendingApiHandler>();
             RegisterSingleton<IApplicationAnalyticHelper, ApplicationAnalyticHelper>();
             RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
@@ -631,6 +632,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.BorrowUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.FailureViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.TermsAndConditionsDirectDepositViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BrokerageTransferConfirmationViewModel>();
         }
 
         /// <summary>
