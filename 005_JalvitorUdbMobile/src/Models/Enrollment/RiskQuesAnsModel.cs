@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
     /// <summary>
     /// Risk questions and answers model.
     /// </summary>
-    public sealed class RiskQuesAnsModel : ApplicationPortfolioAnswer
+    public sealed partial class RiskQuesAnsModel : ApplicationPortfolioAnswer
     {
         #region Properties
         /// <summary>

@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     /// Same fields as ApplicationPortfolioAnswer plus metadata, but it does not inherit from it.
     /// Changes must be made in both classes.
     /// </summary>
-    public sealed class ApplicationPortfolioAnswerResponse
+    public sealed partial class ApplicationPortfolioAnswerResponse
     {
         private string managedPortfolioRiskAnswerValue;
         private string managedPortfolioRiskQuestionValue;

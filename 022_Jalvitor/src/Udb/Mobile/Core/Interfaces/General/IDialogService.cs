@@ -342,6 +342,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>The loading indicator with its text, and its close.</summary>
         void ShowLoadingDialog(string loadingText = null) => ShowLoading(loadingText);
         void CloseLoadingDialog() => HideLoading();
+
+        /// <summary>The alert service the dialogs ask their questions through.</summary>
+        IAlertService AlertService => Utilities.Helpers.AppContainer.Instance.Resolve<IAlertService>();
     }
 
     /// <summary>The button chosen in a multi-button decision.</summary>

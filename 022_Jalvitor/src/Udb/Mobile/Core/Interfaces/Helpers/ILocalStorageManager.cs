@@ -134,5 +134,24 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             SetValue(nameof(Jalvitor.Udb.Mobile.Core.Models.Cache.AppCacheData), data);
             return new Jalvitor.Udb.Mobile.Core.Models.Cache.StorageResult { LocalStorageStatus = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus.Success };
         }
+
+        /// <summary>The managed portfolio's risk questions session, kept in the local store by name.</summary>
+        string RiskQuestion { get => Get<string>(nameof(RiskQuestion)); set => SetValue(nameof(RiskQuestion), value); }
+        string RiskDisplayedName { get => Get<string>(nameof(RiskDisplayedName)); set => SetValue(nameof(RiskDisplayedName), value); }
+        string RiskQuestionAnswer { get => Get<string>(nameof(RiskQuestionAnswer)); set => SetValue(nameof(RiskQuestionAnswer), value); }
+        System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.RiskQuestionAnswers> ApplicationPortfolioRiskQuestion { get => Get<System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.RiskQuestionAnswers>>(nameof(ApplicationPortfolioRiskQuestion)); set => SetValue(nameof(ApplicationPortfolioRiskQuestion), value); }
+        string EnrollmentJWT { get => Get<string>(nameof(EnrollmentJWT)); set => SetValue(nameof(EnrollmentJWT), value); }
+        Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolio ApplicationPortfolioModel { get => Get<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolio>(nameof(ApplicationPortfolioModel)); set => SetValue(nameof(ApplicationPortfolioModel), value); }
+        Jalvitor.Udb.Mobile.Core.Models.BuildWealthProduct BuildWealthProductValue { get => Get<Jalvitor.Udb.Mobile.Core.Models.BuildWealthProduct>(nameof(BuildWealthProductValue)) ?? new Jalvitor.Udb.Mobile.Core.Models.BuildWealthProduct(); set => SetValue(nameof(BuildWealthProductValue), value); }
+        Jalvitor.Udb.Mobile.Models.Enrollment.TaskTypeIdIndicator InvestmentExperienceTaskType { get => Get<Jalvitor.Udb.Mobile.Models.Enrollment.TaskTypeIdIndicator>(nameof(InvestmentExperienceTaskType)); set => SetValue(nameof(InvestmentExperienceTaskType), value); }
+        string ResponseAnswerList { get => Get<string>(nameof(ResponseAnswerList)); set => SetValue(nameof(ResponseAnswerList), value); }
+        System.Guid ApplicationPortfolioGuid { get => Get<System.Guid>(nameof(ApplicationPortfolioGuid)); set => SetValue(nameof(ApplicationPortfolioGuid), value); }
+        System.Guid RiskQuestionGuid { get => Get<System.Guid>(nameof(RiskQuestionGuid)); set => SetValue(nameof(RiskQuestionGuid), value); }
+        string InvestmentExperience { get => Get<string>(nameof(InvestmentExperience)); set => SetValue(nameof(InvestmentExperience), value); }
+
+        /// <summary>The session's investment experience, risk question display name and risk question, read again.</summary>
+        string GetInvestmentExperience() => InvestmentExperience;
+        string GetRiskQuestionDisplayName() => RiskDisplayedName;
+        string GetRiskQuestion() => RiskQuestion;
     }
 }

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// Sealed cache holder for one TradingInvestmentProfile, with the standard IDataModel refresh
     /// members.
     /// </summary>
-    public sealed class InvestmentProfileResponseDataModel : IDataModel<TradingInvestmentProfile>
+    public sealed partial class InvestmentProfileResponseDataModel : IDataModel<TradingInvestmentProfile>
     {
         /// <summary>The catalog link's name (for example "ManagedPortfolio.Default") and its address, as a profile's links list them.</summary>
         public string Key { get; set; }
