@@ -5,6 +5,8 @@
 // accounts asked for (all when none is named) over the dates asked for, each by its seed category,
 // and the money out by category (TransactionData: each category's split, the sum spent in it);
 // the net worth's transactions (UdbPfmService.GetTransactions) are all of the user's over the dates.
+// The saving and investing tile's accounts (AccountAggregator/Aggregations, ManagedPortfolio) are the
+// user's savings, brokerage and advisor firms' accounts, and the managed portfolios the seed keeps (none).
 using System;
 using System.Linq;
 using Jalvitor.Udb.Models.Accounts;
