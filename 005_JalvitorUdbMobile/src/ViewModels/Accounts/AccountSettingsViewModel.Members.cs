@@ -27,6 +27,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         private Task<List<Beneficiary>> UpdateBeneficiariesList() => Task.FromResult(new List<Beneficiary>(_accountDetails.Beneficiaries ?? new List<Beneficiary>()));
 
         /// <summary>
+        /// The add-beneficiary button opens the beneficiaries screen for this account, to add them.
+        /// </summary>
+        private Task OpenAddBeneficiariesAsync()
+            => _navigationService.NavigateToAsync(nameof(Pages.Beneficiaries.BeneficiariesPage), new Dictionary<string, string> { { "IsAddBeneficiaryAccount", "true" }, { "BankAccountId", _bankAccount.Id.ToString() } });
+
+        /// <summary>
         /// The rename screen reads the account it renames from the device's store.
         /// </summary>
         private async Task OpenUpdateAccountNicknameAsync()

@@ -229,6 +229,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
             BackCommand = new Command(async () => await _navigationService.GoBack());
             UpdateAccountNicknameCommand = new Command(async () => await OpenUpdateAccountNicknameAsync());
             GotoManageCardCommand = new Command(async () => await OpenManageDebitCardAsync());
+            AddBeneficiaryCommand = new Command(async () => await OpenAddBeneficiariesAsync());
         }
         #endregion
 
