@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.Pages
             Greeting.BindingContext = ViewModelLocator.Resolve<GreetingTileViewModel>();
             LoanPaymentsDue.BindingContext = ViewModelLocator.Resolve<LoanPaymentsDueTileViewModel>();
             BorrowTile.BindingContext = ViewModelLocator.Resolve<BorrowUberTileViewModel>();
+            BankTile.BindingContext = ViewModelLocator.Resolve<BankUberTileViewModel>();
             // The greeting starts again once the home tiles have loaded the customer's profile.
             BindingContextChanged += (sender, args) => Watch();
             Watch();
@@ -52,6 +53,7 @@ namespace Jalvitor.Udb.Mobile.Pages
             base.OnAppearing();
             (BindingContext as HomeUberTileViewModel)?.Init();
             (LoanPaymentsDue.BindingContext as LoanPaymentsDueTileViewModel)?.Init();
+            (BankTile.BindingContext as BankUberTileViewModel)?.Init();
             if (BorrowTile.BindingContext is BorrowUberTileViewModel borrow)
             {
                 borrow.Init();

@@ -80,5 +80,27 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("BorrowPage", parts.Last());
             });
         }
+
+        /// <summary>
+        /// Home's bank tile (BankUberTileViewModel) lists the member's accounts by kind, checking first,
+        /// then savings, each with its balance.
+        /// </summary>
+        [Fact]
+        public async Task Home_bank_tile_lists_the_accounts_checking_first()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "until [BankUberTileAccount] Label \"High Yield Savings\"", "wait 500", "screen", "quit"
+                }));
+                var home = screens.Split("=== ").Last(p => p.StartsWith("HomePage", StringComparison.Ordinal) && p.Contains("[BankUberTileAccount]"));
+
+                var checking = home.IndexOf("[BankUberTileAccount] Label \"Everyday Checking\"", StringComparison.Ordinal);
+                var savings = home.IndexOf("[BankUberTileAccount] Label \"High Yield Savings\"", StringComparison.Ordinal);
+                Assert.True(checking >= 0 && savings > checking, home);
+                Assert.Contains("Label \"$10,000.00\"", home.Substring(savings));
+            });
+        }
 }
 }

@@ -43,6 +43,15 @@ namespace Jalvitor.Udb.Models.Accounts
         /// <summary>The account of the id among all the response holds.</summary>
         public BankAccount GetBankAccount(string id) => AccountsAll.FirstOrDefault(account => account.Id.ToString() == id);
 
+        /// <summary>A copy of the answer holding the same groups.</summary>
+        public BankAccountsResponse ShallowCopy() => (BankAccountsResponse)MemberwiseClone();
+
+        /// <summary>The signed-in user as the bank tile reads it (its first account, the bank's routing number).</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public BankAccountsUser RetUser => new BankAccountsUser { AccountNumber = Internal?.FirstOrDefault()?.AccountNumber, FiId = Internal?.FirstOrDefault()?.RoutingNumber };
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public BankAccountsUser Axosnetuser => RetUser;
+
         public List<BankAccount> AccountsAll => new[] { Internal, External, Closed }.Where(group => group != null).SelectMany(group => group).ToList();
     }
 }

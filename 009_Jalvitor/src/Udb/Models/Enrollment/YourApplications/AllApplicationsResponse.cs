@@ -57,6 +57,8 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         public DateTime ApplicationStatusTime { get; set; }
         /// <summary>The workflow the application opens in, chosen by the applications list from its status.</summary>
         public string SelectedWorkflow { get; set; }
+        /// <summary>The account the application funds from, which the bank tile matches with an account held elsewhere.</summary>
+        public string AccountNumber { get; set; }
     }
 
     /// <summary>

@@ -70,6 +70,31 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string VerticalType { get; set; }
         public decimal? Value { get; set; }
 
+        /// <summary>
+        /// An account held elsewhere as the bank tile lists it: what it allows, its holder, type code,
+        /// number, ids, alias, opening date, routing number, card, whether it is shown and its status.
+        /// </summary>
+        public string IfStatement { get; set; }
+        public bool? AllowTransferFrom { get; set; }
+        public bool? AllowTransferTo { get; set; }
+        public string ExternalAccountHolderName { get; set; }
+        public string AccountTypeCode { get; set; }
+        public string AccountNumber { get; set; }
+        public int? AccountId { get; set; }
+        public string AccountAlias { get; set; }
+        public System.DateTime? AccountOpenedDate { get; set; }
+        public string RoutingNumber { get; set; }
+        public bool TransferTo { get; set; }
+        public bool TransferFrom { get; set; }
+        public bool BillPayment { get; set; }
+        public bool RemoveProduct { get; set; }
+        public Jalvitor.Udb.Models.Accounts.BankAccount Card { get; set; }
+        public bool ExternalAccount { get; set; }
+        public bool AccountInternal { get; set; }
+        public string ExternalPartyId { get; set; }
+        public bool Display { get; set; } = true;
+        public string AccountStatus { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
 
         public AccountAggregation()

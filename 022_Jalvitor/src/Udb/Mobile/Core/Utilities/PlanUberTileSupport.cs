@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Mobile.Core
     public static class AppCenterHelper
     {
         public static void TrackError(Exception exception) => Microsoft.AppCenter.Crashes.Crashes.TrackError(exception);
+        /// <summary>The error with the values that tell its context (the bank tile's account id).</summary>
+        public static void TrackError(Exception exception, System.Collections.Generic.IDictionary<string, string> properties) => Microsoft.AppCenter.Crashes.Crashes.TrackError(exception, properties);
     }
 
     /// <summary>

@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// and external transfer shortcuts from the cached bank object. Init rebuilds everything from
     /// the cache, and RefreshPage clears the bound collections before calling it again.
     /// </summary>
-    public sealed class BankUberTileViewModel : VerticalTileBaseViewModel<BankAccountResponseDataModel,
+    public sealed partial class BankUberTileViewModel : VerticalTileBaseViewModel<BankAccountResponseDataModel,
         BankAccountsResponse>
     {
         #region Fields

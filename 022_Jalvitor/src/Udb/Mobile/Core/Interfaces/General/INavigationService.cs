@@ -913,6 +913,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the address in the browser (the app's browser helper).
         /// </summary>
         Task OpenUrl(string url);
+        /// <summary>The bank's page of accounts held elsewhere in the browser (ExternalAccounts on the back end's address).</summary>
+        Task OpenWebBrowserAsync()
+            => OpenUrl((System.Environment.GetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting) ?? Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.DefaultBackendAddress).TrimEnd('/') + "/ExternalAccounts");
 
         /// <summary>
         /// The dispute view models' call form: a route with its parameters as a list of pairs (Navigate).

@@ -97,6 +97,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The keys of the linking flow's access token and the institution it was fetched for.</summary>
         string FastLinkAccessToken => GetKey(nameof(FastLinkAccessToken));
         string FastLinkPreCacheId => GetKey(nameof(FastLinkPreCacheId));
+        /// <summary>The signed-in user's id, bank id and account number kept on the device (the bank tile's reports).</summary>
+        string GetLocalUserId() => System.Linq.Enumerable.FirstOrDefault(GetCachedKey("UserId") ?? System.Array.Empty<string>());
+        string GetLocalFFCode() => System.Linq.Enumerable.FirstOrDefault(GetCachedKey("FFCode") ?? System.Array.Empty<string>());
+        string GetLocalAccountId() => System.Linq.Enumerable.FirstOrDefault(GetCachedKey("AccountId") ?? System.Array.Empty<string>());
 
         /// <summary>
         /// The user's choice, stored on the device, to see an invest account's whole activity

@@ -12,6 +12,35 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     public sealed class BankAccountResponseDataModel :
         IDataModel<BankAccountsResponse>, IDataModelExtended
     {
+        /// <summary>
+        /// The bank tile's groups of the answer: its deposit accounts (the member's own, by their types'
+        /// descriptions, the product types), its loans and
+        /// credit cards (none: they are the borrow area's), and its accounts held elsewhere.
+        /// </summary>
+        public BankAccountGroup DepositAccounts => new BankAccountGroup { BankAccounts = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(model?.Internal ?? System.Linq.Enumerable.Empty<BankAccount>(), account => account.WithTypeDescription())) };
+        public BankAccountGroup LoanAccounts => new BankAccountGroup();
+        public BankAccountGroup CreditCardAccounts => new BankAccountGroup();
+        public BankExternalAccountGroup ExternalAccounts => new BankExternalAccountGroup
+        {
+            ExternalBankAccounts = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(model?.External ?? System.Linq.Enumerable.Empty<BankAccount>(), account => new AccountAggregation
+            {
+                AccountId = account.Id,
+                AccountNumber = account.AccountNumber,
+                AccountType = account.AccountType,
+                Name = account.Name,
+                BankName = account.BankName,
+                Balance = account.AccountBalance ?? 0,
+                RoutingNumber = account.RoutingNumber,
+                AllowTransferFrom = account.CanBeFromAccount,
+                AllowTransferTo = account.CanBeToAccount,
+                TransferFrom = account.CanBeFromAccount,
+                TransferTo = account.CanBeToAccount,
+                ExternalAccount = true,
+                Display = account.Display,
+                AccountStatus = account.Status
+            }))
+        };
+
         BankAccountsResponse model;
         DateTime lastRefreshTimeStart;
         DateTime lastRefreshTimeEnd;

@@ -262,6 +262,46 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		public string Category { get; set; }
 		public BorrorProductVerticalKey Verticaltype { get; set; }
 
+		// The bank tile's rows: an account of the member's (what it allows, its states, its card),
+		// or a shortcut of an account held elsewhere (its transfer buttons, texts and icons).
+		public string IfStatement { get; set; }
+		public bool IsDepositAccount { get; set; }
+		public bool ShouldHideTransfers { get; set; }
+		public string AccountTypeCode { get; set; }
+		public string AccountNumber { get; set; }
+		public int? AccountId { get; set; }
+		public string AccountAlias { get; set; }
+		public System.DateTime? AccountOpenedDate { get; set; }
+		public string RoutingNumber { get; set; }
+		public decimal? Balance { get; set; }
+		public bool TransferTo { get; set; }
+		public bool TransferFrom { get; set; }
+		public bool BillPayment { get; set; }
+		public bool RemoveProduct { get; set; }
+		public bool ExternalAccount { get; set; }
+		public bool Hold { get; set; }
+		public bool AccountClosed { get; set; }
+		public bool AccountInternal { get; set; }
+		public bool DoNotDiplay { get; set; }
+		public bool Restricted { get; set; }
+		public bool AccountFrozen { get; set; }
+		public bool ShouldHideMoveMoney { get; set; }
+		public string ExternalBankIcon { get; set; }
+		public bool? AllowTransferFrom { get; set; }
+		public bool? AllowTransferTo { get; set; }
+		public string ExternalAccountHolderName { get; set; }
+		public Jalvitor.Udb.Models.Accounts.BankAccount Card { get; set; }
+		public bool CardTransactionAllowed { get; set; }
+		public string TransferFromText { get; set; }
+		public string TransferFromIcon { get; set; }
+		public System.Windows.Input.ICommand TransferFromClicked { get; set; }
+		public string TransferToText { get; set; }
+		public string TransferToIcon { get; set; }
+		public System.Windows.Input.ICommand TransferToClicked { get; set; }
+		public string ADACreditCardDescription { get; set; }
+		/// <summary>The party the account belongs to, which the accounts held elsewhere name as theirs.</summary>
+		public long? SourcePartyId { get; set; }
+
 		#endregion
 
     }

@@ -627,6 +627,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.BalanceSnapshotAlertsViewModel>();
             RegisterSingleton<Interfaces.Helpers.IUberTileItemHelper, UberTileItemHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.BorrowUberTileViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.BankUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.FailureViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.TermsAndConditionsDirectDepositViewModel>();
         }

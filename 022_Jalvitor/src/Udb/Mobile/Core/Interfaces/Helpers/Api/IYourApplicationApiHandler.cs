@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<HttpResponseMessage> UpdateApplicationLogView(Guid applicationId, int applicationLogId, bool viewed);
 
         Task<List<AllApplicationsResponse>> GetAllApplicationsByUserId(int userId);
+        /// <summary>An application's status check: no route serves it here.</summary>
+        Task<ApplicationObjectResponse> PostAppObject(ApplicationObjectRequest request) => throw new NotSupportedException(nameof(PostAppObject));
 
         /// <summary>
         /// A managed portfolio application's answers and recommended portfolio: no service member
