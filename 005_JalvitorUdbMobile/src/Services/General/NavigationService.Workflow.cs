@@ -27,7 +27,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         WorkflowStepEnum? _workflowStep;
 
-        void RegisterWorkflowRoute() => Routing.RegisterRoute(Constant.EnrollmentWorkflowUri, new WorkflowRouteFactory(this));
+        void RegisterWorkflowRoute()
+        {
+            Routing.UnRegisterRoute(Constant.EnrollmentWorkflowUri);
+            Routing.RegisterRoute(Constant.EnrollmentWorkflowUri, new WorkflowRouteFactory(this));
+        }
 
         Page CreateWorkflowStepPage()
         {
