@@ -146,6 +146,12 @@ namespace Jalvitor.FinancialPortal.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<SecurityQuestionResponseViewModel> GetUserSecurityQuestion(Guid token, Guid userSecurityQuestionRequestToken, CancellationToken cancellationToken);
 
+        /// <summary>The in-app question of a security-question session (its tokens renewed).</summary>
+        Task<SecurityQuestionResponseViewModel> GetSecurityQuestionAndRequestOTP(GenericGuidRequestViewModel request);
+
+        /// <summary>Checks the answer to the in-app question in the session of its token.</summary>
+        Task<SecurityAnswerResultViewModel> ValidateAndUsersSecurityQuestionWithRequestToken(AnswerViewModel answer);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<Boolean> SaveSecurityQuestions(String username, QuestionRequestViewModel request, CancellationToken cancellationToken);
 

@@ -135,6 +135,36 @@ namespace UdbBackend
                 });
             });
 
+            // The in-app security question (the user's first) of a session, with the session's tokens renewed;
+            // an unknown session answers isSuccess false.
+            app.MapGet("/udb/security/{token:guid}/SecurityQuestionAndRequestOTP/{session:guid}", (Guid token, Guid session) =>
+            {
+                var user = state.UserOfQuestionSession(session) ?? state.UserOfQuestionSession(token);
+                if (user == null) return Wrapped(new SecurityQuestionResponseViewModel { isSuccess = false });
+                QuestionRecord question;
+                lock (state.Sync) question = user.SecurityQuestions.FirstOrDefault();
+                return Wrapped(new SecurityQuestionResponseViewModel
+                {
+                    isSuccess = question != null,
+                    Username = user.UserName,
+                    UserSecurityQuestionRequestToken = state.OpenQuestionSession(user),
+                    ResetPasswordRequestToken = state.OpenQuestionSession(user),
+                    SecurityQuestion = question == null ? null : new SecurityQuestionTitle { QuestionId = question.QuestionId, Title = question.QuestionText }
+                });
+            });
+
+            // Checks the answer (AnswerViewModel) to that question, in the session of its token.
+            app.MapPost("/udb/security/ValidateSecurityQuestion/WithRequestToken", async (HttpContext context) =>
+            {
+                var answer = await Body<AnswerViewModel>(context.Request) ?? throw new BackendException(400, "The answer is required.");
+                var user = state.UserOfQuestionSession(answer.UserSecurityQuestionRequestToken)
+                           ?? throw new BackendException(401, "The security-question session is not valid.");
+                QuestionRecord question;
+                lock (state.Sync) question = user.SecurityQuestions.FirstOrDefault(q => q.QuestionId == answer.QuestionId) ?? user.SecurityQuestions.FirstOrDefault();
+                bool ok = question != null && state.CheckAnswers(user, new[] { (question.QuestionId, question.QuestionText, answer.Answer) });
+                return Wrapped(new SecurityAnswerResultViewModel { Result = ok });
+            });
+
             // Checks the answers (ValidateQuestionRequestViewModel); right ones unlock the user.
             app.MapPost("/udb/security/{username}/ValidateSecurityQuestion", async (HttpContext context, string username) =>
             {

@@ -293,6 +293,18 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             return GetSecurityQuestionsAsync(token, userSecurityQuestionRequestToken, cancellationToken);
         }
 
+        public async Task<SecurityQuestionResponseViewModel> GetSecurityQuestionAndRequestOTP(GenericGuidRequestViewModel request)
+        {
+            var response = await GetAsync($"{BaseUrl}{request.ResetPasswordRequestToken}/SecurityQuestionAndRequestOTP/{request.UserSecurityQuestionRequestToken}", CancellationToken.None);
+            return await ResponseHelper.GetDataResponseAsync<SecurityQuestionResponseViewModel>(response, CancellationToken.None);
+        }
+
+        public async Task<SecurityAnswerResultViewModel> ValidateAndUsersSecurityQuestionWithRequestToken(AnswerViewModel answer)
+        {
+            var response = await PostAsync(answer, $"{BaseUrl}ValidateSecurityQuestion/WithRequestToken", CancellationToken.None);
+            return await ResponseHelper.GetDataResponseAsync<SecurityAnswerResultViewModel>(response, CancellationToken.None);
+        }
+
         public Task<UdbResetPasswordResponse> IsResetPasswordLinkValid(Guid token, Guid validationToken, CancellationToken cancellationToken)
         {
             return VerifyForgotPasswordToken(token, validationToken, cancellationToken);

@@ -5,6 +5,7 @@ using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.General;
+using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.Views;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
@@ -228,7 +229,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public override void InitializeCommands()
         {
             this.ContinueCommand = new Command(async () => await ContinueAsync());
-            this.GoToLoginCommand = new Command(async () => await this._navigationService.GoBackToRoot());
+            this.GoToLoginCommand = new Command(async () => await this._navigationService.GoBackToRootAsync());
             this.ChangeTextCommand = new Command(ChangeTextAsync);
         }
 

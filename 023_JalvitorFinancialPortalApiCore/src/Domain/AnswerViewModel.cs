@@ -14,5 +14,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string Question { get => questionText; set => questionText = value; }
         public string Header { get; set; }
         public int Order { get; set; }
+        /// <summary>The security-question session the answer is checked in.</summary>
+        public System.Guid UserSecurityQuestionRequestToken { get; set; }
     }
 }

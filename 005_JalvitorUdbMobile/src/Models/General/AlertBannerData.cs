@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Models.General
     /// Each setter only stores its field and raises no PropertyChanged, even though the class
     /// derives from BaseViewModel.
     /// </summary>
-    public sealed class AlertBannerData : BaseViewModel
+    public sealed partial class AlertBannerData : BaseViewModel
     {
         #region | Fields |
 

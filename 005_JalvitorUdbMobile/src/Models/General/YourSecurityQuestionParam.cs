@@ -40,6 +40,13 @@ namespace Jalvitor.Udb.Mobile.Models.General
     /// </summary>
     public sealed class YourSecurityQuestionParam : ParamNavigation<YSQParam>
     {
+        /// <summary>The question shown, the answer typed and the session's tokens.</summary>
+        public string SecurityQuestion { get; set; }
+        public string AnswerSecurityQuestion { get; set; }
+        public System.Guid Token { get; set; }
+        public System.Guid UserSecurityQuestionRequestToken { get; set; }
+        public System.Guid UnlockAccountRequestToken { get; set; }
+
         #region | Ctor |
         [MethodImpl(MethodImplOptions.NoInlining)]
         public YourSecurityQuestionParam()

@@ -234,6 +234,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>The app's loading while a call runs, and its end.</summary>
 		Task DisplayProgress() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading();
 		Task HideProgressWithTimerSupport() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().HideLoading();
+		/// <summary>The loading dialog a screen shows while its call runs, and its end: the app's loading.</summary>
+		Task ShowDialogLoadingAsync() => DisplayProgress();
+		Task HideDialogLoadingAsync() => HideProgressWithTimerSupport();
 		/// <summary>The app's loading with its text (the loading shows no text), and its end.</summary>
 		void ShowLoading(string text) => _ = Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading(text);
 		void HideLoading() => _ = HideProgressWithTimerSupport();

@@ -185,6 +185,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         }
 
         Task GoToAsync(string route);
+        /// <summary>Goes to the route; the animation and transition asked are the shell's own.</summary>
+        Task GoToAsync(string route, bool animate, TransitionType transition) => GoToAsync(route);
         Task PushAsync(string route);
 
         /// <summary>

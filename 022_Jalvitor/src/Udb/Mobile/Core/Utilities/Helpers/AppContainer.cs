@@ -602,6 +602,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.FundingInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FastLink.FastLinkPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SecurityQuestionsWordViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.YourSecurityQuestionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
