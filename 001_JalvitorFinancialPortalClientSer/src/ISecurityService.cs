@@ -89,6 +89,10 @@ namespace Jalvitor.FinancialPortal.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbOtpChallengeResponse> RequestForgotPasswordOtp(UdbForgotPasswordOtpRequest request, CancellationToken cancellationToken);
 
+        /// <summary>A password reset's code for the user, sent by text message or by e-mail.</summary>
+        Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse> PrepareTextOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaForgotPasswordOtpRequest request);
+        Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse> PrepareEmailOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaForgotPasswordOtpRequest request);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbVerificationResponse> ValidateForgotPasswordOtp(UdbForgotPasswordOtpValidationRequest request, CancellationToken cancellationToken);
 

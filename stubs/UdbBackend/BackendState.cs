@@ -378,6 +378,18 @@ namespace UdbBackend
             }
         }
 
+        readonly Dictionary<string, int> _resetCodesSent = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Counts one more password reset code sent to the user; the count so far.</summary>
+        public int CountResetCode(UserRecord user)
+        {
+            lock (_lock)
+            {
+                _resetCodesSent.TryGetValue(user.UserName, out var sent);
+                return _resetCodesSent[user.UserName] = sent + 1;
+            }
+        }
+
         /// <summary>Checks a code; three wrong tries spend it.</summary>
         public UserRecord CheckOtp(string userName, Guid authenticationToken, string code)
         {

@@ -123,6 +123,18 @@ namespace UdbBackend
                 return Wrapped(new ForgotPasswordResponse { PasswordToken = state.OpenQuestionSession(user), MaskedPhone = user.MaskedPhone });
             });
 
+            // A password reset's code (ElriliaForgotPasswordOtpRequest), by text or e-mail, counted per user.
+            app.MapPost("/udb/security/users/ForgotPassword/PrepareOtp", async (HttpContext context) =>
+            {
+                var request = await Body<JObject>(context.Request) ?? new JObject();
+                var user = state.FindUser(LoginRoutes.Value(request, "userName")) ?? throw new BackendException(404, "The user was not found.");
+                return Wrapped(new Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse
+                {
+                    Otp = state.IssueOtpFor(user, Guid.NewGuid()),
+                    ChallengeAttempts = state.CountResetCode(user)
+                });
+            });
+
             app.MapGet("/udb/security/{token:guid}/GetSecurityQuestion/{session:guid}", (Guid token, Guid session) =>
             {
                 var user = state.UserOfQuestionSession(token) ?? state.UserOfQuestionSession(session)

@@ -158,6 +158,20 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             return results;
         }
 
+        public Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse> PrepareTextOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaForgotPasswordOtpRequest request)
+            => PrepareOtp(request, OtpDeliveryMethod.SMS);
+
+        public Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse> PrepareEmailOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaForgotPasswordOtpRequest request)
+            => PrepareOtp(request, OtpDeliveryMethod.Email);
+
+        /// <summary>Posts the reset's code request with its delivery method; the back end sends the code and counts it.</summary>
+        async Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse> PrepareOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaForgotPasswordOtpRequest request, OtpDeliveryMethod method)
+        {
+            request.AuthenticationMethod = method;
+            var response = await PostAsync(request, $"{BaseUrl}users/ForgotPassword/PrepareOtp", CancellationToken.None);
+            return await ResponseHelper.GetDataResponseAsync<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse>(response, CancellationToken.None);
+        }
+
         public async Task<UdbOtpChallengeResponse> RegistrationOtpChallenge(UdbRegistrationMultiFactorRequest multiFactorRequest, CancellationToken cancellationToken)
         {
             // The password is encrypted in place on the caller's request before the post, so only

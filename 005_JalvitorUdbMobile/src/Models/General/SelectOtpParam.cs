@@ -39,6 +39,11 @@ namespace Jalvitor.Udb.Mobile.Models.General
         public string PageFrom { get; set; }
         public Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUser UdbUser { get; set; }
         public bool UseRegedInfo { get; set; }
+        /// <summary>The password reset's screens before and after the code, the method chosen, and whether an earlier code is reused.</summary>
+        public System.Type PreviousPageViewModelType { get; set; }
+        public System.Type NextPageViewModelType { get; set; }
+        public OtpDeliveryMethod OtpDeliveryMethod { get; set; }
+        public bool RedoReset { get; set; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SelectOtpParam()

@@ -128,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             RegisterViewModelMapping<LoginViewModel, LoginPage>();
             RegisterViewModelMapping<OTPViewModel, OTPPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.SelectOTPMethodViewModel, SelectOTPMethodPage>();
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();

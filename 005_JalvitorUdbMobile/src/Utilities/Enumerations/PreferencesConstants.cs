@@ -9,5 +9,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         public const string AgreementCustomerId = nameof(AgreementCustomerId);
         /// <summary>The name of the account whose scheduled transfers are listed.</summary>
         public const string AccountDisplayName = nameof(AccountDisplayName);
+        /// <summary>The password reset's user, e-mail, last answer (as JSON) and whether it reuses an earlier code.</summary>
+        public const string Username = nameof(Username);
+        public const string ForgotPasswordEmail = nameof(ForgotPasswordEmail);
+        public const string AuthenticationRequest = nameof(AuthenticationRequest);
+        public const string RedoReset = nameof(RedoReset);
     }
 }

@@ -6,6 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core
     public static class Routes
     {
         public const string SetupP2PRoute = "SetupP2P";
+        /// <summary>The password reset's too-many-codes screen.</summary>
+        public const string ResetPasswordTooManyRequest = nameof(ResetPasswordTooManyRequest);
         public const string ReviewP2PTransferRoute = "ReviewP2PTransfer";
         public const string MessageP2PRoute = "MessageP2P";
         public const string ContactListRoute = "ContactList";

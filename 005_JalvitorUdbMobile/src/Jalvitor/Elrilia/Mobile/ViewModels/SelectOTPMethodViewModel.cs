@@ -11,6 +11,17 @@ using System.Windows.Input;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels;
+using Jalvitor.Elrilia.Mobile.Core.Models.Constants;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.GlobalStates;
+using Jalvitor.FinancialPortal.Client.Exceptions;
+using Jalvitor.Elrilia.Mobile.Models.OtpMethodSelector;
+using Jalvitor.Udb.Mobile.Models.General;
+using Jalvitor.Udb.Mobile.Utilities.Enumerations;
+using Routes = Jalvitor.Udb.Mobile.Core.Routes;
+using NavigationType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType;
+using ResetPasswordForgotUsernameViewModel = Jalvitor.Udb.Mobile.ViewModels.ForgotPasswordViewModel;
+using EnterOTPViewModel = Jalvitor.Udb.Mobile.ViewModels.OTPViewModel;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {

@@ -97,6 +97,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             return true;
         }
 
+        /// <summary>The same, the handler given the property's name.</summary>
+        protected bool SetProperty<T>(ref T field, T value, Action<string> onPropertyChanged, [CallerMemberName] string propertyName = "")
+        {
+            if (!SetProperty(ref field, value, propertyName))
+                return false;
+            onPropertyChanged?.Invoke(propertyName);
+            return true;
+        }
+
         /// <summary>The same, the value first.</summary>
         protected bool SetProperty<T>(T value, ref T field, [CallerMemberName] string propertyName = "")
             => SetProperty(ref field, value, propertyName);

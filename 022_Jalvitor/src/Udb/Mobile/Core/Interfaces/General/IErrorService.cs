@@ -145,6 +145,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task DisplayCameraAccessError(string title, string message) => ShowAsync(title, message);
         /// <summary>An alert of the title and message (the debit card activation's result).</summary>
         Task ShowAlertAsync(string title, string message) => ShowAsync(title, message);
+        /// <summary>The message kept for the next alert, the message kept, and an alert of it over a screen being left.</summary>
+        void ChangeMessage(string message) { }
+        string PopulateMessage() => null;
+        void DisplayAlertForTransitionPages(string title, string message) => _ = ShowAlertAsync(title, message);
 
         /// <summary>
         /// Shows the error page of a failed call with the back end's message.

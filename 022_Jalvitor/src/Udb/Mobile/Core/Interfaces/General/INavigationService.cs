@@ -185,6 +185,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         }
 
         Task GoToAsync(string route);
+        /// <summary>Goes to the route (a relative "../" goes back), the pages before it left; and a push of the route with its values.</summary>
+        Task NavigateAndRemovePreviousPagesAsync(string route) => GoToAsync(route);
+        Task NavigateToAsync(string route, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType navigationType, IDictionary<string, string> parameters = null) => NavigateToAsync(route, parameters);
         Task PushAsync(string route);
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>The preference kept under the key (its type's default when none is).</summary>
         System.Threading.Tasks.Task<T> GetPreferenceValueAsync<T>(string key) => System.Threading.Tasks.Task.FromResult(GetPreferenceValue<T>(key, default));
         void DeleteValue(string key) => Remove(key);
+        void ClearValue(string key) => Remove(key);
         void ClearPageFormPreferences() => Clear("PageForm");
         bool IsFromMyAccountEditProfile
         {

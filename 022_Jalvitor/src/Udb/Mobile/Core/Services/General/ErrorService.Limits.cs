@@ -12,6 +12,11 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         /// </summary>
         private static string ValueLimit(string value) => Limit(value);
 
+        /// <summary>The message kept for the next alert (ChangeMessage), and read back (PopulateMessage).</summary>
+        private string _message;
+        public void ChangeMessage(string message) => _message = message;
+        public string PopulateMessage() => _message;
+
         private static string Limit(string text) =>
             text is { Length: > charactersPerProperty } ? text.Substring(0, charactersPerProperty) : text;
     }

@@ -75,7 +75,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         PushAsync,
         ModalAsync,
         /// <summary>Pushed on the stack (the enrollment screens' name).</summary>
-        Push
+        Push,
+        /// <summary>Pushed on the stack (the password reset screens' name).</summary>
+        Deep
     }
 }
 
