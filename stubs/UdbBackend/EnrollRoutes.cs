@@ -9,6 +9,8 @@
 // listed (EnrollApplicantService: api/applicant/{id}).
 // The person service's address check (PersonAPIsClient): api/person/address/check answers SUCCESS with the address
 // verified when it is already in its standard form, else with that form suggested; ERROR when a line is missing.
+// The workflow's address search (EnrollWorkflowService): api/Workflow/address/search lists the seed's addresses holding
+// every word of the query, each with its one-line form ("street, city, ST ZIP").
 using System;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Microsoft.AspNetCore.Builder;
@@ -67,6 +69,26 @@ namespace UdbBackend
                 var standard = new { Street = title(street), ApartmentOrSuite = apartment.ToUpperInvariant(), City = title(city), State = stateName, Zip5 = zip.Substring(0, 5) };
                 bool verified = standard.Street == street && standard.ApartmentOrSuite == apartment && standard.City == city && standard.Zip5 == zip;
                 return Json(new { Code = "SUCCESS", IsAddressVerified = (bool?)verified, SuggestedAddresses = verified ? null : new[] { standard } });
+            });
+
+            app.MapPost("/api/Workflow/address/search", async (HttpContext context) =>
+            {
+                var query = await Body<Jalvitor.Elrilia.Models.Addresses.AddressDetailsQuery>(context.Request);
+                var words = (query?.keyword ?? string.Empty).Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                var found = new System.Collections.Generic.List<Jalvitor.Elrilia.Models.Addresses.AddressDetails>();
+                lock (state.Sync)
+                    foreach (var user in state.Users)
+                        foreach (var kept in user.Addresses)
+                        {
+                            var address = kept.Address;
+                            var line = $"{address?.AddressLine1}, {address?.City}, {address?.State} {address?.PostalCode}";
+                            var known = line.Replace(",", " ").Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                            if (address == null || words.Length == 0 || found.Exists(a => a.full_address == line)
+                                || !System.Linq.Enumerable.All(words, w => System.Linq.Enumerable.Contains(known, w, StringComparer.OrdinalIgnoreCase)))
+                                continue;
+                            found.Add(new Jalvitor.Elrilia.Models.Addresses.AddressDetails { adr1 = address.AddressLine1, adr2 = address.AddressLine2, city = address.City, state = address.State, zip = address.PostalCode, full_address = line });
+                        }
+                return Json(new Jalvitor.Elrilia.Models.Addresses.AddressDetailsResponse { statusCode = 200, addresses = found });
             });
 
             app.MapGet("/api/trading/catalog/investment-profile", () =>

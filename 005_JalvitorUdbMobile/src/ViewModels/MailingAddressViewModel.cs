@@ -23,11 +23,15 @@ using Newtonsoft.Json.Linq;
 using Syncfusion.SfProgressBar.XForms.ProgressBarCore;
 using Xamarin.Forms;
 using Address = Jalvitor.Udb.Models.Enrollment.Person.Address;
-using StateModel = Jalvitor.Udb.Models.Enrollment.Common.State;
+using StateModel = Jalvitor.Udb.Mobile.Core.Models.State;
 using Jalvitor.Elrilia.Models.Addresses;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Validations;
+using EnrollmentConstants = Jalvitor.Udb.Mobile.Core.Utilities.Constants.EnrollmentConstants;
+using UIConstants = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UIConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -299,7 +303,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     if (_addressModel != null && _addressModel.State != null)
                     {
                         SelectedStateItem = StateItemsList.SingleOrDefault(x =>
-                            ((x.Item as StateModel).Abbreviation.StringEquals(_addressModel.State.Abbrevation)));
+                            ((x.Item as StateModel).Abbreviation.StringEquals(_addressModel.State)));
                     }
                     else
                     {
@@ -573,12 +577,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                                   .Select(x => x.Item as StateModel)?.FirstOrDefault();
                 Address uspsAddressObject = new Address()
                 {
-                    Name=state1.Name,
-                    Abbrevation=state1.Abbreviation,
+                    StateName=state1.Name,
+                    StateAbbreviation=state1.Abbreviation,
                 };
                 // This replaces the picker item with an Address rather than a StateModel, so later
                 // "is StateModel" checks on this item no longer match.
-                _selectedStateItem.Item = uspsAddressObject;
+                SelectedStateItem.Item = uspsAddressObject;
                 _isInvalidUSPSAddress = false;
             }
             EmpAddressRighIconEnable = _isInvalidUSPSAddress;
@@ -936,12 +940,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 StreetAddress = addressObj.AddressLine1;
                 ApartmentOrSuite = addressObj.AddressLine2;
                 City = addressObj.City;
-                int? _stateId = addressObj.State?.StateId;
+                int? _stateId = StateIdOf(addressObj.State);
                 // A positive state ID looks the state up by ID; otherwise the state name is
                 // matched instead.
                 if (_stateId.HasValue && _stateId.Value > 0)
                 {
-                    int value = addressObj?.State?.StateId ?? 0;
+                    int value = StateIdOf(addressObj?.State) ?? 0;
                     StateModel state1 = StateItemsList.Where(x => x.Item is StateModel item && item.ID == value)
                                                       .Select(x => x.Item as StateModel)
                                                       .FirstOrDefault();
@@ -957,7 +961,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 {
                     // Matches by name when there is no usable ID; a null or unknown name makes
                     // Single throw.
-                    SelectedStateItem = StateItemsList.Single(p => p.DisplayText == addressObj?.State?.Name);
+                    SelectedStateItem = StateItemsList.Single(p => p.DisplayText == addressObj?.StateName);
                     ValidState = true;
                 }
                 ValidStreetAddress = Validator<string>.Validate(StreetAddress, new Required(true));

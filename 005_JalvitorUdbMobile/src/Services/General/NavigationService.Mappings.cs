@@ -380,6 +380,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
+            RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();
             RegisterViewModelMapping<ViewModels.ImageUploadErrorViewModel, Pages.Enrollment.ImageUploadErrorPage>();

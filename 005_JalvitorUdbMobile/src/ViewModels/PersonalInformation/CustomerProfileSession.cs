@@ -140,6 +140,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public static string MessageOkayButton => Text(nameof(MessageOkayButton));
         public static string MessageDobUpdateSuccessful => Text(nameof(MessageDobUpdateSuccessful));
         public static string MessageDateIsRequired => Text(nameof(MessageDateIsRequired));
+        // The mailing address screen's alert buttons and loading text.
+        public static string RetryButtonText => Text(nameof(RetryButtonText));
+        public static string GoBackText => Text(nameof(GoBackText));
+        public static string PleaseWaitText => Text(nameof(PleaseWaitText));
 
         // The preference that keeps the date picked on the date of birth screen.
         public const string SelectedDOB = nameof(SelectedDOB);

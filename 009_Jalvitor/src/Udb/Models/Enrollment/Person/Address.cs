@@ -56,5 +56,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         [Newtonsoft.Json.JsonIgnore]
         public string StateCode { get => State; set => State = value; }
         public string StateName { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string StateAbbreviation { get => State; set => State = value; }
     }
 }

@@ -67,6 +67,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Name { get => _name ?? Text; set => _name = value; }
 
         public string Text { get; set; }
+
+        /// <summary>The text the state picker shows (the option's text) and the option's automation id.</summary>
+        public string DisplayText { get => Text; set => Text = value; }
+        public string AutomationId { get; set; }
         /// <summary>The entry's text under the name the enrollment edit screens set.</summary>
         public string Label { get => Text; set => Text = value; }
         /// <summary>The entry's text under the name the legal name screen's suffix list sets.</summary>

@@ -13,6 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string StateNameAbbreviation { get; set; }
 
+        /// <summary>The state's id, and its name and code under the names the mailing address screen reads.</summary>
+        public int ID { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string Name => StateName;
+        [Newtonsoft.Json.JsonIgnore]
+        public string Abbreviation => StateNameAbbreviation;
+
         public string DisplayValue => StateName;
 
         public string Value => StateNameAbbreviation;

@@ -182,6 +182,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>An alert of the failure's message.</summary>
 		Task ShowAlertAsync(System.Exception error) => ShowAlertAsync(error.Message);
 		Task AlertAsync(string message) => ShowAlertAsync(message);
+		/// <summary>
+		/// An alert of the buttons' kind (one to accept, two to cancel) raised for the sender; whether the first was pressed.
+		/// </summary>
+		async Task<bool> AlertAsync(string title, string message, string accept, string cancel, object sender, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertButtonTypes buttonTypes, string tag)
+			=> await DisplayAlert(title, message, accept, cancel) == accept;
 		Task ToastAsyncWithDuration(string message) => ShowToast(message);
 		async Task ShowAlertAsync(string message, string ok, System.Func<Task> onClosed)
 		{

@@ -99,6 +99,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task<Xamarin.Forms.Style> StyleResourcesFind(string key)
             => System.Threading.Tasks.Task.FromResult(Xamarin.Forms.Application.Current?.Resources.TryGetValue(key, out var style) == true ? style as Xamarin.Forms.Style : null);
         string GetString(string key);
+        /// <summary>The text of the store under the key.</summary>
+        string FindString(string key) => GetString(key);
         string GetStringNoTokens(string key) => GetString(key);
         /// <summary>A text of the store by its key, under the name the wire amount screen reads.</summary>
         string GetStringDictionary(string key) => GetString(key);

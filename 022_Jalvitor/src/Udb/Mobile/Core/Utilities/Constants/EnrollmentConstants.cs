@@ -7,6 +7,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
     public sealed class EnrollmentConstants
     {
         public const string Organization = "jalvitor";
+
+        /// <summary>The mailing address screen's texts, from the app's text store.</summary>
+        public static string SomethingWentWrongTitle => Text(nameof(SomethingWentWrongTitle));
+        public static string SomethingWentWrongWhileFetchingZipAddress => Text(nameof(SomethingWentWrongWhileFetchingZipAddress));
+        public static string MinimumCharactersRequiredForAddress => Text(nameof(MinimumCharactersRequiredForAddress));
+        public static string TextValidOnlyFormat => Text(nameof(TextValidOnlyFormat));
+        public static string Address1 => Text(nameof(Address1));
+        public static string EnterValidZipcode => Text(nameof(EnterValidZipcode));
+        public static string EnterValidCity => Text(nameof(EnterValidCity));
+        public static string EnterValidApartment => Text(nameof(EnterValidApartment));
+        public static string EnterValidAddressLine1 => Text(nameof(EnterValidAddressLine1));
+        private static string Text(string key) => global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance[key];
         /// <summary>
         /// CDOrganization differs from Organization, so consumer-deposit enrollment uses its own
         /// organization text.

@@ -18,6 +18,35 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<IEnumerable<State>>> GetStatesDetails(CancellationToken cancellationToken, IEnumerable<string> includeStateTypes = null);
 
+        /// <summary>All the states (through the common service).</summary>
+        Task<IEnumerable<State>> GetAllStates() => GetStatesDetails(CancellationToken.None)();
+
+        /// <summary>The states last fetched (null before any were).</summary>
+        Task<IEnumerable<State>> GetStateCacheAsync();
+
+        /// <summary>
+        /// The primary applicant's home and mailing addresses kept on the device (null when none are),
+        /// and the co-applicant's.
+        /// </summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.Cache.SavedMailingAddressModel> GetSavedMailingAddressModelAsync()
+            => Storage.GetAsync<Jalvitor.Udb.Mobile.Core.Models.Cache.SavedMailingAddressModel>(SavedMailingAddressKey);
+        Task<Jalvitor.Udb.Mobile.Core.Models.Cache.SavedMailingAddressModel> GetSavedCoMailingAddressModelAsync()
+            => Storage.GetAsync<Jalvitor.Udb.Mobile.Core.Models.Cache.SavedMailingAddressModel>(SavedCoMailingAddressKey);
+
+        const string SavedMailingAddressKey = "SavedMailingAddressModel";
+        const string SavedCoMailingAddressKey = "SavedCoMailingAddressModel";
+        const string ContentDescriptionScreenKey = "ContentDescriptionScreen";
+
+        /// <summary>Keeps the text that described the screen last left.</summary>
+        Task SaveContentDescriptionScreenAsync(string contentDescription) => Storage.SetAsync(ContentDescriptionScreenKey, contentDescription);
+
+        /// <summary>The addresses the workflow's address search finds for the query.</summary>
+        async Task<IEnumerable<Jalvitor.Elrilia.Models.Addresses.AddressDetails>> GetAddressSearchResult(Jalvitor.Elrilia.Models.Addresses.AddressDetailsQuery query)
+            => (await Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Client.Services.IEnrollWorkflowService>().ZipAddressSearchAsync(query))?.addresses;
+
+        private static Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager Storage
+            => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager>();
+
         /// <summary>
         /// The states an address may name, in the UDB envelope: SUCCESS with the states, or ERROR with the failure.
         /// </summary>

@@ -27,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IEnrollCommonService _enrollCommonService;
         private readonly IErrorService _errorService;
+        private IEnumerable<State> _states;
 
         /// <summary>
         ///     Constructor.
@@ -59,13 +60,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     throw new ApiErrorException(CommonErrorCodes.ApiItemNotFound);
                 }
 
-                return response;
+                return _states = response;
             }
             catch (ApiErrorException err)
             {
                 throw new ApiCallFailedException(err);
             }
         }
+
+        public Task<IEnumerable<State>> GetStateCacheAsync() => Task.FromResult(_states);
 
         public Func<Task<IEnumerable<State>>> GetStatesDetails(CancellationToken cancellationToken, IEnumerable<string> includeStateTypes = null)
             => () => GetAllStatesAsync(includeStateTypes, cancellationToken);
