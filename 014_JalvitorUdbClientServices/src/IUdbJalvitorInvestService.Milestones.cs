@@ -14,5 +14,10 @@ namespace Jalvitor.Udb.Client.Services
         Task<Milestone> CreateMilestone(CreateMilestoneRequest createMilestoneRequest);
         Task<MilestonesDetail> GetMilestonesFromAccountsAsync(GetMilestonesFromAccountsRequest request);
         Task SendAnalyticsEventKinesisAsync(string @event);
+        /// <summary>The edit goal screen's calls: how many goals the customer has, a goal's new values, an emergency fund's months and its forecast.</summary>
+        Task<int> GetMilestoneCountAsync();
+        Task<Milestone> UpdateMilestoneInfoAsync(string itemId, Milestone milestone);
+        Task<Milestone> SetEmergencyFundMonthsAsync(string itemId, int months);
+        Task<MilestoneForecastGraphInfo> GetRainyDayMilestoneForecastAsync(ForecastRequest forecastRequest);
     }
 }

@@ -61,6 +61,8 @@ namespace UdbBackend
         public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
         /// <summary>The user's accounts managed by an advisor firm (RIA), each naming its firm's id.</summary>
         public List<Jalvitor.Udb.Models.IXDEZO.Account> RiaAccounts { get; set; } = new List<Jalvitor.Udb.Models.IXDEZO.Account>();
+        /// <summary>The user's managed portfolio goals (GoalRoutes).</summary>
+        public List<GoalRecord> Goals { get; set; } = new List<GoalRecord>();
         public List<LoanRecord> Loans { get; set; } = new List<LoanRecord>();
         public List<CreditScoreRecord> CreditScores { get; set; } = new List<CreditScoreRecord>();
         public List<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse> Applications { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse>();

@@ -67,6 +67,7 @@ namespace UdbBackend
             EnrollRoutes.Map(app, state);
             ProfileRoutes.Map(app, state);
             InvestRoutes.Map(app, state);
+            GoalRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
             BillPayRoutes.Map(app, state);
             EBillRoutes.Map(app, state);

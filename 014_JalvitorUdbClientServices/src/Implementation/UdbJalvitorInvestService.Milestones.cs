@@ -22,5 +22,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public Task SendAnalyticsEventKinesisAsync(string @event)
             => SentAsync<string>($"{UdbBase}JalvitorInvest/SendAnalyticsEvent", HttpMethod.Post, JsonConvert.SerializeObject(@event));
+
+        public Task<int> GetMilestoneCountAsync()
+            => SentAsync<int>($"{UdbBase}JalvitorInvest/GetMilestoneCount", HttpMethod.Get, null);
+
+        public Task<Milestone> UpdateMilestoneInfoAsync(string itemId, Milestone milestone)
+            => SentAsync<Milestone>($"{UdbBase}JalvitorInvest/UpdateMilestoneInfo?itemId={System.Uri.EscapeDataString(itemId ?? string.Empty)}", HttpMethod.Post, JsonConvert.SerializeObject(milestone));
+
+        public Task<Milestone> SetEmergencyFundMonthsAsync(string itemId, int months)
+            => SentAsync<Milestone>($"{UdbBase}JalvitorInvest/SetEmergencyFundMonths?itemId={System.Uri.EscapeDataString(itemId ?? string.Empty)}&months={months}", HttpMethod.Post, null);
+
+        public Task<MilestoneForecastGraphInfo> GetRainyDayMilestoneForecastAsync(ForecastRequest forecastRequest)
+            => SentAsync<MilestoneForecastGraphInfo>($"{UdbBase}JalvitorInvest/GetRainyDayMilestoneForecast", HttpMethod.Post, JsonConvert.SerializeObject(forecastRequest));
     }
 }

@@ -19,6 +19,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {
@@ -27,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
     /// handler checks its text, rebuilds the GoalProjectionModel from the backing fields and
     /// requests a new forecast for the chart.
     /// </summary>
-    public sealed class EditGoalViewModel : BaseViewModel, IQueryAttributable, ILayoutManagerDetailsSupport
+    public sealed partial class EditGoalViewModel : BaseViewModel, IQueryAttributable, ILayoutManagerDetailsSupport
     {
         #region Fields
 

@@ -21,5 +21,11 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
         public Guid MilestoneId { get; set; }
         public string MilestoneName { get; set; }
         public DateTime CreatedAt { get; set; }
+        /// <summary>The account's and its client's ids at the portfolio manager (the forecasts take them).</summary>
+        public long PiId { get; set; }
+        public long ClientPiId { get; set; }
+        /// <summary>True where the account forecasts on the alpha model.</summary>
+        public bool? IsOldPATEnabled { get; set; }
+        public AccountFeatures AccountFeatures { get; set; }
     }
 }

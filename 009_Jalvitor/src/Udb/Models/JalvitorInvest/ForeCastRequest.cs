@@ -12,5 +12,13 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
         public string AutoDepositFrequency { get; set; }
         public decimal? AutoDepositAmount { get; set; }
         public decimal? AccountValue { get; set; }
+        /// <summary>The goal's account and client, the model (alpha or beta), the period and the deposits scheduled into it.</summary>
+        public int AccountId { get; set; }
+        public int ClientId { get; set; }
+        public int? Alpha { get; set; }
+        public int? Beta { get; set; }
+        public DateTime StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public decimal ScheduledDeposits { get; set; }
     }
 }

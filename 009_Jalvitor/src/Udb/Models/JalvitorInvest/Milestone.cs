@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// A savings goal with its linked accounts, auto-deposit, metrics, allocation and running
     /// totals.
     /// </summary>
-    public sealed class Milestone
+    public class Milestone
     {   
         /// <summary>
         /// Matches Account.MilestoneId for the accounts listed under Accounts.
@@ -58,5 +58,10 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
         public IEnumerable<UserFormula> Formulas { get; set; }
         public bool IsFunded { get; set; }
         public string PortfolioRiskType { get; set; }
+        /// <summary>The goal's kind as a number (the MilestoneType member's value).</summary>
+        public int MilestoneTypeId { get; set; }
+        /// <summary>The goal's id as the goal updates name it.</summary>
+        public string ItemId { get; set; }
+        public MilestoneOwner Owner { get; set; }
     }
 }

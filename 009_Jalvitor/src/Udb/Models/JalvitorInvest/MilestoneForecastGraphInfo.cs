@@ -47,5 +47,13 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// The projected totals of the milestone from each start date: the optimistic and pessimistic figures.
     /// </summary>
     public List<MilestoneForecastTotal> Totals { get; set; }
+    /// <summary>
+    /// The forecast's value at each month of the period.
+    /// </summary>
+    public List<ForecastDataPoint> DataPoints { get; set; } = new List<ForecastDataPoint>();
+    /// <summary>
+    /// The portfolio's forecast value at the goal's target date.
+    /// </summary>
+    public decimal PortfolioValueAtTargetDate { get; set; }
   }
 }

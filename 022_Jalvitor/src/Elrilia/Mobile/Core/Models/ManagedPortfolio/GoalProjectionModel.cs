@@ -24,5 +24,33 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio
 		/// The date the projection reaches its total by (the goal projection tile's line under it).
 		/// </summary>
 		public string ByDateText { get; set; }
+
+		public GoalProjectionModel()
+		{
+		}
+
+		/// <summary>
+		/// The projection of a goal as it is being edited: the goal's account, the model it forecasts on
+		/// (alpha where the account has an alpha value), the date it runs to (the date given; an emergency
+		/// fund's runs the months given from the date) and the deposits scheduled into it a month.
+		/// </summary>
+		public GoalProjectionModel(Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel goal, int months, System.DateTime date, int retirementAge, string spendPerYear, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager resourceManager)
+		{
+			Account = System.Linq.Enumerable.FirstOrDefault(goal?.Milestone?.Accounts ?? System.Linq.Enumerable.Empty<Jalvitor.Udb.Models.JalvitorInvest.Account>())
+				?? new Jalvitor.Udb.Models.JalvitorInvest.Account();
+			Account.AccountFeatures ??= new Jalvitor.Udb.Models.JalvitorInvest.AccountFeatures();
+			Alpha = Account.AccountFeatures.Alpha.HasValue;
+			Date2 = goal?.Milestone?.MilestoneTypeId == (int)Jalvitor.Udb.Mobile.Core.Enums.GoalsTypesEnums.RainyDayFund ? date.AddMonths(months) : date;
+			ScheduledTransfers = goal?.Milestone?.AutoDeposit?.Amount ?? 0;
+			ByDateText = Date2.ToString("MMMM yyyy");
+		}
+
+		/// <summary>The goal's account the forecast is asked for.</summary>
+		public Jalvitor.Udb.Models.JalvitorInvest.Account Account { get; set; }
+		public bool Alpha { get; set; }
+		/// <summary>The date the projection runs to.</summary>
+		public System.DateTime Date2 { get; set; }
+		/// <summary>The deposits scheduled into the goal a month.</summary>
+		public decimal ScheduledTransfers { get; set; }
     }
 }

@@ -26,6 +26,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>The values handed on to the screen through the layout, and their removal by key.</summary>
         System.Collections.Generic.List<Utilities.NavigationParameter> Parameters { get; }
+        /// <summary>Drops every navigation parameter the layout holds.</summary>
+        void Clear() => Parameters.Clear();
         void ClearParameters(string parameterTypeName) => Parameters.RemoveAll(parameter => parameter.ParameterTypeName == parameterTypeName);
         Jalvitor.Udb.Mobile.UIControls.Sort.ProductTileDisplayOverrideMetric ProductTileCompactMetricsOverride { get; set; }
         /// <summary>The element a details screen asks the screen reader to focus as it opens (none asked).</summary>

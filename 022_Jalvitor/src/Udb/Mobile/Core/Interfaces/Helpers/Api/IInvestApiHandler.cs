@@ -102,6 +102,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Asks for the closed portfolio and trading accounts and keeps them in ClosedInvestmentAccounts.
         /// </summary>
         Task GetClosedInvestmentAccountsAsync();
+        /// <summary>The edit goal screen's calls (InvestApiHandler.Goals.cs).</summary>
+        Task<int> GetMilestoneCountforCustomer();
+        Task<Milestone> UpdateMilestoneInfo(string itemId, Milestone milestone);
+        Task<Milestone> SetMonthsResponeDefined(string itemId, int months);
+        Task<MilestoneForecastGraphInfo> GetMilestoneForecast(ForecastRequest forecastRequest);
+        Task<MilestoneForecastGraphInfo> GetRainyDayMilestoneForecast(ForecastRequest forecastRequest);
         InvestAccountResponse ClosedInvestmentAccounts { get; }
     
         /// <summary>The user's bank accounts (the accounts a trade or transfer is funded from).</summary>

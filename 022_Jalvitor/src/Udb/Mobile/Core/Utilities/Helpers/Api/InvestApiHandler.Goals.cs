@@ -33,5 +33,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         public Task<GlidePathAllocation> GetGoalILPAllocation() => _udbJalvitorInvestService.GetGoalILPAllocation(CancellationToken.None);
+
+        public Task<int> GetMilestoneCountforCustomer() => _udbJalvitorInvestService.GetMilestoneCountAsync();
+
+        public Task<Milestone> UpdateMilestoneInfo(string itemId, Milestone milestone) => _udbJalvitorInvestService.UpdateMilestoneInfoAsync(itemId, milestone);
+
+        public Task<Milestone> SetMonthsResponeDefined(string itemId, int months) => _udbJalvitorInvestService.SetEmergencyFundMonthsAsync(itemId, months);
+
+        public Task<MilestoneForecastGraphInfo> GetMilestoneForecast(ForecastRequest forecastRequest) => _udbJalvitorInvestService.GetMilestoneForecastGraphInfo(forecastRequest, CancellationToken.None);
+
+        public Task<MilestoneForecastGraphInfo> GetRainyDayMilestoneForecast(ForecastRequest forecastRequest) => _udbJalvitorInvestService.GetRainyDayMilestoneForecastAsync(forecastRequest);
     }
 }
