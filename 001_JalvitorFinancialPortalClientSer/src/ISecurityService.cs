@@ -89,6 +89,10 @@ namespace Jalvitor.FinancialPortal.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbOtpChallengeResponse> RequestForgotPasswordOtp(UdbForgotPasswordOtpRequest request, CancellationToken cancellationToken);
 
+        /// <summary>A password reset's code for the user, sent by text message or by e-mail.</summary>
+        Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse> PrepareTextOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaForgotPasswordOtpRequest request);
+        Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse> PrepareEmailOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaForgotPasswordOtpRequest request);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbVerificationResponse> ValidateForgotPasswordOtp(UdbForgotPasswordOtpValidationRequest request, CancellationToken cancellationToken);
 
@@ -145,6 +149,12 @@ namespace Jalvitor.FinancialPortal.Client.Services
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<SecurityQuestionResponseViewModel> GetUserSecurityQuestion(Guid token, Guid userSecurityQuestionRequestToken, CancellationToken cancellationToken);
+
+        /// <summary>The in-app question of a security-question session (its tokens renewed).</summary>
+        Task<SecurityQuestionResponseViewModel> GetSecurityQuestionAndRequestOTP(GenericGuidRequestViewModel request);
+
+        /// <summary>Checks the answer to the in-app question in the session of its token.</summary>
+        Task<SecurityAnswerResultViewModel> ValidateAndUsersSecurityQuestionWithRequestToken(AnswerViewModel answer);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<Boolean> SaveSecurityQuestions(String username, QuestionRequestViewModel request, CancellationToken cancellationToken);

@@ -35,6 +35,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Messages.MessageReplyState.ReplyRoute, typeof(Pages.MessageCenter.MessageReplyPage));
             Routing.RegisterRoute(ViewModels.MessageCenter.MessageCenterLandingViewModel.NewMessageRoute, typeof(Pages.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SecurityQuestionsRoute, typeof(Pages.Settings.SecurityQuesPage));
+            Routing.RegisterRoute(Views.ViewNames.InAppSecurityQuestionView, typeof(Pages.YourSecurityQuestionPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SignInPreferencesRoute, typeof(Pages.Settings.SignInPreferencesPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsTimeFilterPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
@@ -128,6 +129,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             RegisterViewModelMapping<LoginViewModel, LoginPage>();
             RegisterViewModelMapping<OTPViewModel, OTPPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.SelectOTPMethodViewModel, SelectOTPMethodPage>();
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
@@ -408,6 +410,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.FundingInterceptViewModel, Pages.Intercepts.FundingInterceptPage>();
             RegisterViewModelMapping<ViewModels.FastLink.FastLinkPageViewModel, Pages.FastLink.FastLinkPage>();
             RegisterViewModelMapping<SecurityQuestionsWordViewModel, Pages.SecurityQuestionsWordPage>();
+            RegisterViewModelMapping<YourSecurityQuestionViewModel, Pages.YourSecurityQuestionPage>();
             RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
             RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();

@@ -523,6 +523,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternateEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.SettingsSecurityWordViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.SelectOTPMethodViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ProfileViewModel>();
             Register<Jalvitor.Udb.Client.BankingClient>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel>();
@@ -603,6 +604,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.FundingInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FastLink.FastLinkPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SecurityQuestionsWordViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.YourSecurityQuestionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
