@@ -24,6 +24,7 @@ using Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio;
 using Jalvitor.Udb.Models.Transactions;
 using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {
@@ -268,7 +269,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 Common.Navigation.NavigationService.Instance.UpdateNavigationTreeRoot(AppPageEnum.ManagedPortfolioMainView.ToString());
                 await _navigationService.NavigateToPageAsync<MoveMoneyToGoalRootView>();
                 await _navigationService.RemovePagesAfterAsync<ManagedPortfolioMainView, MoveMoneyToGoalRootView>();
-            }, AppCommandEnum.OPEN).Instance;
+            });
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)
@@ -375,7 +376,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 _isEmptyStateActive = true;
             }
 
-            _titleText = milestonePositions.Milestone;
+            _titleText = milestonePositions.Milestone?.Name;
             _portfolioType = milestonePositions.ModelName;
             // Items are added to the existing collection, so each call appends to whatever was
             // loaded before, and _chartItems must not be null.
@@ -410,16 +411,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
             switch (_selectedTimeRangeFilter)
             {
-                case TimeRangeFilters.SixMonth:
+                case TimeRangeFilters.SixMonths:
                     overViewItems = _investInitChartHelper.GetCutOff(6, pastPerformanceResponse.ChartData);
                     break;
-                case TimeRangeFilters.YTD:
+                case TimeRangeFilters.YearToDate:
                     overViewItems = _investInitChartHelper.GetValuesYTD(pastPerformanceResponse.ChartData);
                     break;
                 case TimeRangeFilters.OneYear:
                     overViewItems = _investInitChartHelper.GetCutOff(12, pastPerformanceResponse.ChartData);
                     break;
-                case TimeRangeFilters.ThreeYear:
+                case TimeRangeFilters.ThreeYears:
                     overViewItems = _investInitChartHelper.GetCutOff(36, pastPerformanceResponse.ChartData);
                     break;
             }
@@ -448,14 +449,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 {
                     DisplayText = "6M",
                     Command = new RelayCommand<TimeRangeFilters>(OnTimeFilterOptionSelected),
-                    CommandParameter = TimeRangeFilters.SixMonth,
+                    CommandParameter = TimeRangeFilters.SixMonths,
                     Commamand = _filterOptionSelectedCommand
                 },
                 new SegmentedControlItem()
                 {
                     DisplayText = "YTD",
                     Command = new RelayCommand<TimeRangeFilters>(OnTimeFilterOptionSelected),
-                    CommandParameter = TimeRangeFilters.YTD,
+                    CommandParameter = TimeRangeFilters.YearToDate,
                     Commamand = _filterOptionSelectedCommand
                 },
                 new SegmentedControlItem()
@@ -469,7 +470,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 {
                     DisplayText = "3Y",
                     Command = new RelayCommand<TimeRangeFilters>(OnTimeFilterOptionSelected),
-                    CommandParameter = TimeRangeFilters.ThreeYear,
+                    CommandParameter = TimeRangeFilters.ThreeYears,
                     Commamand = _filterOptionSelectedCommand
                 }
             };

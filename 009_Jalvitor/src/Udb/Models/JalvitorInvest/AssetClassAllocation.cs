@@ -66,5 +66,11 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     public sealed partial class MilestonePositionsResponse
     {
         public MilestoneAllocation MilestoneAllocation { get; set; }
+        /// <summary>The milestone's positions: its asset classes.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public System.Collections.Generic.List<MilestoneAssetClassPosition> Positions => AssetClasses;
+        /// <summary>The model portfolio the milestone follows, and the date its projection reaches the target.</summary>
+        public string ModelName { get; set; }
+        public System.DateTime? Milestone_Proj_Date { get; set; }
     }
 }

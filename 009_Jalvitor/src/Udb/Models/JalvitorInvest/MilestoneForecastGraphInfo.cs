@@ -55,5 +55,10 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// The portfolio's forecast value at the goal's target date.
     /// </summary>
     public decimal PortfolioValueAtTargetDate { get; set; }
+    /// <summary>
+    /// The graph's points: the forecast's data points.
+    /// </summary>
+    [Newtonsoft.Json.JsonIgnore]
+    public List<ForecastDataPoint> ForecastGraph => DataPoints;
   }
 }

@@ -5,5 +5,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// </summary>
     public sealed partial class PastPerformanceResponse
     {
+        /// <summary>The portfolio's value by date, oldest first.</summary>
+        public System.Collections.Generic.List<ForecastDataPoint> ChartData { get; set; } = new System.Collections.Generic.List<ForecastDataPoint>();
     }
 }

@@ -53,6 +53,8 @@ namespace Jalvitor.Udb.Models.Transfers
         /// </summary>
         public int RemainingNumberOfTransfer { get; set; }
         public DateTime? LastTransferDate { get; set; }
+        /// <summary>The transfers scheduled into a managed portfolio's goals.</summary>
+        public List<ScheduledTransferInvestment> MpTransfers { get; set; }
         [Newtonsoft.Json.JsonIgnore] public DateTime? ScheduledDate => NextScheduledDate;
         /// <summary>The schedule's start, next and last transfer days, as the brokerage's scheduled list reads them.</summary>
         [Newtonsoft.Json.JsonIgnore] public DateTime? StartDt => StartSendingDate;

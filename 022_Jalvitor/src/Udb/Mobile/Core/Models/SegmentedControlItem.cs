@@ -103,6 +103,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public bool IsChecked { get => IsActive; set => IsActive = value; }
 
         public ICommand Command { get => ItemCommand; set => ItemCommand = value; }
+        public string DisplayText { get => Title; set => Title = value; }
+        public object CommandParameter { get => ItemCommandParameter; set => ItemCommandParameter = value; }
+        /// <summary>The command the segmented control runs when the item is picked (beside the item's own).</summary>
+        public ICommand Commamand { get; set; }
 
         public void IsItemActived(bool _isActive)
         {

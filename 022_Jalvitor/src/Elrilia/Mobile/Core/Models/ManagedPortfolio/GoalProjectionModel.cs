@@ -52,5 +52,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio
 		public System.DateTime Date2 { get; set; }
 		/// <summary>The deposits scheduled into the goal a month.</summary>
 		public decimal ScheduledTransfers { get; set; }
+		/// <summary>The goal's date, the total value it is expected to reach by then, and that value as read aloud.</summary>
+		public System.DateTime DateForGoal { get; set; }
+		public decimal TotalValueExpProj { get; set; }
+		public decimal AdaValueExpProj { get; set; }
     }
 }

@@ -50,6 +50,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; the values travel as the route's query.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>Pushes a new page of that type.</summary>
+        Task NavigateToPageAsync<TPage>() where TPage : Xamarin.Forms.Page, new()
+            => (Xamarin.Forms.Shell.Current?.Navigation ?? Xamarin.Forms.Application.Current.MainPage.Navigation).PushAsync(new TPage());
+
+        /// <summary>Removes the pages between the last page of the first type and the last page of the second.</summary>
+        Task RemovePagesAfterAsync<TFrom, TTo>() where TFrom : Xamarin.Forms.Page where TTo : Xamarin.Forms.Page
+        {
+            var navigation = Xamarin.Forms.Shell.Current?.Navigation ?? Xamarin.Forms.Application.Current.MainPage.Navigation;
+            var stack = System.Linq.Enumerable.ToList(navigation.NavigationStack);
+            var from = stack.FindLastIndex(page => page is TFrom);
+            var to = stack.FindLastIndex(page => page is TTo);
+            for (var i = to - 1; from >= 0 && i > from; i--)
+                navigation.RemovePage(stack[i]);
+            return Task.CompletedTask;
+        }
         /// <summary>The RIA screens' ways on: a route opened with its query, and a route opened from the root's screen.</summary>
         Task Open(string route, IDictionary<string, string> parameters) => NavigateToAsync(route, parameters);
         Task OpenToTheRoot(string destination) => NavigateToAsync(destination);

@@ -28,6 +28,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Collections.Generic.List<Utilities.NavigationParameter> Parameters { get; }
         /// <summary>Drops every navigation parameter the layout holds.</summary>
         void Clear() => Parameters.Clear();
+        /// <summary>Sets the page's action button: its text and command.</summary>
+        void SetButtonDetails(INavigationService navigationService, string text, System.Windows.Input.ICommand command);
         void ClearParameters(string parameterTypeName) => Parameters.RemoveAll(parameter => parameter.ParameterTypeName == parameterTypeName);
         Jalvitor.Udb.Mobile.UIControls.Sort.ProductTileDisplayOverrideMetric ProductTileCompactMetricsOverride { get; set; }
         /// <summary>The element a details screen asks the screen reader to focus as it opens (none asked).</summary>

@@ -401,6 +401,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.EditGoalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolioMainViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IColorSelectorHelper, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.ColorSelectorHelper>();
+            RegisterSingleton<Interfaces.General.IInvestInitChartHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestInitChartHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
