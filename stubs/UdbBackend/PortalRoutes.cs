@@ -74,6 +74,20 @@ namespace UdbBackend
                 });
             });
 
+            // The user's record by its reference (the user name): its failed sign-ins so far.
+            app.MapGet("/udb/auth/Users/{reference}", (string reference) =>
+            {
+                var user = state.FindUser(reference) ?? throw new BackendException(404, "The user was not found.");
+                lock (state.Sync) return Json(new BrivodorUser { Id = user.UserId, UserName = user.UserName, Username = user.UserName, RetryCount = user.FailedSignIns });
+            });
+
+            // Ends the session the bearer token names.
+            app.MapPost("/udb/auth/LogOut", (HttpContext context) =>
+            {
+                state.RevokeToken(BearerToken(context.Request));
+                return Json(true);
+            });
+
             #endregion
 
             #region SecurityService: login OTP, token refresh, security questions, forgot password

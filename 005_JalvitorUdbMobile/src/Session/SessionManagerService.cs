@@ -32,6 +32,7 @@ namespace Jalvitor.Udb.Mobile.Session
         public bool IsSessionStarted { get; set; }
 
         public bool RefreshHomeData { get; set; }
+        public Jalvitor.Udb.Login.Core.Models.Authentication.Response.SignInResponse ElriliaAuthentication { get; set; }
 
         /// <summary>
         /// The remember-device choice of the sign-in's code page (OTPViewModel sets it as the code is accepted).

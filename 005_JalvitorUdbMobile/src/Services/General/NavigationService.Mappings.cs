@@ -130,6 +130,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<LoginViewModel, LoginPage>();
             RegisterViewModelMapping<OTPViewModel, OTPPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.SelectOTPMethodViewModel, SelectOTPMethodPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.SettingsPasswordViewModel, SettingsPasswordPage>();
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();

@@ -17,6 +17,12 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Settings;
+using IElriliaProfileService = Jalvitor.Udb.Client.Services.IUdbProfileService;
+using IElriliaAuthenticationService = Jalvitor.Udb.Client.Services.IUdbAuthenticationService;
+using IHideKeyboardService = Jalvitor.Udb.Mobile.Utilities.DependencyServices.IKeyboardDismiss;
+using App = Jalvitor.Udb.Mobile.App;
+using Device = Xamarin.Forms.Device;
+using ExceptionResponse = Jalvitor.Udb.Mobile.Core.Models.Response.ExceptionResponse;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {
@@ -556,7 +562,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
             // Both error messages start as "required", so an untouched field already carries the
             // message it would show.
             isWrongNewPassword = false;
-            ErrorMessage = AppResources.SubmitPwd_Error_Required;
+            ErrorMessageCurrentPassword = AppResources.SubmitPwd_Error_Required;
             ErrorMessageNewPassword = AppResources.SubmitPwd_Error_Required;
             RightIconInfo = string.Empty;
         }
@@ -659,7 +665,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
             // no keyboard service is registered, hence the null-conditional call.
             if (_isValid)
             {
-                var keyboardHelper = App.Current.Services.GetService<IHideKeyboardService>();
+                var keyboardHelper = App.Services.GetService<IHideKeyboardService>();
                 keyboardHelper?.HideKeyboard();
             }
         }

@@ -47,7 +47,7 @@ namespace Jalvitor.Elrilia.Mobile.Resources
     /// <summary>
     /// The Elrilia screens' texts: entries of the app's text store (null where it holds none).
     /// </summary>
-    internal static class AppResources
+    internal static partial class AppResources
     {
         private static string Text(string name) => Jalvitor.Udb.Mobile.Resources.AppResources.ResourceManager.GetString(name, Jalvitor.Udb.Mobile.Resources.AppResources.Culture);
 
@@ -66,7 +66,9 @@ namespace Jalvitor.Elrilia.Mobile.Core
     /// The rules a settings field is checked by, each a pattern the text matches: the security
     /// word's symbols (a match is refused), its length, start and end, single spaces between its
     /// words and no Enter key; the hint's symbols and length. The symbols and the lengths (4 to
-    /// 100) are those of the security questions screen's word and hint.
+    /// 100) are those of the security questions screen's word and hint. A password is refused
+    /// (PasswordValidationMessage matches) unless it has 8 characters or more, both cases, a digit
+    /// and a symbol.
     /// </summary>
     public enum FieldValidator
     {
@@ -77,7 +79,11 @@ namespace Jalvitor.Elrilia.Mobile.Core
         SecurityWordContainsSpace,
         SecurityWordContainsEnterKey,
         SecurityWordHintValidationMessage,
-        SecurityWordHintMinMax
+        SecurityWordHintMinMax,
+        PasswordValidationMessage,
+        PasswordMixedCase,
+        PasswordContainsNumber,
+        PasswordContainsSymbol
     }
 
     public static class SFieldValidators
@@ -94,6 +100,10 @@ namespace Jalvitor.Elrilia.Mobile.Core
             FieldValidator.SecurityWordEnd => "\\S$",
             FieldValidator.SecurityWordContainsSpace => "^\\S+( \\S+)*$",
             FieldValidator.SecurityWordContainsEnterKey => "^[^\\r\\n]*$",
+            FieldValidator.PasswordValidationMessage => "^(?!(?=.*[a-z])(?=.*[A-Z])(?=.*\\d)(?=.*[\\p{S}\\p{P}])[\\s\\S]{8,}$)",
+            FieldValidator.PasswordMixedCase => "(?=.*[a-z])(?=.*[A-Z])",
+            FieldValidator.PasswordContainsNumber => "\\d",
+            FieldValidator.PasswordContainsSymbol => "[\\p{S}\\p{P}]",
             _ => "$^"
         };
 

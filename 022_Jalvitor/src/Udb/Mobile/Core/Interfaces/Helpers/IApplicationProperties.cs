@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IApplicationProperties
     {
+        /// <summary>Whether the app is laid out right to left (the device's language reads so).</summary>
+        bool IsReversed => Xamarin.Forms.Device.FlowDirection == Xamarin.Forms.FlowDirection.RightToLeft;
+
         /// <summary>The query a page's address carries, from its encoded form (Base64 of its JSON).</summary>
         Jalvitor.Udb.Mobile.Core.Models.Cache.WebviewUrlEncryptedQueryString GetDecryptedResult(string encryptedQueryString)
             => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Core.Models.Cache.WebviewUrlEncryptedQueryString>(System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(encryptedQueryString)));

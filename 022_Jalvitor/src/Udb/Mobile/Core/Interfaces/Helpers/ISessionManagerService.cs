@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     public interface ISessionManagerService
     {
         bool RefreshHomeData { get; set; }
+
+        /// <summary>The signed-in user's Elrilia sign-in (none before a sign-in or after a sign-out).</summary>
+        Jalvitor.Udb.Login.Core.Models.Authentication.Response.SignInResponse ElriliaAuthentication { get; set; }
         Task RemoveAllPopups();
         Task SessionExpired();
 

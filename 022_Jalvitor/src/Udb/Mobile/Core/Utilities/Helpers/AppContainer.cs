@@ -523,6 +523,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.SettingsSecurityWordViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.SelectOTPMethodViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.SettingsPasswordViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ProfileViewModel>();
             Register<Jalvitor.Udb.Client.BankingClient>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel>();
