@@ -235,6 +235,9 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         UdbUser GetUdbUserLocal();
 
+        /// <summary>The signed-in customer's details (their customer id), as the profile gives them.</summary>
+        Task<CustomerDetailsResponse> GetCachedCustomer() => GetCustomerDetails(CancellationToken.None);
+
         /// <summary>
         /// Saves the locally kept user and its profile to the back end, and keeps the saved copy.
         /// </summary>

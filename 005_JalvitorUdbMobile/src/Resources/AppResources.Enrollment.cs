@@ -5,6 +5,11 @@ namespace Jalvitor.Udb.Mobile.Resources
     /// </summary>
     internal static partial class AppResources
     {
+        internal static string JointApplicationPendingLabelTextSecondsSDTsPrivateAccount => ResourceManager.GetString(nameof(JointApplicationPendingLabelTextSecondsSDTsPrivateAccount), Culture);
+        internal static string JointApplicationErrorTextSDT => ResourceManager.GetString(nameof(JointApplicationErrorTextSDT), Culture);
+        internal static string JointApplicationErrorTextWorkflow => ResourceManager.GetString(nameof(JointApplicationErrorTextWorkflow), Culture);
+        internal static string OopsErrorText => ResourceManager.GetString(nameof(OopsErrorText), Culture);
+        internal static string DisclosuresErrorTextInstallment => ResourceManager.GetString(nameof(DisclosuresErrorTextInstallment), Culture);
         internal static string EnrollmentHeaderOption => ResourceManager.GetString(nameof(EnrollmentHeaderOption), Culture);
         internal static string LaunchApplicationErrorTitle => ResourceManager.GetString(nameof(LaunchApplicationErrorTitle), Culture);
         internal static string LaunchApplicationErrorBody => ResourceManager.GetString(nameof(LaunchApplicationErrorBody), Culture);

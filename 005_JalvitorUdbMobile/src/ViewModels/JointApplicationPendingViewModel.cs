@@ -19,6 +19,7 @@ using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Configuration;
 using Xamarin.CommunityToolkit.Extensions;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Product;
 using Jalvitor.Udb.Mobile.Utilities.Extensions;
@@ -50,7 +51,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// pending application's option cards and writes the current page and chosen workflow into the
     /// cache; CloseCommand returns to the root page.
     /// </summary>
-    public sealed class JointApplicationPendingViewModel : EnrollmentBaseViewModel
+    public sealed partial class JointApplicationPendingViewModel : EnrollmentBaseViewModel
     {
         #region PRIVATE PROPERTIES
         readonly INavigationService _navigationService;
@@ -76,7 +77,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #endregion
         #region PUBLIC PROPERTIES
         public ICommand GoToApplicationCommand { get; private set; }
-        public ICommand CloseCommand { set; private get; }
+        public ICommand CloseCommand { get; private set; }
         string _jointAplicationTitle;
         string _jointAplicationDescriptionTwo;
         string _jointAplicationDescription;
@@ -178,6 +179,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region CONSTRUCTORS
         public override void InitializeCommands()
         {
+
+            GoToApplicationCommand = new Command(OpenBrowser);
 
             // Tap start and end calls wrap the navigation.
             CloseCommand = new Command(async () =>

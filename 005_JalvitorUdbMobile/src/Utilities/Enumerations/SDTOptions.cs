@@ -40,6 +40,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         SDT_DRAFTCHECK,
         SDT_BC,
         SDT_LOAN,
-        SDT_CREDIT
+        SDT_CREDIT,
+
+        /// <summary>The joint workflow that connects to the primary applicant (the AAA workflow).</summary>
+        [Description("force primary connect")]
+        ForcePrimaryConnect
     }
 }

@@ -6,6 +6,8 @@ namespace Jalvitor.Udb.Models.Configuration
 		/// Plain record with no defaults. Name may be null.
 		/// </summary>
 		public int Id { get; set; }
+		/// <summary>The key the flags' list is kept under in the cache.</summary>
+		public const string KeyName = nameof(FeatureFlag);
 		public string Name { get; set; }
 		public string FeatureFlagKey { get; set; }
 		public bool HomeVisibilityFlag { get; set; }

@@ -8,6 +8,8 @@ namespace Jalvitor.Udb.Models.Product
         /// </summary>
         public string displayName { get; set; }
         public string productCode { get; set; }
+        /// <summary>The product's kind (Share, Checking, ...).</summary>
+        public string Type { get; set; }
         public string className { get; set; }
         public string displayClassName { get; set; }
     }

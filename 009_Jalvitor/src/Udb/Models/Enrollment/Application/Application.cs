@@ -48,6 +48,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public DateTime? SubmittedDate { get; set; }
 
         public IEnumerable<string> ProductCodes { get; set; }
+        /// <summary>The application's (first) product code.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string ProductCode => System.Linq.Enumerable.FirstOrDefault(ProductCodes ?? System.Linq.Enumerable.Empty<string>());
         public IEnumerable<string> ProductNames { get; set; }
 
         public string RepCode { get; set; }

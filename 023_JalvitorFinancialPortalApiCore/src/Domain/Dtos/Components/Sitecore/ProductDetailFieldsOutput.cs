@@ -10,6 +10,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.Sitecore
         /// <summary>The product page's title (its text as the value).</summary>
         public ClauseOutput PageTitle { get; set; }
 
+        /// <summary>The page's components by their names (a product's option cards under theirs).</summary>
+        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<BaseComponentOutput>> Components { get; set; } = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<BaseComponentOutput>>();
+
         public LinkFieldsOutput CtaLink
         {
             get => ctaLink;

@@ -111,6 +111,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Models.EnrollmentDataModel EnrollmentData => GetValue<Models.EnrollmentDataModel>(nameof(Models.EnrollmentDataModel)) ?? new Models.EnrollmentDataModel();
 		Models.EnrollmentBankingData BankingData => EnrollmentData.BankingData;
 		bool IsGoingBack { get => GetValue<bool>(nameof(IsGoingBack)); set => _ = SetAsync(nameof(IsGoingBack), value); }
+		/// <summary>The value kept under the key (the default of T when there is none).</summary>
+		T GetData<T>(string key) => GetValue<T>(key);
+		/// <summary>The enrollment's current page and its chosen workflow, each kept under its type's name; UpdateItem keeps one again.</summary>
+		Models.Cache.Enrollment.EnrollCurrentPageDataModel EnrollCurrentPageData { get => GetValue<Models.Cache.Enrollment.EnrollCurrentPageDataModel>(nameof(Models.Cache.Enrollment.EnrollCurrentPageDataModel)); set => _ = SetAsync(nameof(Models.Cache.Enrollment.EnrollCurrentPageDataModel), value); }
+		Models.Cache.Enrollment.EnrollCurrentWorkFlowDataModel EnrollCurrentWorkFlowData { get => GetValue<Models.Cache.Enrollment.EnrollCurrentWorkFlowDataModel>(nameof(Models.Cache.Enrollment.EnrollCurrentWorkFlowDataModel)); set => _ = SetAsync(nameof(Models.Cache.Enrollment.EnrollCurrentWorkFlowDataModel), value); }
+		Task UpdateItem<T>(T item) => SetAsync(typeof(T).Name, item);
+		/// <summary>
+		/// Drops the kept list of the user's applications and reads it again (the applications handler's list),
+		/// keeping the new one.
+		/// </summary>
+		async Task<Models.Cache.Enrollment.AllEnrollmentsResponseDataModel> ClearAndFetchCachedAllEnrollmentsResponse()
+		{
+			await RemoveAsync(nameof(Models.Cache.Enrollment.AllEnrollmentsResponseDataModel));
+			var userId = Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Interfaces.Helpers.IApplicationProperties>().UdbUserId;
+			var applications = await Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Interfaces.Helpers.Api.IYourApplicationApiHandler>().GetAllApplicationsByUserId(int.TryParse(userId, out var id) ? id : 0);
+			var response = new Models.Cache.Enrollment.AllEnrollmentsResponseDataModel(applications);
+			await SetAsync(nameof(Models.Cache.Enrollment.AllEnrollmentsResponseDataModel), response);
+			return response;
+		}
 		/// <summary>Keeps the application an enrollment fills, where its next step reads it.</summary>
 		Task KeepApplicationDetail(Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation application) => SetAsync(nameof(Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation), application);
 		/// <summary>The UDB users as the last read from the server kept them.</summary>

@@ -25,6 +25,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// An alert with its title and message and one button (accept, else cancel, else the OK
 		/// button); with both, the button tapped is answered.
 		/// </summary>
+		/// <summary>A tap's start and end: the loading shows while the tap's navigation runs.</summary>
+		Task WhenTapStart() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading();
+		Task WhenTapEnds() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().HideLoading();
+		/// <summary>The loader with its message, and its closing.</summary>
+		Task ShowLoaderPopUp(string message) { Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().OpenLoadingPopup(message); return Task.CompletedTask; }
+		Task CloseLoader() { Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().CloseLoadingPopUp(); return Task.CompletedTask; }
 		Task<string> ShowAlert(string title, string message) => DisplayAlert(title, message, null);
 		/// <summary>An alert of the message alone.</summary>
 		Task<string> ShowAlert(string message) => ShowAlert(null, message);

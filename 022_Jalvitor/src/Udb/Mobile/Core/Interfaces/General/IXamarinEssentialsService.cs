@@ -22,6 +22,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task Launcher_OpenAsync(Uri uri);
 
+        /// <summary>Opens the bank's online application (its site's address) outside the app.</summary>
+        Task LaunchApplication() => Launcher_OpenAsync(new Uri(Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties>().GetApplicationSiteCoreBaseUrl()));
+
         /// <summary>
         /// Opens a local file by path; the title defaults to empty.
         /// </summary>

@@ -19,6 +19,9 @@ public static class AttributeExtension{
     /// <summary>
     /// Falls back to the member name when the member has no Description attribute.
     /// </summary>
+    /// <summary>The member's string value: its description, else its name.</summary>
+    public static string StringValue(this Enum enumVal) => enumVal.Description();
+
     public static string Description(this Enum enumVal)
     {
         var type = enumVal.GetType();

@@ -466,6 +466,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<ApplicationInformation>> GetApplicationApplicantsByApplicationId(Guid applicantId, CancellationToken cancellationToken = default);
 
+        /// <summary>The application of the id, with its applicants and products.</summary>
+        Task<ApplicationInformation> ApplicationInformation(Guid applicationId) => GetApplicationApplicantsByApplicationId(applicationId)();
+
         /// <summary>
         /// Gets all applications.
         /// </summary>

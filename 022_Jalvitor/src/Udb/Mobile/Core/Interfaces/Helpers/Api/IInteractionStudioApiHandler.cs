@@ -71,6 +71,24 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<List<BaseComponentOutput>> GetOffersInteractionStudio();
 
         /// <summary>
+        /// The product's page content (the page of its code, for the customer: the central id the service knows the customer by): its components grouped by their names.
+        /// </summary>
+        async Task<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.Sitecore.ProductDetailFieldsOutput> GetProductDetailFields(string productCode)
+        {
+            var customer = await Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Client.Services.IUdbProfileService>().GetCachedCustomer();
+            var components = await GetOffersDataAsync(productCode, customer?.CustomerId, CancellationToken.None)() ?? new List<BaseComponentOutput>();
+            var details = new Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.Sitecore.ProductDetailFieldsOutput { productName = productCode };
+            foreach (var component in components)
+            {
+                var name = component.Name ?? string.Empty;
+                if (!details.Components.TryGetValue(name, out var list))
+                    details.Components[name] = list = new List<BaseComponentOutput>();
+                list.Add(component);
+            }
+            return details;
+        }
+
+        /// <summary>
         /// The offers decided for the customer (by the central customer id), after the components
         /// given, for the accounts named by their record keys.
         /// </summary>

@@ -26,6 +26,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<UdbUser> GetUdbUserFromUdbClientAsync() => GetUdbUserTaskAsync(CancellationToken.None);
 
+        /// <summary>The customer's application of the id (the enrollment's application, with its products).</summary>
+        Task<Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation> ApplicationInformation(string customerId, Guid applicationId)
+            => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IEnrollApiHandler>().ApplicationInformation(applicationId);
+
+        /// <summary>The customer's products, one a kind of account the customer holds (Share, Checking, ...).</summary>
+        async Task<System.Collections.Generic.List<Jalvitor.Udb.Models.Product.SimpleProduct>> GetSimpleProducts(string customerId)
+        {
+            var accounts = await Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Client.Services.IUdbProfileService>().GetAccounts();
+            return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(accounts?.Accounts ?? System.Linq.Enumerable.Empty<Account>(), a => new Jalvitor.Udb.Models.Product.SimpleProduct { Type = a.UdbAccountType.ToString() }));
+        }
+
         /// <summary>The signed-in user's record id (the user's id), which the interaction studio's posts name.</summary>
         async Task<string> GetUserRecordId() => (await GetUdbUserFromUdbClientAsync())?.UserId.ToString();
 

@@ -71,6 +71,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.Enrollment
         /// </summary>
         public AccountDepositSelectionPageDataModel AccountDepositSelectionPageDataModel { get; set; }
 
+        /// <summary>The enrollment's page the user is on, and whether it was reached by continuing an application.</summary>
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.EnrollPageEnum CurrentPage { get; set; }
+        public bool IsFromContinueMethod { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EnrollCurrentPageDataModel()
         {

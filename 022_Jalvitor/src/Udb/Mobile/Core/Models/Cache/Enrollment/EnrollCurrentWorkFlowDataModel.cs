@@ -66,6 +66,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.Enrollment
             set { }
         }
 
+        /// <summary>The product chosen, the standard application's joint workflow, and whether it is the primary-connect (AAA) one.</summary>
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.ProductType SelectedProductType { get; set; }
+        public Jalvitor.Udb.Mobile.Utilities.Enumerations.SDTOptions SdtJointWorkflow { get; set; }
+        public bool IsAAA { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EnrollCurrentWorkFlowDataModel()
         {

@@ -17,6 +17,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment
         CD,
 
         [Description("Rewards Checking")]
-        DDFH
+        DDFH,
+
+        /// <summary>The self-directed and managed products under their enrollment names.</summary>
+        SDT = TRAD,
+        MP = MPO
     }
 }
