@@ -33,5 +33,11 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<WorkflowBackResponse> Next(Guid applicationId, CancellationToken cancellationToken, string applicantType = "primary", bool moveApplicant = true);
+
+        /// <summary>
+        /// Starts the application's workflow at the step the request names; the answer gives the
+        /// step's location.
+        /// </summary>
+        Task<WorkflowBackResponse> StartEnrollWorkflow(WorkflowStartRequest request, CancellationToken cancellationToken = default);
     }
 }

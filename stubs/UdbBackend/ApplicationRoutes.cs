@@ -7,7 +7,9 @@
 // user's name, birth date, phone and e-mail); POST api/Application/launch starts the website's
 // application of an account (its product code and owners), listed in progress, and gives its id;
 // POST api/ApplicantDetails/AmendApplicant/{id} sends the application (the enrollment's applicant id
-// is its application's) back to the workflow location the body names.
+// is its application's) back to the workflow location the body names; POST api/Workflow/app/{id}/start
+// records the step an application's workflow starts at; GET api/Application/{id}/refresh gives the
+// application's details (its products, each in the order details, and its primary applicant).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -81,6 +83,44 @@ namespace UdbBackend
                                 PersonInfo = new PersonBasicInformation { FirstName = user.FirstName, LastName = user.LastName, BirthDate = user.DateOfBirth, Email = user.Email },
                                 ContactInformation = new PhonesDTO { CellPhone = user.Phone, EmailAddress = user.Email }
                             }
+                        }
+                    });
+                }
+            });
+
+            app.MapPost("/api/Workflow/app/{applicationId:guid}/start", async (HttpContext context, Guid applicationId) =>
+            {
+                var user = User(context, state);
+                var body = await Body<WorkflowStartRequest>(context.Request);
+                if (string.IsNullOrEmpty(body?.ApplicationStep))
+                    throw new BackendException(400, "A workflow starts at a step.");
+                lock (state.Sync)
+                {
+                    var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicationId) ?? throw new BackendException(404, "The application was not found.");
+                    application.WorkflowStep = body.ApplicationStep;
+                    return Json(new WorkflowBackResponse { CurrentLocation = application.WorkflowStep });
+                }
+            });
+
+            app.MapGet("/api/Application/{applicationId:guid}/refresh", (HttpContext context, Guid applicationId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicationId) ?? throw new BackendException(404, "The application was not found.");
+                    var products = (application.Products ?? new List<Jalvitor.Udb.Models.Enrollment.YourApplications.Products>())
+                        .Select(p => new Jalvitor.Udb.Models.Product.SimpleProductDetail { ProductCode = p.ProductCode, ProductName = p.ProductName, ProductType = application.TypeOfApplication }).ToList();
+                    return Json(new Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation
+                    {
+                        ApplicationId = application.ApplicationId,
+                        ConfirmationNumber = application.ConfirmationNumber,
+                        Status = application.ApplicationStatus,
+                        Created = application.CreatedDate,
+                        Products = products,
+                        ProductOrderDetails = products.Select(p => new Jalvitor.Udb.Models.Enrollment.Application.DetailProduct { ProductCode = p.ProductCode, Name = p.ProductName, DisplayName = p.ProductName }).ToList(),
+                        Applicants = new List<Jalvitor.Udb.Models.Enrollment.Applicant.Applicant>
+                        {
+                            new Jalvitor.Udb.Models.Enrollment.Applicant.Applicant { ApplicantRole = "Primary", Name = user.FirstName + " " + user.LastName, Products = products }
                         }
                     });
                 }

@@ -18,10 +18,11 @@ using Rg.Plugins.Popup.Extensions;
 using Jalvitor.Udb.Mobile.Core;
 using Rg.Plugins.Popup.Pages;
 using Jalvitor.FinancialPortal.Client.Services;
+using CacheKeys = Jalvitor.Udb.Mobile.Core.Utilities.Constants.CacheKeys;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-  public sealed class AccountServicesViewModel : EnrollmentBaseViewModel, IQueryAttributable
+  public sealed partial class AccountServicesViewModel : EnrollmentBaseViewModel, IQueryAttributable
   {
     #region Private Variables
 
@@ -368,6 +369,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
     public void ApplyQueryAttributes(IDictionary<string, string> query)
     {
+      QueryProperty = query;
       // Both keys are read with the indexer, so a query without either key throws before
       // validation.
       var nameofQueryProperty = query[Constants.ProdNameKey];

@@ -276,6 +276,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             => Jalvitor.Udb.Login.Core.Enums.EnumExtensions.GetDescription(largePurchaseType);
 
         public static bool IsNotNullOrWhiteSpace(this string value) => !string.IsNullOrWhiteSpace(value);
+        /// <summary>Whether the text equals one of the values (the case ignored or not).</summary>
+        public static bool EqualsAny(this string value, bool ignoreCase, params string[] values)
+            => values.Any(other => string.Equals(value, other, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal));
         public static bool IsNotNullAndNotEmptyNorWhitespaceString(this string value) => !string.IsNullOrWhiteSpace(value);
 
         /// <summary>

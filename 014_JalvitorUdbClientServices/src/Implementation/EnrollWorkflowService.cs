@@ -81,5 +81,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return MoveBackward(applicationId, applicantType, moveApplicant, cancellationToken);
         }
+
+        public async Task<WorkflowBackResponse> StartEnrollWorkflow(WorkflowStartRequest request, CancellationToken cancellationToken = default)
+        {
+            using (var response = await HttpClient.PostAsync($"{BaseAuth}/app/{request.ApplicationID}/start", new ObjectContent(request.GetType(), request, JsonMediaType), cancellationToken))
+            {
+                return await response.Content.ReadAsAsync<WorkflowBackResponse>();
+            }
+        }
     }
 }

@@ -33,6 +33,8 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         /// events.
         /// </summary>
         public ObservableCollection<JalvitorSelectorCardItem> AccountServicesList { set => SetProperty(ref _accountServicesList, value); }
+        /// <summary>The product's cards (its account services list), as the account services step reads them.</summary>
+        public ObservableCollection<JalvitorSelectorCardItem> JalvitorSelectorCardItems => _accountServicesList ?? new ObservableCollection<JalvitorSelectorCardItem>();
         public ObservableCollection<JalvitorSelectorCardItem> AccountServicesItemSelected { get => _accountServicesItemSelected; set => SetProperty(ref _accountServicesItemSelected, value); }
         #endregion
 

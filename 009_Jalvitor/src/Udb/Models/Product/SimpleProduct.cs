@@ -1,6 +1,6 @@
 namespace Jalvitor.Udb.Models.Product
 {
-    public sealed class SimpleProduct
+    public class SimpleProduct
     {
         /// <summary>
         /// Json.NET's default naming writes these lowercase names unchanged, so renaming them
@@ -10,5 +10,20 @@ namespace Jalvitor.Udb.Models.Product
         public string productCode { get; set; }
         public string className { get; set; }
         public string displayClassName { get; set; }
+
+        /// <summary>The product's name, code and type (its class) as the enrollment's steps read them.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string ProductName { get => displayName; set => displayName = value; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string ProductCode { get => productCode; set => productCode = value; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string ProductType { get => className; set => className = value; }
+    }
+
+    /// <summary>
+    /// A product of an application (the main applicant's, or one the application may still add).
+    /// </summary>
+    public sealed class SimpleProductDetail : SimpleProduct
+    {
     }
 }

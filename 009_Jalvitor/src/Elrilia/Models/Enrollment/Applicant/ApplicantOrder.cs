@@ -12,5 +12,9 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         /// </summary>
         public Guid ApplicantId { get; set; }
         public List<OrderDetails> Orders { get; set; }
+
+        /// <summary>The orders, under the name the account services step reads.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public List<OrderDetails> OrderDetails => Orders ?? new List<OrderDetails>();
     }
 }

@@ -18,5 +18,9 @@ namespace Jalvitor.Udb.Models.Enrollment.Applicant
         public AddressInformation AddressInformation { get; set; }
         public TradingInformation TradingInformation { get; set; }
         public string ApplicantRole { get; set; }
+
+        /// <summary>The applicant's products in the application, and the orders (cards, checks) placed for them.</summary>
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Product.SimpleProductDetail> Products { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Product.SimpleProductDetail>();
+        public System.Collections.Generic.List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantOrder> ApplicantOrders { get; set; } = new System.Collections.Generic.List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantOrder>();
     }
 }

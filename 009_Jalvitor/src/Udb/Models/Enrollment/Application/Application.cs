@@ -82,6 +82,11 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
 
         public List<DetailProduct> ProductOrderDetails { get; set; }
         public string EnrollCode { get; set; }
+
+        /// <summary>The application's products, and its primary applicant (null when it lists none).</summary>
+        public List<Jalvitor.Udb.Models.Product.SimpleProductDetail> Products { get; set; } = new List<Jalvitor.Udb.Models.Product.SimpleProductDetail>();
+        [Newtonsoft.Json.JsonIgnore]
+        public Applicant MainApplicant => Applicants?.Find(applicant => string.Equals(applicant.ApplicantRole ?? applicant.Type, "Primary", StringComparison.OrdinalIgnoreCase));
     }
 
     public sealed class ApplicationPersonalData
@@ -206,6 +211,10 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public string DisplayName { get; set; }
         public List<ApplicantTypeOrder> AvailableOrders { get; set; }
         public List<ApplicantOrder> Orders { get; set; }
+
+        /// <summary>The product's name, under the name the enrollment's steps read.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string ProductName { get => Name; set => Name = value; }
     }
 
     public sealed class MetaData
@@ -226,6 +235,12 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public bool Selected { get; set; }
         public string ProductCode { get; set; }
         public bool Order { get; set; }
+        public string ProductName { get; set; }
+        /// <summary>Whether the order is for the application's primary product.</summary>
+        public bool PrimaryProduct { get; set; }
+
+        /// <summary>The product ordered, with its code and name.</summary>
+        public SimpleProductOrderDetail ToProduct() => new SimpleProductOrderDetail { ProductCode = ProductCode, ProductName = ProductName };
     }
 
     /// <summary>
@@ -260,5 +275,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public bool DebitCard { get; set; }
         public bool JointCard { get; set; }
         public bool TeenCard { get; set; }
+        /// <summary>Whether it is the application's primary product, and where its order stands.</summary>
+        public bool PrimaryProduct { get; set; }
+        public string OrderStatus { get; set; }
     }
 }

@@ -1,9 +1,11 @@
 namespace Jalvitor.Udb.Models.Enrollment.Application
 {
     /// <summary>
-    /// A product ordered with an application, such as a card (sent and read as is; no member is read by the client yet).
+    /// A product ordered with an application, such as a card: its code and name.
     /// </summary>
     public sealed class SimpleProductOrderDetail
     {
+        public string ProductCode { get; set; }
+        public string ProductName { get; set; }
     }
 }

@@ -10,3 +10,17 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollWorkflow
         public string CurrentLocation { get; set; }
     }
 }
+
+namespace Jalvitor.Udb.Models.Enrollment.EnrollWorkflow
+{
+    /// <summary>
+    /// Starts an application's workflow at a step (api/Workflow/app/{id}/start): the application,
+    /// the step and the name the workflow shows.
+    /// </summary>
+    public sealed class WorkflowStartRequest
+    {
+        public System.Guid ApplicationID { get; set; }
+        public string ApplicationStep { get; set; }
+        public string DisplayName { get; set; }
+    }
+}

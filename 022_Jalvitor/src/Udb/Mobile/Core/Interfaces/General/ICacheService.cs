@@ -173,6 +173,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		string UserNameError { get => GetValue<string>(nameof(UserNameError)); set => _ = SetAsync(nameof(UserNameError), value); }
 		bool EditPasswordEnrollment { get => GetValue<bool>(nameof(EditPasswordEnrollment)); set => _ = SetAsync(nameof(EditPasswordEnrollment), value); }
 		void SetValue<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
+		/// <summary>Keeps the value under the key (replacing the one kept), under the names the enrollment's steps call.</summary>
+		void UpdateValueCache<T>(string key, T value) => SetValue(key, value);
+		void AddValueCache<T>(string key, T value) => SetValue(key, value);
 
 		/// <summary>The value the cache holds under the key (null when none).</summary>
 		object GetDataFromCacheBasedOnKey(string key) => GetValue<object>(key);

@@ -153,6 +153,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
+		/// <summary>An alert with its title and message, closed by its OK button.</summary>
+		Task<string> DisplayAlert(string title, string message) => DisplayAlert(title, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
 		/// <summary>An information alert with its title and message.</summary>
 		Task ShowInfoAsync(string title, string message) => DisplayAlert(title, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
 

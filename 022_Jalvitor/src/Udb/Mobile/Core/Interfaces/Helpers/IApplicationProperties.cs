@@ -35,6 +35,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             set => Xamarin.Forms.Application.Current.Properties[key] = value;
         }
 
+        /// <summary>
+        /// The query kept in the application's properties under the key (texts by name, kept as
+        /// such or as their JSON); null when none is kept.
+        /// </summary>
+        Dictionary<string, string> ExtractPropertiesWithKeyBy(string key)
+        {
+            object value = null;
+            if (Xamarin.Forms.Application.Current == null || !Xamarin.Forms.Application.Current.Properties.TryGetValue(key, out value))
+                return null;
+            return value as Dictionary<string, string> ?? (value is string json ? Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(json) : null);
+        }
+
         // The values below are kept by their own names in the application's properties.
         string APIHost { get; set; }
 

@@ -24,6 +24,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>A tappable cell's command, made enabled.</summary>
         System.Windows.Input.ICommand CreateForTappableCell(Func<bool, System.Windows.Input.ICommand> create) => create(true);
         System.Windows.Input.ICommand CreateCommand(Action<object> execute);
+        /// <summary>
+        /// Awaited work that runs while its condition holds; the property named is the view model's
+        /// whose change the condition follows (the page reads the command's state again on it).
+        /// </summary>
+        System.Windows.Input.ICommand CreateCommand(Func<Task> actionWithoutParameter, Func<bool> actionExecuteCondition, string property)
+            => new Xamarin.Forms.Command(async () => await actionWithoutParameter(), actionExecuteCondition);
         /// <summary>The command parameter's awaited work, as CreateCommand of a typed parameter makes it.</summary>
         System.Windows.Input.ICommand CreateCommand(Func<object, Task> execute) => CreateCommand<object>(execute);
         System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute);

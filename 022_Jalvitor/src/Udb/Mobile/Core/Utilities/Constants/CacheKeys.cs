@@ -328,6 +328,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const string AllAccountsKey = "AllAccountsKey";
 
         public const string CDPrimaryProductCode = "CDPrimaryProductCode";
+        /// <summary>The enrollment's workflow step as last recorded, and whether its last step was left by going back.</summary>
+        public const string UPDATE_ENROLLMENT_PROCESS = nameof(UPDATE_ENROLLMENT_PROCESS);
+        public const string IS_BACK_NAVIGATION = nameof(IS_BACK_NAVIGATION);
 
         // RIA
         public const string RIADocuments = "RIADocuments";

@@ -806,6 +806,42 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<List<Jalvitor.Udb.Models.LaunchApplicationData>> LaunchApplicationJointAsync(List<Jalvitor.Udb.Models.LaunchApplicationRequest> owners, CancellationToken cancellationToken, Jalvitor.Udb.Models.AccountData accountData, bool skipHistory);
 
+        /// <summary>
+        /// The application's details as they stand now (read again by its id).
+        /// </summary>
+        Task<ApplicationInformation> GetApplicationDetailsAsync(Guid applicationId) => GetApplicationApplicantsByApplicationId(applicationId)();
+
+        /// <summary>
+        /// The application's request (its products, the orders that can be placed for them and their
+        /// places), from its details as they stand now.
+        /// </summary>
+        async Task<BusinessApplicationDetail> GetBusinessApplicationDetailAsync(Guid applicationId)
+            => BusinessApplicationDetail.From(await GetApplicationDetailsAsync(applicationId));
+
+        /// <summary>
+        /// The application's consumer deposit products of a place (0 its primary product, 1 the
+        /// products added to it), from its details as they stand now: each a group titled with the
+        /// product's name shown, holding the product's card, selected when an order of it is.
+        /// </summary>
+        async Task<System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Models.Enrollment.ConsumerDepositProduct>> GetConsumerDepositAsync(ApplicationInformation application, int productOption)
+        {
+            var products = (await GetApplicationDetailsAsync(application.ApplicationId))?.ProductOrderDetails ?? new List<DetailProduct>();
+            return new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Models.Enrollment.ConsumerDepositProduct>(System.Linq.Enumerable.Select(
+                System.Linq.Enumerable.Where(products, (product, index) => productOption == 0 ? index == 0 : index > 0),
+                product => new Jalvitor.Udb.Mobile.Models.Enrollment.ConsumerDepositProduct
+                {
+                    Title = product.DisplayName ?? product.Name,
+                    AccountServicesList = new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorSelectorCardItem>
+                    {
+                        new Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorSelectorCardItem
+                        {
+                            Title = product.ProductName,
+                            IsSelected = System.Linq.Enumerable.Any(product.Orders ?? new List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantOrder>(), order => System.Linq.Enumerable.Any(order.OrderDetails, detail => detail.Selected))
+                        }
+                    }
+                }));
+        }
+
         /// <summary>The pre-login lookup of a member by e-mail: no service of the tree serves it.</summary>
         Task<Jalvitor.Udb.Mobile.Core.Models.Cache.EnrollmentDataStore> MemberLookup(Jalvitor.Udb.Mobile.Core.Models.Cache.EnrollmentDataStore enrollmentDataStore, bool isPreLogin) => throw new System.NotSupportedException(nameof(MemberLookup));
     }
