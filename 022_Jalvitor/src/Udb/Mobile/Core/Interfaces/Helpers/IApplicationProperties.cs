@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IApplicationProperties
     {
+        /// <summary>Whether the app is laid out right to left (the device's language reads so).</summary>
+        bool IsReversed => Xamarin.Forms.Device.FlowDirection == Xamarin.Forms.FlowDirection.RightToLeft;
+
         /// <summary>The query a page's address carries, from its encoded form (Base64 of its JSON).</summary>
         Jalvitor.Udb.Mobile.Core.Models.Cache.WebviewUrlEncryptedQueryString GetDecryptedResult(string encryptedQueryString)
             => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Core.Models.Cache.WebviewUrlEncryptedQueryString>(System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(encryptedQueryString)));
@@ -33,6 +36,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         {
             get => Xamarin.Forms.Application.Current.Properties[key];
             set => Xamarin.Forms.Application.Current.Properties[key] = value;
+        }
+
+        /// <summary>
+        /// The query kept in the application's properties under the key (texts by name, kept as
+        /// such or as their JSON); null when none is kept.
+        /// </summary>
+        Dictionary<string, string> ExtractPropertiesWithKeyBy(string key)
+        {
+            object value = null;
+            if (Xamarin.Forms.Application.Current == null || !Xamarin.Forms.Application.Current.Properties.TryGetValue(key, out value))
+                return null;
+            return value as Dictionary<string, string> ?? (value is string json ? Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(json) : null);
         }
 
         // The values below are kept by their own names in the application's properties.
