@@ -12,6 +12,23 @@ namespace Jalvitor.Udb.Client.Services
     public partial interface IEnrollWorkflowService
     {
         /// <summary>
+        /// Moves the current application's workflow one step on (Next); a failed move gives its message.
+        /// </summary>
+        async Task<Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult> ContinueWorkflowAsync()
+        {
+            try
+            {
+                var applicationId = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties>().ApplicationId;
+                var response = await Next(applicationId, CancellationToken.None);
+                return new Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult { Success = response != null };
+            }
+            catch (Exception e)
+            {
+                return new Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult { ErrorMessage = e.Message };
+            }
+        }
+
+        /// <summary>
         /// applicantType defaults to the literal "primary"; other applicants must pass their type
         /// explicitly.
         /// </summary>

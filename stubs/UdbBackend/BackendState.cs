@@ -290,6 +290,9 @@ namespace UdbBackend
         public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave> SavedFinancialInformation { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformationSave>();
         public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfileSave> SavedInvestmentProfiles { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Trading.TradingInvestmentProfileSave>();
 
+        /// <summary>The applicants' uploaded documents, by the id each upload answered.</summary>
+        public Dictionary<string, Jalvitor.Udb.Models.Enrollment.Documents.Document> ApplicantDocuments { get; } = new Dictionary<string, Jalvitor.Udb.Models.Enrollment.Documents.Document>();
+
         /// <summary>The enrollment workflow's steps (the seed's, as the app changes them), the vesting types it offers (the seed's) and its applicants.</summary>
         public List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow> WorkflowSteps { get; }
         public List<Jalvitor.Udb.Models.Enrollment.EnrollVestingType.VestingType> VestingTypes { get; }

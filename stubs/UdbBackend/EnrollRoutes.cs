@@ -11,6 +11,8 @@
 // verified when it is already in its standard form, else with that form suggested; ERROR when a line is missing.
 // The workflow's address search (EnrollWorkflowService): api/Workflow/address/search lists the seed's addresses holding
 // every word of the query, each with its one-line form ("street, city, ST ZIP").
+// An applicant's documents (EnrollApplicantDocumentService): api/ApplicantDocument/ (POST) keeps the document by a new
+// id and answers the id; a document with no content is refused (400).
 using System;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Microsoft.AspNetCore.Builder;
@@ -50,6 +52,17 @@ namespace UdbBackend
                         s => new[] { s.affiliationEmployment, s.affiliationDirector, s.affiliationPolitical }), a => a != null));
                 }
                 return Json(new Jalvitor.Udb.Models.Enrollment.Application.ApplicationSaveAboutResponse { isSuccessStatus = true });
+            });
+
+            app.MapPost("/api/ApplicantDocument/", async (HttpContext context) =>
+            {
+                var document = await Body<Jalvitor.Udb.Models.Enrollment.Documents.Document>(context.Request);
+                if (string.IsNullOrEmpty(document?.Base64File))
+                    return Results.BadRequest();
+                var id = Guid.NewGuid().ToString();
+                lock (state.Sync)
+                    state.ApplicantDocuments[id] = document;
+                return Json(new Jalvitor.Udb.Models.Enrollment.Documents.UploadDocResponse { Item1 = id });
             });
 
             app.MapGet("/api/applicant/{applicationId:guid}", (Guid applicationId) =>

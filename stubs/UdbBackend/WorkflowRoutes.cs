@@ -4,7 +4,8 @@
 // the request's steps by their id (one made current is the only current one; an unknown id is added), and
 // .../steps/remove removes the steps the filter names (those with a screen's route, or those without one).
 // api/Workflow/vestingtypes lists the vesting types the seed offers; api/Workflow/applicants lists, adds
-// and (DELETE .../{appId}) removes the workflow's applicants.
+// and (DELETE .../{appId}) removes the workflow's applicants. PUT api/Workflow/app/{id}/moveforward makes the step after
+// the current one current and answers its route (400 when the current step is the last).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +24,23 @@ namespace UdbBackend
             app.MapGet("/api/Workflow/steps", () =>
             {
                 lock (state.Sync) return Json(state.WorkflowSteps.ToList());
+            });
+
+            app.MapPut("/api/Workflow/app/{applicationId:guid}/moveforward", (Guid applicationId) =>
+            {
+                lock (state.Sync)
+                {
+                    var index = state.WorkflowSteps.FindIndex(step => step.IsCurrentStep);
+                    if (index + 1 >= state.WorkflowSteps.Count)
+                        return Results.BadRequest();
+                    if (index >= 0)
+                    {
+                        state.WorkflowSteps[index].IsCurrentStep = false;
+                        state.WorkflowSteps[index].CompleteStep = true;
+                    }
+                    state.WorkflowSteps[index + 1].IsCurrentStep = true;
+                    return Json(new WorkflowBackResponse { CurrentLocation = state.WorkflowSteps[index + 1].NavigateToRoute });
+                }
             });
 
             app.MapGet("/api/Workflow/steps/current", () =>

@@ -56,5 +56,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         public AsyncCommand(Func<Func<object, Task>, object, Task> executor, Func<Task> execute) : base(() => executor(_ => execute(), null)) { }
 
         public static AsyncCommand Create(Func<Task> execute) => new AsyncCommand(execute);
+
+        /// <summary>A command of a method that returns nothing (it runs and completes at once).</summary>
+        public static AsyncCommand Create(Action execute) => new AsyncCommand(() => { execute(); return Task.CompletedTask; });
     }
 }

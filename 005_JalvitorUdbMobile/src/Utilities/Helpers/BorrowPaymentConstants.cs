@@ -26,6 +26,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         public static string Ok => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(Ok), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
         public const string Style_LightDescriptionLargeRegularStyle = nameof(Style_LightDescriptionLargeRegularStyle);
         public const string Style_DescriptionDefaultLargeBoldStyle = nameof(Style_DescriptionDefaultLargeBoldStyle);
+        /// <summary>The placeholder sent for an ID side the workflow already holds.</summary>
+        public const string LeftIcon = nameof(LeftIcon);
     }
 
     /// <summary>

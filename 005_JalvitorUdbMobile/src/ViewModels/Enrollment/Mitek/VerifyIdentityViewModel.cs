@@ -18,6 +18,8 @@ using Jalvitor.Udb.Models.Profile;
 using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Mobile.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
 {

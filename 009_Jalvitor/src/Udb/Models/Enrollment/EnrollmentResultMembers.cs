@@ -92,6 +92,11 @@ namespace Jalvitor.Udb.Models.Enrollment.Documents
         public IEnumerable<Document> Documents { get; set; }
 
         public Document Document { get; set; }
+
+        /// <summary>The document's content (base64) and its type (an identity upload's key).</summary>
+        public string Name { get; set; }
+
+        public string Type { get; set; }
     }
 }
 

@@ -19,6 +19,11 @@ namespace Jalvitor.Udb.Models.Enrollment.JalvitorResult
         public int Code { get; set; }
 
         public JalvitorResultApplication JalvitorResultApplication { get; set; }
+
+        /// <summary>Success and ErrorMessage, as the identity step reads them.</summary>
+        public bool OnSuccess() => Success;
+
+        public string DefaultDisplayMessage => ErrorMessage;
     }
 
     /// <summary>
@@ -35,6 +40,11 @@ namespace Jalvitor.Udb.Models.Enrollment.JalvitorResult
         public int Code { get; set; }
 
         public T Data { get; set; }
+
+        /// <summary>Success and ErrorMessage, as the identity step reads them.</summary>
+        public bool IsSuccessful => Success;
+
+        public string Message => ErrorMessage;
 
         public JalvitorResult()
         {

@@ -106,6 +106,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	    /// an event with its page, each tracked as an event.
 	    /// </summary>
 	    string CreateAnalyticViewName(string name) => name;
+
+	    /// <summary>Tracks a screen shown, by its name, as an event.</summary>
+	    void TrackScreen(string screenName) => _ = TrackEventAsync(screenName);
 	    void SetPrisatixAnalyticViewName(string viewName) => _ = TrackEventAsync(viewName);
 	    void SetPendoPageNames(string pageName) => _ = TrackEventAsync(pageName);
 	    void PrisatixTrackEvent(string eventName) => _ = TrackEventAsync(eventName);

@@ -822,6 +822,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the popup's route with its parameters.
         /// </summary>
         Task PushPopupAsync(string route, object parameters) => Push(route, new Dictionary<string, object> { [nameof(parameters)] = parameters });
+        Task PushPopupAsync(string route) => Push(route, new Dictionary<string, object>());
 
         /// <summary>
         /// Opens the popup of the view model's type (its mapped page, as a modal), its view model

@@ -66,6 +66,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task CheckCameraStatusAsync();
 
+        /// <summary>Asks for the location while the app is in use (a platform without it asks nothing).</summary>
+        async Task SetLocationPermission()
+        {
+            try { await Permissions.RequestAsync<Permissions.LocationWhenInUse>(); }
+            catch (NotImplementedInReferenceAssemblyException) { }
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task CopyToClipboard(string text);
 

@@ -137,6 +137,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string EnrollmentGoalLargePurchaseTimeHorizon => nameof(EnrollmentGoalLargePurchaseTimeHorizon);
 
         /// <summary>The signed-in customer's profile: the first name the sign-in stored.</summary>
+        /// <summary>The signed-in customer's profile (AuthUserProfile).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.AuthUserProfile UserProfile => AuthUserProfile;
+
+        /// <summary>The signed-in customer's e-mail and member number, as the sign-in stored them.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.CurrentUserAccountDetails CurrentUserAccountDetails => new Jalvitor.Udb.Mobile.Core.Models.CurrentUserAccountDetails
+        {
+            Email = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService>().Get("Email", (string)null),
+            MemberNumber = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService>().Get("MemberNumber", (string)null)
+        };
+
         Jalvitor.Udb.Mobile.Core.Models.AuthUserProfile AuthUserProfile => new Jalvitor.Udb.Mobile.Core.Models.AuthUserProfile
         {
             FirstName = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService>().Get("FirstName", "FIRSTNAME")

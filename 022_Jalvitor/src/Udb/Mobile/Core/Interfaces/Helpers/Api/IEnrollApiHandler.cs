@@ -51,6 +51,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IEnrollApiHandler : IEnrollApplicantDocumentApiHandler
     {
+        #region Identity
+
+        /// <summary>The identity step's calls: the customer's profile, and the ID documents and selfie.</summary>
+        Task<Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser> GetNewUdbProfileUserAdminViewAsync(string accessToken);
+
+        Task<JalvitorResult> UpdateWorkflowUserAdminViewAsync(Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser user);
+
+        Task<JalvitorResult<List<Tuple<string, string>>>> SendMultipleDocumentAddIdentityAsync(Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser user, List<MultipleDocument> documents, string accessToken);
+
+        Task<JalvitorResult> AddWorkflowIdDocumentAsync(Dictionary<string, string> documents);
+
+        Task<JalvitorResult> AddWorkflowIdVerificationDocumentsAsync(string front, string back, string selfie);
+
+        #endregion
+
 
         #region GetApplicationInformation
 
