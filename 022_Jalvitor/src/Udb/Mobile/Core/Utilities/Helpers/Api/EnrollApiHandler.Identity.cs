@@ -46,8 +46,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>Sends the uploaded documents, keyed by document type.</summary>
         public async Task<JalvitorResult> AddWorkflowIdDocumentAsync(Dictionary<string, string> documents)
         {
-            var result = await SendMultipleDocumentAddIdentityAsync(null, documents.Select(d => new MultipleDocument { Name = d.Value, Type = d.Key }).ToList(), null);
-            return new JalvitorResult { Success = result.Success, ErrorMessage = result.ErrorMessage };
+            try
+            {
+                var result = await SendMultipleDocumentAddIdentityAsync(null, documents.Select(d => new MultipleDocument { Name = d.Value, Type = d.Key }).ToList(), null);
+                return new JalvitorResult { Success = result.Success, ErrorMessage = result.ErrorMessage };
+            }
+            catch (System.Exception e)
+            {
+                // A refused upload gives its message, as the step shows it.
+                return new JalvitorResult { ErrorMessage = e.Message };
+            }
         }
 
         /// <summary>Sends the captured front, back and selfie.</summary>
