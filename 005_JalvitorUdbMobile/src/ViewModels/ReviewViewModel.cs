@@ -33,6 +33,7 @@ using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Financial.Portal.Api.Core.Domain.InteractionStudio;
 using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels
@@ -553,7 +554,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             EnrollCommand = new Command(OnEnroll, () => NextButtonEnabled);
             EditCommand = new Command<object>(OnEdit);
             RemoveAccountCommand = new Command(RemoveButtonAfterACRemoved);
-            SelectScrollAnimatedCommand = new Command(EnableDebitCardToolTip);
+            SelectScrollAnimatedCommand = new Command(EnableDebitCardTooltip);
         }
 
         AlertBannerData _alertBannerData;
@@ -620,7 +621,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             VestingType = (string)data.GetData(2.ToString());
             IsCustomizedCP = (string)data.GetData(3.ToString());
             ProductCode = (string)data.GetData(4.ToString());
-            IsCPMenuTransfer = (string)data.GetData(5.ToString());
+            IsCPMenuTransfer = string.Equals((string)data.GetData(5.ToString()), bool.TrueString, StringComparison.OrdinalIgnoreCase);
         }
 
         private bool _isCDPageActive;
@@ -650,7 +651,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        private UdbUser udbUser;
+        private Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser udbUser;
 
         /// <summary>
         /// The bundling page applies only to the BC and BI product types.
@@ -1082,7 +1083,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private Jalvitor.Udb.Models.Enrollment.EnrollLead.PhonesDTO secondaryContactInfo;
 
-        private Jalvitor.Udb.Models.Enrollment.Applicant.ApplicantIdentification secIdInformation;
+        private Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantIdentification secIdInformation;
 
         private Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation secondaryPersonInfo;
 

@@ -30,5 +30,10 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         /// ObservableCollection, so adding or removing rows notifies bound lists.
         /// </summary>
         public ObservableCollection<ReviewRowModel> ReviewRowModelList { private get; set; }
+        public string Title { get; set; }
+        public string SubTitle { get; set; }
+        public ObservableCollection<ReviewRowModel> Collection { get; set; }
+        /// <summary>A section shown to the primary applicant alone.</summary>
+        public bool IsOnlyPrimaryApplicant { get; set; }
     }
 }

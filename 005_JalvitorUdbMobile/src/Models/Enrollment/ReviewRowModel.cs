@@ -48,5 +48,8 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public bool IsErrorVisible { private get; set; }
 
         public bool IsLegalNameToolTip { private get; set; }
+        public string Message { get; set; }
+        public string Message2 { get; set; }
+        public string ImagePath { get; set; }
     }
 }

@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Mobile.Models.General
         public AlertBannerModules AlertBannerModule { get; set; }
         public ErrorType Type { get; set; }
         public string ErrorMessage { get; set; }
+        public string MessageText { get; set; }
         public ICommand ErrorActionCommand { get; set; }
         public ICommand ErrorClosedCommand { get; set; }
         public string ErrorActionTextButton { get; set; }

@@ -15,5 +15,8 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         public DateTime? IssuingDate { get; set; }
         public DateTime? ExpirationDate { get; set; }
         public IdVerificationSession IdVerificationSession { get; set; }
+        /// <summary>A passport whose expiry date has passed.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsPassportExpired => string.Equals(IdentificationTypeName, "Passport", StringComparison.OrdinalIgnoreCase) && ExpirationDate < DateTime.Today;
     }
 }

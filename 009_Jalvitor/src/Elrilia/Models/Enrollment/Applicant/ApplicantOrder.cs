@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using Jalvitor.Elrilia.Models.Enrollment.Application;
@@ -16,5 +17,7 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         /// <summary>The orders, under the name the account services step reads.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public List<OrderDetails> OrderDetails => Orders ?? new List<OrderDetails>();
+        /// <summary>The product code of the applicant's first order.</summary>
+        public string ProductCode => OrderDetails.Select(o => o.ProductCode).FirstOrDefault();
     }
 }

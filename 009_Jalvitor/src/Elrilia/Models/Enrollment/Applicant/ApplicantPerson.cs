@@ -21,6 +21,9 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         /// case from its siblings.
         /// </summary>
         public ApplicantIdentification applicantIdentification { get; set; }
+        /// <summary>The identification under the name the review reads.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public ApplicantIdentification ApplicantIdentification => applicantIdentification;
         /// <summary>
         /// Both identification shapes can be set on one person at once, and nothing here keeps them
         /// in agreement.

@@ -35,6 +35,22 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     public sealed class ProductProperties : Dictionary<string, string>
     {
         public decimal GetDecimal(string key) => decimal.Parse(this[key], NumberStyles.Number, CultureInfo.InvariantCulture);
+
+        /// <summary>The properties the enrollment keeps for the product applied for.</summary>
+        public static ProductProperties DefaultProperties { get; } = new ProductProperties();
+
+        public string TargetedAssetAllocation { get => TryGetValue(nameof(TargetedAssetAllocation), out string value) ? value : null; set => this[nameof(TargetedAssetAllocation)] = value; }
+        public string RecommendedRiskScore { get => TryGetValue(nameof(RecommendedRiskScore), out string value) ? value : null; set => this[nameof(RecommendedRiskScore)] = value; }
+
+        /// <summary>The funding source the default properties name.</summary>
+        public static FundingSourceInfo GetMappingProductInfos()
+            => new FundingSourceInfo { FundingSource = DefaultProperties.TryGetValue(nameof(FundingSourceInfo.FundingSource), out string value) ? value : null };
+    }
+
+    /// <summary>How the product applied for is funded.</summary>
+    public sealed class FundingSourceInfo
+    {
+        public string FundingSource { get; set; }
     }
 
     public static class EndpointExtensions

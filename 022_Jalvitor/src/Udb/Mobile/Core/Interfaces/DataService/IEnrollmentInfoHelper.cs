@@ -18,6 +18,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
     /// </summary>
     public interface IEnrollmentInfoHelper
     {
+        /// <summary>The recommended risk score the product's defaults keep; empty while none is kept.</summary>
+        string GetRecommendedRiskScore => Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ProductProperties.DefaultProperties.RecommendedRiskScore ?? string.Empty;
+
         /// <summary>The marketing customer the lookup found: its e-mail, reached through marketing.</summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Cache.UpSellCustomer> ConstructCustomerFromData(Jalvitor.Udb.Mobile.Core.Models.Cache.EnrollmentDataStore data)
             => System.Threading.Tasks.Task.FromResult(new Jalvitor.Udb.Mobile.Core.Models.Cache.UpSellCustomer { Channel = AppEnums.NavigationChannel.Marketing, EmailAddress = data?.MemberEmail });

@@ -9,6 +9,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IApplicationProperties
     {
+        /// <summary>The kind of application applied for, as the flow keeps it in the application's properties; null while none is kept.</summary>
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ApplyModes? ProductType
+            => Xamarin.Forms.Application.Current?.Properties.TryGetValue(nameof(ProductType), out object mode) == true ? mode as Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ApplyModes? : null;
+
+        /// <summary>Keeps the investment flow's step for the time being.</summary>
+        void SetInvestmentValueTemp(string value) => this["InvestmentValueTemp"] = value;
+
         /// <summary>Whether the app is laid out right to left (the device's language reads so).</summary>
         bool IsReversed => Xamarin.Forms.Device.FlowDirection == Xamarin.Forms.FlowDirection.RightToLeft;
 

@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager : Interfaces.General.ITextLocalization
     {
+        /// <summary>The text of a page's section (the key "page.section").</summary>
+        string GetPageSection(string page, string section) => GetKeyValueAsString(page + "." + section);
+
         /// <summary>The text kept under the key (GetKeyValueAsString).</summary>
         string GetStringByKey(string key) => GetKeyValueAsString(key);
 

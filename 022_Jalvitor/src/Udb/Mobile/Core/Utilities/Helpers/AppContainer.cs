@@ -566,6 +566,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MailingAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsPreferencesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsInvestmentPopupViewModel>();
