@@ -37,6 +37,7 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
                 result = JsonConvert.DeserializeObject(value, new JsonSerializerSettings
                 {
                     TypeNameHandling = TypeNameHandling.Objects,
+                    SerializationBinder = new AppModelsBinder(),
                     MissingMemberHandling = MissingMemberHandling.Ignore
                 });
             }
@@ -44,6 +45,15 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
             {
                 result = null;
             }
+        }
+
+        /// <summary>A "$type" names one of the app's own models (a <c>Jalvitor.</c> type) or the text does not parse.</summary>
+        private sealed class AppModelsBinder : Newtonsoft.Json.Serialization.DefaultSerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+                => typeName != null && typeName.StartsWith("Jalvitor.", StringComparison.Ordinal)
+                    ? base.BindToType(assemblyName, typeName)
+                    : throw new JsonSerializationException($"Type {typeName} is not one of the app's models.");
         }
 
         /// <summary>The JSON text as the model given; text that does not parse gives the default.</summary>
