@@ -64,7 +64,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// <summary>
     /// The enrollment's disclosures step, which the account services step opens next. No file holds
     /// its members or its screen (the disclosures' review, ReviewDisclosuresViewModel, is another
-    /// step and stays out of the build), so nothing maps it to a page.
+    /// step and stays out of the build): its page, DisclosuresPage, is plain.
     /// </summary>
     public sealed class DisclosuresViewModel : BaseViewModel
     {

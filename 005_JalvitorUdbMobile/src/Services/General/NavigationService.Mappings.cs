@@ -383,6 +383,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
             RegisterViewModelMapping<ViewModels.ReviewViewModel, Pages.Enrollment.ReviewPage>();
+            RegisterViewModelMapping<ViewModels.DisclosuresViewModel, Pages.Enrollment.DisclosuresPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();
