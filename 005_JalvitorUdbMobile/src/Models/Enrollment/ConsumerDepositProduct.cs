@@ -36,6 +36,19 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         /// <summary>The product's cards (its account services list), as the account services step reads them.</summary>
         public ObservableCollection<JalvitorSelectorCardItem> JalvitorSelectorCardItems => _accountServicesList ?? new ObservableCollection<JalvitorSelectorCardItem>();
         public ObservableCollection<JalvitorSelectorCardItem> AccountServicesItemSelected { get => _accountServicesItemSelected; set => SetProperty(ref _accountServicesItemSelected, value); }
+
+        /// <summary>The product's name (its title), code, applicants and debit card orders.</summary>
+        public string Name => Title;
+        public int? ProductCode { get; set; }
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Application.ApplicationPerson> ApplicantList { get; set; }
+        public DebitCardOrders Debit { get; set; }
+
+        /// <summary>The teen checking products: their codes (none kept by any file) and their card's label, a text of the store.</summary>
+        public static class ConsumerTeenChecking
+        {
+            public static readonly int[] TeenCheckingRange = new int[0];
+            public static string TeenCheckingLabel => Jalvitor.Udb.Mobile.Core.Constants.ResourceLoader.GetString(nameof(TeenCheckingLabel));
+        }
         #endregion
 
         #region | Ctors |

@@ -32,7 +32,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
     /// <summary>
     /// Edit Debit Card View Model
     /// </summary>
-    public sealed class EditDebitCardViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class EditDebitCardViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region service variables
         private readonly INavigationService _navigationService;

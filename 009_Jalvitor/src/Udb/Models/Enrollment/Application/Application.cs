@@ -214,6 +214,15 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public List<ApplicantTypeOrder> AvailableOrders { get; set; }
         public List<ApplicantOrder> Orders { get; set; }
 
+        /// <summary>The order's id (null while not saved), its product, applicant, account, ownership and card order.</summary>
+        public Guid? Id { get; set; }
+        public global::Jalvitor.Udb.Models.Enrollment.Product.Product Product { get; set; }
+        public Guid ApplicantId { get; set; }
+        public object AccountDetail { get; set; }
+        public OwnershipType OwnershipType { get; set; }
+        public DebitCardOrderData DebitCardOrderData { get; set; }
+        public string ProductTypeDebitCard { get; set; }
+
         /// <summary>The product's name, under the name the enrollment's steps read.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string ProductName { get => Name; set => Name = value; }
@@ -233,6 +242,10 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
 
     public sealed class OrderDetails
     {
+        /// <summary>The order's id (empty while not saved) and its product.</summary>
+        public Guid OrderDetailId { get; set; }
+        public Guid? ProductId { get; set; }
+        public global::Jalvitor.Udb.Models.Enrollment.Product.Product Product { get; set; }
         public string OrderTypeName { get; set; }
         public bool Selected { get; set; }
         public string ProductCode { get; set; }

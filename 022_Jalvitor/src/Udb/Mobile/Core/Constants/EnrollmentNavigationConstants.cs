@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     {
         public const string CrossSellCreateInvestorCheckingAccount = nameof(CrossSellCreateInvestorCheckingAccount);
         public const string InvestorCheckingProductCreated = nameof(InvestorCheckingProductCreated);
+        public const string DebitOrderCardReview = nameof(DebitOrderCardReview);
         public const string InvestorCheckingFundingAccountOptions = nameof(InvestorCheckingFundingAccountOptions);
     }
 

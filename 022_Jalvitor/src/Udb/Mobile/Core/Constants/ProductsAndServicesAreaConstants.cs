@@ -170,6 +170,15 @@ namespace Jalvitor.Udb.Mobile
         public const string CloseDetails = "Close Details";
         public const string CloseOut = "Close Out";
         public const string Loans = nameof(Loans);
+
+        /// <summary>The product types the enrollment looks products up by.</summary>
+        public static class Type
+        {
+            public static class Account
+            {
+                public const string EasyAccessChecking = nameof(EasyAccessChecking);
+            }
+        }
     }
 
     /// <summary>

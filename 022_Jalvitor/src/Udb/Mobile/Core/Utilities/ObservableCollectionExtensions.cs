@@ -13,6 +13,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         /// <summary>
         /// A new collection of the same items (the collection's own list stays as it is).
         /// </summary>
-        public static object Clone<T>(this ObservableCollection<T> items) => new ObservableCollection<T>(items);
+        public static ObservableCollection<T> Clone<T>(this ObservableCollection<T> items) => new ObservableCollection<T>(items);
     }
 }

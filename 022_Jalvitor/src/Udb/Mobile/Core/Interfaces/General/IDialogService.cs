@@ -189,6 +189,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
 		/// <summary>An alert of the failure's message.</summary>
 		Task ShowAlertAsync(System.Exception error) => ShowAlertAsync(error.Message);
+		Task ShowErrorAsync(System.Exception error) => ShowAlertAsync(error);
+		Task ShowCriticalErrorAsync(string message) => ShowAlertAsync(message);
 		Task AlertAsync(string message) => ShowAlertAsync(message);
 		/// <summary>
 		/// An alert of the buttons' kind (one to accept, two to cancel) raised for the sender; whether the first was pressed.

@@ -839,6 +839,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the flow the page is in: back to the page that opened it.
         /// </summary>
         Task NavigateCloseAsync() => GoBackAsync();
+        Task NavigateToPreviousMasterPageAsync() => GoBackAsync();
 
         /// <summary>
         /// Returns as the screen asks: one page back, or to the navigation's root.

@@ -57,6 +57,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             return value as Dictionary<string, string> ?? (value is string json ? Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(json) : null);
         }
 
+        /// <summary>The application of the selected product while it is edited.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.SelectedProductApplication SelectedProductApplication => Jalvitor.Udb.Mobile.Core.Models.SelectedProductApplication.Current;
+
+        /// <summary>The enrollment's common data: the selected product, kept under its name.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.EnrollmentCommonData CommonData => new Jalvitor.Udb.Mobile.Core.Models.EnrollmentCommonData { SelectedDetailProduct = GetItem<Jalvitor.Udb.Models.Enrollment.Application.DetailProduct>("SelectedDetailProduct") };
+
         // The values below are kept by their own names in the application's properties.
         string APIHost { get; set; }
 

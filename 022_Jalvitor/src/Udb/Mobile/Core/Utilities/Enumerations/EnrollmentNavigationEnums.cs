@@ -8,7 +8,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     {
         PageTitle,
         AccountTitle,
-        InvestorCheckingFundingOptions
+        InvestorCheckingFundingOptions,
+        EnrollmentData,
+        DebitCardParameter
     }
 
     /// <summary>How a new investor checking account is funded.</summary>

@@ -5,6 +5,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 
 public static class CollectionExtensions
 {
+    /// <summary>The items, or none when there are none.</summary>
+    public static IEnumerable<T> EmptyIfNull<T>(this IEnumerable<T> source) => source ?? Array.Empty<T>();
+
+    /// <summary>A copy of the collection (the items themselves shared), as the utilities' clone makes it.</summary>
+    public static System.Collections.ObjectModel.ObservableCollection<T> Clone<T>(this System.Collections.ObjectModel.ObservableCollection<T> items)
+        => Jalvitor.Udb.Mobile.Core.Utilities.ObservableCollectionExtensions.Clone(items);
+
     /// <summary>
     /// Runs the action eagerly on every item, in order.
     /// </summary>

@@ -604,6 +604,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.EditCashSweepProgramViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AccountServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DisclosuresViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit.EditDebitCardViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CategorySelectionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsAccountsFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsFiltersSelectorViewModel>();

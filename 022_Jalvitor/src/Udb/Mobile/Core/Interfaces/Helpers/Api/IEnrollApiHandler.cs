@@ -51,6 +51,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IEnrollApiHandler : IEnrollApplicantDocumentApiHandler
     {
+        /// <summary>The products of that type the enroll service finds for the application (the back end's api/Enroll/lookupProducts).</summary>
+        async Task<IEnumerable<Jalvitor.Udb.Models.Enrollment.Application.LookupProduct>> LookupProductsAsync(Guid? applicationId, string productType)
+        {
+            using var client = new System.Net.Http.HttpClient();
+            var json = await client.GetStringAsync(Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL.TrimEnd('/') + "/api/Enroll/lookupProducts/" + applicationId + "/" + Uri.EscapeDataString(productType ?? string.Empty));
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<Jalvitor.Udb.Models.Enrollment.Application.LookupProduct>>(json);
+        }
+
         #region Identity
 
         /// <summary>The identity step's calls: the customer's profile, and the ID documents and selfie.</summary>
