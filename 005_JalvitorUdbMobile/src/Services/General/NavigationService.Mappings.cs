@@ -231,6 +231,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Mitek.VerifyIdentityViewModel, Pages.Enrollment.Mitek.VerifyIdentityPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.CD.VerifyMITEKInformationViewModel, Pages.Enrollment.VerifyMITEKInformationPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
             RegisterViewModelMapping<BankViewModel, BankPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IAccountsDetailsView, BankPage>();

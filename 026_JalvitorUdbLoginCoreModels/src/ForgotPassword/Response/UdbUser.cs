@@ -39,6 +39,9 @@ public class UdbUser : IAuthenticationResponse
 
     public string FirstName { get; set; }
 
+    /// <summary>The user's applicant id in enrollment (none before one is made).</summary>
+    public Guid? ApplicantGuid { get; set; }
+
     public string LastName { get; set; }
 
     public string MiddleName { get; set; }

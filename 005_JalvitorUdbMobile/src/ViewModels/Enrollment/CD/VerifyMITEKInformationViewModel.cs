@@ -30,6 +30,7 @@ using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
+using Jalvitor.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
 {
@@ -713,7 +714,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
                 VerifyIdentiyDescriptionText = _resourceManager.GetString("pip_description_8");
             }
 
-            _resourceManager.RegisterPageResource<VerifyMITEKInformationView>();
+            _resourceManager.RegisterPageResource<Pages.Enrollment.VerifyMITEKInformationPage>();
             GetNameSuffixItems();
             _keyboardService = DependencyService.Get<IKeyboardService>();
             // OnAppearing subscribes this same handler again. Each subscription only copies the

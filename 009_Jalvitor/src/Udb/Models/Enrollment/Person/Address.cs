@@ -53,6 +53,10 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         public string ApartmentOrSuite { get => Street2; set => Street2 = value; }
         [Newtonsoft.Json.JsonIgnore]
         public string ZipCode { get => Zip; set => Zip = value; }
+        /// <summary>The lines and country under the names the identity-details step reads.</summary>
+        public string Line1 { get => Street; set => Street = value; }
+        public string Line2 { get => Street2; set => Street2 = value; }
+        public string AddressCountry { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public string StateCode { get => State; set => State = value; }
         public string StateName { get; set; }

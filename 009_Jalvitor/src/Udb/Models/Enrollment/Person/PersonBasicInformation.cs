@@ -48,6 +48,16 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         public string PhoneType { get { return phoneTypeValue; } set { phoneTypeValue = value; } }
         public string Number { get { return numberValue; } set { numberValue = value; } }
 
+        /// <summary>The person's address, and a copy of the person without it (the identity-details step enters it).</summary>
+        public Address Address { get; set; }
+        public string SuffixName { get => Suffix; set => Suffix = value; }
+        public PersonBasicInformation RemoveAddress()
+        {
+            var copy = (PersonBasicInformation)MemberwiseClone();
+            copy.Address = null;
+            return copy;
+        }
+
         /// <summary>
         /// The person as the application's workflow holds it: title, civil status code, the
         /// identity document, the home and employer's addresses and the three affirmations.

@@ -97,6 +97,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string ErrorText { get; set; }
 
+        /// <summary>A state entry's codes and its record, as the identity-details step's state list sets them.</summary>
+        public string Detail { get; set; }
+        public string DetailLabel { get; set; }
+        public string DetailLabelOne { get; set; }
+        public string DetailLabelTwo { get; set; }
+        public object OtherData { get; set; }
+
         /// <summary>
         /// Error state follows ErrorText only; clearing it to null or empty hides the error, but no
         /// change event is raised.

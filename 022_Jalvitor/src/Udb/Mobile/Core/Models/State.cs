@@ -27,6 +27,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>The state's code, under the name the address screens read.</summary>
         public string StateCode => StateNameAbbreviation;
 
+        /// <summary>The state's mailing code and its census, FIPS and ISO numeric codes (the identity-details step's state list).</summary>
+        public string MailingAbbreviation => StateNameAbbreviation;
+        public string CensusCode { get; set; }
+        public string Fips { get; set; }
+        public int IsoNumeric { get; set; }
+
         /// <summary>
         /// A state where an address keeps its state's code (the address change screen's pick).
         /// </summary>

@@ -104,6 +104,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		// A question with its confirm and reject buttons (the icon is not shown): whether it was confirmed.
 		Task<bool> ShowAlertAsync(string icon, string title, string message, string confirm, string reject) => DisplayYesNoAlert(title, message, confirm, reject);
 		Task HandleApiException(string message) => ShowErrorMessageBoxAsync(message);
+		/// <summary>An error message with the OK button.</summary>
+		Task Error(string message) => ShowErrorMessageBoxAsync(message);
 	}
 
 	public sealed class ActionSheetResult

@@ -12,6 +12,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         UdbUser UdbUser { get; set; }
 
+        /// <summary>The signed-in user under the name the identity-details step reads.</summary>
+        UdbUser GetUserResponse => UdbUser;
+
         string DomainSsoSessionId { get; set; }
     }
 }

@@ -147,6 +147,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The signed-in customer's profile (AuthUserProfile).</summary>
         Jalvitor.Udb.Mobile.Core.Models.AuthUserProfile UserProfile => AuthUserProfile;
 
+        /// <summary>The signed-in user's basic information (names and birth date) as the session keeps the user.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.ApplicantUser GetUser
+        {
+            get
+            {
+                var user = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.ISessionSettings>().UdbUser;
+                return new Jalvitor.Udb.Mobile.Core.Models.ApplicantUser
+                {
+                    BasicPersonalInformation = new Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation
+                    {
+                        FirstName = user?.FirstName,
+                        MiddleName = user?.MiddleName,
+                        LastName = user?.LastName,
+                        Address = new Jalvitor.Udb.Models.Enrollment.Person.Address()
+                    }
+                };
+            }
+        }
+
         /// <summary>The signed-in customer's e-mail and member number, as the sign-in stored them.</summary>
         Jalvitor.Udb.Mobile.Core.Models.CurrentUserAccountDetails CurrentUserAccountDetails => new Jalvitor.Udb.Mobile.Core.Models.CurrentUserAccountDetails
         {

@@ -11,6 +11,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>Whether a screen is moving the screen reader's focus.</summary>
         bool IsActive { get; set; }
 
+        /// <summary>The application kept on the device changed.</summary>
+        event System.EventHandler SecondaryCacheChanged;
+
+        /// <summary>The states an address may name (through the enrollment's common handler).</summary>
+        Task<Jalvitor.Udb.Client.Models.UdbResponse<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Mobile.Core.Models.State>>> GetStatesList()
+            => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Api.IEnrollCommonApiHandler>().GetAddressesState();
+
         /// <summary>The value kept under the key, or null when none is (or it can't be read as the type).</summary>
         async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.CachedValue<T>> TryGetCachedValueAsync<T>(string key)
         {

@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The text of a page's section (the key "page.section").</summary>
         string GetPageSection(string page, string section) => GetKeyValueAsString(page + "." + section);
 
+        /// <summary>A page's texts: all are read by entry name from the one store, so there is nothing more to load for a page.</summary>
+        void RegisterPageResource<TPage>() { }
+
         /// <summary>The text kept under the key (GetKeyValueAsString).</summary>
         string GetStringByKey(string key) => GetKeyValueAsString(key);
 

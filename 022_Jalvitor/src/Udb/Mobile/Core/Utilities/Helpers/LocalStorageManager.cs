@@ -13,6 +13,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     {
         private readonly ICacheService _cacheService;
 
+        public event EventHandler SecondaryCacheChanged;
+
         public bool IsActive { get; set; }
 
         /// <summary>A storage manager of its own, with the container's services.</summary>

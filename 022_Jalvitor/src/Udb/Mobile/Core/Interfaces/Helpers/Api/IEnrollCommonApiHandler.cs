@@ -44,6 +44,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         async Task<IEnumerable<Jalvitor.Elrilia.Models.Addresses.AddressDetails>> GetAddressSearchResult(Jalvitor.Elrilia.Models.Addresses.AddressDetailsQuery query)
             => (await Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Client.Services.IEnrollWorkflowService>().ZipAddressSearchAsync(query))?.addresses;
 
+        /// <summary>The first address the workflow's search finds for the ZIP code: its street, city and state; an error when none is found or the search fails.</summary>
+        async Task<SuffixAddressResult> GetSuffixAddressData(string zipCode)
+        {
+            try
+            {
+                var address = System.Linq.Enumerable.FirstOrDefault(await GetAddressSearchResult(new Jalvitor.Elrilia.Models.Addresses.AddressDetailsQuery { keyword = zipCode }) ?? System.Linq.Enumerable.Empty<Jalvitor.Elrilia.Models.Addresses.AddressDetails>());
+                return address == null
+                    ? new SuffixAddressResult { HasErrorResponse = true, Result = new SuffixAddress() }
+                    : new SuffixAddressResult { Result = new SuffixAddress { Address1 = address.AddressLine1, City = address.City, State = address.State } };
+            }
+            catch (Exception)
+            {
+                return new SuffixAddressResult { HasErrorResponse = true, Result = new SuffixAddress() };
+            }
+        }
+
         private static Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager Storage
             => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager>();
 
