@@ -23,10 +23,11 @@ using System.Text.Json;
 using System.IO.Enumeration;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class WelcomeViewModel : EnrollmentBaseViewModel, Xamarin.Forms.IQueryAttributable, System.ComponentModel.INotifyPropertyChanged
+    public sealed partial class WelcomeViewModel : EnrollmentBaseViewModel, Xamarin.Forms.IQueryAttributable, System.ComponentModel.INotifyPropertyChanged
     {
         #region Constructors
 
@@ -151,10 +152,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
                 else
                 {
-                    WelcomePageHeaderLabel = await _resourceManager.GetResource($"MobileResource.{brandInfo.BrandingConfig.DigitalChannelItemId}.Onboarding.Labels.Welcome");
+                    WelcomePageHeaderLabel = _resourceManager.GetResource($"MobileResource.{brandInfo.BrandingConfig.DigitalChannelItemId}.Onboarding.Labels.Welcome");
                 }
 
-                WelcomeNoteDescriptionLabel = await _resourceManager.GetResource($"MobileResource.{brandInfo.BrandingConfig.DigitalChannelItemId}.Onboarding.Labels.WelcomeNoteDescriptionLabel");
+                WelcomeNoteDescriptionLabel = _resourceManager.GetResource($"MobileResource.{brandInfo.BrandingConfig.DigitalChannelItemId}.Onboarding.Labels.WelcomeNoteDescriptionLabel");
 
                 if (!string.IsNullOrEmpty(_productCode))
                 {
@@ -176,7 +177,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             $"{ResourceConstant.Assisted_Welcome_Page_Common_Message_Note} {welcomeCustomeMessageOnToday} {ResourceConstant.Assisted_Welcome_Page_Rpt_Product}"
                             : $"{ResourceConstant.ScTelescopicWelcomeCustomeMessageKeySSO} {welcomeCustomeMessageOnToday} {welcomeCustomeMessage}");
                     WelcomeNoteDescriptionLabel =
-                        $"{await _resourceManager.GetResource(EnrollmentType == EnrollAppType.AssistedEnroll ? welcomeCustomeMessageAssisted : welcomeCustomeMessageSSO)}";
+                        $"{_resourceManager.GetResource(EnrollmentType == EnrollAppType.AssistedEnroll ? welcomeCustomeMessageAssisted : welcomeCustomeMessageSSO)}";
                 }
 
                 var cDPrimaryProductCode = string.Empty; var primaryProduct = string.Empty;
@@ -588,7 +589,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     // re-rooting to login, so the declined application is not resumed.
                     ScApiManager.CurrentApplicationData.ApplicationToken = null;
                     ScApiManager.CurrentApplicationData.applicationName = null;
-                    ScApiManager.CurrentApplicationData.applicationId = 0;
+                    ScApiManager.CurrentApplicationData.applicationId = Guid.Empty;
                     ScApiManager.CurrentApplicationData.products = null;
                     await ScApiManager.CurrentApplicationDataManager.SaveApplicationDataAsync();
 

@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     /// <summary>
     /// The names of the styles the detail rows take.
     /// </summary>
-    public static class ResourceConstant
+    public static partial class ResourceConstant
     {
         /// <summary>The OK button's text (the text store's entry).</summary>
         public static string Ok => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(Ok), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);

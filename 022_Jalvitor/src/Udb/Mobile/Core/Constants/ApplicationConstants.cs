@@ -7,6 +7,12 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         /// <summary>Image of an account that is linked from another bank.</summary>
         public const string IconAccountLink = "ic_account_link";
 
+        /// <summary>Text keys and the cache key of the enrollment's welcome step.</summary>
+        public const string DeveloperPopupErrorMessageKey = nameof(DeveloperPopupErrorMessageKey);
+        public const string JalvitorApplicationException = nameof(JalvitorApplicationException);
+        public const string JalvitorApplicationErrorMessage = nameof(JalvitorApplicationErrorMessage);
+        public const string ClientApplicationId = nameof(ClientApplicationId);
+
         /// <summary>Image of a bank that has no logo of its own.</summary>
         public const string IconStandardBank = IconConstants.Bank;
 

@@ -38,6 +38,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         // No bar type was handed on (the security word screen's default).
         Unkown,
         ProductsDetail,
-        ChooseProduct
+        ChooseProduct,
+        // The enrollment welcome step's bar.
+        Primary
     };
 }

@@ -302,6 +302,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorClearingService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorClearingService>();
             RegisterSingleton<Interfaces.Helpers.Api.IClearingServiceApiHandler, Api.ClearingServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IPersonalInfoApiHandler, Api.PersonalInfoApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollmentSSOHelper, Interfaces.Helpers.Api.EnrollmentSSOHelper>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbInterceptService, Jalvitor.Udb.Client.Services.Implementation.UdbInterceptService>();
             RegisterSingleton<Interfaces.Helpers.Api.IInterceptsApiHandler, Api.InterceptsApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDocumentsService, Jalvitor.Udb.Client.Services.Implementation.UdbDocumentsService>();
@@ -580,6 +581,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicationPendingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.WelcomeViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.WrongProductCodeErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
