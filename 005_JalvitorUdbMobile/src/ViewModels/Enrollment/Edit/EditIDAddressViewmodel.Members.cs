@@ -81,7 +81,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
         private static class ZipCodeValidator
         {
-            public static bool IsValid(string value) => value != null && Regex.IsMatch(value, @"^\d{5}(-\d{4})?$");
+            public static bool IsValid(string value) => new Core.Utilities.Helpers.Validations.UsZipCodeRequired().Check(value);
         }
     }
 

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool SSNIsValid(string ssn) => ssn != null && System.Text.RegularExpressions.Regex.IsMatch(ssn, @"^\d{9}$");
 
         /// <summary>A ZIP code: five digits, or ZIP+4 (XXXXX-XXXX).</summary>
-        bool ZipCodeIsValid(string zipCode) => zipCode != null && System.Text.RegularExpressions.Regex.IsMatch(zipCode, @"^\d{5}(-\d{4})?$");
+        bool ZipCodeIsValid(string zipCode) => new Utilities.Helpers.Validations.UsZipCodeRequired().Check(zipCode);
 
         /// <summary>
         /// The filter of a field (its key) among the filters given as JSON (a list of
