@@ -4,7 +4,7 @@
 // path is not read); POST api/YourApplications/CancelApplication/{reason} cancels the listed ones;
 // PUT api/YourApplications/Withdraw/{id} takes one off the list; GET api/Workflow/app/{id} gives the
 // workflow an application follows (its kind, product, confirmation number, and the applicant: the
-// user's name, birth date, phone and e-mail); POST api/Application/launch starts the website's
+// user's name, birth date, phone and e-mail); GET api/Application/{id}/validate gives an application's state; POST api/Application/launch starts the website's
 // application of an account (its product code and owners), listed in progress, and gives its id;
 // POST api/ApplicantDetails/AmendApplicant/{id} sends the application (the enrollment's applicant id
 // is its application's) back to the workflow location the body names; POST api/Workflow/app/{id}/start
@@ -138,6 +138,23 @@ namespace UdbBackend
                     application.ApplicationState = body.CurrentLocation;
                     application.ApplicationStatusTime = DateTime.UtcNow;
                     return Json(body);
+                }
+            });
+
+            // The application's state (its id, status and state), from the user's applications.
+            app.MapGet("/api/Application/{applicationId:guid}/validate", (HttpContext context, Guid applicationId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicationId)
+                        ?? throw new BackendException(404, "No such application.");
+                    return Json(new Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult<Jalvitor.Udb.Models.Enrollment.Application.ApplicationStatusState>
+                    {
+                        Success = true,
+                        Code = StatusCodes.Status200OK,
+                        Data = new Jalvitor.Udb.Models.Enrollment.Application.ApplicationStatusState { applicationId = applicationId, stateId = (short)application.ApplicationStatusId, status = application.ApplicationStatus, decisionStatus = application.ApplicationState }
+                    });
                 }
             });
 

@@ -17,6 +17,10 @@ using System.Text;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Models.Enrollment;
+using Jalvitor.Udb.Mobile.Services.Api.Interfaces;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -24,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// Brokerage-enrollment step for the financial profile. It loads the picker catalogs, restores
     /// saved answers, validates the choices, saves them and then moves on to the tax ID step.
     /// </summary>
-    public sealed class FinancialInformationViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class FinancialInformationViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         private readonly IResourceManager _resourceManager;
         private readonly ICacheService _cacheService;
@@ -76,7 +80,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #region Command
         public ICommand IconTapCommand { set; private get; }
-        public ICommand ButtonNextCommand { set; private get; }
+        public ICommand ButtonNextCommand { set; get; }
         public ICommand AboutInfoTappedCommand { set; get; }
         #endregion
 
@@ -370,6 +374,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public sealed override void InitializeCommands()
         {
             AboutInfoTappedCommand = new Command(OnAboutInfoTappedCommand);
+            ButtonNextCommand = new Command(async () => await OnButtonNextCommand());
         }
 
         /// <summary>

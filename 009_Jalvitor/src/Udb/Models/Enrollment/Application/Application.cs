@@ -142,7 +142,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public string decisionReason { get; set; }
         public string decisionStatus { get; set; }
 
-        /// <summary>The status as the app's decision model reads it (the status's name).</summary>
+        /// <summary>The status as the app's decision model reads it (the status's name; not sent, so it does not overwrite the status read).</summary>
+        [Newtonsoft.Json.JsonIgnore]
         public global::Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationStatusStateCD ApplicationStatusStateCD
         {
             get => System.Enum.TryParse(status, true, out global::Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationStatusStateCD state) ? state : default;
@@ -150,6 +151,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         }
 
         /// <summary>The decision's reason under the name the app's decision model reads.</summary>
+        [Newtonsoft.Json.JsonIgnore]
         public string ApplicationDecisionReason { get => decisionReason; set => decisionReason = value; }
     }
 

@@ -32,6 +32,14 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         /// </summary>
         public string TaxBrackets { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
+        /// <summary>The tax bracket under the name the brokerage enrollment's screen sets it by.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string TaxBreacket { get => TaxBrackets; set => TaxBrackets = value; }
+
+        /// <summary>The application saved for (the address names it too), and whether it is a retail cash account's.</summary>
+        public System.Guid ApplicationID { get; set; }
+        public bool RetailCash { get; set; }
+
         /// <summary>
         ///  The field edited, with its description.
         /// </summary>

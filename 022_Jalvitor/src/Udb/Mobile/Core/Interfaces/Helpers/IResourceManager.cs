@@ -77,6 +77,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetMessageStringByKey(string key) => GetKeyValueAsString(key);
         /// <summary>The key's text, when the store holds one.</summary>
         bool TryGetResourceValue(string key, out string value) => (value = GetKeyValueAsString(key)) != null;
+        /// <summary>The key's translation (TryGetResourceValue's form), when the store holds one.</summary>
+        bool TryTranslate(string key, out string value) => TryGetResourceValue(key, out value);
         /// <summary>A menu's text by key, and whether the menu shows it (where the store holds its text).</summary>
         System.Threading.Tasks.Task<string> GetResourceTextByKeyAsync(string key) => System.Threading.Tasks.Task.FromResult(GetKeyValueAsString(key));
         System.Threading.Tasks.Task<bool> IsResourceVisibleByKeyAsync(string key) => System.Threading.Tasks.Task.FromResult(!string.IsNullOrEmpty(GetKeyValueAsString(key)));

@@ -578,6 +578,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.EKycViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CreateUserIDViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FinancialInfoAboutViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FinancialInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
