@@ -22,6 +22,9 @@ using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Models.IXDEZO;
 using Shiny.Jobs;
 using Xamarin.Essentials;
+using UdbUser = Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser;
+using InvestUberTileResponse = Jalvitor.Elrilia.Mobile.Core.Models.InvestUberTileResponse;
+using AlertResponse = Jalvitor.Udb.Models.Alerts.AlertResponse;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Jobs
 {
@@ -56,6 +59,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Jobs
         IDocumentsApiHelper _documentsApiHelper;
         public BackgroundUpdateJob()
         {
+            ResolveServices();
         }
 
         /// <summary>
@@ -280,7 +284,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Jobs
             var investAccountResponse = new Jalvitor.Udb.Models.Accounts.InvestAccountResponse();
             // The managed list is seeded from the self-directed accounts. Cast throws
             // InvalidCastException at ToList if any element is not a ManagedPortfolioAccount.
-            investAccountResponse.ManagedPortfolioAccounts.Data = allAccounts.SelfDirectedTradingAccounts
+            investAccountResponse.ManagedPortfolioAccounts = allAccounts.SelfDirectedTradingAccounts
                 .GetData()
                 .OrderBy(df => df.DivisionId)
                 .Cast<ManagedPortfolioAccount>()

@@ -49,6 +49,8 @@ public class UdbUser : IAuthenticationResponse
     public string Suffix { get; set; }
 
     public string Email { get; set; }
+    /// <summary>The user's external id, the login the accounts are requested for.</summary>
+    public string ExternalId { get; set; }
 
     /// <summary>
     /// The date of birth the bank keeps (the date of birth screen reads and corrects it); none when unknown.

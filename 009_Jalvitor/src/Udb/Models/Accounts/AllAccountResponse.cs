@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Models.Accounts.Interfaces;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Jalvitor.Udb.Models.Accounts
 {
@@ -30,5 +31,15 @@ namespace Jalvitor.Udb.Models.Accounts
         public BorrowAccountResponse BorrowAccountResponse => BorrowAccounts;
         [Newtonsoft.Json.JsonIgnore]
         public InvestAccountResponse InvestAccountResponse => InvestAccounts;
+        /// <summary>
+        /// The groups the background refresh reads: whether any account came, the trading accounts, and
+        /// the cards whose balances it looks up.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool HasData => (BankAccounts?.HasData ?? false) || (BorrowAccounts?.HasData ?? false) || SelfDirectedTradingAccounts.HasData || PrimaryCheckAccounts.HasData;
+        [Newtonsoft.Json.JsonIgnore]
+        public AccountGroup<SelfDirectedTradingAccount> SelfDirectedTradingAccounts => new AccountGroup<SelfDirectedTradingAccount> { Data = InvestAccounts?.TradingAccounts?.ToList() };
+        [Newtonsoft.Json.JsonIgnore]
+        public AccountGroup<BorrowAccount> PrimaryCheckAccounts => new AccountGroup<BorrowAccount> { Data = CreditAccounts?.ToList() };
     }
 }

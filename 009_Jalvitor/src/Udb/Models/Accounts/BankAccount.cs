@@ -19,6 +19,12 @@ namespace Jalvitor.Udb.Models.Accounts
         public string TransferAccountId => AccountNumber;
         public DateTime? Timestamp => LastUpdated;
         public string ExternalTokenId { get; set; }
+        /// <summary>The deposit's payment due day and its due-payment label, and its number, as the due-payment notice reads them.</summary>
+        public int? IsaAcctsDepDueDay { get; set; }
+        public string IsaAcctsDepDuePayLit { get; set; }
+        public string CusDepAccountNumber => AccountNumber;
+        /// <summary>The account's group code (its product type: checking, savings, ...).</summary>
+        public string UsoDmpApplAcctGrCode => ProductType;
         /// <summary>The account's number as the scheduled transfers list names it, and its owners' names.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string Identification => AccountNumber;
         public IEnumerable<string> OwnerNames { get; set; }

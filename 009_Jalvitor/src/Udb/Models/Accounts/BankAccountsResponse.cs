@@ -46,6 +46,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsSuccess => Internal != null;
         [Newtonsoft.Json.JsonIgnore]
         public List<BankAccount> Data => Internal?.ToList();
+        /// <summary>Whether the customer's own accounts came, and the accounts (the background refresh reads them so).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool HasData => Internal != null && Internal.Any();
+        public IEnumerable<BankAccount> GetData() => Internal;
         /// <summary>The account of the id among all the response holds.</summary>
         public BankAccount GetBankAccount(string id) => AccountsAll.FirstOrDefault(account => account.Id.ToString() == id);
 

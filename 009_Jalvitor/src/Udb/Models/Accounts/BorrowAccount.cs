@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public string TransferAccountId => AccountNumber;
         public int InternalId => Id;
         public BankAccount DepositFromAccount { get; set; }
+        /// <summary>The loan's payment due day and its due-payment label, and its number, as the due-payment notice reads them.</summary>
+        public int? IsaAcctsBorDueDay { get; set; }
+        public string IsaAcctsBorDuePayLit { get; set; }
+        public string CusDepAccountNumber => AccountNumber;
         /// <summary>The loan's regular (monthly) payment, its details' payment amount.</summary>
         public decimal MonthlyAmount => BorrowAccountDetails?.PaymentAmount ?? 0;
 

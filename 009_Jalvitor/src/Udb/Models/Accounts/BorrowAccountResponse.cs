@@ -35,6 +35,12 @@ namespace Jalvitor.Udb.Models.Accounts
         public decimal? interestPaidToDateModel { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<BorrowAccount> BorrowAccounts => Internal;
+        /// <summary>The internal loans as the background refresh reads them: whether any came, and the list.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public List<BorrowAccount> Data => Internal?.ToList();
+        [Newtonsoft.Json.JsonIgnore]
+        public bool HasData => Internal != null && Internal.Any();
+        public IEnumerable<BorrowAccount> GetData() => Internal;
 
         // Every account the response holds, whatever its group.
         [Newtonsoft.Json.JsonIgnore]

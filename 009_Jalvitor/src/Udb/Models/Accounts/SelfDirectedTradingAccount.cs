@@ -744,6 +744,8 @@ namespace Jalvitor.Udb.Models.Accounts
         public string BrokerAccountId { get; set; }
         public string BrokerId { get; set; }
         public string BrokerRep { get; set; }
+        /// <summary>The firm (organization) the account is held with.</summary>
+        public int OrganizationId { get; set; }
 
         // The names the invest activity list reads the account by: the bank's number of the
         // brokerage account, the label it shows and the nickname.

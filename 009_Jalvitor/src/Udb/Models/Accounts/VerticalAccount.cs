@@ -83,6 +83,8 @@ namespace Jalvitor.Udb.Models.Accounts
         /// another bank's, and the names it is shown by.</summary>
         public int LegacyAccountType { get; set; }
         public int OrderId { get; set; }
+        /// <summary>The division the account is kept in; the background refresh saves balances in its order.</summary>
+        public int DivisionId { get; set; }
         public string ProductCode => ((AccountType)LegacyAccountType).ToString();
         public string ProductTypeName => ProductType;
         public bool ActiveAccess => IsOpen != false;

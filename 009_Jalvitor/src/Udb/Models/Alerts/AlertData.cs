@@ -49,5 +49,7 @@ namespace Jalvitor.Udb.Models.Alerts
         /// </summary>
         public Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.AlertType AlertType { get; set; }
         public bool Dismissed { get; set; }
+        /// <summary>Whether the alerts could not be read.</summary>
+        public bool HasError { get; set; }
     }
 }

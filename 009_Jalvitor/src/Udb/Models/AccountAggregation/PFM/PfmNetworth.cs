@@ -14,6 +14,13 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public decimal Liability { set; private get; }
 
         public decimal Networth { set; get; }
+        /// <summary>The point's day and time of day, and its net worth, as the background refresh orders and reads them.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public DateTime? OccurredDate => Date?.Date;
+        [Newtonsoft.Json.JsonIgnore]
+        public TimeSpan? OccurredTime => Date?.TimeOfDay;
+        [Newtonsoft.Json.JsonIgnore]
+        public double? NetworthValue => (double)Networth;
 
         /// <summary>
         /// The borrowing chart's point: its date (the point's Date), the loans' and the credit cards' balances,

@@ -37,5 +37,9 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         /// </summary>
         public List<PfmNetworth> PfmNetworthList { get => PfmNetworth?.ToList(); set => PfmNetworth = value; }
         public bool HasErrors { get; set; }
+        /// <summary>Whether any net-worth point came, and the points.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool HasData => Networthses.Any();
+        public IEnumerable<PfmNetworth> GetData() => Networthses;
     }
 }

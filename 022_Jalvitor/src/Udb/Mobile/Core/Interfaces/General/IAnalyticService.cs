@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface IAnalyticService
 	{
+		/// <summary>Reports an error, and an event with its data (to every analytics target the mode names).</summary>
+		void Report(System.Exception exception) => LogException(exception);
+		void ReportEvents(string name, Dictionary<string, string> data, ReportingMode mode) => _ = TrackEventAsync(name, data);
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		void Init();
 
@@ -115,5 +119,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	    void PendoTrackEvent(string eventName) => _ = TrackEventAsync(eventName);
 	    void PendoTrackEvent(string eventName, Jalvitor.Udb.Mobile.Core.Models.Requests.PendoUdbEvent udbEvent)
 	        => _ = TrackEventAsync(eventName, new Dictionary<string, string> { { nameof(udbEvent.page), udbEvent?.page } });
+	}
+
+	/// <summary>Where an event is reported: every analytics target.</summary>
+	public enum ReportingMode
+	{
+		All
 	}
 }

@@ -11,6 +11,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	public interface ICacheService
 	{
 		/// <summary>
+		/// Stores under the key the value last fetched of the type (the fetches keep their answer under
+		/// the type's name); nothing is written when none was fetched.
+		/// </summary>
+		async Task WriteToCachedStorage<T>(string key)
+		{
+			var value = await GetAsync<T>(typeof(T).FullName);
+			if (value != null) await SetAsync(key, value);
+		}
+
+		/// <summary>Tells the screens that show cached data to read it again.</summary>
+		void InvokeRefreshScreenNotification() => Xamarin.Forms.MessagingCenter.Send<object>(this, nameof(InvokeRefreshScreenNotification));
+
+		/// <summary>
 		/// The entry of the key as it is stored, or null when there is none.
 		/// </summary>
 		object Get(string key) => GetValue<object>(key);

@@ -3,6 +3,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface INotifyToUpdateService
     {
         /// <summary>
+        /// The background refresh's notices: a payment due, the invest and home balances changed; each
+        /// marks the screens that show them to update.
+        /// </summary>
+        void PushPaymentDueDateNotificationOnBackground(string accountNumber, int? dueDay) => UpdateList(AccountsNotifier?.ModuleName, true);
+        void PushInvestAccountSummaryAPINotificationOnBackground(decimal balance, string accountName) => UpdateList(AccountBalancesNotifier?.ModuleName, true);
+        void PushHomeAccountSummaryAPINotificationOnBackground(Jalvitor.Udb.Models.AccountAggregation.PFM.PfmNetworthResponse networth) => UpdateList(DashboardNotifier?.ModuleName, true);
+
+        /// <summary>
         /// The notifiers of the account lists and screens (each names its module), whether the
         /// navigation goes back past the details and transaction pages, and a module's list flagged
         /// for update (its notifier's NeedsUpdate).

@@ -2,6 +2,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IOrganizationServiceApiHandler
     {
+        /// <summary>The firms of the ids given (an id that is no number is skipped), each with its settings; kept in the cache under their type.</summary>
+        async System.Threading.Tasks.Task<System.Collections.Generic.List<Jalvitor.Udb.Login.Core.Models.Organization.Response.GetOrganizationResponse>> GetOrganization(System.Collections.Generic.List<string> organizationIds)
+        {
+            var organizations = new System.Collections.Generic.List<Jalvitor.Udb.Login.Core.Models.Organization.Response.GetOrganizationResponse>();
+            foreach (var id in organizationIds ?? new System.Collections.Generic.List<string>())
+                if (int.TryParse(id, out var organizationId) && await GetOrganizationAsync(new Jalvitor.Udb.Login.Core.Models.Organization.Request.GetOrganizationRequest { OrganizationID = organizationId }, default) is { } organization)
+                    organizations.Add(organization);
+            await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ICacheService>().SetAsync(typeof(System.Collections.Generic.List<Jalvitor.Udb.Login.Core.Models.Organization.Response.GetOrganizationResponse>).FullName, organizations);
+            return organizations;
+        }
+
         /// <summary>The advisor firm of the request's RIA id, with its settings (read before sign-in too).</summary>
         System.Threading.Tasks.Task<T> GetNonLoggedInAsync<T>(Jalvitor.Udb.Models.Organization.OrganizationRequest request);
 

@@ -5,6 +5,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface IPreferencesService
     {
+        /// <summary>Whether the recipients must be loaded again, and the user's notification preferences.</summary>
+        bool NeedToLoadData { get => Get(nameof(NeedToLoadData), false); set => Set(nameof(NeedToLoadData), value); }
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.UserNotificationPreferences> GetPreferences()
+            => System.Threading.Tasks.Task.FromResult(new Jalvitor.Udb.Mobile.Core.Models.UserNotificationPreferences
+            {
+                IsPortfolioValueChange = IsKeySet(nameof(Jalvitor.Udb.Mobile.Core.Models.UserNotificationPreferences.IsPortfolioValueChange)) ? Get(nameof(Jalvitor.Udb.Mobile.Core.Models.UserNotificationPreferences.IsPortfolioValueChange), false) : (bool?)null
+            });
+
         /// <summary>
         /// A preference's value (a flag, number or text), or the default given; a preference
         /// removed; the values the screens' forms kept (their own store, "PageForm") cleared; and

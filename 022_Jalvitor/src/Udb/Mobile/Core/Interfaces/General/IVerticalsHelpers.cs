@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface IVerticalsHelpers
     {
+        /// <summary>A request for every account of the user, of the categories given (all when none).</summary>
+        AllAccountRequest GetUserAllAccountsRequest(UdbUser user, System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.UdbAccountType> categories)
+            => new AllAccountRequest(user) { Categories = categories ?? new System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.UdbAccountType>() };
+
         /// <summary>
         /// The agreement's document from the agreements' folder on the back end's address (<c>Agreements/&lt;name&gt;.pdf</c>); null
         /// when it can't be read.

@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IAccountApiHandler
     {
+        /// <summary>Every account of the request's user (the background refresh's list).</summary>
+        Task<AllAccountResponse> GetAllAccountsForCurrentUser(AllAccountRequest request) => GetAccountsAsync(request, CancellationToken.None, null);
+
         /// <summary>Whether a payee of the id is one of the user's credit cards (none is: the stand-in serves no card accounts), and the user's bank accounts by group.</summary>
         bool IsCreditCard(string payeeId) => false;
         BankAccountsResponse GetGroupedBankAccounts(string entityId) => Task.Run(() => GetBankAccounts(false)).GetAwaiter().GetResult();

@@ -10,6 +10,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IAlertApiHandler : IAccountApiHandler
     {
+        /// <summary>The user's alerts of the last period, kept in the cache under their type; an error answer says so.</summary>
+        async Task<Jalvitor.Udb.Models.Alerts.AlertResponse> GetAlerts()
+        {
+            try
+            {
+                var history = await GetAlertsHistoryAsync(default);
+                var response = new Jalvitor.Udb.Models.Alerts.AlertResponse { TotalItems = history?.Count ?? 0 };
+                await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService>().SetAsync(typeof(Jalvitor.Udb.Models.Alerts.AlertResponse).FullName, response);
+                return response;
+            }
+            catch (System.Exception)
+            {
+                return new Jalvitor.Udb.Models.Alerts.AlertResponse { HasError = true };
+            }
+        }
+
         #region Methods
 
         /// <summary>

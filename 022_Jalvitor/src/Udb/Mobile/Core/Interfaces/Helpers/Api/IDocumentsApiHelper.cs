@@ -13,6 +13,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IDocumentsApiHelper
     {
+        /// <summary>The e-sign agreements waiting for the user: the documents of the e-sign kind.</summary>
+        Task<DocumentResponse> GetESignAgreements() => GetDocuments(new DocumentRequest { DisplaySubTypes = new System.Collections.Generic.List<string> { "ESign" } }, CancellationToken.None)();
+
         /// <summary>One document of the customer's, by its key.</summary>
         async Task<Document> GetOneDocumentAsync(string id)
         {

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IPlanSpendingApiHandler : IPlanApiHandler
     {
+        /// <summary>The plan's net worth, through the home handler's net-worth fetch.</summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<PlanNetWorthResponse>> GetNetWorthAsync()
+            => new Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<PlanNetWorthResponse> { Data = await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IHomeApiHandler>().GetPlanNetWorthDataAsync()() };
+
         /// <summary>
         /// The planning tile's spending of the period picked (its key): the total first.
         /// </summary>

@@ -14,6 +14,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IProfileServiceApiHandler
     {
+        /// <summary>The signed-in user's profile.</summary>
+        Task<UdbUser> GetUserProfiles() => GetUdbUserTaskAsync(CancellationToken.None);
+
         Func<Task<CustomerDetailsResponse>> GetCustomerDetailsAsync(CancellationToken cancellationToken);
         /// <summary>
         /// Same user as GetUdbUserTaskAsync, but returned as a delegate the caller invokes.

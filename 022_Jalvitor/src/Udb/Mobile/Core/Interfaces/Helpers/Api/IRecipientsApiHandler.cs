@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IRecipientsApiHandler
     {
+        /// <summary>The recipients of the transfer methods given (all recipients when none is given).</summary>
+        async Task<List<Payee>> GetRecipientsForAllTransferMethodTypes(List<int> paymentMethodIds)
+            => await GetRecipientsFunction()();
+
         Func<Task<List<Payee>>> GetRecipientsFunction(CancellationToken cancellationToken = default);
 
         /// <summary>

@@ -40,6 +40,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs.Response
             get => _data;
             set => _data = value;
         }
+        /// <summary>Whether the answer holds data.</summary>
+        public bool HasData => _data != null;
 
         /// <summary>
         /// IsSuccess, IsClientError and IsServerError have no setters, so they keep their default
