@@ -1,7 +1,8 @@
 // Stands in for the bank's back end: the enrollment's identity users (EnrollUserService, 014):
 // api/identity/users/{token} (POST) creates the online-banking user of the enrollment token;
 // and the managed portfolio's goals (EnrollManagedPortfolioService, 014): api/managedportfolio/investmentgoals/{applicationId}
-// answers the goals question's options from the seed; the trading financial information (EnrollTradingSecuritiesService,
+// answers the goals question's options from the seed, and api/managedportfolio/goalworkflow/{birthDate}/{income} the goal
+// workflows (the seed's profile list "goalWorkflows"); the trading financial information (EnrollTradingSecuritiesService,
 // EnrollTradingService, 014): api/trading/catalog/financial-information answers the choices of the seed's profile list
 // of that name, api/application/{id}/trading/financial-information gives (GET) and keeps (POST) an application's;
 // an applicant's person (EnrollApplicationService: api/Application/{id}/applicants/{applicantId}/about, PUT) and
@@ -198,6 +199,10 @@ namespace UdbBackend
                     ? Json(new JalvitorResult { Success = true, Code = StatusCodes.Status200OK })
                     : Json(new JalvitorResult { Code = StatusCodes.Status409Conflict, ErrorMessage = "The token's user exists." }, StatusCodes.Status409Conflict);
             });
+
+            // The goal workflows offered for a birth date and income: the seed's (profile list "goalWorkflows").
+            app.MapGet("/api/managedportfolio/goalworkflow/{birthDate}/{income}", (string birthDate, string income) =>
+                Results.Content(state.ProfileLists["goalWorkflows"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
 
             app.MapGet("/api/managedportfolio/investmentgoals/{applicationId:guid}", (Guid applicationId) =>
             {

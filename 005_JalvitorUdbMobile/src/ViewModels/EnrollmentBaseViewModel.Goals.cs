@@ -23,6 +23,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>The test user mode the goals are read in (0: none; a test user's mode keeps its own cache entries).</summary>
         internal int _testUserMode;
 
+        /// <summary>The investment goal the enrolment keeps, and the milestones its goal workflow offers.</summary>
+        protected Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentGoalResponseDataModel _investmentGoal;
+        protected System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AvailableMilestones> _availableMilestones;
+
+        /// <summary>A failed read's errors: shown in an error alert whose try again redoes the step.</summary>
+        protected Task ManageErrors(System.Collections.Generic.IEnumerable<string> errors, System.Action retry)
+            => _alertService.ShowAlertAsync(Jalvitor.Udb.Mobile.Core.Helpers.AlertOptionFactory.CreateErrorAlertOption(
+                title: null, message: string.Join("\n", errors), tryAgainCallback: retry));
+
+        /// <summary>The value the portfolio's answer to the goal of that number gives (empty when it answers none).</summary>
+        protected object GetRetirementType(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolio portfolio, int goalNumber)
+            => portfolio?.Answers?.FirstOrDefault(answer => answer.GoalNumber == goalNumber)?.GoalValue ?? string.Empty;
+
+        /// <summary>The application's answer of that goal value.</summary>
+        protected Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolioAnswer GetGoalFromApp(string goalValue)
+            => new Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolioAnswer { Value = goalValue };
+
         /// <summary>The request of the application being filled in.</summary>
         protected Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoalsRequest GetApiRequestModel()
             => new Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoalsRequest { ApplicationId = _applicationProperties.ApplicationId };

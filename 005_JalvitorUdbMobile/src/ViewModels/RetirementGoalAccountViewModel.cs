@@ -18,6 +18,8 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
+using ResourceConstants = Jalvitor.Udb.Mobile.Core.Constants.ResourceConstants;
+using StringConstants = Jalvitor.Udb.Mobile.Core.Utilities.Constants.StringConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -269,11 +271,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                         new JalvitorSelectorCardItem()
                                         {
                                             LeadIcon = "retirementBlueIcon.png",
-                                            Tag = goalKeyValue,
+                                            ObjectReference = goalKeyValue,
                                             Title = retirementAccountType.Name,
                                             Message = Convert.ToInt32(retirementAccountNumber).ToString("D" + 2),
                                             Value = retirementAccountNumber,
-                                            Id = goalKeyValue.GoalNumber,
+                                            Tag_Value = goalKeyValue.GoalNumber,
                                             IsSelected = applicationPortfolioAnswer?.Value == milestone.GoalValue?.Id,
                                             BaseParentPageViewModel = new WeakReference<EnrollmentBaseViewModel>(this)
                                         }
@@ -284,7 +286,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                         new JalvitorSelectorCardItem()
                                         {
                                             LeadIcon = "retirementBlueIcon.png",
-                                            Tag = goalKeyValue,
+                                            ObjectReference = goalKeyValue,
                                             Title = retirementAccountType.Name,
                                             Instructions = _resourceManager
                                                 .GetResource<string>(ResourceConstants.SelectAllFundsThatApplyLabel)
@@ -300,10 +302,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                         new JalvitorSelectorCardItem()
                                         {
                                             LeadIcon = "retirementBlueIcon.png",
-                                            Tag = goalKeyValue,
+                                            ObjectReference = goalKeyValue,
                                             Title = retirementAccountType.Name,
                                             Value = retirementAccountNumber,
-                                            Id = goalKeyValue.GoalNumber,
+                                            Tag_Value = goalKeyValue.GoalNumber,
                                             IsSelected = applicationPortfolioAnswer?.Value == milestone.GoalValue?.Id,
                                             BaseParentPageViewModel = new WeakReference<EnrollmentBaseViewModel>(this)
                                         }
@@ -314,7 +316,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                     new JalvitorSelectorCardItem()
                                     {
                                         LeadIcon = "retirementBlueIcon.png",
-                                        Tag = goalKeyValue,
+                                        ObjectReference = goalKeyValue,
                                         Title = retirementAccountType.Name,
                                         Instructions = _resourceManager
                                             .GetResource<string>(ResourceConstants.SelectFundsThatApplyLabel)

@@ -53,3 +53,20 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
             => new ApplicationPortfolioGoal { ProductTypeCode = productTypeCode };
     }
 }
+
+namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
+{
+    /// <summary>The goal workflow the application follows and the applicant's annual income.</summary>
+    public sealed partial class ApplicationPortfolio
+    {
+        public int GoalWorkflowId { get; set; }
+        public float AnnualIncome { get; set; }
+    }
+
+    /// <summary>An answer as a goal's: its goal number and value.</summary>
+    public partial class ApplicationPortfolioAnswer
+    {
+        public int GoalNumber { get; set; }
+        public object GoalValue { get; set; }
+    }
+}

@@ -28,6 +28,16 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
 
     public static partial class ResourceConstants
     {
+        /// <summary>The managed portfolio enrolment's retirement account step: keys of the app's resources.</summary>
+        public const string ErrorTitle = nameof(ErrorTitle);
+        public const string AvailableMilestonesEmptyErrorMessage = nameof(AvailableMilestonesEmptyErrorMessage);
+        public const string SelectAllFundsThatApplyLabel = nameof(SelectAllFundsThatApplyLabel);
+        public const string SelectFundsThatApplyLabel = nameof(SelectFundsThatApplyLabel);
+        public const string ZestModalNoLabel = nameof(ZestModalNoLabel);
+        public const string ZestToolbkitMilestoneSubtitleLabel = nameof(ZestToolbkitMilestoneSubtitleLabel);
+        public const string ZestToolbkitMilestoneTitleLabel = nameof(ZestToolbkitMilestoneTitleLabel);
+        public const string ZestGoalTitleLabel = nameof(ZestGoalTitleLabel);
+
         /// <summary>The target balance label of the managed portfolio's projection (the text store's entry).</summary>
         public static string TARGET_BLANCE_TEXT => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(TARGET_BLANCE_TEXT), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
     }

@@ -46,6 +46,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task ShowPopup(string title, string message, string primaryButton, string secondaryButton = null);
 
+		/// <summary>An alert of the option's title and message; its try again button runs the option's callback.</summary>
+		async Task ShowAlertAsync(Jalvitor.Udb.Mobile.Core.Helpers.AlertOption option)
+		{
+			if (option.TryAgainCallback == null)
+				await DisplayAlert(option.Title, option.Message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok);
+			else if (await DisplayYesNoAlert(option.Title, option.Message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.TryAgain, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel))
+				option.TryAgainCallback();
+		}
+
 		// The enrollment view models' call forms (EnrollmentBaseViewModel), over the dialogs above.
 		Task ShowPopup(string title, string message) => ShowPopup(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok);
 

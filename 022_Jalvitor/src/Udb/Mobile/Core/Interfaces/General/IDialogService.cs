@@ -185,6 +185,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>A warning with its cancel and accept buttons: the action runs when it is accepted.</summary>
 		Task ShowWarningDialogWithActionAsync(string message, System.Action onAccept, string cancel, string accept)
 			=> ShowAlertAsync(message, cancel, accept, () => { onAccept(); return Task.CompletedTask; });
+		/// <summary>The bottom sheet of a switcher's view model: its title, subtitle, content and actions, shown over the page.</summary>
+		Task ShowBottomSheetAsync(Jalvitor.Udb.Mobile.ViewModels.JalvitorSwitcherModalViewModel viewModel)
+			=> Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(new Jalvitor.Udb.Mobile.ViewModels.JalvitorSwitcherModal { BindingContext = viewModel });
 		/// <summary>A message with its OK button; the action runs once it is closed.</summary>
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
 		/// <summary>An alert of the failure's message.</summary>

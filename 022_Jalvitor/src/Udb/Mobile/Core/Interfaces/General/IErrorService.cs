@@ -119,6 +119,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         void LogError(string methodName, Exception exception) => TrackError(exception, true, methodName);
 
+        /// <summary>The failure recorded under its source's type (the source itself is not kept); handed back to be sent.</summary>
+        Exception LogExceptionWeak(Exception exception, object source)
+        {
+            TrackError(exception, false, source?.GetType().Name);
+            return exception;
+        }
+
+        /// <summary>Sends the failure recorded by LogExceptionWeak as the error's report.</summary>
+        Task Send(Exception error) => LogExceptionAsync(error, error?.Message);
+
         Task LogExceptionAsync(Exception exception, string message)
         {
             TrackError(exception, false, message);

@@ -142,6 +142,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             return new Jalvitor.Udb.Mobile.Core.Models.Cache.StorageResult { LocalStorageStatus = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus.Success };
         }
 
+        /// <summary>
+        /// The managed portfolio enrolment's values kept on the device under their model's name: the
+        /// trading financial information, the goal workflows and the investment goal (not found when none is kept).
+        /// </summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformation>> GetFinancialInfoCourseAsync()
+            => new Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformation>(await GetCacheObjectAsync<Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformation>());
+        async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalWorkflow>>> GetGoalWorkflowAsync()
+            => new Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalWorkflow>>(await GetAsync<System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalWorkflow>>(nameof(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalWorkflow)));
+        async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentGoalResponseDataModel>> GetInvestmentGoalAsync()
+            => new Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentGoalResponseDataModel>(await GetCacheObjectAsync<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentGoalResponseDataModel>());
+        /// <summary>The object kept under its type's name (null when none is).</summary>
+        Task<T> GetCacheObjectAsync<T>() => GetAsync<T>(typeof(T).Name);
+
         /// <summary>The managed portfolio's risk questions session, kept in the local store by name.</summary>
         string RiskQuestion { get => Get<string>(nameof(RiskQuestion)); set => SetValue(nameof(RiskQuestion), value); }
         string RiskDisplayedName { get => Get<string>(nameof(RiskDisplayedName)); set => SetValue(nameof(RiskDisplayedName), value); }

@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public int TimeHorizonYears { get; set; }
         public string ProductTypeCode { get; set; }
 
+        /// <summary>The goal's answers, each by its key, value and number.</summary>
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalsKeyValue> GoalsKeyValue { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalsKeyValue>();
+
         /// <summary>The time horizon in years: its months, a part of a year counting as one.</summary>
         public void ConvertMonthsToYears() => TimeHorizonYears = (TimeHorizon + 11) / 12;
     }

@@ -24,3 +24,26 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Title { get; set; }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// A card of the managed portfolio enrolment's account choices: its lead icon, the account's number
+    /// as its message and value, its instructions and options (the cards it groups), and the step it stands in.
+    /// </summary>
+    public sealed partial class JalvitorSelectorCardItem
+    {
+        public string LeadIcon { get; set; }
+        public string Message { get; set; }
+        public string Value { get; set; }
+        public string Instructions { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<JalvitorSelectorCardItem> Options { get; set; }
+        public System.WeakReference<Jalvitor.Udb.Mobile.ViewModels.EnrollmentBaseViewModel> BaseParentPageViewModel { get; set; }
+    }
+
+    /// <summary>A switcher's content of text.</summary>
+    public sealed class JalvitorTextSwitcherModel
+    {
+        public string Content { get; set; }
+    }
+}

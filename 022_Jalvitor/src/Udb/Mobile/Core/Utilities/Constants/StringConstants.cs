@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         /// </summary>
         public const string HygieneTrackError = nameof(HygieneTrackError);
 
+        /// <summary>An account number of none: two zero digits.</summary>
+        public const string ZeroDigits = "00";
+
         /// <summary>The managed portfolio target allocation screen's text keys.</summary>
         public const string ManagedPortfoliosSeeEndTargetAgainText = nameof(ManagedPortfoliosSeeEndTargetAgainText);
         public const string ManagedPortfoliosSetupMyPortfolioText = nameof(ManagedPortfoliosSetupMyPortfolioText);

@@ -410,6 +410,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<NextStepResult>> SaveInvestmentGoals(Guid applicationId, ApplicationPortfolio applicationPortfolio, bool skipHistory = false, CancellationToken cancellationToken = default);
 
+        /// <summary>The application's saved trading information (of the application being filled in when the request names none).</summary>
+        Task<Jalvitor.Udb.Models.Enrollment.Trading.TradingFinancialInformation> GetSavedTradingDataAsync(Jalvitor.Udb.Models.Enrollment.Trading.GetSavedTradingDataRequest request)
+            => GetSavedFinancialInformation(request?.ApplicationId ?? Utilities.Helpers.AppContainer.Instance.Resolve<IApplicationProperties>().ApplicationId, CancellationToken.None)();
+
+        /// <summary>The goal workflows offered to the signed-in user: for the user's birth date and the application's annual income.</summary>
+        Task<IEnumerable<GoalWorkflow>> GetGoalWorkflowsAsync()
+        {
+            var user = Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.ISessionSettings>().UdbUser;
+            var portfolio = Utilities.Helpers.AppContainer.Instance.Resolve<IApplicationProperties>().ApplicationPortfolioGoal;
+            return GetInvestmentGoal(user?.DateOfBirth ?? DateTime.Today, portfolio?.AnnualIncome ?? 0, CancellationToken.None)();
+        }
+
         /// <summary>The application's goals, through the managed portfolio service.</summary>
         Task<InvestmentGoals> GetInvestmentGoals(InvestmentGoalsRequest request)
             => Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.IEnrollManagedPortfolioService>().GetInvestmentGoalsAsync(request.ApplicationId, CancellationToken.None);

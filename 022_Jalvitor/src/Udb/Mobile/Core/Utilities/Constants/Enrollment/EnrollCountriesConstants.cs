@@ -9,6 +9,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants.Enrollment
         public const string Canada = "Canada";
     }
 
+    /// <summary>The managed portfolio enrolment's goal keys: a retirement account's.</summary>
+    public static class InvestmentConstants
+    {
+        public const string RETIREMENT_ACCOUNT_ID_ENROLL = nameof(RETIREMENT_ACCOUNT_ID_ENROLL);
+    }
+
     /// <summary>
     /// The enrollment steps, named as alert titles name the step that failed.
     /// </summary>
