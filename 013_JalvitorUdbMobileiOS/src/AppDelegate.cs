@@ -78,6 +78,8 @@ namespace Jalvitor.Udb.Mobile.iOS
 
 			Forms.Init();
 
+			AppConstants.IsSE = UIScreen.MainScreen.Bounds.Height == 568;
+
 			ValidateAutomationSupport();
 
 			RegisterPlatformServices();

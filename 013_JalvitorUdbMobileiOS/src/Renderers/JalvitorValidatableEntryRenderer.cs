@@ -51,7 +51,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 
                 // Numeric keyboards get a toolbar with +/-, optional previous/next, an optional
                 // help icon and Done.
-                if (((JalvitorValidatableEntry)Element).KeyboardType == Keyboard.Numeric)
+                if (((JalvitorValidatableEntry)Element).Keyboard == Keyboard.Numeric)
                 {
                     // Screen heights of 812 or 896 points take the taller
                     // AppConstants.ToolBarButtonSize; every other screen uses 44.
@@ -247,7 +247,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                 {
                     UpdatePlaceholderColor();
                 }
-                else if (e.PropertyName == JalvitorValidatableEntry.EnableHighlightOnFocusProperty.PropertyName)
+                else if (e.PropertyName == JalvitorValidatableEntry.HighlightOnFocusProperty.PropertyName)
                 {
                     UpdateHighlightOnFocus();
                 }
@@ -262,7 +262,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 
 
                 else if (e.PropertyName == InputView.IsSpellCheckEnabledProperty.PropertyName
-                    || e.PropertyName == InputView.IsTextPredictionEnabledProperty.PropertyName)
+                    || e.PropertyName == Entry.IsTextPredictionEnabledProperty.PropertyName)
                 {
                     UpdateKeyboardSuggestions();
                 }
@@ -304,9 +304,9 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                     Control.SpellCheckingType = UITextSpellCheckingType.No;
             }
 
-            if (Element.IsSet(InputView.IsTextPredictionEnabledProperty))
+            if (Element.IsSet(Entry.IsTextPredictionEnabledProperty))
             {
-                if (((InputView)Element).IsTextPredictionEnabled)
+                if (((Entry)Element).IsTextPredictionEnabled)
                     Control.AutocorrectionType = UITextAutocorrectionType.Yes;
                 else
                     Control.AutocorrectionType = UITextAutocorrectionType.No;
@@ -324,7 +324,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
             if (Element is not JalvitorValidatableEntry entry) return;
             // Each call adds one more Focused handler and none is removed, so repeated calls lay
             // out once per handler on focus.
-            if (entry.EnableHighlightOnFocus) entry.Focused += (d, r) => Control.LayoutSubviews();
+            if (entry.HighlightOnFocus) entry.Focused += (d, r) => Control.LayoutSubviews();
         }
 
         private void UpdateKeyboardType()
@@ -438,7 +438,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
         {
             try
             {
-                if (Element is JalvitorValidatableEntry validatableEntry && validatableEntry.KeyboardType == Keyboard.Numeric
+                if (Element is JalvitorValidatableEntry validatableEntry && validatableEntry.Keyboard == Keyboard.Numeric
                     && !AppConstants.ConsumedNegative)
                 {
                     string mText = Control.Text;
@@ -454,10 +454,10 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                             mText = mText.Replace(AppConstants.Minus, "");
                             m1 = false;
                         }
-                        else if (mText.Contains(AppConstants.Minus, StringComparison.OrdinalIgnoreCase))
+                        else if (mText.IndexOf(AppConstants.Minus, 1, StringComparison.OrdinalIgnoreCase) > 0)
                         {
-                            // Split gives one part more than there are minus signs, so this loop
-                            // removes them; one Replace would already remove all.
+                            // A second minus after the leading one: Split gives one part more than
+                            // there are minus signs, so this loop removes them all.
                             var max = mText.Split(AppConstants.Minus).Length;
                             for (int i = 1; i < max; i++)
                                 mText = mText.Replace(AppConstants.Minus, "");
@@ -483,7 +483,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                 bool isTm = false;
                 bool hidecaps = false;
 
-                switch (element.ControlTemplate)
+                switch (element)
                 {
                     case var _ when element.Name.ToLower().Contains("routing") || element.TextCasing is EntryTextCasing.Upper
                      || element.Name.ToLower().Contains("acct") || element.Name.ToLower().Contains("societyacctnbr"):

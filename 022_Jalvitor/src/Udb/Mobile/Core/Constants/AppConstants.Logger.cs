@@ -17,6 +17,8 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         {
             public void WriteWarning(Exception exception) => Trace.TraceWarning(exception.ToString());
 
+            public void WriteWarning(string message) => Trace.TraceWarning(message);
+
             public void WriteError(Exception exception) => Trace.TraceError(exception.ToString());
         }
     }

@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.UIControls.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Xamarin.CommunityToolkit.Behaviors;
@@ -12,7 +13,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// This is an Entry that declares configuration properties only. Nothing in this class reads
     /// their values.
     /// </summary>
-    public sealed partial class JalvitorValidatableEntry : Entry
+    public sealed partial class JalvitorValidatableEntry : EntryExtended
     {
         #region Public Propperties
 
@@ -55,6 +56,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public bool HighlightOnFocus
         {
+            get => (bool)GetValue(HighlightOnFocusProperty);
             set => SetValue(HighlightOnFocusProperty, value);
         }
 
@@ -70,11 +72,13 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public VisualElement NextView
         {
+            get => (VisualElement)GetValue(NextViewProperty);
             set => SetValue(NextViewProperty, value);
         }
 
         public VisualElement PreviousView
         {
+            get => (VisualElement)GetValue(PreviousViewProperty);
             set => SetValue(PreviousViewProperty, value);
         }
 
