@@ -15,6 +15,9 @@ using Jalvitor.Udb.Models.Common;
 using Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Login.Core.Enums;
+using NavigationParameter = Jalvitor.Udb.Mobile.Core.Models.NavigationParameter;
 using Xamarin.Forms;
 using Jalvitor.Identity.Client.Contracts;
 
@@ -394,9 +397,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // URL-encoded, so it is decoded before being parsed as a ReviewInfoType name.
             var questionType = HttpUtility.UrlDecode(query[NavigationParameter.QuestionType]);
 
-            // Enum.Parse throws on a name that is not a ReviewInfoType member. A parsed value not
-            // listed below falls through without navigating.
-            switch (Enum.Parse(typeof(ReviewInfoType), questionType))
+            // Enum.Parse throws on a name that is not a ReviewInfoType member. The parsed value is the
+            // section the load shows; a value not listed below falls through without navigating.
+            switch (_editType = (ReviewInfoType)Enum.Parse(typeof(ReviewInfoType), questionType))
             {
                 case ReviewInfoType.InvestmentProfileAnything:
                     // Each case opens the edit page for one section. The step text goes in as the
@@ -640,7 +643,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // gives null for an id that has no catalog card.
             foreach (var item in _profile.TradingObjectives)
             {
-                _selectedInvestmentObjectiveList.Add(_investmentObjectiveList.Where(x => x.Id == item).FirstOrDefault());
+                _selectedInvestmentObjectiveList.Add(_investmentObjectiveList.Where(x => x.ID == item).FirstOrDefault());
             }
 
             // A separate copy of the starting selection, so later edits to the selected list do
@@ -716,7 +719,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             // This uses the property setter, which writes _selectedInvestmentExperienceList. That
             // is the field copied just below.
-            SelectedInvestmentExperienceList = _investmentExperienceList.Where(item => _profile.Experiences.Any(item1 => item1 == item.Id)).ToObservableCollection();
+            SelectedInvestmentExperienceList = _investmentExperienceList.Where(item => _profile.OverallExperiences.Any(item1 => item1 == item.ID)).ToObservableCollection();
 
             _defaultSelectedInvestmentExperienceList =
                 new ObservableCollection<JalvitorSelectorCardItem>(_selectedInvestmentExperienceList);
@@ -742,10 +745,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     { Description = $"{risk.ShortDescription} - {risk.DetailedDescription}", Value = risk });
                 }
 
-            // The profile stores risk as an int, so the enum is cast before comparing. The first
+            // The profile keeps the risk as a catalog entry, compared by its id. The first
             // match wins.
             _selectedItemRiskTolerance = _riskToleranceList
-                .Where(item => item.Value is TradingRisk risk && (int)risk.Risk == _profile.RiskTolerance)
+                .Where(item => item.Value is TradingRisk risk && (int)risk.Risk == _profile.RiskTolerance?.id)
                 .FirstOrDefault();
             _defaultSelectedItemRiskTolerance = _selectedItemRiskTolerance;
 
@@ -759,10 +762,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     _timeHorizonList.Add(new ItemPicker<object>() { Description = horizon.Name, Value = horizon });
                 }
 
-            // Horizon matching works the same way: (int)horizon.Horizon against the stored int.
+            // Horizon matching works the same way: (int)horizon.Horizon against the entry's id.
             _selectedItemTimeHorizon = _timeHorizonList
                 .Where(item => item.Value is TradingHorizon horizon &&
-                               (int)horizon.Horizon == _profile.TimeHorizon)
+                               (int)horizon.Horizon == _profile.TimeHorizon?.id)
                 .FirstOrDefault();
             _defaultSelectedItemTimeHorizon = _selectedItemTimeHorizon;
         }
@@ -798,11 +801,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             // The selected list starts empty. Saved ids with no card are skipped.
             SelectedInvestmentObjectiveList = new ObservableCollection<JalvitorSelectorCardItem>() { };
-            foreach (var item in _profile.Experiences)
+            foreach (var item in _profile.OverallExperiences)
             {
-                if (_investmentObjectiveList.Where(x => x.Id == item).FirstOrDefault() != null)
+                if (_investmentObjectiveList.Where(x => x.ID == item).FirstOrDefault() != null)
                     _selectedInvestmentObjectiveList.Add(
-                        _investmentObjectiveList.Where(x => x.Id == item).FirstOrDefault());
+                        _investmentObjectiveList.Where(x => x.ID == item).FirstOrDefault());
 
                 // This is checked inside the loop. If no saved id has matched yet, the selection
                 // is replaced by the "None" card alone. When the profile has no experiences at

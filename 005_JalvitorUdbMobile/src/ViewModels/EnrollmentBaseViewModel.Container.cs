@@ -20,5 +20,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                   AppContainer.Instance.Resolve<IErrorService>(), AppContainer.Instance.Resolve<IMainThreadService>(), AppContainer.Instance.Resolve<IProgressDialogService>())
         {
         }
+
+        /// <summary>The trading profile's reading and the messages of a step that takes only these two.</summary>
+        internal readonly IEnrollmentService _enrollmentService;
+        internal readonly Jalvitor.Identity.Client.Contracts.IMessageService _messageService;
+
+        protected EnrollmentBaseViewModel(IEnrollmentService enrollmentService, Jalvitor.Identity.Client.Contracts.IMessageService messageService)
+            : this()
+        {
+            _enrollmentService = enrollmentService;
+            _messageService = messageService;
+        }
     }
 }

@@ -83,6 +83,18 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         GoalAmount,
         IdentityInfo,
         IdentityAddressInfo,
-        PromoCode
+        PromoCode,
+        InvestmentProfileAnything,
+        InvestmentProfileExperience,
+        InvestmentProfileGolas,
+        InvestmentProfileRisk,
+        InvestmentProfileDividend,
+        InvestmentProfileMargin,
+        InvestmentProfileStocks,
+        InvestmentProfileAnnuties,
+        InvestmentProfileBond,
+        InvestmentProfileMutualFund,
+        InvestmentProfileOptions,
+        InvestmentProfileOptionsTransactions
     }
 }

@@ -53,6 +53,29 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         [Newtonsoft.Json.JsonIgnore]
         public string DividendInstruction { get => DividendInstructions?.Code; set => DividendInstructions = value; }
 
+        /// <summary>The investment goals, the overall experience and the dividend instruction by their catalog ids, and the
+        /// experience level of each kind of security (as the edit screen reads them).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public List<int> TradingObjectives => InvestmentObjective == null ? new List<int>() : new List<int> { InvestmentObjective.id };
+        [Newtonsoft.Json.JsonIgnore]
+        public List<int> OverallExperiences => OverallInvestmentExperience == null ? new List<int>() : new List<int> { OverallInvestmentExperience.id };
+        [Newtonsoft.Json.JsonIgnore]
+        public int DividendOption => DividendInstructions?.id ?? 0;
+        [Newtonsoft.Json.JsonIgnore]
+        public TradingLevel MarginExperience => TradingExperience.LevelOf(MarginExperienceLevel?.Key);
+        [Newtonsoft.Json.JsonIgnore]
+        public TradingLevel StocksExperience => TradingExperience.LevelOf(StockExperienceLevel?.Key);
+        [Newtonsoft.Json.JsonIgnore]
+        public TradingLevel AnnuitiesExperience => TradingExperience.LevelOf(AnnuitiesExperienceLevel?.Key);
+        [Newtonsoft.Json.JsonIgnore]
+        public TradingLevel BondsExperience => TradingExperience.LevelOf(BondExperienceLevel?.Key);
+        [Newtonsoft.Json.JsonIgnore]
+        public TradingLevel MutualFundsExperience => TradingExperience.LevelOf(MutualFundExperienceLevel?.Key);
+        [Newtonsoft.Json.JsonIgnore]
+        public TradingLevel OptionsExperience => TradingExperience.LevelOf(OptionExperienceLevel?.Key);
+        [Newtonsoft.Json.JsonIgnore]
+        public TradingLevel OptionTransactionExperience => TradingExperience.LevelOf(OptionTransactionExperienceLevel?.Key);
+
         /// <summary>The member the profile belongs to, its state and its record's history.</summary>
         public string MemberId { get; set; }
         public string MembershipId { get; set; }

@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// </summary>
         public const string QueutKeyKey = nameof(QueutKeyKey);
 
+        /// <summary>The query key of the section of the application an edit screen opens on (a ReviewInfoType name).</summary>
+        public const string QuestionType = nameof(QuestionType);
+
         /// <summary>A value handed on to the page opened.</summary>
         public object Value { get; set; }
 

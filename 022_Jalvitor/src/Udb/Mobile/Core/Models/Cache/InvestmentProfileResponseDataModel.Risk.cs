@@ -6,5 +6,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public string ManagedPortfolioRiskQuestion { get; set; }
         public string ManagedPortfolioRiskQuestionDisplayName { get; set; }
         public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolio ApplicationPortfolio { get; set; }
+
+        /// <summary>The experience and goals picked on the edit screen, kept with the profile.</summary>
+        public InvestmentProfileChoices Catalog { get; set; } = new InvestmentProfileChoices();
+    }
+
+    /// <summary>The experience and goals an edit of the investment profile picked.</summary>
+    public sealed class InvestmentProfileChoices
+    {
+        public string Experience { get; set; }
+        public string Objectives { get; set; }
     }
 }

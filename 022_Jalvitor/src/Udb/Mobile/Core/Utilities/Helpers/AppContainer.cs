@@ -303,6 +303,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IClearingServiceApiHandler, Api.ClearingServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IPersonalInfoApiHandler, Api.PersonalInfoApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollmentSSOHelper, Interfaces.Helpers.Api.EnrollmentSSOHelper>();
+            // The trading profile's edit screen: the profile read with its outcome, and the identity client's messages
+            // (whose failure prompt it shows) on the back end's address.
+            RegisterSingleton<IEnrollmentService, EnrollmentService>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditApplicationDetailsViewModel>();
+            RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
+            {
+                BaseAddress = new Uri(System.Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress)
+            }));
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbInterceptService, Jalvitor.Udb.Client.Services.Implementation.UdbInterceptService>();
             RegisterSingleton<Interfaces.Helpers.Api.IInterceptsApiHandler, Api.InterceptsApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDocumentsService, Jalvitor.Udb.Client.Services.Implementation.UdbDocumentsService>();
