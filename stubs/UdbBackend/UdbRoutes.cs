@@ -299,11 +299,23 @@ namespace UdbBackend
                 }
             });
 
-            app.MapPost("/udb/payees/scheduled-payments", (HttpContext context) =>
+            // The recurrence posted (RecurrentPaymentInfo): a scheduled payment of the user it names
+            // (ScheduledPaymentId) takes its account, amount, day and memo; then all are listed.
+            app.MapPost("/udb/payees/scheduled-payments", async (HttpContext context) =>
             {
                 var user = User(context, state);
+                var change = await Body<RecurrentPaymentInfo>(context.Request);
                 lock (state.Sync)
                 {
+                    var scheduled = change == null ? null : user.ScheduledPayments.FirstOrDefault(p => p.Id == change.ScheduledPaymentId);
+                    if (scheduled != null)
+                    {
+                        if (change.Amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                        if (!string.IsNullOrEmpty(change.AccountCode)) scheduled.FromAccountId = AccountOfCode(state, user, change.AccountCode).Id;
+                        scheduled.Amount = change.Amount;
+                        if (change.ProcessingDate != default) scheduled.Date = change.ProcessingDate.Date;
+                        scheduled.Description = change.Memo;
+                    }
                     RunDueSchedules(state, user);
                     return Json(user.ScheduledPayments.Select(p => ScheduledPaymentOf(FindPayee(user, p.PayeeId), state.Account(user, p.FromAccountId), p.Id, p.Amount, p.Date, p.Description)).ToList());
                 }

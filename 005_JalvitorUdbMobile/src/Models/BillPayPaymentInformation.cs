@@ -33,8 +33,8 @@ namespace Jalvitor.Udb.Mobile.Models
         public Payee SelectedRecipient { set => _selectedRecipient = value; }
         public BankAccount AccountFrom { get => SelectedAccount; set => SelectedAccount = value; }
         public Payee RecipientSelected { get => _selectedRecipient; set => _selectedRecipient = value; }
-        /// <summary>The payment itself, as the confirmation reads it.</summary>
-        public Payment PaymentInformation => this;
+        /// <summary>The scheduled payment as the edit screen was handed it (its amount, day, frequency, memo).</summary>
+        public PaymentInformation PaymentInformation { get; set; }
         public HolidayDates Holidays { set => _holidayDates = value; }
         public CustomerLimits CustomerLimits 
         {

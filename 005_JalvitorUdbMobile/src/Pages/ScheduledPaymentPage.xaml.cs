@@ -16,6 +16,9 @@ namespace Jalvitor.Udb.Mobile.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class ScheduledPaymentPage : FullScreenBaseContentPage
     {
+        /// <summary>The key under which the scheduled payment to edit is handed on (PaymentInformation).</summary>
+        public const string PaymentInformationNavigation = nameof(PaymentInformationNavigation);
+
         protected sealed override async void OnAppearing()
         {
             

@@ -23,6 +23,8 @@ using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Resources.AppText;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Udb.Mobile.Pages;
 
 using Newtonsoft.Json;
 
@@ -32,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
     /// amount, frequency, alert and memo from the navigation parameter, validates the inputs and
     /// submits the edit.
     /// </summary>
-    public sealed class ScheduledPaymentViewModel : BaseViewModel, IQueryAttributable {
+    public sealed partial class ScheduledPaymentViewModel : BaseViewModel, IQueryAttributable {
         #region Private variables
         BillPayPaymentInformation _paymentInformation;
         List<BankAccount> _accounts;
@@ -188,7 +190,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
             OpenAccountSheetCommand = ICommandManager.Command(async () => {
                 Device.BeginInvokeOnMainThread(async () => {
                     V3PickerNavigationModel navigationModel = new V3PickerNavigationModel() {
-                        PickerArray = _accounts.Where(accounts => accounts.AccountType != AccountType.CD)
+                        PickerArray = _accounts.Where(accounts => accounts.AccountType != AccountType.CD.ToString())
                         .OrderByDescending(a => a.AvailableBalance)
                         .Select(x => x.AccountName).ToArray(),
                         ResultCallback = pickerResult => {
@@ -218,7 +220,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
             OpenRecipientSheetCommand = ICommandManager.Command(async () => {
                 Device.BeginInvokeOnMainThread(async () => {
                     V3PickerNavigationModel navigationModel = new V3PickerNavigationModel() {
-                        PickerArray = _recipients.Where(recipient => recipient.Status == RecipientStatus.Active).OrderBy(recipient => recipient.Nickname).Select(recipient => recipient.Nickname).ToArray(),
+                        PickerArray = _recipients.Where(recipient => recipient.Status == PayeeTypeStatus.Active).OrderBy(recipient => recipient.Nickname).Select(recipient => recipient.Nickname).ToArray(),
                         ResultCallback = pickerResult => {
                             Debug.WriteLine("test " + pickerResult);
                             SelectedRecipient = _recipients.Where(recipient => recipient.Nickname == pickerResult).FirstOrDefault();
@@ -402,7 +404,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 return;
             }
 
-            var allReadyPayees = _recipients.Where(p => p.Status == RecipientStatus.Active).ToArray();
+            var allReadyPayees = _recipients.Where(p => p.Status == PayeeTypeStatus.Active).ToArray();
             if (allReadyPayees == null || !allReadyPayees.Any(p => p.PayeeId == payeeQuery.Value))
                 return;
 
@@ -481,7 +483,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     BankAccountsResponse initialAccountsResponse = await _accountApiHandler.GetUserAccounts();
                     List<Payee> initialRecipientsResponse = await _recipientsApiHandler.GetPayees();
 
-                    List<Payee> initialRecipientsData = (initialRecipientsResponse != null) ? initialRecipientsResponse.Where(x => x.Status == RecipientStatus.Active).ToList() : new List<Payee>();
+                    List<Payee> initialRecipientsData = (initialRecipientsResponse != null) ? initialRecipientsResponse.Where(x => x.Status == PayeeTypeStatus.Active).ToList() : new List<Payee>();
 
                     if (initialRecipientsData.Any()) {
                         //If we come from Recurring Payment page:
@@ -505,10 +507,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 BankAccountsResponse accountsResponse = await _accountApiHandler.GetUserAccounts();
                 List<Payee> recipientsResponse = await _recipientsApiHandler.GetPayees();
 
-                List<Payee> recipientsData = (recipientsResponse != null) ? recipientsResponse.Where(x => x.Status == RecipientStatus.Active).ToList() : new List<Payee>();
+                List<Payee> recipientsData = (recipientsResponse != null) ? recipientsResponse.Where(x => x.Status == PayeeTypeStatus.Active).ToList() : new List<Payee>();
                 // An account is usable only if its ServiceStatus is "Active" and
                 // WithoutBanOrClosedAccount rejects it. A null Accounts list yields an empty list.
                 List<BankAccount> accountsData = (accountsResponse.Accounts != null) ? accountsResponse.Accounts.Where(account => account.ServiceStatus == "Active" && !UDBResult.WithoutBanOrClosedAccount(account)).ToList() : new List<BankAccount>();
+                _accounts = accountsData;
 
                 if (accountsData.Any()) {
                     //If we come from Recurring Payment page:
@@ -570,6 +573,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 return;
             }
             string notesMessage = null;
+            _isPrepopulating = true;
 
             PaymentInformation paymentInformation = _paymentInformation.PaymentInformation;
 
@@ -598,6 +602,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 PaymentMemoBody.Add(new BodyItemModel { Editable = true, Description = UDBTexts.AddEditListPage_FrequenceMemo, Text = memo, SerializedData = _paymentInformation.PaymentInformation.Memo });
             }
 
+            _isPrepopulating = false;
             if (_pageType != NavigationBarType.None) {
                 return;
             }
@@ -613,9 +618,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
             if (_selectedAccount == null) {
                 return;
             }
-            // The available balance falls back to the current balance when no available balance is
-            // reported.
-            AvailableBalance = $"{(_selectedAccount.AvailableBalance ?? _selectedAccount.CurrentBalance).ToFormattedCurrency()} available";
+            // The account always reports its available balance (a decimal), so no fallback applies.
+            AvailableBalance = $"{_selectedAccount.AvailableBalance.ToFormattedCurrency()} available";
             ValidateAmount();
             ValidatePayment();
             ValidateSelectedDate();

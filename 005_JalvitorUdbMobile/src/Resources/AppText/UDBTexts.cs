@@ -14,6 +14,9 @@ namespace Jalvitor.Udb.Mobile.Resources.AppText
         public static string AddEditListPage_FrequenceFrecuency => GetText();
         public static string AddEditListPage_FrequenceMemo => GetText();
         public static string AddEditListPage_FrequenceOnce => GetText();
+        public static string AmountValidation_MoreThanZero => GetText();
+        public static string AmountValidation_OverBalance => GetText();
+        public static string AmountValidation_OverMaximum => GetText();
         public static string PaymentsHomePage_CheckByMailProper => GetText();
         public static string ScheduledPaymentPage_AmountProperty => GetText();
         public static string ScheduledPaymentPage_Helper => GetText();

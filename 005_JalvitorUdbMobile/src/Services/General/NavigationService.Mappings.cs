@@ -132,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.SelectOTPMethodViewModel, SelectOTPMethodPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.SettingsPasswordViewModel, SettingsPasswordPage>();
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
+            RegisterViewModelMapping<ScheduledPaymentViewModel, ScheduledPaymentPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.ConfirmationTransViewModel, Pages.MoveMoney.ConfirmationTransPage>();

@@ -26,6 +26,8 @@ namespace Jalvitor.Udb.Models.Accounts
         /// <summary>The deposit accounts together (checking and savings), as the net worth's filter takes them.</summary>
         Deposits,
         /// <summary>The managed portfolios together, as the saving and investing tile groups them.</summary>
-        ManagedPortfolio
+        ManagedPortfolio,
+        /// <summary>A certificate of deposit, which pays no bill.</summary>
+        CD
     }
 }

@@ -90,6 +90,8 @@ namespace Jalvitor.Udb.Models.Accounts
             => decimal.TryParse(CurrentBalance, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var balance) ? balance : AvailableBalance;
 
         public decimal AvailableBalance { get; set; }
+        /// <summary>The account's status, by the payment screens' name.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string ServiceStatus { get => Status; set => Status = value; }
 
         public bool IsIra { get; set; }
 

@@ -59,11 +59,14 @@ namespace Jalvitor.Udb.Models.Payees
         /// The kinds of payee this one is: an e-bill payee when its e-bill status was sent.
         /// </summary>
         public PayeeDetailsModel Details { get; set; }
-        public IEnumerable<PayeeType> PayeeTypes => EBillsStatusSpecified ? new[] { PayeeType.Ebill } : Array.Empty<PayeeType>();
+        /// <summary>A payee of no biller is paid by a check in the mail.</summary>
+        [Newtonsoft.Json.JsonIgnore] public PayeeType? PayeeType => BillerId == 0 ? global::Jalvitor.Udb.Models.Payees.PayeeType.CheckByMail : (PayeeType?)null;
+        public IEnumerable<PayeeType> PayeeTypes => EBillsStatusSpecified ? new[] { global::Jalvitor.Udb.Models.Payees.PayeeType.Ebill } : Array.Empty<PayeeType>();
     }
 
     public enum PayeeType
     {
-        Ebill
+        Ebill,
+        CheckByMail
     }
 }

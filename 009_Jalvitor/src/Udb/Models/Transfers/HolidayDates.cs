@@ -9,5 +9,6 @@ namespace Jalvitor.Udb.Models.Transfers
         /// </summary>
         public IEnumerable<DateTime> Dates { get; set; }
         public IEnumerable<DateTime> HolidayDatesValue => Dates ?? Array.Empty<DateTime>();
+        public IEnumerable<DateTime> HolidaysDates => HolidayDatesValue;
     }
 }

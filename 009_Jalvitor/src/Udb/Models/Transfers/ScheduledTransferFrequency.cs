@@ -30,6 +30,14 @@ namespace Jalvitor.Udb.Models.Transfers
 
         public string Name { get; set; }
 
+        /// <summary>The frequency's name, as a payment's frequency row shows it.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string Description { get => Name; set => Name = value; }
+
+        /// <summary>A payment's series: its first and last day and its number of payments.</summary>
+        public System.DateTime? StartDate { get; set; }
+        public System.DateTime? EndDate { get; set; }
+        public int? OccurrenceCount { get; set; }
+
         public ScheduledTransferFrequencyType FrequencyType { get; set; }
 
         /// <summary>The days of the month a monthly kind falls on.</summary>

@@ -115,6 +115,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task StartLoading(System.Threading.CancellationTokenSource cancellationTokenSource, string message) => Show();
         Task StartLoading(System.Func<Task> action) => RunLoadingActionAsync(action);
         void CloseLoading() => _ = Hide();
+        /// <summary>Shows the loading; closes it and then runs what follows.</summary>
+        void BeginLoading() => _ = Show();
+        void StopLoading(System.Action then)
+        {
+            _ = Hide();
+            then?.Invoke();
+        }
         void Open() => _ = Show();
         void Close() => _ = Hide();
         async Task RunLoadingActionAsync(System.Func<Task> action)

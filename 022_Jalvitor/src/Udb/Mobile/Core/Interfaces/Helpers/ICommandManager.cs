@@ -91,6 +91,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Xamarin.Forms.Command CreateCommand(Action execute) => new Xamarin.Forms.Command(execute);
         /// <summary>A command over awaited work, made without an instance (the payment confirmation's close).</summary>
         static System.Windows.Input.ICommand Command(Func<Task> execute) => new Xamarin.Forms.Command(async () => await execute());
+        static System.Windows.Input.ICommand Command(Func<Task> execute, Func<bool> canExecute) => new Xamarin.Forms.Command(async () => await execute(), canExecute);
+        static System.Windows.Input.ICommand Command(Func<object, Task> execute) => new Xamarin.Forms.Command(async parameter => await execute(parameter));
         async Task RetryMethodExecutionAsync(Func<Task> execute)
         {
             try

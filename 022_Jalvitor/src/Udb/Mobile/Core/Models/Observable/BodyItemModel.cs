@@ -24,6 +24,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Description { get; set; }
         public object Value { get; set; }
         public BodyItemDisplayTypeEnum Type { get; set; }
+        /// <summary>An add/edit list row: whether it can be changed, and what it holds (a frequency's options, first day, series end and count; the value as the list keeps it).</summary>
+        public bool Editable { get; set; }
+        public string FrequencyOptions { get; set; }
+        public System.DateTime DateFrequency { get; set; }
+        public System.DateTime? EndDate { get; set; }
+        public int? EndAfter { get; set; }
+        public object SerializedData { get; set; }
 
         #endregion
 

@@ -40,6 +40,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         ProductsDetail,
         ChooseProduct,
         // The enrollment welcome step's bar.
-        Primary
+        Primary,
+        // The edit scheduled payment screen's bars: a picker's, and a mandatory step's (closing it asks first).
+        PagePicker,
+        PageMandatory
     };
 }

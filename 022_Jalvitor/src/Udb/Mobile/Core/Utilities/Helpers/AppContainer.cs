@@ -205,6 +205,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DuplicateAccountPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewPaymentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ScheduledPaymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewP2PTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SetupP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.CommentViewModel>();

@@ -84,6 +84,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         }
         /// <summary>The bank accounts with their balances (the flag asks for a fresh read), and a bank account renamed through the account service.</summary>
         Task<BankAccountsResponse> GetBankAccounts(bool refresh);
+        /// <summary>The user's bank accounts, by the payment screens' name.</summary>
+        Task<BankAccountsResponse> GetUserAccounts() => GetBankAccounts(false);
         /// <summary>
         /// The advisory (IXDEZO) accounts' details kept for the help centre: no service of the tree
         /// reads them.

@@ -31,6 +31,32 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
         Task<Tuple<List<ScheduledPayment>, string>> UpdateScheduledPayment(RecurrentPaymentInfo recurrentPaymentInfo,CancellationToken cancellationToken = default(CancellationToken));
 
+        /// <summary>
+        /// Changes a scheduled payment: the payee's scheduled payment on the payment's day is sent
+        /// again from the account picked, with its amount and memo (UpdateScheduledPayment); the
+        /// answer tells whether the back end took it.
+        /// </summary>
+        async Task<PaymentResponse> EditScheduledPayment(Jalvitor.Udb.Mobile.Models.BillPayPaymentInformation payment)
+        {
+            var information = payment.PaymentInformation;
+            var day = (information.SelectedDate ?? DateTime.Today).Date;
+            var scheduled = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.SelectMany(await GetScheduledPayments((int)payment.RecipientSelected.PayeeId) ?? new List<ScheduledPaymentInfo>(), info => info.ScheduledPayments ?? new List<ScheduledPayment>()),
+                p => p.PayeeId == payment.RecipientSelected.PayeeId && p.ProcessingDate.Date == day);
+            if (scheduled == null)
+                return new PaymentResponse { ResponseHelper = new ResponseHelper { WasSuccessful = false } };
+            var result = await UpdateScheduledPayment(new RecurrentPaymentInfo
+            {
+                ScheduledPaymentId = scheduled.ScheduledPaymentId,
+                PayeeId = payment.RecipientSelected.PayeeId,
+                AccountCode = payment.AccountFrom?.AccountNumber,
+                Amount = information.Amount,
+                Memo = information.Memo,
+                ProcessingDate = day,
+                DeliveryDate = day
+            });
+            return new PaymentResponse { ResponseHelper = new ResponseHelper { WasSuccessful = result.Item2 == null, ErrorMessage = result.Item2 } };
+        }
+
         Task<Tuple<NextPaymentEditedResponse, string>> EditNextPayment(RecurrentPaymentInfo recurrentPaymentInfo, CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>

@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public interface IRecipientsApiHandler
     {
         Func<Task<List<Payee>>> GetRecipientsFunction(CancellationToken cancellationToken = default);
+        /// <summary>The user's payees.</summary>
+        Task<List<Payee>> GetPayees() => GetRecipientsFunction()();
 
         /// <summary>
         /// The user's bank accounts a deposit may go to (the account handler's funding accounts).

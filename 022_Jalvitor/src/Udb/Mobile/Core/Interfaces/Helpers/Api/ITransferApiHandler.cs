@@ -55,6 +55,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             Task.FromException<DisputeTransactionResponse>(new System.NotSupportedException(nameof(GetDisputeTransaction)));
         Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default);
         async void GetHolidayDates(System.Action<HolidayDates> onSuccess) => onSuccess(await GetHolidayDates());
+        /// <summary>The bank's holidays between the two days given (the days a payment is not processed).</summary>
+        async Task<HolidayDates> GetPayeeNightMaintenance(System.DateTime[] period)
+        {
+            var holidays = await GetHolidayDates();
+            return holidays == null ? null : new HolidayDates { Dates = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(holidays.HolidayDatesValue, day => day.Date >= period[0].Date && day.Date <= period[1].Date)) };
+        }
         /// <summary>Every scheduled transfer of the customer, and the details of one of them.</summary>
         Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetAllScheduledTransfers(CancellationToken cancellationToken = default);
         Task<ScheduledDetailsResponse> GetScheduledTransferDetails(ScheduledDetailsRequest request, Jalvitor.Udb.Models.Enums.TransferType transferType, CancellationToken cancellationToken = default);

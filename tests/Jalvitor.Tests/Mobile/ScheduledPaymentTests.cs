@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Udb.Mobile.Pages;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Models.Transfers;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The edit scheduled payment screen as the navigation service binds it, signed in to the back
+    /// end's stand-in: a payment scheduled for the payee is opened, its account changed through the
+    /// picker, and the edit sent; the back end then holds it from the new account.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class ScheduledPaymentTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+        private readonly Application _previousApplication = Application.Current;
+
+        public ScheduledPaymentTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+        }
+
+        public void Dispose()
+        {
+            Application.Current = _previousApplication;
+            Device.PlatformServices = _previous;
+        }
+
+        [Fact]
+        public async Task A_scheduled_payment_is_opened_moved_to_another_account_and_saved()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var day = DateTime.Today.AddDays(10);
+                while (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday || (day.Month == 12 && day.Day == 25) || (day.Month == 1 && day.Day == 1))
+                    day = day.AddDays(1);
+                await container.Resolve<IPaymentApiHandler>().ScheduleAPayment(new Payment { PayeeId = 501, AccountCode = "1000000001", Amount = 40m, ProcessingDate = day });
+                var checking = (await container.Resolve<IAccountApiHandler>().GetUserAccounts()).Accounts.Single(a => a.AccountNumber == "1000000001");
+                var payee = (await container.Resolve<IRecipientsApiHandler>().GetPayees()).Single();
+
+                navigation.NavigationParameters[ScheduledPaymentPage.PaymentInformationNavigation] = new PaymentInformation
+                {
+                    Amount = 40m, SelectedDate = day, AccountFrom = checking, RecipientSelected = payee,
+                    Frequency = new ScheduledTransferFrequency { Name = nameof(ScheduledTransferFrequency.OneTime), StartDate = day }
+                };
+                var page = new ScheduledPaymentPage();
+                navigation.BindViewModel(page);
+                await root.Navigation.PushAsync(page);
+                var edit = (ScheduledPaymentViewModel)page.BindingContext;
+                await Until(() => edit.SelectedRecipient != null && edit.PaymentFrequencyBody.Count == 1);
+
+                edit.OpenAccountSheetCommand.Execute(null);
+                await Until(() => root.CurrentPage is V3PickerPage);
+                var choices = ((StackLayout)((ScrollView)((ContentPage)root.CurrentPage).Content).Content).Children.OfType<Button>().ToList();
+                Assert.Equal(new[] { "High Yield Savings", "Everyday Checking" }, choices.Select(b => b.Text));
+                choices[0].Command.Execute(null);
+                await Until(() => edit.IsValidPayment && root.CurrentPage is ScheduledPaymentPage);
+                Assert.Equal("High Yield Savings", edit.SelectedAccount.AccountName);
+
+                edit.EditScheduledPaymentCommand.Execute(null);
+                await Until(() => root.CurrentPage is SuccessEditScheduledPaymentPage);
+                var scheduled = (await container.Resolve<IRecipientsApiHandler>().GetScheduledPaymentsFunction(501)()).SelectMany(s => s.ScheduledPayments);
+                Assert.Equal("2000000002", scheduled.Single(p => p.ProcessingDate.Date == day).AccountCode);
+            });
+        }
+
+        private static async Task Until(Func<bool> condition)
+        {
+            for (var i = 0; i < 100 && !condition(); i++)
+                await Task.Delay(50);
+            Assert.True(condition());
+        }
+    }
+}
