@@ -2,7 +2,8 @@
 // api/identity/users/{token} (POST) creates the online-banking user of the enrollment token;
 // and the managed portfolio's goals (EnrollManagedPortfolioService, 014): api/managedportfolio/investmentgoals/{applicationId}
 // answers the goals question's options from the seed, and api/managedportfolio/goalworkflow/{birthDate}/{income} the goal
-// workflows (the seed's profile list "goalWorkflows"); the trading financial information (EnrollTradingSecuritiesService,
+// workflows (the seed's profile list "goalWorkflows"), api/managedportfolio/milestonesviewcontent the milestones' rows by
+// income band (the seed's "milestonesViewContent"); the trading financial information (EnrollTradingSecuritiesService,
 // EnrollTradingService, 014): api/trading/catalog/financial-information answers the choices of the seed's profile list
 // of that name, api/application/{id}/trading/financial-information gives (GET) and keeps (POST) an application's;
 // an applicant's person (EnrollApplicationService: api/Application/{id}/applicants/{applicantId}/about, PUT) and
@@ -203,6 +204,10 @@ namespace UdbBackend
             // The goal workflows offered for a birth date and income: the seed's (profile list "goalWorkflows").
             app.MapGet("/api/managedportfolio/goalworkflow/{birthDate}/{income}", (string birthDate, string income) =>
                 Results.Content(state.ProfileLists["goalWorkflows"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
+
+            // The milestones' view content by income band (the seed's profile list "milestonesViewContent").
+            app.MapGet("/api/managedportfolio/milestonesviewcontent", () =>
+                Results.Content(state.ProfileLists["milestonesViewContent"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
 
             app.MapGet("/api/managedportfolio/investmentgoals/{applicationId:guid}", (Guid applicationId) =>
             {

@@ -123,6 +123,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         public async void GetGoals()
         {
+            // The goal workflows, read as the retirement account step reads them (nothing else sets them).
+            _goalWorkflows ??= (await _localStorageManager.GetGoalWorkflowAsync()).Response.Value ?? await _enrollApiHandler.GetGoalWorkflowsAsync();
             // An empty workflow list leaves the page with no cards, no collection handlers and no
             // NextCommand.
             if (_goalWorkflows.Count() == 0)
@@ -883,7 +885,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 [Constants.Navigation.PAGE_ACTION] = Constants.Navigation.PAGE_ACTION_CREATE,
                 [Constants.Navigation.PAGE_ACTION_RESULT] = nameof(AlertPopupPageViewModel.ActionResult.SHOW_HOW_IT_WORKS),
-                [Constants.Navigation.PAGE_TARGET] = nameof(AccountDetailsInvestGoalsPageViewModel)
+                [Constants.Navigation.PAGE_TARGET] = nameof(AccountDetailsInvestGoalsViewModel)
             });
         }
     }

@@ -23,6 +23,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public Task<InvestmentGoals> GetInvestmentGoalsAsync(Guid applicationId, CancellationToken cancellationToken)
             => CallTo<InvestmentGoals>($"{BaseAuth}investmentgoals/{applicationId}", HttpMethod.Get, null, cancellationToken);
 
+        public async Task<IEnumerable<KeyValuePair<string, string>>> GetMilestonesViewContentAsync(IDictionary<string, string> headers, CancellationToken cancellationToken)
+        {
+            using (var request = new HttpRequestMessage(HttpMethod.Get, $"{BaseAuth}milestonesviewcontent"))
+            {
+                foreach (var header in headers ?? new Dictionary<string, string>())
+                    request.Headers.TryAddWithoutValidation(header.Key, header.Value);
+                var response = await HttpClient.SendAsync(request, cancellationToken).ConfigureAwait(false);
+                return await ResponseHelper.CastResponse<List<KeyValuePair<string, string>>>(response, cancellationToken).ConfigureAwait(false);
+            }
+        }
+
         public EnrollManagedPortfolioService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {
         }

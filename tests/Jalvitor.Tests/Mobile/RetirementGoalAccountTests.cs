@@ -34,6 +34,39 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public async Task A_retirement_goals_card_with_no_instructions_text_is_not_built_and_its_failure_is_sent()
         {
+            await WithEnrolmentAppAsync(async (container, navigation, errors) =>
+            {
+                var storage = container.Resolve<ILocalStorageManager>();
+                await storage.SetAsync(nameof(ApplicationPortfolio), new ApplicationPortfolio
+                {
+                    GoalWorkflowId = 1,
+                    Answers = new List<ApplicationPortfolioAnswer> { new ApplicationPortfolioAnswer { GoalNumber = 1, GoalValue = "ROLLOVER" }, new ApplicationPortfolioAnswer { GoalNumber = 2, GoalValue = 7 } }
+                });
+                await storage.SetAsync(nameof(InvestmentGoalResponseDataModel), new InvestmentGoalResponseDataModel
+                {
+                    GoalsKeyValue = new List<GoalsKeyValue> { new GoalsKeyValue { GoalKey = InvestmentConstants.RETIREMENT_ACCOUNT_ID_ENROLL, GoalValue = "ROTH_IRA", GoalNumber = 1 } }
+                });
+
+                var page = new RetirmentGoalAccountPage();
+                navigation.BindViewModel(page);
+                var viewModel = Assert.IsType<RetirementGoalAccountViewModel>(page.BindingContext);
+                for (var i = 0; i < 100 && !Recorder.CallsOf(errors).Any(c => c.Name == nameof(IErrorService.LogExceptionWeak)); i++)
+                    await Task.Delay(100);
+
+                var failure = Recorder.CallsOf(errors).Single(c => c.Name == nameof(IErrorService.LogExceptionWeak));
+                Assert.IsType<NullReferenceException>(failure.Args[0]);
+                Assert.Contains(Recorder.CallsOf(errors), c => c.Name == nameof(IErrorService.Send));
+                Assert.Empty(viewModel.RetirementAccountInvestList);
+                Assert.False(viewModel.IsEnableNextButton);
+            });
+        }
+
+        /// <summary>
+        /// Starts the back end's stand-in, signs jdoe in on it and runs the body with the app's container
+        /// (its UDB and enrolment managers on that address), its navigation and the recorded error service.
+        /// </summary>
+        internal static async Task WithEnrolmentAppAsync(Func<IAppContainer, NavigationService, IErrorService, Task> body)
+        {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var settings = new UdbClientSettings();
@@ -57,28 +90,7 @@ namespace Jalvitor.Tests.Mobile
                 Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
                 var navigation = (NavigationService)container.Resolve<INavigationService>();
                 navigation.Init();
-                var storage = container.Resolve<ILocalStorageManager>();
-                await storage.SetAsync(nameof(ApplicationPortfolio), new ApplicationPortfolio
-                {
-                    GoalWorkflowId = 1,
-                    Answers = new List<ApplicationPortfolioAnswer> { new ApplicationPortfolioAnswer { GoalNumber = 1, GoalValue = "ROLLOVER" }, new ApplicationPortfolioAnswer { GoalNumber = 2, GoalValue = 7 } }
-                });
-                await storage.SetAsync(nameof(InvestmentGoalResponseDataModel), new InvestmentGoalResponseDataModel
-                {
-                    GoalsKeyValue = new List<GoalsKeyValue> { new GoalsKeyValue { GoalKey = InvestmentConstants.RETIREMENT_ACCOUNT_ID_ENROLL, GoalValue = "ROTH_IRA", GoalNumber = 1 } }
-                });
-
-                var page = new RetirmentGoalAccountPage();
-                navigation.BindViewModel(page);
-                var viewModel = Assert.IsType<RetirementGoalAccountViewModel>(page.BindingContext);
-                for (var i = 0; i < 100 && !Recorder.CallsOf(errors).Any(c => c.Name == nameof(IErrorService.LogExceptionWeak)); i++)
-                    await Task.Delay(100);
-
-                var failure = Recorder.CallsOf(errors).Single(c => c.Name == nameof(IErrorService.LogExceptionWeak));
-                Assert.IsType<NullReferenceException>(failure.Args[0]);
-                Assert.Contains(Recorder.CallsOf(errors), c => c.Name == nameof(IErrorService.Send));
-                Assert.Empty(viewModel.RetirementAccountInvestList);
-                Assert.False(viewModel.IsEnableNextButton);
+                await body(container, navigation, errors);
             });
         }
     }

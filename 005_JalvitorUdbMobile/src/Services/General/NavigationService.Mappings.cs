@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.Invest.DashboardRoutes.BuyAndSellReviewTrade, typeof(Pages.Invest.BuyAndSellReviewPage));
             Routing.RegisterRoute(ViewModels.Invest.TradingViewPageConstants.ORDERCONFIRMATION, typeof(Pages.Invest.BuyAndSellConfirmationPage));
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
+            Routing.RegisterRoute(nameof(AlertPopupPage), typeof(AlertPopupPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.ReviewAndSubmitBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferReviewAndSubmitPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.TermsBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferTermsPage));
             Routing.RegisterRoute(nameof(Pages.ProductAndServices.ProductsServicesDetailsContainerPage), typeof(Pages.ProductAndServices.ProductsServicesDetailsContainerPage));
@@ -224,6 +225,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<QuestionWizardPageViewModel, Pages.Enrollment.MP.QuestionWizardPage>();
             RegisterViewModelMapping<RetirementGoalTimeHorizonViewModel, Pages.Enrollment.MP.RetirementGoalTimeHorizonPage>();
             RegisterViewModelMapping<RetirementGoalAccountViewModel, Pages.Enrollment.MP.RetirmentGoalAccountPage>();
+            RegisterViewModelMapping<AccountDetailsInvestGoalsViewModel, Pages.Enrollment.MP.AccountDetailsInvestGoalsPage>();
+            RegisterViewModelMapping<AlertPopupPageViewModel, AlertPopupPage>();
             RegisterViewModelMapping<GoalLargePurchaseViewModel, Pages.Enrollment.MP.GoalLargePurchasePage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
             RegisterViewModelMapping<EditPortfolioViewModel, Pages.Enrollment.MP.EditPortfolioPage>();

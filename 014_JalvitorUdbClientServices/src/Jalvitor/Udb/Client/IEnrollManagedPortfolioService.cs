@@ -17,6 +17,8 @@ namespace Jalvitor.Udb.Client
     {
         /// <summary>The goals of the application: whether they are set, and the large purchase question's options.</summary>
         Task<InvestmentGoals> GetInvestmentGoalsAsync(Guid applicationId, CancellationToken cancellationToken);
+        /// <summary>The milestones' view content by income band, the headers given sent with the request.</summary>
+        Task<IEnumerable<KeyValuePair<string, string>>> GetMilestonesViewContentAsync(IDictionary<string, string> headers, CancellationToken cancellationToken);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ApplicationPortfolio> GetApplicationPortfolio(Guid applicationId, CancellationToken cancellationToken);

@@ -70,3 +70,15 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
         public object GoalValue { get; set; }
     }
 }
+
+namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
+{
+    /// <summary>The portfolio's id, its product values by name, and the milestones offered and chosen.</summary>
+    public sealed partial class ApplicationPortfolio
+    {
+        public System.Guid Id { get; set; }
+        public Dictionary<string, string> Products { get; set; } = new Dictionary<string, string>();
+        public List<AvailableMilestones> AvailableMilestonesData { get; set; }
+        public List<AvailableMilestones> SelectedMilestonesData { get; set; }
+    }
+}

@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     public sealed class GoalWorkflow
     {
         public int Id { get; set; }
+        /// <summary>The workflow's kind (GoalWorkflowType) or the milestone it stands for.</summary>
+        public string Type { get; set; }
         public IEnumerable<AvailableMilestones> AvailableMilestones { get; set; }
         public IEnumerable<GoalValue> GoalValues { get; set; }
     }
@@ -18,5 +20,13 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     {
         public string Id { get; set; }
         public int RelatedGoalNumber { get; set; }
+    }
+
+    /// <summary>The kinds of goal workflow.</summary>
+    public static class GoalWorkflowType
+    {
+        public const string BUILD_WEALTH = nameof(BUILD_WEALTH);
+        public const string WEALTH_AND_RETIREMENT = nameof(WEALTH_AND_RETIREMENT);
+        public const string EDUCATION = nameof(EDUCATION);
     }
 }

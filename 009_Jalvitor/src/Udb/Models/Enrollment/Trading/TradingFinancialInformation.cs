@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
     ///  To contain the details of the tax bracket and also the amount
     ///  of money received per year.
     /// </summary>
-    public sealed class TradingFinancialInformation
+    public sealed partial class TradingFinancialInformation
     {
         /// <summary>
         ///  The amount of money received per year.

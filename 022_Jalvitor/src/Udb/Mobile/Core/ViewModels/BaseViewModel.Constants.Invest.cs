@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             public static class Navigation
             {
                 public const string INVEST_BUY_INFO_PAGE = nameof(INVEST_BUY_INFO_PAGE);
+                /// <summary>An alert popup's query: its action (create), the result it shows and the screen it is for.</summary>
+                public const string PAGE_ACTION = nameof(PAGE_ACTION);
+                public const string PAGE_ACTION_CREATE = nameof(PAGE_ACTION_CREATE);
+                public const string PAGE_ACTION_RESULT = nameof(PAGE_ACTION_RESULT);
+                public const string PAGE_TARGET = nameof(PAGE_TARGET);
                 public const string SECONDARY_INVEST_LISTING_PAGE = nameof(SECONDARY_INVEST_LISTING_PAGE);
                 public const string INVEST_DISCLAIMERS_PAGE = nameof(INVEST_DISCLAIMERS_PAGE);
                 /// <summary>The transfer of funds (the move money form's page).</summary>

@@ -18,5 +18,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
         void UpdateUserId(int userId);
         void UpdateUsername(string username);
         void UpdateAuthorizationToken(string token);
+
+        /// <summary>Signs the user out to the landing page (a session that could not be renewed).</summary>
+        Task LogOutAsync() => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().LogoutNavigateToLandingAsync();
+    }
+
+    /// <summary>A session token that could not be renewed.</summary>
+    public sealed class RefreshTokenException : System.Exception
+    {
+        public RefreshTokenException(string message) : base(message)
+        {
+        }
     }
 }

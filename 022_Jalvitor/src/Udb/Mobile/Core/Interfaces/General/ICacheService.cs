@@ -29,6 +29,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<T> GetAsync<T>(string key, CancellationToken cancellationToken = default(CancellationToken));
 
+		/// <summary>A screen's content kept in the cache under its key (null when none is).</summary>
+		Task<T> ReadContentAsync<T>(string key) => GetAsync<T>(key);
+
 		/// <summary>The id of the application the enrollment works on (null while none is kept).</summary>
 		Task<string> GetApplicationId() => GetAsync<string>(Utilities.Constants.CacheKeys.ApplicationIdKey);
 		/// <summary>A choice the user made on a screen (a tile left expanded), kept under its name; the default when none is kept.</summary>

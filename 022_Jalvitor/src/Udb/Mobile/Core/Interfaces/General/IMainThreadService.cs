@@ -65,4 +65,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Runs the action on the main thread.</summary>
         System.Threading.Tasks.Task RunOnUIThreadAsync(Action action) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(action);
     }
+
+    /// <summary>The main thread's forms that give a value.</summary>
+    public static class MainThreadServiceExtensions
+    {
+        /// <summary>The value the work makes (the caller is on the main thread, so it is made there at once).</summary>
+        public static T BeginInvokeOnMainThread<T>(this IMainThreadService mainThreadService, Func<T> work) => work();
+    }
 }

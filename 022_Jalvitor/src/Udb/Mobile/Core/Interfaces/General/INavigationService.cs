@@ -823,6 +823,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task PushPopupAsync(string route, object parameters) => Push(route, new Dictionary<string, object> { [nameof(parameters)] = parameters });
         Task PushPopupAsync(string route) => Push(route, new Dictionary<string, object>());
+        /// <summary>The popup page of that route, handed the values given.</summary>
+        Task PushPopupPageAsync(string route, IDictionary<string, string> parameters)
+            => Push(route, System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => (object)p.Value));
 
         /// <summary>
         /// Opens the popup of the view model's type (its mapped page, as a modal), its view model

@@ -152,6 +152,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             => new Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalWorkflow>>(await GetAsync<System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalWorkflow>>(nameof(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalWorkflow)));
         async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentGoalResponseDataModel>> GetInvestmentGoalAsync()
             => new Jalvitor.Udb.Mobile.Core.Models.Cache.StorageReadResult<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentGoalResponseDataModel>(await GetCacheObjectAsync<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestmentGoalResponseDataModel>());
+        /// <summary>Whether the managed portfolio's application kept on the device is the one of that id (Available), else Failed.</summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus> HasPortfolioBeenCreatedAsync(System.Guid applicationPortfolioId)
+            => (await GetCacheObjectAsync<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolio>())?.Id == applicationPortfolioId
+                ? Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus.Available
+                : Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LocalStorageStatus.Failed;
+        /// <summary>The managed portfolio's application kept on the device, with its products (the product named among them).</summary>
+        async Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolio> GetApplicationPortfolioAsync(System.Guid applicationPortfolioId, string productName)
+        {
+            var portfolio = await GetCacheObjectAsync<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicationPortfolio>();
+            return portfolio?.Id == applicationPortfolioId ? portfolio : null;
+        }
         /// <summary>The object kept under its type's name (null when none is).</summary>
         Task<T> GetCacheObjectAsync<T>() => GetAsync<T>(typeof(T).Name);
 

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// <summary>
     /// Cache entry for the trading financial information fetched for an account.
     /// </summary>
-    public sealed class FinancialInfoResponseModel : IDataModel<TradingFinancialInformation>
+    public sealed partial class FinancialInfoResponseModel : IDataModel<TradingFinancialInformation>
     {
         private TradingFinancialInformation _model;
         private DateTime _lastRefreshTimeEnd;
@@ -34,5 +34,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public ModelStatus ModelStatus { get => _modelStatus; [MethodImpl(MethodImplOptions.NoInlining)] set { _modelStatus = value; } }
 
         public int RefreshWaitTime { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>The financial information's form fields by key (the annual income, the monthly net surplus).</summary>
+    public sealed partial class FinancialInfoResponseModel
+    {
+        public System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> FormFields { get; set; } = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
     }
 }

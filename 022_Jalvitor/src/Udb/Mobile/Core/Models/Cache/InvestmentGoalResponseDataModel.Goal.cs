@@ -11,6 +11,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public int TimeHorizonYears { get; set; }
         public string ProductTypeCode { get; set; }
 
+        /// <summary>A goal category's milestones (chosen and offered, by id), its category and texts, and whether its milestone is the default.</summary>
+        public System.Collections.Generic.Dictionary<string, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AvailableMilestones> SelectedMilestones { get; set; } = new System.Collections.Generic.Dictionary<string, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AvailableMilestones>();
+        public System.Collections.Generic.Dictionary<string, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AvailableMilestones> AvailableMilestones { get; set; } = new System.Collections.Generic.Dictionary<string, Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AvailableMilestones>();
+        public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalSubCategory GoalsubType { get; set; }
+        public string GoalTypeText { get; set; }
+        public string GoalSubTypeText { get; set; }
+        public bool IsDefaultMilestone { get; set; }
+
         /// <summary>The goal's answers, each by its key, value and number.</summary>
         public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalsKeyValue> GoalsKeyValue { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.GoalsKeyValue>();
 

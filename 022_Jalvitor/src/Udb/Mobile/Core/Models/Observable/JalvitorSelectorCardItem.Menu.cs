@@ -39,6 +39,24 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Instructions { get; set; }
         public System.Collections.ObjectModel.ObservableCollection<JalvitorSelectorCardItem> Options { get; set; }
         public System.WeakReference<Jalvitor.Udb.Mobile.ViewModels.EnrollmentBaseViewModel> BaseParentPageViewModel { get; set; }
+
+        /// <summary>A goal's card: its key and texts, its line, image and complementary description, and its selection.</summary>
+        public string DisplayKey { get; set; }
+        public string DisplayKeyText { get; set; }
+        public string DisplayText { get; set; }
+        public string DisplayValue { get; set; }
+        public string DisplaySubText { get; set; }
+        public string TypeLine { get; set; }
+        public string ImageUrl { get; set; }
+        public string ComplementaryDescription { get; set; }
+        public SelectorStatusType SelectorStatusType { get; set; }
+    }
+
+    /// <summary>A selector card's state.</summary>
+    public enum SelectorStatusType
+    {
+        NotSelected,
+        Selected
     }
 
     /// <summary>A switcher's content of text.</summary>

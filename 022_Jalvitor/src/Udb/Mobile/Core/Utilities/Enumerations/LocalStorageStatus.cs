@@ -16,6 +16,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// <summary>
 		/// An enrollment object read or saved.
 		/// </summary>
-		Success
+		Success,
+
+		/// <summary>
+		/// A value is kept (the managed portfolio's application).
+		/// </summary>
+		Available
 	};
 }

@@ -397,6 +397,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalTimeHorizonViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AccountDetailsInvestGoalsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AlertPopupPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditPortfolioViewModel>();

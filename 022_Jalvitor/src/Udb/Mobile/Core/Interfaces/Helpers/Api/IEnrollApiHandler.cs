@@ -422,6 +422,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             return GetInvestmentGoal(user?.DateOfBirth ?? DateTime.Today, portfolio?.AnnualIncome ?? 0, CancellationToken.None)();
         }
 
+        /// <summary>The milestones' view content by income band (each a text of milestone rows), through the managed portfolio service.</summary>
+        Task<IEnumerable<KeyValuePair<string, string>>> GetMilestonesViewContentRequest(IDictionary<string, string> headers)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.IEnrollManagedPortfolioService>().GetMilestonesViewContentAsync(headers, CancellationToken.None);
+
         /// <summary>The application's goals, through the managed portfolio service.</summary>
         Task<InvestmentGoals> GetInvestmentGoals(InvestmentGoalsRequest request)
             => Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.IEnrollManagedPortfolioService>().GetInvestmentGoalsAsync(request.ApplicationId, CancellationToken.None);
