@@ -158,6 +158,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
         public override sealed void Initialize()
         {
             _accounts = new ObservableCollection<AccountWrapper>();
+            _filterParameter = new List<BorrowingFilterModel>();
         }
 
         public override sealed void InitializeCommands()

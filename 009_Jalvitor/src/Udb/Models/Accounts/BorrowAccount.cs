@@ -78,6 +78,19 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsVisibleOnARMMW => ActiveAccess;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
         public BorrowExternalAccount External => new BorrowExternalAccount { OverallItems = new BorrowExternalAccountItems { BankTypeDescription = AccountTypeExternal.ToString() } };
+
+        /// <summary>
+        /// The borrowing tile's and filter's reading of the loan: its balance now (what it owes), its logo and
+        /// the logo's background, its description (its name), and the amount due (none when its details give none).
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public decimal CurrentBalance => LoanBalance ?? 0;
+        public string LogoUrl { get; set; }
+        public string LogoBackgroundColor { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public string Description => ExtendedName;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
+        public decimal? TotalAmountDue => BorrowAccountDetails?.DueAmount;
     }
 }
 

@@ -16,6 +16,7 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Account = Jalvitor.Udb.Mobile.Core.Models.Plan.Account;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {
@@ -24,7 +25,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
     /// borrowing cache. It also handles links returned from FastLink so the cached list and the
     /// tile can be refreshed.
     /// </summary>
-    public sealed class BorrowingAccountUberTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport, IQueryAttributable
+    public sealed partial class BorrowingAccountUberTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport, IQueryAttributable
     {
         private readonly ILayoutManager _layoutManager;
         private readonly IResourceManager _resourceManager;
@@ -283,7 +284,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                     AccountId = account.Id,
                     Logo = account.LogoUrl,
                     LogoBackgroundColor = account.LogoBackgroundColor,
-                    NickName = account.NickName
+                    Nickname = account.Nickname
                 };
 
                 // The last account of each product type hides its divider, so no separator follows
@@ -308,7 +309,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 {
                     _accounts.Add(new Account
                     {
-                        AccountInfo = accountInfo,
+                        AccountInfo = new ObservableRangeCollection<AccountInfo> { accountInfo },
                         AccountStatus = GetAccountStatus(planAccount),
                         AccountTapped = accountTappedCommand
                     });
@@ -381,7 +382,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 return 2;
             }
 
-            _accounts.OrderBy(x => Position(x.AccountInfo));
+            _accounts.OrderBy(x => Position(x.AccountInfo.FirstOrDefault()));
         }
 
         /// <summary>

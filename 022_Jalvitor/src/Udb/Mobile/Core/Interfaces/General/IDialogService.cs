@@ -226,6 +226,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>A short message at the foot of the screen of the kind (a failure one for Negative).</summary>
 		Task ShowSnackbarAsync(string message, Utilities.Enumerations.ToastTypeEnum toastTypeEnum) => ShowToast(message, toastTypeEnum);
 		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
+		/// <summary>A toast for the length given (the toast service's, which keeps one toast at a time).</summary>
+		Task ShowToastAsync(string message, ToastLength length) => ShowToast(message);
 		Task DisplayToast(string message) => ShowToast(message);
 		Task ShowToast(string message, AppEnums.ToastPosition position) => ShowToast(message);
 		/// <summary>A dialog with a title, a message and one button.</summary>

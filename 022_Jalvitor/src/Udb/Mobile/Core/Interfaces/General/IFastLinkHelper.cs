@@ -36,5 +36,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         System.Collections.Generic.IEnumerable<Jalvitor.Elrilia.Mobile.Core.Models.Observable.SelectorCardObservableModel> SetListOfSelectorCards(System.Collections.Generic.List<Jalvitor.Udb.Mobile.Models.FastLink.AccountSelectorItem> cardItems);
         void UpdateDoubleSelectorCipStatus(Jalvitor.Udb.Mobile.Models.FastLink.CipStatus status, bool value);
         void UpdateDoubleSelectorCipTwoStatus(Jalvitor.Udb.Mobile.Models.FastLink.CipStatus status, bool value);
+        /// <summary>
+        /// The borrowing tile's restore button: the borrowing list read again, then the bank linking page
+        /// (FastLinkPageViewModel) opened.
+        /// </summary>
+        async System.Threading.Tasks.Task RetrieveBorrowingListAndLoadFastLinkPageAsync()
+        {
+            await Utilities.Helpers.AppContainer.Instance.Resolve<IFastLinkNavigationService>().RefreshDataFromExternalCache();
+            await Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateToAsync<Jalvitor.Udb.Mobile.ViewModels.FastLink.FastLinkPageViewModel>();
+        }
+        /// <summary>
+        /// The kept borrowing data after a linking's return: the return carries only the tile it came back to,
+        /// so the kept data is handed on as it is (the borrowing handler reads the accounts again).
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel> UpdateBorrowingResponseFromFastLinkData(Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel savedBorrowingResponse, Models.Plan.FastLinkReturnData fastLinkReturnData)
+            => System.Threading.Tasks.Task.FromResult(savedBorrowingResponse);
+        /// <summary>Connects a bank through the linking service; no linking service can be had here, so nothing is linked (false).</summary>
+        System.Threading.Tasks.Task<bool> LaunchConnectToBankAsync(object bank, object flow, object parameters) => System.Threading.Tasks.Task.FromResult(false);
     }
 }

@@ -16,5 +16,27 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateToAsync("BankProductDetailPage", (object)account);
         System.Threading.Tasks.Task OpenCreditCardDetailsAsync(Jalvitor.Udb.Models.Accounts.BankAccount account, Xamarin.Forms.Page page, Utilities.Enumerations.TileCategory category)
             => OpenAccountDetailsAsync(account, page, category);
+        /// <summary>The bank linking's return kept on the device under the key; null when none is.</summary>
+        System.Threading.Tasks.Task<Models.Plan.FastLinkReturnData> ProcessReturnedFastLink(string key)
+            => System.Threading.Tasks.Task.FromResult(Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.Helpers.ILocalCacheHelper>().Get<Models.Plan.FastLinkReturnData>(key));
+        /// <summary>
+        /// Reads the user's loans and credit cards again (the account service's borrow accounts: the loans held
+        /// here and elsewhere, the cards) and keeps them as the borrowing data the borrowing tile and filter list.
+        /// </summary>
+        async System.Threading.Tasks.Task RefreshDataFromExternalCache()
+        {
+            var accounts = (await Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.Services.IUdbAccountService>()
+                .GetAllAccounts(new Jalvitor.Udb.Models.Accounts.AllAccountRequest { IncludeBorrow = true, IncludeCreditCard = true }, default))?.BorrowAccounts;
+            if (accounts == null)
+                return;
+            await Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.Helpers.ILocalCacheHelper>().AppendOrUpdateBorrowingResponseDataModelAsync(new Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel
+            {
+                Model = new Models.Plan.BorrowingResponse
+                {
+                    LoanAccounts = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Concat(accounts.Internal ?? System.Linq.Enumerable.Empty<Jalvitor.Udb.Models.Accounts.BorrowAccount>(), accounts.External ?? System.Linq.Enumerable.Empty<Jalvitor.Udb.Models.Accounts.BorrowAccount>())),
+                    CreditAccounts = System.Linq.Enumerable.ToList(accounts.CreditCard ?? System.Linq.Enumerable.Empty<Jalvitor.Udb.Models.Accounts.BorrowAccount>())
+                }
+            });
+        }
     }
 }

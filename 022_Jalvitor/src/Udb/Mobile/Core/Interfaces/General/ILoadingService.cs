@@ -180,5 +180,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task DisplayLoadingView() => ShowLoading();
         Task RemoveLoadingView() => HideLoading();
         Task ShowLoader(bool show) => show ? Show() : Hide();
+        /// <summary>Shows the loading until the session is disposed.</summary>
+        System.IDisposable CreateLoadingSession()
+        {
+            _ = Show();
+            return new LoadingSession(this);
+        }
+    }
+
+    /// <summary>A loading shown while it lives: disposing it hides the loading.</summary>
+    public sealed class LoadingSession : System.IDisposable
+    {
+        readonly ILoadingService _loadingService;
+        public LoadingSession(ILoadingService loadingService) => _loadingService = loadingService;
+        public void Dispose() => _ = _loadingService.Hide();
     }
 }

@@ -1172,5 +1172,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>The landing page: the Home tab.</summary>
         Task GoToLandingPageAsync() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.Pages.HOME);
+        /// <summary>Pushes the view model's page with its navigation data (NavigateToAsync's typed form).</summary>
+        Task NavigateAsync<TViewModel, TParam>(TParam param) => NavigateToAsync<TViewModel>((object)param);
     }
 }

@@ -24,5 +24,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                     new Models.Plan.AccountInfo { Id = spendingAccount.Id, AccountNumber = spendingAccount.AccountNumber, Nickname = spendingAccount.Name, AccountName = spendingAccount.Name }
                 }
             };
+        /// <summary>
+        /// The plan account of a tile's row, from the list it is given (its aggregation kind, then its entry):
+        /// the entry's account as the request that added it, its status not yet known.
+        /// </summary>
+        Models.Plan.PlanAccountModel GetPlanAccountFromAccountList(System.Collections.Generic.List<object> accountList)
+            => new Models.Plan.PlanAccountModel
+            {
+                RequestId = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<Models.Plan.AccountInfo>(accountList))?.AccountId.ToString(),
+                AccountStatus = Jalvitor.Elrilia.Models.AccountAggregation.AccountStatus.None
+            };
     }
 }

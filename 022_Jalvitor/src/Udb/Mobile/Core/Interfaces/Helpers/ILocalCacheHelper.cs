@@ -131,5 +131,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Udb.Mobile.Core.Models.Cache.PfmNetworthResponseDataModel>(cacheKey));
         System.Threading.Tasks.Task SavePfmNetworthResponseDataModelAsync(string cacheKey, Jalvitor.Udb.Mobile.Core.Models.Cache.PfmNetworthResponseDataModel dataModel)
             => SetObjectAsync(cacheKey, dataModel);
+        /// <summary>
+        /// The borrowing account tile's data kept under its model's name (a new, empty one when none is), and
+        /// its update: the borrowing data given replaces the kept one, and the tile's open state is kept.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel> GetBorrowingResponseDataModelAsync()
+            => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel>(nameof(Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel)) ?? new Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel());
+        async System.Threading.Tasks.Task AppendOrUpdateBorrowingResponseDataModelAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel dataModel)
+        {
+            var kept = await GetBorrowingResponseDataModelAsync();
+            if (dataModel.Model != null)
+                kept.Model = dataModel.Model;
+            kept.IsExpanded = dataModel.IsExpanded;
+            await SetObjectAsync(nameof(Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowingResponseDataModel), kept);
+        }
+        /// <summary>The plan accounts' balances shown or hidden, as kept (none when nothing is).</summary>
+        System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.Plan.AggregatedAccountBalanceVisibility> GetAggregatedAccountsBalanceVisibilityState()
+            => Get<System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.Plan.AggregatedAccountBalanceVisibility>>(nameof(GetAggregatedAccountsBalanceVisibilityState)) ?? new System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.Plan.AggregatedAccountBalanceVisibility>();
+        /// <summary>The keys of the aggregated accounts' requests still being submitted, as kept (null when none is).</summary>
+        System.Collections.Generic.List<string> GetRetrieveAggregatedAccountApiPendingSubmitStateKeys()
+            => Get<System.Collections.Generic.List<string>>(nameof(GetRetrieveAggregatedAccountApiPendingSubmitStateKeys));
     }
 }

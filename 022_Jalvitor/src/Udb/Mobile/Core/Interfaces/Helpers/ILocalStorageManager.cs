@@ -160,5 +160,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetInvestmentExperience() => InvestmentExperience;
         string GetRiskQuestionDisplayName() => RiskDisplayedName;
         string GetRiskQuestion() => RiskQuestion;
+        /// <summary>A value as JSON, and JSON kept under a key.</summary>
+        string Serialize(object value) => Newtonsoft.Json.JsonConvert.SerializeObject(value);
+        Task StoreAsync(string key, string json) => SetAsync(key, json);
     }
 }

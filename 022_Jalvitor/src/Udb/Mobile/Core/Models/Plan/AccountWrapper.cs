@@ -21,12 +21,23 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		public int Id { get => accountId; set => accountId = value; }
 
 		public UdbAccountSource AccountSource { set => accountSource = value; }
+
+		/// <summary>The borrowing filter's entry: its description, balance text and sub-type.</summary>
+		public string Description { get; set; }
+		public string AvailableBalance { get; set; }
+		public string SubType { get; set; }
 	}
 
 	public sealed class AccountWrapper : Account
 	{
 		List<AccountInfoWrapper> _accountInfo;
 		public List<AccountInfoWrapper> AccountInfo { get => _accountInfo; set => _accountInfo = value;}
+
+		/// <summary>The borrowing filter's section: its entries (the same list), title, description and check.</summary>
+		public List<AccountInfoWrapper> Accounts { get => _accountInfo; set => _accountInfo = value; }
+		public string Title { get; set; }
+		public string Description { get; set; }
+		public bool IsChecked { get; set; }
 	}
 
 	/// <summary>

@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		BorrowingTabOption option;
 		List<UdbReferenceAccount> transactionAccounts;
 		List<long> chartAccounts;
-		List<string> accounts;
+		List<AccountWrapper> accounts;
 
 		public BorrowingTabOption Option { get => option; set => option = value; }
 
@@ -21,11 +21,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public List<long> ChartAccounts { set => chartAccounts = value; }
 
-		public List<string> Accounts { get => accounts; set => accounts = value; }
+		public List<AccountWrapper> Accounts { get => accounts; set => accounts = value; }
 
 		/// <summary>The filter's shown title and whether it is picked.</summary>
 		public string Title { get; set; }
 		public bool IsSelected { get; set; }
+		/// <summary>The borrowing filter's section check.</summary>
+		public bool IsChecked { get; set; }
 
 		/// <summary>The credit cards' filter (the credit tab's accounts).</summary>
 		public static readonly BorrowingFilterModel CreditCard = new BorrowingFilterModel { Option = BorrowingTabOption.Credit };

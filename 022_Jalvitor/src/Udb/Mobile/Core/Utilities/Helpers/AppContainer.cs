@@ -458,6 +458,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterCategoriesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterTimePeriodViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Plan.Filters.BorrowingFilterViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.AccountDetailViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.AccountFilterViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FastLinkPopupViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsFiltersViewModel>();

@@ -60,7 +60,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public ICommand TimeSelectedCommand { set => SetProperty(ref _timeSelectedCommand, value); }
 
-        public ICommand FilterAccountsCommand { set => SetProperty(ref _filterAccountsCommand, value); }
+        public ICommand FilterAccountsCommand { get => _filterAccountsCommand; set => SetProperty(ref _filterAccountsCommand, value); }
 
         public ICommand TabOptionCommand { set => SetProperty(ref _tabOptionCommand, value); }
 
@@ -130,7 +130,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             TimeSelectedCommand = new Command<NetworthInterval>(networth => NetworthInterval = networth);
             // The current account id list is passed as the navigation argument, so the filter page
             // receives the same list instance this view model holds.
-            FilterAccountsCommand = new Command(async () => await _navigationService.NavigateTo<BorrowingFilterPageModel>(_transactionAccounts));
+            FilterAccountsCommand = new Command(async () => await _navigationService.NavigateTo<Jalvitor.Udb.Mobile.ViewModels.Plan.Filters.BorrowingFilterViewModel>(_transactionAccounts));
             TabOptionCommand = new Command<BorrowingTabOption>(option => TabOption = option);
             FocusedCommand = new Command(FocusedAction);
             UnfocusedCommand = new Command(UnfocusedAction);

@@ -45,5 +45,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         public Task<FastLinkAddAndSyncResponse> ApiExecuteList_MemberAccountsFetch(System.Collections.Generic.List<System.Guid> memberGuids, bool refresh) => throw new System.NotSupportedException(nameof(ApiExecuteList_MemberAccountsFetch));
         public Task<FastLinkAddAndSyncResponse> ApiPost_StatusMonitor(System.Guid memberGuid, System.Guid? identityGuid, bool refresh) => throw new System.NotSupportedException(nameof(ApiPost_StatusMonitor));
+
+        /// <summary>The key of an aggregation request: its id with its institution's number.</summary>
+        public string GetUniqueRequestId(string requestId, string institutionNumber) => $"{requestId}_{institutionNumber}";
     }
 }

@@ -1,0 +1,34 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The borrowing filter from the start: the borrowing page's transactions filter button opens the filter,
+    /// whose accounts load lists the user's loans (jdoe's on the back end's stand-in) with their amounts due in
+    /// the loans' section.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class BorrowingFilterTests : HeadlessDeviceTests
+    {
+        [Fact]
+        public async Task The_borrowing_filter_lists_the_loans_with_their_amounts_due()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until PlanUberTileBorrowingAccount", "wait 2000",
+                    "tap PlanUberTileBorrowingAccount", "until BorrowingPage", "until Label \"Auto Loan\"", "wait 1000",
+                    "tap BorrowingTransactionsFilter", "until BorrowingFilterPage",
+                    "tap BorrowingFilterLoadAccounts", "until Label \"Loans\"", "wait 1000", "screen", "quit"
+                }));
+                var filter = screens.Split("=== ").Last();
+
+                Assert.StartsWith("BorrowingFilterPage", filter);
+                Assert.Contains("Label \"Loans\"\n  [#8] Label \"Auto Loan\"\n  [#9] Label \"$350.00\"", filter);
+            });
+        }
+    }
+}
