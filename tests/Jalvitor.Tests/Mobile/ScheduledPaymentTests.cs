@@ -47,29 +47,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
-                ViewModelLocator.Initialize(container);
-                var root = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
-                Application.Current = new Application { MainPage = root };
-                var navigation = (NavigationService)container.Resolve<INavigationService>();
-                navigation.Init();
-                var day = DateTime.Today.AddDays(10);
-                while (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday || (day.Month == 12 && day.Day == 25) || (day.Month == 1 && day.Day == 1))
-                    day = day.AddDays(1);
-                await container.Resolve<IPaymentApiHandler>().ScheduleAPayment(new Payment { PayeeId = 501, AccountCode = "1000000001", Amount = 40m, ProcessingDate = day });
-                var checking = (await container.Resolve<IAccountApiHandler>().GetUserAccounts()).Accounts.Single(a => a.AccountNumber == "1000000001");
-                var payee = (await container.Resolve<IRecipientsApiHandler>().GetPayees()).Single();
-
-                navigation.NavigationParameters[ScheduledPaymentPage.PaymentInformationNavigation] = new PaymentInformation
-                {
-                    Amount = 40m, SelectedDate = day, AccountFrom = checking, RecipientSelected = payee,
-                    Frequency = new ScheduledTransferFrequency { Name = nameof(ScheduledTransferFrequency.OneTime), StartDate = day }
-                };
-                var page = new ScheduledPaymentPage();
-                navigation.BindViewModel(page);
-                await root.Navigation.PushAsync(page);
-                var edit = (ScheduledPaymentViewModel)page.BindingContext;
-                await Until(() => edit.SelectedRecipient != null && edit.PaymentFrequencyBody.Count == 1);
-
+                var (root, edit, day) = await OpenScheduledPaymentAsync(container);
                 edit.OpenAccountSheetCommand.Execute(null);
                 await Until(() => root.CurrentPage is V3PickerPage);
                 var choices = ((StackLayout)((ScrollView)((ContentPage)root.CurrentPage).Content).Content).Children.OfType<Button>().ToList();
@@ -83,6 +61,60 @@ namespace Jalvitor.Tests.Mobile
                 var scheduled = (await container.Resolve<IRecipientsApiHandler>().GetScheduledPaymentsFunction(501)()).SelectMany(s => s.ScheduledPayments);
                 Assert.Equal("2000000002", scheduled.Single(p => p.ProcessingDate.Date == day).AccountCode);
             });
+        }
+
+        /// <summary>
+        /// A payment no longer scheduled when the edit is sent (its payee removed meanwhile) is
+        /// refused: the error screen opens and nothing is scheduled again.
+        /// </summary>
+        [Fact]
+        public async Task An_edit_of_a_payment_no_longer_scheduled_opens_the_error_screen()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var (root, edit, day) = await OpenScheduledPaymentAsync(container);
+                edit.OpenAccountSheetCommand.Execute(null);
+                await Until(() => root.CurrentPage is V3PickerPage);
+                ((StackLayout)((ScrollView)((ContentPage)root.CurrentPage).Content).Content).Children.OfType<Button>().First().Command.Execute(null);
+                await Until(() => edit.IsValidPayment && root.CurrentPage is ScheduledPaymentPage);
+                await container.Resolve<IRecipientsApiHandler>().DeletePayeeAsync(501);
+
+                edit.EditScheduledPaymentCommand.Execute(null);
+                await Until(() => root.CurrentPage is ErrorScheduledPaymentPage);
+                Assert.True(edit.PaymentHasError);
+                Assert.Empty((await container.Resolve<IPaymentApiHandler>().GetScheduledPayments(null)).SelectMany(s => s.ScheduledPayments));
+            });
+        }
+
+        /// <summary>
+        /// Schedules a payment of 40.00 to payee 501 from checking on a business day ahead, and opens
+        /// the edit screen on it, bound by the navigation service, once it has loaded.
+        /// </summary>
+        private static async Task<(Shell, ScheduledPaymentViewModel, DateTime)> OpenScheduledPaymentAsync(IAppContainer container)
+        {
+            ViewModelLocator.Initialize(container);
+            var root = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
+            Application.Current = new Application { MainPage = root };
+            var navigation = (NavigationService)container.Resolve<INavigationService>();
+            navigation.Init();
+            var day = DateTime.Today.AddDays(10);
+            while (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday || (day.Month == 12 && day.Day == 25) || (day.Month == 1 && day.Day == 1))
+                day = day.AddDays(1);
+            await container.Resolve<IPaymentApiHandler>().ScheduleAPayment(new Payment { PayeeId = 501, AccountCode = "1000000001", Amount = 40m, ProcessingDate = day });
+            var checking = (await container.Resolve<IAccountApiHandler>().GetUserAccounts()).Accounts.Single(a => a.AccountNumber == "1000000001");
+            var payee = (await container.Resolve<IRecipientsApiHandler>().GetPayees()).Single();
+
+            navigation.NavigationParameters[ScheduledPaymentPage.PaymentInformationNavigation] = new PaymentInformation
+            {
+                Amount = 40m, SelectedDate = day, AccountFrom = checking, RecipientSelected = payee,
+                Frequency = new ScheduledTransferFrequency { Name = nameof(ScheduledTransferFrequency.OneTime), StartDate = day }
+            };
+            var page = new ScheduledPaymentPage();
+            navigation.BindViewModel(page);
+            await root.Navigation.PushAsync(page);
+            var edit = (ScheduledPaymentViewModel)page.BindingContext;
+            await Until(() => edit.SelectedRecipient != null && edit.PaymentFrequencyBody.Count == 1);
+            return (root, edit, day);
         }
 
         private static async Task Until(Func<bool> condition)
