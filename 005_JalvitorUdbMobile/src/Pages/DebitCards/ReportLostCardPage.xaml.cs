@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
         public ReportLostCardPage()
         {
             InitializeComponent();
+            // Opened by its route, the page is bound to its view model, which takes the route's query.
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
 
         protected sealed override void OnAppearing()

@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
         public ReportLostSubmittedPage()
         {
             InitializeComponent();
+            // Opened by its route, the page is bound to its view model, which takes the route's query.
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

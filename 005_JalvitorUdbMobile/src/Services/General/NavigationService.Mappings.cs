@@ -70,6 +70,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.DebitCards.OrderDebitCardPage), typeof(Pages.DebitCards.OrderDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduledTravelListPage), typeof(Pages.DebitCards.ScheduledTravelListPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelSubmittedPage), typeof(Pages.DebitCards.ScheduleNewTravelSubmittedPage));
+            Routing.RegisterRoute(nameof(ViewModels.DebitCards.ReportLostCardViewModel), typeof(Pages.DebitCards.ReportLostCardPage));
+            Routing.RegisterRoute(nameof(ViewModels.DebitCards.ReportLostSubmittedViewModel), typeof(Pages.DebitCards.ReportLostSubmittedPage));
             Routing.RegisterRoute(DependencyInjection.ViewModelLocator.ActivateDebitCardPage, typeof(Pages.DebitCards.ActivationDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Beneficiaries.BeneficiariesPage), typeof(Pages.Beneficiaries.BeneficiariesPage));
@@ -164,6 +166,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelSubmittedViewModel, Pages.DebitCards.ScheduleNewTravelSubmittedPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ReportLostSubmittedViewModel, Pages.DebitCards.ReportLostSubmittedPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ExitDebitCardsViewModel, Pages.DebitCards.ExitDebitCardsPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.ReportLostCardViewModel, Pages.DebitCards.ReportLostCardPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.DontHaveDebitCardViewModel, Pages.DebitCards.DontHaveDebitCardPage>();
+            RegisterViewModelMapping<ViewModels.AgreementViewModel, Pages.General.AgreementPage>();
+            RegisterViewModelMapping<ViewModels.WebViewModel, Pages.General.WebViewPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.SuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.PartialSuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel, Pages.AddExternalAccounts.ConfigurationSelectorPage>();

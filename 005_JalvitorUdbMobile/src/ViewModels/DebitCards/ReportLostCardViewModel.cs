@@ -16,6 +16,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Forms;
+using VersionTracking = Jalvitor.Udb.Mobile.Core.Services.General.VersionTracking;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {
@@ -159,7 +160,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             {
                 var webVm = NavigationService.CreateInstance<WebViewModel>();
                 webVm.Prepare(_udbDebitCardService.TermsAndConditionUrl, AppResource.DebitCardTerms, NavigationBarType.None);
-                return _navigationService.NavigateToAsync<WebViewModel>(webVm, isModal: true);
+                return _navigationService.NavigateToAsync(webVm, isModal: true);
             }, guard: () =>
             {
                 return IsAuthenticated;
@@ -273,6 +274,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                        if (debitCard != null)
                        {
                            _debitCard = debitCard;
+                           // The screen is rebuilt for the card read, as the dispute path rebuilds it.
+                           InitializeObjects();
                        }
                    }
                    catch (Jalvitor.Udb.Models.FinancialPortalApiResponseErrorException ex)

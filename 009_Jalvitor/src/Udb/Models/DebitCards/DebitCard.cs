@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.DebitCards
     /// Debit card snapshot; every getter is private, so outside code can assign these values but
     /// never read them back.
     /// </summary>
-    public sealed class DebitCard
+    public sealed partial class DebitCard
     {
         /// <summary>The card's status and, for a closed card, why it was closed.</summary>
         public DebitCardStatus StatusCode { get; set; }

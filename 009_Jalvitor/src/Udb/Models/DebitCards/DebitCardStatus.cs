@@ -24,7 +24,13 @@ namespace Jalvitor.Udb.Models.DebitCards
         PinRetries = 13,
         DoNotReorder = 14,
         PendingReissue = 15,
-        Blocked = 16
+        Blocked = 16,
+        // The report-lost screen's states: a card not yet active or activated, reported stolen (fraud) or lost.
+        Unknown,
+        NotActive,
+        Unactivated,
+        Fraud,
+        Lost
     }
 
     /// <summary>

@@ -18,6 +18,11 @@ namespace Jalvitor.Udb.Models.Profile
         [Newtonsoft.Json.JsonIgnore] public string AddrCity => City;
         [Newtonsoft.Json.JsonIgnore] public string AddrState => State ?? StateCode;
         [Newtonsoft.Json.JsonIgnore] public string AddrZip => ZipCode;
+        /// <summary>The address as the card's report reads it: its street line (also its details), ZIP code and country.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string StreetAddress => AddrAdr1;
+        [Newtonsoft.Json.JsonIgnore] public string AddressDetails => AddrAdr1;
+        [Newtonsoft.Json.JsonIgnore] public string PostalCode => ZipCode;
+        public string Country { get; set; }
 
         /// <summary>The address on one line: city, state and ZIP code.</summary>
         public string FullAddressFormatted => string.Join(", ", new[] { City, State ?? StateCode, ZipCode }.Where(part => !string.IsNullOrWhiteSpace(part)));

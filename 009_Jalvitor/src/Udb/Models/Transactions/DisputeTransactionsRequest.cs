@@ -41,6 +41,8 @@ namespace Jalvitor.Udb.Models.Transactions
         /// <summary>The dispute's details as the dispute screens show and send them: the transaction's type,
         /// the reason (the dispute reason), who files it and the account's numbers.</summary>
         public string TransactionType { get; set; }
+        /// <summary>The dispute's type, by its id (the report-lost screen's fraud reasons).</summary>
+        public int DisputeTransactionTypesId { get; set; }
         [Newtonsoft.Json.JsonIgnore] public string ReasonForPermanentDispute { get => DisputeReason; set => DisputeReason = value; }
         public string Username { get; set; }
         public string Email { get; set; }

@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Models.Transactions
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime EffectiveDate => Date;
         /// <summary>The transactions list's names: the row's id, its description, and the dispute opened on it.</summary>
         public long TransactionId { get; set; }
+        /// <summary>The transaction's type, as a dispute of it reads it (TransactionTypeEnum).</summary>
+        public int? TransactionTypeId { get; set; }
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string TransactionDescription => Description;
         public Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse DisputeTransaction { get; set; }
 

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// <summary>
 	/// Cache contract. lifeSpan null means no expiry is passed; every call accepts cancellation.
 	/// </summary>
-	public interface ICacheService
+	public partial interface ICacheService
 	{
 		/// <summary>
 		/// The entry of the key as it is stored, or null when there is none.

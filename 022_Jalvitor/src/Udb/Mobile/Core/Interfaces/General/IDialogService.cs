@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// <summary>
 	/// Manages Dialog Popups in a centralized manner.
 	/// </summary>
-	public interface IDialogService
+	public partial interface IDialogService
 	{
         /// <summary>A toast of the message, through the app's toast service.</summary>
         Task DisplayToastAsync(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);

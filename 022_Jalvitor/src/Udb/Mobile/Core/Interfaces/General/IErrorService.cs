@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
-    public interface IErrorService
+    public partial interface IErrorService
     {
         /// <summary>The generic error (its text from the AppResources store), shown as the mobile error.</summary>
         Task ShowGenericError() { ShowMobileError(Jalvitor.Udb.Mobile.Resources.AppResources.GenericErrorMessage); return Task.CompletedTask; }

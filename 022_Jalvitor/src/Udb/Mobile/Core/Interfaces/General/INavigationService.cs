@@ -5,7 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
-    public interface INavigationService
+    public partial interface INavigationService
     {
         /// <summary>
         /// Goes to the tab of that index as NavigateToTabbedBoardMainPageAsync (no route kept); an
@@ -531,10 +531,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateTo<TViewModel>(object parameter = null);
 
         /// <summary>
-        /// Makes a view model from the container, for the caller to prepare before it opens its page
-        /// (NavigateToAsync(IViewModel, isModal)).
+        /// Makes a view model from the container, with its commands built as a page's binding builds
+        /// them, for the caller to prepare before it opens its page (NavigateToAsync(IViewModel, isModal)).
         /// </summary>
-        TViewModel CreateInstance<TViewModel>() => Utilities.Helpers.AppContainer.Instance.Resolve<TViewModel>();
+        TViewModel CreateInstance<TViewModel>()
+        {
+            var viewModel = Utilities.Helpers.AppContainer.Instance.Resolve<TViewModel>();
+            (viewModel as IViewModel)?.InitializeCommands();
+            return viewModel;
+        }
         Task NavigateToPage<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
         Task NavigateTo<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);

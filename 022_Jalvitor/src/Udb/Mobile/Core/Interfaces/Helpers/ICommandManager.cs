@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// <summary>
     /// Queues the loads of cached data models.
     /// </summary>
-    public interface ICommandManager
+    public partial interface ICommandManager
     {
         void EnqueueCommand<TDataModel, TModel>(Func<Task<TModel>> loadApiData, string cacheKey, CancellationToken cancellationToken, CommandManagerType type)
             where TDataModel : IDataModel<TModel>;

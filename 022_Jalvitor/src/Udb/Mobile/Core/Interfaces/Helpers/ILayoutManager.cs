@@ -8,7 +8,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
-    public interface ILayoutManager
+    public partial interface ILayoutManager
     {
         /// <summary>
         /// The cross-sell screen's layout: the manager set up for the screen's view model.

@@ -49,6 +49,8 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         public static bool IsFirstLaunchEver { get; }
         public static bool IsFirstLaunchForCurrentVersion { get; }
         public static bool IsFirstLaunchForCurrentBuild { get; }
+        /// <summary>The first launch ever, so of this version and build too (the report-lost screen's first-launch notes).</summary>
+        public static bool IsFirstLaunchForEverything => IsFirstLaunchEver && IsFirstLaunchForCurrentVersion && IsFirstLaunchForCurrentBuild;
         public static string CurrentVersion { get; }
         public static string CurrentBuild { get; }
         public static string PreviousVersion => Previous(_versions, CurrentVersion);

@@ -40,6 +40,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         ProductsDetail,
         ChooseProduct,
         // The enrollment welcome step's bar.
-        Primary
+        Primary,
+        // The report-lost screen's plain bar.
+        Normal
     };
 }

@@ -194,6 +194,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitSubmittedViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ReportLostSubmittedViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ExitDebitCardsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ReportLostCardViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.DontHaveDebitCardViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AgreementViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.WebViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel>();

@@ -30,7 +30,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         TechnicalProblems,
     }
 
-    public interface IDebitCardsApiHandler
+    public partial interface IDebitCardsApiHandler
     {
         /// <summary>
         /// A temporary limit increase for the card: one change a limit of the form, in its order (the

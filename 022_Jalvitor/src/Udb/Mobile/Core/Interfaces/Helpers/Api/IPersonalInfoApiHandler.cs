@@ -15,7 +15,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// return a delegate that the caller must invoke to get the Task, so check each return type
     /// before awaiting.
     /// </summary>
-    public interface IPersonalInfoApiHandler
+    public partial interface IPersonalInfoApiHandler
     {
         /// <summary>
         /// The result is a string, not a response message, so callers read the outcome from that
