@@ -41,6 +41,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         ChooseProduct,
         // The enrollment welcome step's bar.
         Primary,
+        // The edit scheduled payment screen's bars: a picker's, and a mandatory step's (closing it asks first).
+        PagePicker,
+        PageMandatory,
         // The report-lost screen's plain bar.
         Normal
     };

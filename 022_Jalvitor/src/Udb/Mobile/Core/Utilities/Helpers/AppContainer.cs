@@ -209,6 +209,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DuplicateAccountPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewPaymentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ScheduledPaymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewP2PTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SetupP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.CommentViewModel>();
@@ -307,6 +308,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IClearingServiceApiHandler, Api.ClearingServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IPersonalInfoApiHandler, Api.PersonalInfoApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollmentSSOHelper, Interfaces.Helpers.Api.EnrollmentSSOHelper>();
+            // The trading profile's edit screen: the profile read with its outcome, and the identity client's messages
+            // (whose failure prompt it shows) on the back end's address.
+            RegisterSingleton<IEnrollmentService, EnrollmentService>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditApplicationDetailsViewModel>();
+            RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
+            {
+                BaseAddress = new Uri(System.Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress)
+            }));
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbInterceptService, Jalvitor.Udb.Client.Services.Implementation.UdbInterceptService>();
             RegisterSingleton<Interfaces.Helpers.Api.IInterceptsApiHandler, Api.InterceptsApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDocumentsService, Jalvitor.Udb.Client.Services.Implementation.UdbDocumentsService>();
@@ -400,6 +409,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalTimeHorizonViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditPortfolioViewModel>();

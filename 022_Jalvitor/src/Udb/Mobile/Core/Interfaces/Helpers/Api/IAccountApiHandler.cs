@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IAccountApiHandler
     {
+        /// <summary>Every account of the request's user (the background refresh's list).</summary>
+        Task<AllAccountResponse> GetAllAccountsForCurrentUser(AllAccountRequest request) => GetAccountsAsync(request, CancellationToken.None, null);
+
         /// <summary>Whether a payee of the id is one of the user's credit cards (none is: the stand-in serves no card accounts), and the user's bank accounts by group.</summary>
         bool IsCreditCard(string payeeId) => false;
         BankAccountsResponse GetGroupedBankAccounts(string entityId) => Task.Run(() => GetBankAccounts(false)).GetAwaiter().GetResult();
@@ -84,6 +87,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         }
         /// <summary>The bank accounts with their balances (the flag asks for a fresh read), and a bank account renamed through the account service.</summary>
         Task<BankAccountsResponse> GetBankAccounts(bool refresh);
+        /// <summary>The user's bank accounts, by the payment screens' name.</summary>
+        Task<BankAccountsResponse> GetUserAccounts() => GetBankAccounts(false);
         /// <summary>
         /// The advisory (IXDEZO) accounts' details kept for the help centre: no service of the tree
         /// reads them.
