@@ -9,10 +9,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
     /// </summary>
     public sealed partial class JalvitorSelectorCardItem
     {
-        public JalvitorSelectorCardItem()
-        {
-        }
-
         public JalvitorSelectorCardItem(string cardTitle, string supportText)
         {
             Title = cardTitle;
