@@ -828,6 +828,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task PushPopupAsync(string route, object parameters) => Push(route, new Dictionary<string, object> { [nameof(parameters)] = parameters });
         Task PushPopupAsync(string route) => Push(route, new Dictionary<string, object>());
+        /// <summary>The popup page of that route, handed the values given.</summary>
+        Task PushPopupPageAsync(string route, IDictionary<string, string> parameters)
+            => Push(route, System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => (object)p.Value));
 
         /// <summary>
         /// Opens the popup of the view model's type (its mapped page, as a modal), its view model
@@ -1177,5 +1180,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>The landing page: the Home tab.</summary>
         Task GoToLandingPageAsync() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.Pages.HOME);
+        /// <summary>Pushes the view model's page with its navigation data (NavigateToAsync's typed form).</summary>
+        Task NavigateAsync<TViewModel, TParam>(TParam param) => NavigateToAsync<TViewModel>((object)param);
     }
 }

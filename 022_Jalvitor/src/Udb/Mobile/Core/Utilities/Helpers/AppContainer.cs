@@ -410,6 +410,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.QuestionWizardPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalTimeHorizonViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirementGoalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AccountDetailsInvestGoalsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AlertPopupPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditPortfolioViewModel>();
@@ -472,6 +474,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterCategoriesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterTimePeriodViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Plan.Filters.BorrowingFilterViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.AccountDetailViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.AccountFilterViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FastLinkPopupViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsFiltersViewModel>();
