@@ -67,6 +67,10 @@ namespace UdbBackend
         public List<CreditScoreRecord> CreditScores { get; set; } = new List<CreditScoreRecord>();
         public List<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse> Applications { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse>();
 
+        /// <summary>The user's contact details are to be confirmed after sign-in (the seed's flag), until the user confirms them.</summary>
+        public bool UserInfoOutdated { get; set; }
+        /// <summary>The entries the app recorded in the user's history (udb/enrollment/finishHistoricRegistration).</summary>
+        [JsonIgnore] public List<Jalvitor.Udb.Models.Historic.HistoricRegisterRequest> History { get; } = new List<Jalvitor.Udb.Models.Historic.HistoricRegisterRequest>();
         [JsonIgnore] public int FailedSignIns { get; set; }
         [JsonIgnore] public bool Locked { get; set; }
         [JsonIgnore] public int SsnVerificationFailures { get; set; }

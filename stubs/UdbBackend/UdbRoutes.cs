@@ -439,16 +439,32 @@ namespace UdbBackend
             #region UdbInterceptService: the intercepts
 
             // The prompts the app may show after sign-in: the seed tells whether the user has set
-            // security questions, the accounts the user linked and has not verified are pending
+            // security questions, whether its contact details are to be confirmed, the accounts the user linked and has not verified are pending
             // micro-deposits (none in the seed), and its dormant accounts (none in the seed) are told of; it holds nothing the other prompts read, which stay unset.
             app.MapGet("/udb/funding/intercept", (HttpContext context) =>
             {
                 var user = User(context, state);
-                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0, PendingMicrodeposit = DepositRoutes.PendingMicrodeposits(user.UserName),
+                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0, IsUserInfoOutdated = user.UserInfoOutdated, PendingMicrodeposit = DepositRoutes.PendingMicrodeposits(user.UserName),
                     DormantAccounts = user.Accounts.Where(a => a.Dormant).Select(a => new Jalvitor.Udb.Models.Accounts.DormantAccountResponse { AccountNumber = a.AccountNumber, Name = a.Name, AccountType = a.AccountType, ProductType = a.ProductType }).ToList() });
             });
 
             #endregion
+
+            // An entry of the user's history (an intercept's answer): kept; the personal information
+            // confirmed (VerifyPersonalInformationReminded, as the intercept records its confirmation)
+            // is no longer outdated.
+            app.MapPost("/udb/enrollment/finishHistoricRegistration", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var entry = await Body<Jalvitor.Udb.Models.Historic.HistoricRegisterRequest>(context.Request);
+                lock (state.Sync)
+                {
+                    user.History.Add(entry);
+                    if (entry?.Response?.RequiredActionType == Jalvitor.Udb.Models.Historic.EnumRequiredActionType.VerifyPersonalInformationReminded)
+                        user.UserInfoOutdated = false;
+                }
+                return Json(new Jalvitor.Udb.Models.Historic.HistoricRegisterResponse { Success = true, RequiredActionType = entry?.Response?.RequiredActionType ?? default });
+            });
 
             #region UdbProfileService: profile and settings
 

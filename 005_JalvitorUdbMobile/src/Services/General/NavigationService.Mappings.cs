@@ -380,6 +380,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.FailedAddExternalAccountViewModel, Pages.AddExternalAccounts.FailedAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.VerifyExternalAccountViewModel, Pages.MicroDeposit.VerifyExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.MicrodepositsInterceptViewModel, Pages.Intercepts.MicrodepositsIntercept>();
+            RegisterViewModelMapping<ViewModels.Intercepts.PersonalInformationConfirmationInterceptViewModel, Pages.Intercepts.PersonalInformationConfirmationInterceptPage>();
             RegisterViewModelMapping<ViewModels.MessageAttachmentsViewModel, Pages.MessageAttachmentsPage>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();

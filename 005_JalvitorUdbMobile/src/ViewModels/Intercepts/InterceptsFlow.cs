@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
     /// <summary>
     /// The sign-in's last step: the intercepts the back end asks for (udb/funding/intercept) are
     /// kept in the cache (AllInterceptsKey) and each one's screen is shown over Home (the security questions' set-up
-    /// on top, then the dormant accounts' reactivation and the micro-deposits, the first on top); as the last closes the user is on Home.
+    /// on top, then the personal information's confirmation, then the dormant accounts' reactivation and the micro-deposits, the first on top); as the last closes the user is on Home.
     /// </summary>
     public static class InterceptsFlow
     {
@@ -50,6 +50,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                 var intercept = ViewModelLocator.Resolve<ReactivateAccountInterceptViewModel>();
                 intercept.InitializeCommands();
                 intercept.OnInitialize();
+                await navigationService.NavigateToAsync(intercept, true);
+            }
+
+            // A user whose contact details are outdated is asked to confirm them.
+            if (intercepts?.IsUserInfoOutdated == true)
+            {
+                var intercept = ViewModelLocator.Resolve<PersonalInformationConfirmationInterceptViewModel>();
+                intercept.InitializeCommands();
+                intercept.Initialize();
+                intercept.ApplyQueryAttributes(new System.Collections.Generic.Dictionary<string, string>());
                 await navigationService.NavigateToAsync(intercept, true);
             }
 

@@ -15,6 +15,11 @@ using Xamarin.Forms;
 
 using ConstantsMobileApp = Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Models.Historic;
+using Error = Jalvitor.Udb.Mobile.Core.Utilities.Error;
+using UpdatePrimaryEmailPageStackViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel;
+using UpdatePrimaryPhoneNumberPageStackViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
+using UpdateYourAddressPageStackViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 {
@@ -22,7 +27,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
     /// View model for the pop-up where the customer reviews email, phone and mailing address and
     /// either confirms them or postpones.
     /// </summary>
-    public sealed class PersonalInformationConfirmationInterceptViewModel : BaseViewModel, IQueryAttributable, ILayoutManagerSupport
+    public sealed partial class PersonalInformationConfirmationInterceptViewModel : BaseViewModel, IQueryAttributable, ILayoutManagerSupport
     {
         private readonly IErrorService _errorService;
         private readonly INavigationService _navigationService;
@@ -38,8 +43,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         public ILayoutManager LayoutManager { get => _layoutManager; }
         private ObservableCollection<FullScreenListItem> _personalInformation;
         public ObservableCollection<FullScreenListItem> PersonalInformation { get => _personalInformation; set => SetProperty(ref _personalInformation, value); }
-        public ICommand EveryIsCorrectCommand { set; private get; }
-        public ICommand RemindMeLaterCommand { set; private get; }
+        public ICommand EveryIsCorrectCommand { set; get; }
+        public ICommand RemindMeLaterCommand { set; get; }
         public ICommand PrimaryEmailCommand { private set; get; }
         public ICommand PrimaryPhoneCommand { private set; get; }
         public ICommand AddressCommand { private set; get; }
@@ -166,7 +171,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     new FullScreenListItem
                     {
                         //Name
-                        Type = 2,
+                        Type = (Core.Utilities.Enumerations.FullScreenListType)2,
                         Icon = ConstantsMobileApp.ImageUris.ObjectStore.ProfileUserIcon,
                         IconLocalized = ConstantsMobileApp.ImageUris.ObjectStore.PendoIcons(ConstantsMobileApp.ImageUris.ACHARW),
 
@@ -183,7 +188,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     FullScreenListItem primaryEmailItem = new FullScreenListItem
                     {
                         //Email
-                        Type = 7,
+                        Type = (Core.Utilities.Enumerations.FullScreenListType)7,
                         Icon = ConstantsMobileApp.ImageUris.ObjectStore.EmailIcon,
                         IconLocalized = ConstantsMobileApp.ImageUris.ObjectStore.PendoIcons(ConstantsMobileApp.ImageUris.EmailRW),
                         UpArrowIcon = ConstantsMobileApp.ImageUris.ObjectStore.SelectArrowUp,
@@ -214,7 +219,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     FullScreenListItem primaryPhoneItem = new FullScreenListItem
                     {
                         //PhoneExpanded
-                        Type = 6,
+                        Type = (Core.Utilities.Enumerations.FullScreenListType)6,
                         Icon = ConstantsMobileApp.ImageUris.ObjectStore.PhoneIcon,
                         IconLocalized = ConstantsMobileApp.ImageUris.ObjectStore.PendoIcons(ConstantsMobileApp.ImageUris.PhoneRW),
                         UpArrowIcon = ConstantsMobileApp.ImageUris.ObjectStore.SelectArrowUp,
@@ -240,7 +245,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     FullScreenListItem primaryMailingItem = new FullScreenListItem
                     {
                         //MailingExpanded
-                        Type = 9,
+                        Type = (Core.Utilities.Enumerations.FullScreenListType)9,
                         Icon = ConstantsMobileApp.ImageUris.ObjectStore.MailIcon,
                         IconLocalized = ConstantsMobileApp.ImageUris.ObjectStore.PendoIcons(ConstantsMobileApp.ImageUris.MailRW),
                         UpArrowIcon = ConstantsMobileApp.ImageUris.ObjectStore.SelectArrowUp,

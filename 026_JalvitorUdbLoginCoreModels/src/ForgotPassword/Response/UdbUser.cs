@@ -122,6 +122,10 @@ public class UdbUser : IAuthenticationResponse
     public string BearerToken { get; set; }
     
     public string DashboardUrl { get; set; }
+
+    /// <summary>The user's phones (the primary one marked) and the member's start, as the personal information intercept reads them.</summary>
+    public List<UdbUserPhoneNumber> PhoneNumbers { get; set; } = new List<UdbUserPhoneNumber>();
+    public string MemberSince { get; set; }
     
     /// <summary>
     /// The user's web id, member id and sign-in name under the names the intercepts' history

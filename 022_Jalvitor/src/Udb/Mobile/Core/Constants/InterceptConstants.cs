@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     public static class CacheKeys
     {
         public const string Login_UdbUser = nameof(Login_UdbUser);
+        /// <summary>The personal information intercept's user, as last read.</summary>
+        public const string PersonalInformation_UdbUser = nameof(PersonalInformation_UdbUser);
         public const string HomeController_UdbUserBoseZipCode = nameof(HomeController_UdbUserBoseZipCode);
         /// <summary>The trading application's investment profile catalog, and the saved profile read with it.</summary>
         public const string InvestmentProfileCatalogData = nameof(InvestmentProfileCatalogData);
@@ -29,6 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     /// </summary>
     public static class DefaultValues
     {
+        public const string EmptyString = "";
         public static string CommonErrorDescription => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(CommonErrorDescription));
     }
 }

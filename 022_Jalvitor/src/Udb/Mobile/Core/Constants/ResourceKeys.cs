@@ -7,6 +7,17 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     {
         public static class Keys
         {
+            public const string A11yLabelRequiredActionAddressLabel = nameof(A11yLabelRequiredActionAddressLabel);
+            public const string ButtonLabel_EveryThingCorrect = nameof(ButtonLabel_EveryThingCorrect);
+            public const string Jalvitor_Button_RemindMeLater = nameof(Jalvitor_Button_RemindMeLater);
+            public const string Pages_Intercepts_PersonalInfoIntercept_A11y_Title = nameof(Pages_Intercepts_PersonalInfoIntercept_A11y_Title);
+            public const string Pages_Intercepts_PersonalInfoIntercept_A11y_UpdatePhoneHint = nameof(Pages_Intercepts_PersonalInfoIntercept_A11y_UpdatePhoneHint);
+            public const string Pages_Intercepts_PersonalInfoIntercept_Label = nameof(Pages_Intercepts_PersonalInfoIntercept_Label);
+            public const string Pages_Intercepts_PersonalInfoIntercept_Occupation_Label = nameof(Pages_Intercepts_PersonalInfoIntercept_Occupation_Label);
+            public const string Pages_Settings_Sublabel_88 = nameof(Pages_Settings_Sublabel_88);
+            public const string UpdateAddressTitle = nameof(UpdateAddressTitle);
+            public const string UpdatePrimaryEmailTitle = nameof(UpdatePrimaryEmailTitle);
+            public const string UpdatePrimaryPhoneContactInformationTitle = nameof(UpdatePrimaryPhoneContactInformationTitle);
             public const string A11yLabelRequiredActionAccountNameLabel = nameof(A11yLabelRequiredActionAccountNameLabel);
             public const string A11yLabelRequiredActionCloseLabel = nameof(A11yLabelRequiredActionCloseLabel);
             public const string A11yLabelRequiredActionRemindMeLaterLabel = nameof(A11yLabelRequiredActionRemindMeLaterLabel);

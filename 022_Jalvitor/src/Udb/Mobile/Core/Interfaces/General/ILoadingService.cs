@@ -27,6 +27,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void ShowDefaultLoading() => _ = Show();
         void LoadingOn() => _ = Show();
         void LoadingOff() => _ = Hide();
+        /// <summary>The full page loading (locking the screen while shown) and its end.</summary>
+        void DisplayFullPageLoading(bool isLockedScreen, bool isTransitional) => _ = Show();
+        void HideFullPageLoading(bool isLockedScreen) => _ = Hide();
         /// <summary>The names the activation sheet shows and closes the popup by.</summary>
         Task LoadingStartAsync() => ShowLoading();
         void LoadingEnd() => _ = Hide();

@@ -763,6 +763,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>A value kept for the next screen, under its key.</summary>
         void SetItem(string key, object value) => NavigationParameters[key] = value;
+        /// <summary>Hands the model on to the next screen's query, under its type's name.</summary>
+        void MapParameterToQuery(object parameter) => SetItem(parameter.GetType().Name, parameter);
         void AddPropertyToSaveState(string key, object value) => SetItem(key, value);
 
         /// <summary>The signed-in user: the id the bank knows the user by.</summary>

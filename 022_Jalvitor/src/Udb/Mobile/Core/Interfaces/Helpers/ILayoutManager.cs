@@ -37,6 +37,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Shows or hides the layout's loading state (IsInitializing).
         /// </summary>
         void ToggleLoadingSpinner(bool isVisible);
+        /// <summary>How many screens are stacked over the app's pages (the modal stack's depth): 1 while one popup shows.</summary>
+        int MaxIndex() => Xamarin.Forms.Application.Current?.MainPage?.Navigation.ModalStack.Count ?? 0;
         /// <summary>Closes the screen shown (back one page).</summary>
         System.Threading.Tasks.Task Close() => Xamarin.Forms.Shell.Current.Navigation.PopAsync();
 

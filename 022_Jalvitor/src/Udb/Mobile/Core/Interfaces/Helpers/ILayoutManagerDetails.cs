@@ -10,6 +10,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout { PayeesEnable = true };
 
         bool ForceRefreshData { get; }
+        /// <summary>The screen opened is presented: the app's side menu (the shell's flyout), if open, is closed.</summary>
+        void ToggleMasterDetailPresentation()
+        {
+            if (Xamarin.Forms.Shell.Current is Xamarin.Forms.Shell shell && shell.FlyoutIsPresented)
+                shell.FlyoutIsPresented = false;
+        }
 
         /// <summary>A details screen's toolbar choice: the page of that route.</summary>
         System.Threading.Tasks.Task HandleToolbarSelection(string selection) => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().GoToAsync(selection);

@@ -6,6 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The value kept under the key; default when none is kept.
         /// </summary>
         T Get<T>(string key);
+        /// <summary>The object kept under the key (Get's form); default when none is kept.</summary>
+        T GetObject<T>(string key) => Get<T>(key);
         /// <summary>The values cached under the numbered key (<see cref="Jalvitor.Udb.Models.IXDEZO.Enums.LocalCachingKeysEnum"/>), by name; none when nothing is.</summary>
         System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> Get(int key)
             => Get<System.Collections.Generic.Dictionary<string, string>>(((Jalvitor.Udb.Models.IXDEZO.Enums.LocalCachingKeysEnum)key).ToString()) ?? new System.Collections.Generic.Dictionary<string, string>();

@@ -456,6 +456,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IInteractionStudioApiHandler, Api.InteractionStudioApiHandler>();
             RegisterSingleton<IAccountServiceApiHandler, Api.RIA.AccountServiceApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbHistoricService, Jalvitor.Udb.Client.Services.Implementation.UdbHistoricService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IOutdatedContactInfoService, Jalvitor.Udb.Client.Services.Implementation.OutdatedContactInfoService>();
             RegisterSingleton<Interfaces.Helpers.Api.IHistoricServiceApiHandler, Api.HistoricServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.INetworthApiHandler, Api.NetworthApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
@@ -574,6 +575,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.TransferResultViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.VerifyExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.MicrodepositsInterceptViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.PersonalInformationConfirmationInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageAttachmentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.AddAccountViewModel>();

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
@@ -41,6 +42,30 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// true.
         /// </summary>
         Task<CustomerDetailsResponse> GetCustomerDetails(CancellationToken cancellationToken, bool CheckInJH = false);
+
+        /// <summary>
+        /// The signed-in UDB user (the profile service's, api/profile/getUdbUser) with the customer's
+        /// contact details (GetCustomerDetails): its phones, the primary one marked, and its primary
+        /// address; kept on the device as the login profile. The fields asked for are all of them (Global).
+        /// </summary>
+        async Task<UdbUser> GetUDBUser(EnumUDBUserFields inquiryFields, EnumUDBUserFields requestFields, bool forceRefresh)
+        {
+            var container = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance;
+            var user = await container.Resolve<Jalvitor.Udb.Client.Services.IUdbProfileService>().GetUdbUser();
+            var details = await GetCustomerDetails(CancellationToken.None);
+            user.PhoneNumbers = (details?.PhoneNumbers ?? new CustomerPhones())
+                .Where(phone => !string.IsNullOrEmpty(phone.PhoneNumber ?? phone.Number))
+                .Select(phone => new UdbUserPhoneNumber
+                {
+                    ContactType = string.Equals(phone.PhoneType ?? phone.Type, nameof(ContactType.Primary), System.StringComparison.OrdinalIgnoreCase) ? ContactType.Primary : ContactType.Other,
+                    Value = phone.PhoneNumber ?? phone.Number
+                }).ToList();
+            if (details?.Address != null)
+                user.Address = new List<Jalvitor.Udb.Models.Profile.Address> { new Jalvitor.Udb.Models.Profile.Address { AddrAdr1 = details.Address.AddressLine1, City = details.Address.City, StateCode = details.Address.StateCode, State = details.Address.State, ZipCode = details.Address.PostalCode } };
+            var keys = container.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageKeyHandler>();
+            await container.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager>().SetAsync(keys.LoginProfile, user);
+            return user;
+        }
         /// <summary>
         /// The customer's details for the personal information screen, with the loading indicator
         /// while isLoading; the offline cache (a cached UDB user) holds no such details, so the

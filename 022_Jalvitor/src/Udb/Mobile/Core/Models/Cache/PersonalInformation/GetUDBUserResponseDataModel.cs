@@ -20,6 +20,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation
 
         #region Properties
 
+        /// <summary>The user as the personal information intercept read it, the member's start and login.</summary>
+        public UdbUser Profile { get; set; }
+        public string MemberSince { get; set; }
+        public string Login { get; set; }
+
 
 
         #endregion Properties
