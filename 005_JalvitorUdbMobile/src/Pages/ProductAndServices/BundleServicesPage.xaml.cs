@@ -1,5 +1,6 @@
 using System;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices;
 
 namespace Jalvitor.Udb.Mobile.Pages.ProductAndServices
 {

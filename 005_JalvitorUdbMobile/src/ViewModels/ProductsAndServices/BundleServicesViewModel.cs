@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         /// swaps in per-application statuses once bundling applications are fetched, and sends row
         /// taps to the matching enrollment flow.
         /// </summary>
-        public sealed class BundleServicesViewModel : ProductsAndServiceBaseViewModel
+        public sealed partial class BundleServicesViewModel : ProductsAndServiceBaseViewModel
         {
                 #region Private Members
 

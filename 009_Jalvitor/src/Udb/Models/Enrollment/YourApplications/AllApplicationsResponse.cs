@@ -61,6 +61,9 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         public string SelectedWorkflow { get; set; }
         /// <summary>The account the application funds from, which the bank tile matches with an account held elsewhere.</summary>
         public string AccountNumber { get; set; }
+        public Guid? ReservationId { get; set; }
+        public Guid? ReferenceNumber { get; set; }
+        public Guid? BundlingReferenceNumber { get; set; }
     }
 
     /// <summary>

@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IApplicationProperties
     {
+        /// <summary>The member's accounts held elsewhere (the bundle page's loan flow).</summary>
+        System.Collections.Generic.List<object> ExternalAccounts { get; set; }
+
         /// <summary>The kind of application applied for, as the flow keeps it in the application's properties; null while none is kept.</summary>
         Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ApplyModes? ProductType
             => Xamarin.Forms.Application.Current?.Properties.TryGetValue(nameof(ProductType), out object mode) == true ? mode as Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ApplyModes? : null;

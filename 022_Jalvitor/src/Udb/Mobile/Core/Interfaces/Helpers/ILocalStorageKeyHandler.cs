@@ -4,6 +4,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILocalStorageKeyHandler
     {
+        /// <summary>The accounts a loan can be paid to (the bundle page's loan flow), kept on the device.</summary>
+        Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.GetExternalMemberAccountListResponse LoanPaymentTo
+        {
+            get => Get<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.GetExternalMemberAccountListResponse>(nameof(LoanPaymentTo));
+            set => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageManager>().SetValue(nameof(LoanPaymentTo), value);
+        }
+
         /// <summary>The key the saving and investing accounts' answer is kept under (SavingInvestAccountsResponseDataModel).</summary>
         string SavingInvestAccounts => GetKey(nameof(SavingInvestAccounts));
         /// <summary>The key the invest tab's answer for an account type is kept under.</summary>

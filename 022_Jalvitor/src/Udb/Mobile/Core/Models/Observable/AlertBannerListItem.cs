@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
     /// <summary>
     /// One alert banner. Text, icon, theme and the link and close actions are set by the caller.
     /// </summary>
-    public sealed class AlertBannerListItem : ObservableObject
+    public sealed partial class AlertBannerListItem : ObservableObject
     {
         string _contentText;
         string _linkText;

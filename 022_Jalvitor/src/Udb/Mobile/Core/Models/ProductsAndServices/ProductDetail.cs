@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
     /// Only IsSelected and HeaderLists raise PropertyChanged. Changes to the auto-properties after
     /// binding do not reach the view.
     /// </summary>
-    public sealed class ProductDetail : ObservableObject
+    public sealed partial class ProductDetail : ObservableObject
     {
         bool _isSelected;
 
