@@ -8,7 +8,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
-    public interface ILayoutManager
+    public partial interface ILayoutManager
     {
         /// <summary>Keeps the number of the user's primary account (the first of the own bank accounts), which the account icon shows.</summary>
         void UpdatePrimaryAccountIcon(Jalvitor.Udb.Models.Accounts.AllAccountResponse accounts)
