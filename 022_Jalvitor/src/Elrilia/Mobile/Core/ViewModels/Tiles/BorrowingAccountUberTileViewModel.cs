@@ -37,7 +37,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         private readonly IFastLinkHelper _fastLinkHelper;
         private readonly ILoadingService _loadingService;
         private readonly IPlanAccountTileHelper _planAccountTileHelper;
-        private ObservableRangeCollection<Account> _accounts;
+        private ObservableRangeCollection<Account> _accounts = new ObservableRangeCollection<Account>();
         private bool _isExpanded;
         private bool _areThereLoanAccounts;
         private bool _areThereCreditCardAccounts;
@@ -382,7 +382,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 return 2;
             }
 
-            _accounts.OrderBy(x => Position(x.AccountInfo.FirstOrDefault()));
+            _accounts.ReplaceRange(_accounts.OrderBy(x => Position(x.AccountInfo.FirstOrDefault())).ToList());
         }
 
         /// <summary>
