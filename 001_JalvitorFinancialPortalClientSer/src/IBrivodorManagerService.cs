@@ -10,6 +10,10 @@ namespace Jalvitor.FinancialPortal.Client.Services
     /// </summary>
     public interface IBrivodorManagerService
     {
+        /// <summary>The identity provider that serves the customer (the Elrilia sign-in's first call), through this manager's client.</summary>
+        System.Threading.Tasks.Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaResult<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaIdentitySearchResponse>> SearchIdentityAsync(string customerId, string role = null)
+            => new Implementation.ElriliaManagerService(this).SearchIdentityAsync(customerId, role);
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void SetHeaders(IDictionary<string, string> headers);
         

@@ -23,6 +23,12 @@ namespace Jalvitor.FinancialPortal.Client.Services
     /// </summary>
     public interface ISecurityService : IAuditService
     {
+        /// <summary>A challenge token of the identity provider (the Elrilia sign-in's), through the portal's manager; and the app's environments.</summary>
+        Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaResult<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaChallengeTokenResponse>> GetChallengeAsync(string identityProviderId, string clientId, string realm)
+            => new Implementation.ElriliaManagerService(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IBrivodorManagerService>()).GetChallengeAsync(identityProviderId, clientId, realm);
+        Jalvitor.Udb.Mobile.Core.Interfaces.General.IEnvironmentsService EnvironmentsService
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IEnvironmentsService>();
+
         /// <summary>
         /// The profile's security word: no service of the tree reads a word back, so none is on
         /// file; a security word provisioned to the profile (the profile service's change of the

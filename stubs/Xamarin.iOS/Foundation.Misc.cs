@@ -113,6 +113,9 @@ namespace Foundation
 
 		public NSDictionary InfoDictionary { get; } = new NSDictionary();
 
+		/// <summary>A value of the app's Info.plist (none here but what the host puts in InfoDictionary).</summary>
+		public NSObject ObjectForInfoDictionary(string key) => InfoDictionary[key];
+
 	}
 
 	/// <summary>Text plus runs of attributes (each a dictionary over a range).</summary>

@@ -30,6 +30,8 @@ namespace Foundation
 
 		public static explicit operator NSString(string str) => str == null ? null : new NSString(str);
 
+		public static NSString FromData(NSData data, NSStringEncoding encoding) => data == null ? null : new NSString(GetEncoding(encoding).GetString(data.ToArray()));
+
 
 
 		internal static Encoding GetEncoding(NSStringEncoding enc) => enc switch

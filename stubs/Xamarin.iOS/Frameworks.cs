@@ -234,6 +234,9 @@ namespace Security
 
 	public enum SecKind { GenericPassword }
 
+	/// <summary>When a keychain item may be read.</summary>
+	public enum SecAccessible { Invalid, WhenUnlocked, AfterFirstUnlock, Always, WhenUnlockedThisDeviceOnly, AfterFirstUnlockThisDeviceOnly, AlwaysThisDeviceOnly, WhenPasscodeSetThisDeviceOnly }
+
 	/// <summary>A keychain item, or the query that matches items (by kind, service and, when set, account).</summary>
 	public class SecRecord : NSObject
 	{
@@ -246,6 +249,10 @@ namespace Security
 		public string Account { get; set; }
 
 		public NSData ValueData { get; set; }
+
+		public string Label { get; set; }
+
+		public SecAccessible Accessible { get; set; }
 
 		internal bool Matches(SecRecord query) => Kind == query.Kind && Service == query.Service && (query.Account == null || Account == query.Account);
 	}
@@ -263,6 +270,17 @@ namespace Security
 					return SecStatusCode.DuplicateItem;
 				items.Add(record);
 				return SecStatusCode.Success;
+			}
+		}
+
+		/// <summary>The first item the query matches, or none (ItemNotFound).</summary>
+		public static SecRecord QueryAsRecord(SecRecord query, out SecStatusCode result)
+		{
+			lock (items)
+			{
+				var match = items.Find(i => i.Matches(query));
+				result = match == null ? SecStatusCode.ItemNotFound : SecStatusCode.Success;
+				return match;
 			}
 		}
 

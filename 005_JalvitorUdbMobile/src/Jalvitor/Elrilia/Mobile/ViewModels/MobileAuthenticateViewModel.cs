@@ -14,6 +14,9 @@ using System.Windows.Input;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using AppResources = Jalvitor.Udb.Mobile.Resources.AppResources;
+using Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels;
+using ElriliaOtpChallengeResponse = Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {
@@ -22,7 +25,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
     /// enters, registers the device, and offers fingerprint sign-in. Users who cannot be identified
     /// are sent to a support page.
     /// </summary>
-    public sealed class MobileAuthenticateViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class MobileAuthenticateViewModel : BaseViewModel, IQueryAttributable
     {
         private readonly IDialogService _dialogService;
         private readonly ILoadingService _loadingService;

@@ -11,8 +11,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string Email
         {
-            get => Xamarin.Essentials.Preferences.Get(nameof(AppPreferencesSingleton) + "." + nameof(Email), null);
-            set => Xamarin.Essentials.Preferences.Set(nameof(AppPreferencesSingleton) + "." + nameof(Email), value);
+            get => Preferences.Get(nameof(AppPreferencesSingleton) + "." + nameof(Email), (string)null);
+            set => Preferences.Set(nameof(AppPreferencesSingleton) + "." + nameof(Email), value);
+        }
+
+        private static Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService Preferences
+        {
+            get => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService>();
         }
     }
 

@@ -16,7 +16,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels
     }
 
     /// <summary>A code sent for the reset, and how many codes the user was sent so far.</summary>
-    public sealed class ElriliaOtpChallengeResponse
+    public sealed partial class ElriliaOtpChallengeResponse
     {
         public string Otp { get; set; }
         public int ChallengeAttempts { get; set; }

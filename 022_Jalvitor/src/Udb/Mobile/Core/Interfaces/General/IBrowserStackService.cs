@@ -5,6 +5,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
 	public interface IBrowserStackService
 	{
+		/// <summary>Records the device's details for the support team (the test cloud's session info, through the analytics).</summary>
+		System.Threading.Tasks.Task SendInfo()
+			=> Utilities.Helpers.AppContainer.Instance.Resolve<IAnalyticService>().TrackEventAsync(nameof(SendInfo), new System.Collections.Generic.Dictionary<string, string> { { "Device", Xamarin.Essentials.DeviceInfo.Model }, { "Version", Xamarin.Essentials.DeviceInfo.VersionString } });
+
 		/// <summary>
 		/// Returns a DelegatingHandler, which needs an inner handler before use.
 		/// </summary>

@@ -190,6 +190,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(new Jalvitor.Udb.Mobile.ViewModels.JalvitorSwitcherModal { BindingContext = viewModel });
 		/// <summary>A message with its OK button; the action runs once it is closed.</summary>
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
+		/// <summary>An alert with its title and message, and the OK button.</summary>
+		Task ShowAlertAsync(string title, string message) => DisplayAlert(title, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
 		/// <summary>An alert of the failure's message.</summary>
 		Task ShowAlertAsync(System.Exception error) => ShowAlertAsync(error.Message);
 		Task ShowErrorAsync(System.Exception error) => ShowAlertAsync(error);

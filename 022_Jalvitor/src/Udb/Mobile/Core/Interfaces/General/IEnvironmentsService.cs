@@ -2,6 +2,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IEnvironmentsService
     {
+        /// <summary>
+        /// The Elrilia sign-in's settings: the subscription key its profile calls carry (UDB_ELRILIA_SUBSCRIPTION_KEY,
+        /// none when unset), the support page's address (History on the back end's address) and the bank's phone.
+        /// </summary>
+        string ElriliaUserProfileOcpApimSubscriptionKey => System.Environment.GetEnvironmentVariable("UDB_ELRILIA_SUBSCRIPTION_KEY");
+        string History => (System.Environment.GetEnvironmentVariable(Services.General.EnvironmentsService.BackendAddressSetting) ?? Services.General.EnvironmentsService.DefaultBackendAddress).TrimEnd('/') + "/History";
+        string CallJalvitorNumber => Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.SupportPhoneNumber;
+
         Utilities.Enumerations.Environments GetCurrentEnvironment();
 
         /// <summary>

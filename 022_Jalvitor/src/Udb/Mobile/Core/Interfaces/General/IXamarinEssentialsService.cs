@@ -9,6 +9,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface IXamarinEssentialsService
     {
+        /// <summary>The device's model, its operating system and version, and the app's version.</summary>
+        string Device => Xamarin.Essentials.DeviceInfo.Model;
+        string OperatingSystem => $"{Xamarin.Essentials.DeviceInfo.Platform} {Xamarin.Essentials.DeviceInfo.VersionString}";
+        string AppVersion => GetVersionData();
+
         /// <summary>The customer's id and the session's, as the device's preferences keep them (null when none is kept).</summary>
         Task<string> GetCustomerIdAsync() => Task.FromResult(Utilities.Helpers.AppContainer.Instance.Resolve<IPreferencesService>().Get("CustomerId", (string)null));
         Task<string> GetSessionIdAsync() => Task.FromResult(Utilities.Helpers.AppContainer.Instance.Resolve<IPreferencesService>().Get("SessionId", (string)null));

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     {
         /// <summary>Keeps the number of the user's primary account (the first of the own bank accounts), which the account icon shows.</summary>
         void UpdatePrimaryAccountIcon(Jalvitor.Udb.Models.Accounts.AllAccountResponse accounts)
-            => Xamarin.Essentials.Preferences.Set(nameof(UpdatePrimaryAccountIcon), System.Linq.Enumerable.FirstOrDefault(accounts?.BankAccounts?.Internal ?? System.Linq.Enumerable.Empty<Jalvitor.Udb.Models.Accounts.BankAccount>())?.AccountNumber);
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService>().Set(nameof(UpdatePrimaryAccountIcon), System.Linq.Enumerable.FirstOrDefault(accounts?.BankAccounts?.Internal ?? System.Linq.Enumerable.Empty<Jalvitor.Udb.Models.Accounts.BankAccount>())?.AccountNumber);
 
         /// <summary>
         /// The cross-sell screen's layout: the manager set up for the screen's view model.

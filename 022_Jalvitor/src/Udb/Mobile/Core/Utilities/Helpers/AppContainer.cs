@@ -531,6 +531,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.SettingsSecurityWordViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.SelectOTPMethodViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.MobileAuthenticateViewModel>();
+            RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.IElriliaManagerService, Jalvitor.FinancialPortal.Client.Services.Implementation.ElriliaManagerService>();
+            RegisterSingleton<Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.IResourceManager, Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.ResourceManager>();
+            RegisterSingleton<IDefaultHeaderHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DefaultHeaderHelper>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.SettingsPasswordViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ProfileViewModel>();
             Register<Jalvitor.Udb.Client.BankingClient>();
