@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// <summary>
 	/// Cache contract. lifeSpan null means no expiry is passed; every call accepts cancellation.
 	/// </summary>
-	public interface ICacheService
+	public partial interface ICacheService
 	{
 		/// <summary>
 		/// Stores under the key the value last fetched of the type (the fetches keep their answer under
@@ -41,6 +41,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<T> GetAsync<T>(string key, CancellationToken cancellationToken = default(CancellationToken));
+
+		/// <summary>A screen's content kept in the cache under its key (null when none is).</summary>
+		Task<T> ReadContentAsync<T>(string key) => GetAsync<T>(key);
 
 		/// <summary>The id of the application the enrollment works on (null while none is kept).</summary>
 		Task<string> GetApplicationId() => GetAsync<string>(Utilities.Constants.CacheKeys.ApplicationIdKey);
