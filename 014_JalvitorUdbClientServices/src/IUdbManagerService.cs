@@ -34,6 +34,9 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         UdbClientFactory Factory { get; }
 
+        /// <summary>The managed account the screens are on (its statements are listed under its number).</summary>
+        Jalvitor.Udb.Models.JalvitorInvest.Account Account { get; set; }
+
         /// <summary>
         /// The incoming request whose headers are forwarded, where the services run inside the portal API.
         /// </summary>

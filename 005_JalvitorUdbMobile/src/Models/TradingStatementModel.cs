@@ -65,5 +65,23 @@ namespace Jalvitor.Udb.Mobile.Models
         public string DownloadUrl { get; set; }
         public System.IO.Stream FileStream { get; set; }
         public string FileNotFoundErrorMesagge { get; set; }
+
+        /// <summary>The managed portfolio overview's row: the document's key, its name and dates as shown, its read state and colours.</summary>
+        public bool IsLoading { get; set; }
+        public string DocumentGroupKey { get; set; }
+        public string AccountId { get; set; }
+        public System.Windows.Input.ICommand DownloadFileAsyncCommand { get; set; }
+        public string NameValue { get; set; }
+        public int NameLength { get; set; }
+        public string IdValue { get; set; }
+        public System.DateTime FullDateVar { get; set; }
+        public string Day { get; set; }
+        public string Month { get; set; }
+        public string Year { get; set; }
+        public string Key { get; set; }
+        public string StatusBorderColor { get; set; }
+        public string StatusColor { get; set; }
+        public string NameColor { get; set; }
+        public bool Status { get; set; }
     }
 }

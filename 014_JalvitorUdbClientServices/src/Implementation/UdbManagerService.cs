@@ -27,6 +27,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public UdbClientFactory Factory { get; } = new UdbClientFactory();
 
+        public Jalvitor.Udb.Models.JalvitorInvest.Account Account { get; set; }
+
         public IHttpContextAccessor HttpContextAccessor { get; }
 
         public UdbClientSettings Services { get; } = new UdbClientSettings();

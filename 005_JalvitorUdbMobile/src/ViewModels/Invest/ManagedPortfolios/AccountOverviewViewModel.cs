@@ -605,7 +605,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
             FilterOptionSelectedCommand = FilterOptionSelectedCommand ?? _commandManager.GetOrAdd(nameof(FilterOptionSelectedCommand), OnFilterOptionSelected);
 
-            DownloadFileAsyncCommand = DownloadFileAsyncCommand ?? _commandManager.GetOrAdd(nameof(DownloadFileAsyncCommand), OnDownloadFileAsyncCommand);
+            DownloadFileAsyncCommand = DownloadFileAsyncCommand ?? _commandManager.GetOrAdd<TradingStatementModel>(nameof(DownloadFileAsyncCommand), OnDownloadFileAsyncCommand);
 
             ViewAllStatementsCommand = ViewAllStatementsCommand ?? _commandManager.GetOrAdd(nameof(ViewAllStatementsCommand), OnViewAllStatementsCommand);
 
@@ -765,7 +765,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             }
             catch (Exception ex)
             {
-                await _errorService.Handle(ex);
+                _errorService.Handle(ex);
             }
         }
 

@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
         public decimal? AnnualDepositLimit { get; set; }
         public decimal AutoDeposit { get; set; }
         public string AccountNumber { get; set; }
+        public DateTime? OpenDate { get; set; }
         public int Status { get; set; }
         public string Type { get; set; }
         public string Name { get; set; }

@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
         /// Matches Account.MilestoneId for the accounts listed under Accounts.
         /// </summary>
         public Guid Id { get; set; }
+        /// <summary>The managed account's id the goal sits in (the overview lists the highest first).</summary>
+        public long AccountId { get; set; }
         public string Name { get; set; }
         /// <summary>
         /// Typed enum alongside the raw type code and description, which are kept as received.

@@ -36,6 +36,9 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
         public DocumentSubType? DocumentSubType { get; set; }
         public string Key { get; set; }
         public string DocId { get; set; }
+        /// <summary>The key of the document's group (its download) and its kind.</summary>
+        public string DocumentGroupKey { get; set; }
+        public string DocType { get; set; }
         public DateTime? DocDate { get; set; }
         public TradingDocumentType TradingDocumentType { get; set; }
         public string SubTypeName { get; set; }

@@ -25,6 +25,11 @@ namespace Jalvitor.Udb.Models.JalvitorInvest.Enums
         All,
         None,
         FiveDays,
-        FiveMonths
+        FiveMonths,
+        ThisMonth,
+        Year,
+        Last3Months,
+        Last6Months,
+        Last12Months
     }
 }

@@ -115,6 +115,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>A segment of a time range: its text, and the range it stands for.</summary>
         public SegmentedControlItem(string text) : this(text, null) { }
+        /// <summary>An option at its place, with its text and tag.</summary>
+        public SegmentedControlItem(int tabIndex, string text, object tag) : this(text, tag) { TabIndex = tabIndex; }
 
         public SegmentedControlValue Value { get; set; }
 

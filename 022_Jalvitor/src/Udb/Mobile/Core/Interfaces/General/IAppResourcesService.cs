@@ -16,6 +16,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		T GetAppResource<T>(string key);
+		T GetResource<T>(string key) => GetAppResource<T>(key);
 
 		/// <summary>
 		/// A saved managed portfolio application's risk survey answers; like the applications' handler's portfolio answers,

@@ -66,6 +66,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         System.Threading.Tasks.Task DownloadStatement(Jalvitor.Elrilia.Models.Documents.V2.DocumentV2 statement) =>
             HandlePdfFile(Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Helpers.Api.IDocumentsApiHelper>().GetDocumentFunction(statement, default), statement.DisplayName, Utilities.Enumerations.StatementsDocuments.FileActionEnum.OpenFile, statement.DisplayName);
 
+        /// <summary>Opens the document of the group key.</summary>
+        System.Threading.Tasks.Task DownloadDocumentV2Async(string documentGroupKey)
+            => DownloadStatement(new Jalvitor.Elrilia.Models.Documents.V2.DocumentV2 { DocId = documentGroupKey, DocumentGroupKey = documentGroupKey, DisplayName = documentGroupKey });
+
         /// <summary>A statement's period ("yyyy-MM") as its month and year.</summary>
         string FormatMonth(string periodName) =>
             System.DateTime.TryParseExact(periodName, "yyyy-MM", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var month) ? month.ToString("MMMM yyyy", System.Globalization.CultureInfo.InvariantCulture) : periodName;

@@ -753,6 +753,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateDataAsync<TViewModel, TData>(TData data);
         Task GoTo<TViewModel>(IDictionary<string, object> parameters = null);
 
+        /// <summary>Opens the account selection (its page's route) with the values.</summary>
+        Task NavigateToAccountSelection(IDictionary<string, object> parameters) => NavigateAsync("AccountSelectionPage", parameters);
+
         /// <summary>Pushes the view model's page with the values (a page of the shell: a modal and its transition are not told apart).</summary>
         Task GoTo<TViewModel>(bool transitionRequired, bool useModal, IDictionary<string, object> parameters) => GoTo<TViewModel>(parameters);
 

@@ -139,5 +139,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Keeps the value under the key, replacing the one kept.</summary>
         void AddOrReplace<T>(string key, T value) => Set(key, value);
+
+        /// <summary>Whether the document of the key was read (its flag kept under the key).</summary>
+        bool HaveRead(string key) => Get(key, false);
     }
 }

@@ -139,6 +139,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             => Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageKeyHandler>().SetKeyValue(DateTime.Now.AddMinutes(double.Parse(minutes, System.Globalization.CultureInfo.InvariantCulture)), key + accountId);
 
         /// <summary>The command of a numeric field's focus change: a command running the action.</summary>
+        /// <summary>A screen's command under its name (the screen keeps it once made).</summary>
+        System.Windows.Input.ICommand GetOrAdd(string name, Action<object> execute) => CreateCommand(execute);
+        System.Windows.Input.ICommand GetOrAdd<T>(string name, Action<T> execute) => CreateCommand<T>(execute);
+
         System.Windows.Input.ICommand SetNumericCommand(Action<object> execute) => SetCommand(execute);
 
         /// <summary>The chat with the bank: no chat service stands in the tree (see BankingHelpers.OpenChatbot).</summary>

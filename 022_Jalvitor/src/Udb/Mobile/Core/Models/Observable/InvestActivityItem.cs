@@ -114,6 +114,9 @@ public sealed class InvestActivityItem : ObservableObject
         FilterDates = transaction.Date;
     }
 
+    /// <summary>A managed portfolio's transaction with no request pending and no goals to name it by.</summary>
+    public InvestActivityItem(UdbMpInvestTransaction transaction) : this(transaction, null, null) { }
+
     /// <summary>Whether the row is a pending request (its data the request) or a transaction.</summary>
     public bool IsRelevantTransaction { get; set; }
     public object Data { get; set; }

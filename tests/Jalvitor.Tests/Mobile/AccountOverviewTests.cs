@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios;
+using Jalvitor.Udb.Models.JalvitorInvest;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The managed portfolio's account overview as the app's container makes it: the goals' details
+    /// listed highest account first, the summary from that goal, the total put in, and the wallet tile.
+    /// No file opens the screen, so the test hands it the details its load reads.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class AccountOverviewTests : HeadlessDeviceTests
+    {
+        [Fact]
+        public async Task The_goals_are_listed_highest_account_first_with_the_first_goals_summary_and_the_wallet()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(container =>
+            {
+                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix>());
+                container.RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments, Jalvitor.Udb.Mobile.iOS.Services.HandleDocuments>();
+                var viewModel = container.Resolve<AccountOverviewViewModel>();
+                viewModel.InitializeCommands();
+
+                viewModel.LoadGoalsDetail(new MilestonesDetail
+                {
+                    Account = new Account { AccountNumber = "6000000016", OpenDate = new DateTime(2024, 1, 2) },
+                    Milestones = new List<Milestone>
+                    {
+                        new Milestone { Id = Guid.NewGuid(), Name = "House", AccountId = 6001, Deposits = 1000m, Withdrawals = 100m, Dividends = 5m, CurrentValue = 950m },
+                        new Milestone { Id = Guid.NewGuid(), Name = "Emergency fund", AccountId = 6002, Deposits = 250m, Withdrawals = 0m, Dividends = 1.5m, CurrentValue = 260m },
+                    },
+                    VirtualCash = new MilestoneVirtualCash { WalletAmount = 42m },
+                });
+
+                Assert.Equal(new[] { "Emergency fund", "House" }, viewModel.GoalsList.Select(g => g.GoalName));
+                Assert.Equal(string.Format("{0:C2}", 1250m), viewModel.TotalValue);
+                Assert.Equal(string.Format("{0:C2}", 250m), viewModel.Deposits);
+                Assert.Equal("$0.00", viewModel.DayChange);
+                Assert.False(viewModel.IsFiltered);
+                Assert.True(viewModel.ShowWalletTile);
+                Assert.Equal(42m, viewModel.WalletAmount);
+                return Task.CompletedTask;
+            });
+        }
+    }
+}
