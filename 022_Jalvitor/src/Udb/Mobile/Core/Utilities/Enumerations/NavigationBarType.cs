@@ -43,6 +43,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         Primary,
         // The edit scheduled payment screen's bars: a picker's, and a mandatory step's (closing it asks first).
         PagePicker,
-        PageMandatory
+        PageMandatory,
+        // The report-lost screen's plain bar.
+        Normal
     };
 }
