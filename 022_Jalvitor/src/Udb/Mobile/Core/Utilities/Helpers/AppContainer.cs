@@ -591,6 +591,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.ProductsAndServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.BundleServicesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.BankServicesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.InvestServicesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.BorrowServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
