@@ -86,6 +86,7 @@ namespace UdbBackend
             ApplicationRoutes.Map(app, state);
             PromoCodeRoutes.Map(app, state);
             WorkflowRoutes.Map(app, state);
+            EnrollCacheRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);
             HelpRoutes.Map(app, state);

@@ -27,13 +27,14 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Elrilia.Models.Addresses;
 using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Views.Popups;
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
     /// <summary>
     /// View model for the home-address step of enrollment. It loads the stored address, checks
     /// edits against the postal service, saves the address and moves the enrollment workflow on.
     /// </summary>
-    public sealed class HomeAddressViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class HomeAddressViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         /// <summary>
         /// Tag passed to HandleException to group logged failures. GetAddress is used for load and
@@ -1329,7 +1330,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // _stateItemsList, so a null list throws here.
             foreach (var item in _stateItemsList)
             {
-                if ((int)state.StateId == (int)item.Value)
+                if ((int)state.StateId == Convert.ToInt32(item.Value))
                 {
                     _selectedStateItem = item;
                     break;

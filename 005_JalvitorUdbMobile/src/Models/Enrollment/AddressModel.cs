@@ -28,6 +28,8 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string ZipCode { get => _zipCode; set => _zipCode = value; }
         /// <summary>The ZIP code under the name the identification address screen sets.</summary>
         public string Zip { get => _zipCode; set => _zipCode = value; }
+        /// <summary>The applicant's addresses sent to the enrollment's cache (the home address step).</summary>
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Person.Address> Addresses { get; set; }
         #endregion
 
         /// <summary>

@@ -10,5 +10,8 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string city { get; set; }
 
         public string state { get; set; }
+
+        /// <summary>The addresses sent to the postal service's check.</summary>
+        public System.Collections.Generic.List<PhysicalAddress> PhysicalAddress { get; set; }
     }
 }

@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         /// <summary>The workflow's steps that have a screen, each with its view model, in the workflow's order.</summary>
         static readonly (WorkflowStepEnum Step, Type ViewModel)[] WorkflowScreens =
         {
+            (WorkflowStepEnum.AddressInformation, typeof(ViewModels.HomeAddressViewModel)),
             (WorkflowStepEnum.InvestmentProfile, typeof(ViewModels.ApplicationDetailsPreferencesViewModel)),
             (WorkflowStepEnum.InvestmentExperience, typeof(ViewModels.ApplicationDetailsVerifyViewModel)),
             (WorkflowStepEnum.InvestmentObjective, typeof(ViewModels.ApplicationDetailsObjectiveViewModel)),

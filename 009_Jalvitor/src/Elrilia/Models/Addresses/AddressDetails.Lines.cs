@@ -15,5 +15,7 @@ namespace Jalvitor.Elrilia.Models.Addresses
         public string StreetAddress => AddressLine1;
         public string ZipCode => Zip;
         public string StateCode => State ?? StateProvinceCodeUSPS;
+        /// <summary>The apartment or suite line, under the name the home address step reads.</summary>
+        public string SecondaryLine => AddressLine2;
     }
 }

@@ -13,5 +13,8 @@ namespace Jalvitor.Udb.Models.Profile
         public string State { get; set; }
         public string ZipCode { get; set; }
         public string ZipCodeExtension { get; set; }
+        /// <summary>The account's name and the id of its address (the enrollment's accounts).</summary>
+        public string AccountName { get; set; }
+        public System.Guid AddressId { get; set; }
     }
 }

@@ -8,6 +8,13 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollWorkflow
     public sealed class WorkflowBackResponse
     {
         public string CurrentLocation { get; set; }
+
+        /// <summary>The enrollment cache's workflow (the home address step): its cache, journey, data, error and the next step's page.</summary>
+        public string CacheId { get; set; }
+        public WorkflowJourneys WorkflowJourneys { get; set; }
+        public WorkflowData WorkflowData { get; set; }
+        public string Error { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.PageIndex PageIndex { get; set; }
     }
 }
 

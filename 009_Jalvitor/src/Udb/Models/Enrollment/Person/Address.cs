@@ -62,5 +62,15 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         public string StateName { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public string StateAbbreviation { get => State; set => State = value; }
+
+        /// <summary>The address's id, its lines, its relations to the applicant and its postal verification (the home address step).</summary>
+        public Guid Id { get; set; }
+        public System.Collections.Generic.List<string> AddrLines { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string AddrLine { get => AddrLines == null ? null : string.Join(" ", AddrLines); set => AddrLines = value == null ? null : new System.Collections.Generic.List<string> { value }; }
+        public System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AddressRelationType> ADDRESSRELATIONTYPES { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AddressRelationType> AddressRelationTypes { get => ADDRESSRELATIONTYPES; set => ADDRESSRELATIONTYPES = value; }
+        public bool? Verified { get; set; }
     }
 }

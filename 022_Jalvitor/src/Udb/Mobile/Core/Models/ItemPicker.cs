@@ -120,6 +120,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string ItemId { get => Id; set => Id = value; }
 
         public string ItemDescription { get => Text; set => Text = value; }
+        public string DisplayLabel { get => Text; set => Text = value; }
 
         /// <summary>The entry's code under the name the beneficiaries' relationship picker sets.</summary>
         public string BindableValue { get => Value; set => Value = value; }

@@ -27,6 +27,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>The state's code, under the name the address screens read.</summary>
         public string StateCode => StateNameAbbreviation;
 
+        /// <summary>The state's code and id under the names the home address step reads.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string DisplayLabel => StateNameAbbreviation;
+        [Newtonsoft.Json.JsonIgnore]
+        public int StateId => ID;
+
         /// <summary>The state's mailing code and its census, FIPS and ISO numeric codes (the identity-details step's state list).</summary>
         public string MailingAbbreviation => StateNameAbbreviation;
         public string CensusCode { get; set; }

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// Values the app keeps on the device under a key; a missing value reads as the default of its
     /// type.
     /// </summary>
-    public interface ILocalStorageManager
+    public partial interface ILocalStorageManager
     {
         /// <summary>Whether a screen is moving the screen reader's focus.</summary>
         bool IsActive { get; set; }

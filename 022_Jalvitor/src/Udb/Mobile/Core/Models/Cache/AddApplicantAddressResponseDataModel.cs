@@ -34,5 +34,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public ModelState ModelState { get => _modelState; set => _modelState = value; }
         public ModelStatus ModelStatus { get => _modelStatus; set => _modelStatus = value; }
         public int RefreshWaitTime { set => _refreshWaitTime = value; }
+
+        /// <summary>The enrollment cache the addresses are kept in, the applicant's addresses and whether they are complete.</summary>
+        public string CacheId { get; set; }
+        public System.Collections.Generic.List<Address> Addresses { get; set; } = new System.Collections.Generic.List<Address>();
+        public string IsAddressCompleted { get; set; }
     }
 }

@@ -43,6 +43,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs
         /// </summary>
         [JsonProperty("additionalInfo")]
         public string AdditionalInfo { get; set; }
+        /// <summary>A popup closed with no choice, and the choice it closed with.</summary>
+        public bool Canceled { get; set; }
+        public string Value { get; set; }
 
         /// <summary>
         /// The result as the text (JSON) a page waiting for a text result reads.

@@ -37,6 +37,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Response
         /// answer, the back end's own status when it reported the error inside an answer, the
         /// answer's body when the request was refused as invalid (400), and whether the server failed (5xx).
         /// </summary>
+        /// <summary>A failure's details with the class and method it happened in.</summary>
+        public ExceptionResponse(string data, string className, string methodName)
+        {
+            Data = data;
+            Message = $"{className}.{methodName}";
+        }
+
         public ExceptionResponse(System.Exception exception)
         {
             Message = exception?.Message;

@@ -21,6 +21,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// <summary>
 		/// A value is kept (the managed portfolio's application).
 		/// </summary>
-		Available
+		Available,
+
+		/// <summary>
+		/// The workflow asks the home address step to take the postal service's form of the address.
+		/// </summary>
+		SyncHomeAddressUSPS
 	};
 }

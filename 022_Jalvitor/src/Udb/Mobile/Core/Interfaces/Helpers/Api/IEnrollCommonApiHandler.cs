@@ -9,7 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
-    public interface IEnrollCommonApiHandler
+    public partial interface IEnrollCommonApiHandler
     {
         /// <summary>
         /// The token comes before the optional filter, and a null includeStateTypes is the default
