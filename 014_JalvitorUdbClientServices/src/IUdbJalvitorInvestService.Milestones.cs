@@ -19,5 +19,10 @@ namespace Jalvitor.Udb.Client.Services
         Task<Milestone> UpdateMilestoneInfoAsync(string itemId, Milestone milestone);
         Task<Milestone> SetEmergencyFundMonthsAsync(string itemId, int months);
         Task<MilestoneForecastGraphInfo> GetRainyDayMilestoneForecastAsync(ForecastRequest forecastRequest);
+        /// <summary>The goal projection screen's calls: a goal's projection, the deposit recommended into it, its forecast and the forecast of a deposit.</summary>
+        Task<Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio.GoalProjectionModel> GetGoalProjectionAsync(string accountType, string accountNumber);
+        Task<MilestoneRecommendedAutoDeposit> GetRecommendedDepositAsync(string accountNumber);
+        Task<MilestoneForecastGraphInfo> GetGoalForecastGraphAsync(string accountType, string accountNumber);
+        Task<MilestoneForecastGraphInfo> GetGoalDepositForecastGraphAsync(ForecastRequest forecastRequest);
     }
 }

@@ -34,5 +34,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public Task<MilestoneForecastGraphInfo> GetRainyDayMilestoneForecastAsync(ForecastRequest forecastRequest)
             => SentAsync<MilestoneForecastGraphInfo>($"{UdbBase}JalvitorInvest/GetRainyDayMilestoneForecast", HttpMethod.Post, JsonConvert.SerializeObject(forecastRequest));
+
+        public Task<Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio.GoalProjectionModel> GetGoalProjectionAsync(string accountType, string accountNumber)
+            => SentAsync<Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio.GoalProjectionModel>($"{UdbBase}JalvitorInvest/GetGoalProjection?accountType={System.Uri.EscapeDataString(accountType ?? string.Empty)}&accountNumber={System.Uri.EscapeDataString(accountNumber ?? string.Empty)}", HttpMethod.Get, null);
+
+        public Task<MilestoneRecommendedAutoDeposit> GetRecommendedDepositAsync(string accountNumber)
+            => SentAsync<MilestoneRecommendedAutoDeposit>($"{UdbBase}JalvitorInvest/GetRecommendedDeposit?accountNumber={System.Uri.EscapeDataString(accountNumber ?? string.Empty)}", HttpMethod.Get, null);
+
+        public Task<MilestoneForecastGraphInfo> GetGoalForecastGraphAsync(string accountType, string accountNumber)
+            => SentAsync<MilestoneForecastGraphInfo>($"{UdbBase}JalvitorInvest/GetGoalForecastGraph?accountType={System.Uri.EscapeDataString(accountType ?? string.Empty)}&accountNumber={System.Uri.EscapeDataString(accountNumber ?? string.Empty)}", HttpMethod.Get, null);
+
+        public Task<MilestoneForecastGraphInfo> GetGoalDepositForecastGraphAsync(ForecastRequest forecastRequest)
+            => SentAsync<MilestoneForecastGraphInfo>($"{UdbBase}JalvitorInvest/GetGoalDepositForecastGraph", HttpMethod.Post, JsonConvert.SerializeObject(forecastRequest));
     }
 }

@@ -186,6 +186,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioSpecificInformationViewModel, Pages.Invest.ManagedPortfolios.PortfolioSpecificInformationPage>();
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView), typeof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView));
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView), typeof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView));
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage>();
+            Routing.RegisterRoute(nameof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage), typeof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage));
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestAccountSettingsViewModel, Pages.Invest.ExternalInvestAccountsSettingsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();

@@ -20,6 +20,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Elrilia.Mobile.Core.Extensions;
 
 #endregion
 
@@ -30,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
     /// contribution and growth shares, recommended deposit with a frequency picker, and the entry
     /// point to schedule or edit an automatic deposit.
     /// </summary>
-    public sealed class GoalProjectionViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class GoalProjectionViewModel : BaseViewModel, IQueryAttributable
     {
         #region Properties
 
@@ -230,9 +231,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         {
             Loading(true);
 
-            // The projection is fetched only when no Goal came in. When a Goal was supplied,
-            // GoalProjectionData must already be set, because it is read right below.
-            if (Goal == null)
+            // The projection is fetched for the goal handed in unless it is already read.
+            if (GoalProjectionData == null)
             {
                 GoalProjectionData = await _investApiHandler.GetGoalProjection(AccountType.MP, AccountSNO, true);
             }

@@ -20,5 +20,9 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
         public DateTime StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public decimal ScheduledDeposits { get; set; }
+        /// <summary>A deposit forecast: the goal's account, the deposit's amount and its recurring schedule's code.</summary>
+        public string AccountNumber { get; set; }
+        public decimal ForecastValue { get; set; }
+        public string ForecastFrequency { get; set; }
     }
 }

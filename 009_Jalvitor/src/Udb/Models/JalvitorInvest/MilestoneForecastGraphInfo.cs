@@ -60,5 +60,22 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
     public List<ForecastDataPoint> ForecastGraph => DataPoints;
+    /// <summary>
+    /// The goal projection chart's values: today's and the last projected date, the projected total of
+    /// each month, the shares of the last total made of contributions and of growth (fractions), and the goal's target.
+    /// </summary>
+    public string TodaysDate { get; set; }
+    public string LastProjectedDate { get; set; }
+    public List<MilestoneRefTotal> MilestRefTotals { get; set; }
+    public double ContributionPercnt { get; set; }
+    public double AccountGrowthPercnt { get; set; }
+    public double Goal { get; set; }
+  }
+
+  /// <summary>A projected total of a goal's account at a date.</summary>
+  public sealed class MilestoneRefTotal
+  {
+    public string Date { get; set; }
+    public double Amount { get; set; }
   }
 }

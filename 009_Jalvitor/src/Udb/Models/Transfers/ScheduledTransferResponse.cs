@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Models.Transfers
         #region Public Property
 
         public string AccountNumber { get; set; }
+        /// <summary>The goals' automatic deposits scheduled.</summary>
+        public List<GoalScheduleInfo> GoalSchedInfo { get; set; } = new List<GoalScheduleInfo>();
         public Guid TransactionId { get; set; }
         public decimal Amount { get; set; }
         public TransactionType TransactionType { get; set; }
@@ -62,5 +64,16 @@ namespace Jalvitor.Udb.Models.Transfers
         [Newtonsoft.Json.JsonIgnore] public DateTime? EndDate => LastTransferDate;
 
         #endregion
+    }
+
+    /// <summary>A goal's automatic deposit: its account, amount and recurring schedule's code.</summary>
+    public sealed class GoalScheduleInfo
+    {
+        public string AccountNumber { get; set; }
+        public decimal Amount { get; set; }
+        public string Frequency { get; set; }
+
+        /// <summary>Whether an amount or a schedule other than the deposit's is asked for.</summary>
+        public bool HasChanges(decimal amount, string frequency) => amount != Amount || frequency != Frequency;
     }
 }

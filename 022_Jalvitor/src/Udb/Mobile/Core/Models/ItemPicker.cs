@@ -123,5 +123,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>The entry's code under the name the beneficiaries' relationship picker sets.</summary>
         public string BindableValue { get => Value; set => Value = value; }
+
+        /// <summary>The entry's colours and what choosing it runs, as the goal projection's frequencies set them.</summary>
+        public Xamarin.Forms.Color BackgroundColor { get; set; }
+        public Xamarin.Forms.Color TextColor { get; set; }
+        public System.Action SelectedFunction { get; set; }
     }
 }

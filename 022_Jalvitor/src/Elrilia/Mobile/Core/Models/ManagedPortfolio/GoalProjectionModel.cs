@@ -9,7 +9,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio
 	/// Series and labels for the goal projection chart: up and down market outcomes plus cumulative
 	/// deposits.
 	/// </summary>
-	public sealed class GoalProjectionModel
+	public sealed partial class GoalProjectionModel
 	{
 		public ObservableCollection<GoalProjectionDataItem> MarketOutcomeUpItems { get; set; }
 		public ObservableCollection<GoalProjectionDataItem> MarketOutcomeDownItems { get; set; }

@@ -55,6 +55,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void CreateNewErrorExceptionSll(Exception exception, string name, bool isApiError = false) => TrackError(exception, isApiError, name);
         /// <summary>The failure of a screen (named by its view model) shown with the message's key.</summary>
         Task NavigateToErrorPage(string page, string message) => ShowAsync(page, message);
+        /// <summary>An error's message shown (the goal projection screen's ineligible goal).</summary>
+        void DisplayError(string message) => ShowMobileError(message);
 
         void Init();
 

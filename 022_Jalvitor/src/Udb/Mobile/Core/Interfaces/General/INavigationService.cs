@@ -203,6 +203,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task GoToAsync(string route);
         /// <summary>Goes to the route; the animation and transition asked are the shell's own.</summary>
         Task GoToAsync(string route, bool animate, TransitionType transition) => GoToAsync(route);
+        /// <summary>A route (with its query) opened, animated or not; the goal screens' form.</summary>
+        Task GoToAsync(string route, bool animate) => GoToAsync(route);
+        /// <summary>A popup's page opened by its route (with its query).</summary>
+        Task ShowPopupAsync(string route) => GoToAsync(route);
         /// <summary>Goes to the route (a relative "../" goes back), the pages before it left; and a push of the route with its values.</summary>
         Task NavigateAndRemovePreviousPagesAsync(string route) => GoToAsync(route);
         Task NavigateToAsync(string route, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType navigationType, IDictionary<string, string> parameters = null) => NavigateToAsync(route, parameters);

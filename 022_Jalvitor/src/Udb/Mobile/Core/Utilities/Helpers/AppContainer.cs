@@ -419,6 +419,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.EditGoalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolioMainViewModel>();
             RegisterSingleton<Interfaces.Helpers.IColorSelectorHelper, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.ColorSelectorHelper>();
             RegisterSingleton<Interfaces.General.IInvestInitChartHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestInitChartHelper>();

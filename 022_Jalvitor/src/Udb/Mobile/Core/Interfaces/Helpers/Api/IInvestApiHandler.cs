@@ -108,6 +108,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<Milestone> SetMonthsResponeDefined(string itemId, int months);
         Task<MilestoneForecastGraphInfo> GetMilestoneForecast(ForecastRequest forecastRequest);
         Task<MilestoneForecastGraphInfo> GetRainyDayMilestoneForecast(ForecastRequest forecastRequest);
+        /// <summary>The goal projection screen's calls (InvestApiHandler.Goals.cs): a goal's projection, the deposit recommended into it, its forecast, and the forecast of a deposit.</summary>
+        Task<Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio.GoalProjectionModel> GetGoalProjection(string accountType, string accountNumber, bool showLoading);
+        Task<MilestoneRecommendedAutoDeposit> GetRecommendedDeposit(string accountNumber, bool showLoading);
+        Task<MilestoneForecastGraphInfo> GetMilestoneForecastGraph(string accountType, string accountNumber, bool showLoading);
+        Task<MilestoneForecastGraphInfo> GetMilestoneForecastGraphForForecast(ForecastRequest forecastRequest, bool showLoading);
         InvestAccountResponse ClosedInvestmentAccounts { get; }
     
         /// <summary>The user's bank accounts (the accounts a trade or transfer is funded from).</summary>

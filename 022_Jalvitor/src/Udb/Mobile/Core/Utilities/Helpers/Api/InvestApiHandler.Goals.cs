@@ -43,5 +43,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public Task<MilestoneForecastGraphInfo> GetMilestoneForecast(ForecastRequest forecastRequest) => _udbJalvitorInvestService.GetMilestoneForecastGraphInfo(forecastRequest, CancellationToken.None);
 
         public Task<MilestoneForecastGraphInfo> GetRainyDayMilestoneForecast(ForecastRequest forecastRequest) => _udbJalvitorInvestService.GetRainyDayMilestoneForecastAsync(forecastRequest);
+
+        // The goal projection screen's reads; it shows its own loading, so showLoading asks for nothing more.
+        public Task<Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio.GoalProjectionModel> GetGoalProjection(string accountType, string accountNumber, bool showLoading) => _udbJalvitorInvestService.GetGoalProjectionAsync(accountType, accountNumber);
+
+        public Task<MilestoneRecommendedAutoDeposit> GetRecommendedDeposit(string accountNumber, bool showLoading) => _udbJalvitorInvestService.GetRecommendedDepositAsync(accountNumber);
+
+        public Task<MilestoneForecastGraphInfo> GetMilestoneForecastGraph(string accountType, string accountNumber, bool showLoading) => _udbJalvitorInvestService.GetGoalForecastGraphAsync(accountType, accountNumber);
+
+        public Task<MilestoneForecastGraphInfo> GetMilestoneForecastGraphForForecast(ForecastRequest forecastRequest, bool showLoading) => _udbJalvitorInvestService.GetGoalDepositForecastGraphAsync(forecastRequest);
     }
 }
