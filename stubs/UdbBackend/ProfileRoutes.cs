@@ -225,6 +225,13 @@ namespace UdbBackend
                     return state.ProfileLists.TryGetValue(listName, out var list) ? Results.Content(list.ToString(Newtonsoft.Json.Formatting.None), "application/json") : throw new BackendException(404, "No such list.");
                 });
 
+            // The occupations an applicant picks from (UdbProfileService.GetOccupations), the seed's list.
+            app.MapGet("/api/profile/occupations", (HttpContext context) =>
+            {
+                User(context, state);
+                return Results.Content(state.ProfileLists["occupations"].ToString(Newtonsoft.Json.Formatting.None), "application/json");
+            });
+
             // { firstName, middleName, lastName }: the customer's name changed; a first and last name
             // are required; the user as it stands after.
             app.MapPost("/udb/profile/name", async (HttpContext context) =>

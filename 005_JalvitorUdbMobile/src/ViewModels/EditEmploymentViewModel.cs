@@ -28,10 +28,11 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using JalvitorClientException = Jalvitor.Udb.Client.Services.UdbApiException;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using EmploymentStatus = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Employment.EmploymentStatusEnum;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class EditEmploymentViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class EditEmploymentViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region Fields
 
@@ -453,7 +454,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             if (!_allowNavigationQuery)
                 return;
 
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.ApplicantEmploymentStatus, out var obj))
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.ApplicantEmploymentStatus, out var obj))
             {
                 // The status list arrives as a ", "-separated string of integers, for example "0,
                 // 2", each parsed as JSON and converted to EmploymentStatus.
@@ -465,42 +466,42 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             // Each error message in the query is copied into its property only when the key is
             // present; absent keys leave the current text.
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.ErrorMessage1, out var obj1))
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.ErrorMessage1, out var obj1))
             {
                 ErrorMessage1 = obj1;
             }
 
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.ErrorMessage2, out var obj2))
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.ErrorMessage2, out var obj2))
             {
                 ErrorMessage2 = obj2;
             }
 
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.ErrorMessage3, out var obj3))
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.ErrorMessage3, out var obj3))
             {
                 ErrorMessage3 = obj3;
             }
 
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.ErrorMessage4, out var obj4))
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.ErrorMessage4, out var obj4))
             {
                 ErrorMessage4 = obj4;
             }
 
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.ErrorMessage5, out var obj5))
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.ErrorMessage5, out var obj5))
             {
                 ErrorMessage5 = obj5;
             }
 
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.OccupationErrorMessage, out var obj6))
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.OccupationErrorMessage, out var obj6))
             {
                 OccupationErrorMessage = obj6;
             }
 
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.PreOccupationErrorMessage, out var obj7))
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.PreOccupationErrorMessage, out var obj7))
             {
                 PreOccupationErrorMessage = obj7;
             }
 
-            if (query.TryGetValue(Constants.Constants.NavigationQuery.EmployerErrorMessage, out var obj8)) 
+            if (query.TryGetValue(Resources.Constants.NavigationQuery.EmployerErrorMessage, out var obj8)) 
                 EmployerErrorMessage = obj8;
         }
 
@@ -583,7 +584,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             ApplicantInfo.EmployerAddress1 = EmployerAdress1;
             ApplicantInfo.EmployerAddress2 = EmployerAdress2;
             ApplicantInfo.EmployerCity = CityEmployer;
-            ApplicantInfo.EmployerState = SelectedItemEmployerState.Value?.ToString();
+            ApplicantInfo.EmployerState = SelectedItemEmployerState?.Value?.ToString();
             ApplicantInfo.EmployerZip = EmployerZipCode;
             ApplicantInfo.YearsEmployed = YearsEmployed;
             try
@@ -759,10 +760,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 {
                     // A longer value that does not match the pattern shows the invalid-ZIP popup
                     // and returns without calling the lookup service.
-                    if (Regex.IsMatch(EmployerZipCode, Constants.Constants.Validate.zipCodePattern))
+                    if (Regex.IsMatch(EmployerZipCode, Resources.Constants.Validate.zipCodePattern))
                     {
-                        var replaced = Regex.Replace(EmployerZipCode, Constants.Constants.Validate.zipCodePattern,
-                                                     Constants.Constants.Validate.zipCodeReplacement);
+                        var replaced = Regex.Replace(EmployerZipCode, Resources.Constants.Validate.zipCodePattern,
+                                                     Resources.Constants.Validate.zipCodeReplacement);
 
                         IsBusy = true;
                         try

@@ -10,5 +10,19 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string city { get; set; }
 
         public string state { get; set; }
+
+        /// <summary>
+        /// The lookup's answer as the employment screen reads it: whether none was found, the address's
+        /// first line (or the refusal's text), and the ZIP code, city and state found.
+        /// </summary>
+        public bool HasError { get; set; }
+
+        public string Title { get; set; }
+
+        public string ZipCode { get => zip; set => zip = value; }
+
+        public string City { get => city; set => city = value; }
+
+        public string State { get => state; set => state = value; }
     }
 }

@@ -8,7 +8,7 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
     /// <summary>
     /// Extends Applicant, so the name, id, type and identity id come from the base class.
     /// </summary>
-    public sealed class ApplicantPerson:Applicant
+    public sealed partial class ApplicantPerson:Applicant
     {
         public string TaxPayerId { get; set; }
         public string TaxPayerType { get; set; }
@@ -38,6 +38,6 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         public string ApplicantExternalKey { get; set; }
         public AccountApplicant AccountApplicant { get; set; }
         [Newtonsoft.Json.JsonIgnore]
-        public string FirstName => Person?.FirstName;
+        public string FirstName { get => _firstName ?? Person?.FirstName; set => _firstName = value; }
     }
 }

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
     /// Top of the PersonAbout chain, combining contact and identity fields with the inherited
     /// profile data.
     /// </summary>
-    public sealed class PersonBasicInformation : TradingPersonAbout
+    public sealed partial class PersonBasicInformation : TradingPersonAbout
     {
         private string emailValue;
         private string firstNameValue;

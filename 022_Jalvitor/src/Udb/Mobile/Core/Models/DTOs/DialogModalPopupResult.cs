@@ -44,9 +44,22 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs
         [JsonProperty("additionalInfo")]
         public string AdditionalInfo { get; set; }
 
+        /// <summary>The popup to show and its text (the enrollment's result and address popups).</summary>
+        [JsonIgnore]
+        public PopupType PopupModalType { get; set; }
+        [JsonIgnore]
+        public string PopupModalText { get; set; }
+
         /// <summary>
         /// The result as the text (JSON) a page waiting for a text result reads.
         /// </summary>
         public string ToTextResult() => JsonConvert.SerializeObject(this);
+    }
+
+    /// <summary>The popups a DialogModalPopupResult asks for: a result's message, the employer's address.</summary>
+    public enum PopupType
+    {
+        ResultModal,
+        USPSPopUpEmployment
     }
 }
