@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Models.Accounts
     /// read 0 when not supplied. Estimated achievement and target date are nullable, so a milestone
     /// can have no target or estimate.
     /// </summary>
-    public sealed class ManagedPortfolioAccount : VerticalAccount
+    public sealed partial class ManagedPortfolioAccount : VerticalAccount
     {
         /// <summary>The portfolio holding the others of its root (Master), or one of them (IsSubAccount).</summary>
         public bool Master { get; set; }

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Models.Accounts
     /// <summary>
     /// Vertical account for Self Directed Trading
     /// </summary>
-    public sealed class SelfDirectedTradingAccount: VerticalAccount
+    public sealed partial class SelfDirectedTradingAccount: VerticalAccount
     {
         /// <summary>The account's own attributes as the clearing holds them (its number), read off the account itself.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public SelfDirectedTradingAccount NativeAttributes => this;

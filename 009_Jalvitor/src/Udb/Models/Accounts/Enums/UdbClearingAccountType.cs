@@ -42,6 +42,13 @@ public sealed class UdbClearingAccountType
         Retirement403B = 27,
         Retirement401K = 28,
         RetirementNonJalvitor = 29,
-        Other = 30
+        Other = 30,
+        /// <summary>
+        /// The kinds the saving and investing chart groups the trading accounts by: a joint brokerage account, a
+        /// savings one, and a non-custodial brokerage one.
+        /// </summary>
+        Joint = 31,
+        ISavings = 32,
+        BrokerageNonCustodialAccount = 33
     }
 }

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     public static class CacheKeys
     {
         public const string Login_UdbUser = nameof(Login_UdbUser);
+        /// <summary>The saving and investing chart's plans kept: all accounts, and the accounts filtered for a tab ("{tabOption}" its name).</summary>
+        public const string PlanSavingAndInvestingResponse = nameof(PlanSavingAndInvestingResponse);
+        public const string PlanSavingAndInvestingResponseFiltered = nameof(PlanSavingAndInvestingResponse) + "_{tabOption}";
         /// <summary>The personal information intercept's user, as last read.</summary>
         public const string PersonalInformation_UdbUser = nameof(PersonalInformation_UdbUser);
         public const string HomeController_UdbUserBoseZipCode = nameof(HomeController_UdbUserBoseZipCode);

@@ -57,8 +57,19 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     {
         /// <summary>The path of the upsell product details the interaction studio serves.</summary>
         public const string UPSELL_PRODUCTDETAILS_API_PATH = "upsell/productdetails/";
+        /// <summary>The name of the saving and investing plans' call, as their cache is kept under it.</summary>
+        public const string PlanSavingAndInvestingResponse = nameof(PlanSavingAndInvestingResponse);
 
         /// <summary>The interaction studio's address: the back end's, with its name.</summary>
         public static string InteractionStudioBaseUrl => Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL + nameof(InteractionStudioBaseUrl);
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.Constants
+{
+    /// <summary>The first page of a paged call.</summary>
+    public static class ApiPagingValues
+    {
+        public const int StartPage = 1;
     }
 }

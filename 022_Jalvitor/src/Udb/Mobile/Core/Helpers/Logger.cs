@@ -23,6 +23,9 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// <summary>The trace of a caught failure's message.</summary>
         public static void Log(string message) => System.Diagnostics.Trace.WriteLine(message);
 
+        /// <summary>The trace of a caught failure's details.</summary>
+        public static void Debug(string message) => Log(message);
+
         public static void LogError(string message, Exception exception)
             => Jalvitor.Udb.Client.Logging.Logger.LogError(message, exception?.TargetSite?.DeclaringType?.Name, exception?.TargetSite?.Name);
 

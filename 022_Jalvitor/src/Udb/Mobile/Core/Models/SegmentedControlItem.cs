@@ -132,6 +132,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>What the segment stands for, as its control reads it (a time filter's index).</summary>
         public object Tag { get; set; }
+
+        /// <summary>What picking the segment does (a saving and investing chart's tab).</summary>
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ItemCommandType ItemCommandType { get; set; }
     }
 
     /// <summary>

@@ -4,10 +4,12 @@ using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Udb.Models.Enums
 {
-    /// <summary>The statuses of an account as the bank tile compares them (the account's status text).</summary>
+    /// <summary>The statuses of an account as the bank tile and the saving and investing chart compare them (the account's status text).</summary>
     public static class AccountStatus
     {
         public const string Pending = nameof(Pending);
+        public const string Open = nameof(Open);
+        public const string Funded = nameof(Funded);
     }
 }
 

@@ -64,6 +64,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// This is a plain assignment without the tick helper, so any DateTime value, including the
         /// default, is stored.
         /// </summary>
+        /// <summary>The plans kept, as the saving and investing chart reads them (the model).</summary>
+        public PlanSavingAndInvestingResponse PlanSavingAndInvestingResponse { get => Model; set => Model = value; }
+
         public DateTime ExpirationDate { get => _expirationDate; [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
     
         /// <summary>The saving and investing plans kept (their accounts and settlements).</summary>

@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> Get(int key)
             => Get<System.Collections.Generic.Dictionary<string, string>>(((Jalvitor.Udb.Models.IXDEZO.Enums.LocalCachingKeysEnum)key).ToString()) ?? new System.Collections.Generic.Dictionary<string, string>();
         System.Threading.Tasks.Task<T> GetCachedDataModel<T>(string key) => System.Threading.Tasks.Task.FromResult(Get<T>(key));
+        /// <summary>The model kept under the key, whatever its expiry (the reader checks it); default when none is kept.</summary>
+        System.Threading.Tasks.Task<T> TryGetFromAbsoluteAsync<T>(string key) => System.Threading.Tasks.Task.FromResult(Get<T>(key));
 
         /// <summary>The model kept under the key (its type's name when no key is given); default when none is kept.</summary>
         System.Threading.Tasks.Task<T> GetCache<T>(string key) => System.Threading.Tasks.Task.FromResult(Get<T>(key ?? typeof(T).Name));

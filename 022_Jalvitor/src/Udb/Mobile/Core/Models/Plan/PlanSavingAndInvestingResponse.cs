@@ -51,6 +51,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         }
         #endregion
 
+        #region chart
+        /// <summary>The saving and investing chart's plans by tab (net worth, savings, investments, retirement), and the period asked.</summary>
+        public SavingInvestingChartPlan PlanNetworth { get; set; } = new SavingInvestingChartPlan();
+        public SavingInvestingChartPlan PlanSavings { get; set; } = new SavingInvestingChartPlan();
+        public SavingInvestingChartPlan PlanInvestments { get; set; } = new SavingInvestingChartPlan();
+        public SavingInvestingChartPlan PlanRetirement { get; set; } = new SavingInvestingChartPlan();
+        public NetworthInterval PeriodRequested { get; set; }
+        #endregion
+
         #region other
         /// <summary>
         /// The milestone identifiers are Guid values, unlike the account identifiers, which are
@@ -59,5 +68,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         List<Guid> mileStoneIds;
         public List<Guid> MileStoneIds { set => mileStoneIds = value; }
         #endregion
+    }
+
+    /// <summary>A tab's plan on the saving and investing chart: its points, and the date its accounts are aggregated since.</summary>
+    public sealed class SavingInvestingChartPlan
+    {
+        public List<PfmNetworth> PfmNetworth { get; set; } = new List<PfmNetworth>();
+        public DateTime AggregatedSince { get; set; }
     }
 }

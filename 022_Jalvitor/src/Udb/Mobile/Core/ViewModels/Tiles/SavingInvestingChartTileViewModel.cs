@@ -27,6 +27,8 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using AccountStatus = Jalvitor.Udb.Models.Enums.AccountStatus;
+using Account = Jalvitor.Udb.Models.Accounts.VerticalAccount;
+using static Jalvitor.Udb.Models.Accounts.Enums.UdbClearingAccountType;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {
@@ -388,20 +390,20 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                         List<SelfDirectedTradingAccount> savingAccounts = new List<SelfDirectedTradingAccount>();
                         if (AggregatedAccountsIds.Count != 0 || FilteredAccountNumbers.Count != 0)
                         {
-                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
+                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == ClearingAccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
                         }
                         else
                         {
-                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
+                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == ClearingAccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
                         }
                         List<SelfDirectedTradingAccount> investmentAccounts = new List<SelfDirectedTradingAccount>();
                         if (AggregatedAccountsIds.Count != 0 || FilteredAccountNumbers.Count != 0)
                         {
-                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is Jalvitor.Udb.Models.Enums.AccountType.Individual or Jalvitor.Udb.Models.Enums.AccountType.Joint or Jalvitor.Udb.Models.Enums.AccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
+                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is ClearingAccountType.Individual or ClearingAccountType.Joint or ClearingAccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
                         }
                         else
                         {
-                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is Jalvitor.Udb.Models.Enums.AccountType.Individual or Jalvitor.Udb.Models.Enums.AccountType.Joint or Jalvitor.Udb.Models.Enums.AccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
+                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is ClearingAccountType.Individual or ClearingAccountType.Joint or ClearingAccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
                         }
                         List<SelfDirectedTradingAccount> retirementAccounts = new List<SelfDirectedTradingAccount>();
                         if (AggregatedAccountsIds.Count != 0 || FilteredAccountNumbers.Count != 0)
@@ -465,11 +467,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                         List<SelfDirectedTradingAccount> savingAccounts = new List<SelfDirectedTradingAccount>();
                         if (AggregatedAccountsIds.Count != 0 || FilteredAccountNumbers.Count != 0)
                         {
-                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && (x.IsSavingsAccount || x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings) && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
+                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && (x.IsSavingsAccount || x.Type == ClearingAccountType.ISavings) && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
                         }
                         else
                         {
-                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && (x.IsSavingsAccount || x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings) && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
+                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && (x.IsSavingsAccount || x.Type == ClearingAccountType.ISavings) && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
                         }
 
 
@@ -501,7 +503,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
 
                         TotalAssets = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).Where(x => x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded)
-                            .Where(x => x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings ||
+                            .Where(x => x.Type == ClearingAccountType.ISavings ||
                                         (x is BankAccount && ((BankAccount)x).IsSavings == true)).Where(x =>
                                 AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) ||
                                 FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).Sum(x => x.AccountBalance);
@@ -527,21 +529,21 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                         List<SelfDirectedTradingAccount> savingAccounts = new List<SelfDirectedTradingAccount>();
                         if (AggregatedAccountsIds.Count != 0 || FilteredAccountNumbers.Count != 0)
                         {
-                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
+                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == ClearingAccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
                         }
                         else
                         {
-                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
+                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == ClearingAccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
                         }
 
                         List<SelfDirectedTradingAccount> investmentAccounts = new List<SelfDirectedTradingAccount>();
                         if (AggregatedAccountsIds.Count != 0 || FilteredAccountNumbers.Count != 0)
                         {
-                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is Jalvitor.Udb.Models.Enums.AccountType.Individual or Jalvitor.Udb.Models.Enums.AccountType.Joint or Jalvitor.Udb.Models.Enums.AccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
+                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is ClearingAccountType.Individual or ClearingAccountType.Joint or ClearingAccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
                         }
                         else
                         {
-                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is Jalvitor.Udb.Models.Enums.AccountType.Individual or Jalvitor.Udb.Models.Enums.AccountType.Joint or Jalvitor.Udb.Models.Enums.AccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
+                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is ClearingAccountType.Individual or ClearingAccountType.Joint or ClearingAccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
                         }
 
                         List<SelfDirectedTradingAccount> retirementAccounts = new List<SelfDirectedTradingAccount>();
@@ -585,7 +587,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
                         TotalAssets = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).Where(x => x.AccountStatus.AccountSubStatus is AccountStatus.Open or AccountStatus.Funded)
                             .OfType<SelfDirectedTradingAccount>()
-                            .Where(x => (x.Type is Jalvitor.Udb.Models.Enums.AccountType.Individual or Jalvitor.Udb.Models.Enums.AccountType.Joint or Jalvitor.Udb.Models.Enums.AccountType.BrokerageNonCustodialAccount)
+                            .Where(x => (x.Type is ClearingAccountType.Individual or ClearingAccountType.Joint or ClearingAccountType.BrokerageNonCustodialAccount)
                                         && x.AccountStatus.AccountSubStatus is AccountStatus.Open or AccountStatus.Funded
                                         && (AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId)
                                             || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber))).Sum(x => x.AccountBalance);
@@ -613,21 +615,21 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                         List<SelfDirectedTradingAccount> savingAccounts = new List<SelfDirectedTradingAccount>();
                         if (AggregatedAccountsIds.Count != 0 || FilteredAccountNumbers.Count != 0)
                         {
-                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
+                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == ClearingAccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
                         }
                         else
                         {
-                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == Jalvitor.Udb.Models.Enums.AccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
+                            savingAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type == ClearingAccountType.ISavings && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
                         }
 
                         List<SelfDirectedTradingAccount> investmentAccounts = new List<SelfDirectedTradingAccount>();
                         if (AggregatedAccountsIds.Count != 0 || FilteredAccountNumbers.Count != 0)
                         {
-                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is Jalvitor.Udb.Models.Enums.AccountType.Individual or Jalvitor.Udb.Models.Enums.AccountType.Joint or Jalvitor.Udb.Models.Enums.AccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
+                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is ClearingAccountType.Individual or ClearingAccountType.Joint or ClearingAccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).Where(x => AggregatedAccountsIds.Count != 0 && AggregatedAccountsIds.Contains(x.AggregationAccountId) || FilteredAccountNumbers.Count != 0 && FilteredAccountNumbers.Contains(x.AccountNumber)).ToList();
                         }
                         else
                         {
-                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is Jalvitor.Udb.Models.Enums.AccountType.Individual or Jalvitor.Udb.Models.Enums.AccountType.Joint or Jalvitor.Udb.Models.Enums.AccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
+                            investmentAccounts = (LoginHelper.CurrentContext.Accounts ?? new List<Account>()).OfType<SelfDirectedTradingAccount>().Where(x => x.IsExternalAccount == false && x.Type is ClearingAccountType.Individual or ClearingAccountType.Joint or ClearingAccountType.BrokerageNonCustodialAccount && x.AccountStatus.AccountSubStatus == AccountStatus.Open || x.AccountStatus.AccountSubStatus == AccountStatus.Funded).ToList();
                         }
 
                         List<SelfDirectedTradingAccount> retirementAccounts = new List<SelfDirectedTradingAccount>();

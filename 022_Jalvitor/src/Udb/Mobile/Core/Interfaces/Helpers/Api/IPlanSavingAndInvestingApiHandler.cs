@@ -41,5 +41,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// above.
         /// </summary>
         System.Func<Task<PlanSavingAndInvestingResponse>> GetPlanSavingInvestTransactionsDataAsync(NetworthInterval networthInterval = NetworthInterval.LAST_SIX_MONTHS, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The saving and investing chart's plans of the tab and period (the accounts filtered by their aggregated ids
+        /// or numbers): as kept, read again from the back end, and read again and kept (a page of the answer named).
+        /// </summary>
+        Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanSavingAndInvestingResponseDataModel> FetchCachedData(List<long> aggregatedAccountsIds, SavingInvestTabOption tabOption, NetworthInterval networthInterval, List<string> filteredAccountNumbers);
+        Task<PlanSavingAndInvestingResponse> FetchPlanSavingAndInvestingApi(List<long> aggregatedAccountsIds, SavingInvestTabOption tabOption, NetworthInterval networthInterval, List<string> filteredAccountNumbers);
+        Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanSavingAndInvestingResponseDataModel> UpdateCache(List<long> aggregatedAccountsIds, SavingInvestTabOption tabOption, NetworthInterval networthInterval, int page, string apiName, int pageSize, List<string> filteredAccountNumbers);
     }
 }

@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Enums
         account,
         checking,
         savings,
-        investment
+        investment,
+        /// <summary>The saving and investing chart's tabs: net worth, savings, investing (and Retirement above).</summary>
+        Networth,
+        Savings,
+        Investing
     }
 }
