@@ -92,6 +92,20 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The enrollment's manager on the UDB manager's address and session, as the program's start makes it.
+        /// </summary>
+        internal static void RegisterEnrollManager(Jalvitor.Udb.Mobile.Core.Interfaces.General.IAppContainer container)
+        {
+            var udb = container.Resolve<IUdbManagerService>();
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = udb.Client.BaseAddress.ToString();
+            var enroll = new EnrollManagerService(settings);
+            enroll.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            enroll.AuthService.AuthenticationToken = udb.AuthService.AuthenticationToken;
+            container.RegisterSingleton<IEnrollManagerService>(() => enroll);
+        }
+
+        /// <summary>
         /// jdoe's sign-in on the back end's routes: the password, the one-time code of the challenge,
         /// then that code checked; gives the session token.
         /// </summary>

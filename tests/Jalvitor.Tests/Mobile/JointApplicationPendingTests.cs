@@ -25,17 +25,10 @@ namespace Jalvitor.Tests.Mobile
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
-                // The enrollment's manager on the same address and session, as the program's start makes it.
-                var udb = container.Resolve<Jalvitor.Udb.Client.Services.IUdbManagerService>();
-                var settings = new Jalvitor.Udb.Client.Services.Settings.EnrollClientSettings();
-                settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox] = udb.Client.BaseAddress.ToString();
-                var enroll = new Jalvitor.Udb.Client.Services.Implementation.EnrollManagerService(settings);
-                enroll.SetEnvironment(Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox);
-                enroll.AuthService.AuthenticationToken = udb.AuthService.AuthenticationToken;
-                container.RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollManagerService>(() => enroll);
+                CustomerDetailsChangeTests.RegisterEnrollManager(container);
                 // The portal's manager (the product's content) on the back end's address, as the start makes it.
                 var before = System.Environment.GetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting);
-                System.Environment.SetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting, udb.Client.BaseAddress.ToString());
+                System.Environment.SetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting, container.Resolve<Jalvitor.Udb.Client.Services.IUdbManagerService>().Client.BaseAddress.ToString());
                 var portal = new Jalvitor.FinancialPortal.Client.Services.Implementation.BrivodorManagerService();
                 portal.SetEnvironment(new Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService().BrivodorClientEnvironment);
                 System.Environment.SetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting, before);
