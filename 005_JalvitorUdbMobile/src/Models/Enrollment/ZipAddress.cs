@@ -13,5 +13,19 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
 
         /// <summary>The addresses sent to the postal service's check.</summary>
         public System.Collections.Generic.List<PhysicalAddress> PhysicalAddress { get; set; }
+
+        /// <summary>
+        /// The lookup's answer as the employment screen reads it: whether none was found, the address's
+        /// first line (or the refusal's text), and the ZIP code, city and state found.
+        /// </summary>
+        public bool HasError { get; set; }
+
+        public string Title { get; set; }
+
+        public string ZipCode { get => zip; set => zip = value; }
+
+        public string City { get => city; set => city = value; }
+
+        public string State { get => state; set => state = value; }
     }
 }
