@@ -235,6 +235,9 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         UdbUser GetUdbUserLocal();
 
+        /// <summary>The user profile kept (the one last read or set).</summary>
+        UdbUser UdbUser { get; set; }
+
         /// <summary>The signed-in customer's details (their customer id), as the profile gives them.</summary>
         Task<CustomerDetailsResponse> GetCachedCustomer() => GetCustomerDetails(CancellationToken.None);
 

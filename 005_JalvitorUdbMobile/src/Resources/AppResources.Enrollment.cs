@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string JointApplicationErrorTextSDT => ResourceManager.GetString(nameof(JointApplicationErrorTextSDT), Culture);
         internal static string JointApplicationErrorTextWorkflow => ResourceManager.GetString(nameof(JointApplicationErrorTextWorkflow), Culture);
         internal static string OopsErrorText => ResourceManager.GetString(nameof(OopsErrorText), Culture);
+        internal static string eConsentCheckHomeAddressMessage => ResourceManager.GetString(nameof(eConsentCheckHomeAddressMessage), Culture);
         internal static string DisclosuresErrorTextInstallment => ResourceManager.GetString(nameof(DisclosuresErrorTextInstallment), Culture);
         internal static string EnrollmentHeaderOption => ResourceManager.GetString(nameof(EnrollmentHeaderOption), Culture);
         internal static string LaunchApplicationErrorTitle => ResourceManager.GetString(nameof(LaunchApplicationErrorTitle), Culture);

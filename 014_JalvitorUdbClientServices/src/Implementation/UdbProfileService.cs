@@ -465,6 +465,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public UdbUser GetUdbUserLocal() => _udbUserLocal ??= new UdbUser();
 
+        public UdbUser UdbUser { get => _udbUserLocal; set => _udbUserLocal = value; }
+
         /// <inheritdoc />
         public async Task SaveOptimisticConcurrencyAsync(UdbUser udbUser)
         {

@@ -398,6 +398,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ProductsAndServices.UpSellContainerViewModel, Pages.ProductAndServices.UpSellContainerPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.PlanServicesViewModel, Pages.ProductAndServices.PlanServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.ElectronicConsentViewModel, Pages.Enrollment.ElectronicConsentPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.DocumentIdVerificationViewModel, Pages.Enrollment.Shared.DocumentIdVerificationPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
             RegisterViewModelMapping<ViewModels.ReviewViewModel, Pages.Enrollment.ReviewPage>();

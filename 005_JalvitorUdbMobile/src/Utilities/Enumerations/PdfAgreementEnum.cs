@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         EconsentOnlyAgreement = 4,
         TermsAndConditions = 5,
         SignleOwnerAchAuthorization = 6,
-        MultipleOwnerAchAuthorization = 7
+        MultipleOwnerAchAuthorization = 7,
+        OnlineAccess = 8
     }
 }

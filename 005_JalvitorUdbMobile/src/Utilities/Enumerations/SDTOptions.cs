@@ -44,6 +44,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
 
         /// <summary>The joint workflow that connects to the primary applicant (the AAA workflow).</summary>
         [Description("force primary connect")]
-        ForcePrimaryConnect
+        ForcePrimaryConnect,
+
+        /// <summary>The identity checks of a standard application: with the knowledge-based questions, without them, and none.</summary>
+        WithKBA,
+        WithoutKBA,
+        WithOutSDT
     }
 }

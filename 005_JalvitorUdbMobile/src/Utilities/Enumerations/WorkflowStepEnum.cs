@@ -99,6 +99,16 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
 
         SelectYourProduct = ProductSelection,
         UploadIdentiyreview = Mitek,
-        Deposit
+        Deposit,
+
+        /// <summary>The account opening steps after the electronic consent.</summary>
+        [Description("openCheckingAccount")]
+        OpenCheckingAccount = 48,
+        [Description("openAllAccountsWithPromo")]
+        OpenAllAccountsWithPromo = 49,
+        [Description("fundingCheckingLoanPaymentForSecondaryApplicant")]
+        FundingCheckingLoanPaymentForSecondaryApplicant = 50,
+        [Description("openCheckingSecondaryAccount")]
+        OpenCheckingSecondaryAccount = 51
     }
 }

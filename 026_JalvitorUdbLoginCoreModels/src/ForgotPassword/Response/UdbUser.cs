@@ -78,6 +78,9 @@ public class UdbUser : IAuthenticationResponse
 
     public string FullName { get; set; }
 
+    /// <summary>The prefix of the user's tenant (the enroller's data the e-consent keeps).</summary>
+    public string TenantPrefix { get; set; }
+
     public Device DeviceInfo { get; set; }
 
     public bool InsightsAvailable { get; set; }

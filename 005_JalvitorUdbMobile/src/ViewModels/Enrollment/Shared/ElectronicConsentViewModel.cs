@@ -40,7 +40,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
     /// <summary>
     /// ViewModel for the electronic consent
     /// </summary>
-    public sealed class ElectronicConsentViewModel : EnrollmentBaseViewModel
+    public sealed partial class ElectronicConsentViewModel : EnrollmentBaseViewModel
     {
         #region fields
         private readonly INavigationService _navigationService;

@@ -11,6 +11,9 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
     public sealed class ApplicantPerson:Applicant
     {
         public string TaxPayerId { get; set; }
+        /// <summary>Whether the person is the application's primary applicant (its type).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsPrimary => string.Equals(Type, "Primary", System.StringComparison.OrdinalIgnoreCase);
         public string TaxPayerType { get; set; }
         public List<PhonesDTO> Phones { get; set; }
         public List<Address> Addresses { get; set; }

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     /// <summary>
     /// Base shape for an application; ApplicationInformation extends it with applicants and orders.
     /// </summary>
-    public class Application
+    public partial class Application
     {
         public Guid ApplicationId { get; set; }
 
@@ -75,7 +75,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     /// Extends Application, so it serializes every base field as well as the applicant and order
     /// lists.
     /// </summary>
-    public sealed class ApplicationInformation : Application
+    public sealed partial class ApplicationInformation : Application
     {
         public DateTime Created { get; set; }
         public List<Applicant> Applicants { get; set; }

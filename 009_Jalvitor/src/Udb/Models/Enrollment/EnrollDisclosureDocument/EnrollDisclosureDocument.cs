@@ -48,6 +48,9 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument
 
 
         public int? AcceptedMethod { get; set; }
+
+        /// <summary>The electronic disclosure document of the detail (the e-consent's PDF is asked by it).</summary>
+        public Guid EDisclosureDocumentDetailId { get; set; }
         #endregion
     }
 

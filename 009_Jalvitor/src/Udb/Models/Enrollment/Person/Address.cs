@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         private string addressTypeValue;
         private int addressTypeIdValue;
 
+        /// <summary>Whether the address is the person's home address (its type).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsHomeAddress => string.Equals(AddressType, "Home", StringComparison.OrdinalIgnoreCase);
+
         /// <summary>
         /// Guid.Empty when never set, because Guid is a value type.
         /// </summary>

@@ -13,8 +13,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             public const string BankSelectionOrigin = nameof(BankSelectionOrigin);
 
             /// <summary>The device an audited action is sent from: its system, the app's version and its place (none while the device gives none).</summary>
-            public static string OperatingSystem => Xamarin.Forms.Device.RuntimePlatform;
-            public static string AppVersion => Xamarin.Essentials.AppInfo.VersionString;
+            public static string OperatingSystem => global::Xamarin.Forms.Device.RuntimePlatform;
+            public static string AppVersion => global::Xamarin.Essentials.AppInfo.VersionString;
             public static double? Latitude { get; set; }
             public static double? Longitude { get; set; }
         }

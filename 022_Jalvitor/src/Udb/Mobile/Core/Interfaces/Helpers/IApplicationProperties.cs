@@ -7,6 +7,7 @@ using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
+    [Newtonsoft.Json.JsonConverter(typeof(global::Jalvitor.Udb.Mobile.Core.Utilities.Helpers.ApplicationPropertiesReader))]
     public interface IApplicationProperties
     {
         /// <summary>The member's accounts held elsewhere (the bundle page's loan flow).</summary>

@@ -598,6 +598,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.InvestServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.BorrowServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ElectronicConsentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.DocumentIdVerificationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewViewModel>();

@@ -40,5 +40,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<IEnumerable<DetailDisclosure>>> GetAllConsumerDepositDisclosures(Guid applicationId, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The electronic consent's calls: the disclosure document of the key, the e-access registration, the
+        /// agreement's PDF (its failure handed to the error callback, and null), the application's step certified.
+        /// </summary>
+        Task<DetailDisclosure> GetDisclosureDocumentDetailAsync(string disclosureInfo);
+        Task<Jalvitor.Udb.Models.Enrollment.Application.MobileRegResponse> GetEAccessRegisterInfo(string username, string password, Jalvitor.Elrilia.Models.Enrollment.Application.Register eAccessRegister);
+        Task<byte[]> DownloadPdfDocument(string secureKeyAccessId, Action<byte[]> completeCallback, Func<Exception, System.Net.HttpStatusCode?, Task> errorCallback, string bearerToken, Guid eDisclosureDocumentId, string response, DetailDisclosure _detailDisclosure);
+        Task<Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult> UpdateApplicationInformationCertifiedStepAsync(Jalvitor.Udb.Mobile.Utilities.Enumerations.WorkflowStepEnum workflowStep);
     }
 }

@@ -186,5 +186,38 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public Func<Task<IEnumerable<ECMDisclosure>>> GetECMDisclosures(Guid applicationId, CancellationToken cancellationToken) => () => GetApplicationDisclosuresAsync(applicationId, cancellationToken);
 
         public Func<Task<IEnumerable<DetailDisclosure>>> GetAllConsumerDepositDisclosures(Guid applicationId, CancellationToken cancellationToken) => () => GetApplicationDisclosuresQuestionsAsync(applicationId, cancellationToken);
+
+        /// <inheritdoc/>
+        public Task<DetailDisclosure> GetDisclosureDocumentDetailAsync(string disclosureInfo)
+            => _enrollDisclosureDocumentService.GetEDisclosureDocumentDetail(disclosureInfo, CancellationToken.None);
+
+        /// <inheritdoc/>
+        public Task<Jalvitor.Udb.Models.Enrollment.Application.MobileRegResponse> GetEAccessRegisterInfo(string username, string password, Jalvitor.Elrilia.Models.Enrollment.Application.Register eAccessRegister)
+            => _enrollDisclosureDocumentService.RegisterEAccess(new Jalvitor.Udb.Models.Enrollment.Application.EAccessRegistration { UserName = username, Password = password, Register = eAccessRegister }, CancellationToken.None);
+
+        /// <inheritdoc/>
+        public async Task<byte[]> DownloadPdfDocument(string secureKeyAccessId, Action<byte[]> completeCallback, Func<Exception, System.Net.HttpStatusCode?, Task> errorCallback, string bearerToken, Guid eDisclosureDocumentId, string response, DetailDisclosure _detailDisclosure)
+        {
+            try
+            {
+                var pdf = await _enrollDisclosureDocumentService.GetEAgreementPdf(Guid.Parse(secureKeyAccessId),
+                    new Jalvitor.Udb.Models.Enrollment.Application.EAgreementRequest { EDisclosureDocumentId = eDisclosureDocumentId, Hash = response, DisclosureId = _detailDisclosure?.DisclosureId ?? Guid.Empty }, CancellationToken.None);
+                completeCallback?.Invoke(pdf);
+                return pdf;
+            }
+            catch (System.Net.Http.HttpRequestException exception)
+            {
+                if (errorCallback != null)
+                    await errorCallback(exception, exception.StatusCode);
+                return null;
+            }
+        }
+
+        /// <inheritdoc/>
+        public Task<Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult> UpdateApplicationInformationCertifiedStepAsync(Jalvitor.Udb.Mobile.Utilities.Enumerations.WorkflowStepEnum workflowStep)
+        {
+            var application = AppContainer.Instance.Resolve<global::Jalvitor.Udb.Mobile.Core.Interfaces.DataService.IEnrollmentInfoHelper>().ApplicationInformation;
+            return _enrollDisclosureDocumentService.CertifyWorkflowStep(application?.ApplicationId ?? Guid.Empty, workflowStep.ToString(), CancellationToken.None);
+        }
     }
 }
