@@ -98,6 +98,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_SWITCH_INFO_ROUTE_PAGE, typeof(Pages.DirectDeposit.RequestDetailsPage));
+            Routing.RegisterRoute(ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel.Route, typeof(Pages.DirectDeposit.DirectDepositAccountSelectionPage));
+            Routing.RegisterRoute(nameof(Pages.DirectDeposit.DirectDepositSwitchReviewView), typeof(Pages.DirectDeposit.DirectDepositSwitchReviewView));
+            Routing.RegisterRoute(nameof(Pages.DirectDeposit.DirectDepositSwitchFailureView), typeof(Pages.DirectDeposit.DirectDepositSwitchFailureView));
+            Routing.RegisterRoute(nameof(Pages.DirectDeposit.SetUpCompleteView), typeof(Pages.DirectDeposit.SetUpCompleteView));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
@@ -388,6 +392,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel, Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel, Pages.DirectDeposit.IncomeSourceDetailsManualPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.RequestDetailsViewModel, Pages.DirectDeposit.RequestDetailsPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel, Pages.DirectDeposit.DirectDepositAccountSelectionPage>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BankServicesViewModel, Pages.ProductAndServices.BankServicesPage>();

@@ -21,10 +21,11 @@ using Xamarin.Forms;
 using Switch = Jalvitor.Udb.Models.DirectDeposit.Switch;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Pages.DirectDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 {
-    public sealed class DirectDepositAccountSelectionViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class DirectDepositAccountSelectionViewModel : BaseViewModel, IQueryAttributable
     {
         #region Fields     
         private bool _areInputsValid;
@@ -722,7 +723,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                                 // again, rounded to a whole percent. For example, with 50, 30 and
                                 // 20 and the 50 removed, the remaining total is 50, so 30 becomes
                                 // 60 and 20 becomes 40.
-                                switches.Value = Convert.ToInt32(AccountSelectionModel.CalulateAmount((Convert.ToDouble(switches.Value) / accountsAndDepositsTotalSum * 100), 100)).ToString();
+                                switches.Value = Convert.ToInt32(AccountSelectionModel.CalulateAmount((Convert.ToDouble(switches.Value) / accountsAndDepositsTotalSum), 100)).ToString();
                                 switches.RemainingAmount = "$";
                             }
                         }

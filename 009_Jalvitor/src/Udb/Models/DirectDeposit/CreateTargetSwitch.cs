@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 	/// Data for creating a direct deposit switch: the target's name and address, the income type
 	/// and the switch type.
 	/// </summary>
-	public sealed class CreateTargetSwitch {
+	public sealed partial class CreateTargetSwitch {
 		#region Field Members
 
 		string _id;

@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 	/// One account that can be picked. Its int Index is the same kind of key that AccountValue and
 	/// SwitchSummaryDepositAccount use.
 	/// </summary>
-	public sealed class AccountChoice {
+	public sealed partial class AccountChoice {
 		#region Fields
 		
 		int _index;

@@ -12,7 +12,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 	/// Form state for choosing an account to receive notifications: header, account drop-down,
 	/// deposit input and button text, plus automation IDs and accessibility descriptions.
 	/// </summary>
-	public sealed class AccountSelectionModel : ObservableObject
+	public sealed partial class AccountSelectionModel : ObservableObject
 	{
 		private string _headerText;
 		private AccountChoice _account;

@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
     /// <summary>
     /// One account receiving a share of a direct deposit.
     /// </summary>
-    public sealed class DepositAccount : Jalvitor.Udb.Models.Accounts.BankAccount
+    public sealed partial class DepositAccount : Jalvitor.Udb.Models.Accounts.BankAccount
     {
         /// <summary>The accounts held under this one.</summary>
         public System.Collections.Generic.List<DepositAccount> SubAccounts { get; set; }

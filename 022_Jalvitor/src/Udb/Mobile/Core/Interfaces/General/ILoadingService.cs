@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// Shows and closes the app's one loading popup; showing it twice keeps one, closing it when
     /// closed does nothing. The Show/ShowLoading and Hide/HideLoading names are the same calls.
     /// </summary>
-    public interface ILoadingService
+    public partial interface ILoadingService
     {
         /// <summary>
         /// Waits the seconds given before the next message is shown, so messages do not follow one

@@ -2,7 +2,7 @@ using Jalvitor.Udb.Mobile.Core.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
-    public interface ILocalStorageKeyHandler
+    public partial interface ILocalStorageKeyHandler
     {
         /// <summary>The accounts a loan can be paid to (the bundle page's loan flow), kept on the device.</summary>
         Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.GetExternalMemberAccountListResponse LoanPaymentTo

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
-    public interface IAccountApiHandler
+    public partial interface IAccountApiHandler
     {
         /// <summary>Every account of the request's user (the background refresh's list).</summary>
         Task<AllAccountResponse> GetAllAccountsForCurrentUser(AllAccountRequest request) => GetAccountsAsync(request, CancellationToken.None, null);

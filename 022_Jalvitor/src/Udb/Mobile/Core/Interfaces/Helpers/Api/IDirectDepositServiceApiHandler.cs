@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// Direct deposit switching. A switch is addressed by its index, and several reads come in both
     /// direct and deferred delegate form.
     /// </summary>
-    public interface IDirectDepositServiceApiHandler
+    public partial interface IDirectDepositServiceApiHandler
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<TargetSearchResponse> SearchIncomeSourceAsync(string searchText, CancellationToken cancelationToken);

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class DirectDepositAccountSelectionPage : FullScreenBaseContentPage, IQueryAttributable
+    {
+        /// <summary>
+        /// The direct deposit's account selection (written: no file gives its content): the rows of
+        /// accounts and shares, the note, Next and close.
+        /// </summary>
+        public DirectDepositAccountSelectionPage()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Its view model builds its rows from its query (the target switch as JSON, where the set-up
+        /// came from) as it initialises, so the page binds it with the route's query, each value read
+        /// as the navigation service wrote it (escaped, and a text as a JSON string), as the income
+        /// source page does.
+        /// </summary>
+        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        {
+            if (_query != null)
+                return;
+            _query = query.ToDictionary(p => p.Key, p => Read(p.Value));
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                BindingContext = _query;
+                BindingContext = null;
+                ((Services.General.NavigationService)DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>()).BindViewModel(this, _query);
+            });
+        }
+
+        IDictionary<string, string> _query;
+
+        static string Read(string value)
+        {
+            var text = Uri.UnescapeDataString(value ?? string.Empty);
+            return text.StartsWith("\"", StringComparison.Ordinal) ? Newtonsoft.Json.JsonConvert.DeserializeObject<string>(text) : text;
+        }
+    }
+
+    /// <summary>The screens the account selection goes on to, written plain (no file gives their content): the split deposit's review, the switch's failure, the set-up complete.</summary>
+    public sealed class DirectDepositSwitchReviewView : ContentPage { }
+    public sealed class DirectDepositSwitchFailureView : ContentPage { }
+    public sealed class SetUpCompleteView : ContentPage { }
+}
