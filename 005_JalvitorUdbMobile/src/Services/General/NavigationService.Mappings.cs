@@ -190,6 +190,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioSpecificInformationViewModel, Pages.Invest.ManagedPortfolios.PortfolioSpecificInformationPage>();
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView), typeof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView));
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView), typeof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView));
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage>();
+            Routing.RegisterRoute(nameof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage), typeof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage));
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestAccountSettingsViewModel, Pages.Invest.ExternalInvestAccountsSettingsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
@@ -409,6 +412,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DisclosuresViewModel, Pages.Enrollment.DisclosuresPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Edit.EditDebitCardViewModel, Pages.Enrollment.EditApplication.EditDebitCardPage>();
             RegisterViewModelMapping<ViewModels.EditApplicationDetailsViewModel, Pages.Enrollment.EditApplication.EditApplicationDetailsPage>();
+            RegisterViewModelMapping<ViewModels.EditEmploymentViewModel, Pages.Enrollment.EditApplication.EditEmploymentPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();

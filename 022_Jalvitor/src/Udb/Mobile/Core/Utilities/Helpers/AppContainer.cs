@@ -313,6 +313,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             // (whose failure prompt it shows) on the back end's address.
             RegisterSingleton<IEnrollmentService, EnrollmentService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditApplicationDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditEmploymentViewModel>();
             RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
             {
                 BaseAddress = new Uri(System.Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress)
@@ -419,6 +420,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.EditGoalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolioMainViewModel>();
             RegisterSingleton<Interfaces.Helpers.IColorSelectorHelper, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.ColorSelectorHelper>();
             RegisterSingleton<Interfaces.General.IInvestInitChartHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestInitChartHelper>();
