@@ -405,6 +405,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Edit.EditDebitCardViewModel, Pages.Enrollment.EditApplication.EditDebitCardPage>();
             RegisterViewModelMapping<ViewModels.EditApplicationDetailsViewModel, Pages.Enrollment.EditApplication.EditApplicationDetailsPage>();
             RegisterViewModelMapping<ViewModels.EditEmploymentViewModel, Pages.Enrollment.EditApplication.EditEmploymentPage>();
+            RegisterViewModelMapping<ViewModels.EditSingleInputFieldsViewModel, Pages.Enrollment.EditApplication.EditSingleInputFieldsPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();

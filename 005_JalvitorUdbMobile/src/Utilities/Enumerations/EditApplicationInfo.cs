@@ -39,6 +39,16 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         IDAddressMain,
         IDAddressPrimaryApplicant,
         IDAddressSecondaryApplicant,
-        IDTaxInformationMain
+        IDTaxInformationMain,
+        // The one-field edit screen's fields (EditSingleInputFieldsViewModel), by their editor's name.
+        EditSetLastNameEditViewModel,
+        EditSetFirstNameEditViewModel,
+        EditSetMiddleNameEditViewModel,
+        EditSetApplicantDateOfBirthViewModel,
+        EditSetApplicantCitizenshipViewModel,
+        EditSetApplicantMaritalViewModel,
+        EditSetNumberofDependentsViewModel,
+        EditSetEmailEditViewModel,
+        EditSetNewMobileEditViewModel
     }
 }

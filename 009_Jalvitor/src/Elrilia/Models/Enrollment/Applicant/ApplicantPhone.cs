@@ -10,5 +10,11 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         public Guid PublicId { get; set; }
         public string Number { get; set; }
         public string PhoneType { get; set; }
+        /// <summary>The phone as the application's contact step keeps it: its country code, kind and state.</summary>
+        public int CountryCode { get; set; }
+        public string Type { get; set; }
+        public bool IsActive { get; set; }
+        public bool IsDeleted { get; set; }
+        public bool IsPrimary { get; set; }
     }
 }

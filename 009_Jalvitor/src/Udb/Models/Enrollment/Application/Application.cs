@@ -119,6 +119,16 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public bool isSuccessStatus { get; set; }
         public System.Collections.Generic.IEnumerable<string> errors { get; set; }
         public System.Collections.Generic.IEnumerable<string> messages { get; set; }
+
+        /// <summary>The answer of a saved person, as the one-field edit screens compare it.</summary>
+        public static readonly ApplicationSaveAboutResponse PersonSaved = new ApplicationSaveAboutResponse { isSuccessStatus = true };
+    }
+
+    /// <summary>Whether an applicant's contact (e-mail, phone) was saved.</summary>
+    public enum ApplicationSaveContactResponse
+    {
+        ContactSaved,
+        ContactNotSaved
     }
 
     public sealed class ApplicationStatusMetaData

@@ -314,6 +314,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IEnrollmentService, EnrollmentService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditApplicationDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditEmploymentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditSingleInputFieldsViewModel>();
             RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
             {
                 BaseAddress = new Uri(System.Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress)
