@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Client.Services
     /// <summary>
     /// Client contract for the current user's identity and token checks.
     /// </summary>
-    public interface IEnrollUserService
+    public partial interface IEnrollUserService
     {
         /// <summary>
         /// Takes no user argument, so the user comes from the caller's context.

@@ -223,6 +223,10 @@ namespace Jalvitor.Udb.Client.Services
         /// <summary>The user's status and profile fields, with no way to cancel the call.</summary>
         Task<UdbUser> GetUdbUser() => GetUdbUser(CancellationToken.None);
 
+        /// <summary>The user (the SSN step's form), and its save, which the caller does not wait for.</summary>
+        Task<UdbUser> GetUdbUserAsync(CancellationToken cancellationToken = default(CancellationToken));
+        void UpdateUdbUser(UdbUser udbUser) => _ = SaveOptimisticConcurrencyAsync(udbUser);
+
         /// <summary>
         /// Verifies the applicant's SSN (the request's service, a hard inquiry): gives the application's
         /// status after it and the credit history's length.

@@ -90,6 +90,7 @@ namespace UdbBackend
             DebitCardRoutes.Map(app, state);
             HelpRoutes.Map(app, state);
             ElriliaRoutes.Map(app, state);
+            EnrollProductRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

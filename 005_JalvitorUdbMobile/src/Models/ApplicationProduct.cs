@@ -31,5 +31,14 @@ namespace Jalvitor.Udb.Mobile.Models
         public bool Sso { set => sso = value; }
         public string ApplicationName { get; set; }
         public string ProductType { get; set; }
+
+        /// <summary>The products applied for, the enrollment's product id and the credential and profile the application is bound to (the SSN step).</summary>
+        public bool? Checking { get; set; }
+        public bool? Savings { get; set; }
+        public bool? IsCD { get; set; }
+        public int EnrollmentProductId { get; set; }
+        public System.Guid ApplicationId { get; set; }
+        public int? CredentialIdRef { get; set; }
+        public System.Guid? ProfileGuidRef { get; set; }
     }
 }

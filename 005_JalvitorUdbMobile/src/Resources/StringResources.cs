@@ -17,6 +17,7 @@ namespace Jalvitor.Udb.Mobile.Resources
 
         internal static string PromoCode_ExpiresAlert_Msg => ResourceManager.GetString(nameof(PromoCode_ExpiresAlert_Msg), resourceCulture);
         internal static string PromoCode_ExpiresAlert_NoDate_Msg => ResourceManager.GetString(nameof(PromoCode_ExpiresAlert_NoDate_Msg), resourceCulture);
+        internal static string Error_Msg_Generic => ResourceManager.GetString(nameof(Error_Msg_Generic), resourceCulture);
         internal static string PromoCode_Success_Msg => ResourceManager.GetString(nameof(PromoCode_Success_Msg), resourceCulture);
         internal static string PromoCode_Expiring_Info => ResourceManager.GetString(nameof(PromoCode_Expiring_Info), resourceCulture);
         internal static string Account_Validation_Prompocode_RequiredField_Error => ResourceManager.GetString(nameof(Account_Validation_Prompocode_RequiredField_Error), resourceCulture);

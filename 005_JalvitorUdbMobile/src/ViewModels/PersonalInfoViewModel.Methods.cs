@@ -15,6 +15,8 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using Application = Xamarin.Forms.Application;
+using StringResources = Jalvitor.Udb.Mobile.Resources.StringResources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -24,6 +24,7 @@ using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.FinancialPortal.Client.Services;
 
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Mobile.Core.Commands;
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
     public sealed partial class PersonalInfoViewModel : EnrollmentBaseViewModel, IQueryAttributable
@@ -315,7 +316,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             base.Initialize();
 
-            insights.TrackPageView(Enums.FavoriteScreenEnum.PersonalInformationScreen.ToString(), new Dictionary<string, string>() { { Jalvitor.Udb.Mobile.Enums.AnalyticsEvent.Application_Reg_Step1_SSN.ToString(), $"Application Id: {this.ePackageId ?? this.ApplicationID.ApplicationGuid.ToString()}" } });
+            insights.TrackPageView(Enums.FavoriteScreenEnum.PersonalInformationScreen.ToString(), new Dictionary<string, string>() { { Enums.AnalyticsEvent.Application_Reg_Step1_SSN.ToString(), $"Application Id: {this.ePackageId ?? this.ApplicationID.ApplicationGuid.ToString()}" } });
         }
 
         public override void InitializeCommands()

@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// <summary>
     /// The enroll user service.
     /// </summary>
-    public sealed class EnrollUserService : EnrollServiceBase, IEnrollUserService
+    public sealed partial class EnrollUserService : EnrollServiceBase, IEnrollUserService
     {
         public EnrollUserService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

@@ -36,6 +36,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         Business = 2,
         InternalService = 4,
         AdminPortal = 5,
-        SoftToken = 6
+        SoftToken = 6,
+        /// <summary>A member who enrolled (the SSN step sets it once the SSN and date of birth are saved).</summary>
+        Member = 7
     }
 }

@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Commands
         public RelayCommand(Action execute) : base(execute)
         {
         }
+
+        /// <summary>A command that runs an action on its parameter (the SSN step's form).</summary>
+        public RelayCommand(Action<object> execute) : base(execute)
+        {
+        }
     }
 
     /// <summary>

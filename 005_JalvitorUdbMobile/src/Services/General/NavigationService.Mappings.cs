@@ -405,6 +405,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Edit.EditDebitCardViewModel, Pages.Enrollment.EditApplication.EditDebitCardPage>();
             RegisterViewModelMapping<ViewModels.EditApplicationDetailsViewModel, Pages.Enrollment.EditApplication.EditApplicationDetailsPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInfoViewModel, Pages.Enrollment.PersonalInfoPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();
             RegisterViewModelMapping<ViewModels.ImageUploadErrorViewModel, Pages.Enrollment.ImageUploadErrorPage>();

@@ -208,4 +208,22 @@ public class UdbUser : IAuthenticationResponse
     public string ApplicantLookupEntityID { get; set; }
 
     public string PrimaryApplicantCalnezoId { get; set; }
+
+    /// <summary>
+    /// The date of birth, SSN and user type under the names the SSN step sets; the user's profile
+    /// ids; the organizations the user belongs to, with their users' names.
+    /// </summary>
+    public DateTime DateofBirthValue { get => DateOfBirth ?? default; set => DateOfBirth = value; }
+    public string Ssn { get; set; }
+    public UserType UserTypeValue { get => UserType; set => UserType = value; }
+    public Guid? UserProfileId { get; set; }
+    public Guid? UserProfileGuid { get; set; }
+    public List<UdbUserOrganizationProperties> OrganizationPropertiesList { get; set; }
+}
+
+/// <summary>An organization the user belongs to: its id and its users' names.</summary>
+public class UdbUserOrganizationProperties
+{
+    public int Id { get; set; }
+    public List<string> UserNameList { get; set; }
 }

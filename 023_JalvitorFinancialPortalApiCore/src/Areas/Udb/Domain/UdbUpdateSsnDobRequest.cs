@@ -40,6 +40,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
         public List<UdbSearchEntity> ApplicantSearchEntity { get; set; }
 
         public string AllowCreate { get; set; }
+
+        /// <summary>The date of birth as typed, the SSN (digits) and the application, as the SSN step sends them.</summary>
+        public string DateAsString { get => DateOfBirth; set => DateOfBirth = value; }
+        public string Ssn { get; set; }
+        public Guid ApplicationId { get; set; }
     }
 
     /// <summary>

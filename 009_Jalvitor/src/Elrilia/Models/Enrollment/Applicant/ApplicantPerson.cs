@@ -11,6 +11,8 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
     public sealed class ApplicantPerson:Applicant
     {
         public string TaxPayerId { get; set; }
+        /// <summary>The user name of the primary applicant the secondary one is bundled with.</summary>
+        public string PrimarybundledUsername { get; set; }
         public string TaxPayerType { get; set; }
         public List<PhonesDTO> Phones { get; set; }
         public List<Address> Addresses { get; set; }

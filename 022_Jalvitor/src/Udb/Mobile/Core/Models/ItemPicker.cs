@@ -103,6 +103,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string DetailLabelOne { get; set; }
         public string DetailLabelTwo { get; set; }
         public object OtherData { get; set; }
+        /// <summary>The entry's record under the name the SSN step's occupation list sets.</summary>
+        public object Data { get => OtherData; set => OtherData = value; }
 
         /// <summary>
         /// Error state follows ErrorText only; clearing it to null or empty hides the error, but no

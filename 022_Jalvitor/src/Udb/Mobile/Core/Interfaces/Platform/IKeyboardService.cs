@@ -21,5 +21,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Platform
         void HideKeyboard();
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowKeyboard();
+
+        /// <summary>Hides the keyboard (the SSN step's form, before it goes on).</summary>
+        System.Threading.Tasks.Task HideKeyBoardAsync()
+        {
+            HideKeyboard();
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
     }
 }

@@ -47,6 +47,7 @@ public sealed class KeyboardEventArgs : EventArgs
     /// </summary>
     public bool IsShowing => IsVisible;
     public bool IsKeyboardOpen => IsVisible;
+    public bool IsKeyboardVisible => IsVisible;
 
     public KeyboardVisibility Visibility => IsVisible ? KeyboardVisibility.Shown : KeyboardVisibility.Hidden;
 

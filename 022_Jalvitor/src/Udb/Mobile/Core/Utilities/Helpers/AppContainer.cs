@@ -602,6 +602,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MailingAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsPreferencesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsInvestmentPopupViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ImageUploadErrorViewModel>();

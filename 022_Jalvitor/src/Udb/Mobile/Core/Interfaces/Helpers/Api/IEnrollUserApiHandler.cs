@@ -9,7 +9,7 @@ using Jalvitor.Udb.Models.Enrollment.Identity;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
-    public interface IEnrollUserApiHandler
+    public partial interface IEnrollUserApiHandler
     {
         /// <summary>
         /// Returns only a result, with no payload, so callers can read nothing beyond that result.

@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     /// Thin wrapper over the enrollment client service that creates the online-banking user for a
     /// given enrollment token.
     /// </summary>
-    public sealed class EnrollUserApiHandler : IEnrollUserApiHandler
+    public sealed partial class EnrollUserApiHandler : IEnrollUserApiHandler
     {
         #region Fields
 
