@@ -4,7 +4,7 @@
 // sent) and answers their id; GET api/identity/users/{userName}/application/{id} gives the user's
 // credential (its user id) when the user is known; POST api/Bundle/savings bundles an application whose
 // products are kept to a credential; GET api/lookup/{list} gives the seed's profile list of that name
-// (occupations); POST api/Application/{id}/occupation keeps the applicant's occupation.
+// (occupations: each name an entry numbered from 1); POST api/Application/{id}/occupation keeps the applicant's occupation.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -71,8 +71,16 @@ namespace UdbBackend
                 }
             });
 
+            // A list of names (the occupations) answers each name as an entry numbered from 1, with its title.
             app.MapGet("/api/lookup/{listName}", (string listName) =>
-                state.ProfileLists.TryGetValue(listName, out var list) ? Results.Content(list.ToString(Newtonsoft.Json.Formatting.None), "application/json") : throw new BackendException(404, "No such list."));
+            {
+                if (!state.ProfileLists.TryGetValue(listName, out var list))
+                    throw new BackendException(404, "No such list.");
+                var entries = list is Newtonsoft.Json.Linq.JArray array && array.All(e => e.Type == Newtonsoft.Json.Linq.JTokenType.String)
+                    ? new Newtonsoft.Json.Linq.JArray(array.Select((e, i) => new Newtonsoft.Json.Linq.JObject { ["Id"] = (i + 1).ToString(), ["Title"] = (string)e }))
+                    : list;
+                return Results.Content(entries.ToString(Newtonsoft.Json.Formatting.None), "application/json");
+            });
 
             app.MapPost("/api/Application/{applicationId:guid}/occupation", async (HttpContext context, Guid applicationId) =>
             {
