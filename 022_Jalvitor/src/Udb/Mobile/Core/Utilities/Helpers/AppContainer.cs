@@ -420,6 +420,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.EditGoalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolioMainViewModel>();
             RegisterSingleton<Interfaces.Helpers.IColorSelectorHelper, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.ColorSelectorHelper>();
             RegisterSingleton<Interfaces.General.IInvestInitChartHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestInitChartHelper>();
@@ -599,6 +601,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.InvestServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.BorrowServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ElectronicConsentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.DocumentIdVerificationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewViewModel>();
