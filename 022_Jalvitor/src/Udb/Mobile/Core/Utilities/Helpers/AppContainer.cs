@@ -314,6 +314,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IEnrollmentService, EnrollmentService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditApplicationDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditEmploymentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditSingleInputFieldsViewModel>();
             RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
             {
                 BaseAddress = new Uri(System.Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress)
@@ -592,6 +593,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
