@@ -417,6 +417,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.EditEmploymentViewModel, Pages.Enrollment.EditApplication.EditEmploymentPage>();
             RegisterViewModelMapping<ViewModels.EditSingleInputFieldsViewModel, Pages.Enrollment.EditApplication.EditSingleInputFieldsPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInfoViewModel, Pages.Enrollment.PersonalInfoPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();
             RegisterViewModelMapping<ViewModels.ImageUploadErrorViewModel, Pages.Enrollment.ImageUploadErrorPage>();
