@@ -4,13 +4,13 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
     {
         #region Properties
         /// <summary>
-        /// All fields are write-only from outside this class.
+        /// All fields but IncomeType (the review reads it) are write-only from outside this class.
         /// </summary>
         public string IncomeSourceName { private get; set; }
 
         public string Address { private get; set; }
 
-        public string IncomeType { private get; set; }
+        public string IncomeType { get; set; }
 
         public string Status { private get; set; }
 

@@ -102,6 +102,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.DirectDeposit.DirectDepositSwitchReviewView), typeof(Pages.DirectDeposit.DirectDepositSwitchReviewView));
             Routing.RegisterRoute(nameof(Pages.DirectDeposit.DirectDepositSwitchFailureView), typeof(Pages.DirectDeposit.DirectDepositSwitchFailureView));
             Routing.RegisterRoute(nameof(Pages.DirectDeposit.SetUpCompleteView), typeof(Pages.DirectDeposit.SetUpCompleteView));
+            Routing.RegisterRoute(nameof(Pages.DirectDeposit.DirectDepositReviewPage), typeof(Pages.DirectDeposit.DirectDepositReviewPage));
+            Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.OnlinePathPage), typeof(ViewModels.DirectDeposit.OnlinePathPage));
+            Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.SwitchKitPage), typeof(ViewModels.DirectDeposit.SwitchKitPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
@@ -396,6 +399,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel, Pages.DirectDeposit.IncomeSourceDetailsManualPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.RequestDetailsViewModel, Pages.DirectDeposit.RequestDetailsPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel, Pages.DirectDeposit.DirectDepositAccountSelectionPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.DirectDepositReviewViewModel, Pages.DirectDeposit.DirectDepositReviewPage>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BankServicesViewModel, Pages.ProductAndServices.BankServicesPage>();

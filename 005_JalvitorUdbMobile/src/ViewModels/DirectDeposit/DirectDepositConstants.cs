@@ -143,6 +143,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     public static class AppResource
     {
         public static IEnumerable<string> GetStatesList() => System.Linq.Enumerable.Select(new Core.Utilities.Helpers.AddressHelper().States, state => state.Text);
+
+        // The review's texts, read by entry name from the app's text store (null while it holds none).
+        static string Get(string name) => Resources.AppResources.ResourceManager.GetString(name, Resources.AppResources.Culture);
+        public static string Submit => Get(nameof(Submit));
+        public static string OK => Get(nameof(OK));
+        public static string Error => Get(nameof(Error));
+        public static string LocationUpdateFail => Get(nameof(LocationUpdateFail));
+        public static string SwitchTypeOnlineSwitch => Get(nameof(SwitchTypeOnlineSwitch));
+        public static string SeniorCheckingTransferAccountLabel => Get(nameof(SeniorCheckingTransferAccountLabel));
+        public static string SeniorCheckingTransferAccountValue => Get(nameof(SeniorCheckingTransferAccountValue));
+
+        /// <summary>The text without its white space.</summary>
+        public static string RemoveSpaces(string text) => text == null ? null : string.Concat(System.Linq.Enumerable.Where(text, c => !char.IsWhiteSpace(c)));
     }
 
     /// <summary>
@@ -231,6 +244,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             public const string AddressPart2 = nameof(AddressPart2);
             public const string Url = nameof(Url);
             public const string DirectDepositDocument = nameof(DirectDepositDocument);
+        }
+
+        /// <summary>
+        /// The review's: which details it shows (the accounts and income source's, or a switch
+        /// form's answers to send), those details, and its title and address.
+        /// </summary>
+        public static class DirectDepositReviewView
+        {
+            public const string DirectDepositParam = nameof(DirectDepositParam);
+            public const string ViewModel = nameof(ViewModel);
+            public const string RegexModel = nameof(RegexModel);
+            public const string AccountList = nameof(AccountList);
+            public const string IncomeSourceDetails = nameof(IncomeSourceDetails);
+            public const string BankAccountList = nameof(BankAccountList);
+            public const string SwitchDetails = nameof(SwitchDetails);
+            public const string SwitchPDFMethod = nameof(SwitchPDFMethod);
+            public const string HeaderText = nameof(HeaderText);
+            public const string Title = nameof(Title);
+            public const string Address = nameof(Address);
+            public const string AddressPart2 = nameof(AddressPart2);
+            public const string IsFromUnknown = nameof(IsFromUnknown);
         }
     }
 }

@@ -354,7 +354,7 @@ public sealed partial class DirectDepositReviewViewModel : BaseViewModel, IQuery
                 Phone = _switchDetails.Phone,
                 Addr1 = _switchDetails.Addr1,
                 City = _switchDetails.City,
-                State = _switchDetails.State,
+                State = _switchDetails.State?.Status,
                 Zip = _switchDetails.Zip,
                 PayType = _switchDetails.PayType,
                 SwitchItem = _switchDetails.SwitchItem,

@@ -36,6 +36,10 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore]
         public List<BankAccount> Accounts => Internal?.ToList();
 
+        /// <summary>The customer's asset accounts (their own), as the direct deposit review reads them.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public BankAccountsResponse Assets => this;
+
         // Every account the response holds, whatever its group.
         [Newtonsoft.Json.JsonIgnore]
         /// <summary>Every account with its balance, as the rename screen looks one up.</summary>

@@ -90,7 +90,8 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool ActiveAccess => IsOpen != false;
         public bool IsBusinessAccount { get; set; }
         public string BusinessProductCode { get; set; }
-        public bool IsExternalAccount => !String.IsNullOrWhiteSpace(AccountTypeInternal?.Code);
+        public bool IsExternalAccount { get => _isExternalAccount ?? !String.IsNullOrWhiteSpace(AccountTypeInternal?.Code); set => _isExternalAccount = value; }
+        private bool? _isExternalAccount;
         public string ExtendedName => AccountName ?? Name;
         public string AccountPresentation => AccountNumberDisplay ?? AccountNumber;
         // The statements accounts filter names the account's name, whether it is open, its kind and its balances so.

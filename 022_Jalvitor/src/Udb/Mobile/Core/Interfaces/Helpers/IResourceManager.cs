@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// Reads the app's resources by key; the string readers return the key's text, or null when
     /// the key holds none, except FindResourceOrDefault, which returns an empty text then.
     /// </summary>
-    public interface IResourceManager : Interfaces.General.ITextLocalization
+    public partial interface IResourceManager : Interfaces.General.ITextLocalization
     {
         /// <summary>The text of a page's section (the key "page.section").</summary>
         string GetPageSection(string page, string section) => GetKeyValueAsString(page + "." + section);
