@@ -296,6 +296,8 @@ namespace UdbBackend
 
         /// <summary>The applicants' uploaded documents, by the id each upload answered.</summary>
         public Dictionary<string, Jalvitor.Udb.Models.Enrollment.Documents.Document> ApplicantDocuments { get; } = new Dictionary<string, Jalvitor.Udb.Models.Enrollment.Documents.Document>();
+        /// <summary>The enrollment applicants' addresses kept (api/Address/{applicantId}), by applicant.</summary>
+        public Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Person.Address> ApplicantAddresses { get; } = new Dictionary<Guid, Jalvitor.Udb.Models.Enrollment.Person.Address>();
 
         /// <summary>The enrollment workflow's steps (the seed's, as the app changes them), the vesting types it offers (the seed's) and its applicants.</summary>
         public List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow> WorkflowSteps { get; }

@@ -11,6 +11,8 @@
 // listed (EnrollApplicantService: api/applicant/{id}).
 // The person service's address check (PersonAPIsClient): api/person/address/check answers SUCCESS with the address
 // verified when it is already in its standard form, else with that form suggested; ERROR when a line is missing.
+// An applicant's address (EnrollAddressService): api/Address/{applicantId} keeps it (a first line and a five-digit
+// ZIP code required); the states (EnrollCommonService): api/common/2 from the seed's profile list "states".
 // The workflow's address search (EnrollWorkflowService): api/Workflow/address/search lists the seed's addresses holding
 // every word of the query, each with its one-line form ("street, city, ST ZIP").
 // An applicant's documents (EnrollApplicantDocumentService): api/ApplicantDocument/ (POST) keeps the document by a new
@@ -66,6 +68,22 @@ namespace UdbBackend
                     state.ApplicantDocuments[id] = document;
                 return Json(new Jalvitor.Udb.Models.Enrollment.Documents.UploadDocResponse { Item1 = id });
             });
+
+            // An applicant's address (EnrollAddressService): kept when its first line is given and its ZIP code
+            // is five digits (or ZIP+4), else refused with the reason.
+            async System.Threading.Tasks.Task<IResult> saveAddress(HttpContext context, Guid applicantId)
+            {
+                var address = await Body<Jalvitor.Udb.Models.Enrollment.Person.Address>(context.Request);
+                if (string.IsNullOrWhiteSpace(address?.Street) || !System.Text.RegularExpressions.Regex.IsMatch(address.Zip ?? string.Empty, @"^\d{5}(-\d{4})?$"))
+                    return Json(new Jalvitor.Udb.Models.Enrollment.Person.AddressResponse { Success = false, Code = 400, ErrorMessage = "The address needs its first line and a five-digit ZIP code." });
+                lock (state.Sync)
+                    state.ApplicantAddresses[applicantId] = address;
+                return Json(new Jalvitor.Udb.Models.Enrollment.Person.AddressResponse { Success = true, Code = 200, Data = address });
+            }
+            app.MapPost("/api/Address/{applicantId:guid}", saveAddress);
+            // The states (EnrollCommonService, category 2): the seed's, the US states and DC.
+            app.MapGet("/api/common/2", () => Results.Content(state.ProfileLists["states"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
+            app.MapPost("/api/Address/{applicantId:guid}/SkipHistory", saveAddress);
 
             app.MapGet("/api/applicant/{applicationId:guid}", (Guid applicationId) =>
             {

@@ -28,6 +28,10 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string ZipCode { get => _zipCode; set => _zipCode = value; }
         /// <summary>The ZIP code under the name the identification address screen sets.</summary>
         public string Zip { get => _zipCode; set => _zipCode = value; }
+        /// <summary>The address as the address edit screen saves it, its key (home or mailing) and the prefilled data sent with it.</summary>
+        public Jalvitor.Udb.Models.Enrollment.Person.Address FormattedAddress { get; set; }
+        public string EnumKey { get; set; }
+        public string PrepopulatedData { get; set; }
         #endregion
 
         /// <summary>

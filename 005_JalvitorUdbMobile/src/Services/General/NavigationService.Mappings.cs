@@ -404,6 +404,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DisclosuresViewModel, Pages.Enrollment.DisclosuresPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Edit.EditDebitCardViewModel, Pages.Enrollment.EditApplication.EditDebitCardPage>();
             RegisterViewModelMapping<ViewModels.EditApplicationDetailsViewModel, Pages.Enrollment.EditApplication.EditApplicationDetailsPage>();
+            RegisterViewModelMapping<ViewModels.EditAddressInfoViewModel, Pages.Enrollment.EditApplication.EditAddressInfoPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();

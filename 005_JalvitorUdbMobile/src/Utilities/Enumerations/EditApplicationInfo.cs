@@ -39,6 +39,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         IDAddressMain,
         IDAddressPrimaryApplicant,
         IDAddressSecondaryApplicant,
-        IDTaxInformationMain
+        IDTaxInformationMain,
+        HomeAddress,
+        MailingAddress
     }
 }

@@ -44,6 +44,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
 
         /// <summary>The joint workflow that connects to the primary applicant (the AAA workflow).</summary>
         [Description("force primary connect")]
-        ForcePrimaryConnect
+        ForcePrimaryConnect,
+
+        /// <summary>The address edit screen's choices (home or mailing) and the residence a kept address defaults to.</summary>
+        HomeAddress,
+        MailingAddress,
+        House
     }
 }

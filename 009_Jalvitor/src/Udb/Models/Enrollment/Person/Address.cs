@@ -62,5 +62,27 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         public string StateName { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public string StateAbbreviation { get => State; set => State = value; }
+
+        /// <summary>
+        /// The address as the enrollment's data context keeps it for the address edit screen: its
+        /// country, whether it is the general one, its one-line name, residence and move-in date, the
+        /// applicant's identity key, and whether it was prefilled (with the data), or changed.
+        /// </summary>
+        public string Country { get; set; }
+        public bool General { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string Name { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public Jalvitor.Udb.Mobile.Utilities.Enumerations.SDTOptions? ResidenceType { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public DateTime? MoveInDate { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string IdentityKey { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsPreFill { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string Data { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsDirty { get; set; }
     }
 }

@@ -26,6 +26,9 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         /// <summary>
         /// Lower-case property name. Serializers that use member names emit "metadata".
         /// </summary>
-        public MetaData metadata { get { return metaDataValue; } set { metaDataValue = value; } }        
+        public MetaData metadata { get { return metaDataValue; } set { metaDataValue = value; } }
+
+        /// <summary>Whether the address's applicant is a minor (the address edit screen marks the applicant so).</summary>
+        public bool IsMinor { get; set; }        
     }
 }

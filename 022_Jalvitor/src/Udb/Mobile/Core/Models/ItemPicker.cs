@@ -119,6 +119,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string ItemId { get => Id; set => Id = value; }
 
+        /// <summary>The entry's value as the address edit screen's state list sets it (the state's code).</summary>
+        public object ItemValue { get; set; }
+
         public string ItemDescription { get => Text; set => Text = value; }
 
         /// <summary>The entry's code under the name the beneficiaries' relationship picker sets.</summary>

@@ -24,6 +24,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// </summary>
         public AddressResponse Model { get => _model; set => _model = value; }
 
+        /// <summary>Whether the address was added (the answer's success).</summary>
+        public bool Success => _model?.Success == true;
+
         /// <summary>The client the person service is called through (the back end's, unless one is kept).</summary>
         [Newtonsoft.Json.JsonIgnore]
         public System.Net.Http.HttpClient HttpClient { get => _httpClient ??= new System.Net.Http.HttpClient(); set => _httpClient = value; }

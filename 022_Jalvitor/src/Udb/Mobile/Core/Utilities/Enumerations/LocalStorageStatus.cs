@@ -21,6 +21,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// <summary>
 		/// A value is kept (the managed portfolio's application).
 		/// </summary>
-		Available
+		Available,
+
+		/// <summary>An address saved verified (Completed) or prefilled (OK).</summary>
+		OK,
+		Completed
 	};
 }

@@ -313,6 +313,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             // (whose failure prompt it shows) on the back end's address.
             RegisterSingleton<IEnrollmentService, EnrollmentService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditApplicationDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel>();
+            RegisterSingleton<Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel.ILDSService, Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel.LDSService>();
             RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
             {
                 BaseAddress = new Uri(System.Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress)
