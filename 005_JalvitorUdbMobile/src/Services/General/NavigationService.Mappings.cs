@@ -186,6 +186,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioSpecificInformationViewModel, Pages.Invest.ManagedPortfolios.PortfolioSpecificInformationPage>();
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView), typeof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView));
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView), typeof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView));
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage>();
+            Routing.RegisterRoute(nameof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage), typeof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage));
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestAccountSettingsViewModel, Pages.Invest.ExternalInvestAccountsSettingsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
@@ -398,12 +401,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ProductsAndServices.UpSellContainerViewModel, Pages.ProductAndServices.UpSellContainerPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.PlanServicesViewModel, Pages.ProductAndServices.PlanServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.ElectronicConsentViewModel, Pages.Enrollment.ElectronicConsentPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.DocumentIdVerificationViewModel, Pages.Enrollment.Shared.DocumentIdVerificationPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
             RegisterViewModelMapping<ViewModels.ReviewViewModel, Pages.Enrollment.ReviewPage>();
             RegisterViewModelMapping<ViewModels.DisclosuresViewModel, Pages.Enrollment.DisclosuresPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Edit.EditDebitCardViewModel, Pages.Enrollment.EditApplication.EditDebitCardPage>();
             RegisterViewModelMapping<ViewModels.EditApplicationDetailsViewModel, Pages.Enrollment.EditApplication.EditApplicationDetailsPage>();
+            RegisterViewModelMapping<ViewModels.EditEmploymentViewModel, Pages.Enrollment.EditApplication.EditEmploymentPage>();
             RegisterViewModelMapping<ViewModels.EditAddressInfoViewModel, Pages.Enrollment.EditApplication.EditAddressInfoPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();

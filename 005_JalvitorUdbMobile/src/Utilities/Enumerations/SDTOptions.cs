@@ -46,6 +46,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         [Description("force primary connect")]
         ForcePrimaryConnect,
 
+        /// <summary>The identity checks of a standard application: with the knowledge-based questions, without them, and none.</summary>
+        WithKBA,
+        WithoutKBA,
+        WithOutSDT,
+
         /// <summary>The address edit screen's choices (home or mailing) and the residence a kept address defaults to.</summary>
         HomeAddress,
         MailingAddress,

@@ -8,9 +8,12 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
     /// <summary>
     /// Extends Applicant, so the name, id, type and identity id come from the base class.
     /// </summary>
-    public sealed class ApplicantPerson:Applicant
+    public sealed partial class ApplicantPerson:Applicant
     {
         public string TaxPayerId { get; set; }
+        /// <summary>Whether the person is the application's primary applicant (its type).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsPrimary => string.Equals(Type, "Primary", System.StringComparison.OrdinalIgnoreCase);
         public string TaxPayerType { get; set; }
         public List<PhonesDTO> Phones { get; set; }
         public List<Address> Addresses { get; set; }
@@ -38,6 +41,6 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         public string ApplicantExternalKey { get; set; }
         public AccountApplicant AccountApplicant { get; set; }
         [Newtonsoft.Json.JsonIgnore]
-        public string FirstName => Person?.FirstName;
+        public string FirstName { get => _firstName ?? Person?.FirstName; set => _firstName = value; }
     }
 }
