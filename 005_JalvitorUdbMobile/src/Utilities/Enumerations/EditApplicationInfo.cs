@@ -40,6 +40,16 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         IDAddressPrimaryApplicant,
         IDAddressSecondaryApplicant,
         IDTaxInformationMain,
+        // The one-field edit screen's fields (EditSingleInputFieldsViewModel), by their editor's name.
+        EditSetLastNameEditViewModel,
+        EditSetFirstNameEditViewModel,
+        EditSetMiddleNameEditViewModel,
+        EditSetApplicantDateOfBirthViewModel,
+        EditSetApplicantCitizenshipViewModel,
+        EditSetApplicantMaritalViewModel,
+        EditSetNumberofDependentsViewModel,
+        EditSetEmailEditViewModel,
+        EditSetNewMobileEditViewModel,
         HomeAddress,
         MailingAddress
     }
