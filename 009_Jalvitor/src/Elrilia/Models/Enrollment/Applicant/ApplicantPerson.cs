@@ -11,6 +11,8 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
     public sealed partial class ApplicantPerson:Applicant
     {
         public string TaxPayerId { get; set; }
+        /// <summary>The user name of the primary applicant the secondary one is bundled with.</summary>
+        public string PrimarybundledUsername { get; set; }
         /// <summary>Whether the person is the application's primary applicant (its type).</summary>
         [Newtonsoft.Json.JsonIgnore]
         public bool IsPrimary => string.Equals(Type, "Primary", System.StringComparison.OrdinalIgnoreCase);
