@@ -125,6 +125,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public object ItemValue { get; set; }
 
         public string ItemDescription { get => Text; set => Text = value; }
+        public string DisplayLabel { get => Text; set => Text = value; }
 
         /// <summary>The entry's code under the name the beneficiaries' relationship picker sets.</summary>
         public string BindableValue { get => Value; set => Value = value; }

@@ -43,6 +43,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs
         /// </summary>
         [JsonProperty("additionalInfo")]
         public string AdditionalInfo { get; set; }
+        /// <summary>A popup closed with no choice, and the choice it closed with.</summary>
+        public bool Canceled { get; set; }
+        public string Value { get; set; }
 
         /// <summary>The popup to show and its text (the enrollment's result and address popups).</summary>
         [JsonIgnore]

@@ -23,6 +23,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// </summary>
 		Available,
 
+		/// <summary>
+		/// The workflow asks the home address step to take the postal service's form of the address.
+		/// </summary>
+		SyncHomeAddressUSPS,
+
 		/// <summary>An address saved verified (Completed) or prefilled (OK).</summary>
 		OK,
 		Completed
