@@ -19,6 +19,8 @@ using Newtonsoft.Json;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Extensions;
+using AccountStatus = Jalvitor.Udb.Models.Enums.AccountStatus;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -166,6 +168,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _aggregatedAccountApiHandler = aggregatedAccountApiHandler;
             _fastLinkNavigationService = fastLinkNavigationService;
             _fastLinkHelper = fastLinkHelper;
+            NetWorthAccountUberTileViewModel = _appContainer.Resolve<NetworthAccountUberTileViewModel>();
         }
 
         public sealed override void Initialize()
@@ -451,14 +454,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                                     .Count(l => l.IsSelected == true);
 
         /// <summary>
-        /// Both query keys must be present or the indexer throws. The second key is the name
-        /// "AggregatedAccountId" from nameof, not "AggAccountIds". Loading depends on Initialize
+        /// A query key the opener did not hand reads as none (the saving page hands its model, not the keys). The
+        /// second key is the name "AggregatedAccountId" from nameof, not "AggAccountIds". Loading depends on Initialize
         /// having set _accountCacheKey first.
         /// </summary>
         public async void ApplyQueryAttributes(System.Collections.Generic.IDictionary<string, string> query)
         {
-            AccountNumbersJsonOnLoad = query[nameof(AccountNumbersJsonOnLoad)];
-            AggAccountIdsJsonOnLoad = query[nameof(Account.AggregatedAccountId)];
+            AccountNumbersJsonOnLoad = query.TryGetValue(nameof(AccountNumbersJsonOnLoad), out var accountNumbers) ? accountNumbers : null;
+            AggAccountIdsJsonOnLoad = query.TryGetValue(nameof(Account.AggregatedAccountId), out var aggregatedAccountIds) ? aggregatedAccountIds : null;
 
             var key = _accountCacheKey;
 

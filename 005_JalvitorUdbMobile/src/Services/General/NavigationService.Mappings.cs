@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.Invest.DashboardRoutes.BuyAndSellReviewTrade, typeof(Pages.Invest.BuyAndSellReviewPage));
             Routing.RegisterRoute(ViewModels.Invest.TradingViewPageConstants.ORDERCONFIRMATION, typeof(Pages.Invest.BuyAndSellConfirmationPage));
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
+            Routing.RegisterRoute(nameof(Pages.Plan.Filters.FilterPage), typeof(Pages.Plan.Filters.FilterPage));
             Routing.RegisterRoute(nameof(AlertPopupPage), typeof(AlertPopupPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.ReviewAndSubmitBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferReviewAndSubmitPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.TermsBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferTermsPage));
@@ -287,6 +288,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<FilterSelectorViewModel, Pages.Plan.Filters.FilterSelectorPage>();
             RegisterViewModelMapping<FilterTimePeriodViewModel, Pages.Plan.Filters.FilterTimePeriodPage>();
             RegisterViewModelMapping<FilterCategoriesViewModel, Pages.Plan.Filters.FilterCategoriesPage>();
+            RegisterViewModelMapping<FilterPageViewModel, Pages.Plan.Filters.FilterPage>();
             RegisterViewModelMapping<ViewModels.Plan.Filters.BorrowingFilterViewModel, Pages.Plan.Filters.BorrowingFilterPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.AccountDetailViewModel, Pages.Plan.AccountDetailPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.AccountFilterViewModel, Pages.Plan.AccountFilterPage>();

@@ -7,11 +7,12 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Filters
     public sealed partial class FilterPage : FullScreenBaseContentPage
     {
         /// <summary>
-        /// Only loads the XAML; the filter state sits in the bound view model.
+        /// Loads the XAML; the filter state sits in the bound view model (bound as the page is made: the route opens it).
         /// </summary>
         public FilterPage()
         {
             this.InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

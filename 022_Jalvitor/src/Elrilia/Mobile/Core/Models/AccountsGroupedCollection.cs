@@ -27,5 +27,6 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 
 		/// <summary>The entries of the group's accounts.</summary>
 		public IEnumerable<AccountInfo> AccountInfo => this.Where(account => account.AccountInfo != null).SelectMany(account => account.AccountInfo);
+		public IEnumerable<AccountInfo> AccountInfos => AccountInfo;
 	}
 }

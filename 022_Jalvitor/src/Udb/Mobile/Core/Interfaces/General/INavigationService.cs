@@ -272,6 +272,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task GoToBackAsync();
         Task GoBackAsync(IDictionary<string, string> queryParams = null);
 
+        /// <summary>
+        /// Goes back from a filter with its choice (the query handed to the page beneath). The levels are the filter's
+        /// screens above that page; the filter opens alone here (InitFilterPicker opens no picker), so one page is left.
+        /// </summary>
+        Task GoBackWithParameters(IDictionary<string, string> queryParams, int levels) => GoBackAsync(queryParams);
+
         /// <summary>The identity confirmation at its address (in the browser).</summary>
         Task GoToConfirmIdentity(string address, bool fromAgreement) => Xamarin.Essentials.Browser.OpenAsync(address);
 

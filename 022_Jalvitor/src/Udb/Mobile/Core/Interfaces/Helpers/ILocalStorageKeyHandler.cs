@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>The key the saving and investing accounts' answer is kept under (SavingInvestAccountsResponseDataModel).</summary>
         string SavingInvestAccounts => GetKey(nameof(SavingInvestAccounts));
+        /// <summary>The keys the accounts filter reads the user's own accounts, aggregated accounts and bank accounts under.</summary>
+        string GetAccountKey() => GetKey("Account");
+        string GetAccountAggregationCacheKey() => GetKey("AccountAggregation");
+        string GetAccountBankKey() => GetKey("AccountBank");
         /// <summary>The key the signed-in user's profile is kept under (IPersonalInfoApiHandler.GetUDBUser writes it).</summary>
         string LoginProfile => GetKey(nameof(LoginProfile));
         /// <summary>The key the invest tab's answer for an account type is kept under.</summary>

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     /// </summary>
     public partial class Account
     {
-        public IEnumerable<AccountInfo> AccountInfos => AccountInfo ?? Enumerable.Empty<AccountInfo>();
+        [Newtonsoft.Json.JsonIgnore] public Xamarin.CommunityToolkit.ObjectModel.ObservableRangeCollection<AccountInfo> AccountInfos => AccountInfo ??= new Xamarin.CommunityToolkit.ObjectModel.ObservableRangeCollection<AccountInfo>();
         public string ApiAccountId { get; set; }
         public CategorySpending Category { get; set; }
     }

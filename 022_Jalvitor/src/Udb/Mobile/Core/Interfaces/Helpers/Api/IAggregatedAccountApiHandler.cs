@@ -48,5 +48,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
         /// <summary>The key of an aggregation request: its id with its institution's number.</summary>
         public string GetUniqueRequestId(string requestId, string institutionNumber) => $"{requestId}_{institutionNumber}";
+
+        /// <summary>
+        /// The accounts filter's lists from the accounts kept: the user's own accounts, the aggregated (other) ones,
+        /// and the ids of the aggregated accounts (their entries' ids).
+        /// </summary>
+        public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.Account> GenerateAccountCollection(System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.Cache.AccountResponseDataModel> accounts)
+            => new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.Account>(System.Linq.Enumerable.SelectMany(accounts, kept => kept?.Model ?? new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.Account>()));
+        public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.Account> GenerateOtherAccountCollection(System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.Cache.AccountResponseDataModel> aggregatedAccounts)
+            => GenerateAccountCollection(aggregatedAccounts);
+        public System.Collections.Generic.List<long> GetAggregatedAccountIds(System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.Cache.AccountResponseDataModel> aggregatedAccounts)
+            => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Select(System.Linq.Enumerable.SelectMany(GenerateAccountCollection(aggregatedAccounts), account => account.AccountInfos), info => (long)info.AccountId)));
     }
 }
