@@ -86,10 +86,13 @@ namespace UdbBackend
             ApplicationRoutes.Map(app, state);
             PromoCodeRoutes.Map(app, state);
             WorkflowRoutes.Map(app, state);
+            EnrollCacheRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);
             HelpRoutes.Map(app, state);
             ElriliaRoutes.Map(app, state);
+            EnrollProductRoutes.Map(app, state);
+            EConsentRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -99,6 +99,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_SWITCH_INFO_ROUTE_PAGE, typeof(Pages.DirectDeposit.RequestDetailsPage));
+            Routing.RegisterRoute(ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel.Route, typeof(Pages.DirectDeposit.DirectDepositAccountSelectionPage));
+            Routing.RegisterRoute(nameof(Pages.DirectDeposit.DirectDepositSwitchReviewView), typeof(Pages.DirectDeposit.DirectDepositSwitchReviewView));
+            Routing.RegisterRoute(nameof(Pages.DirectDeposit.DirectDepositSwitchFailureView), typeof(Pages.DirectDeposit.DirectDepositSwitchFailureView));
+            Routing.RegisterRoute(nameof(Pages.DirectDeposit.SetUpCompleteView), typeof(Pages.DirectDeposit.SetUpCompleteView));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
@@ -187,6 +191,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.PortfolioSpecificInformationViewModel, Pages.Invest.ManagedPortfolios.PortfolioSpecificInformationPage>();
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView), typeof(ViewModels.Invest.ManagedPortfolios.ManagedPortfolioEditView));
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView), typeof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView));
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage>();
+            Routing.RegisterRoute(nameof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage), typeof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage));
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestAccountSettingsViewModel, Pages.Invest.ExternalInvestAccountsSettingsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
@@ -390,6 +397,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel, Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel, Pages.DirectDeposit.IncomeSourceDetailsManualPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.RequestDetailsViewModel, Pages.DirectDeposit.RequestDetailsPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel, Pages.DirectDeposit.DirectDepositAccountSelectionPage>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BankServicesViewModel, Pages.ProductAndServices.BankServicesPage>();
@@ -400,13 +408,19 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ProductsAndServices.UpSellContainerViewModel, Pages.ProductAndServices.UpSellContainerPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.PlanServicesViewModel, Pages.ProductAndServices.PlanServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.ElectronicConsentViewModel, Pages.Enrollment.ElectronicConsentPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.DocumentIdVerificationViewModel, Pages.Enrollment.Shared.DocumentIdVerificationPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsVerifyViewModel, Pages.Enrollment.ApplicationDetailsVerifyPage>();
             RegisterViewModelMapping<ViewModels.ReviewViewModel, Pages.Enrollment.ReviewPage>();
             RegisterViewModelMapping<ViewModels.DisclosuresViewModel, Pages.Enrollment.DisclosuresPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Edit.EditDebitCardViewModel, Pages.Enrollment.EditApplication.EditDebitCardPage>();
             RegisterViewModelMapping<ViewModels.EditApplicationDetailsViewModel, Pages.Enrollment.EditApplication.EditApplicationDetailsPage>();
+            RegisterViewModelMapping<ViewModels.EditEmploymentViewModel, Pages.Enrollment.EditApplication.EditEmploymentPage>();
+            RegisterViewModelMapping<ViewModels.EditSingleInputFieldsViewModel, Pages.Enrollment.EditApplication.EditSingleInputFieldsPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
+            RegisterViewModelMapping<ViewModels.HomeAddressViewModel, Pages.Enrollment.HomeAddressPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInfoViewModel, Pages.Enrollment.PersonalInfoPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();
             RegisterViewModelMapping<ViewModels.ImageUploadErrorViewModel, Pages.Enrollment.ImageUploadErrorPage>();

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     /// <summary>
     /// Base shape for an application; ApplicationInformation extends it with applicants and orders.
     /// </summary>
-    public class Application
+    public partial class Application
     {
         public Guid ApplicationId { get; set; }
 
@@ -75,7 +75,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     /// Extends Application, so it serializes every base field as well as the applicant and order
     /// lists.
     /// </summary>
-    public sealed class ApplicationInformation : Application
+    public sealed partial class ApplicationInformation : Application
     {
         public DateTime Created { get; set; }
         public List<Applicant> Applicants { get; set; }
@@ -119,6 +119,16 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public bool isSuccessStatus { get; set; }
         public System.Collections.Generic.IEnumerable<string> errors { get; set; }
         public System.Collections.Generic.IEnumerable<string> messages { get; set; }
+
+        /// <summary>The answer of a saved person, as the one-field edit screens compare it.</summary>
+        public static readonly ApplicationSaveAboutResponse PersonSaved = new ApplicationSaveAboutResponse { isSuccessStatus = true };
+    }
+
+    /// <summary>Whether an applicant's contact (e-mail, phone) was saved.</summary>
+    public enum ApplicationSaveContactResponse
+    {
+        ContactSaved,
+        ContactNotSaved
     }
 
     public sealed class ApplicationStatusMetaData

@@ -103,6 +103,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string DetailLabelOne { get; set; }
         public string DetailLabelTwo { get; set; }
         public object OtherData { get; set; }
+        /// <summary>The entry's record under the name the SSN step's occupation list sets.</summary>
+        public object Data { get => OtherData; set => OtherData = value; }
 
         /// <summary>
         /// Error state follows ErrorText only; clearing it to null or empty hides the error, but no
@@ -120,8 +122,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string ItemId { get => Id; set => Id = value; }
 
         public string ItemDescription { get => Text; set => Text = value; }
+        public string DisplayLabel { get => Text; set => Text = value; }
 
         /// <summary>The entry's code under the name the beneficiaries' relationship picker sets.</summary>
         public string BindableValue { get => Value; set => Value = value; }
+
+        /// <summary>The entry's colours and what choosing it runs, as the goal projection's frequencies set them.</summary>
+        public Xamarin.Forms.Color BackgroundColor { get; set; }
+        public Xamarin.Forms.Color TextColor { get; set; }
+        public System.Action SelectedFunction { get; set; }
     }
 }

@@ -43,10 +43,26 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs
         /// </summary>
         [JsonProperty("additionalInfo")]
         public string AdditionalInfo { get; set; }
+        /// <summary>A popup closed with no choice, and the choice it closed with.</summary>
+        public bool Canceled { get; set; }
+        public string Value { get; set; }
+
+        /// <summary>The popup to show and its text (the enrollment's result and address popups).</summary>
+        [JsonIgnore]
+        public PopupType PopupModalType { get; set; }
+        [JsonIgnore]
+        public string PopupModalText { get; set; }
 
         /// <summary>
         /// The result as the text (JSON) a page waiting for a text result reads.
         /// </summary>
         public string ToTextResult() => JsonConvert.SerializeObject(this);
+    }
+
+    /// <summary>The popups a DialogModalPopupResult asks for: a result's message, the employer's address.</summary>
+    public enum PopupType
+    {
+        ResultModal,
+        USPSPopUpEmployment
     }
 }

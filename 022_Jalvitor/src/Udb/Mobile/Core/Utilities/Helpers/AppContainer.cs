@@ -313,6 +313,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             // (whose failure prompt it shows) on the back end's address.
             RegisterSingleton<IEnrollmentService, EnrollmentService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditApplicationDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditEmploymentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditSingleInputFieldsViewModel>();
             RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
             {
                 BaseAddress = new Uri(System.Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress)
@@ -419,6 +421,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioEditTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.PortfolioTargetAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.EditGoalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolioMainViewModel>();
             RegisterSingleton<Interfaces.Helpers.IColorSelectorHelper, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.ColorSelectorHelper>();
             RegisterSingleton<Interfaces.General.IInvestInitChartHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestInitChartHelper>();
@@ -590,6 +594,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
@@ -599,10 +604,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.InvestServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.BorrowServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ElectronicConsentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.DocumentIdVerificationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MailingAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.HomeAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsPreferencesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsInvestmentPopupViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ImageUploadErrorViewModel>();
