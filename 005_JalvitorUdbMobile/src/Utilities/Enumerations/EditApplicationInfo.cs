@@ -49,6 +49,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         EditSetApplicantMaritalViewModel,
         EditSetNumberofDependentsViewModel,
         EditSetEmailEditViewModel,
-        EditSetNewMobileEditViewModel
+        EditSetNewMobileEditViewModel,
+        HomeAddress,
+        MailingAddress
     }
 }

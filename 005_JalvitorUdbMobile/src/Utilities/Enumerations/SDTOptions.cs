@@ -49,6 +49,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         /// <summary>The identity checks of a standard application: with the knowledge-based questions, without them, and none.</summary>
         WithKBA,
         WithoutKBA,
-        WithOutSDT
+        WithOutSDT,
+
+        /// <summary>The address edit screen's choices (home or mailing) and the residence a kept address defaults to.</summary>
+        HomeAddress,
+        MailingAddress,
+        House
     }
 }

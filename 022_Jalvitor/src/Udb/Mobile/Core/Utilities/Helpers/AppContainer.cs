@@ -315,6 +315,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.EditApplicationDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditEmploymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditSingleInputFieldsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel>();
+            RegisterSingleton<Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel.ILDSService, Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel.LDSService>();
             RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
             {
                 BaseAddress = new Uri(System.Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress)
