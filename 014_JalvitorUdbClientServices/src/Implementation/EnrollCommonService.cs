@@ -5,6 +5,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     using IdentityClient.Models.Response;
     using State = Jalvitor.Udb.Mobile.Core.Models.State;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Threading;
     using System.Threading.Tasks;
     using IBaseClient;
@@ -133,7 +134,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public Task<IEnumerable<State>> GetStates(CancellationToken cancellationToken, IEnumerable<string> includeStateTypes)
         {
-            return GetStates(includeStateTypes, cancellationToken);
+            // The interface's default (no types) asks for every state: an empty query value.
+            return GetStates(includeStateTypes ?? Enumerable.Empty<string>(), cancellationToken);
         }
 
         public Task<ZipCode> GetZip(string zipcode, CancellationToken cancellationToken)

@@ -66,6 +66,18 @@ namespace Jalvitor.Tests.Clients
         }
 
         [Fact]
+        public async Task States_asked_for_with_no_types_read_every_state()
+        {
+            using var server = new LocalHttpServer(r => (200, "[{},{}]"));
+            Jalvitor.Udb.Client.Services.IEnrollCommonService service = new EnrollCommonService(Manager(server));
+
+            var states = await service.GetStates(CancellationToken.None);
+
+            Assert.Equal(2, states.Count());
+            Assert.Equal("?includeStateTypes=", server.Requests.Single().Query);
+        }
+
+        [Fact]
         public async Task Catalog_lookup_reads_the_list()
         {
             using var server = new LocalHttpServer(r => (200, "[{},{}]"));
