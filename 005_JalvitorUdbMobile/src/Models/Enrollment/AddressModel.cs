@@ -30,6 +30,10 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string Zip { get => _zipCode; set => _zipCode = value; }
         /// <summary>The applicant's addresses sent to the enrollment's cache (the home address step).</summary>
         public System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Person.Address> Addresses { get; set; }
+        /// <summary>The address as the address edit screen saves it, its key (home or mailing) and the prefilled data sent with it.</summary>
+        public Jalvitor.Udb.Models.Enrollment.Person.Address FormattedAddress { get; set; }
+        public string EnumKey { get; set; }
+        public string PrepopulatedData { get; set; }
         #endregion
 
         /// <summary>

@@ -121,6 +121,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string ItemId { get => Id; set => Id = value; }
 
+        /// <summary>The entry's value as the address edit screen's state list sets it (the state's code).</summary>
+        public object ItemValue { get; set; }
+
         public string ItemDescription { get => Text; set => Text = value; }
         public string DisplayLabel { get => Text; set => Text = value; }
 

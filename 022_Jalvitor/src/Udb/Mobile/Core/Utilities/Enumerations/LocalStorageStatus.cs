@@ -26,6 +26,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// <summary>
 		/// The workflow asks the home address step to take the postal service's form of the address.
 		/// </summary>
-		SyncHomeAddressUSPS
+		SyncHomeAddressUSPS,
+
+		/// <summary>An address saved verified (Completed) or prefilled (OK).</summary>
+		OK,
+		Completed
 	};
 }
