@@ -80,7 +80,7 @@ namespace UdbBackend
                     if (string.IsNullOrWhiteSpace(request.Hash))
                         throw new BackendException(400, "The agreement's hash is missing.");
                     econsent.PdfHashes[accessId] = request.Hash;
-                    return Json(Pdf(disclosure.DisplayName + " - " + name));
+                    return Json(UdbRoutes.Pdf(disclosure.DisplayName + " - " + name));
                 }
             });
 
@@ -108,34 +108,6 @@ namespace UdbBackend
                     return Json(new Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult { Success = true });
                 }
             });
-        }
-
-        /// <summary>A one-page PDF showing the text.</summary>
-        private static byte[] Pdf(string text)
-        {
-            var escaped = text.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
-            var content = $"BT /F1 12 Tf 72 720 Td ({escaped}) Tj ET";
-            var objects = new[]
-            {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 612 792] /Contents 4 0 R /Resources << /Font << /F1 5 0 R >> >> >>",
-                $"<< /Length {content.Length} >>\nstream\n{content}\nendstream",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>"
-            };
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (var i = 0; i < objects.Length; i++)
-            {
-                offsets.Add(pdf.Length);
-                pdf.Append($"{i + 1} 0 obj\n{objects[i]}\nendobj\n");
-            }
-            var xref = pdf.Length;
-            pdf.Append($"xref\n0 {objects.Length + 1}\n0000000000 65535 f \n");
-            foreach (var offset in offsets)
-                pdf.Append($"{offset:D10} 00000 n \n");
-            pdf.Append($"trailer\n<< /Size {objects.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
-            return Encoding.ASCII.GetBytes(pdf.ToString());
         }
     }
 }

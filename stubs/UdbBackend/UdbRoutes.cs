@@ -881,7 +881,7 @@ namespace UdbBackend
         };
 
         /// <summary>A minimal one-page PDF showing one line of text.</summary>
-        private static byte[] Pdf(string text)
+        internal static byte[] Pdf(string text)
         {
             var safe = (text ?? string.Empty).Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
             var content = $"BT /F1 14 Tf 72 720 Td ({safe}) Tj ET";

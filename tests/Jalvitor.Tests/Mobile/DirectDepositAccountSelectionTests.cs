@@ -36,18 +36,8 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public async Task The_kept_share_is_its_row_and_one_over_100_percent_is_refused()
         {
-            await BackendStandIn.RunAsync(async (address, backend) =>
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
-                var settings = new UdbClientSettings();
-                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
-                var manager = new UdbManagerService(settings);
-                manager.SetEnvironment(UdbClientEnvironment.Local);
-                manager.AuthService.AuthenticationToken = await CustomerDetailsChangeTests.SignInAsync(address);
-                var container = AppContainer.Create();
-                container.RegisterSingleton<IUdbManagerService>(() => manager);
-                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
-                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
-                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
                 ViewModelLocator.Initialize(container);
                 Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
                 ((NavigationService)container.Resolve<INavigationService>()).Init();

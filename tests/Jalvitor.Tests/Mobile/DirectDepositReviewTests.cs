@@ -31,18 +31,8 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public async Task Submit_creates_the_income_sources_switch_and_opens_the_online_switch()
         {
-            await BackendStandIn.RunAsync(async (address, backend) =>
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
-                var settings = new UdbClientSettings();
-                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
-                var manager = new UdbManagerService(settings);
-                manager.SetEnvironment(UdbClientEnvironment.Local);
-                manager.AuthService.AuthenticationToken = await CustomerDetailsChangeTests.SignInAsync(address);
-                var container = AppContainer.Create();
-                container.RegisterSingleton<IUdbManagerService>(() => manager);
-                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
-                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
-                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
                 ViewModelLocator.Initialize(container);
                 var shell = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
                 Application.Current = new Application { MainPage = shell };

@@ -46,13 +46,7 @@ namespace Jalvitor.Tests.Mobile
                 var alerts = System.Reflection.DispatchProxy.Create<IAlertService, Confirming>();
                 ((Confirming)(object)alerts).Alerts = container.Resolve<IAlertService>();
                 container.RegisterSingleton<IAlertService>(() => alerts);
-                var udb = container.Resolve<Jalvitor.Udb.Client.Services.IUdbManagerService>();
-                var settings = new Jalvitor.Udb.Client.Services.Settings.EnrollClientSettings();
-                settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox] = udb.Client.BaseAddress.ToString();
-                var enroll = new Jalvitor.Udb.Client.Services.Implementation.EnrollManagerService(settings);
-                enroll.SetEnvironment(Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox);
-                enroll.AuthService.AuthenticationToken = udb.AuthService.AuthenticationToken;
-                container.RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollManagerService>(() => enroll);
+                CustomerDetailsChangeTests.RegisterEnrollManager(container);
                 Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) { IsPlatformEnabled = true } };
                 var navigationService = (NavigationService)container.Resolve<INavigationService>();
                 navigationService.Init();

@@ -30,13 +30,7 @@ namespace Jalvitor.Tests.Mobile
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
                 // The enrollment's manager on the same address and session, and the keyboard, as the program's start makes them.
-                var udb = container.Resolve<Jalvitor.Udb.Client.Services.IUdbManagerService>();
-                var settings = new Jalvitor.Udb.Client.Services.Settings.EnrollClientSettings();
-                settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox] = udb.Client.BaseAddress.ToString();
-                var enroll = new Jalvitor.Udb.Client.Services.Implementation.EnrollManagerService(settings);
-                enroll.SetEnvironment(Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox);
-                enroll.AuthService.AuthenticationToken = udb.AuthService.AuthenticationToken;
-                container.RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollManagerService>(() => enroll);
+                CustomerDetailsChangeTests.RegisterEnrollManager(container);
                 container.RegisterSingleton<IKeyboardService, Jalvitor.Udb.Mobile.iOS.Services.KeyboardService>();
                 Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
                 var navigationService = (NavigationService)container.Resolve<INavigationService>();

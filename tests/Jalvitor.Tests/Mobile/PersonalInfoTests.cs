@@ -60,14 +60,7 @@ namespace Jalvitor.Tests.Mobile
         private static Task WithScreenAsync(Func<PersonalInfoViewModel, PersonalInfoPage, Task> body)
             => CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
-                // The enrollment's manager on the same address and session, as the program's start makes it.
-                var udb = container.Resolve<Jalvitor.Udb.Client.Services.IUdbManagerService>();
-                var settings = new Jalvitor.Udb.Client.Services.Settings.EnrollClientSettings();
-                settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox] = udb.Client.BaseAddress.ToString();
-                var enroll = new Jalvitor.Udb.Client.Services.Implementation.EnrollManagerService(settings);
-                enroll.SetEnvironment(Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox);
-                enroll.AuthService.AuthenticationToken = udb.AuthService.AuthenticationToken;
-                container.RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollManagerService>(() => enroll);
+                CustomerDetailsChangeTests.RegisterEnrollManager(container);
                 // The keyboard service the program's start registers (the iOS host's).
                 container.RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IKeyboardService, Jalvitor.Udb.Mobile.iOS.Services.KeyboardService>();
 
