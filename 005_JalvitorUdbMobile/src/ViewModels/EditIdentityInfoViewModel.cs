@@ -10,13 +10,16 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 
-using State = Jalvitor.Udb.Models.Enrollment.Common.State;
+using State = Jalvitor.Udb.Mobile.Core.Models.State;
 using ApplicantIdentification = Jalvitor.Udb.Models.Enrollment.Applicant.ApplicantIdentification;
 using ApplicantIdentificationPip = Jalvitor.Udb.Models.Enrollment.Person.ApplicantIdentificationPip;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Login.Core.Enums;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -161,7 +164,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
             }
 
-            VerifyGovernmentIDLabel = Jalvitor.Resource.CommonStrings.LblVerifyGovernmentID.Replace("[BankingMembershipLabel]", membershipLabel);
+            VerifyGovernmentIDLabel = CommonStrings.LblVerifyGovernmentID?.Replace("[BankingMembershipLabel]", membershipLabel);
             ApplicantIdentification applicantIdentification;
             if (IsPrimaryApplicant)
             {

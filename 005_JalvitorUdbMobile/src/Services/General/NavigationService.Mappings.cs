@@ -423,6 +423,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.EditEmploymentViewModel, Pages.Enrollment.EditApplication.EditEmploymentPage>();
             RegisterViewModelMapping<ViewModels.EditSingleInputFieldsViewModel, Pages.Enrollment.EditApplication.EditSingleInputFieldsPage>();
             RegisterViewModelMapping<ViewModels.EditAddressInfoViewModel, Pages.Enrollment.EditApplication.EditAddressInfoPage>();
+            RegisterViewModelMapping<ViewModels.EditIdentityInfoViewModel, Pages.Enrollment.EditApplication.EditIdentityInfoPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
             RegisterViewModelMapping<ViewModels.HomeAddressViewModel, Pages.Enrollment.HomeAddressPage>();
             RegisterViewModelMapping<ViewModels.PersonalInfoViewModel, Pages.Enrollment.PersonalInfoPage>();

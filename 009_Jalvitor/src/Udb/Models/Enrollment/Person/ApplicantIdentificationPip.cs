@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
     /// <summary>
     /// Identification details for an applicant.
     /// </summary>
-    public sealed class ApplicantIdentificationPip
+    public sealed partial class ApplicantIdentificationPip
     {
         private Guid applicantIdValue;
         /// <summary>

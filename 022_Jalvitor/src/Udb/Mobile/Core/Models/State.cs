@@ -27,6 +27,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>The state's code, under the name the address screens read.</summary>
         public string StateCode => StateNameAbbreviation;
 
+        /// <summary>The state's code, under the name the identity edit screen reads.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string Code => StateNameAbbreviation;
+
         /// <summary>The state's code and id under the names the home address step reads.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string DisplayLabel => StateNameAbbreviation;

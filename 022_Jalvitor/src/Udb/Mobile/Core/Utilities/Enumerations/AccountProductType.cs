@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         Money_Market,
         Investment,
         Retirement_Accounts,
-        RIA
+        RIA,
+        /// <summary>A business checking account (the checking choice the enrollment's identity step tells apart).</summary>
+        [System.ComponentModel.Description("Business Checking")]
+        BusinessChecking
     }
 }

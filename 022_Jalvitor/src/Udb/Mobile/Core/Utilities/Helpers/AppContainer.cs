@@ -316,6 +316,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.EditEmploymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditSingleInputFieldsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EditIdentityInfoViewModel>();
             RegisterSingleton<Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel.ILDSService, Jalvitor.Udb.Mobile.ViewModels.EditAddressInfoViewModel.LDSService>();
             RegisterSingleton<Jalvitor.Identity.Client.Contracts.IMessageService>(() => new Jalvitor.Identity.Client.Services.MessageClient(new System.Net.Http.HttpClient
             {
