@@ -49,8 +49,10 @@ namespace UdbBackend
                         Nickname = b.Name,
                         LabelToDisplay = b.Name,
                         ShortLabelToDisplay = b.Name,
+                        DisplayName = b.Name,
                         TotalValue = b.Balance,
                         BalanceToDisplay = b.Balance,
+                        AccountBalance = b.Balance,
                         // Held with no external type code: an account of the bank's own.
                         AccountTypeInternal = new AccountTypeForInternals(),
                         TradingAccountOptions = new Dictionary<string, string> { ["LongBuyingPower"] = b.Cash.ToString(CultureInfo.InvariantCulture) }

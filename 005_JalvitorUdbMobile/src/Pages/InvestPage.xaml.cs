@@ -21,6 +21,14 @@ namespace Jalvitor.Udb.Mobile.Pages
             InitializeComponent();
             DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
             Services.General.NavigationService.AddMenuIcon(this);
+            InvestTile.BindingContext = DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Elrilia.Mobile.Core.ViewModels.InvestUberTileViewModel>();
+        }
+
+        /// <summary>The invest tile loads each time the page appears.</summary>
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            (InvestTile.BindingContext as Jalvitor.Elrilia.Mobile.Core.ViewModels.InvestUberTileViewModel)?.Init();
         }
     }
 }

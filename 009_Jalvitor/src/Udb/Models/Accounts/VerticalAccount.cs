@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.Accounts
     /// Base for accounts shown in a single list, whether held here or linked from another
     /// institution.
     /// </summary>
-    public abstract class VerticalAccount : IPortfolioAccount
+    public abstract partial class VerticalAccount : IPortfolioAccount
     {
         /// <summary>The account's number as the settings key its cached details by, when it was last active
         /// (its last update), and its link number at the aggregator (none for an account held here).</summary>

@@ -1,6 +1,6 @@
 namespace Jalvitor.Udb.Models.Configuration
 {
-	public sealed class FeatureFlag
+	public sealed partial class FeatureFlag
     {
 		/// <summary>
 		/// Plain record with no defaults. Name may be null.

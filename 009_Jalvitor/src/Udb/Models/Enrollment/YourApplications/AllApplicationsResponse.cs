@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
     /// <summary>
     /// One submitted application as listed to the user, including its products and decision.
     /// </summary>
-    public sealed class AllApplicationsResponse
+    public sealed partial class AllApplicationsResponse
     {
         public string ConfirmationNumber { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         /// <summary>
@@ -69,7 +69,7 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
     /// <summary>
     /// A product attached to an application; every field is optional text.
     /// </summary>
-    public sealed class Products
+    public sealed partial class Products
     {
         public string ProductCode { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string Description { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }

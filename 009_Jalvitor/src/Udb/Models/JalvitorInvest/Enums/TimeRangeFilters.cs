@@ -30,6 +30,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest.Enums
         Year,
         Last3Months,
         Last6Months,
-        Last12Months
+        Last12Months,
+        [Description("2Y")]TwoYears
     }
 }

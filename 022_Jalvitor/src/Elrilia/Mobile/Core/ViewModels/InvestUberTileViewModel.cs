@@ -16,6 +16,11 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
 using Jalvitor.Udb.Models.JalvitorInvest;
+using AccountOverviewViewModel = Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.AccountOverviewViewModel;
+using AllApplicationsResponse = Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse;
+using FeatureFlag = Jalvitor.Udb.Models.Configuration.FeatureFlag;
+using ManagedPortfolioAccount = Jalvitor.Udb.Models.Accounts.ManagedPortfolioAccount;
+using SelfDirectedTradingAccount = Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {
@@ -399,7 +404,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         {
             // The date uses month/day without padding, so March 7 shows as "3/7".
             DayChangeText = string.Format(AppTextResources.Time_Machine_Accounts_Day_Change_Text_01, DateTime.Now.ToString("M/d"));
-            ValueIndicator = ValueMovementType.NonMoving;
+            ValueIndicator = ValueMovementType.NoMovement;
             // The chained assignment resets all four amounts to zero.
             DayChange = TotalValue = JalvitorAccounts = Percentage = 0.0M;
         }
@@ -411,7 +416,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             string[] featureFlagArray = new string[0];
 
             // Call api endpoint to update featureflags
-            List<FeatureFlag> featureFlagsResponse = await Task.Run(async () => await _configurationApiHandler.GetFeatureFlag());
+            List<FeatureFlag> featureFlagsResponse = await Task.Run(async () => await _configurationApiHandler.GetAllFeatureFlags());
 
             if (featureFlagsResponse != null)
             {
@@ -948,15 +953,15 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             // The list is rebuilt with "Life" preselected, so each rebuild resets the selection.
             TimeFilterOptions = new ObservableCollection<SegmentedControlItem>
             {
-                new SegmentedControlItem { Name = "1W", Value = TimeRangeFilters.Week, Selected = false },
-                new SegmentedControlItem { Name = "1M", Value = TimeRangeFilters.Month, Selected = false },
-                new SegmentedControlItem { Name = "3M", Value = TimeRangeFilters.Quarterly, Selected = false },
-                new SegmentedControlItem { Name = "6M", Value = TimeRangeFilters.HalfYearly, Selected = false },
-                new SegmentedControlItem { Name = "YTD", Value = TimeRangeFilters.YearToDate, Selected = false },
-                new SegmentedControlItem { Name = "1Y", Value = TimeRangeFilters.Yearly, Selected = false },
-                new SegmentedControlItem { Name = "2Y", Value = TimeRangeFilters.TwoYears, Selected = false },
-                new SegmentedControlItem { Name = "5Y", Value = TimeRangeFilters.FiveYears, Selected = false },
-                new SegmentedControlItem { Name = "Life", Value = TimeRangeFilters.Life, Selected = true }
+                new SegmentedControlItem { Title = "1W", Value = TimeRangeFilters.OneWeek, IsSelected = false },
+                new SegmentedControlItem { Title = "1M", Value = TimeRangeFilters.OneMonth, IsSelected = false },
+                new SegmentedControlItem { Title = "3M", Value = TimeRangeFilters.ThreeMonth, IsSelected = false },
+                new SegmentedControlItem { Title = "6M", Value = TimeRangeFilters.SixMonths, IsSelected = false },
+                new SegmentedControlItem { Title = "YTD", Value = TimeRangeFilters.YearToDate, IsSelected = false },
+                new SegmentedControlItem { Title = "1Y", Value = TimeRangeFilters.OneYear, IsSelected = false },
+                new SegmentedControlItem { Title = "2Y", Value = TimeRangeFilters.TwoYears, IsSelected = false },
+                new SegmentedControlItem { Title = "5Y", Value = TimeRangeFilters.FiveYears, IsSelected = false },
+                new SegmentedControlItem { Title = "Life", Value = TimeRangeFilters.AllTime, IsSelected = true }
             };
         }
 
@@ -978,7 +983,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             CreateTimeFilterOptions();
             // The returned range must be one of the nine options above, or First throws.
             var selectedFilter = TimeFilterOptions.First(timeFilter => timeFilter.Value == timeRange);
-            selectedFilter.Selected = true;
+            selectedFilter.IsSelected = true;
         }
 
         private void LoadCharData(PastPerformanceResponse milestonePastPerformanceResponse)
@@ -992,7 +997,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
                 var chartItem = _chartItems.Select(item => new DateFormattedDataItem
                 {
                     Value = item.Value,
-                    Date = item.Date.ToString("MM/dd/yy")
+                    Date = item.Date?.ToString("MM/dd/yy")
                 }).ToList();
 
                 // Today's point is appended with the current total value, so the chart always ends

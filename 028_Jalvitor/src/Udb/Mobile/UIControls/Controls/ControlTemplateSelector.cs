@@ -82,7 +82,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         /// <summary>
         /// Each tile's view model gets its tile's template (a subclass before its base), a spending
-        /// transaction its row, and any other item the plain tile. The bank, borrow, invest,
+        /// transaction its row, and any other item the plain tile. The bank, borrow,
         /// billboard, spending and net worth chart tiles' view models are still out of the build,
         /// and no view model of the loan payments due or maintenance alert tiles has a template:
         /// their templates wait for them.
@@ -97,6 +97,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             BaseProductTileViewModel => _BaseProductTileTemplate,
             HomeUberTileViewModel => _homeUberTileTemplate,
             PlanUberTileViewModel => _planUberTileTemplate,
+            InvestUberTileViewModel => _investUberTileTemplate,
             NetworthAccountUberTileViewModel => _networthAccountUberTileTemplate,
             CategoriesSelectionTileViewModel => _categoriesSelectionTileTemplate,
             SpendingCategoriesTileViewModel => _categoriesTileTemplate,

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     {
         /// <summary>Whether the recipients must be loaded again, and the user's notification preferences.</summary>
         bool NeedToLoadData { get => Get(nameof(NeedToLoadData), false); set => Set(nameof(NeedToLoadData), value); }
+
+        /// <summary>Whether the user turned the feature flag on for this device (kept under its name).</summary>
+        bool IsUserOverridingFeatureFlagWithBool(string featureFlag) => Get(featureFlag, false);
         System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.UserNotificationPreferences> GetPreferences()
             => System.Threading.Tasks.Task.FromResult(new Jalvitor.Udb.Mobile.Core.Models.UserNotificationPreferences
             {

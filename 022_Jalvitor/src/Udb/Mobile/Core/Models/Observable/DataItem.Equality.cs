@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
     /// <summary>
     /// Two items are equal when every field that describes them is equal.
     /// </summary>
-    public sealed partial class DataItem
+    public partial class DataItem
     {
         public bool Equals(DataItem other)
             => other is not null && Equals(_name, other._name) && Equals(_value, other._value) && Equals(_iconColor, other._iconColor) && Equals(_opacity, other._opacity) && Equals(_date, other._date) && Equals(_valueWithPercentage, other._valueWithPercentage) && Equals(_relationship, other._relationship);

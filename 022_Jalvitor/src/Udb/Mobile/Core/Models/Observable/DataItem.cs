@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 {
-    public sealed partial class DataItem : IEquatable<DataItem>
+    public partial class DataItem : IEquatable<DataItem>
     {
         private string _name;
         private decimal? _value;

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 	/// template reads need to be set; one model can stand for an account, a net-worth chart or a
 	/// caption.
 	/// </summary>
-	public class UberTileItemObservableModel : ObservableObject
+	public partial class UberTileItemObservableModel : ObservableObject
     {
         #region Fields
 

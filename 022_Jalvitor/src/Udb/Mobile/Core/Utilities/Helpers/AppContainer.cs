@@ -698,6 +698,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.IUberTileItemHelper, UberTileItemHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.BorrowUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.BankUberTileViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.InvestUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.FailureViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.TermsAndConditionsDirectDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BrokerageTransferConfirmationViewModel>();
