@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Models
     /// <summary>
     /// The chart type and the asset data items for a donut portfolio chart.
     /// </summary>
-    public sealed class DonutPortfolioAssest
+    public sealed partial class DonutPortfolioAssest
     {
         private string _chartType;
         private ObservableRangeCollection<DataItem> _portfolioAssets;

@@ -14,7 +14,6 @@ using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Enrollment.Trading;
-using Pendo.Xamarin.Services;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -46,6 +45,10 @@ using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.ViewModels.YourApplications;
+using AssetAllocationCollection = Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AssetAllocationCollection;
+using MPPortfolio = Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.MPPortfolio;
+using AnalyticsHelper = Jalvitor.Udb.Mobile.Core.Utilities.AnalyticsHelper;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -838,6 +841,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             if (allocation == null || allocation.SubTypes.Count == 0)
                 return;
 
+            // The allocation drawn is the one the donut and the save read.
+            _allocationCollection = allocation;
             try
             {
                 var newAllocation = SessionManager.GetLocalRecommendedPortfolio;

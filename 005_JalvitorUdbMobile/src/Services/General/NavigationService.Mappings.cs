@@ -237,6 +237,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<RiskQuestionsViewModel, Pages.Enrollment.MP.RiskQuestionsPage>();
             RegisterViewModelMapping<EmergencyFundViewModel, Pages.Enrollment.MP.EmergencyFundPage>();
+            RegisterViewModelMapping<RecommendedPortfolioViewModel, Pages.Enrollment.MP.RecommendedPortfolioPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseTimeHorizonViewModel, Pages.Enrollment.MP.GoalLargePurchaseTimeHorizonPage>();
             RegisterViewModelMapping<GoalReviewAndSaveViewModel, Pages.Enrollment.MP.GoalReviewAndSavePage>();

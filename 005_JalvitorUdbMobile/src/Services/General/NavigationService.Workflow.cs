@@ -24,6 +24,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             (WorkflowStepEnum.InvestmentProfile, typeof(ViewModels.ApplicationDetailsPreferencesViewModel)),
             (WorkflowStepEnum.InvestmentExperience, typeof(ViewModels.ApplicationDetailsVerifyViewModel)),
             (WorkflowStepEnum.InvestmentObjective, typeof(ViewModels.ApplicationDetailsObjectiveViewModel)),
+            (WorkflowStepEnum.RecommendedPortfolio, typeof(ViewModels.RecommendedPortfolioViewModel)),
         };
 
         WorkflowStepEnum? _workflowStep;

@@ -216,7 +216,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public static partial class Constants
         {
             /// <summary>The images the make-payment rows show.</summary>
-            public static class Images
+            public static partial class Images
             {
                 public const string InactiveInformationCircleIcon = "inactive_information_circle.png";
             }

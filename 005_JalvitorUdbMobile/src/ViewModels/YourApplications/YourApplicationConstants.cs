@@ -83,7 +83,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
     /// <summary>
     /// What the session keeps between the enrollment screens: the products offered by the last flow.
     /// </summary>
-    public static class SessionManager
+    public static partial class SessionManager
     {
         public static List<string> OfferedProductIds { get; set; }
 

@@ -1,9 +1,9 @@
 namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
 {
     /// <summary>
-    /// The risk score that moves a managed-portfolio application on (sent as is; no member is set by the client).
+    /// The risk score that moves a managed-portfolio application on: its score and answers (RecommendedPortfolio.Members.cs).
     /// </summary>
-    public sealed class RiskScoreRequest
+    public sealed partial class RiskScoreRequest
     {
     }
 }

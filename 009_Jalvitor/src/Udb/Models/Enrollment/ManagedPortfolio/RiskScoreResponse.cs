@@ -1,9 +1,9 @@
 namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
 {
     /// <summary>
-    /// The risk score and portfolio recommended for a questionnaire (no member is read by the client yet).
+    /// The risk score and portfolio recommended for a questionnaire (its members in RecommendedPortfolio.Members.cs).
     /// </summary>
-    public sealed class RiskScoreResponse
+    public sealed partial class RiskScoreResponse
     {
     }
 }

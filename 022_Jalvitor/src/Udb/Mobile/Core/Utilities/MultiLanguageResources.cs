@@ -28,5 +28,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
     {
         public static void TaggingIdentifier(string screen)
             => Helpers.AppContainer.Instance.Resolve<Interfaces.General.IAnalyticService>().TrackEventAsync(screen);
+
+        /// <summary>Tags the investment answers' screen (the recommended portfolio shown from them).</summary>
+        public static void InvestmentAnswersAnalytics() => TaggingIdentifier(nameof(InvestmentAnswersAnalytics));
     }
 }

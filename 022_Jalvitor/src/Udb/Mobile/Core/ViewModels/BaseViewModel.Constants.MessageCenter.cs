@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             /// <summary>
             /// The routes of the message centre's pages the reply opens.
             /// </summary>
-            public static class Pages
+            public static partial class Pages
             {
                 public static class MessageCenter
                 {

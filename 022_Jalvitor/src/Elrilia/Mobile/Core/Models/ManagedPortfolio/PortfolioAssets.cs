@@ -5,7 +5,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio
 	/// <summary>
 	/// One slice of the asset allocation display, with its share and the color used for its frame.
 	/// </summary>
-	public sealed class PortfolioAssets
+	public sealed partial class PortfolioAssets
 	{
 		public int Id { get; set; }
 		public string Description { get; set; }

@@ -39,6 +39,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         List<string> ProductCode { set; }
         List<string> ProductCodes { set; }
 
+        /// <summary>The goals' milestones with their calculator types, as kept in the application's properties; none while none is kept.</summary>
+        List<MilestoneDetail> MilestoneDetails
+            => Xamarin.Forms.Application.Current?.Properties.TryGetValue(nameof(MilestoneDetails), out object details) == true ? details as List<MilestoneDetail> : new List<MilestoneDetail>();
+
         /// <summary>
         /// The value kept under the key in the application's properties (Application.Properties);
         /// reading a key that holds none throws KeyNotFoundException.

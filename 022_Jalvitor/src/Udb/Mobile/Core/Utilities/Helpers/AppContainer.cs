@@ -410,6 +410,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RiskQuestionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EmergencyFundViewModel>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollManagePortfolioHandler, Api.EnrollManagePortfolioHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.RecommendedPortfolioViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseTimeHorizonViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalReviewAndSaveViewModel>();

@@ -49,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// delegate. The result exists only after that delegate is invoked and its task awaited. A few
     /// members at the end return Task or void directly and must not be handled the same way.
     /// </summary>
-    public interface IEnrollApiHandler : IEnrollApplicantDocumentApiHandler
+    public partial interface IEnrollApiHandler : IEnrollApplicantDocumentApiHandler
     {
         /// <summary>The products of that type the enroll service finds for the application (the back end's api/Enroll/lookupProducts).</summary>
         async Task<IEnumerable<Jalvitor.Udb.Models.Enrollment.Application.LookupProduct>> LookupProductsAsync(Guid? applicationId, string productType)

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Udb.Mobile.ViewModels.YourApplications;
+using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
+using Jalvitor.Udb.Models.JalvitorInvest;
+using Xamarin.Forms;
+using Xunit;
+using AssetAllocationCollection = Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.AssetAllocationCollection;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The managed portfolio enrolment's recommended portfolio, as the app's container makes it, against the back
+    /// end's stand-in: the session the earlier steps leave (a 10,000 build-wealth goal, its allocation of 60 stocks
+    /// and 40 bonds, the risk answers scored "Moderate") is shown as the chart and donut; its continue saves the
+    /// investing details (portfolio type 7, the model of a 60% stock share), sends the risk score on and opens the
+    /// workflow's next step. Nothing in the first commit fills the session, so the test sets it as those steps would.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class RecommendedPortfolioTests : HeadlessDeviceTests
+    {
+        [Fact]
+        public async Task The_portfolio_recommended_from_the_risk_answers_is_shown_and_its_continue_saves_it_and_moves_on()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                CustomerDetailsChangeTests.RegisterEnrollManager(container);
+                Application.Current = new Application();
+                var navigation = Recorder.Of<INavigationService>();
+                container.RegisterSingleton(() => navigation);
+                var applicationId = Guid.NewGuid();
+                container.Resolve<IApplicationProperties>().ApplicationId = applicationId;
+                StartSession();
+
+                var viewModel = container.Resolve<RecommendedPortfolioViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+                await WaitForAsync(() => viewModel.RiskLevelType);
+
+                Assert.Equal(new[] { 6000m, 4000m }, viewModel.ChartItems.Select(i => i.Value.Value));
+                Assert.Equal(new[] { "60%", "40%" }, viewModel.ChartItems.Select(i => i.AssetValuePercentageLegend));
+                Assert.Equal(60m, viewModel.StockAmount);
+                Assert.Equal(40m, viewModel.BondsAmount);
+                Assert.Equal("Moderate", viewModel.RiskLevelType);
+                Assert.Equal("Stocks", viewModel.SelectedCategory.Category);
+
+                viewModel.NextCommand.Execute(null);
+                await WaitForAsync(() => Recorder.CallsOf(navigation).Any(c => c.Name == nameof(INavigationService.NavigateAsync)) ? "" : null);
+                Assert.Contains(Recorder.CallsOf(navigation), c => c.Name == nameof(INavigationService.NavigateAsync) && Equals(c.Args[0], Jalvitor.Udb.Mobile.Utilities.Constants.Constant.EnrollmentWorkflowUri));
+
+                var saved = await container.Resolve<IEnrollApiHandler>().GetApplicationPortfolio(applicationId, CancellationToken.None)();
+                Assert.Equal(7, saved.PortfolioType_Original_Id);
+                Assert.Equal(10000m, saved.InitialInvestmentAmount);
+                Assert.Equal(4, saved.PolicyConfigurationId);
+                Assert.Equal(10000m, SessionManager.SaveInvestingHistory.RequestedAmount);
+            });
+        }
+
+        private static void StartSession()
+        {
+            var allocation = new AssetAllocationCollection
+            {
+                OptimalRiskStock = "60",
+                OptimalRiskBond = "40",
+                SubTypes = new List<AssetAllocations>
+                {
+                    new AssetAllocations { PortfolioAssetAllocationId = "1", AssetClassKey = "Stock", AssetClassType = "Stock", Category = "Stocks", OptimalRiskWeight = 60 },
+                    new AssetAllocations { PortfolioAssetAllocationId = "2", AssetClassKey = "Bond", AssetClassType = "Bond", Category = "Bonds", OptimalRiskWeight = 40 },
+                }
+            };
+            var goal = new GoalsKeyValue { SubTypeId = "wealth", Description = "Build wealth", Target = 10000m, AssetAllocation = allocation };
+            var position = new MilestonePositionsResponse { AddValue = 10000m, GoalsKeyValues = new List<GoalsKeyValue> { goal } };
+            SessionManager.GetLocalSavedInvestmentGoal = new UserInvestmentGoalResponse { InvestmentGoal = new UserInvestmentGoal { SubTypeId = "wealth" }, GoalsKeyValues = new List<GoalsKeyValue> { goal } };
+            SessionManager.NewMilestonePosition = position;
+            SessionManager.SelectedMilestonesPosition = position;
+            SessionManager.GetLocalInvestmentGoalAnswers = new RiskScoreResponse { RiskScore = "5", RiskScoreAnswerDescription = "Moderate" };
+            SessionManager.GetLocalRiskCollection = new List<ApplicationPortfolioAnswer> { new ApplicationPortfolioAnswer { QuestionId = 1, Value = "3" } };
+            SessionManager.NewMilestone = new AvailableMilestones { GoalType = "Investing", PolicyConfigurationId = 4 };
+            SessionManager.LocalSaveRiskLevelResult = new RiskLevelResult { HeadingText = "Moderate", MatchType = "Exact" };
+            SessionManager.ModelApplicationPortfolio = new ApplicationPortfolio();
+            SessionManager.InvestingAddValue = 10000m;
+            SessionManager.GoalAmount = 10000m;
+        }
+
+        private static async Task<T> WaitForAsync<T>(Func<T> value) where T : class
+        {
+            for (var i = 0; i < 100; i++)
+            {
+                if (value() is T found)
+                    return found;
+                await Task.Delay(100);
+            }
+            throw new TimeoutException();
+        }
+    }
+}
