@@ -11,7 +11,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {
-    public sealed class DialogModalViewModel : BaseViewModel
+    public sealed partial class DialogModalViewModel : BaseViewModel
     {
         private readonly IDialogService _dialogService;
         private readonly IPhoneDialer _phoneDialer;
@@ -77,6 +77,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             this._dialogData = (DialogProperties)args[0];
 
             this.ValidateNavigationBar();
+            this.ShowDialogData();
         }
 
         /// <summary>

@@ -15,9 +15,12 @@ using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
+    using Image = Xamarin.Forms.Image;
+
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class DialogModalPage : BasePopupPage
     {
@@ -224,8 +227,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             {
                 // Focus order is the entry if it is visible, else the main view if it is visible,
                 // else the page itself, so FocusAsync always gets a non-null view.
-                var focusView = entryView.IsVisible ? (entryView as View) : null;
-                focusView = focusView ?? (mainView.IsVisible ? (mainView as View) : (this as View));
+                var focusView = entryView.IsVisible ? (entryView as VisualElement) : null;
+                focusView = focusView ?? (mainView.IsVisible ? (mainView as VisualElement) : (this as VisualElement));
                 CrossFocusHandler.Instance.FocusAsync(focusView);
             }
 
@@ -279,10 +282,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         {
             foreach (var subView in (view as Layout<View>).Children)
             {
-                if (!subView.IsFocused && (subView is Editor editor) && editor.IsSpellCheckEnabled)
+                if (!subView.IsFocused && (subView is Xamarin.Forms.Editor editor) && editor.IsSpellCheckEnabled)
                 {
-                    (subView as Editor).IsSpellCheckEnabled = false;
-                    (subView as Editor).IsSpellCheckEnabled = true;
+                    (subView as Xamarin.Forms.Editor).IsSpellCheckEnabled = false;
+                    (subView as Xamarin.Forms.Editor).IsSpellCheckEnabled = true;
                 }
                 else if (subView is Entry || subView is Image || subView is Switch || subView is CoxEntry || subView is DateEntry || subView is LocationSearchEntry || subView is Button)
                 {

@@ -681,6 +681,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MPWalletSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.InvestTradeSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.GetStartedMessageSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.DialogModalViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddFundsSheetViewModel>();
