@@ -70,6 +70,9 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<PfmTransactionsResponse> GetTransactions(PfmTransactionsFilters Filters, CancellationToken cancellationToken);
 
+        /// <summary>The first rows of the transactions of the request's accounts, newest first; a refused search answers its failure.</summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.StandardApiResponse<PfmTransactionsResponse>> GetTransactionsAsync(PfmTransactionsSearchRequest request, CancellationToken cancellationToken = default);
+
         /// <summary>
         /// Returns a list of a customers spending transactions with optional filters
         /// </summary>

@@ -59,6 +59,8 @@ namespace UdbBackend
         [JsonIgnore] public List<Jalvitor.Udb.Models.MessageCenter.MessageDetailResponse> Cases { get; } = new List<Jalvitor.Udb.Models.MessageCenter.MessageDetailResponse>();
         public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();
         public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
+        /// <summary>The user's preferences kept by key (SavingInvestingRoutes): the user's firm, whether certificates are shown.</summary>
+        public Dictionary<string, string> PreferenceStash { get; set; } = new Dictionary<string, string>();
         /// <summary>The user's accounts managed by an advisor firm (RIA), each naming its firm's id.</summary>
         public List<Jalvitor.Udb.Models.IXDEZO.Account> RiaAccounts { get; set; } = new List<Jalvitor.Udb.Models.IXDEZO.Account>();
         /// <summary>The user's managed portfolio goals (GoalRoutes).</summary>

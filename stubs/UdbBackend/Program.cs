@@ -94,6 +94,7 @@ namespace UdbBackend
             EnrollProductRoutes.Map(app, state);
             EConsentRoutes.Map(app, state);
             EnrollIdentificationRoutes.Map(app, state);
+            SavingInvestingRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -92,6 +92,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetPfmSpendingTransactionsAsync(Filters, cancellationToken);
         }
 
+        public async Task<Jalvitor.Udb.Mobile.Core.Models.StandardApiResponse<PfmTransactionsResponse>> GetTransactionsAsync(PfmTransactionsSearchRequest request, CancellationToken cancellationToken = default)
+        {
+            var response = await Client.PostAsync(BaseAuth + "search-pfm-transactions", GetJsonHttpContent(request), cancellationToken);
+            return response.IsSuccessStatusCode
+                ? new Jalvitor.Udb.Mobile.Core.Models.StandardApiResponse<PfmTransactionsResponse> { Success = true, Data = await response.GetModelFromResponseAsync<PfmTransactionsResponse>() }
+                : new Jalvitor.Udb.Mobile.Core.Models.StandardApiResponse<PfmTransactionsResponse> { Success = false, Message = response.ReasonPhrase };
+        }
+
         public Task<PfmTransactionsResponse> GetTransactions(PfmTransactionsFilters Filters, CancellationToken cancellationToken)
         {
             return GetPfmTransactionsAsync(Filters, cancellationToken);

@@ -13,6 +13,8 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public decimal Amount { get; set; }
         public long TransactionId { private get; set; }
         public string OriginalDescription { get; set; }
+        /// <summary>The merchant's name as shown.</summary>
+        public string PrettyMerchantName { get; set; }
         public string SimpleDescription { private get; set; }
         public string Category { get; set; }
         public string OlbCategoryName { private get; set; }

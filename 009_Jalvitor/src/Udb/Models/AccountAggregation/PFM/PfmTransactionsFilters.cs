@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     public sealed class PfmTransactionsFilters
     {
         public IEnumerable<UdbReferenceAccount> Accounts { get; set; }
+        /// <summary>The ids of the reference accounts whose transactions are asked for, and the page of them.</summary>
+        public List<long> OrderedReferenceAccountIds { get; set; }
+        public int PageNumber { get; set; }
+        public int PageSize { get; set; }
         public string Description { get; set; }
         /// <summary>
         /// MinAmount and MaxAmount are inclusive-looking bounds, but nothing here checks that Min

@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     /// </summary>
     public sealed class UdbReferenceAccount
     {
+        /// <summary>The reference account's id (the account's, as the saving and investing plan reads it).</summary>
+        public long Id { get; set; }
         public UdbAccountSource AccountSource { get; set; }
         public long AccountId { get; set; }
         /// <summary>

@@ -8,6 +8,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     /// </summary>
     public sealed class SavingInvestAccountResponse
     {
+        /// <summary>Whether the accounts were read.</summary>
+        public bool Success { get; set; } = true;
+
         public BankAccountsResponse SavingAccountResponse { get; set; }
 
         public InvestAccountResponse InvestAccountResponse { get; set; }

@@ -13,6 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             return organizations;
         }
 
+        /// <summary>The user's firms: the firm of the user's preference stash's organization key (none when it names none).</summary>
+        async System.Threading.Tasks.Task<System.Collections.Generic.List<Jalvitor.Udb.Login.Core.Models.Organization.Response.GetOrganizationResponse>> GetAllOrganizationsAsync(System.Threading.CancellationToken cancellationToken, System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.OrganizationOption> settings)
+        {
+            var key = await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.IConfigurationApiHandler>().FeatureFlagStashKeyValueRetrivalAsync(Jalvitor.Udb.Mobile.Core.Models.UserPreferenceKeys.OrganizationKey, cancellationToken);
+            return string.IsNullOrEmpty(key.Data) ? new System.Collections.Generic.List<Jalvitor.Udb.Login.Core.Models.Organization.Response.GetOrganizationResponse>() : await GetOrganization(new System.Collections.Generic.List<string> { key.Data });
+        }
+
         /// <summary>The advisor firm of the request's RIA id, with its settings (read before sign-in too).</summary>
         System.Threading.Tasks.Task<T> GetNonLoggedInAsync<T>(Jalvitor.Udb.Models.Organization.OrganizationRequest request);
 

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     /// Holds savings and investing results for the saving view. The members its readers use read back; the
     /// others are write-only.
     /// </summary>
-    public sealed class PlanSavingAndInvestingResponse
+    public sealed partial class PlanSavingAndInvestingResponse
     {
         /// <summary>The saving and investing plans answered (their accounts and settlements).</summary>
         public SavingAndInvestingPlans savingAndInvestingPlans { get; set; }

@@ -9,5 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         /// </summary>
         public static T GetEnum<T>(this string value) where T : struct, Enum
             => Enum.TryParse(value, true, out T result) ? result : default;
+
+        /// <summary>The enum value's name, as a request sends it.</summary>
+        public static string GetKeyName<T>(this T value) where T : struct, Enum => value.ToString();
     }
 }

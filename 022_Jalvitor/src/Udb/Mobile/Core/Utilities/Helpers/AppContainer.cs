@@ -467,6 +467,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IOutdatedContactInfoService, Jalvitor.Udb.Client.Services.Implementation.OutdatedContactInfoService>();
             RegisterSingleton<Interfaces.Helpers.Api.IHistoricServiceApiHandler, Api.HistoricServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.INetworthApiHandler, Api.NetworthApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanSavingAndInvestingApiHandler, Api.PlanSavingAndInvestingApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ManageAlertsPageViewModel>();

@@ -44,6 +44,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<List<FeatureFlagGroup>> GetBoolFeatureFlagsAsync(string key, CancellationToken cancellationtoken);
 
+        /// <summary>The user's preference stash the back end keeps (each key its value); null when it is refused.</summary>
+        async Task<Dictionary<string, string>> GetUserPreferenceStashAsync(CancellationToken cancellationtoken)
+        {
+            using var response = await Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient.GetAsync("udb/configuration/user-preference-stash", cancellationtoken);
+            return response.IsSuccessStatusCode ? Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(await response.Content.ReadAsStringAsync()) : null;
+        }
+
+        /// <summary>The value of the key in the user's preference stash (null when it holds none); failed when the stash is refused.</summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Models.StandardApiResponse<string>> FeatureFlagStashKeyValueRetrivalAsync(string key, CancellationToken cancellationtoken)
+        {
+            var stash = await GetUserPreferenceStashAsync(cancellationtoken);
+            return new Jalvitor.Udb.Mobile.Core.Models.StandardApiResponse<string> { Success = stash != null, Data = stash != null && stash.TryGetValue(key, out var value) ? value : null };
+        }
+
         /// <summary>Every feature flag of the configuration.</summary>
         Task<List<FeatureFlag>> GetAllFeatureFlags() => GetFeatureFlagsAsync(CancellationToken.None);
     }
