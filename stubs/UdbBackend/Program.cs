@@ -95,6 +95,7 @@ namespace UdbBackend
             EConsentRoutes.Map(app, state);
             EnrollIdentificationRoutes.Map(app, state);
             RecommendedPortfolioRoutes.Map(app, state);
+            SavingInvestingRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

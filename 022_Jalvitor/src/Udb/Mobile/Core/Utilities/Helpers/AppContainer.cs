@@ -469,6 +469,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IOutdatedContactInfoService, Jalvitor.Udb.Client.Services.Implementation.OutdatedContactInfoService>();
             RegisterSingleton<Interfaces.Helpers.Api.IHistoricServiceApiHandler, Api.HistoricServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.INetworthApiHandler, Api.NetworthApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanSavingAndInvestingApiHandler, Api.PlanSavingAndInvestingApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ManageAlertsPageViewModel>();
@@ -683,6 +684,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MPWalletSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.InvestTradeSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.GetStartedMessageSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.DialogModalViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddFundsSheetViewModel>();
