@@ -25,7 +25,7 @@ namespace UdbBackend
                 var numbers = (request.SemiMaskedAccountNumbers ?? new List<string>()).Concat(request.AccountNumbers ?? new List<string>()).ToList();
                 lock (state.Sync)
                 {
-                    var documents = user.Documents.Select(d => (Record: d, Account: state.Account(user, d.AccountId), Date: DateTime.Today.AddDays(-d.DaysAgo)))
+                    var documents = user.Documents.Select(d => (Record: d, Account: state.Account(user, d.AccountId) ?? user.ClosedAccounts.FirstOrDefault(c => c.Id == d.AccountId && numbers.Contains(c.AccountNumber)), Date: DateTime.Today.AddDays(-d.DaysAgo)))
                         .Where(d => d.Account != null && (numbers.Count == 0 || numbers.Contains(d.Account.AccountNumber)))
                         .Where(d => request.DisplaySubTypes == null || request.DisplaySubTypes.Count == 0 || request.DisplaySubTypes.Contains(d.Record.SubType))
                         .Where(d => (request.EffectiveDateFrom == null || d.Date >= request.EffectiveDateFrom.Value.Date) && (request.EffectiveDateTo == null || d.Date <= request.EffectiveDateTo.Value.Date));

@@ -4,7 +4,7 @@ using Xamarin.Forms;
 namespace Jalvitor.Udb.Mobile.Helper
 {
     /// <summary>The RIA tiles' amounts as text.</summary>
-    public static class StringFormatHelper
+    public static partial class StringFormatHelper
     {
         /// <summary>An amount in US dollars with cents ("$1,250.00", "-$20.00").</summary>
         public static string AmountFormatterRIA(decimal amount)

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Models
     /// One trading statement entry with its display strings and document, plus a titled list of
     /// display rows and source V2 documents.
     /// </summary>
-    public sealed class TradingStatementModel
+    public sealed partial class TradingStatementModel
     {
         /// <summary>
         /// The file date is stored as display text, not as a DateTime.

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Models.General
     /// Derives from ObservableObject, but no setter here calls SetProperty, so assigning a property
     /// raises no change notification.
     /// </summary>
-    public sealed class ClosedAccountsParameters : ObservableObject
+    public sealed partial class ClosedAccountsParameters : ObservableObject
     {
         #region | Fields |
 

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Helper;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -25,6 +26,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.Documents.V2;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
 {
@@ -34,7 +36,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
     /// properties have plain setters that raise no change notification, so the code raises those
     /// notifications by hand where the view must refresh.
     /// </summary>
-    public sealed class ClosedAccountDetailsViewModel : BaseViewModel, IViewModelExtended<ClosedAccountsParameters>
+    public sealed partial class ClosedAccountDetailsViewModel : BaseViewModel, IViewModelExtended<ClosedAccountsParameters>
     {
         bool _isLoaded;
         bool _isLoadingAccountDetailsSection;
@@ -708,7 +710,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
                                 // TD and TDIRA accounts hide only the account-management row and
                                 // keep the transactions, statements and more-information rows. All
                                 // other account types hide all four rows.
-                                if (accountType is AccountType.TD or AccountType.TDIRA)
+                                if (accountType is nameof(AccountType.TD) or nameof(AccountType.TDIRA))
                                 {
                                     if (item.Id.Equals("product_MyBrick_AccountManagementDetails_"))
                                     {
@@ -985,12 +987,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
             var milestones= milestonesDetail.Milestones.Select(x => new ManagedPortfolioAccount()
             {
                 AccountNickname = x.AccountNick,
-                AccountStatus = x.Status,
+                Status = x.Status.ToString(),
                 AccountTitle = x.AccountTitle,
                 AccountNumber = x.AccountCode,
-                Id = Guid.NewGuid().ToString(),
-                AccountId = x.AccountId,
-                ProductCode = x.ProductCode,
+                ID = Guid.NewGuid(),
+                AccountId = (int)x.AccountId,
+                LegacyAccountType = x.ProductCode,
                 AvailableBalance = x.OpenValue,
                 CurrentBalance = x.CloseValue,
                 HasRelatedTransferInstructions = x.HasRelatedTransferInstructions,
@@ -1002,7 +1004,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
                 IsManaged = true,
                 IsRequestingEditNickname = false,
                 MaturityDate = DateTime.Now
-            }).OrderByDescending(x=> x.AccountId.Substring(0,8)).ToList(); 
+            }).OrderByDescending(x=> x.AccountId).ToList(); 
             
             #region Reorder by date new to old
                 
@@ -1097,7 +1099,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
 
                 ManagedPortfolioAccount lastMilstone;
 
-                 lastMilstone = milestonesDetail.Milestones.FirstOrDefault();
+                 lastMilstone = milestones.FirstOrDefault();
 
                 // The page always shows exactly one goal card, whose total is the closed account's
                 // available balance.
@@ -1115,7 +1117,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
                     IsLinkAccount = false
                 });
 
-                _goalsListAux = milestones;
+                _goalsListAux = new ObservableCollection<ManagedPortfolioAccount>(milestones);
 
                 this.GoalsList = GoalsList;
 

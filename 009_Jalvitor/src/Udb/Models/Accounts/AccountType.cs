@@ -28,6 +28,9 @@ namespace Jalvitor.Udb.Models.Accounts
         /// <summary>The managed portfolios together, as the saving and investing tile groups them.</summary>
         ManagedPortfolio,
         /// <summary>A certificate of deposit, which pays no bill.</summary>
-        CD
+        CD,
+        /// <summary>A time deposit, and one held in an IRA.</summary>
+        TD,
+        TDIRA
     }
 }

@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string VerticalAccountNumber => AccountNumber;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime? LastActivityDate => LastUpdated;
         public string AccountLinkNumberEncrypted { get; set; }
+        /// <summary>The account's colour (hex) where the screens tint it.</summary>
+        public string DefaultColor { get; set; }
         public int ProviderAccountId { get; set; }
         public UdbAccountType UdbAccountType { get; set; }
         public bool CanBeToAccount { get; set; }

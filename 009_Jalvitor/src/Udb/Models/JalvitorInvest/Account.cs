@@ -1,7 +1,7 @@
 using System;
 namespace Jalvitor.Udb.Models.JalvitorInvest
 {
-    public sealed class Account
+    public sealed partial class Account
     {
         /// <summary>
         /// Null where no annual limit applies; the year contribution figures are nullable likewise.

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// A savings goal with its linked accounts, auto-deposit, metrics, allocation and running
     /// totals.
     /// </summary>
-    public class Milestone
+    public partial class Milestone
     {   
         /// <summary>
         /// Matches Account.MilestoneId for the accounts listed under Accounts.

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Models.Transactions
     /// categorisation, merchant and check details. Parent and child rows are linked through
     /// IsParent and ChildDetails.
     /// </summary>
-    public sealed class UdbInternalTransaction : UdbVerticalTransaction
+    public sealed class UdbInternalTransaction : UdbTransaction
     {
         /// <summary>The transaction's date, as the details screen orders by it.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime TransactionDate { get => Date; set => Date = value; }
@@ -20,7 +20,6 @@ namespace Jalvitor.Udb.Models.Transactions
         public long TransactionId { get; set; }
         /// <summary>The transaction's type, as a dispute of it reads it (TransactionTypeEnum).</summary>
         public int? TransactionTypeId { get; set; }
-        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string TransactionDescription => Description;
         public Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse DisputeTransaction { get; set; }
 
         public int Order { get; set; }

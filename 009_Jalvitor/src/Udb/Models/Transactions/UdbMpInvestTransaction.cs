@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.Transactions
     /// <summary>
     /// Goal-based investing transaction; Data holds both milestones when the row is a transfer.
     /// </summary>
-    public sealed class UdbMpInvestTransaction : UdbMpTransaction
+    public sealed partial class UdbMpInvestTransaction : UdbMpTransaction
     {
         public string JalvitorInvestType { get; set; }
         public string JalvitorInvestSubType { get; set; }

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.Transactions
     /// Combined result with one list per source. A list may be null when that source was not
     /// requested.
     /// </summary>
-    public sealed class UdbTransactionsResponse
+    public sealed partial class UdbTransactionsResponse
     {
         public List<UdbInternalTransaction> Internal { get; set; }
         /// <summary>ResponseStatus.Success once the back end answered.</summary>

@@ -30,7 +30,7 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
     /// Unlike Document, each item carries its own account fields and a URL in place of inline
     /// bytes.
     /// </summary>
-    public class DocumentV2 : Document
+    public partial class DocumentV2 : Document
     {
         public string DisplayName { get; set; }
         public DocumentSubType? DocumentSubType { get; set; }

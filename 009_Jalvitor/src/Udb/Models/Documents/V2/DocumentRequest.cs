@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	/// Request for account documents. Deposit accounts are given by integer id, trading accounts by
 	/// string id and RIA accounts by account number.
 	/// </summary>
-	public sealed class DocumentRequest {
+	public sealed partial class DocumentRequest {
 	    /// <summary>The account the documents are asked for, by its resource id.</summary>
 	    public string ResourceId { get; set; }
 	    /// <summary>One document asked for by its id, in the media type given (a statement's download).</summary>

@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	/// Holds document lists for deposit, trading and RIA accounts, plus the accounts that could not
 	/// be processed.
 	/// </summary>
-	public sealed class DocumentResponse {
+	public sealed partial class DocumentResponse {
 	    /// <summary>The documents of the account asked for, and how many it holds in all.</summary>
 	    public List<DocumentV2> Documents { get; set; }
 	    /// <summary>The one document's content, when a document was asked for by its id.</summary>

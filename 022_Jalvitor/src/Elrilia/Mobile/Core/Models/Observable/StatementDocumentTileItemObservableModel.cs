@@ -6,7 +6,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
     /// Statement or document tile; Data carries the underlying item of type T beside the displayed
     /// date and type text.
     /// </summary>
-    public sealed class StatementDocumentTileItemObservableModel<T> : ObservableObject
+    public sealed partial class StatementDocumentTileItemObservableModel<T> : ObservableObject
     {
         /// <summary>Which tile option the item is (TileFlag's values: statements, documents), and the
         /// key its document is cached and fetched by.</summary>

@@ -4,7 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
-    public interface ILayoutManagerDetails
+    public partial interface ILayoutManagerDetails
     {
         /// <summary>The default layout of the details screens: which of their features are on (the bank offers bill pay).</summary>
         Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout { PayeesEnable = true };

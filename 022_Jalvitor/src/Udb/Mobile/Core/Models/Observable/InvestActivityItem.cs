@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
 /// One row of investment activity. It can carry an account, an order, a transaction, a scheduled
 /// transfer or an invest transaction next to its display text.
 /// </summary>
-public sealed class InvestActivityItem : ObservableObject
+public sealed partial class InvestActivityItem : ObservableObject
 {
     private int _index;
     private string _amount;

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Tiles
     /// <summary>
     /// The statementDocument tile view model
     /// </summary>
-    public sealed class StatementDocumentTileViewModel<T> : ObservableObject
+    public sealed partial class StatementDocumentTileViewModel<T> : ObservableObject
     {
         public StatementDocumentTileViewModel()
         {

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// <summary>
     /// Read-only access to the investment accounts held through the clearing service.
     /// </summary>
-    public interface IClearingServiceApiHandler
+    public partial interface IClearingServiceApiHandler
     {
         /// <summary>
         /// The token is required here and has no default, so every caller must decide how

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// <summary>
     /// Document listing and download. Both members return delegates that only run when invoked.
     /// </summary>
-    public interface IDocumentsApiHelper
+    public partial interface IDocumentsApiHelper
     {
         /// <summary>The e-sign agreements waiting for the user: the documents of the e-sign kind.</summary>
         Task<DocumentResponse> GetESignAgreements() => GetDocuments(new DocumentRequest { DisplaySubTypes = new System.Collections.Generic.List<string> { "ESign" } }, CancellationToken.None)();

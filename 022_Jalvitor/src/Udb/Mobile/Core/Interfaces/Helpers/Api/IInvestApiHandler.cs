@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// back a deferred call that runs only when invoked, so the caller chooses when and how often
     /// to hit the service.
     /// </summary>
-    public interface IInvestApiHandler
+    public partial interface IInvestApiHandler
     {
         Func<Task<InvestUberTileResponse>> GetInvestUberTileDataAsync(CancellationToken cancellationToken, IErrorNotificationManager orErrorNotificationManager = null);
         /// <summary>

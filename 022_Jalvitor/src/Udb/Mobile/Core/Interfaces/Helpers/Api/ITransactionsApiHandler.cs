@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
-    public interface ITransactionsApiHandler
+    public partial interface ITransactionsApiHandler
     {
         /// <summary>A page of an account's transactions (by its resource id): an internal account's, and an aggregated account's.</summary>
         async Task<System.Collections.Generic.IEnumerable<UdbInternalTransaction>> GetLastSevenTransactionsFromMiddlewareAsync(Jalvitor.Udb.Mobile.Core.Models.TransactionsHistoryRequest transactionsRequest) =>
