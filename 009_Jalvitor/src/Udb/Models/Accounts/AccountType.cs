@@ -29,6 +29,9 @@ namespace Jalvitor.Udb.Models.Accounts
         ManagedPortfolio,
         /// <summary>A certificate of deposit, which pays no bill.</summary>
         CD,
+        /// <summary>The certificates and the trading accounts, as a summary view picks them.</summary>
+        CDS,
+        TradeAccount,
         /// <summary>A time deposit, and one held in an IRA.</summary>
         TD,
         TDIRA
