@@ -15,6 +15,9 @@ namespace Jalvitor.Udb.Client.Services
     /// </summary>
     public interface IUdbAccountService
     {
+        /// <summary>The service's list of a kind read by its filters (UdbServiceBase.GetRepository).</summary>
+        UdbRepository<TResponse, TFilters> GetRepository<TResponse, TFilters>(TFilters filters);
+
         /// <summary>
         /// includeExternal decides whether external accounts appear in the result.
         /// </summary>

@@ -17,6 +17,9 @@ namespace Jalvitor.Udb.Client.Services
     /// </summary>
     public interface IUdbPfmService
     {
+        /// <summary>The service's list of a kind read by its filters (UdbServiceBase.GetRepository).</summary>
+        UdbRepository<TResponse, TFilters> GetRepository<TResponse, TFilters>(TFilters filters);
+
         /// <summary>
         /// Returns a summary of the customers total historical balance. Use this with the IUdbNetworthService.GetNetworth
         /// to see how their networth changes over a given time period.

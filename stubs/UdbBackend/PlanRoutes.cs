@@ -42,6 +42,8 @@ namespace UdbBackend
                 var filters = await Body<PfmTransactionsFilters>(context.Request) ?? new PfmTransactionsFilters();
                 lock (state.Sync)
                 {
+                    if (filters.Items != null)
+                        return Json(BorrowingRoutes.Transactions(user, filters));
                     var transactions = user.Transactions
                         .Where(t => (filters.StartDate == null || t.Date >= filters.StartDate) && (filters.EndDate == null || t.Date <= filters.EndDate))
                         .OrderByDescending(t => t.Date)

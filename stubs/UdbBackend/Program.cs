@@ -88,6 +88,7 @@ namespace UdbBackend
             WorkflowRoutes.Map(app, state);
             EnrollCacheRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
+            BorrowingRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);
             HelpRoutes.Map(app, state);
             ElriliaRoutes.Map(app, state);

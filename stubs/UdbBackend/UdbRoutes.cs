@@ -116,12 +116,16 @@ namespace UdbBackend
             // the app's assets less its liabilities.
             app.MapPost("/udb/pfm/get-pfm-networth", async (HttpContext context) =>
             {
-                User(context, state);
+                var user = User(context, state);
                 var filters = await Body<PfmNetworthFilters>(context.Request) ?? new PfmNetworthFilters();
                 var networth = filters.InternalAssetsBalance - filters.InternalLiabilitiesBalance;
+                PfmNetworth[] history;
+                lock (state.Sync)
+                    history = BorrowingRoutes.History(user, filters);
                 return Json(new PfmNetworthResponse
                 {
                     CurrentNetworth = networth,
+                    History = history,
                     PfmNetworth = new List<PfmNetworth> { new PfmNetworth { Date = DateTime.Today, Asset = filters.InternalAssetsBalance, Liability = filters.InternalLiabilitiesBalance, Networth = networth } }
                 });
             });

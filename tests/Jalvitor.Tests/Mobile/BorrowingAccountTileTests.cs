@@ -45,9 +45,7 @@ namespace Jalvitor.Tests.Mobile
                         }
                     }
                 });
-                var tile = new BorrowingAccountUberTileViewModel(container.Resolve<ILayoutManager>(), container.Resolve<IResourceManager>(), container.Resolve<INavigationService>(),
-                    cache, null, container.Resolve<IAggregatedAccountApiHandler>(), container.Resolve<IFastLinkNavigationService>(), container.Resolve<IFastLinkHelper>(),
-                    container.Resolve<ILoadingService>(), container.Resolve<IPlanAccountTileHelper>());
+                var tile = container.Resolve<BorrowingAccountUberTileViewModel>();
 
                 tile.Init();
                 for (var i = 0; i < 100 && (tile.IsBusy || tile.Accounts.Count < 3); i++)

@@ -4,7 +4,7 @@ using Jalvitor.Udb.Models.Catalog;
 
 namespace Jalvitor.Udb.Models.Accounts
 {
-    public sealed class BorrowAccount : VerticalAccount
+    public sealed partial class BorrowAccount : VerticalAccount
     {
         public BorrowAccount() { }
 

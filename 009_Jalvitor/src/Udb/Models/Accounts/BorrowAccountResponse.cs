@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.Accounts
     /// <summary>
     /// Constructs all account categories for a given brand.
     /// </summary>
-    public sealed class BorrowAccountResponse
+    public sealed partial class BorrowAccountResponse
     {
         /// <summary>
         /// Credit cards are listed apart from Internal and External loans.

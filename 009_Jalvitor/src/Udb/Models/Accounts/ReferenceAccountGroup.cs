@@ -14,16 +14,18 @@ namespace Jalvitor.Udb.Models.Accounts
 
         public static ReferenceAccountGroup From(IEnumerable<VerticalAccount> accounts) => new ReferenceAccountGroup
         {
-            Accounts = (accounts ?? Enumerable.Empty<VerticalAccount>()).Select(account => new ReferenceBalanceAccount
+            Accounts = (accounts ?? Enumerable.Empty<VerticalAccount>()).Select(account =>
             {
-                CurrentBalance = account.AccountBalance ?? account.AvailableBalance,
-                ReferenceAccount = new UdbReferenceAccount { AccountId = account.Id, AccountNumber = account.AccountNumber, AccountType = account.ProductType }
+                var balanceAccount = ReferenceBalanceAccount.Of(account);
+                balanceAccount.CurrentBalance = account.AccountBalance ?? account.AvailableBalance;
+                balanceAccount.ReferenceAccount = new UdbReferenceAccount { AccountId = account.Id, AccountNumber = account.AccountNumber, AccountType = account.ProductType };
+                return balanceAccount;
             }).ToList()
         };
     }
 
     /// <summary>An account of a group: its current balance (none when not known) and its reference account.</summary>
-    public sealed class ReferenceBalanceAccount
+    public sealed partial class ReferenceBalanceAccount
     {
         public decimal? CurrentBalance { get; set; }
 

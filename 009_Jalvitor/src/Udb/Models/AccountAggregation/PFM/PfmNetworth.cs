@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     /// <summary>
     /// Net-worth totals for one date. Nothing here keeps Networth equal to Asset minus Liability.
     /// </summary>
-    public sealed class PfmNetworth
+    public sealed partial class PfmNetworth
     {
         public DateTime? Date { set; private get; }
 

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     /// <summary>
     /// Filters for a net-worth query.
     /// </summary>
-    public sealed class PfmNetworthFilters
+    public sealed partial class PfmNetworthFilters
     {
         /// <summary>
         /// A null array and an empty array are separate states; this class does not merge them.

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     /// <summary>
     /// The net-worth series with the current figure and its change.
     /// </summary>
-    public sealed class PfmNetworthResponse
+    public sealed partial class PfmNetworthResponse
     {
         public IEnumerable<PfmNetworth> PfmNetworth { set; private get; }
 

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     /// <summary>
     /// One transaction. Not sealed, unlike the other models here.
     /// </summary>
-    public class PfmTransaction
+    public partial class PfmTransaction
     {
         /// <summary>
         /// IsIncome is a separate flag, so the sign of Amount alone does not mark income.
@@ -26,12 +26,12 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public string MerchantName { private get; set; }
         public string MerchantAddress { private get; set; }
         public bool IsPhysical { private get; set; }
-        public string AccountNumber { private get; set; }
+        public string AccountNumber { get; set; }
         public string BankName { private get; set; }
         public bool IsPending { private get; set; }
         public bool IsCategorized { private get; set; }
         public UdbAccountSource Source { private get; set; }
-        public long AccountId { private get; set; }
+        public long AccountId { get; set; }
         public string Type { private get; set; }
         public string AccountName { get; set; }
         public UdbAdminSection AccountCategory { private get; set; }

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     /// Search criteria for transactions; every nullable bound left null applies no limit on that
     /// side.
     /// </summary>
-    public sealed class PfmTransactionsFilters
+    public sealed partial class PfmTransactionsFilters
     {
         public IEnumerable<UdbReferenceAccount> Accounts { get; set; }
         public string Description { get; set; }
@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public DateTime? EndDate { get; set; }
         public UdbColumnOrder ColumnOrder { get; set; }
         public bool DescendingOrder { get; set; }
-        public IEnumerable<string> Category { get; set; }
+        public string Category { get; set; }
         public NetworthInterval Interval { get; set; }
         public UdbMpInvestTransactionFilters MpTransactionsFilters { get; set; }
         public string Intervals { get; set; }

@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     /// Response shape for a transaction search; the three investment lists are carried apart from
     /// Transactions rather than merged into it.
     /// </summary>
-    public class PfmTransactionsResponse
+    public partial class PfmTransactionsResponse
     {
         public IEnumerable<PfmTransaction> Transactions { get; set; }
         public int Count { get; set; }

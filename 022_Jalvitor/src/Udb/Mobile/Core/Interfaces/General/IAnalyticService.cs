@@ -12,6 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	{
 		/// <summary>Reports an error, and an event with its data (to every analytics target the mode names).</summary>
 		void Report(System.Exception exception) => LogException(exception);
+		void ReportException(System.Exception exception) => LogException(exception);
 		void ReportEvents(string name, Dictionary<string, string> data, ReportingMode mode) => _ = TrackEventAsync(name, data);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

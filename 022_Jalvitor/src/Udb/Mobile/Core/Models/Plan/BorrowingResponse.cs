@@ -40,5 +40,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		public List<UdbReferenceAccount> TransactionAccounts { set => transactionAccounts = value; }
 
 		public PfmTransactionsResponse TransactionsResponse { set => transactionsResponse = value; }
+
+		/// <summary>
+		/// The borrowing tab's answer under the handler's names: the accounts (transactionAccounts),
+		/// the balances' history (chartResponse) and the transactions (transactionsResponse).
+		/// </summary>
+		public List<UdbReferenceAccount> Accounts { get => transactionAccounts; set => transactionAccounts = value; }
+
+		public PfmNetworthResponse BorrowHistorical { get => chartResponse; set => chartResponse = value; }
+
+		public PfmTransactionsResponse Transactions { get => transactionsResponse; set => transactionsResponse = value; }
 	}
 }

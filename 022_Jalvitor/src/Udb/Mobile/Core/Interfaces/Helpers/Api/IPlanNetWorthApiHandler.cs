@@ -32,5 +32,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// where every parameter after the first is optional.
         /// </summary>
         System.Func<Task<PlanNetWorthResponse>> GetPlanNetWorthDataAsync(CancellationToken cancellationToken, NetworthInterval networthInterval = NetworthInterval.CURRENT_MONTH);
+        /// <summary>The net worth's history for the filters, or the user's whole.</summary>
+        Task<PfmNetworthResponse> GetPlanNetworth(PfmNetworthFilters filters);
+        Task<PfmNetworthResponse> GetPlanNetworth(CancellationToken cancellationToken);
+        /// <summary>The borrow accounts: all included, the existing and the potential, and each side's group.</summary>
+        Task<(List<BorrowAccount> includedBorrowAccounts, List<BorrowAccount> existingBorrowAccounts, List<BorrowAccount> potentialBorrowAccounts, BorrowAccountResponse allExistingBorrowingAccounts, BorrowAccountResponse allPotentialBorrowAccounts)> GetBorrowAccounts(CancellationToken cancellationToken);
     }
 }

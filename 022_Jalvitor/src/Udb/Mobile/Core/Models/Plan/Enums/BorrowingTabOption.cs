@@ -12,6 +12,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Enums
         Credits,
         BorrowingBalances,
         All_activity,
-        Transactions
+        Transactions,
+        /// <summary>The borrowing details' tabs (the accounts shown, hidden, pending, the reserve lines, DLR), and the balances' tab under its other name.</summary>
+        Active,
+        Hidden,
+        Pending,
+        ResevedLines,
+        DLR,
+        BorrowingBalance = BorrowingBalances
     }
 }

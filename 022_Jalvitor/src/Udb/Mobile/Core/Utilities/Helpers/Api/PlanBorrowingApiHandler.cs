@@ -18,6 +18,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
     public sealed class PlanBorrowingApiHandler : Borrowing.PlanBorrowingApiHandler, IPlanBorrowingApiHandler
     {
+        public PlanBorrowingApiHandler(Interfaces.General.IErrorService errorService, Interfaces.General.IAnalyticService analyticService, Interfaces.Helpers.Api.IPlanNetWorthApiHandler planNetWorthApiHandler, IUdbPfmService udbPfmService, IUdbAccountService udbAccountService)
+            : base(errorService, analyticService, planNetWorthApiHandler, udbPfmService, udbAccountService)
+        {
+        }
+
         /// <summary>
         /// Uses an empty request, so the tab option is whatever the base handler picks; a null
         /// result gives a default tuple with both parts null or default.

@@ -12,11 +12,13 @@ using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Client.Services;
 using BorrowAccountType = Jalvitor.Udb.Models.AccountAggregation.PFM.BorrowAccountType;
+using AccountStatus = Jalvitor.Udb.Models.AccountAggregation.PFM.PfmAccountStatus;
+using TransactionCategory = Jalvitor.Udb.Models.AccountAggregation.PFM.PfmTransactionCategory;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.Borrowing; 
 
-public class PlanBorrowingApiHandler : BaseHelper
+public partial class PlanBorrowingApiHandler : BaseHelper
 {
     private readonly IAnalyticService _analyticService;
     public IPlanNetWorthApiHandler PlanNetWorthApiHandlerService { get; }
