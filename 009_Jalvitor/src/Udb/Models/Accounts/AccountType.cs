@@ -31,6 +31,9 @@ namespace Jalvitor.Udb.Models.Accounts
         CD,
         /// <summary>The certificates and the trading accounts, as a summary view picks them.</summary>
         CDS,
-        TradeAccount
+        TradeAccount,
+        /// <summary>A time deposit, and one held in an IRA.</summary>
+        TD,
+        TDIRA
     }
 }
