@@ -38,7 +38,7 @@ namespace Jalvitor.Tests.Mobile
                 container.RegisterSingleton(() => navigation);
                 var applicationId = Guid.NewGuid();
                 container.Resolve<IApplicationProperties>().ApplicationId = applicationId;
-                StartSession();
+                StartSession(60, 40);
 
                 var viewModel = container.Resolve<RecommendedPortfolioViewModel>();
                 viewModel.InitializeCommands();
@@ -64,16 +64,47 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
-        private static void StartSession()
+        /// <summary>
+        /// Weights over the goal (70 and 40 of 10,000): the chart takes the excess off the last asset class, and the
+        /// back end refuses the suggested percentage (above 100 in all), so the portfolio type saved is the session's.
+        /// </summary>
+        [Fact]
+        public async Task Weights_over_the_goal_are_taken_off_the_last_class_and_a_refused_percentage_keeps_the_sessions_portfolio_type()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                CustomerDetailsChangeTests.RegisterEnrollManager(container);
+                Application.Current = new Application();
+                var navigation = Recorder.Of<INavigationService>();
+                container.RegisterSingleton(() => navigation);
+                var applicationId = Guid.NewGuid();
+                container.Resolve<IApplicationProperties>().ApplicationId = applicationId;
+                StartSession(70, 40);
+                SessionManager.ModelApplicationPortfolio.PortfolioType_Original_Id = 3;
+
+                var viewModel = container.Resolve<RecommendedPortfolioViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+                await WaitForAsync(() => viewModel.RiskLevelType);
+                Assert.Equal(new[] { 7000m, 3000m }, viewModel.ChartItems.Select(i => i.Value.Value));
+
+                viewModel.NextCommand.Execute(null);
+                await WaitForAsync(() => Recorder.CallsOf(navigation).Any(c => c.Name == nameof(INavigationService.NavigateAsync)) ? "" : null);
+                var saved = await container.Resolve<IEnrollApiHandler>().GetApplicationPortfolio(applicationId, CancellationToken.None)();
+                Assert.Equal(3, saved.PortfolioType_Original_Id);
+            });
+        }
+
+        private static void StartSession(double stock, double bond)
         {
             var allocation = new AssetAllocationCollection
             {
-                OptimalRiskStock = "60",
-                OptimalRiskBond = "40",
+                OptimalRiskStock = stock.ToString(),
+                OptimalRiskBond = bond.ToString(),
                 SubTypes = new List<AssetAllocations>
                 {
-                    new AssetAllocations { PortfolioAssetAllocationId = "1", AssetClassKey = "Stock", AssetClassType = "Stock", Category = "Stocks", OptimalRiskWeight = 60 },
-                    new AssetAllocations { PortfolioAssetAllocationId = "2", AssetClassKey = "Bond", AssetClassType = "Bond", Category = "Bonds", OptimalRiskWeight = 40 },
+                    new AssetAllocations { PortfolioAssetAllocationId = "1", AssetClassKey = "Stock", AssetClassType = "Stock", Category = "Stocks", OptimalRiskWeight = stock },
+                    new AssetAllocations { PortfolioAssetAllocationId = "2", AssetClassKey = "Bond", AssetClassType = "Bond", Category = "Bonds", OptimalRiskWeight = bond },
                 }
             };
             var goal = new GoalsKeyValue { SubTypeId = "wealth", Description = "Build wealth", Target = 10000m, AssetAllocation = allocation };
