@@ -17,6 +17,9 @@ namespace Jalvitor.Udb.Client.Services
     /// </summary>
     public interface IUdbPfmService
     {
+        /// <summary>The service's list of a kind read by its filters (UdbServiceBase.GetRepository).</summary>
+        UdbRepository<TResponse, TFilters> GetRepository<TResponse, TFilters>(TFilters filters);
+
         /// <summary>
         /// Returns a summary of the customers total historical balance. Use this with the IUdbNetworthService.GetNetworth
         /// to see how their networth changes over a given time period.
@@ -69,6 +72,9 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<PfmTransactionsResponse> GetTransactions(PfmTransactionsFilters Filters, CancellationToken cancellationToken);
+
+        /// <summary>The first rows of the transactions of the request's accounts, newest first; a refused search answers its failure.</summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.StandardApiResponse<PfmTransactionsResponse>> GetTransactionsAsync(PfmTransactionsSearchRequest request, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Returns a list of a customers spending transactions with optional filters

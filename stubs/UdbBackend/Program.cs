@@ -88,12 +88,15 @@ namespace UdbBackend
             WorkflowRoutes.Map(app, state);
             EnrollCacheRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
+            BorrowingRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);
             HelpRoutes.Map(app, state);
             ElriliaRoutes.Map(app, state);
             EnrollProductRoutes.Map(app, state);
             EConsentRoutes.Map(app, state);
             EnrollIdentificationRoutes.Map(app, state);
+            RecommendedPortfolioRoutes.Map(app, state);
+            SavingInvestingRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 
