@@ -28,15 +28,17 @@ using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using TradingAffiliationType = Jalvitor.Udb.Mobile.Utilities.Enumerations.TradingAffiliationType;
+using TradingAffiliationLocation = Jalvitor.Udb.Mobile.Utilities.Enumerations.TradingAffiliationLocation;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class AdditionalPersonalInfoViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class AdditionalPersonalInfoViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region Private Properties
 
         private readonly INavigationService _navigationService = null;
-        private readonly IKeyboardService _keyboardService = null;
+        private readonly IKeyboardService _keyboardService = DependencyInjection.ViewModelLocator.Resolve<IKeyboardService>();
         private readonly IResourceManager _resourceManager;
         private bool _affiliatedInputsVisible;
         private bool _shareholderInputsVisible;
@@ -805,7 +807,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 toolBar.LeftBtnIcon = ImageSource.FromResource(EnvironmentConstants.EmbeddedResources.BackIcon_Blue, GetType().Assembly);
                 toolBar.LeftBtnCommandParameter = null;
-                toolBar.LeftBtnCommand = new Command(() => _ = this.NavigationService.PopAsync());
+                toolBar.LeftBtnCommand = new Command(() => _ = NavigationService.PopAsync());
             });
 
             // IconImageSets for Iconimages
@@ -880,7 +882,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private async Task LoadECPerson()
         {
             base.CasePersonId = this.GetCasePersonIdMonitoringData();
-            Jalvitor.Udb.Models.Enrollment.Applicant.ApplicantPerson applicantInfo = await this._enrollmentInfoHelper
+            ApplicantPerson applicantInfo = await this._enrollmentInfoHelper
                 .GetApplicantInformationAsync(this.AppContainer.EnrollmentState.ApplicationId, CasePersonId);
 
             if (applicantInfo != null)
@@ -3215,7 +3217,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
             }
 
-            await this.NavigationService.PushAsync<SignatureDateViewModel>(EnrollmentBaseViewModel.NextStepTypes.EnrollmentServices);
+            await NavigationService.PushAsync<SignatureDateViewModel>(EnrollmentBaseViewModel.NextStepTypes.EnrollmentServices);
 
             return (true, string.Empty);
         }
@@ -3626,7 +3628,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         {
                             if (homeRightIcon == EnvironmentConstants.IconResource.Wrong && this.SelectedItemOccupation != null)
                             {
-                                if (this.SelectedItemOccupation.Value?.ToString() == Udb.Mobile.Core.Utilities.Enumerations.EnvironmentConstants.Occupations.Other ? !string.IsNullOrWhiteSpace(this.Occupation) : true)
+                                if (this.SelectedItemOccupation.Value?.ToString() == EnvironmentConstants.Occupations.Other ? !string.IsNullOrWhiteSpace(this.Occupation) : true)
                                 {
                                     homeRightIcon = EnvironmentConstants.IconResource.Right;
                                 }
@@ -3642,10 +3644,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                         if (homeRightIcon == EnvironmentConstants.IconResource.Wrong)
                         {
-                            if (this.SelectedItemPreviousOccupation?.Value?.ToString() == Udb.Mobile.Core.Utilities.Enumerations.EnvironmentConstants.Occupations.Other ?
+                            if (this.SelectedItemPreviousOccupation?.Value?.ToString() == EnvironmentConstants.Occupations.Other ?
                                     !string.IsNullOrWhiteSpace(this.PreviousOccupation) : true)
                             {
-                                if (this.OccupationVisible || this.SelectedItemOccupation?.Value?.ToString() == Udb.Mobile.Core.Utilities.Enumerations.EnvironmentConstants.Occupations.Other ?
+                                if (this.OccupationVisible || this.SelectedItemOccupation?.Value?.ToString() == EnvironmentConstants.Occupations.Other ?
                                     !string.IsNullOrWhiteSpace(this.Occupation) : true)
                                 {
                                     homeRightIcon = EnvironmentConstants.IconResource.Right;

@@ -27,5 +27,9 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string City { get => city; set => city = value; }
 
         public string State { get => state; set => state = value; }
+        public string ZipAddresCity { get => city; set => city = value; }
+        public string ZipAddresState { get => state; set => state = value; }
+        /// <summary>0 when the ZIP code was found.</summary>
+        public int Error { get; set; }
     }
 }

@@ -426,6 +426,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.EditIdentityInfoViewModel, Pages.Enrollment.EditApplication.EditIdentityInfoPage>();
             RegisterViewModelMapping<ViewModels.MailingAddressViewModel, Pages.Enrollment.MailingAddressPage>();
             RegisterViewModelMapping<ViewModels.HomeAddressViewModel, Pages.Enrollment.HomeAddressPage>();
+            RegisterViewModelMapping<ViewModels.AdditionalPersonalInfoViewModel, Pages.Enrollment.AdditionalPersonalInfoPage>();
+            RegisterViewModelMapping<ViewModels.SignatureDateViewModel, Pages.Enrollment.SignatureDatePage>();
             RegisterViewModelMapping<ViewModels.PersonalInfoViewModel, Pages.Enrollment.PersonalInfoPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsPreferencesViewModel, Pages.Enrollment.ApplicationDetailsPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ApplicationDetailsInvestmentPopupViewModel, Pages.Enrollment.ApplicationDetailsInvestmentPopupPage>();

@@ -21,6 +21,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         static readonly (WorkflowStepEnum Step, Type ViewModel)[] WorkflowScreens =
         {
             (WorkflowStepEnum.AddressInformation, typeof(ViewModels.HomeAddressViewModel)),
+            (WorkflowStepEnum.AdditionalOwnerInformation, typeof(ViewModels.AdditionalPersonalInfoViewModel)),
             (WorkflowStepEnum.InvestmentProfile, typeof(ViewModels.ApplicationDetailsPreferencesViewModel)),
             (WorkflowStepEnum.InvestmentExperience, typeof(ViewModels.ApplicationDetailsVerifyViewModel)),
             (WorkflowStepEnum.InvestmentObjective, typeof(ViewModels.ApplicationDetailsObjectiveViewModel)),

@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Applicant
         public AddressInformation AddressInformation { get; set; }
         public TradingInformation TradingInformation { get; set; }
         public string ApplicantRole { get; set; }
+        public int NumberofDependents { get; set; }
+        public string Residence { get; set; }
 
         /// <summary>The applicant's products in the application, and the orders (cards, checks) placed for them.</summary>
         public System.Collections.Generic.List<Jalvitor.Udb.Models.Product.SimpleProductDetail> Products { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Product.SimpleProductDetail>();

@@ -6,5 +6,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Common
     public sealed class Country
     {
         public string DisplayName { get; set; }
+        public string Description { get => DisplayName; set => DisplayName = value; }
+        public string CountryCode { get; set; }
     }
 }

@@ -40,5 +40,15 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         /// </summary>
         public string CompanyCountry { get { return countryOfCompanyValue; } set { countryOfCompanyValue = value; } }
         public string MemberCountry { get { return countryOFMemberValue; } set { countryOFMemberValue = value; } }
+        public Address EmployerAddress { get { return addressValue; } set { addressValue = value; } }
+        public string EmployerName { get { return employerValue; } set { employerValue = value; } }
+        /// <summary>The status as picked: its code and text.</summary>
+        public EmploymentStatusValue EmploymentStatus { get; set; } = new EmploymentStatusValue();
+    }
+
+    public sealed class EmploymentStatusValue
+    {
+        public string Value { get; set; }
+        public string Description { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
 
         public string Name { get { return nameValue; } set { nameValue = value; } }
         public string DisplayName { get { return displayNameValue; } set { displayNameValue = value; } }
+        public string Code { get { return nameValue; } set { nameValue = value; } }
+        public string Description { get { return displayNameValue; } set { displayNameValue = value; } }
     }
 }

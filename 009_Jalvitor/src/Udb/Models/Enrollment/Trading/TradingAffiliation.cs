@@ -61,6 +61,15 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         public bool removedFromIndustry { get; set; }
         public bool convictedOfCrime { get; set; }
         public bool chargedWithCrime { get; set; }
+        // The additional personal information step's affiliation: its kind, the firm or entity, the company and the role.
+        public Jalvitor.Udb.Mobile.Utilities.Enumerations.TradingAffiliationType Type { get; set; }
+        public Jalvitor.Udb.Mobile.Utilities.Enumerations.TradingAffiliationLocation Location { get; set; }
+        public string AffiliateFirm { get; set; }
+        public string CompanyName { get; set; }
+        public bool Employee { get; set; }
+        public bool Officer { get; set; }
+        public bool Owner { get; set; }
+        public bool IsHolding { get; set; }
     }
 
     /// <summary>

@@ -80,6 +80,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>The entry's code, text and choice under the names the address screens' state lists set.</summary>
         public string HiddenValue { get => Value; set => Value = value; }
         public string DisplayValue { get => Text; set => Text = value; }
+        public string DisplayMember { get => Text; set => Text = value; }
         public bool ItemSelected { get => IsSelected; set => IsSelected = value; }
 
         /// <summary>A text as the entry it names (a state's name given where its entry is kept).</summary>

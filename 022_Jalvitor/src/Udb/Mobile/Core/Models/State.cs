@@ -42,6 +42,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string CensusCode { get; set; }
         public string Fips { get; set; }
         public int IsoNumeric { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public string Description => StateName;
+        /// <summary>The country of the state: the common list's are of the United States.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string CountryCode { get; set; } = "US";
 
         /// <summary>
         /// A state where an address keeps its state's code (the address change screen's pick).

@@ -838,6 +838,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task PushAsync<TViewModel>() => PushAsync(typeof(TViewModel));
 
+        /// <summary>Opens the view model's page for the step given.</summary>
+        Task PushAsync<TViewModel>(object step) => PushAsync(typeof(TViewModel));
+
         /// <summary>
         /// Opens the popup's route with its parameters.
         /// </summary>

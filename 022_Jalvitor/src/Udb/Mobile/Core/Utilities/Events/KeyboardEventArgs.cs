@@ -48,6 +48,7 @@ public sealed class KeyboardEventArgs : EventArgs
     public bool IsShowing => IsVisible;
     public bool IsKeyboardOpen => IsVisible;
     public bool IsKeyboardVisible => IsVisible;
+    public bool IsClosed => !IsVisible;
 
     public KeyboardVisibility Visibility => IsVisible ? KeyboardVisibility.Shown : KeyboardVisibility.Hidden;
 

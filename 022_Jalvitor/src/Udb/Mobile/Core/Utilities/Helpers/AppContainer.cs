@@ -616,6 +616,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MailingAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HomeAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AdditionalPersonalInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SignatureDateViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsPreferencesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsInvestmentPopupViewModel>();
