@@ -31,6 +31,21 @@ namespace UdbBackend
         public static void Map(WebApplication app, BackendState state)
         {
             MapProjection(app, state);
+            // The managed portfolio's goals (the live ones, each with its accounts) and the account
+            // they are held in (the first goal's first account), as the account overview lists them.
+            app.MapGet("/udb/JalvitorInvest/GetMilestones", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var goals = user.Goals.Where(g => g.Milestone.DeletedAt == null).Select(g => g.Milestone).ToList();
+                    return Json(new MilestonesDetail
+                    {
+                        Milestones = goals,
+                        Account = goals.SelectMany(g => g.Accounts ?? Enumerable.Empty<Account>()).FirstOrDefault()
+                    });
+                }
+            });
             app.MapGet("/udb/JalvitorInvest/GetMilestoneCount", (HttpContext context) =>
             {
                 var user = User(context, state);

@@ -37,6 +37,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Input;
 using Xamarin.Essentials;
+using Preferences = Jalvitor.Udb.Mobile.Core.Services.General.Preferences;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
