@@ -142,7 +142,14 @@ namespace UdbBackend
                         RiskTolerance = entry(catalog.RiskTolerances, saved?.RiskTolerance),
                         DividendInstructions = entry(catalog.DividendInstructions, saved?.DividendInstructions),
                         Status = saved?.Status,
-                        IsActive = saved != null
+                        IsActive = saved != null,
+                        // The trading wizard: the documents section lies ahead until the application's disclosures are accepted, then it is left.
+                        WizardState = new Jalvitor.Udb.Models.Enrollment.Trading.TradingWizardState
+                        {
+                            Exit = ECMDisclosureRoutes.Accepted(state, applicationId),
+                            SectionStateList = ECMDisclosureRoutes.Accepted(state, applicationId) ? new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Trading.TradingFormSection>()
+                                : new System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Trading.TradingFormSection> { Jalvitor.Udb.Models.Enrollment.Trading.TradingFormSection.Documents }
+                        }
                     });
                 }
             });

@@ -93,6 +93,7 @@ namespace UdbBackend
             ElriliaRoutes.Map(app, state);
             EnrollProductRoutes.Map(app, state);
             EConsentRoutes.Map(app, state);
+            ECMDisclosureRoutes.Map(app, state);
             EnrollIdentificationRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));

@@ -39,7 +39,7 @@ using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
-    public sealed class ReviewDisclosuresViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class ReviewDisclosuresViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region - Class Instances -
         private readonly IEnrollEDisclosureApiHandler _enrollEDisclosureApiHandler;
@@ -47,7 +47,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private readonly ICacheService _cacheService;
         private readonly IEnrollmentDisclosureFilesApiHandler _enrollmentDisclosureFilesApiHandler;
         private readonly IDocumentsHandler _documentsHandler;
-        private ObservableCollection<string> _selectedChecksValue;
+        private ObservableCollection<string> _selectedChecksValue = new ObservableCollection<string>();
         private ObservableCollection<DetailDisclosure> _selectedDetailDisclosure;
         private bool _isCheckBoxSelected;
         private bool _isEnableNextButton;
@@ -1201,8 +1201,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             }
 
-            // Both collections are cleared at the end. `Initialize` must have created
-            // `_selectedChecksValue` first, or this throws.
+            // Both collections are cleared at the end (the checks exist from the start, as the shell
+            // hands its query as the page is pushed, before `Initialize` has loaded).
             _lstECMDisclosure.Clear();
             _selectedChecksValue.Clear();
 

@@ -20,7 +20,19 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         InvestPrivacyPolicy,
         InvestDisclosureStatement,
         InvestOverdraftCreditTC,
-        InvestPersonalDepositAccountAgreement
+        InvestPersonalDepositAccountAgreement,
+        // The disclosures' review's links (ReviewDisclosuresViewModel).
+        OnlineBankingDocument,
+        PaperlessDisclosure,
+        InvestmentSummary,
+        EliteSubscriptionDetails,
+        OptionsAccountAgreement,
+        MarginAccountAgreement,
+        EliteMarginAccountAgreement,
+        ML250andTraderMarginAccountAgreement,
+        EliteMLInvestmentMarginAccountAgreement,
+        EliteEquityMarginAccountAgreement,
+        OverdraftLineOfCredit
     }
 
     /// <summary>

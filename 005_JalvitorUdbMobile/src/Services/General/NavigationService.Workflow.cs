@@ -50,6 +50,18 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 _workflowStep = next;
             }
             var viewModel = _workflowStep == null ? null : ScreenOf(_workflowStep.Value);
+            // The investment experience's screen loads the application's investment profile by its query.
+            if (_workflowStep == WorkflowStepEnum.InvestmentExperience && mappings.TryGetValue(viewModel, out var profileView))
+            {
+                var page = (Page)Activator.CreateInstance(profileView);
+                var applicationId = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties>().ApplicationId;
+                BindViewModel(page, new System.Collections.Generic.Dictionary<string, string>
+                {
+                    [Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.ProfileId] = applicationId.ToString(),
+                    [Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.Entity] = Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.Entities.InvestementProfile
+                });
+                return page;
+            }
             return CreatePage(viewModel ?? typeof(ViewModels.EnrollmentErrorViewModel));
         }
 

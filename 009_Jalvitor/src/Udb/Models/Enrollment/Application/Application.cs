@@ -210,7 +210,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public List<Address> Addresses { get; set; }
     }
 
-    public sealed class DetailOrder
+    public sealed partial class DetailOrder
     {
         public string Name { get; set; }
         public string ProductCode { get; set; }

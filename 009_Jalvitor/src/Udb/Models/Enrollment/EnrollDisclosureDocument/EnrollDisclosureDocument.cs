@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument
     /// together with Accepted. ECMName and CabinetName locate the disclosure in the document
     /// archive.
     /// </summary>
-    public sealed class DetailDisclosure
+    public sealed partial class DetailDisclosure
     {
         #region Properties
         public Guid DisclosureId { get; set; }
@@ -102,7 +102,7 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument
     /// <summary>
     /// Disclosure file content. Base64File holds the encoded bytes, and MimeType gives their type.
     /// </summary>
-    public sealed class DisclosureDocument
+    public sealed partial class DisclosureDocument
     {
         #region Properties
 
@@ -132,7 +132,7 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument
         #endregion
     }
 
-    public sealed class ECMDisclosure
+    public sealed partial class ECMDisclosure
     {
         #region Properties
         public Guid DocumentId { get; set; }

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// Sealed cache holder for the full sequence of ECMDisclosure items, with the standard refresh
     /// members.
     /// </summary>
-    public sealed class AllECMDisclosuresResponseDataModel : IDataModel<IEnumerable<ECMDisclosure>>
+    public sealed partial class AllECMDisclosuresResponseDataModel : IDataModel<IEnumerable<ECMDisclosure>>
     {
         /// <summary>
         /// IEnumerable may be lazily evaluated, so each enumeration by a caller can run the query

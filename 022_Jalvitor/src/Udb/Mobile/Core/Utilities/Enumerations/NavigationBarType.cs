@@ -45,6 +45,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         PagePicker,
         PageMandatory,
         // The report-lost screen's plain bar.
-        Normal
+        Normal,
+        // The disclosures' review's bar: a top bar and a bottom one.
+        TopAndBottomNavBar
     };
 }

@@ -612,6 +612,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.DocumentIdVerificationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ReviewDisclosuresViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MailingAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HomeAddressViewModel>();

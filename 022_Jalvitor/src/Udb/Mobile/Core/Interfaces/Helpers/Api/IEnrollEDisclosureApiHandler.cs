@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// Disclosure lookups: some are keyed by organisation as an int, others by application,
     /// document or disclosure as a Guid, so the id types cannot be swapped.
     /// </summary>
-    public interface IEnrollEDisclosureApiHandler
+    public partial interface IEnrollEDisclosureApiHandler
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<DisclosureDocument>> GetECMDisclosureDocument(Guid documentId, CancellationToken cancellationToken);

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// <summary>
     /// Each member starts its download when called, reading from the endpoint the caller gives.
     /// </summary>
-    public interface IEnrollmentDisclosureFilesApiHandler : IBaseDataService
+    public partial interface IEnrollmentDisclosureFilesApiHandler : IBaseDataService
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ResponseResult<ResponseDocument>> GetRelationshipSummaryDisclosureFile(string endpoint);

@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs.Response
     /// Wraps an API call outcome of type T, with HTTP status, message, raw response text and error
     /// kind.
     /// </summary>
-    public sealed class ResponseResult<T>
+    public sealed partial class ResponseResult<T>
     {
 
         /// <summary>

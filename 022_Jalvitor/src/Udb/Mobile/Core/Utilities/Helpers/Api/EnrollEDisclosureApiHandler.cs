@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     /// Created in order to invoke the Disclosure documents methods from the Api and handle
     /// any exceptions caused by an invalid call result
     /// </summary>
-    public sealed class EnrollEDisclosureApiHandler : IEnrollEDisclosureApiHandler
+    public sealed partial class EnrollEDisclosureApiHandler : IEnrollEDisclosureApiHandler
     {
         /// <summary>
         /// The dependencies are assigned once and are never null afterwards, so no method here
