@@ -46,5 +46,19 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns>the device verification result</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UserDeviceVerifyResponse> VerifyOlbDevice(UserDeviceVm userDeviceVm, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The user's devices registered for pushes, as the device list gives them; with no device, the
+        /// answer's message says no device token is set up.
+        /// </summary>
+        async Task<UserDeviceResult<RegisteredDevices>> GetRegisteredDevice6363()
+        {
+            var data = new RegisteredDevices();
+            foreach (var device in await GetOlbUserDevices(CancellationToken.None) ?? new List<UserDeviceVm>())
+                data.Devices.Add(new UserDevice { DeviceId = device.DeviceId });
+            if (data.Devices.Count == 0)
+                data.Messages.Add(new DeviceMessage { Type = BelbeRia.Udb.Models.Login.Type.Error, Message = "No device token set up" });
+            return new UserDeviceResult<RegisteredDevices> { Code = System.Net.HttpStatusCode.OK, Data = data };
+        }
     }
 }

@@ -223,6 +223,16 @@ namespace Jalvitor.Udb.Client.Services
         /// <summary>The user's status and profile fields, with no way to cancel the call.</summary>
         Task<UdbUser> GetUdbUser() => GetUdbUser(CancellationToken.None);
 
+        /// <summary>The user's profile as the push registration reads it: the contact id (CcId); no data when the user has none.</summary>
+        async Task<Jalvitor.Udb.Client.Models.UdbResponse<Jalvitor.Udb.Client.Models.UserContactProfile>> GetUserProfile()
+        {
+            var contactId = await GetUserContactId(CancellationToken.None);
+            return new Jalvitor.Udb.Client.Models.UdbResponse<Jalvitor.Udb.Client.Models.UserContactProfile>
+            {
+                Data = int.TryParse(contactId, out var ccId) ? new Jalvitor.Udb.Client.Models.UserContactProfile { CcId = ccId } : null
+            };
+        }
+
         /// <summary>The user (the SSN step's form), and its save, which the caller does not wait for.</summary>
         Task<UdbUser> GetUdbUserAsync(CancellationToken cancellationToken = default(CancellationToken));
         void UpdateUdbUser(UdbUser udbUser) => _ = SaveOptimisticConcurrencyAsync(udbUser);

@@ -8,7 +8,7 @@ namespace Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions
     /// <summary>
     /// Configuration used to start the MarketingCloud SDK session.
     /// </summary>
-    public sealed class MarketingCloudConfiguration
+    public sealed partial class MarketingCloudConfiguration
     {
         /// <summary>
         /// Initializes a new instance of <see cref="MarketingCloudConfiguration"/>
@@ -68,19 +68,19 @@ namespace Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions
         /// Gets the MarketingCloud Application Identifier
         /// </summary>
         /// <value>The MarketingCloud Application identifier</value>
-        public string AppID { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+        public string AppID { [MethodImpl(MethodImplOptions.NoInlining)] get; init; }
 
         /// <summary>
         /// Gets the MarketingCloud Application Access Token
         /// </summary>
         /// <value>The MarketingCloud Application Access Token</value>
-        public string AccessToken { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+        public string AccessToken { [MethodImpl(MethodImplOptions.NoInlining)] get; init; }
 
         /// <summary>
         /// Always non-null once constructed, because the constructor throws ArgumentNullException
         /// for a null mid.
         /// </summary>
-        public string MID { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+        public string MID { [MethodImpl(MethodImplOptions.NoInlining)] get; init; }
 
         /// <summary>
         /// Gets the value indicating that the feature Inbox is used or not. If not used, the MarketingCloudSDK
@@ -89,7 +89,7 @@ namespace Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions
         /// <value>
         /// <c>true</c> if use inbox; otherwise, <c>false</c>.
         /// </value>
-        public bool Inbox { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+        public bool Inbox { [MethodImpl(MethodImplOptions.NoInlining)] get; init; }
 
         /// <summary>
         /// Gets the value indicating that the feature Location is used or not. If not used, the MarketingCloudSDK
@@ -98,7 +98,7 @@ namespace Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions
         /// <value>
         /// <c>true</c> if use location; otherwise, <c>false</c>.
         /// </value>
-        public bool Location { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+        public bool Location { [MethodImpl(MethodImplOptions.NoInlining)] get; init; }
 
         /// <summary>
         /// Set straight from isAnalyticsEnabled with no validation. The default parameters
@@ -124,7 +124,7 @@ namespace Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions
         /// Always non-null once constructed, because the constructor rejects a null
         /// marketingCloudServerUrl.
         /// </summary>
-        public string MarketingCloudServerUrl { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+        public string MarketingCloudServerUrl { [MethodImpl(MethodImplOptions.NoInlining)] get; init; }
         #endregion
 
         #region -- Implementation --

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile
     /// <summary>
     /// The app's settings the sign-in screens share, and their overlays.
     /// </summary>
-    public sealed class GlobalSetting
+    public sealed partial class GlobalSetting
     {
         public static GlobalSetting Instance { get; } = new GlobalSetting();
 

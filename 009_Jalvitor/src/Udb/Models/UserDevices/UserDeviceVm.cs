@@ -5,7 +5,7 @@ using Jalvitor.Udb.Models.Alerts.Enums;
 
 namespace Jalvitor.Udb.Models.UserDevices
 {
-    public sealed class UserDeviceVm
+    public sealed partial class UserDeviceVm
     {
         public int Id { get; set; }
         public int UserId { get; set; }

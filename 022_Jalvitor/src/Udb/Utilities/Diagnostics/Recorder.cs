@@ -32,5 +32,31 @@ namespace Jalvitor.Udb.Utilities.Diagnostics
             RequestType = requestType;
             return this;
         }
+
+        /// <summary>
+        /// The API version the recorded responses are compared as, and the body a call recorded.
+        /// </summary>
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ApiVersions? CompareResponseVersion { get; set; }
+
+        public object Body { get; private set; }
+
+        /// <summary>
+        /// Records a body sent to the API; gives the recording.
+        /// </summary>
+        public System.Threading.Tasks.Task<Recorder> Do(object body, string api)
+        {
+            Api = api;
+            Body = body;
+            return System.Threading.Tasks.Task.FromResult(this);
+        }
+
+        /// <summary>
+        /// The recorded body read as T (through its JSON).
+        /// </summary>
+        public Jalvitor.Udb.Client.Models.UdbResponse<T> ConvertTo<T>()
+            => new Jalvitor.Udb.Client.Models.UdbResponse<T>
+            {
+                Data = Body == null ? default(T) : Newtonsoft.Json.JsonConvert.DeserializeObject<T>(Body as string ?? Newtonsoft.Json.JsonConvert.SerializeObject(Body))
+            };
     }
 }

@@ -121,6 +121,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>
 		T GetValue<T>(string key);
+		/// <summary>The value kept under the key (the default of T when there is none), read synchronously.</summary>
+		T Get<T>(string key) => GetValue<T>(key);
 		/// <summary>The bank's banking values kept in the cache (the cash sweep program's rate, fee and range); null when none are kept.</summary>
 		Models.Cache.BankingModel BankingModel => GetValue<Models.Cache.BankingModel>(nameof(Models.Cache.BankingModel));
 		/// <summary>The enrollment being edited (a new one while none is kept), its banking choices, and whether the flow is going back.</summary>

@@ -117,5 +117,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         string GetDeviceModelForErrorTracking() => GetDeviceModel();
 
         string GetPackageForErrorTracking() => GetPackageName();
+
+        /// <summary>The device's id (made once and kept in the preferences), and its hardware version (its model).</summary>
+        string GetDeviceId() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IPreferencesService>().GetTssc();
+
+        string GetDeviceHardwareVersion() => GetDeviceModel();
     }
 }

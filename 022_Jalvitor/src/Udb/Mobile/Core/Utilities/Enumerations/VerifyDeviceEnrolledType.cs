@@ -29,6 +29,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// <summary>
 		/// The device is enrolled.
 		/// </summary>
-		IsEnrolled
+		IsEnrolled,
+		/// <summary>
+		/// The push enrollment check's answers (IsDeviceRegisteredStatus): enrolled, enrolled by the
+		/// device, enrolled by SMS, not enrolled.
+		/// </summary>
+		Yes, TheDevice, TheSms, No
 	}
 }

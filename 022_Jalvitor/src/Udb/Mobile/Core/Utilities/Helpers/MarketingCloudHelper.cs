@@ -16,6 +16,8 @@ using Jalvitor.Udb.Models.UserDevices;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
+    using Environment = System.Environment;
+
     public sealed partial class MarketingCloudHelper : IMarketingCloudHelper
     {
         /// <summary>
@@ -448,12 +450,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 {
                     AccessToken = GlobalSetting.AccesToken,
                     SenderId = GlobalSetting.GCMSenderId,
-                    AppId = GlobalSetting.AppID,
+                    AppID = GlobalSetting.AppID,
                     EndpointFormat = GlobalSetting.EndPoint,
                     MarketingCloudServerUrl = GlobalSetting.MarketingCloudUrl,
                     MID = GlobalSetting.Mid,
-                    InboxEnabled = GlobalSetting.InboxEnabled,
-                    LocationEnabled = GlobalSetting.LocateMeEnabled,
+                    Inbox = GlobalSetting.InboxEnabled,
+                    Location = GlobalSetting.LocateMeEnabled,
                     AccessTokenApiDns = GlobalSetting.MCApiDns,
                     ClearCredentialsOnBiometricsChanged = true,
                     QAConsumerId = "<QA_CONSUMER_ID>"
