@@ -28,6 +28,12 @@ namespace Jalvitor.Udb.Models.Accounts
         /// <summary>The managed portfolios together, as the saving and investing tile groups them.</summary>
         ManagedPortfolio,
         /// <summary>A certificate of deposit, which pays no bill.</summary>
-        CD
+        CD,
+        /// <summary>The certificates and the trading accounts, as a summary view picks them.</summary>
+        CDS,
+        TradeAccount,
+        /// <summary>A time deposit, and one held in an IRA.</summary>
+        TD,
+        TDIRA
     }
 }

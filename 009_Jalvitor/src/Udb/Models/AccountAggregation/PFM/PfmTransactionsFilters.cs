@@ -8,9 +8,13 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     /// Search criteria for transactions; every nullable bound left null applies no limit on that
     /// side.
     /// </summary>
-    public sealed class PfmTransactionsFilters
+    public sealed partial class PfmTransactionsFilters
     {
         public IEnumerable<UdbReferenceAccount> Accounts { get; set; }
+        /// <summary>The ids of the reference accounts whose transactions are asked for, and the page of them.</summary>
+        public List<long> OrderedReferenceAccountIds { get; set; }
+        public int PageNumber { get; set; }
+        public int PageSize { get; set; }
         public string Description { get; set; }
         /// <summary>
         /// MinAmount and MaxAmount are inclusive-looking bounds, but nothing here checks that Min
@@ -26,7 +30,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public DateTime? EndDate { get; set; }
         public UdbColumnOrder ColumnOrder { get; set; }
         public bool DescendingOrder { get; set; }
-        public IEnumerable<string> Category { get; set; }
+        public string Category { get; set; }
         public NetworthInterval Interval { get; set; }
         public UdbMpInvestTransactionFilters MpTransactionsFilters { get; set; }
         public string Intervals { get; set; }
