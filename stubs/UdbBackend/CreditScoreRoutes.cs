@@ -2,7 +2,8 @@
 // SubmitUserCheck answers whether the member may have scores (every member may) and whether they are
 // enrolled (they have scores and have not unenrolled); getcreditscorechangelist the member's scores of a
 // period: the one in effect at its start and each dated within it, with its agency (refused to a member not enrolled);
-// unenroll ends the member's monitoring (refused when it is not on). The interaction studio's credit
+// unenroll ends the member's monitoring (refused when it is not on); enroll (the terms accepted) turns it on
+// again and answers the terms' acceptance (refused to a member enrolled). The interaction studio's credit
 // score post (cin/creditscoreimage) rates the score it is sent: 699 or lower (or none) is "Rejected".
 using System.Collections.Generic;
 using System.Linq;
@@ -52,6 +53,22 @@ namespace UdbBackend
                     user.CreditScoreUnenrolled = true;
                 }
                 return Results.Text(UdbCreditScoresConstants.UnenrollStep.StatusAuditFieldUnenrollSuccessValue);
+            });
+
+            app.MapPost("/udb/creditscores/enroll", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<UdbUserDataRequest>(context.Request) ?? new UdbUserDataRequest();
+                lock (state.Sync)
+                {
+                    if (Enrolled(user))
+                        return Json(new UdbTermsAndConditionsResponse { UdbUserData = new UdbUserData { ErrorLogMessage = new Jalvitor.Udb.Models.ErrorLogMessage { Code = StatusCodes.Status400BadRequest, ErrorMessage = UdbCreditScoresConstants.IdentityErrors.AlreadyEnrolledErrorMessage } } }, StatusCodes.Status400BadRequest);
+                    user.CreditScoreUnenrolled = false;
+                }
+                return Json(new UdbTermsAndConditionsResponse
+                {
+                    UdbUserData = new UdbUserData { UserId = request.UdbUserData?.UserId, NumberOfRequests = request.UdbUserData?.NumberOfRequests ?? 0, UdbUserTermsAndConditions = new UdbUserTermsAndConditions { AcceptedDate = System.DateTime.UtcNow } }
+                });
             });
 
             app.MapPost("/interactive-studio/v1/cin/creditscoreimage", async (HttpContext context) =>

@@ -1,10 +1,14 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
 using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Constants.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.Request.InteractionStudio;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
+using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.CreditScores;
@@ -94,7 +98,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
             IVerticalsHelpers verticalsHelpers,
             ISecurityService securityService,
             IErrorService errorService,
-            IInteractionStudioApiHandler interactionStudioApiHandler)
+            IInteractionStudioApiHandler interactionStudioApiHandler,
+            IEnrollCommonApiHandler enrollCommonApiHandler)
         {
             _navigationService = navigationService;
             _commandManager = commandManager;
@@ -111,6 +116,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
             _securityService = securityService;
             _errorService = errorService;
             _interactionStudioApiHandler = interactionStudioApiHandler;
+            _enrollCommonApiHandler = enrollCommonApiHandler;
         }
         public sealed override void OnNavigating<TParam>(TParam parameter) => base.OnNavigating(parameter);
         /// <summary>
@@ -318,9 +324,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                 request.Action = ActionConstants.CreditScoreEnrollment;
                 // Uses the configured channel id, or falls back to the mobile channel id when none
                 // is configured.
-                request.ChannelId = string.IsNullOrEmpty(Core.Constants.Api.ApiConstants.ChannelId)
-                    ? Core.Constants.Api.ApiConstants.MetaMobileChannelId
-                    : Core.Constants.Api.ApiConstants.ChannelId;
+                request.ChannelId = string.IsNullOrEmpty(Core.Constants.ApiConstants.ChannelId)
+                    ? Core.Constants.ApiConstants.MetaMobileChannelId
+                    : Core.Constants.ApiConstants.ChannelId;
                 request.IsSucces = true;
                 request.Message = message;
                 request.NameCommunication = NameCommunicationConstants.TermsConditionsConsent;
@@ -371,14 +377,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                     ActionType = ActionTypeConstants.Error,
                     CreateBy = _cifService.GuardianInfo.Email,
                     UpdateBy = _cifService.GuardianInfo.Email,
-                    Phone = _cifService.IsCustomer == true ? _cifService.GuardianInfo.Phone :
+                    Phone = await _cifService.IsCustomer() == true ? _cifService.GuardianInfo.Phone :
                         DeviceWithInformation.Instance.PhoneNumber,
                     Email = _cifService.GuardianInfo.Email,
                     DeviceUid = DeviceWithInformation.Instance.DeviceUID,
                     HistoricUserAdmin = new()
                     {
                         Email = _cifService.GuardianInfo.Email,
-                        Phone = _cifService.IsCustomer == true ? _cifService.GuardianInfo.Phone :
+                        Phone = await _cifService.IsCustomer() == true ? _cifService.GuardianInfo.Phone :
                             DeviceWithInformation.Instance.PhoneNumber,
                     },
                     Logs = new()
@@ -422,7 +428,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                     ObfuscatedModel = new()
                     {
                         Email = _cifService.GuardianInfo.Email,
-                        Phone = _cifService.IsCustomer == false ? DeviceWithInformation.Instance.PhoneNumber : _cifService.GuardianInfo.Phone
+                        Phone = await _cifService.IsCustomer() == false ? DeviceWithInformation.Instance.PhoneNumber : _cifService.GuardianInfo.Phone
                     }
                 };
 
@@ -445,7 +451,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                 bankingHash = request.BankingHash,
                 employeeBankingHash = _cifService.IsEmployee ? _cifService.CurrentCif.BankingCredentials.PassAuthCode : null,
                 customer = new Customer() { homePhone = DeviceWithInformation.Instance.PhoneNumber },
-                services = new Services()
+                services = new Core.Models.Request.InteractionStudio.Services()
                 {
                     id = request.AuthCode,
                     providedEntity = new ProvidedEntity()
@@ -482,12 +488,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
             // part of the compared text.
             postEnrollmentCreditScoreRequest.source = new Source() { simulated = Newtonsoft.Json.JsonConvert.SerializeObject(postEnrollmentCreditScoreRequest) == ApplicationConstants.MagnifiedTesting };
 
-            var postEnrollmentCreditScoreResponse = await _interactionStudioApiHandler.PostEnrollmentCreditScoreAsync(postEnrollmentCreditScoreRequest, new CancellationToken());
-
-            var postEnrollmentCreditScoreRawContent = await postEnrollmentCreditScoreResponse.Content.ReadAsStringAsync();
-
-            var enrollmentCreditScopeOutput = await Task.Factory.StartNew(() =>
-                Newtonsoft.Json.JsonConvert.DeserializeObject<EnrollmentCreditScoreOutput>(postEnrollmentCreditScoreRawContent));
+            var enrollmentCreditScopeOutput = await _interactionStudioApiHandler.PostEnrollmentCreditScoreAsync(postEnrollmentCreditScoreRequest, new CancellationToken());
 
             return;
         }

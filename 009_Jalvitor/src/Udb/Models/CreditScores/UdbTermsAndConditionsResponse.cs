@@ -8,5 +8,8 @@ namespace Jalvitor.Udb.Models.CreditScores
         public string HtmlPage { get; set; }
         public string Title { get;  }
         public string Subtitle { get; }
+
+        /// <summary>The member's terms, or the error the back end gives.</summary>
+        public UdbUserData UdbUserData { get; set; }
     }
 }

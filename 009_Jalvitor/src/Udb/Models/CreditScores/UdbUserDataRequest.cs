@@ -35,5 +35,8 @@ namespace Jalvitor.Udb.Models.CreditScores
         [Required]
         [Range(1, int.MaxValue)]
         public int NumberOfRequests { private get; set; }
+
+        /// <summary>The member the terms are asked for (the terms screen's request).</summary>
+        public UdbUserData UdbUserData { get; set; }
     }
 }

@@ -38,5 +38,19 @@ namespace Jalvitor.Udb.Models.Historic
         /// </summary>
         public HistoricRegisterResponse Response { get; set; }
         public System.Collections.Generic.IEnumerable<UserActionField> UserActionFieldsRequest { get; set; }
+
+        /// <summary>
+        /// An exception's entry (the credit score terms' failure): its action, who made and changed it,
+        /// the member's contacts and device, the log of the call, and the contacts to mask.
+        /// </summary>
+        public string Action { get; set; }
+        public string CreateBy { get; set; }
+        public string UpdateBy { get; set; }
+        public string Phone { get; set; }
+        public string Email { get; set; }
+        public string DeviceUid { get; set; }
+        public HistoricUserAdmin HistoricUserAdmin { get; set; }
+        public HistoricLogs Logs { get; set; }
+        public ObfuscatedModel ObfuscatedModel { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
     /// Email and EnrollmentCreditScore carry no JsonProperty, so their JSON names follow the
     /// serializer's settings.
     /// </summary>
-    public sealed class PostEnrollmentCreditScoreRequest
+    public sealed partial class PostEnrollmentCreditScoreRequest
     {
         public string Email { private get; set; }
       

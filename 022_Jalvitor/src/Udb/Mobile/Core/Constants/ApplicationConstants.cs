@@ -7,6 +7,11 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         /// <summary>Image of an account that is linked from another bank.</summary>
         public const string IconAccountLink = "ic_account_link";
 
+        /// <summary>The messages telling the studies and credit score screens a credit score enrolment was made; the text a simulated enrolment event is sent as.</summary>
+        public const string MessagingCenterStudies = nameof(MessagingCenterStudies);
+        public const string MessagingCenterCreditScore = nameof(MessagingCenterCreditScore);
+        public const string MagnifiedTesting = nameof(MagnifiedTesting);
+
         /// <summary>Text keys and the cache key of the enrollment's welcome step.</summary>
         public const string DeveloperPopupErrorMessageKey = nameof(DeveloperPopupErrorMessageKey);
         public const string JalvitorApplicationException = nameof(JalvitorApplicationException);

@@ -19,5 +19,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Reads again whether the member is a customer of the bank.</summary>
         System.Threading.Tasks.Task SetIsCustomer() => IsCustomer();
+
+        /// <summary>
+        /// The CIF the app acts on, the member's own CIF while an employee acts for them (the
+        /// current one then holds the employee's credentials), the guardian's contact, the page
+        /// shown (by name).
+        /// </summary>
+        Jalvitor.Udb.Mobile.Core.Models.CifInformation CurrentCif { get; set; }
+        Jalvitor.Udb.Mobile.Core.Models.CifInformation PreviousCif { get; set; }
+        Jalvitor.Udb.Mobile.Core.Models.GuardianInformation GuardianInfo { get; set; }
+        string CurrentPageName { get; set; }
+
+        /// <summary>Whether an employee acts for the member.</summary>
+        bool IsEmployee => CurrentCif?.EmployeeCredentials != null;
     }
 }

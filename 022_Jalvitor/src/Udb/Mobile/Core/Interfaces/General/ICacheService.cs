@@ -91,6 +91,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		bool KeyExists(string key);
 
+		/// <summary>The value kept under the key (the type's default when none is).</summary>
+		void GetObject<T>(string key, out T value) => TryGetData(key, out value);
+
 		/// <summary>The value kept under the key, read at once; false when none is kept.</summary>
 		bool TryGetData<T>(string key, out T data)
 		{

@@ -34,6 +34,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             }
         }
 
+        /// <summary>The vertical's name an id type is known by in the history (the id type's name, upper case).</summary>
+        string GetMetaVerticalName(string idType) => idType?.ToUpperInvariant();
+
+        /// <summary>The device's last known location ("latitude,longitude"), empty when none is known.</summary>
+        string GetLocationDevice()
+        {
+            var location = Task.Run(() => Xamarin.Essentials.Geolocation.GetLastKnownLocationAsync()).GetAwaiter().GetResult();
+            return location == null ? string.Empty : System.FormattableString.Invariant($"{location.Latitude},{location.Longitude}");
+        }
+
         /// <summary>The external account's linking (its page on the back end) for the account's option.</summary>
         Task FetchPlaidPopUp(string accountOption)
             => Xamarin.Essentials.Browser.OpenAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Routes.ConnectExternalAccounts);

@@ -29,5 +29,12 @@ namespace Jalvitor.Udb.Mobile.Core.Resources.Strings
 
         /// <summary>The taxes card's helper text when the amount is below its minimum.</summary>
         public static string HOLDING_LIST_REBALANCE_TAXES_BELOW_MINIMUM_DOLLAR_VALUE_ERROR_MESSAGE => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(HOLDING_LIST_REBALANCE_TAXES_BELOW_MINIMUM_DOLLAR_VALUE_ERROR_MESSAGE), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+
+        /// <summary>The credit score terms screen's title, lead-in and terms, the connection's notice and its button.</summary>
+        public static string CreditScoreTermsTitle => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(CreditScoreTermsTitle), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        public static string CreditScoreTermsDescripcionTitle => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(CreditScoreTermsDescripcionTitle), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        public static string CreditScoreTermsDescription => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(CreditScoreTermsDescription), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        public static string CheckInternetConnection => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(CheckInternetConnection), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        public static string Ok => Jalvitor.Udb.Mobile.Resources.TextResources.Ok;
     }
 }

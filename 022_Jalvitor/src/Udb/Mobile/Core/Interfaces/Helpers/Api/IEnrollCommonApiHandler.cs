@@ -12,6 +12,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public partial interface IEnrollCommonApiHandler
     {
         /// <summary>
+        /// Enrols the member's fingerprint (the request's JSON) with the enrolment service on the
+        /// back end's address (api/Enroll/EnrollFingerPrint); its answer holds the token issued.
+        /// </summary>
+        Task<System.Net.Http.HttpResponseMessage> EnrollFingerPrintAsync(string requestJson, CancellationToken cancellationToken)
+            => Jalvitor.Udb.Mobile.Core.Services.General.BackendPost.PostJsonAsync("api/Enroll/EnrollFingerPrint", requestJson, cancellationToken);
+
+        /// <summary>
         /// The token comes before the optional filter, and a null includeStateTypes is the default
         /// when no filter is given.
         /// </summary>

@@ -35,6 +35,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> LogUserActionAsync(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Historic.UserActionField> fields);
 
+        /// <summary>
+        /// Posts a history entry to the history service on the back end's address: a signed-in
+        /// member's action (udb/historic/login), a user's entry asked for by name (udb/historic/user),
+        /// an exception's entry (udb/historic/exception).
+        /// </summary>
+        System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> PostLoginHistoricAsync(Jalvitor.Udb.Models.Historic.HistoricServiceRequest request, System.Threading.CancellationToken cancellationToken)
+            => Jalvitor.Udb.Mobile.Core.Services.General.BackendPost.PostJsonAsync("udb/historic/login", request, cancellationToken);
+        System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> PostHistoricAsync(Jalvitor.Udb.Models.Historic.UdbUserHistoricRequest request, System.Threading.CancellationToken cancellationToken)
+            => Jalvitor.Udb.Mobile.Core.Services.General.BackendPost.PostJsonAsync("udb/historic/user", request, cancellationToken);
+        System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> PostExceptionHistoricAsync(Jalvitor.Udb.Models.Historic.HistoricRegisterRequest request, System.Threading.CancellationToken cancellationToken)
+            => Jalvitor.Udb.Mobile.Core.Services.General.BackendPost.PostJsonAsync("udb/historic/exception", request, cancellationToken);
+
         /// <summary>Records one audited action (the bank search's choice) as the user's action.</summary>
         System.Threading.Tasks.Task AuditUserAction(Jalvitor.Udb.Models.Historic.UserActionField field) => LogUserActionAsync(new[] { field });
         /// <summary>
