@@ -88,6 +88,7 @@ namespace UdbBackend
             WorkflowRoutes.Map(app, state);
             EnrollCacheRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
+            BorrowingRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);
             HelpRoutes.Map(app, state);
             ElriliaRoutes.Map(app, state);
@@ -95,6 +96,8 @@ namespace UdbBackend
             EConsentRoutes.Map(app, state);
             ECMDisclosureRoutes.Map(app, state);
             EnrollIdentificationRoutes.Map(app, state);
+            RecommendedPortfolioRoutes.Map(app, state);
+            SavingInvestingRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -8,13 +8,15 @@ namespace Jalvitor.Udb.Models.Accounts
     /// Base for accounts shown in a single list, whether held here or linked from another
     /// institution.
     /// </summary>
-    public abstract class VerticalAccount : IPortfolioAccount
+    public abstract partial class VerticalAccount : IPortfolioAccount
     {
         /// <summary>The account's number as the settings key its cached details by, when it was last active
         /// (its last update), and its link number at the aggregator (none for an account held here).</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string VerticalAccountNumber => AccountNumber;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime? LastActivityDate => LastUpdated;
         public string AccountLinkNumberEncrypted { get; set; }
+        /// <summary>The account's colour (hex) where the screens tint it.</summary>
+        public string DefaultColor { get; set; }
         public int ProviderAccountId { get; set; }
         public UdbAccountType UdbAccountType { get; set; }
         public bool CanBeToAccount { get; set; }
