@@ -94,6 +94,7 @@ namespace UdbBackend
             ElriliaRoutes.Map(app, state);
             EnrollProductRoutes.Map(app, state);
             EConsentRoutes.Map(app, state);
+            ECMDisclosureRoutes.Map(app, state);
             EnrollIdentificationRoutes.Map(app, state);
             RecommendedPortfolioRoutes.Map(app, state);
             SavingInvestingRoutes.Map(app, state);
