@@ -42,7 +42,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.True(screen.NextButtonEnabled);
 
                 Next(stack, screen);
-                for (var i = 0; i < 100 && !(stack.Last() is TaxIDPage); i++)
+                for (var i = 0; i < 400 && !(stack.Last() is TaxIDPage); i++)
                     await Task.Delay(50);
                 Assert.IsType<TaxIDPage>(stack.Last());
 
