@@ -122,6 +122,8 @@ namespace UdbBackend
         public decimal InterestRate { get; set; }
         /// <summary>An account left unused, whose reactivation the sign-in's intercepts tell of.</summary>
         public bool Dormant { get; set; }
+        /// <summary>An account opened and not funded yet, which the sign-in's intercepts ask the user to fund.</summary>
+        public bool ToBeFunded { get; set; }
     }
 
     /// <summary>A PFM category: a group (no Group) or a category of the group it names.</summary>

@@ -444,12 +444,13 @@ namespace UdbBackend
 
             // The prompts the app may show after sign-in: the seed tells whether the user has set
             // security questions, whether its contact details are to be confirmed, the accounts the user linked and has not verified are pending
-            // micro-deposits (none in the seed), and its dormant accounts (none in the seed) are told of; it holds nothing the other prompts read, which stay unset.
+            // micro-deposits (none in the seed), its dormant accounts (none in the seed) are told of, and its accounts to be funded (none in the seed) asked for; it holds nothing the other prompts read, which stay unset.
             app.MapGet("/udb/funding/intercept", (HttpContext context) =>
             {
                 var user = User(context, state);
                 lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0, IsUserInfoOutdated = user.UserInfoOutdated, PendingMicrodeposit = DepositRoutes.PendingMicrodeposits(user.UserName),
-                    DormantAccounts = user.Accounts.Where(a => a.Dormant).Select(a => new Jalvitor.Udb.Models.Accounts.DormantAccountResponse { AccountNumber = a.AccountNumber, Name = a.Name, AccountType = a.AccountType, ProductType = a.ProductType }).ToList() });
+                    DormantAccounts = user.Accounts.Where(a => a.Dormant).Select(a => new Jalvitor.Udb.Models.Accounts.DormantAccountResponse { AccountNumber = a.AccountNumber, Name = a.Name, AccountType = a.AccountType, ProductType = a.ProductType }).ToList(),
+                    AccountsToBeFunded = user.Accounts.Where(a => a.ToBeFunded).Select(a => new Jalvitor.Udb.Models.Interceptor.AccountsToBeFundedResponse { AccountId = a.Id.ToString(), AccountNumber = a.AccountNumber, Name = a.Name, AccountType = a.AccountType, ProductType = a.ProductType }).ToList() });
             });
 
             #endregion

@@ -78,5 +78,23 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("HomePage", parts.Last());
             }, seed => ((Newtonsoft.Json.Linq.JArray)seed["users"]).First(user => (string)user["userName"] == "jdoe")["accounts"][1]["dormant"] = true);
         }
+
+        /// <summary>
+        /// From the start: an account not funded yet (the back end's intercepts answer lists it) gets
+        /// the funding prompt after sign-in; its close goes on to Home.
+        /// </summary>
+        [Fact]
+        public async Task An_account_to_be_funded_is_asked_for_after_sign_in_and_its_close_goes_on_to_home()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "until Everyday Checking")
+                    .Concat(new[] { "until FundingInterceptPage", "wait 500", "screen", "tap CloseButtonAutomationId", "until HomePage", "until Everyday Checking", "screen", "quit" }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("FundingInterceptPage", StringComparison.Ordinal));
+                Assert.StartsWith("HomePage", parts.Last());
+            }, seed => ((Newtonsoft.Json.Linq.JArray)seed["users"]).First(user => (string)user["userName"] == "jdoe")["accounts"][1]["toBeFunded"] = true);
+        }
     }
 }

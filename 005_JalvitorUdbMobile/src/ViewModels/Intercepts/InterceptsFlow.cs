@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
     /// <summary>
     /// The sign-in's last step: the intercepts the back end asks for (udb/funding/intercept) are
     /// kept in the cache (AllInterceptsKey) and each one's screen is shown over Home (the security questions' set-up
-    /// on top, then the personal information's confirmation, then the dormant accounts' reactivation and the micro-deposits, the first on top); as the last closes the user is on Home.
+    /// on top, then the personal information's confirmation, then the dormant accounts' reactivation, the funding prompts and the micro-deposits, the first on top); as the last closes the user is on Home.
     /// </summary>
     public static class InterceptsFlow
     {
@@ -40,6 +40,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                 intercept.InitializeCommands();
                 intercept.Initialize();
                 await intercept.InitializeAsync(account);
+                await navigationService.NavigateToAsync(intercept, true);
+            }
+
+            // Each account to be funded gets the funding prompt, handed the account.
+            foreach (var account in (intercepts?.AccountsToBeFunded ?? Enumerable.Empty<Jalvitor.Udb.Models.Interceptor.AccountsToBeFundedResponse>()).Reverse())
+            {
+                var intercept = ViewModelLocator.Resolve<FundingInterceptViewModel>();
+                intercept.InitializeCommands();
+                intercept.OnInitialize(account);
                 await navigationService.NavigateToAsync(intercept, true);
             }
 
