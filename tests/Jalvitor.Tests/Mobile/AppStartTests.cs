@@ -81,6 +81,28 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public void Login_page_shown_at_start_gets_its_view_model_from_the_container()
         {
+            var shell = Assert.IsType<AppShell>(StartedApp(Recorder.Of<IPhoneDialerService>()).MainPage);
+            Assert.IsType<LoginViewModel>(shell.CurrentPage.BindingContext);
+        }
+
+        /// <summary>
+        /// The login page's call-support button dials the support line (the setting
+        /// <c>Constants.SupportPhoneNumber</c>) through the phone dialer service.
+        /// </summary>
+        [Fact]
+        public void Login_page_call_support_button_dials_the_support_number()
+        {
+            var dialer = Recorder.Of<IPhoneDialerService>();
+            var login = (LoginViewModel)((AppShell)StartedApp(dialer).MainPage).CurrentPage.BindingContext;
+
+            login.ContactSupportNumberCommand.Execute(null);
+
+            var dial = Recorder.CallsOf(dialer).Single();
+            Assert.Equal((nameof(IPhoneDialerService.OpenPhoneDialerAsync), "555-0100"), (dial.Name, (string)dial.Args[0]));
+        }
+
+        private static MobileApp StartedApp(IPhoneDialerService dialer)
+        {
             var container = AppContainer.Create();
             ViewModelLocator.Initialize(container);
             // What the iOS start registers (its platform services and the back end's managers),
@@ -100,13 +122,10 @@ namespace Jalvitor.Tests.Mobile
             container.RegisterSingleton(() => Recorder.Of<ILoginManagerService>());
             container.RegisterSingleton(() => Recorder.Of<IDialogService>());
             container.RegisterSingleton(() => Recorder.Of<IBiometricLoginService>());
-            container.RegisterSingleton(() => Recorder.Of<IPhoneDialerService>());
+            container.RegisterSingleton(() => dialer);
             container.RegisterSingleton(() => Recorder.Of<IApplicationProperties>());
 
-            var app = new MobileApp(container);
-
-            var shell = Assert.IsType<AppShell>(app.MainPage);
-            Assert.IsType<LoginViewModel>(shell.CurrentPage.BindingContext);
+            return new MobileApp(container);
         }
 
         [Fact]
