@@ -46,6 +46,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 if (page != null && page != typeof(LoginPage))
                     Routing.RegisterRoute(route, page);
             }
+            // The app's own links (DeepLinkPageEnum) open the route named after their member; the tabs' pages are the shell's.
+            var tabs = new[] { typeof(LoginPage), typeof(HomePage), typeof(PlanPage), typeof(BankPage), typeof(BorrowPage), typeof(InvestPage) };
+            foreach (var link in System.Enum.GetNames(typeof(Utilities.Enumerations.DeepLinkPageEnum)))
+            {
+                var page = pages[link].Concat(pages[link + "Page"]).FirstOrDefault();
+                if (page != null && !tabs.Contains(page))
+                    Routing.RegisterRoute(link, page);
+            }
         }
 
         /// <summary>
