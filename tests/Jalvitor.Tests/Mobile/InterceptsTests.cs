@@ -43,6 +43,34 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the pending micro-deposit's intercept verifies the account with its two
+        /// amounts (the verification screen it opens), and the verified account's result shows.
+        /// </summary>
+        [Fact]
+        public async Task A_pending_micro_deposit_is_verified_from_its_intercept_with_the_two_amounts()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var token = await CustomerDetailsChangeTests.SignInAsync(address);
+                using (var http = new HttpClient { BaseAddress = new Uri(address) })
+                {
+                    http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                    (await http.PostAsync("api/AddExternalAccountSecuredAsync", new StringContent(
+                        "{\"account\":{\"RoutingNumber\":\"021000021\",\"AccountNumber\":\"987654321\",\"Nickname\":\"Other Bank\"}}", Encoding.UTF8, "application/json"))).EnsureSuccessStatusCode();
+                }
+                string line;
+                while (!(line = backend.StandardOutput.ReadLine()).StartsWith("Micro-deposits to ****4321", StringComparison.Ordinal)) { }
+                var amounts = line.Substring(line.IndexOf(": ", StringComparison.Ordinal) + 2).Split(" and ");
+
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(l => l != "until Everyday Checking")
+                    .Concat(new[] { "until Other Bank 4321", "wait 500", "tap #4", "until VerifyExternalAccountPage", "wait 1000",
+                        "type #5 " + amounts[0], "type #6 " + amounts[1], "tap #7", "until TransferResultPage", "wait 500", "screen", "quit" }));
+                Assert.Contains("=== VerifyExternalAccountPage", screens);
+                Assert.StartsWith("TransferResultPage", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// From the start: a user with no security questions (the back end's intercepts answer says
         /// so) is asked to set them up after sign-in; set up now opens the bank's profile page for
         /// them and closes the intercept, and the user is on Home.
