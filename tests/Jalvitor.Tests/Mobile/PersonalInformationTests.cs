@@ -43,6 +43,29 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task The_primary_email_row_keeps_a_malformed_email_and_saves_a_valid_one_shown_after()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap PrimaryEmailButton", "until PrimaryEmailPage",
+                    "type PrimaryEmailEntry jane.new@", "tap PrimaryEmailSubmitButton", "wait 1000", "screen",
+                    "type PrimaryEmailEntry jane.new@example.com", "tap PrimaryEmailSubmitButton",
+                    "until mobile.wrappertxt.acceptrisknstart", "tap mobile.wrappertxt.acceptrisknstart",
+                    "until [PrimaryEmailValue] Label \"jane.new@example.com\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var typed = parts.Select((p, i) => (p, i)).Last(s => s.p.StartsWith("PrimaryEmailPage", StringComparison.Ordinal) && s.p.Contains("\"jane.new@\"")).i;
+
+                Assert.StartsWith("PrimaryEmailPage", parts[typed + 1]);
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.Contains("[PrimaryEmailValue] Label \"jane.new@example.com\"", parts.Last());
+            });
+        }
+
+        [Fact]
         public async Task The_employment_status_row_opens_the_employment_screen()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>

@@ -116,11 +116,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         /// <summary>
         /// Asks the person to go on with the change: the title and the confirming button are the texts
-        /// of the keys; any other answer dismisses the prompt.
+        /// of the keys (the button the key while the store holds none); any other answer dismisses the prompt.
         /// </summary>
         protected async Task<ConfirmationStatus> ShowConfirmationAsync(string titleKey, string confirmButtonKey)
         {
-            var confirm = ResourceManager.FindResourceOrDefault(confirmButtonKey);
+            var confirm = ResourceManager.FindResourceOrDefault(confirmButtonKey, confirmButtonKey);
             var answer = await DialogService.ShowTextDialog(ResourceManager.FindResourceOrDefault(titleKey), null, confirm,
                 Jalvitor.Udb.Mobile.Resources.TextResources.CancelButtonText, null);
             return answer == confirm ? ConfirmationStatus.Confirmed : ConfirmationStatus.Dismissed;
