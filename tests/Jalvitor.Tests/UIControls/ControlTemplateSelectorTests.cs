@@ -26,5 +26,18 @@ namespace Jalvitor.Tests.UIControls
             Assert.IsType<TransactionTileTemplate>(selector.SelectTemplate(new PfmTransactionWrapper(), null).CreateContent());
             Assert.IsType<BaseTileTemplate>(selector.SelectTemplate("not a tile", null).CreateContent());
         }
+
+        /// <summary>
+        /// The tiles that joined later get the templates both selectors made for them.
+        /// </summary>
+        [Fact]
+        public void JoinedTilesGetTheirOwnTemplates()
+        {
+            object Tile<T>() => RuntimeHelpers.GetUninitializedObject(typeof(T));
+
+            Assert.IsType<Jalvitor.Elrilia.Mobile.UIControls.Controls.BorrowUberTile>(new ControlTemplateSelector().SelectTemplate(Tile<BorrowUberTileViewModel>(), null).CreateContent());
+            Assert.IsType<NetworthChartTileTemplate>(new ControlTemplateSelector().SelectTemplate(Tile<NetworthChartTileViewModel>(), null).CreateContent());
+            Assert.IsType<Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan.CreditScore.RevolvingAccountTileTemplate>(new PlanUberTileTemplateSelector().SelectTemplate(Tile<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.RevolvingAccountTileViewModel>(), null).CreateContent());
+        }
     }
 }

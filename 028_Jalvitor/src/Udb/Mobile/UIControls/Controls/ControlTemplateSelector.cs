@@ -82,15 +82,17 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         /// <summary>
         /// Each tile's view model gets its tile's template (a subclass before its base), a spending
-        /// transaction its row, and any other item the plain tile. The bank, borrow,
-        /// billboard, spending and net worth chart tiles' view models are still out of the build,
-        /// and no view model of the loan payments due or maintenance alert tiles has a template:
-        /// their templates wait for them.
+        /// transaction its row, and any other item the plain tile. No view model of the loan
+        /// payments due or maintenance alert tiles has a template: their templates wait for them.
         /// </summary>
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container) => item switch
         {
             GreetingTileViewModel => _greetingTileTemplate,
             TrendingTileViewModel => _trendingTileTemplate,
+            BillboardTileViewModel => _billboardTileTemplate,
+            BorrowUberTileViewModel => _borrowUberTileTemplate,
+            SpendingTileViewModel => _spendingTileTemplate,
+            NetworthChartTileViewModel => _networthChartTileTemplate,
             MarketingHeroTileViewModel => _marketingHeroTileTemplate,
             BaseMarketingCarouselTileViewModel => _baseMarketingCarouselTileTemplate,
             SchedulePaymentBorrowTileViewModel => _schedulePaymentBorrowTileTemplate,

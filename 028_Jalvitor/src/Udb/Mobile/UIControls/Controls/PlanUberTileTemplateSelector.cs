@@ -56,8 +56,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// <summary>
         /// Each plan tile's view model gets its tile's template, a spending transaction its row;
         /// the credit score history's template stays out of the build (it reads another app's page
-        /// data), so its tile gets none. The credit chart and revolving tiles' view models are
-        /// still out of the build: their templates wait for them.
+        /// data), so its tile gets none.
         /// </summary>
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container) => item switch
         {
@@ -68,7 +67,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             SpendingChartCircleTileViewModel => _spendingChartCircleTileTemplate,
             SpendingCategoriesTileViewModel => _spendingCategoriesTileTemplate,
             CreditScoreHistoryTileViewModel => _credtScoreHistoryTileTemplate,
+            CreditScoreChartTileViewModel => _creditScoreChartTileTemplate,
             CreditSummaryTileViewModel => _credtSummaryTileTemplate,
+            RevolvingAccountTileViewModel => _revolvingAccountTileTemplate,
             InstallmentLoanTileViewModel => _installmentLoanTileTemplate,
             MortageAccountTileViewModel => _mortageAccountTileTemplate,
             CollectionLoanTileViewModel => _collectionLoanTileTemplate,
