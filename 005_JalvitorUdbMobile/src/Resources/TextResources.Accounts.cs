@@ -4,7 +4,8 @@ namespace Jalvitor.Udb.Mobile.Resources
 
     /// <summary>
     /// The rename screen's texts, each looked up by the property's own name; the prompts, which
-    /// the screen fills in with string.Format, read an empty text where the resources hold none.
+    /// the screen fills in with string.Format, read an empty text where the resources hold none; the
+    /// confirmation's buttons read their key while the store holds none (an alert shows no button without one).
     /// </summary>
     public sealed partial class TextResources
     {
@@ -28,8 +29,8 @@ namespace Jalvitor.Udb.Mobile.Resources
 
         public static string Cancel { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
 
-        public static string Yes { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+        public static string Yes { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString() ?? nameof(Yes); }
 
-        public static string No { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+        public static string No { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString() ?? nameof(No); }
     }
 }

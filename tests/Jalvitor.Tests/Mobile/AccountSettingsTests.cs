@@ -14,35 +14,12 @@ using Xunit;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// An account's settings, opened from its details page: the account's nickname and rows as the
-    /// back end holds them, and the rename screen its nickname button opens.
+    /// An account's settings, as its details page opens them: the account's nickname and rows as the
+    /// back end holds them (the path from the start, to the rename screen: UpdateAccountNicknameTests).
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class AccountSettingsTests : HeadlessDeviceTests
     {
-        /// <summary>
-        /// From the start: signed in, a bank account on Home opens its details, whose settings button
-        /// opens the settings page with the account's nickname; its nickname button opens the rename
-        /// screen with the nickname to change.
-        /// </summary>
-        [Fact]
-        public async Task The_details_page_opens_the_account_settings_and_its_nickname_button_the_rename_screen()
-        {
-            await BackendStandIn.RunAsync(async (address, backend) =>
-            {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
-                {
-                    "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel] Label \"Everyday Checking\"",
-                    "screen", "tap UpdateAccountNicknameButton", "until UpdateAccountNicknamePage", "wait 500", "screen", "quit"
-                }));
-                var parts = screens.Split("=== ");
-
-                Assert.Contains(parts, p => p.StartsWith("AccountSettingsPage", StringComparison.Ordinal) && p.Contains("[AccountSettingsNicknameLabel] Label \"Everyday Checking\""));
-                Assert.StartsWith("UpdateAccountNicknamePage", parts.Last());
-                Assert.Contains("Entry \"Everyday Checking\"", parts.Last());
-            });
-        }
-
         /// <summary>
         /// The settings as the container makes them, given the account the details page sends (its
         /// JSON escaped): the back end's details give the nickname and fill the rows.

@@ -26,50 +26,31 @@ namespace Jalvitor.Tests.Mobile
     public sealed class UpdateAccountNicknameTests : HeadlessDeviceTests
     {
         /// <summary>
-        /// The app's navigation, with the user answering yes to its confirmation (the text store ships
-        /// empty, so the confirmation's buttons have no text to show on the device).
+        /// From the start: the account's details open its settings (the nickname as the back end holds it), whose
+        /// nickname button opens the rename screen with the nickname to change; a valid nickname, confirmed on
+        /// the alert (its buttons read their keys while the text store is empty), is saved through the
+        /// account service, and the account reads the new name after.
         /// </summary>
-        public class Confirming : System.Reflection.DispatchProxy
-        {
-            public INavigationService Navigation { get; set; }
-
-            protected override object Invoke(System.Reflection.MethodInfo method, object[] args)
-                => method.Name == nameof(INavigationService.DisplayAlert) && method.ReturnType == typeof(System.Threading.Tasks.Task<bool>)
-                    ? System.Threading.Tasks.Task.FromResult(true)
-                    : method.Invoke(Navigation, args);
-        }
-
         [Fact]
-        public async System.Threading.Tasks.Task A_valid_nickname_is_saved_through_the_account_service_and_kept_for_the_account()
+        public async System.Threading.Tasks.Task A_valid_nickname_confirmed_on_the_alert_is_saved_and_shown_after()
         {
-            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
-                var navigation = (NavigationService)container.Resolve<INavigationService>();
-                navigation.Init();
-                var confirming = System.Reflection.DispatchProxy.Create<INavigationService, Confirming>();
-                ((Confirming)(object)confirming).Navigation = navigation;
-                container.RegisterSingleton(() => confirming);
-                ViewModelLocator.Initialize(container);
-                var storage = container.Resolve<ILocalStorageManager>();
-                var key = container.Resolve<ILocalStorageKeyHandler>().BankAccount;
-                storage.SetValue(key, new BankAccount { Id = 2, AccountNumber = "2000000002", Nickname = "High Yield Savings", AccountType = "SAV", AccountTypeInternal = new AccountTypeForInternals() });
-                var viewModel = Assert.IsType<UpdateAccountNicknameViewModel>(new UpdateAccountNicknamePage().BindingContext);
-                viewModel.ApplyQueryAttributes(new Dictionary<string, string>());
-
-                viewModel.Nickname = "Rainy Day Fund";
-                viewModel.ManageCommand.Execute(null);
-
-                BankAccount renamed = null;
-                for (var i = 0; i < 50 && renamed?.Nickname != "Rainy Day Fund"; i++)
+                var (_, _, rename) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    await System.Threading.Tasks.Task.Delay(100);
-                    renamed = (await container.Resolve<IAccountApiHandler>().GetBankAccounts(true)).Internal.Single(a => a.Id == 2);
-                }
-                Assert.Equal("Rainy Day Fund", renamed.Nickname);
-                for (var i = 0; i < 50 && storage.GetValue<BankAccount>(key)?.Nickname != "Rainy Day Fund"; i++)
-                    await System.Threading.Tasks.Task.Delay(100);
-                Assert.Equal("Rainy Day Fund", storage.GetValue<BankAccount>(key).Nickname);
+                    "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel] Label \"Everyday Checking\"",
+                    "tap UpdateAccountNicknameButton", "until [UpdateNicknameEntry] Entry \"Everyday Checking\"", "type UpdateNicknameEntry Rainy Day Fund", "tap UpdateNicknameSaveButton",
+                    "until [Yes] Button", "screen", "tap Yes", "until ToastDialog", "quit"
+                }));
+                var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[] { "until Rainy Day Fund", "wait 300", "screen", "quit" }));
+
+                Assert.Contains(rename.Split("=== "), p => p.StartsWith("AccountSettingsPage", StringComparison.Ordinal) && p.Contains("[AccountSettingsNicknameLabel] Label \"Everyday Checking\""));
+                var alert = rename.Split("=== ").Last(p => p.Contains("ALERT", StringComparison.Ordinal));
+                Assert.StartsWith("UpdateAccountNicknamePage", alert);
+                Assert.Contains("[No] Button \"No\"", alert);
+                var home = again.Split("=== ").Last(p => p.StartsWith("HomePage", StringComparison.Ordinal));
+                Assert.Contains("Label \"Rainy Day Fund\"", home);
+                Assert.DoesNotContain("Label \"Everyday Checking\"", home);
             });
         }
 

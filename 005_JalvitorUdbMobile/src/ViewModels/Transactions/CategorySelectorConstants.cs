@@ -39,10 +39,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         internal static string Text(string name) => Jalvitor.Udb.Mobile.Resources.AppResources.ResourceManager.GetString(name, Jalvitor.Udb.Mobile.Resources.AppResources.Culture);
     }
 
+    /// <summary>The confirmation's buttons: their key while the store holds none (an alert shows no button without one).</summary>
     public static class ALIAS_CONSTANTS
     {
-        public static string YES => VIEW_TRANSACTIONS_SELECTOR.Text(nameof(ALIAS_CONSTANTS) + "_" + nameof(YES));
-        public static string NO => VIEW_TRANSACTIONS_SELECTOR.Text(nameof(ALIAS_CONSTANTS) + "_" + nameof(NO));
+        public static string YES => VIEW_TRANSACTIONS_SELECTOR.Text(nameof(ALIAS_CONSTANTS) + "_" + nameof(YES)) ?? nameof(ALIAS_CONSTANTS) + "_" + nameof(YES);
+        public static string NO => VIEW_TRANSACTIONS_SELECTOR.Text(nameof(ALIAS_CONSTANTS) + "_" + nameof(NO)) ?? nameof(ALIAS_CONSTANTS) + "_" + nameof(NO);
     }
 }
 
