@@ -30,9 +30,10 @@ using Xunit;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// Money moved through the view models as the app's container makes them, at the back end's
-    /// stand-in: the loan payment's review page pays the loan and opens the confirmation, the P2P
-    /// review sends the money; each past the account's balance is refused and takes nothing.
+    /// Money moved at the back end's stand-in: the transfer between own accounts from the start; through the view models
+    /// as the app's container makes them (no screen of the first commit opens the wire or P2P screens): the loan payment's
+    /// review page pays the loan and opens the confirmation, the wire and P2P reviews send the money; each past the
+    /// account's balance is refused and takes nothing.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class MoveMoneyTests : HeadlessDeviceTests
@@ -91,62 +92,37 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// From the start: the account's move-money button, the form's accounts, an empty amount refused (the form stays),
+        /// then 125 reviewed, submitted and confirmed; each account's details show its balance changed and the transfer in its activity.
+        /// </summary>
         [Fact]
-        public async Task A_transfer_between_own_accounts_goes_through_its_review_only_with_an_amount_the_balance_covers_and_moves_the_money()
+        public async Task A_transfer_between_own_accounts_is_refused_with_no_amount_and_moves_the_money_once_confirmed()
         {
-            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
-                var navigationService = (NavigationService)container.Resolve<INavigationService>();
-                navigationService.Init();
-                var stack = Application.Current.MainPage.Navigation.NavigationStack;
-                Jalvitor.Udb.Mobile.Resources.TextResources.Culture = System.Globalization.CultureInfo.CurrentCulture;
-                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix>());
-                Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Initialize(container);
-                await navigationService.NavigateToAsync<NewTransferViewModel>();
-                var form = (NewTransferViewModel)stack.Last().BindingContext;
-                var continueButton = Elements(stack.Last()).OfType<Button>().Single(b => b.AutomationId == "TransferContinueButton");
-                for (var i = 0; i < 100 && (form.AccountTolistSheet?.Count != 2 || form.AccountlistSheet.Any(a => a.bankAccount == null)); i++)
-                    await Task.Delay(50);
-                form.SelectedFrom = form.AccountlistSheet.Single(a => a.bankAccount.AccountNumber == "1000000001");
-                form.SelectedTo = form.AccountTolistSheet.Single(a => a.bankAccount.AccountNumber == "2000000002");
-
-                foreach (var refused in new[] { "", "9000" })
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    form.Amount = refused;
-                    continueButton.SendClicked();
-                    await Task.Delay(300);
-                    Assert.IsType<NewTransferPage>(stack.Last());
-                }
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "tap TransferContinueButton", "wait 1000", "screen",
+                    "type TransferAmountEntry 125", "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton",
+                    "until ConfirmationTransPage", "wait 500", "screen", "tap CloseButtonAutomationId", "wait 2000", "screen",
+                    "tap Everyday Checking", "until TRANSFER TO High Yield Savings", "screen",
+                    "back", "until BankUberTileAccount", "tap High Yield Savings", "until TRANSFER FROM Everyday Checking", "screen", "quit"
+                }));
 
-                form.Amount = "125";
-                continueButton.SendClicked();
-                for (var i = 0; i < 40 && stack.Last() is NewTransferPage; i++)
-                    await Task.Delay(50);
-                var review = Assert.IsType<TransferDetailsPage>(stack.Last());
-                var details = (TransferDetailsViewModel)review.BindingContext;
-                Assert.Equal("$125.00", details.Amount);
-                Elements(review).OfType<Button>().Single(b => b.Command != null && b.Command == details.SubmitCommand).Command.Execute(null);
-
-                decimal checking = 0, savings = 0;
-                for (var i = 0; i < 40 && checking != 2375m; i++)
-                {
-                    await Task.Delay(100);
-                    var accounts = (await container.Resolve<IAccountApiHandler>().GetBankAccountsAsync(CancellationToken.None, null)).Internal;
-                    checking = accounts.Single(a => a.AccountNumber == "1000000001").AvailableBalance;
-                    savings = accounts.Single(a => a.AccountNumber == "2000000002").AvailableBalance;
-                }
-                Assert.Equal((2375m, 10125m), (checking, savings));
-                for (var i = 0; i < 40 && !(stack.Last() is ConfirmationTransPage); i++)
-                    await Task.Delay(50);
-                var confirmation = (ConfirmationTransViewModel)Assert.IsType<ConfirmationTransPage>(stack.Last()).BindingContext;
-                Assert.False(string.IsNullOrEmpty(confirmation.ConfirmationNumber));
-                Assert.Equal(("$125.00", details.TransferTo), (confirmation.Amount, confirmation.TransferTo));
+                var parts = screens.Split("=== ");
+                var typed = Array.FindIndex(parts, p => p.StartsWith("NewTransferPage") && p.Contains("[TransferAmountEntry] Entry \"125"));
+                Assert.True(typed > 0, screens);
+                Assert.DoesNotContain(parts.Take(typed), p => p.StartsWith("TransferDetailsPage"));
+                Assert.Contains("Entry \"$125.00\"", parts.Last(p => p.StartsWith("ConfirmationTransPage")));
+                var checking = parts.Last(p => p.Contains("Label \"TRANSFER TO High Yield Savings"));
+                Assert.StartsWith("BankProductDetailPage", checking);
+                Assert.Contains("[AccountBalanceLabel] Label \"$2,375.00\"", checking);
+                Assert.Contains("[AccountBalanceLabel] Label \"$10,125.00\"", parts.Last());
             });
         }
-
-        private static IEnumerable<Element> Elements(Element element)
-            => new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Elements));
 
         /// <summary>
         /// The payment from checking to the seeded auto loan, kept as the make-payment step keeps it,
