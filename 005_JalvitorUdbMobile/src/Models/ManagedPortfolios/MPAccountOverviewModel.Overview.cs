@@ -23,6 +23,7 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
             Dividends = milestone is null ? null : string.Format("{0:C2}", milestone.Dividends);
             PercentageText = progressBar is null ? null : $"{progressBar.Percentage}%";
             Account = account;
+            Goals.Add(new MPGoalSummary { Goal = milestone?.Name, ModelName = milestone?.PortfolioRiskType });
         }
 
         public decimal CurrentBalance { get; set; }

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
 using Xamarin.Forms;
 
@@ -11,7 +10,6 @@ namespace Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios
     {
         public ManagedPortfolioMainView()
         {
-            BindingContext = AppContainer.Instance.Resolve<ManagedPortfolioMainViewModel>();
             var title = new Label { AutomationId = "ManagedPortfolioTitle" };
             title.SetBinding(Label.TextProperty, nameof(ManagedPortfolioMainViewModel.TitleText));
             var type = new Label { AutomationId = "ManagedPortfolioType" };

@@ -74,7 +74,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         {
             if (obj is MPAccountOverviewModel goal)
             {
-                _ = _navigationService.GoTo<ManagedPortfolioMainViewModel>(new Dictionary<string, object> { [nameof(MPAccountOverviewModel)] = goal });
+                // The goal's page reads it under "goal", as JSON with its model's type name.
+                _ = _navigationService.GoTo<ManagedPortfolioMainViewModel>(new Dictionary<string, object> { ["goal"] = Newtonsoft.Json.JsonConvert.SerializeObject(goal, new Newtonsoft.Json.JsonSerializerSettings { TypeNameHandling = Newtonsoft.Json.TypeNameHandling.Objects }) });
             }
         }
 
