@@ -14,8 +14,8 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The personal-information screens as the app's container makes them, signed in to the back
-    /// end's stand-in: a new primary or alternate e-mail is checked, sent, and shown in the
-    /// customer's details afterwards; a malformed one is refused.
+    /// end's stand-in: a new primary e-mail is checked, sent, and shown in the customer's details
+    /// afterwards; a malformed one is refused (the alternate e-mail from the start: PersonalInformationTests).
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationScreensTests : HeadlessDeviceTests
@@ -80,56 +80,6 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Empty(Recorder.CallsOf(container.Resolve<INavigationService>()));
                 Assert.Equal(before, (await container.Resolve<IPersonalInfoApiHandler>().GetPersonalInformation(true)).Email);
             });
-        }
-        [Fact]
-        public async Task A_new_alternate_email_is_saved_and_shown_in_the_customers_details()
-        {
-            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
-            {
-                await SubmitAsync<UpdateAlternateEmailViewModel>(container, viewModel =>
-                {
-                    viewModel.UpdateAlternateEmailEntryValue = "jane.other@example.com";
-                    viewModel.SubmitCommand.Execute(null);
-                });
-
-                Assert.Contains(Recorder.CallsOf(container.Resolve<INavigationService>()), c => c.Name == nameof(INavigationService.GoBackAsync));
-                Assert.Equal("jane.other@example.com", (await container.Resolve<IPersonalInfoApiHandler>().GetCustomerDetails(default)).AlternateEmail);
-            });
-        }
-
-        /// <summary>
-        /// The alternate e-mail screen checks the format itself on submit: a malformed one is told
-        /// in an alert and never sent.
-        /// </summary>
-        [Fact]
-        public async Task A_malformed_alternate_email_is_told_and_not_sent()
-        {
-            var alerts = new System.Collections.Generic.List<string>();
-            var previous = Application.Current;
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-            Application.Current = new Application { MainPage = new ContentPage { IsPlatformEnabled = true } };
-            var subscriber = new object();
-            MessagingCenter.Subscribe<Page, Xamarin.Forms.Internals.AlertArguments>(subscriber, Page.AlertSignalName, (page, alert) => { lock (alerts) alerts.Add(alert.Title); alert.SetResult(true); });
-            try
-            {
-                await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
-                {
-                    await SubmitAsync<UpdateAlternateEmailViewModel>(container, viewModel =>
-                    {
-                        viewModel.UpdateAlternateEmailEntryValue = "jane.other@";
-                        viewModel.SubmitCommand.Execute(null);
-                    }, () => { lock (alerts) return alerts.Count > 0; });
-
-                    Assert.Single(alerts);
-                    Assert.Empty(Recorder.CallsOf(container.Resolve<ILoadingService>()));
-                    Assert.Null((await container.Resolve<IPersonalInfoApiHandler>().GetCustomerDetails(default)).AlternateEmail);
-                });
-            }
-            finally
-            {
-                MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.AlertArguments>(subscriber, Page.AlertSignalName);
-                Application.Current = previous;
-            }
         }
     }
 }

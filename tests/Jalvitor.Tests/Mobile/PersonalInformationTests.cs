@@ -12,7 +12,9 @@ namespace Jalvitor.Tests.Mobile
     /// phone row's screen sends any number, and the back end refuses a malformed one; the dependents
     /// row saves the number picked; the annual income row's picker goes back with the range picked;
     /// the alternate phone row's screen refuses a short number and deletes the alternate phone; the
-    /// add phone row's form stays for a malformed number and closes for a valid one; the employment status
+    /// add phone row's form stays for a malformed number and closes for a valid one; the alternate e-mail row's
+    /// screen tells a malformed address and saves a valid one after the risk prompt; the work phone row's
+    /// screen saves the number typed; the employment status
     /// row opens the employment screen.
     /// </summary>
     [Collection("Xamarin.Forms device")]
@@ -62,6 +64,48 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("PrimaryEmailPage", parts[typed + 1]);
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
                 Assert.Contains("[PrimaryEmailValue] Label \"jane.new@example.com\"", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task The_alternate_email_row_tells_a_malformed_email_and_saves_a_valid_one_shown_after()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap AlternateEmailButton", "until AlternateEmailEntry", "type AlternateEmailEntry jane.other@", "tap AlternateEmailSubmitButton",
+                    "until ALERT", "screen", "back", "type AlternateEmailEntry jane.other@example.com", "tap AlternateEmailSubmitButton",
+                    "until mobile.wrappertxt.acceptrisknstart", "tap mobile.wrappertxt.acceptrisknstart",
+                    "until [AlternateEmailValue] Label \"jane.other@example.com\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var told = parts.Last(p => p.Contains("\"jane.other@\"", StringComparison.Ordinal) && p.Contains("ALERT", StringComparison.Ordinal));
+
+                Assert.StartsWith("UpdateAlternateEmailPage", told);
+                Assert.DoesNotContain("mobile.wrappertxt.acceptrisknstart", told);
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.Contains("[AlternateEmailValue] Label \"jane.other@example.com\"", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task The_work_phone_row_saves_the_number_typed_shown_after()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap WorkPhoneButton", "until WorkPhoneEntry", "type WorkPhoneEntry (555) 555-0177", "tap WorkPhoneSubmitButton",
+                    "until [WorkPhoneValue] Label \"(555) 555-0177\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains("[WorkPhoneValue] Label \"\"", parts.First(p => p.StartsWith("PersonalInformationPage", StringComparison.Ordinal)));
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.Contains("[WorkPhoneValue] Label \"(555) 555-0177\"", parts.Last());
             });
         }
 
