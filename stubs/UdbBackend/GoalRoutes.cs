@@ -28,17 +28,28 @@ namespace UdbBackend
 
     internal static class GoalRoutes
     {
+        /// <summary>The goal's milestone with what its kind adds (the months, the retirement's age, date and income), read as its kind.</summary>
+        static Milestone WithKind(GoalRecord goal)
+        {
+            var milestone = JObject.FromObject(goal.Milestone);
+            milestone[nameof(RainyDayFund.EmergencyFundMonths)] = goal.EmergencyFundMonths;
+            milestone[nameof(RetirementGoal.RetirementAge)] = goal.RetirementAge;
+            milestone[nameof(RetirementGoal.IncomeNeeded)] = goal.IncomeNeeded;
+            milestone[nameof(RetirementGoal.ProjectedDateOfRetirement)] = goal.ProjectedDateOfRetirement;
+            return milestone.ToObject<Milestone>();
+        }
+
         public static void Map(WebApplication app, BackendState state)
         {
             MapProjection(app, state);
-            // The managed portfolio's goals (the live ones, each with its accounts) and the account
+            // The managed portfolio's goals (the live ones, each as its kind with its accounts) and the account
             // they are held in (the first goal's first account), as the account overview lists them.
             app.MapGet("/udb/JalvitorInvest/GetMilestones", (HttpContext context) =>
             {
                 var user = User(context, state);
                 lock (state.Sync)
                 {
-                    var goals = user.Goals.Where(g => g.Milestone.DeletedAt == null).Select(g => g.Milestone).ToList();
+                    var goals = user.Goals.Where(g => g.Milestone.DeletedAt == null).Select(WithKind).ToList();
                     return Json(new MilestonesDetail
                     {
                         Milestones = goals,

@@ -198,6 +198,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.AccountOverviewViewModel, Pages.Invest.ManagedPortfolios.AccountOverviewPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolioMainViewModel, Pages.Invest.ManagedPortfolios.ManagedPortfolioMainView>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.EditGoalViewModel, Pages.Invest.ManagedPortfolios.EditGoalPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage>();
             Routing.RegisterRoute(nameof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage), typeof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage));
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();

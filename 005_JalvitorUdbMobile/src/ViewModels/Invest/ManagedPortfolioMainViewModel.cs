@@ -199,6 +199,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
         public ICommand EditGoalCommand
         {
+            get => _editGoalCommand;
             set => _editGoalCommand = value;
         }
         public ICommand FilterOptionSelectedCommand
@@ -270,6 +271,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 await _navigationService.NavigateToPageAsync<MoveMoneyToGoalRootView>();
                 await _navigationService.RemovePagesAfterAsync<ManagedPortfolioMainView, MoveMoneyToGoalRootView>();
             });
+            // The edit goal screen takes the goal (JSON with its model's type), its milestone's item id and name, and asks for the goals' count.
+            EditGoalCommand = new AsyncCommand(() => _navigationService.GoTo<ManagedPortfolios.EditGoalViewModel>(new Dictionary<string, object>
+            {
+                ["EditGoalGoalObject"] = Newtonsoft.Json.JsonConvert.SerializeObject(_goal, new Newtonsoft.Json.JsonSerializerSettings { TypeNameHandling = Newtonsoft.Json.TypeNameHandling.Objects }),
+                ["EditGoalMilestoneItemId"] = _goal?.Milestone?.ItemId,
+                ["EditGoalGoalName"] = _goal?.GoalName,
+                ["EditGoalNumberOfGoals"] = string.Empty
+            }));
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)

@@ -1,10 +1,11 @@
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
+using Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios
 {
     /// <summary>
-    /// The managed portfolio's main page, plain: the goal's title, portfolio type, projection and date, and its activity.
+    /// The managed portfolio's main page, plain: the goal's title, portfolio type, projection and date, its activity, its orders and edit goal buttons.
     /// </summary>
     public sealed class ManagedPortfolioMainView : ContentPage
     {
@@ -28,7 +29,9 @@ namespace Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios
             activity.SetBinding(BindableLayout.ItemsSourceProperty, nameof(ManagedPortfolioMainViewModel.GoalTransactions));
             var orders = new Button { AutomationId = "ManagedPortfolioViewAllOrders" };
             orders.SetBinding(Button.CommandProperty, nameof(ManagedPortfolioMainViewModel.ViewAllOrdersCommand));
-            Content = new ScrollView { Content = new StackLayout { Padding = 20, Children = { title, type, projection, date, activity, orders } } };
+            var editGoal = new Button { AutomationId = "ManagedPortfolioEditGoal" };
+            editGoal.SetBinding(Button.CommandProperty, nameof(ManagedPortfolioMainViewModel.EditGoalCommand));
+            Content = new ScrollView { Content = new StackLayout { Padding = 20, Children = { title, type, projection, date, activity, orders, editGoal } } };
         }
     }
 
@@ -37,5 +40,50 @@ namespace Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios
     /// </summary>
     public sealed class MoveMoneyToGoalRootView : ContentPage
     {
+    }
+
+    /// <summary>
+    /// The edit goal screen, plain (the goal page's edit button opens it): the goal's name, its
+    /// months, amount, retirement age and yearly spending (each text handed to the view model's
+    /// text command as it changes) and the save button.
+    /// </summary>
+    public sealed class EditGoalPage : ContentPage
+    {
+        public EditGoalPage()
+        {
+            var name = new Label { AutomationId = "EditGoalName" };
+            name.SetBinding(Label.TextProperty, nameof(EditGoalViewModel.GoalName));
+            var save = new Button { AutomationId = "EditGoalSave" };
+            save.SetBinding(Button.CommandProperty, nameof(EditGoalViewModel.SaveButtonCommand));
+            Content = new ScrollView
+            {
+                Content = new StackLayout
+                {
+                    Padding = 20,
+                    Children =
+                    {
+                        name,
+                        Input("EditGoalMonths", nameof(EditGoalViewModel.Months), vm => vm.MonthsTextCommand),
+                        Input("EditGoalAmount", nameof(EditGoalViewModel.Amount), vm => vm.AmountTextCommand),
+                        Input("EditGoalRetirementAge", nameof(EditGoalViewModel.RetirementAge), vm => vm.RetirementAgeTextCommand),
+                        Input("EditGoalSpendPerYear", null, vm => vm.SpendPerYearTextCommand),
+                        save
+                    }
+                }
+            };
+        }
+
+        Entry Input(string automationId, string value, System.Func<EditGoalViewModel, System.Windows.Input.ICommand> command)
+        {
+            var entry = new Entry { AutomationId = automationId };
+            if (value != null)
+                entry.SetBinding(Entry.TextProperty, value, BindingMode.OneWay);
+            entry.TextChanged += (sender, args) =>
+            {
+                if (args.NewTextValue != args.OldTextValue && BindingContext is EditGoalViewModel viewModel)
+                    command(viewModel)?.Execute(args.NewTextValue);
+            };
+            return entry;
+        }
     }
 }

@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
     /// </summary>
     public sealed partial class EditGoalViewModel
     {
+        /// <summary>The screen sets itself up from the goal it was handed.</summary>
+        public sealed override void Initialize() => InitProperties();
+
         /// <summary>
         /// Runs the call; a failure is handed to the error handler (logged) and the call's result is lost.
         /// </summary>

@@ -177,13 +177,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         #region Commands
 
-        public ICommand AmountTextCommand { set => SetValue(ref amountTextCommand, value); }
+        public ICommand AmountTextCommand { get => amountTextCommand; set => SetValue(ref amountTextCommand, value); }
 
-        public ICommand MonthsTextCommand { set => SetValue(ref monthsTextCommand, value); }
+        public ICommand MonthsTextCommand { get => monthsTextCommand; set => SetValue(ref monthsTextCommand, value); }
 
-        public ICommand SpendPerYearTextCommand { set => SetValue(ref spendPerYearTextCommand, value); }
+        public ICommand SpendPerYearTextCommand { get => spendPerYearTextCommand; set => SetValue(ref spendPerYearTextCommand, value); }
 
-        public ICommand RetirementAgeTextCommand { set => SetValue(ref retirementAgeTextCommand, value); }
+        public ICommand RetirementAgeTextCommand { get => retirementAgeTextCommand; set => SetValue(ref retirementAgeTextCommand, value); }
 
         public ICommand SaveButtonCommand { get => saveButtonCommand; set => SetValue(ref saveButtonCommand, value); }
 
@@ -361,9 +361,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             });
         }
 
+        /// <summary>The goal handed on (JSON with its model's type), set up by its kind.</summary>
         private void InitProperties()
         {
-           
+            Jalvitor.Udb.Mobile.Core.Extensions.ManagedPortfolioExtensions.ParseToObjectAndRemovePropertiesNotDefinedInTheModel(_goalParameter, out object goal);
+            Goal = goal as MPAccountOverviewModel ?? _goal;
+            switch (_goal?.Milestone?.MilestoneTypeId)
+            {
+                case (int)GoalsTypesEnums.Retirement:
+                    InitRetirementProperties(_goal.Milestone);
+                    break;
+                case (int)GoalsTypesEnums.Custom:
+                    InitCustomProperties(_goal.Milestone);
+                    break;
+                case (int)GoalsTypesEnums.RainyDayFund:
+                    InitRainyDayProperties(_goal.Milestone);
+                    break;
+            }
         }
 
         /// <summary>

@@ -1,4 +1,6 @@
 using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Jalvitor.Udb.Models.JalvitorInvest
 {
@@ -46,5 +48,44 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     public sealed class RainyDayFund : Milestone
     {
         public int? EmergencyFundMonths { get; set; }
+    }
+
+    /// <summary>A goal's milestone is read as its kind, which the edit goal screen casts it to.</summary>
+    [JsonConverter(typeof(MilestoneKindConverter))]
+    public partial class Milestone
+    {
+    }
+
+    /// <summary>
+    /// Reads a milestone as the kind its type id gives (0 retirement, 1 emergency fund, 6 custom, as
+    /// GoalsTypesEnums), with what the kind adds; a custom goal's target amount is the milestone's too.
+    /// </summary>
+    public sealed class MilestoneKindConverter : JsonConverter
+    {
+        public override bool CanWrite => false;
+
+        public override bool CanConvert(Type objectType) => typeof(Milestone).IsAssignableFrom(objectType);
+
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            if (reader.TokenType == JsonToken.Null)
+                return null;
+            var json = JObject.Load(reader);
+            var kind = objectType != typeof(Milestone) ? objectType : json.GetValue(nameof(Milestone.MilestoneTypeId), StringComparison.OrdinalIgnoreCase)?.Value<int?>() switch
+            {
+                0 => typeof(RetirementGoal),
+                1 => typeof(RainyDayFund),
+                6 => typeof(CustomGoal),
+                _ => typeof(Milestone)
+            };
+            var milestone = (Milestone)Activator.CreateInstance(kind);
+            using (var kindReader = json.CreateReader())
+                serializer.Populate(kindReader, milestone);
+            if (milestone is CustomGoal custom)
+                ((Milestone)custom).TargetAmount = custom.TargetAmount ?? 0m;
+            return milestone;
+        }
+
+        public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer) => throw new NotSupportedException();
     }
 }
