@@ -65,8 +65,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             IResourceManager resourceManager,
             ICommandManager commandManager,
             ILocalStorageKeyHandler localStorageKeyHandler,
-            IRIAHelper rIAHelper)
+            IRIAHelper rIAHelper,
+            ICacheService cacheService)
         {
+            _cacheService = cacheService;
             _localStorageKeyHandler = localStorageKeyHandler;
             _loadingService = loadingService;
             _commandManager = commandManager;

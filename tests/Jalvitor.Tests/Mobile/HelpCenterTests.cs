@@ -60,7 +60,7 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the help centre's message and support button opens the landing, whose
         /// groups list the customer's accounts (secure messages about each) and the help and legal
-        /// entries.
+        /// entries; an account's entry opens the secure messages about it in the menu's web view.
         /// </summary>
         [Fact]
         public async Task The_help_centre_opens_the_message_and_support_landing()
@@ -70,14 +70,18 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Help Center", "tap Help Center", "until HelpCenterPage",
-                    "tap MessageSupportButton", "until MessageSupportLandingPage", "until Everyday Checking", "wait 500", "screen", "quit"
+                    "tap MessageSupportButton", "until MessageSupportLandingPage", "until Everyday Checking", "wait 500", "screen",
+                    "tap Everyday Checking", "until WebViewPage", "screen", "quit"
                 }));
 
-                var landing = screens.Split("=== ").Last();
+                var landing = screens.Split("=== ").Last(p => p.StartsWith("MessageSupportLandingPage", StringComparison.Ordinal));
                 Assert.StartsWith("MessageSupportLandingPage", landing);
                 Assert.Contains("Button \"Everyday Checking\"", landing);
                 Assert.Contains("Button \"Guides\"", landing);
                 Assert.Contains("Button \"Privacy Policy\"", landing);
+                var web = screens.Split("=== ").Last();
+                Assert.StartsWith("WebViewPage", web);
+                Assert.Contains("SecureMessages.aspx?account=Everyday Checking", web);
             });
         }
     }

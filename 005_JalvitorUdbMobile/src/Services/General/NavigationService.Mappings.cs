@@ -181,6 +181,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.DontHaveDebitCardViewModel, Pages.DebitCards.DontHaveDebitCardPage>();
             RegisterViewModelMapping<ViewModels.AgreementViewModel, Pages.General.AgreementPage>();
             RegisterViewModelMapping<ViewModels.WebViewModel, Pages.General.WebViewPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.Interfaces.Views.HamburgerMenu.IWebView, Pages.General.WebViewPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.SuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.PartialSuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel, Pages.AddExternalAccounts.ConfigurationSelectorPage>();

@@ -27,6 +27,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             NavigationType = navigationType;
         }
 
+        /// <summary>
+        /// Opened as the menu's web view (IWebView) with its item: the page's address, given as
+        /// it is or as the model's url.
+        /// </summary>
+        public sealed override void OnNavigating<TParam>(TParam parameter)
+        {
+            var model = (parameter as Jalvitor.Udb.Mobile.Core.Models.Helpers.VerticalItemModel)?.model;
+            Url = model as string ?? model?.GetType().GetProperty("url")?.GetValue(model) as string;
+        }
+
         public sealed override void InitializeCommands()
         {
             CloseCommand = _commandManager.CreateCommand(() => _navigationService.PopModalAsync());
