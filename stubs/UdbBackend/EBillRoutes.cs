@@ -1,7 +1,9 @@
 // Stands in for the bank's back end: a payee's e-bills set up through the biller's web site, the routes
 // UdbPaymentService (014) reads. POST udb/payees/{id}/ebill/verify opens an e-bill session for the payee
 // and names the biller's site; POST udb/payees/selectBillerSite takes the site picked and names its
-// sign-in fields; POST udb/payees/verifyUser signs in (refused unless every field has a value);
+// sign-in fields; POST udb/payees/verifyUser signs in (refused unless every field has a value), the biller
+// then asking the customer's first security question (InformationRequired: the question as a credential),
+// whose answer, sent again to verifyUser under the question, is refused unless it is the customer's;
 // GET udb/payees/ebill/loginStatus/{session} lists the biller's accounts once signed in;
 // POST udb/payees/selectAccount sets the e-bills up from the account picked (the payee is then listed
 // with them); POST udb/payees/{id}/ebill/deactivate turns them off.
@@ -23,6 +25,7 @@ namespace UdbBackend
             public PayeeRecord Payee { get; set; }
             public BillerSite Site { get; set; }
             public bool SignedIn { get; set; }
+            public QuestionRecord Question { get; set; }
         }
 
         private static readonly Dictionary<string, EBillSession> Sessions = new Dictionary<string, EBillSession>();
@@ -63,8 +66,20 @@ namespace UdbBackend
                     var session = SessionOf(user, request.SessionId);
                     if (session.Site == null) throw new BackendException(400, "No site was picked.");
                     var given = request.Credentials ?? new Credential[0];
-                    if (SignInFields().Any(field => string.IsNullOrWhiteSpace(given.FirstOrDefault(c => c.Label == field.Label)?.Value)))
-                        throw new BackendException(400, "The biller refused the sign-in.");
+                    var answer = session.Question == null ? null : given.FirstOrDefault(c => c.Label == session.Question.QuestionText);
+                    if (answer != null)
+                    {
+                        if (!string.Equals(answer.Value?.Trim(), session.Question.Answer?.Trim(), StringComparison.OrdinalIgnoreCase))
+                            throw new BackendException(400, "The biller refused the answer.");
+                    }
+                    else
+                    {
+                        if (SignInFields().Any(field => string.IsNullOrWhiteSpace(given.FirstOrDefault(c => c.Label == field.Label)?.Value)))
+                            throw new BackendException(400, "The biller refused the sign-in.");
+                        session.Question = user.SecurityQuestions.FirstOrDefault();
+                        if (session.Question != null)
+                            return Json(new EBillLoginResponse { CallBackTime = DateTime.UtcNow, Credentials = new[] { new Credential { Label = session.Question.QuestionText, ListingOrder = 1, ListingOrderSpecified = true } } });
+                    }
                     session.SignedIn = true;
                     return Json(new EBillLoginResponse { CallBackTime = DateTime.UtcNow });
                 }

@@ -55,9 +55,27 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[RecipientNicknameLabel] Label \"Electric\"", details);
                 Assert.Contains("[RecipientAddressLabel] Label \"Springfield, IL\"", details);
                 Assert.Contains("Label \"City Power and Light\"", edit);
+                Assert.Contains("Label \"Electric\"", edit);
+                Assert.DoesNotContain("FullScreenListItem", edit);
                 Assert.DoesNotContain("ALERT", screens.Split("=== ").Last(p => p.StartsWith("PaymentHistoryPage")));
                 Assert.StartsWith("PaymentDetailPage", payment);
                 Assert.Contains("Label \"$45.00\"", payment);
+            });
+        }
+
+        [Fact]
+        public async Task A_payees_edit_is_saved_and_opens_its_confirmation()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
+                {
+                    "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientEditButton", "until EditRecipientPage", "wait 500",
+                    "tap RecipientEditSaveButton", "until AddRecipientConfirmationPage", "wait 500", "screen", "quit"
+                }));
+
+                Assert.StartsWith("AddRecipientConfirmationPage", screens.Split("=== ").Last());
+                Assert.Contains("ViewRecipientButton", screens.Split("=== ").Last());
             });
         }
 

@@ -48,11 +48,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
 
         public ObservableCollection<FullScreenListItem> RecipientsDetails
         {
+            get => _recipientsDetails;
             set => SetProperty(ref _recipientsDetails, value);
         }
 
-        public ICommand ViewRecipientCommand { set; private get; }
-        public ICommand SetUpPaymentCommand { set; private get; }
+        public ICommand ViewRecipientCommand { set; get; }
+        public ICommand SetUpPaymentCommand { set; get; }
         #endregion
         #region CTOR
         #endregion
