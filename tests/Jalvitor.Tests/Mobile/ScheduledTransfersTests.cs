@@ -196,6 +196,36 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// A monthly series opened from the account's scheduled transfers is deleted through its recurrence (its manage button's
+        /// series entry, an occurrence, the warning's OK): the details stay, as the code has it, and the list no longer shows it.
+        /// </summary>
+        [Fact]
+        public async Task A_series_deleted_from_its_details_is_no_longer_listed()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500", "tap CloseButtonAutomationId", "wait 2000",
+                    "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
+                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000",
+                    "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "until SCHEDULED", "wait 500",
+                    "tap ScheduledTransferManageButton", "until TransferDeleteRecurringMenu", "tap TransferDeleteRecurringMenu",
+                    "until ScheduledDetailsDeleteOccurrenceFuture", "tap ScheduledDetailsDeleteOccurrence", "until DialogOk", "tap DialogOk", "wait 2000",
+                    "back", "until ScheduledTransfersPage", "wait 1000", "back", "until AccountNameLabel", "wait 1000",
+                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
+                }));
+
+                var list = screens.Split("=== ").Last();
+                Assert.StartsWith("ScheduledTransfersPage", list);
+                Assert.Contains("[ScheduledTransfersEmptyState]", list);
+            });
+        }
+
         [Fact]
         public async Task A_cancel_turned_down_at_the_warning_keeps_the_scheduled_transfer()
         {
