@@ -94,5 +94,26 @@ namespace Jalvitor.Tests.Mobile
                 Assert.DoesNotContain("Label \"Auto Loan\"", folded);
             });
         }
+
+        /// <summary>
+        /// An account of the net worth tile opens its details page (the tile's account tap): a bank
+        /// account its details, a loan the loan's.
+        /// </summary>
+        [Fact]
+        public async Task A_net_worth_account_opens_its_details_page()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until Label \"Auto Loan\"", "tap Everyday Checking", "until (Jane Doe)", "screen",
+                    "back", "until Label \"Auto Loan\"", "tap Auto Loan", "until BorrowProductDetailPage", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("BankProductDetailPage", StringComparison.Ordinal) && p.Contains("[AccountNameLabel] Label \"Everyday Checking (Jane Doe)\""));
+                Assert.StartsWith("BorrowProductDetailPage", parts.Last());
+            });
+        }
     }
 }

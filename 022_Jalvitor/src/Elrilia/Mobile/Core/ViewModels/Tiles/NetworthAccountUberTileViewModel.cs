@@ -71,6 +71,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
             _cacheService = cacheService;
             _configurationApiHandler = configurationApiHandler;
             _commandManager = commandManager;
+            AccountTappedCommand = new Command<object>(async row => await OpenAccountDetailsAsync(row));
         }
 
         #endregion

@@ -10,10 +10,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>
         /// Opens the details of an account (or a credit card) held elsewhere over the page given: the
-        /// account's details page through the app's navigation service.
+        /// account's details page through the app's navigation service, with the query the page reads
+        /// (the account as JSON and its resource id).
         /// </summary>
         System.Threading.Tasks.Task OpenAccountDetailsAsync(Jalvitor.Udb.Models.Accounts.BankAccount account, Xamarin.Forms.Page page, Utilities.Enumerations.TileCategory category)
-            => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateToAsync("BankProductDetailPage", (object)account);
+            => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateToAsync<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>(new System.Collections.Generic.Dictionary<string, object>
+            {
+                ["currentAccount"] = System.Text.Json.JsonSerializer.Serialize(account),
+                ["AccountId"] = System.Text.Json.JsonSerializer.Serialize(account.ResourceId)
+            });
         System.Threading.Tasks.Task OpenCreditCardDetailsAsync(Jalvitor.Udb.Models.Accounts.BankAccount account, Xamarin.Forms.Page page, Utilities.Enumerations.TileCategory category)
             => OpenAccountDetailsAsync(account, page, category);
         /// <summary>The bank linking's return kept on the device under the key; null when none is.</summary>
