@@ -18,6 +18,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using SpendingFiltersViewModel = Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

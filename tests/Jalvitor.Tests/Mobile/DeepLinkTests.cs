@@ -30,5 +30,26 @@ namespace Jalvitor.Tests.Mobile
                 Assert.IsType<HelpCenterPage>(shell.CurrentPage);
             });
         }
+
+        /// <summary>
+        /// A tab's link (`/bank`) shows the shell's tab of that route.
+        /// </summary>
+        [Fact]
+        public async Task A_tabs_link_opens_the_shells_tab()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var shell = new Shell { Items = { new TabBar { Items = {
+                    new Tab { Route = "Home", Items = { new ShellContent { Content = new ContentPage() } } },
+                    new Tab { Route = "Bank", Items = { new ShellContent { Content = new ContentPage() } } } } } } };
+                Application.Current = new Application { MainPage = shell };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+
+                await container.Resolve<IJalvitorDeepLinkerHelper>().DoAction("/bank");
+
+                Assert.Equal("Bank", shell.CurrentItem.CurrentItem.Route);
+            });
+        }
     }
 }

@@ -40,6 +40,24 @@ namespace Jalvitor.Tests.Mobile
         }
     
         /// <summary>
+        /// The spending page's filter button opens the transactions' filter menu (`FilterSelectorPage`).
+        /// </summary>
+        [Fact]
+        public async Task The_spending_pages_filter_button_opens_the_filter_menu()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until PlanUberTileSpending", "wait 2000",
+                    "tap PlanUberTileSpending", "until SpendingFilter", "tap SpendingFilter", "until FilterSelectorPage", "wait 500", "screen", "quit"
+                }));
+
+                Assert.StartsWith("FilterSelectorPage", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// Without a session the back end refuses the spending: the categories tile, made as the spending
         /// page makes it, shows its error and lists no category.
         /// </summary>

@@ -164,6 +164,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreEnrollOverviewViewModel, Pages.Plan.CreditScore.CreditScoreEnrollOverviewPage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreCustomerOverviewViewModel, Pages.Plan.CreditScore.CreditScoreCustomerOverviewPage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreEnrollTermsConditionsViewModel, Pages.Plan.CreditScore.CreditScoreEnrollTermsConditions>();
+            RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreViewModel, Pages.Plan.CreditScore.CreditScorePage>();
+            RegisterViewModelMapping<ViewModels.Invest.FailureViewModel, Pages.FailurePage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardConfirmationViewModel, Pages.DebitCards.OrderDebitCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();

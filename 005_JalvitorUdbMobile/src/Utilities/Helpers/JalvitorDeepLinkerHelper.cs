@@ -10,8 +10,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
     /// <summary>
     /// The app's own links: a link whose path is the one a page enum's member describes (as
-    /// DeepLinkPageEnum does) opens that screen; the home screen is the shell's Home item, any
-    /// other screen the route named after its member.
+    /// DeepLinkPageEnum does) opens that screen; a tab's link (home, plan, bank, borrow, invest) the
+    /// shell's tab, any other screen the route named after its member.
     /// </summary>
     public sealed class JalvitorDeepLinkerHelper : IJalvitorDeepLinkerHelper
     {
@@ -22,6 +22,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             _navigationService = navigationService;
         }
 
+        /// <summary>The links of the shell's tabs (AppShell.xaml's routes).</summary>
+        private static readonly string[] Tabs = { nameof(DeepLinkPageEnum.Home), nameof(DeepLinkPageEnum.Plan), nameof(DeepLinkPageEnum.Bank), nameof(DeepLinkPageEnum.Borrow), nameof(DeepLinkPageEnum.Invest) };
+
         public bool IsInternalLink(string url) => PageOf<DeepLinkPageEnum>(url) != null;
 
         public Task DoAction(string url) => GoToPageEnum<DeepLinkPageEnum>(url, true);
@@ -31,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             var page = PageOf<T>(path);
             if (page == null)
                 return;
-            if (page == nameof(DeepLinkPageEnum.Home))
+            if (Tabs.Contains(page))
                 await _navigationService.GoToAsync("//" + page);
             else
                 await _navigationService.NavigateToAsync(page);
