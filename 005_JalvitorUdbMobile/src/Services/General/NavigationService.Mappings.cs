@@ -57,6 +57,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillMFAOneTimeCodePage), typeof(Pages.Recipients.SetUpEBillMFAOneTimeCodePage));
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillMFASecurityQuestionPage), typeof(Pages.Recipients.SetUpEBillMFASecurityQuestionPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.ManageEBillsDetailsPage), typeof(Pages.Recipients.ManageEBillsDetailsPage));
+            Routing.RegisterRoute(Utilities.Constants.Routes.AddRecipientsCN, typeof(Pages.Recipients.AddRecipientConfirmationPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.Intercepts.FundingInterceptPage), typeof(Pages.Intercepts.FundingInterceptPage));
             Routing.RegisterRoute(nameof(Pages.Enrollment.CashSweepProgramPage), typeof(Pages.Enrollment.CashSweepProgramPage));
@@ -164,6 +165,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreEnrollOverviewViewModel, Pages.Plan.CreditScore.CreditScoreEnrollOverviewPage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreCustomerOverviewViewModel, Pages.Plan.CreditScore.CreditScoreCustomerOverviewPage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreEnrollTermsConditionsViewModel, Pages.Plan.CreditScore.CreditScoreEnrollTermsConditions>();
+            RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreViewModel, Pages.Plan.CreditScore.CreditScorePage>();
+            RegisterViewModelMapping<ViewModels.Invest.FailureViewModel, Pages.FailurePage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardConfirmationViewModel, Pages.DebitCards.OrderDebitCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();
@@ -181,6 +184,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.DontHaveDebitCardViewModel, Pages.DebitCards.DontHaveDebitCardPage>();
             RegisterViewModelMapping<ViewModels.AgreementViewModel, Pages.General.AgreementPage>();
             RegisterViewModelMapping<ViewModels.WebViewModel, Pages.General.WebViewPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.Interfaces.Views.HamburgerMenu.IWebView, Pages.General.WebViewPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.SuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel, Pages.AddExternalAccounts.PartialSuccessAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.AddExternalAccounts.ConfigurationSelectorViewModel, Pages.AddExternalAccounts.ConfigurationSelectorPage>();
@@ -197,6 +201,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView), typeof(ViewModels.Invest.ManagedPortfolios.EndTargetEditView));
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.AccountOverviewViewModel, Pages.Invest.ManagedPortfolios.AccountOverviewPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolioMainViewModel, Pages.Invest.ManagedPortfolios.ManagedPortfolioMainView>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.EditGoalViewModel, Pages.Invest.ManagedPortfolios.EditGoalPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.GoalProjectionTooltipViewModel, Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage>();
             Routing.RegisterRoute(nameof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage), typeof(Pages.Invest.ManagedPortfolios.GoalProjectionTooltipPage));
             RegisterViewModelMapping<ViewModels.Invest.ExternalInvestProductDetailViewModel, Pages.Invest.ExternalInvestProductDetailPage>();
@@ -342,6 +348,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.PaymentDetailViewModel, Pages.Recipients.PaymentDetailPage>();
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsViewModel, Pages.Recipients.RecipientsPage>();
             RegisterViewModelMapping<ViewModels.Recipients.EditRecipientViewModel, Pages.Recipients.EditRecipientPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.ConfirmationScreens.AddRecipientConfirmationViewModel, Pages.Recipients.AddRecipientConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Recipients.PayUsingExistingRecipientViewModel, Pages.Recipients.PayUsingExistingRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel, Pages.Recipients.AddRecipient.AddCheckRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel, Pages.Recipients.AddRecipient.DontSeeAddressPage>();
