@@ -31,5 +31,59 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("ApplicationDetailsVerifyPage", parts.Last());
             });
         }
+
+        /// <summary>
+        /// The applications left at the workflow's steps continue there, each step's screen opened by the route: the
+        /// address, the employment (additional owner information), the financial information, the identity check and
+        /// the review.
+        /// </summary>
+        [Fact]
+        public async Task Applications_left_at_the_workflow_steps_continue_at_their_screens()
+        {
+            var steps = new[]
+            {
+                ("Money Market", "HomeAddressPage"), ("Student Checking", "AdditionalPersonalInfoPage"), ("Gold Checking", "FinancialInformationPage"),
+                ("Premier Savings", "VerifyIdentityPage"), ("Home Equity Line", "ReviewPage")
+            };
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var lines = new System.Collections.Generic.List<string> { "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications" };
+                foreach (var (application, page) in steps)
+                    lines.AddRange(new[]
+                    {
+                        "until " + application, "tap " + application, "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
+                        "tap ContinueApplicationButton", "until " + page, "wait 500", "screen", "back", "wait 500", "back", "wait 500", "back"
+                    });
+                lines.Add("quit");
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, lines));
+                var parts = screens.Split("=== ");
+
+                Assert.All(steps, step => Assert.Contains(parts, p => p.StartsWith(step.Item2 + " in AppShell")));
+                Assert.Contains(parts, p => p.StartsWith("HomeAddressPage") && p.Contains("[StreetAddress] Entry"));
+            });
+        }
+
+        /// <summary>
+        /// An application left at a step the app has no screen for opens the enrollment's error screen; its save and
+        /// exit leaves for Home, and the application stays in progress on the list.
+        /// </summary>
+        [Fact]
+        public async Task Save_and_exit_leaves_the_application_in_progress()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Youth Savings",
+                    "tap Youth Savings", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
+                    "tap ContinueApplicationButton", "until EnrollmentErrorPage", "wait 500", "tap CloseButtonAutomationId", "until HomePage", "wait 500", "screen",
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Youth Savings", "wait 500", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("HomePage"));
+                Assert.Matches("Button \"Youth Savings\"\\s+\\[#\\d+\\] Label \"Application In Progress\"", parts.Last());
+            });
+        }
     }
 }

@@ -22,10 +22,13 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             (WorkflowStepEnum.AddressInformation, typeof(ViewModels.HomeAddressViewModel)),
             (WorkflowStepEnum.AdditionalOwnerInformation, typeof(ViewModels.AdditionalPersonalInfoViewModel)),
+            (WorkflowStepEnum.FinancialInformation, typeof(ViewModels.FinancialInformationViewModel)),
             (WorkflowStepEnum.InvestmentProfile, typeof(ViewModels.ApplicationDetailsPreferencesViewModel)),
             (WorkflowStepEnum.InvestmentExperience, typeof(ViewModels.ApplicationDetailsVerifyViewModel)),
             (WorkflowStepEnum.InvestmentObjective, typeof(ViewModels.ApplicationDetailsObjectiveViewModel)),
             (WorkflowStepEnum.RecommendedPortfolio, typeof(ViewModels.RecommendedPortfolioViewModel)),
+            (WorkflowStepEnum.VerifyIdentity, typeof(ViewModels.Enrollment.Mitek.VerifyIdentityViewModel)),
+            (WorkflowStepEnum.ReviewAndSubmit, typeof(ViewModels.ReviewViewModel)),
         };
 
         WorkflowStepEnum? _workflowStep;
