@@ -150,6 +150,36 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// From the start: the savings account's card screen shows its card reported lost (its other card, locked, is
+        /// no active one to show first) with the replace button; one card of the account being open, the button opens
+        /// the order screen for the account, whose submit has the back end issue the replacement, listed on the card
+        /// screen after.
+        /// </summary>
+        [Fact]
+        public async Task The_replace_button_of_a_card_reported_lost_orders_a_replacement()
+        {
+            var openSavingsCards = new[]
+            {
+                "until High Yield Savings", "tap High Yield Savings", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
+                "tap ManageDebitCardButton", "until ManageDebitCardStatus",
+            };
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, order) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, openSavingsCards.Concat(new[]
+                {
+                    "wait 500", "screen", "tap ReplaceCardButton", "until OrderCardSubmitButton", "tap OrderCardSubmitButton", "until === OrderDebitCardConfirmationPage", "quit"
+                }).ToArray()));
+                var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, openSavingsCards.Concat(new[] { "until ****1176", "wait 300", "screen", "quit" }).ToArray()));
+
+                var card = order.Split("=== ").Last(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal));
+                Assert.Contains("[ManageDebitCardStatus] Label \"HotCard\"", card);
+                Assert.Contains("[ReplaceCardButton] Button", card);
+                Assert.Contains("=== OrderDebitCardConfirmationPage", order);
+                Assert.Contains("Label \"****1176\"", again.Split("=== ").Last(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal)));
+            });
+        }
+
         /// <summary>The sign-in's first steps to the card screen: the checking account's settings, its card button.</summary>
         private static readonly string[] OpenCardScreen =
         {
@@ -265,11 +295,11 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// The order screen, opened for the card's account (as the card screen's order button opens it), orders a card to
-        /// the address on file: the back end issues it; opened with no account the order is refused and its alert shows.
+        /// The order screen opened with no account (the order from the start: the replace button's test): the order is
+        /// refused and its alert shows.
         /// </summary>
         [Fact]
-        public async Task The_order_screen_orders_a_card_for_the_account_and_refuses_one_for_no_account()
+        public async Task The_order_screen_refuses_an_order_for_no_account()
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
@@ -285,18 +315,7 @@ namespace Jalvitor.Tests.Mobile
                 for (var i = 0; i < 50 && !Recorder.CallsOf(alerts).Any(); i++)
                     await Task.Delay(100);
                 Assert.Contains(Recorder.CallsOf(alerts), c => c.Name == nameof(IAlertService.DisplayAlert));
-
-                var viewModel = Assert.IsType<OrderDebitCardViewModel>(new OrderDebitCardPage().BindingContext);
-                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["AccountID"] = "1" });
-                viewModel.SubmitCommand.Execute(null);
-                var cards = 1;
-                for (var i = 0; i < 50 && cards == 1; i++)
-                {
-                    await Task.Delay(100);
-                    cards = (await helper.LoadAccountDebitCardsAsync(1)).Single().DebitCards.Count();
-                }
-                Assert.Equal(2, cards);
-                Assert.Single(Recorder.CallsOf(alerts));
+                Assert.Single((await helper.LoadAccountDebitCardsAsync(1)).Single().DebitCards);
             });
         }
 
