@@ -51,5 +51,25 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("Bank", shell.CurrentItem.CurrentItem.Route);
             });
         }
+
+        /// <summary>
+        /// A link whose member names no page (`/auth/Unlock`) opens nothing: the current page stays.
+        /// </summary>
+        [Fact]
+        public async Task A_link_of_no_page_opens_nothing()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var start = new ContentPage();
+                var shell = new Shell { Items = { new ShellContent { Content = start } } };
+                Application.Current = new Application { MainPage = shell };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+
+                await container.Resolve<IJalvitorDeepLinkerHelper>().DoAction("/auth/Unlock");
+
+                Assert.Same(start, shell.CurrentPage);
+            });
+        }
     }
 }

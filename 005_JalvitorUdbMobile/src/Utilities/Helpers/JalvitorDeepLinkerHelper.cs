@@ -11,7 +11,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     /// <summary>
     /// The app's own links: a link whose path is the one a page enum's member describes (as
     /// DeepLinkPageEnum does) opens that screen; a tab's link (home, plan, bank, borrow, invest) the
-    /// shell's tab, any other screen the route named after its member.
+    /// shell's tab, any other screen the route named after its member; a member that names no page
+    /// opens nothing.
     /// </summary>
     public sealed class JalvitorDeepLinkerHelper : IJalvitorDeepLinkerHelper
     {
@@ -36,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                 return;
             if (Tabs.Contains(page))
                 await _navigationService.GoToAsync("//" + page);
-            else
+            else if (_navigationService.HasPage(page))
                 await _navigationService.NavigateToAsync(page);
         }
 
