@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Models.Enrollment
 {
-    public sealed class ApplicationResult
+    public sealed partial class ApplicationResult
     {
         #region | Fields |
         string _selfDirectedLabel;

@@ -105,7 +105,10 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
     /// </summary>
     public enum ApplicationType
     {
-        ManagedPortfolio
+        ManagedPortfolio,
+        // An application of the enrollment, and one that adds a product to an existing relationship.
+        Enrollment,
+        ProductLink
     }
 
     /// <summary>

@@ -9,5 +9,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         in_progress,
         boarding_error,
         not_approved,
+        // Where the results screen's account boarding stands: not started, under way, done.
+        NOT_STARTED,
+        BOARDING,
+        COMPLETED,
     }
 }

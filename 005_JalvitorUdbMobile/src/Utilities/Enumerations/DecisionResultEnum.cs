@@ -13,5 +13,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         Approve,
         JointPending,
         InReview,
+        // An applicant's own result in a bundled application: passed or failed.
+        PASS,
+        FAIL,
     }
 }

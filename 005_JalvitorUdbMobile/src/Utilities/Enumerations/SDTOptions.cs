@@ -54,6 +54,19 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         /// <summary>The address edit screen's choices (home or mailing) and the residence a kept address defaults to.</summary>
         HomeAddress,
         MailingAddress,
-        House
+        House,
+
+        /// <summary>
+        /// The self-directed workflows the results screen tells apart: none selected (the same
+        /// value as None), a cross-sell, a new, a funded or a Roth-converting retirement account,
+        /// and my portfolio's directed IRA funding and Roth conversion.
+        /// </summary>
+        NONE = None,
+        CROSS_SELL = House + 1,
+        TFA,
+        TFA_NEW,
+        TFA_ROTH_CONVERSION,
+        MYPORTFOLIO_DIRECTEDIRA_FUNDING,
+        MYPORTFOLIO_ROTH_CONVERSION
     }
 }

@@ -49,7 +49,13 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         Pending,
         Undefined,
         FundingComplted,
-        Funding
+        Funding,
+        // A submitted application's decision status, as the results screen reads it.
+        PASS,
+        FAIL,
+        REVIEW,
+        PENDING,
+        ESCALATE
     }
 
     /// <summary>

@@ -21,6 +21,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment
 
         /// <summary>The self-directed and managed products under their enrollment names.</summary>
         SDT = TRAD,
-        MP = MPO
+        MP = MPO,
+
+        /// <summary>The products the results screen names: the deposit accounts, the money plus
+        /// account, Jalvitor Invest, and self-directed trading (the same value as TRAD).</summary>
+        Checking = DDFH + 1,
+        Savings,
+        MoneyPlus,
+        JalvitorInvest,
+        SelfDirected = TRAD
     }
 }
