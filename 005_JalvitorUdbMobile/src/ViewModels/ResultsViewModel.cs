@@ -46,6 +46,7 @@ using Jalvitor.Udb.Models.JalvitorClearing;
 using Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared;
 using DecisionResultEnum = Jalvitor.Udb.Mobile.Utilities.Enumerations.DecisionResultEnum;
 using MarkdownEngine = Jalvitor.Udb.Mobile.Utilities.MarkdownEngine;
+using Account = Jalvitor.Udb.Models.Enrollment.Account.Account;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 

@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 	/// Brokerage account list, split into internal and external accounts, with portfolio totals and
 	/// day change reported separately for the SDT and MP groups.
 	/// </summary>
-	public sealed class InvestmentAccountsResponse
+	public sealed partial class InvestmentAccountsResponse
 	{
 		#region Members
 

@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Account
     /// An account opened by an enrollment application (api/Account/...); no caller reads a field of
     /// it yet.
     /// </summary>
-    public sealed class Account
+    public sealed partial class Account
     {
     }
 }

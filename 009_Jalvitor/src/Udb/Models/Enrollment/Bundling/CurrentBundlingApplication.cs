@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Bundling
     using System;
     using System.Collections.Generic;
 
-    public sealed class CurrentBundlingApplication
+    public sealed partial class CurrentBundlingApplication
     {
         /// <summary>
         /// Nullable, so a bundling application without an assigned public id can be represented.
