@@ -72,6 +72,32 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         void UpdateIsLoading2(bool isLoading) => IsLoading = isLoading;
 
+        /// <summary>
+        /// The step's Next: the enrollment as the back end keeps it when the device keeps none (the step was continued,
+        /// no earlier step ran), then the address entered (its street and suite, city, ZIP code and state) saved as the
+        /// home address, and the workflow on.
+        /// </summary>
+        async Task NextAsync()
+        {
+            if (await GetRequest<EnrollmentResponse>() == null)
+                await _localStorageManager.SetLocalStorageDataAsync(await _enrollCommonApiHandler.GetAsync<EnrollmentResponse>());
+            _addressJsonObject = new Models.Enrollment.AddressModel
+            {
+                Addresses = new List<Udb.Models.Enrollment.Person.Address>
+                {
+                    new Udb.Models.Enrollment.Person.Address
+                    {
+                        AddrLine = $"{StreetAddress} {ApartmentOrSuite}".Trim(),
+                        City = City,
+                        Zip = ZipCode,
+                        State = SelectedStateItem?.DisplayLabel,
+                        AddressRelationTypes = new List<AddressRelationType> { AddressRelationType.HomeAddress }
+                    }
+                }
+            };
+            await SaveAddressOrApplicantInfo(_addressJsonObject, nameof(Errormethod.NextAsync));
+        }
+
         /// <summary>The postal service's addresses of the street, city and state entered.</summary>
         async Task<IEnumerable<AddressDetails>> VerifyUspsAddressCheck(string street, string secondLine, string city, string state)
         {

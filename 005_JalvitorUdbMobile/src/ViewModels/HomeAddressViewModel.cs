@@ -1220,6 +1220,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             ZipCodeFocusedCommand = new Command(OnZipCodeFocusCommand);
             ZipCodeUnFocusedCommand = new Command(OnZipCodeUnFocusCommand);
             MailingAddressTappedCommand = new Command(OnMailingAddressTappedCommand);
+            ButtonNextCommand = new Command(async () => await NextAsync());
 
 
         }
@@ -1230,6 +1231,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         private async Task UpdateView(AddApplicantAddressResponseDataModel _dataModel, List<State> stateList)
         {
+            // The states fetched are the picker's options, each by its code with its id as the value.
+            if (stateList != null)
+                StateItemsList = new ObservableCollection<ItemPicker<object>>(stateList.Select(item => new ItemPicker<object> { Text = item.DisplayLabel, Value = item.StateId.ToString(), Item = item }));
             // With no data, even the titles are left unset.
             if (_dataModel == null)
                 return;
@@ -1326,8 +1330,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 return;
             }
 
-            // Matches the stored state to a picker item by numeric id. Nothing in this class fills
-            // _stateItemsList, so a null list throws here.
+            // Matches the stored state to a picker item by numeric id.
             foreach (var item in _stateItemsList)
             {
                 if ((int)state.StateId == Convert.ToInt32(item.Value))

@@ -64,6 +64,32 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The application left at the address continues there: the states fetched are the picker's options, and the
+        /// address entered (ZIP code, street, city, state) is saved by its Next, which goes on to the cache workflow's
+        /// next step (the relationship questions).
+        /// </summary>
+        [Fact]
+        public async Task The_address_step_saves_the_address_entered_and_goes_on()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Money Market",
+                    "tap Money Market", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
+                    "tap ContinueApplicationButton", "until HomeAddressState", "wait 500",
+                    "type #7 62701", "type StreetAddress 100 Main St", "type CityAutomationId Springfield", "type HomeAddressState IL", "screen",
+                    "tap HomeAddressNext", "until RelationshipQuestionsPage", "wait 500", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var step = parts.Last(p => p.StartsWith("HomeAddressPage"));
+
+                Assert.Contains("[HomeAddressState] Picker \"IL\" options AL | AK", step);
+                Assert.StartsWith("RelationshipQuestionsPage in AppShell", parts.Last());
+            });
+        }
+
+        /// <summary>
         /// An application left at a step the app has no screen for opens the enrollment's error screen; its save and
         /// exit leaves for Home, and the application stays in progress on the list.
         /// </summary>
