@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// <summary>
 	/// Analytics contract for App Center event tracking and timing.
 	/// </summary>
-	public interface IAnalyticService
+	public partial interface IAnalyticService
 	{
 		/// <summary>Reports an error, and an event with its data (to every analytics target the mode names).</summary>
 		void Report(System.Exception exception) => LogException(exception);

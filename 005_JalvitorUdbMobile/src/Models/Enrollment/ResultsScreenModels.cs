@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Jalvitor.Udb.Mobile.Models.Enrollment
+{
+    /// <summary>One condition of an applicant's decision: its code and the text shown for it.</summary>
+    public sealed class ApplicantConditionError
+    {
+        public string ErrorCode { get; set; }
+
+        public string DetailedError { get; set; }
+    }
+
+    /// <summary>What the result screen asks of an applicant's decision conditions.</summary>
+    public static class ApplicantConditionErrorExtensions
+    {
+        private const int MinimumAge = 18;
+
+        /// <summary>Whether the applicant is under age, by a condition naming it or by the age given.</summary>
+        public static bool IsUnderageCondition(this List<ApplicantConditionError> errors, int age, bool isBundlingApplication)
+            => age < MinimumAge || (errors?.Any(error => Has(error, "UNDERAGE") || Has(error, "MINOR")) ?? false);
+
+        public static bool IsUnderageCondition(this List<ApplicantConditionError> errors, int? age, bool isBundlingApplication)
+            => IsUnderageCondition(errors, age ?? MinimumAge, isBundlingApplication);
+
+        /// <summary>Whether every condition is a CISL bundling one (and there is one).</summary>
+        public static bool HasOnlyCislBundlingConditions(this List<ApplicantConditionError> errors)
+            => errors != null && errors.Count > 0 && errors.All(error => Has(error, "CISL"));
+
+        public static bool HasBundleConditions(this List<ApplicantConditionError> errors)
+            => errors?.Any(error => Has(error, "BUNDL")) ?? false;
+
+        public static bool HasChexSystemsCondition(this List<ApplicantConditionError> errors)
+            => errors?.Any(error => Has(error, "CHEX")) ?? false;
+
+        private static bool Has(ApplicantConditionError error, string part)
+            => error?.ErrorCode?.IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
+    }
+
+    /// <summary>An enrollment service's answer: success, its data, or the error's message and code.</summary>
+    public sealed class EnrollResponse<T>
+    {
+        public bool IsSuccess { get; set; }
+
+        public T ResponseData { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public string ErrorCode { get; set; }
+
+        public static EnrollResponse<T> Success(T data) => new EnrollResponse<T> { IsSuccess = true, ResponseData = data };
+
+        public static EnrollResponse<T> Failure(string message, string code = null) => new EnrollResponse<T> { ErrorMessage = message, ErrorCode = code };
+    }
+}

@@ -1,0 +1,449 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Jalvitor.Extensions;
+using Jalvitor.Identity.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Login.Client.Services;
+using Jalvitor.Udb.Models;
+using Jalvitor.Udb.Models.Enrollment.Account;
+using Jalvitor.Udb.Models.Enrollment.Applicant;
+using Jalvitor.Udb.Models.Enrollment.Application;
+using Jalvitor.Udb.Models.Enrollment.Bundling;
+using Jalvitor.Udb.Models.Enrollment.Documents;
+using Jalvitor.Udb.Models.Enrollment.YourApplications;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models.DTOs;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Models.Enrollment;
+using Jalvitor.Udb.Mobile.Models.General;
+using Jalvitor.Udb.Mobile.UIControls;
+using Jalvitor.Udb.Mobile.Utilities;
+using Jalvitor.Udb.Mobile.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Views;
+using Jalvitor.Udb.Models.Common;
+using Jalvitor.Udb.Models.Enums;
+using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.JalvitorInvest.Enums;
+using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Udb.Models.Enrollment;
+using Newtonsoft.Json;
+using Xamarin.Essentials;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Models.JalvitorClearing;
+using Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared;
+using DecisionResultEnum = Jalvitor.Udb.Mobile.Utilities.Enumerations.DecisionResultEnum;
+using MarkdownEngine = Jalvitor.Udb.Mobile.Utilities.MarkdownEngine;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    // The result screen's own state and steps that its first-commit half reads and calls.
+    public sealed partial class ResultsViewModel : EnrollmentBaseViewModel
+    {
+        #region State
+        private CurrentActiveApplicant applicantInfo;
+        private CurrentBundlingApplication currentBundlingApplication;
+        private CurrentBundlingApplication currentBundlingAppication;
+        private bool isBundlingApplication;
+        private List<ApplicantConditionError> errorDetails = new List<ApplicantConditionError>();
+        private string accountName;
+        private bool isMpEnrollment;
+        private bool shouldShowFooter;
+        private string winningCondition;
+        private bool isCrossSell;
+        private bool isProductCloud;
+        private bool productCloudStatusMode;
+        private bool statusBackgroundMode;
+        private bool isTransferType2Boarding;
+        private bool isMaterialFinishTasKProcessIsComplete;
+        private bool isFormNotPdfAvailable;
+        private bool isAddressPOBoxApplication;
+        private bool isNewAccountForDeclinesAndPending;
+        private bool isMCMenu;
+        private bool isJalvitorInvest;
+        private string bundleName;
+        private string app;
+        private string accountsCategory = string.Empty;
+        private DecisionStatusEnum decisionStatus;
+        private Color _statusBackGroundColor;
+        private Color _statusBackGroundColorForInvestBundle;
+        private string _productName;
+        private string _routingNumberText;
+        private string _textAccount;
+        private string _secondaryButtonLabel;
+        private bool _tryAgainVisible = true;
+        private object _cardItemSource;
+
+        // The document kinds whose rows the submit button counts and lists.
+        private readonly List<string> buttonToUpdate = new List<string>();
+
+        // Conditions of the decision grouped as the screen reads them.
+        private readonly List<string> _securityFreezeConditions = new List<string>();
+        private readonly List<string> _haveCheckDeposit = new List<string>();
+        private readonly List<string> WaitingList = new List<string>();
+        private readonly List<string> massageConditions = new List<string>();
+        #endregion
+
+        #region Properties
+        public ApplicationInformation ApplicationInformationResponse { get; set; }
+
+        public List<Jalvitor.Udb.Models.Enrollment.Account.Account> Accounts { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.Account.Account>();
+
+        public CurrentActiveApplicant CurrentApplicantV2 => applicantInfo;
+
+        public bool IsProductLink => ApplicationInformationResponse?.IsProductLink ?? false;
+
+        public bool IsBundlingApplication => isBundlingApplication;
+
+        public bool IsChexsystemError { get; set; }
+
+        public bool IsJalvitorInvest { get; set; }
+
+        public bool HadChexSystems { get; set; }
+
+        public bool Boarding { get; set; }
+
+        public string ApplicationRestart => StringConstants.TEN_MINUTE;
+
+        public string DashboardViewBackToFlag => bool.TrueString;
+
+        public string ProductName
+        {
+            get => _productName;
+            set => SetValue(ref _productName, value);
+        }
+
+        public string RoutingNumber
+        {
+            get => _routingNumberText;
+            set => SetValue(ref _routingNumberText, value);
+        }
+
+        public string TextAccount
+        {
+            get => _textAccount;
+            set => SetValue(ref _textAccount, value);
+        }
+
+        public string SecondaryButtonLabel
+        {
+            get => _secondaryButtonLabel;
+            set => SetValue(ref _secondaryButtonLabel, value);
+        }
+
+        public string PrimaryButtonText
+        {
+            get => _primaryButtonText;
+            set => SetValue(ref _primaryButtonText, value);
+        }
+
+        public bool TryAgainVisible
+        {
+            get => _tryAgainVisible;
+            set => SetValue(ref _tryAgainVisible, value);
+        }
+
+        public object CardItemSource
+        {
+            get => _cardItemSource;
+            set => SetValue(ref _cardItemSource, value);
+        }
+
+        public SDTOptions SelectedWorkFlow
+        {
+            get => _selectedWorkFlow;
+            set => SetValue(ref _selectedWorkFlow, value);
+        }
+        #endregion
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    public sealed partial class ResultsViewModel
+    {
+        #region Services the screen reads beside its constructor's
+        private IAnalyticService _analyticService => AppContainer.Instance.Resolve<IAnalyticService>();
+        #endregion
+
+        #region Steps
+        /// <summary>Loads the application the screen was opened with, when its query named one and none is loaded.</summary>
+        private async Task DataLoad()
+        {
+            if (ApplicationInformationResponse == null)
+                return;
+            if (applicantInfo == null)
+                await GetApplicationAsync(ApplicationInformationResponse.ID.ToString());
+        }
+
+        private Task GetApplicationAsync(string applicationId)
+        {
+            GetApplication(applicationId);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>A try again reloads the application once more.</summary>
+        private async void TryAgain()
+        {
+            isTryAgainOnProcess = true;
+            try
+            {
+                if (ApplicationInformationResponse != null)
+                    GetApplication(ApplicationInformationResponse.ID.ToString());
+                await Task.CompletedTask;
+            }
+            finally
+            {
+                isTryAgainOnProcess = false;
+            }
+        }
+
+        /// <summary>Whether the application moves money in (a transfer application).</summary>
+        private static bool IsTransferType(ApplicationInformation application)
+            => string.Equals(application?.Type, StringConstants.TRANSFER, StringComparison.OrdinalIgnoreCase);
+
+        private void SetRoutingNumberVisibilityAndMargin(ProductType product, bool isClearing)
+        {
+            _isRoutingNumber = !isClearing;
+            _routingNumber = isClearing ? string.Empty : ApplicationInformationResponse?.Routing;
+            RoutingNumber = _routingNumber;
+        }
+
+        private void SetRoutingNumberVisibilityAndMargin(ProductType product, bool? isClearing)
+            => SetRoutingNumberVisibilityAndMargin(product, isClearing ?? false);
+
+        private void SetBundleRoutingNumberVisibility(bool isClearing)
+        {
+            _isRoutingNumber = !isClearing;
+            RoutingNumber = isClearing ? string.Empty : ApplicationInformationResponse?.Routing;
+        }
+
+        private void DisplayApplicationStatus(bool show)
+        {
+            ConfirmationNumberVisible = show;
+            SeparatorVisible = show;
+            IsMailDescVisible = show;
+        }
+
+        private void SetSecurityFreezeHeights()
+            => FrameHeight = IsSecurityFreezeChexsystemsCondition || IsSecurityFreezeThirdPartyCondition ? 64 : 79;
+
+        private void SetButtonLabel()
+            => ButtonLabel = DocumentItemList != null && DocumentItemList.Count > 1 ? StringConstants.SUBMIT_DOCUMENTS : StringConstants.SUBMIT_DOCUMENT;
+
+        /// <summary>The error layout shows for a bundle or a cross-sell application whose error is set.</summary>
+        private void SetBundleOrCrossSellError()
+            => IsBundleErrorLayoutVisible = (isBundlingApplication || IsCrossSellApplication) && !string.IsNullOrEmpty(ErrorPageContent);
+
+        private void OnBundlingError(List<ApplicantConditionError> errors, string title, string content, bool showFooter = false, object detail = null, string errorCode = null)
+        {
+            errorDetails = errors ?? new List<ApplicantConditionError>();
+            ShowBundlingError(title, content, showFooter, errorCode);
+        }
+
+        private void OnBundlingError(string title, string content, bool showFooter, string detail)
+            => ShowBundlingError(title, content, showFooter, null);
+
+        private void OnBundlingError(string title, string content, bool doNotApplicationTryAgain, bool showFooter, List<ApplicantConditionError> errors)
+        {
+            errorDetails = errors ?? new List<ApplicantConditionError>();
+            TryAgainVisible = !doNotApplicationTryAgain;
+            ShowBundlingError(title, content, showFooter, null);
+        }
+
+        private void ShowBundlingError(string title, string content, bool showFooter, string errorCode)
+        {
+            ErrorPageTitle = title;
+            ErrorPageContent = content;
+            ErrorPageButtonText = Localize.GetValue(ResourceConstants.OK);
+            IsBundleErrorLayoutVisible = true;
+            ShowBundleFooterView = showFooter;
+            IsErrorViewEnabled = true;
+        }
+
+        private void OnCrossSellError(List<ApplicantConditionError> errors)
+            => OnBundlingError(errors, Localize.GetValue(ResourceConstants.SERVER_ERROR_LAYOUT_TITLE), errors?.FirstOrDefault()?.DetailedError, false);
+
+        public bool IsErrorViewEnabled
+        {
+            get => _IsErrorViewEnabled;
+            set => SetValue(ref _IsErrorViewEnabled, value);
+        }
+
+        /// <summary>The ChexSystems address and its phone open the mail or dialer.</summary>
+        private async void OnChexSystemsTap()
+        {
+            if (Uri.TryCreate(ChexSystemsAddress, UriKind.Absolute, out var address))
+                await _xamarinEssentialsService.Launcher_OpenAsync(address);
+        }
+
+        private void OnChexSystemsPhoneNumberTap()
+        {
+            if (!string.IsNullOrEmpty(ChexSystemsNote))
+                _ = _phoneDialerService.OpenAsync(ChexSystemsNote);
+        }
+
+        private void ManagedInvestState()
+        {
+            IsJalvitorInvest = true;
+            ShowInvestFooterView = true;
+            ShowDepositFooterView = false;
+        }
+
+        private void InitializeData()
+        {
+            ResultTitle = ApplicationStatusTitle;
+            ResultDetail = ResultDetail ?? string.Empty;
+        }
+
+        private Task AlertIfNoBundleApplication(bool declined)
+        {
+            if (!isBundlingApplication)
+                ShowBundleFooterView = false;
+            return Task.CompletedTask;
+        }
+        #endregion
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    public sealed partial class ResultsViewModel
+    {
+        #region Values read under their own names
+        private Jalvitor.Udb.Models.Enrollment.Account.Account account => applicantInfo?.Application?.Account;
+
+        public ApplicationInfo ApplicationInfo { get; set; } = new ApplicationInfo();
+
+        public ApplicantApplicationResult ApplicantApplicationResult { get; set; } = new ApplicantApplicationResult();
+
+        public ApplicationInformation ApplicationInformation => ApplicationInformationResponse;
+
+        public ApplicationRouter ApplicationRouter { get; set; }
+
+        public bool CacheParams { get; set; }
+
+        public NavigationSource NavigationSource { get; set; }
+
+        public NavigationSource PreviousRoute { get; set; }
+
+        private ResultsLocalizer localized { get; } = new ResultsLocalizer();
+
+        private ISecurityService _security => _securityService;
+
+        private ResultsConfirmationMailer _confirmationService => new ResultsConfirmationMailer(this);
+
+        private ResultsAccountsLookup _financialPortalPublicApiHandler => new ResultsAccountsLookup(this);
+
+        private ResultsProductRows _productArrayHelper { get; } = new ResultsProductRows();
+
+        private ResultsDecisionReader _resultsHelper { get; } = new ResultsDecisionReader();
+
+        private ResultsTheme _currentTheme { get; } = new ResultsTheme();
+
+        private ResultsNotificationReceiver _cachedNotificationManager { get; } = new ResultsNotificationReceiver();
+        #endregion
+
+        #region The screen's helpers
+        /// <summary>Texts of the decision by their keys in the app's text store.</summary>
+        private sealed class ResultsLocalizer
+        {
+            public string IdentifyErrorMessage(string key) => Localize.GetValue(key);
+
+            public string IdentifyMessage(string key) => Localize.GetValue(key);
+        }
+
+        /// <summary>The application's confirmation mailed again through the clearing service.</summary>
+        private sealed class ResultsConfirmationMailer
+        {
+            private readonly ResultsViewModel _viewModel;
+
+            public ResultsConfirmationMailer(ResultsViewModel viewModel) => _viewModel = viewModel;
+
+            public async Task SendMail(string confirmation)
+            {
+                if (string.IsNullOrEmpty(confirmation) || _viewModel.ApplicationInformationResponse?.Application?.Accounts?.Any() != true)
+                    return;
+                var request = new ApplicationConfirmationRequest
+                {
+                    Product = _viewModel.ApplicationInformationResponse.Application.Accounts.First().Product,
+                    FormID = _viewModel.ApplicationInformationResponse.Application.Accounts.First().ID
+                };
+                await _viewModel._jalvitorClearingService.SendApplicationConfirmationEmail(_viewModel._commandManager.GetDomain(), request);
+            }
+        }
+
+        /// <summary>The accounts the application opened: those without a number yet, those numbered.</summary>
+        private sealed class ResultsAccountsLookup
+        {
+            private readonly ResultsViewModel _viewModel;
+
+            public ResultsAccountsLookup(ResultsViewModel viewModel) => _viewModel = viewModel;
+
+            private IEnumerable<Jalvitor.Udb.Models.Enrollment.Account.Account> Accounts
+                => _viewModel.applicantInfo?.Application?.Accounts ?? Enumerable.Empty<Jalvitor.Udb.Models.Enrollment.Account.Account>();
+
+            public Task<List<Jalvitor.Udb.Models.Enrollment.Account.Account>> GetTemporaryAccounts(string token)
+            {
+                var accounts = Accounts.Where(account => string.IsNullOrEmpty(account.Number)).ToList();
+                return Task.FromResult(accounts.Count == 0 ? null : accounts);
+            }
+
+            public Task<List<Jalvitor.Udb.Models.Enrollment.Account.Account>> GetAccountsBySsnDob(string ssn, string birthDate, string token)
+                => Task.FromResult(Accounts.Where(account => !string.IsNullOrEmpty(account.Number)).ToList());
+
+            public Task<bool> BankingApplicationAccounts() => Task.FromResult(Accounts.Any());
+        }
+
+        /// <summary>A row for each of the application's accounts.</summary>
+        private sealed class ResultsProductRows
+        {
+            public ObservableCollection<ProductsModel> GetCaseListFromAplication(CurrentActiveApplicant applicant)
+                => new ObservableCollection<ProductsModel>((applicant?.Application?.Accounts ?? new List<Jalvitor.Udb.Models.Enrollment.Account.Account>())
+                    .Select(account => new ProductsModel { Name = account.Product, PrimaryInfo = account.Number }));
+        }
+
+        /// <summary>The decision's reason, from its code.</summary>
+        private sealed class ResultsDecisionReader
+        {
+            public DecisionReasonEnum GetDecisionReason(CurrentActiveApplicant applicant)
+                => applicant.Application.Decision.ReasonCode.ToDecisionReasonEnum();
+        }
+
+        /// <summary>The colours of the app's theme, from its resources.</summary>
+        private sealed class ResultsTheme
+        {
+            public Color PrimaryContrast
+            {
+                get
+                {
+                    object colour = null;
+                    Xamarin.Forms.Application.Current?.Resources?.TryGetValue(nameof(PrimaryContrast), out colour);
+                    return colour is Color value ? value : Color.Default;
+                }
+            }
+        }
+
+        /// <summary>Push notifications: none are received on this host, so there is no receiver to stop.</summary>
+        private sealed class ResultsNotificationReceiver
+        {
+            public void StopFCMNotificationReceiver()
+            {
+            }
+        }
+        #endregion
+    }
+}
