@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Client.Services
     /// Defines the contract for a service that interacts with the JalvitorClearing API and handles operations related to
     /// self-directed trading accounts, including account retrieval, documents, transfers, beneficiaries, and updates.
     /// </summary>
-    public interface IUdbJalvitorClearingService
+    public partial interface IUdbJalvitorClearingService
     {
         /// <summary>
         /// Retrieves investment accounts, optionally including third-party external accounts.

@@ -342,7 +342,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private ResultsLocalizer localized { get; } = new ResultsLocalizer();
 
-        private ISecurityService _security => _securityService;
+        private IRefreshTokenHelper _security => _refreshTokenHelper;
 
         private ResultsConfirmationMailer _confirmationService => new ResultsConfirmationMailer(this);
 
@@ -443,6 +443,121 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             public void StopFCMNotificationReceiver()
             {
             }
+        }
+        #endregion
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    public sealed partial class ResultsViewModel
+    {
+        #region Navigation and flow state
+        /// <summary>The values the screen hands on to the screens it opens (and reads of the query it came with).</summary>
+        public Dictionary<string, string> Params { get; set; } = new Dictionary<string, string>();
+
+        public ApplicationDirection ApplicationDirection { get; set; }
+
+        public string MPMode { get; set; }
+
+        private ApplicantDocument document => DocumentItemList?.FirstOrDefault();
+
+        private ApplicantPerson CurrentApplicant => applicantInfo;
+
+        /// <summary>The product kinds of a bundle that holds checking alone.</summary>
+        private readonly List<ProductType> accountWithOnlyCheckings = new List<ProductType> { ProductType.Checking };
+
+        private readonly ResultsDetailsIcon detailsIcon = new ResultsDetailsIcon();
+
+        /// <summary>The details row's question and its text.</summary>
+        private sealed class ResultsDetailsIcon
+        {
+            public Tuple<string, string> TextDetail { get; set; }
+        }
+
+        /// <summary>The managed portfolio's session marked at its end.</summary>
+        private async Task InitEndSDT()
+        {
+            MPMode = MP_SessionModel.EndSDTStatus;
+            await _localStorageManager.SaveObject(StringConstants.MP_SESSION_KEY, MPMode);
+        }
+        #endregion
+
+        #region Documents
+        /// <summary>Whether the decision asks the applicant for documents: a pending or review decision with documents requested.</summary>
+        private Task<bool> IsDocumentRequired(DecisionStatusEnum status, CurrentActiveApplicant applicant)
+            => Task.FromResult((status == DecisionStatusEnum.PENDING || status == DecisionStatusEnum.REVIEW) && (DocumentItemList?.Count ?? 0) > 0);
+
+        private Task<bool> IsDocumentRequired() => IsDocumentRequired(DecisionStatus, applicantInfo);
+
+        /// <summary>Whether a requested file, and an identity check, are already in review.</summary>
+        private async Task<(bool fileInReview, bool jumioDocument)> CheckIfDocumentsInReview()
+        {
+            var documents = DocumentItemList?.ToList() ?? new List<ApplicantDocument>();
+            var fileInReview = documents.Any(item => string.Equals(item.DocumentStatus, StringConstants.REVIEW, StringComparison.OrdinalIgnoreCase));
+            var jumioDocument = await _localStorageManager.GetObject<bool>(KnownKeys.WaitingForDocumentCheck);
+            return (fileInReview, jumioDocument);
+        }
+
+        /// <summary>The bill-pay transaction's id and guid, the two parts of the confirmation number.</summary>
+        private (Task, Tuple<string, string>) GetXID()
+        {
+            var parts = (ConfirmationNumber ?? string.Empty).Split('_');
+            return (Task.CompletedTask, parts.Length < 2 ? null : Tuple.Create(parts[0], parts[1]));
+        }
+
+        /// <summary>The address of the identity check the application still waits for.</summary>
+        private Task<EnrollResponse<PendingIdentityLink>> GetPendingJumioLink()
+            => _enrollApiHandler.GetPendingIdentityLink(ApplicationInformationResponse?.ApplicationId.ToString());
+        #endregion
+
+        #region Decision texts
+        private void SetErrorPageReasonMessages(ApplicantPerson person, string bundleName)
+        {
+            ErrorPageTitle = bundleName;
+            ErrorPageContent = person?.Application?.Decision?.ReasonMessage ?? ErrorPageContent;
+        }
+
+        private void SetErrorPageEnums(ApplicantPerson person)
+        {
+            if (person?.Application?.Decision == null)
+                return;
+            DecisionStatus = person.Application.Decision.Status.ToDecisionStatusEnum();
+            DecisionReason = person.Application.Decision.ReasonCode.ToDecisionReasonEnum();
+        }
+
+        /// <summary>Whether the bundle holds products beyond the one just opened.</summary>
+        private static bool HasRemainingBundleProducts(CurrentBundlingApplication bundle)
+            => bundle?.ProductCode != null && bundle.ProductCode.Count() > 1;
+
+        private string CreateStringForFullApproval(ApplicantPerson person, object product)
+            => Localize.GetValueByFormatedText(nameof(CreateStringForFullApproval), product);
+
+        private string CreateBackupStatus(ApplicantPerson person, CurrentBundlingApplication bundle)
+            => Localize.GetValueByFormatedText(nameof(CreateBackupStatus), string.Join(", ", bundle?.ProductCode ?? Enumerable.Empty<string>()));
+
+        private string CreateFullApprovalNotificationStatus(ApplicantPerson person, object product)
+            => Localize.GetValueByFormatedText(nameof(CreateFullApprovalNotificationStatus), product);
+
+        /// <summary>An approval whose account has no number yet: the product opened and the detail given.</summary>
+        private void SetSuccessWithoutAcNo(string product, CurrentActiveApplicant applicantInfo, string detail)
+        {
+            IsSuccessWithoutAcNo = true;
+            IsAccountNumberAvaiable = false;
+            ProductName = product;
+            ResultDetail = detail;
+            ApplicationStatus = Localize.GetValue(ResourceConstants.ApplicationStatusAccountCreated);
+            ApplicationStatusTitle = Localize.GetValue(ResourceConstants.ApplicationStatusAccountCreatedSubTitle);
+        }
+
+        private void SetSuccessWithoutAcNo(ProductType product, CurrentActiveApplicant applicantInfo, string detail)
+            => SetSuccessWithoutAcNo(product.ToString(), applicantInfo, detail);
+
+        /// <summary>The decision's status as the screen last read it.</summary>
+        private DecisionStatusEnum DecisionStatusEnum
+        {
+            get => DecisionStatus;
+            set => DecisionStatus = value;
         }
         #endregion
     }

@@ -54,3 +54,51 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public static EnrollResponse<T> Failure(string message, string code = null) => new EnrollResponse<T> { ErrorMessage = message, ErrorCode = code };
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Models.Enrollment
+{
+    /// <summary>The address of the identity check an application still waits for.</summary>
+    public sealed class PendingIdentityLink
+    {
+        public string JumioLink { get; set; }
+    }
+
+    /// <summary>The account a bank feed names for a product: its kind, product and account names.</summary>
+    public sealed class BankFeedAccount
+    {
+        public string BFProductType { get; set; }
+
+        public string BFProductName { get; set; }
+
+        public string BFAccountName { get; set; }
+    }
+
+    /// <summary>
+    /// The enrollment calls the result screen makes that no client service holds: sent on the session's client
+    /// (the back end the app talks to), the answer read as the model's JSON; a refusal answers its message and status.
+    /// </summary>
+    public static class EnrollBackend
+    {
+        public static async System.Threading.Tasks.Task<EnrollResponse<T>> SendAsync<T>(System.Net.Http.HttpMethod method, string path, object body = null)
+        {
+            var client = Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient;
+            if (client == null)
+                return EnrollResponse<T>.Failure(nameof(Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient));
+            try
+            {
+                using var request = new System.Net.Http.HttpRequestMessage(method, path);
+                if (body != null)
+                    request.Content = new System.Net.Http.StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(body), System.Text.Encoding.UTF8, "application/json");
+                using var response = await client.SendAsync(request);
+                var content = await response.Content.ReadAsStringAsync();
+                return response.IsSuccessStatusCode
+                    ? EnrollResponse<T>.Success(string.IsNullOrWhiteSpace(content) ? default : Newtonsoft.Json.JsonConvert.DeserializeObject<T>(content))
+                    : EnrollResponse<T>.Failure(content, ((int)response.StatusCode).ToString());
+            }
+            catch (System.Net.Http.HttpRequestException exception)
+            {
+                return EnrollResponse<T>.Failure(exception.Message);
+            }
+        }
+    }
+}

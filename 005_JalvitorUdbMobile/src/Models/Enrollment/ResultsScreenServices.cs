@@ -79,3 +79,64 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         string ReturnToBankingAction => nameof(ReturnToBankingAction);
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    using Jalvitor.Udb.Mobile.Models.Enrollment;
+    using Jalvitor.Udb.Models.Enrollment.Application;
+
+    public partial interface IEnrollApiHandler
+    {
+        /// <summary>The application by its id (its refreshed information), as an answer.</summary>
+        async Task<EnrollResponse<ApplicationInformation>> GetApplications(string applicationId)
+        {
+            if (!Guid.TryParse(applicationId, out var id))
+                return EnrollResponse<ApplicationInformation>.Failure(applicationId);
+            try
+            {
+                return EnrollResponse<ApplicationInformation>.Success(await GetApplicationApplicantsByApplicationId(id)());
+            }
+            catch (System.Net.Http.HttpRequestException exception)
+            {
+                return EnrollResponse<ApplicationInformation>.Failure(exception.Message);
+            }
+        }
+
+        /// <summary>The products and account the application opens.</summary>
+        Task<EnrollResponse<ApplicationInformation>> GetProductInformation(string applicationId)
+            => EnrollBackend.SendAsync<ApplicationInformation>(System.Net.Http.HttpMethod.Get, "api/Application/" + applicationId + "/product-information");
+
+        Task<EnrollResponse<PendingIdentityLink>> GetPendingIdentityLink(string applicationId)
+            => EnrollBackend.SendAsync<PendingIdentityLink>(System.Net.Http.HttpMethod.Get, "api/Application/" + applicationId + "/pending-identity-link");
+
+        /// <summary>The user's banking accounts the applications opened.</summary>
+        Task<EnrollResponse<List<Jalvitor.Udb.Models.Enrollment.Account.Account>>> GetBankingApplicationAccounts()
+            => EnrollBackend.SendAsync<List<Jalvitor.Udb.Models.Enrollment.Account.Account>>(System.Net.Http.HttpMethod.Get, "api/Application/banking-accounts");
+    }
+
+    public partial interface IAccountApiHandler
+    {
+        Task<EnrollResponse<List<Jalvitor.Udb.Models.Enrollment.Account.Account>>> GetBankingApplicationAccounts()
+            => EnrollBackend.SendAsync<List<Jalvitor.Udb.Models.Enrollment.Account.Account>>(System.Net.Http.HttpMethod.Get, "api/Application/banking-accounts");
+    }
+}
+
+namespace Jalvitor.Udb.Client.Services
+{
+    using Jalvitor.Udb.Models.JalvitorClearing;
+
+    public partial interface IUdbJalvitorClearingService
+    {
+        /// <summary>The user's investment accounts, those held elsewhere left out.</summary>
+        Task<InvestmentAccountsResponse> GetInvestmentBankingAccountInformation() => GetAccounts(false, default);
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
+{
+    public partial interface IRefreshTokenHelper
+    {
+        /// <summary>The session's token renewed.</summary>
+        Task<bool> RefreshToken() => SetRefreshToken();
+    }
+}

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
     /// <summary>
     /// Token refresh contract. SetRefreshToken reports its outcome as a bool rather than throwing.
     /// </summary>
-    public interface IRefreshTokenHelper
+    public partial interface IRefreshTokenHelper
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<bool> SetRefreshToken();
