@@ -84,6 +84,7 @@ namespace UdbBackend
             DisputeRoutes.Map(app, state);
             CategoryRoutes.Map(app, state);
             ApplicationRoutes.Map(app, state);
+            DecisionRoutes.Map(app, state);
             PromoCodeRoutes.Map(app, state);
             WorkflowRoutes.Map(app, state);
             EnrollCacheRoutes.Map(app, state);
