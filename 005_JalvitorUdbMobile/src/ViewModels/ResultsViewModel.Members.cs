@@ -104,7 +104,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public CurrentActiveApplicant CurrentApplicantV2 => applicantInfo;
 
-        public bool IsProductLink => ApplicationInformationResponse?.IsProductLink ?? false;
+        public bool IsProductLink => ApplicationInformationResponse?.IsProductLink() ?? false;
 
         public bool IsBundlingApplication => isBundlingApplication;
 
@@ -211,9 +211,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        /// <summary>Whether the application moves money in (a transfer application).</summary>
+        /// <summary>Whether the application moves money in (one of its products is a transfer).</summary>
         private static bool IsTransferType(ApplicationInformation application)
-            => string.Equals(application?.Type, StringConstants.TRANSFER, StringComparison.OrdinalIgnoreCase);
+            => application?.Products?.Any(product => product.ProductType?.IndexOf(TransferProduct, StringComparison.OrdinalIgnoreCase) >= 0) ?? false;
+
+        private const string TransferProduct = "Transfer";
+        private const string InReviewStatus = "Review";
 
         private void SetRoutingNumberVisibilityAndMargin(ProductType product, bool isClearing)
         {
@@ -326,6 +329,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region Values read under their own names
         private Jalvitor.Udb.Models.Enrollment.Account.Account account => applicantInfo?.Application?.Account;
 
+        public Jalvitor.Udb.Models.Enrollment.Account.Account Account => ApplicationInformationResponse?.Account;
+
         public ApplicationInfo ApplicationInfo { get; set; } = new ApplicationInfo();
 
         public ApplicantApplicationResult ApplicantApplicationResult { get; set; } = new ApplicantApplicationResult();
@@ -363,7 +368,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             public string IdentifyErrorMessage(string key) => Localize.GetValue(key);
 
-            public string IdentifyMessage(string key) => Localize.GetValue(key);
+            public ResultsMessage IdentifyMessage(string key) => new ResultsMessage(Localize.GetValue(key));
+        }
+
+        /// <summary>A text of the store, its placeholders filled in.</summary>
+        private sealed class ResultsMessage
+        {
+            private readonly string _text;
+
+            public ResultsMessage(string text) => _text = text;
+
+            public string Format(params object[] values) => string.IsNullOrEmpty(_text) ? _text : string.Format(_text, values);
+
+            public static implicit operator string(ResultsMessage message) => message?._text;
         }
 
         /// <summary>The application's confirmation mailed again through the clearing service.</summary>
@@ -460,6 +477,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string MPMode { get; set; }
 
+        public ApplicationStatusEnum ApplicationStatusEnum
+        {
+            get => _applicationStatusEnum;
+            set => SetValue(ref _applicationStatusEnum, value);
+        }
+
         private ApplicantDocument document => DocumentItemList?.FirstOrDefault();
 
         private ApplicantPerson CurrentApplicant => applicantInfo;
@@ -476,10 +499,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>The managed portfolio's session marked at its end.</summary>
-        private async Task InitEndSDT()
+        private async Task InitEndSDT(string status = null)
         {
-            MPMode = MP_SessionModel.EndSDTStatus;
+            MPMode = MPSessionModel.EndSDTStatus;
             await _localStorageManager.SaveObject(StringConstants.MP_SESSION_KEY, MPMode);
+            if (status != null)
+                await _localStorageManager.SaveObject(StringConstants.MP_STATUS_DETAIL_KEY, status);
         }
         #endregion
 
@@ -494,7 +519,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private async Task<(bool fileInReview, bool jumioDocument)> CheckIfDocumentsInReview()
         {
             var documents = DocumentItemList?.ToList() ?? new List<ApplicantDocument>();
-            var fileInReview = documents.Any(item => string.Equals(item.DocumentStatus, StringConstants.REVIEW, StringComparison.OrdinalIgnoreCase));
+            var fileInReview = documents.Any(item => item.DocumentStatus?.IndexOf(InReviewStatus, StringComparison.OrdinalIgnoreCase) >= 0);
             var jumioDocument = await _localStorageManager.GetObject<bool>(KnownKeys.WaitingForDocumentCheck);
             return (fileInReview, jumioDocument);
         }
@@ -540,18 +565,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             => Localize.GetValueByFormatedText(nameof(CreateFullApprovalNotificationStatus), product);
 
         /// <summary>An approval whose account has no number yet: the product opened and the detail given.</summary>
-        private void SetSuccessWithoutAcNo(string product, CurrentActiveApplicant applicantInfo, string detail)
+        private void SetSuccessWithoutAcNo(object product, CurrentActiveApplicant applicantInfo, string detail)
         {
             IsSuccessWithoutAcNo = true;
             IsAccountNumberAvaiable = false;
-            ProductName = product;
+            ProductName = product?.ToString();
             ResultDetail = detail;
             ApplicationStatus = Localize.GetValue(ResourceConstants.ApplicationStatusAccountCreated);
             ApplicationStatusTitle = Localize.GetValue(ResourceConstants.ApplicationStatusAccountCreatedSubTitle);
         }
 
-        private void SetSuccessWithoutAcNo(ProductType product, CurrentActiveApplicant applicantInfo, string detail)
-            => SetSuccessWithoutAcNo(product.ToString(), applicantInfo, detail);
 
         /// <summary>The decision's status as the screen last read it.</summary>
         private DecisionStatusEnum DecisionStatusEnum

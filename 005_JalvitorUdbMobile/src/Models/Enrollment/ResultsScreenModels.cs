@@ -102,3 +102,13 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Models.Enrollment
+{
+    /// <summary>A navigation parameter by its name (none when not handed).</summary>
+    public static class NavigationParameterExtensions
+    {
+        public static string GetValue(this IDictionary<string, string> parameters, string name)
+            => parameters != null && name != null && parameters.TryGetValue(name, out var value) ? value : null;
+    }
+}
