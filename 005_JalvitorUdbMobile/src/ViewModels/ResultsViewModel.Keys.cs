@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Views;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -16,6 +19,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             public static string CurrentToken => App.JWT;
 
             public static Task<bool> AuthenticationNeededAsync() => Task.FromResult(!string.IsNullOrEmpty(CurrentToken));
+        }
+
+        /// <summary>
+        /// The self-directed and managed portfolio screens a dashboard path opens, each under its
+        /// page's name: a path's last segment names its page (none where no page has that name).
+        /// </summary>
+        private static class DashboardSDT
+        {
+            private static readonly Type[] Views =
+            {
+                typeof(SelfDirectedStartView), typeof(SelfDirectedTransferFundView), typeof(DirectedISAView), typeof(TFAView),
+                typeof(MPView), typeof(MPPaperWorkView), typeof(MPDocumentRejectionView), typeof(InvestView)
+            };
+
+            public static Type GetType(string path)
+            {
+                var name = path?.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries).LastOrDefault();
+                return Views.FirstOrDefault(view => view.Name == name);
+            }
         }
     }
 }

@@ -87,4 +87,21 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared
 
         public override string ToString() => Name ?? Value.ToString();
     }
+
+    /// <summary>The service errors the results screen's pop-up tells of: a document rejected after it was submitted.</summary>
+    public enum ServiceError
+    {
+        DOCUMENT_REJECTED_AFTER_SUBMITED
+    }
+
+    /// <summary>The icons of the results screen's product rows (Jalvitor Invest's and the checking account's), each by its image's name.</summary>
+    public sealed class Icon
+    {
+        public static readonly Icon InvestIcon = new Icon("ic_invest");
+        public static readonly Icon CIcon = new Icon("ic_checking");
+
+        private Icon(string text) => Text = text;
+
+        public string Text { get; }
+    }
 }
