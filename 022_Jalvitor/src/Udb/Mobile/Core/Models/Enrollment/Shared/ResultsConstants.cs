@@ -192,6 +192,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared
         public const string SF_PENDING_CLEARING_UNFREEZE = nameof(SF_PENDING_CLEARING_UNFREEZE);
         public const string SUBMIT_DOCUMENT = nameof(SUBMIT_DOCUMENT);
         public const string SUBMIT_DOCUMENTS = nameof(SUBMIT_DOCUMENTS);
+        public const string TRANSFER = nameof(TRANSFER);
         public const string WAITING_FOR_AVAILABLE_AGENT = nameof(WAITING_FOR_AVAILABLE_AGENT);
 
         /// <summary>The minimum age of an applicant, and the waits (in minutes) the error texts name.</summary>
@@ -300,10 +301,35 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared
         READY
     }
 
-    /// <summary>Which way an application goes: its first submission, or the boarding of its accounts.</summary>
-    public enum ApplicationDirection
+    /// <summary>
+    /// Which way an application goes: its first submission, or the boarding of its accounts; it
+    /// reads as its name, as the back end gives an application's direction.
+    /// </summary>
+    public sealed class ApplicationDirection
     {
-        Initial,
-        Boarding
+        public static readonly ApplicationDirection Initial = new ApplicationDirection(nameof(Initial));
+        public static readonly ApplicationDirection Boarding = new ApplicationDirection(nameof(Boarding));
+
+        private ApplicationDirection(string name) => Name = name;
+
+        public string Name { get; }
+
+        public static implicit operator string(ApplicationDirection direction) => direction?.Name;
+
+        public override string ToString() => Name;
+    }
+
+    /// <summary>The direction the back end names (by its name, in any case), or none for another.</summary>
+    public static class ApplicationDirectionExtensions
+    {
+        public static ApplicationDirection ToApplicationDirection(this string direction)
+            => new[] { ApplicationDirection.Initial, ApplicationDirection.Boarding }
+                .FirstOrDefault(known => string.Equals(known.Name, direction, System.StringComparison.OrdinalIgnoreCase));
+    }
+
+    /// <summary>The product names an application's name carries: the money plus account's.</summary>
+    public static class ProductsConstant
+    {
+        public const string MONEY_PLUS = nameof(MONEY_PLUS);
     }
 }

@@ -11,5 +11,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared
         public static string GetDescription(this Enum value) => Jalvitor.Udb.Login.Core.Enums.EnumExtensions.GetDescription(value);
 
         public static string ToStringValue(this Enum value) => GetDescription(value);
+
+        /// <summary>A product's name, as its error texts put it: its description, else its name.</summary>
+        extension(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.ProductType product)
+        {
+            public string Name => GetDescription(product);
+        }
     }
 }
