@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Views;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
@@ -11,12 +13,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private const string APPLICATION_TYPE = nameof(APPLICATION_TYPE);
 
         /// <summary>
-        /// The session's security as the results screen reads it: the session's token, and whether
-        /// the session is signed in (its calls then go with the token).
+        /// The session's security as the results screen reads it: the session's token (as the
+        /// inactivity timer renews it, else as the sign-in keeps it), and whether the session is
+        /// signed in (its calls then go with the token).
         /// </summary>
         private static class Security
         {
-            public static string CurrentToken => App.JWT;
+            public static string CurrentToken => App.JWT ?? AppContainer.Instance.Resolve<IPreferencesService>().Token;
 
             public static Task<bool> AuthenticationNeededAsync() => Task.FromResult(!string.IsNullOrEmpty(CurrentToken));
         }
