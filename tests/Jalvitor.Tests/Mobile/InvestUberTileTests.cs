@@ -33,5 +33,25 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[AccountOverviewGoal] Label \"New home\"", overview);
             });
         }
+
+        /// <summary>
+        /// The overview's transactions button opens the transactions' list with the overview's account (its number, the
+        /// managed account of the first goal) and the account's transactions the transactions handler reads.
+        /// </summary>
+        [Fact]
+        public async Task The_overview_transactions_button_opens_the_accounts_transactions()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until [InvestUberTileAccount]", "tap InvestUberTileAccount", "until [AccountOverviewGoal] Label \"Retirement\"",
+                    "wait 500", "tap AccountOverviewTransactions", "until MPTransactionsPage", "wait 500", "screen", "quit"
+                }));
+                var transactions = screens.Split("=== ").Last(p => p.StartsWith("MPTransactionsPage", StringComparison.Ordinal));
+
+                Assert.Contains("Entry \"6000000006\"", transactions);
+            });
+        }
     }
 }

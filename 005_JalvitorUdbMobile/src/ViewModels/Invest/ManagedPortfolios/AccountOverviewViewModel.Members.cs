@@ -79,7 +79,28 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             }
         }
 
-        private void OnViewAllTransactionsCommand(object obj) => _ = _navigationService.GoTo<MPTransactionsViewModel>();
+        /// <summary>
+        /// The transactions' list of the overview's account: its transactions read through the transactions handler, handed
+        /// on as the list's item with the account's number as its key (the list reads both).
+        /// </summary>
+        private async void OnViewAllTransactionsCommand(object obj)
+        {
+            try
+            {
+                var accountNumber = _udbManagerService.Account?.AccountNumber;
+                TransactionInvest = (await _transactionsApiHandler.ListInvestTransactionsAsync(new Jalvitor.Udb.Models.Transactions.UdbTransactionRequest { AccountNumber = accountNumber }))?.MpInvestTransactions
+                    ?? new List<Jalvitor.Udb.Models.Transactions.UdbMpInvestTransaction>();
+                await _navigationService.GoTo<MPTransactionsViewModel>(new Dictionary<string, object>
+                {
+                    [Core.ResourceStrings.ParameterKeys.Item] = TransactionInvest,
+                    [Core.ResourceStrings.ParameterKeys.Key] = accountNumber
+                });
+            }
+            catch (Exception ex)
+            {
+                _errorService.Handle(ex);
+            }
+        }
 
         private void OnBackBeforeWFIconCommand(object obj) => _ = _navigationService.GoBackAsync();
 

@@ -251,12 +251,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+             // The Shell hands a pushed page's view model an empty query again once it shows: only
+             // the query that names the transactions is read.
+             if (!query.ContainsKey(ParameterKeys.Item)) return;
+
              // Paging state is reset before loading, because LoadTransactions adds a page size to
              // _lastItemIndex on every call.
              IsLoadingMoreResults = false;
             _lastItemIndex = 0;
 
-            // Both query keys must be present; the indexer throws if Item or Key is missing.
+            // Both query keys must be present; the indexer throws if Key is missing.
             var transactions = JsonConvert.DeserializeObject<List<UdbMpInvestTransaction>>(query[ParameterKeys.Item]);
             AccountNumber = query[ParameterKeys.Key];
             LoadTransactions(transactions);
