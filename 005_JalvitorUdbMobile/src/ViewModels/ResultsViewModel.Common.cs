@@ -13,5 +13,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             public const string FinancialAccount = "financial_account.png";
             public const string ApprovalIcon = "approval_icon.png";
         }
+
+        /// <summary>
+        /// The query keys the results read: the boarding's HR address, and the flag of criminal
+        /// records the error page is handed. (The base's own NavigationParameters is private.)
+        /// </summary>
+        static new class NavigationParameters
+        {
+            public const string HRUrl = Core.Models.Enrollment.Shared.CommonParameterNames.HRUrl;
+            public const string CriminalRecordsAvailable = nameof(CriminalRecordsAvailable);
+        }
     }
 }

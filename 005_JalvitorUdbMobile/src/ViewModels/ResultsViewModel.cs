@@ -1171,7 +1171,7 @@ DecisionStatusModel DecisionStatusModel;
                                     productCloudStatusMode = isProductCloud;
 
                                     if (!Params.ContainsKey(CommonNavigationParams.ProductType))
-                                        Params.Add(CommonNavigationParams.ProductType, product);
+                                        Params.Add(CommonNavigationParams.ProductType, product.ToString());
 
                                     // allDocumentSent is true when no documents are required, or
                                     // when a file or Jumio document is already in review.

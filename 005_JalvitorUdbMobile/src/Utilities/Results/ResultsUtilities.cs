@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Utilities
     {
         public string Key { get; set; }
         public string PreferenceKey { get; set; }
-        public IDictionary<string, object> Data { get; set; }
+        public LocalSettingsValues Data { get; set; }
         public bool IsPreference { get; set; }
         public bool SecurityCheck { get; set; }
         public string NameMap { get; set; }
@@ -29,7 +29,7 @@ namespace Jalvitor.Udb.Mobile.Utilities
     {
         public static bool IsNullOrEmpty(string value) => string.IsNullOrEmpty(value);
 
-        public static StoredValueBinding<T> CreateBinding<T>(string contractKey, string personalPreferenceKey, IDictionary<string, object> localStorageDatas,
+        public static StoredValueBinding<T> CreateBinding<T>(string contractKey, string personalPreferenceKey, LocalSettingsValues localStorageDatas,
             bool isPreference = false, bool securityCheck = false, string nameMap = null, object mpNavigationParams = null)
             => new StoredValueBinding<T>
             {
@@ -43,20 +43,20 @@ namespace Jalvitor.Udb.Mobile.Utilities
             };
 
         /// <summary>
-        /// The binding's value: the settings' entry (the preference's when kept as one), else the
-        /// device storage's; a text entry is read as JSON.
+        /// The binding's value: the settings' entry (the preference's when kept as one), a text
+        /// read as JSON, else the device storage's.
         /// </summary>
         public static async Task<T> ConvertValue<T>(StoredValueBinding<T> binding, ILocalStorageManager localStorageManager)
         {
             var key = binding.IsPreference ? binding.PreferenceKey ?? binding.Key : binding.Key;
-            if (binding.Data != null && key != null && binding.Data.TryGetValue(key, out var value) && value != null)
-            {
-                if (value is T typed)
-                    return typed;
-                if (value is string text)
-                    return string.IsNullOrWhiteSpace(text) ? default : JsonConvert.DeserializeObject<T>(text);
+            var value = binding.Data != null && key != null ? binding.Data[key] : null;
+            if (value is T typed)
+                return typed;
+            // A setting never kept reads as false: none.
+            if (value is string text && !string.IsNullOrWhiteSpace(text) && text != bool.FalseString)
+                return JsonConvert.DeserializeObject<T>(text);
+            if (value != null && !(value is string))
                 return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(value));
-            }
             return key == null ? default : await localStorageManager.GetAsync<T>(key);
         }
     }

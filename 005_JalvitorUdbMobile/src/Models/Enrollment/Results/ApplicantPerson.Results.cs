@@ -9,7 +9,7 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
     /// <summary>
     /// An applicant as the submitted application answers it: the application it belongs to, its
     /// co-applicants, its documents, its check reports and its results (primary and secondary
-    /// checks), its criminal records flag, age and gross (unmasked) SSN.
+    /// checks), its criminal records, age and gross (unmasked) SSN.
     /// </summary>
     public sealed partial class ApplicantPerson
     {
@@ -27,7 +27,7 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         public ApplicantReports Reports { get; set; } = new ApplicantReports();
         public string PrimaryResult { get; set; }
         public string SecondaryResult { get; set; }
-        public bool CriminalRecords { get; set; }
+        public List<string> CriminalRecords { get; set; }
         /// <summary>Whether the person is the application's primary applicant now.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public bool CurrentPrimary => IsPrimary || (Applicant?.IsPrimary ?? false);

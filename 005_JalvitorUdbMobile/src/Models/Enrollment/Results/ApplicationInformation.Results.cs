@@ -62,5 +62,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         }
 
         public static implicit operator ProductType(ProductOrder order) => order.GetProduct();
+
+        /// <summary>The order as a navigation value: its product.</summary>
+        public override string ToString() => Product.ToString();
     }
 }

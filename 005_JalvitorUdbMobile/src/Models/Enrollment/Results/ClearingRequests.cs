@@ -58,7 +58,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
     }
 
     /// <summary>A brokerage account of the member's investment accounts: its name, last statement and value.</summary>
-    public sealed class InvestmentAccountValue
+    public sealed partial class InvestmentAccountValue
     {
         public string AccountName { get; set; }
         public DateTime? StatementDate { get; set; }

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
     /// The applicant the results screen shows: the submitted application (standardized) and the
     /// person (the application's first applicant, with its personal information).
     /// </summary>
-    public sealed class CurrentActiveApplicant
+    public sealed partial class CurrentActiveApplicant
     {
         public Application Application { get; set; }
         public ApplicantPerson Person { get; set; }

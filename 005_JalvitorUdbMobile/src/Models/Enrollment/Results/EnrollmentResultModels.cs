@@ -136,3 +136,13 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string RoutingNumber { get; set; }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Models.Enrollment
+{
+    /// <summary>The router an application was opened through (none set: the enrollment's own).</summary>
+    public enum ApplicationRouter
+    {
+        None,
+        MyPortfolio
+    }
+}

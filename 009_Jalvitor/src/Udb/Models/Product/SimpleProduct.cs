@@ -25,7 +25,7 @@ namespace Jalvitor.Udb.Models.Product
     /// <summary>
     /// A product of an application (the main applicant's, or one the application may still add).
     /// </summary>
-    public sealed class SimpleProductDetail : SimpleProduct
+    public sealed partial class SimpleProductDetail : SimpleProduct
     {
     }
 }

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Documents
     /// Status row for a document requested from an applicant. The dates, DocumentId and
     /// IsUploadedSynergy are nullable and may be unset.
     /// </summary>
-    public sealed class ApplicantDocument
+    public sealed partial class ApplicantDocument
     {
         #region Properties
         public Guid PublicId { get; set; }

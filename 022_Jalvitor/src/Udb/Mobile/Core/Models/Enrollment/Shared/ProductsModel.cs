@@ -1,6 +1,6 @@
 namespace Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared
 {
-    public sealed class ProductsModel
+    public sealed partial class ProductsModel
     {
         public string AccountNumber { get; set; }
         public string RoutingNumber { get; set; }
