@@ -88,7 +88,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private object _cardItemSource;
 
         // The document kinds whose rows the submit button counts and lists.
-        private readonly List<string> buttonToUpdate = new List<string>();
+        private readonly List<int> buttonToUpdate = new List<int>();
 
         // Conditions of the decision grouped as the screen reads them.
         private readonly List<string> _securityFreezeConditions = new List<string>();
@@ -98,7 +98,29 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #endregion
 
         #region Properties
-        public ApplicationInformation ApplicationInformationResponse { get; set; }
+        private ApplicationInformation _applicationInformationResponse;
+
+        /// <summary>The application shown; its applicant (read as applicantInfo) is made from it the way GetApplication makes it.</summary>
+        public ApplicationInformation ApplicationInformationResponse
+        {
+            get => _applicationInformationResponse;
+            set
+            {
+                _applicationInformationResponse = value;
+                applicantInfo = value == null ? null : ActiveApplicantOf(value);
+            }
+        }
+
+        private static CurrentActiveApplicant ActiveApplicantOf(ApplicationInformation information)
+        {
+            var standard = information.ToStandardization();
+            var first = standard?.Applicant?.FirstOrDefault();
+            return new CurrentActiveApplicant
+            {
+                Application = standard,
+                Person = new ApplicantPerson { Applicant = first, PersonalInformation = first?.Applicants?.FirstOrDefault() }
+            };
+        }
 
         public List<Jalvitor.Udb.Models.Enrollment.Account.Account> Accounts { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.Account.Account>();
 
@@ -430,7 +452,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             public ObservableCollection<ProductsModel> GetCaseListFromAplication(CurrentActiveApplicant applicant)
                 => new ObservableCollection<ProductsModel>((applicant?.Application?.Accounts ?? new List<Jalvitor.Udb.Models.Enrollment.Account.Account>())
-                    .Select(account => new ProductsModel { Name = account.Product, PrimaryInfo = account.Number }));
+                    .Select(account => new ProductsModel { Name = account.Product.ToString(), PrimaryInfo = account.Number }));
         }
 
         /// <summary>The decision's reason, from its code.</summary>

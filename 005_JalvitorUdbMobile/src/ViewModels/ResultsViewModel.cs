@@ -2986,7 +2986,7 @@ DecisionStatusModel DecisionStatusModel;
 
         Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.ProductType product;
         string res = string.Empty;
-        List<Guid> productGuids = new List<Guid>();
+        List<ProductOrder> productGuids = new List<ProductOrder>();
         // This reads the current response before the reload replaces it, so a load must have
         // happened first.
         productGuids = ApplicationInformationResponse.Application.Products;

@@ -103,12 +103,15 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
     }
 }
 
-namespace Jalvitor.Udb.Mobile.Models.Enrollment
+namespace Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared
 {
-    /// <summary>A navigation parameter by its name (none when not handed).</summary>
-    public static class NavigationParameterExtensions
+    /// <summary>Items added to an observable collection one by one (each raising its change).</summary>
+    public static class ResultsCollectionExtensions
     {
-        public static string GetValue(this IDictionary<string, string> parameters, string name)
-            => parameters != null && name != null && parameters.TryGetValue(name, out var value) ? value : null;
+        public static void AddRange<T>(this System.Collections.ObjectModel.ObservableCollection<T> collection, IEnumerable<T> items)
+        {
+            foreach (var item in items ?? Enumerable.Empty<T>())
+                collection.Add(item);
+        }
     }
 }

@@ -247,6 +247,13 @@ namespace Jalvitor.FinancialPortal.Client.Services
         public static async Task<DocumentSubmissionApiResult> CanProceedWithTheSubmitDocumentAsync(this ISecurityService securityService, string token, string executionPointId)
             => (await EnrollBackend.SendAsync<DocumentSubmissionApiResult>(System.Net.Http.HttpMethod.Get, "api/ApplicantDocument/" + executionPointId + "/can-submit")).ResponseData;
 
+        /// <summary>Whether a live operator is ready to check the applicant's identity.</summary>
+        public static async Task<ValidationLiveOperatorResult> ValidationLiveOperator(this ISecurityService securityService)
+        {
+            var answer = await EnrollBackend.SendAsync<ValidationLiveOperatorTransactionResponseResult>(System.Net.Http.HttpMethod.Get, "api/ApplicantDocument/live-operator");
+            return new ValidationLiveOperatorResult { IsSuccess = answer.IsSuccess, ResponseData = answer.ResponseData, ErrorMessage = answer.ErrorMessage, ErrorCode = answer.ErrorCode };
+        }
+
         /// <summary>The funding's authorization posted again.</summary>
         public static Task PostAuthorization(this ISecurityService securityService, Jalvitor.Udb.Models.JalvitorClearing.SubmitPostAuth request)
             => EnrollBackend.SendAsync<object>(System.Net.Http.HttpMethod.Post, "api/Funding/post-authorization", request);
