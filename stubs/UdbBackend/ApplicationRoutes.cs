@@ -9,7 +9,8 @@
 // POST api/ApplicantDetails/AmendApplicant/{id} sends the application (the enrollment's applicant id
 // is its application's) back to the workflow location the body names; POST api/Workflow/app/{id}/start
 // records the step an application's workflow starts at; GET api/Application/{id}/refresh gives the
-// application's details (its products, each in the order details, and its primary applicant).
+// application's details (its products, each in the order details, and its primary applicant; a submitted one's
+// decision, DecisionRoutes.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -110,7 +111,7 @@ namespace UdbBackend
                     var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicationId) ?? throw new BackendException(404, "The application was not found.");
                     var products = (application.Products ?? new List<Jalvitor.Udb.Models.Enrollment.YourApplications.Products>())
                         .Select(p => new Jalvitor.Udb.Models.Product.SimpleProductDetail { ProductCode = p.ProductCode, ProductName = p.ProductName, ProductType = application.TypeOfApplication }).ToList();
-                    return Json(new Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation
+                    var answer = new Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation
                     {
                         ApplicationId = application.ApplicationId,
                         ConfirmationNumber = application.ConfirmationNumber,
@@ -122,7 +123,9 @@ namespace UdbBackend
                         {
                             new Jalvitor.Udb.Models.Enrollment.Applicant.Applicant { ApplicantRole = "Primary", Name = user.FirstName + " " + user.LastName, Products = products }
                         }
-                    });
+                    };
+                    DecisionRoutes.Describe(user, application, answer);
+                    return Json(answer);
                 }
             });
 

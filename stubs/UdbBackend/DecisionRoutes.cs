@@ -5,7 +5,11 @@
 // its number again, undecided anew. The decision is made from the application's data: a primary
 // applicant under 18 on the day is declined (FAIL, the underage condition), one whose birth date or
 // tax id is missing goes to the bank's review for documents (PENDING), any other is approved (PASS)
-// and its account is opened (an account number after the user's highest).
+// and its account is opened (an account number after the user's highest). GET api/Application/{id}/refresh
+// (ApplicationRoutes.cs) answers the decision with the application (Describe); GET
+// api/Application/{id}/product-information the account it opens; GET api/Application/{id}/pending-identity-link
+// the address of a pending one's identity check (a plain page, GET identity-check/{id}); GET
+// api/Application/banking-accounts the accounts the user's applications opened.
 using System;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
@@ -37,6 +41,80 @@ namespace UdbBackend
                     return Json(application.ConfirmationNumber);
                 }
             });
+
+            // The products and account a submitted application opens (its first account, a new one: no existing
+            // account used, not a clearing one, no ChexSystems record).
+            app.MapGet("/api/Application/{applicationId:guid}/product-information", (HttpContext context, Guid applicationId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicationId) ?? throw new BackendException(404, "The application was not found.");
+                    var answer = new Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation { ApplicationId = application.ApplicationId, ConfirmationNumber = application.ConfirmationNumber, Status = application.ApplicationStatus };
+                    Describe(user, application, answer);
+                    answer.Account = answer.Accounts.FirstOrDefault() ?? new Jalvitor.Udb.Models.Enrollment.Account.Account();
+                    return Json(answer);
+                }
+            });
+
+            // The identity check a pending application waits for: the address of its page, which the stand-in serves.
+            app.MapGet("/api/Application/{applicationId:guid}/pending-identity-link", (HttpContext context, Guid applicationId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicationId) ?? throw new BackendException(404, "The application was not found.");
+                    if (application.ApplicationDecision != "PENDING")
+                        throw new BackendException(404, "The application waits for no identity check.");
+                    return Json(new Jalvitor.Udb.Mobile.Models.Enrollment.PendingIdentityLink { JumioLink = $"{context.Request.Scheme}://{context.Request.Host}/identity-check/{applicationId}" });
+                }
+            });
+
+            app.MapGet("/identity-check/{applicationId:guid}", (Guid applicationId) =>
+                Results.Content($"<html><body><p>{applicationId}</p></body></html>", "text/html"));
+
+            // The accounts the user's applications opened.
+            app.MapGet("/api/Application/banking-accounts", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                    return Json(user.Applications.SelectMany(a => (a.Products ?? new System.Collections.Generic.List<Products>()).Where(p => !string.IsNullOrEmpty(p.AccountNumber))
+                        .Select(p => new Jalvitor.Udb.Models.Enrollment.Account.Account { ID = p.AccountNumber, Number = p.AccountNumber, Type = p.ProductName, Status = "1" })).ToList());
+            });
+        }
+
+        /// <summary>
+        /// The decision of a submitted application as the result screen reads it, added to the application's answer: its
+        /// status, reason and condition, the accounts it opened (completed, "1"), its primary applicant (the user).
+        /// </summary>
+        internal static void Describe(UserRecord user, AllApplicationsResponse application, Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation answer)
+        {
+            answer.ClientApplicationID = application.ApplicationId.ToString();
+            answer.Type = Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationType.Enrollment;
+            answer.Direction = "Initial";
+            answer.AppName = application.AccountType;
+            if (application.ApplicationDecision != null)
+                answer.Decision = new Jalvitor.Udb.Models.Enrollment.Application.ApplicationDecision
+                {
+                    Status = application.ApplicationDecision,
+                    ReasonCode = application.DecisionReason,
+                    ReasonMessage = application.ApplicationStatus,
+                    Condition = application.ApplicationDecision == "FAIL" ? UnderageCondition : string.Empty
+                };
+            answer.Accounts = (application.Products ?? new System.Collections.Generic.List<Products>()).Where(p => !string.IsNullOrEmpty(p.AccountNumber))
+                .Select(p => new Jalvitor.Udb.Models.Enrollment.Account.Account { ID = p.AccountNumber, Number = p.AccountNumber, Type = p.ProductName, Status = "1" }).ToList();
+            answer.AccountId = answer.Accounts.FirstOrDefault()?.ID;
+            Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson Person() => new Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson
+            {
+                ApplicantId = application.ApplicationId,
+                Type = "Primary",
+                DateOfBirth = user.DateOfBirth == default ? (DateTime?)null : user.DateOfBirth,
+                Ssn = user.TaxId,
+                PrimaryResult = application.ApplicationDecision
+            };
+            var person = Person();
+            person.Applicants.Add(Person());
+            answer.Applicant = new System.Collections.Generic.List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson> { person };
         }
 
         /// <summary>Decides the submitted application from its applicant's data and records the decision on it.</summary>
