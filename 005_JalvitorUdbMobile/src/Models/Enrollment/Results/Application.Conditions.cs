@@ -137,5 +137,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Documents
         /// <summary>The document type's number.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public int Value => DocumentTypeId;
+
+        /// <summary>The product (its code) the document is asked for.</summary>
+        public string Product { get; set; }
     }
 }

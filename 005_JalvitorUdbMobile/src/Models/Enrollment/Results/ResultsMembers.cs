@@ -85,10 +85,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared
         public static string ToReplaceParagraphHTMLTags(this string text)
             => System.Text.RegularExpressions.Regex.Replace(text ?? string.Empty, "</?p[^>]*>", string.Empty);
 
-        /// <summary>The query's value under the key (null when it holds none).</summary>
-        public static string GetValue(this IDictionary<string, string> query, string key)
-            => query != null && key != null && query.TryGetValue(key, out var value) ? value : null;
-
         /// <summary>Pending on its funding deposit: true; else none.</summary>
         public static bool? IsInDepositPendingStatus(this Jalvitor.Udb.Models.Enrollment.Account.Product product)
             => product?.Decision.HasCondition("DEPOSIT") == true && Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared.ResultsExtensions.IsPending(product.Decision.Status.ToDecisionStatusEnum()) ? true : null;
