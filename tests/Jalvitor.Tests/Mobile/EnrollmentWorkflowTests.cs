@@ -78,7 +78,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Money Market",
                     "tap Money Market", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
                     "tap ContinueApplicationButton", "until HomeAddressState", "wait 500",
-                    "type #7 62701", "type StreetAddress 100 Main St", "type CityAutomationId Springfield", "type HomeAddressState IL", "screen",
+                    "type HomeAddressZipCode 62701", "type StreetAddress 100 Main St", "type CityAutomationId Springfield", "type HomeAddressState IL", "screen",
                     "tap HomeAddressNext", "until RelationshipQuestionsPage", "wait 500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
@@ -86,6 +86,30 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.Contains("[HomeAddressState] Picker \"IL\" options AL | AK", step);
                 Assert.StartsWith("RelationshipQuestionsPage in AppShell", parts.Last());
+            });
+        }
+
+        /// <summary>
+        /// An address with no ZIP code is refused by the back end's cache: the step's Next alerts and stays.
+        /// </summary>
+        [Fact]
+        public async Task The_address_step_refuses_an_address_without_a_ZIP_code()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Money Market",
+                    "tap Money Market", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
+                    "tap ContinueApplicationButton", "until HomeAddressState", "wait 500",
+                    "type StreetAddress 100 Main St", "type CityAutomationId Springfield", "type HomeAddressState IL",
+                    "tap HomeAddressNext", "until ALERT", "wait 500", "screen", "quit"
+                }));
+                var last = screens.Split("=== ").Last();
+
+                Assert.StartsWith("HomeAddressPage in AppShell", last);
+                Assert.Contains("ALERT", last);
+                Assert.DoesNotContain("RelationshipQuestionsPage", screens);
             });
         }
 
