@@ -9,7 +9,8 @@
 // (ApplicationRoutes.cs) answers the decision with the application (Describe); GET
 // api/Application/{id}/product-information the account it opens; GET api/Application/{id}/pending-identity-link
 // the address of a pending one's identity check (a plain page, GET identity-check/{id}); GET
-// api/Application/banking-accounts the accounts the user's applications opened.
+// api/Application/banking-accounts the accounts the user's applications opened; GET
+// api/ApplicantDocument/{applicantId}/unresolved-adverse the documents a pending decision asks for.
 using System;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
@@ -72,6 +73,29 @@ namespace UdbBackend
 
             app.MapGet("/identity-check/{applicationId:guid}", (Guid applicationId) =>
                 Results.Content($"<html><body><p>{applicationId}</p></body></html>", "text/html"));
+
+            // The documents an applicant (the application's primary, under the application's id) still owes: a pending
+            // decision asks for the data the decision missed (the birth date, the tax id), none uploaded here.
+            app.MapGet("/api/ApplicantDocument/{applicantId:guid}/unresolved-adverse", (HttpContext context, Guid applicantId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicantId) ?? throw new BackendException(404, "The applicant was not found.");
+                    var owed = application.ApplicationDecision != "PENDING" ? new string[0]
+                        : new[] { user.DateOfBirth == default ? "BirthDate" : null, string.IsNullOrEmpty(user.TaxId) ? "TaxId" : null }.Where(d => d != null).ToArray();
+                    return Json(new Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocuments
+                    {
+                        Adverse = owed.Select(kind => new Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocument
+                        {
+                            ApplicantPublicId = applicantId,
+                            DocumentType = kind,
+                            DocumentStatus = "Requested",
+                            DateRequested = application.ApplicationStatusTime
+                        }).ToList()
+                    });
+                }
+            });
 
             // The accounts the user's applications opened.
             app.MapGet("/api/Application/banking-accounts", (HttpContext context) =>
