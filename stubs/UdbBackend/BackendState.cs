@@ -73,6 +73,8 @@ namespace UdbBackend
         public bool UserInfoOutdated { get; set; }
         /// <summary>The entries the app recorded in the user's history (udb/enrollment/finishHistoricRegistration).</summary>
         [JsonIgnore] public List<Jalvitor.Udb.Models.Historic.HistoricRegisterRequest> History { get; } = new List<Jalvitor.Udb.Models.Historic.HistoricRegisterRequest>();
+        /// <summary>The confirmations and funding authorizations the result screen sent (ResultsRoutes).</summary>
+        [JsonIgnore] public List<object> ResultsRequests { get; } = new List<object>();
         [JsonIgnore] public int FailedSignIns { get; set; }
         [JsonIgnore] public bool Locked { get; set; }
         [JsonIgnore] public int SsnVerificationFailures { get; set; }

@@ -60,6 +60,7 @@ namespace UdbBackend
 
             LoginRoutes.Map(app, state);
             UdbRoutes.Map(app, state);
+            ResultsRoutes.Map(app, state);
             PortalRoutes.Map(app, state);
             AlertRoutes.Map(app, state);
             CreditScoreRoutes.Map(app, state);
