@@ -95,7 +95,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     public sealed partial class ApplicationInformation
     {
         /// <summary>The application's product orders, its product and account id, its existing account.</summary>
-        public List<ProductOrder> ProductOrder { get; set; } = new List<ProductOrder>();
+        [Newtonsoft.Json.JsonIgnore]
+        public List<ProductOrder> ProductOrder { get => ProductOrders ??= new List<ProductOrder>(); set => ProductOrders = value; }
         public Jalvitor.Udb.Models.Enrollment.Account.Product Product { get; set; } = new Jalvitor.Udb.Models.Enrollment.Account.Product();
         public string AccountID { get; set; }
         public ExistingAccountInformation ExistingAccountInfo { get; set; }

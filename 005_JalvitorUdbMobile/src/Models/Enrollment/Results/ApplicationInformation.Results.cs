@@ -36,6 +36,12 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         {
             Applicant ??= new List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>();
             Accounts ??= new List<EnrollAccount>();
+            // The application's own product list (its orders) is hidden by the answer's products:
+            // read from the orders, else from the products' codes and names.
+            var application = (Application)this;
+            if (application.Products == null || application.Products.Count == 0)
+                application.Products = ProductOrders?.Count > 0 ? ProductOrders
+                    : (Products ?? new List<Jalvitor.Udb.Models.Product.SimpleProductDetail>()).Select(product => new ProductOrder { ProductCode = product.ProductCode, ProductName = product.ProductName }).ToList();
             if (Accounts.Count == 0 && Account != null)
                 Accounts.Add(Account);
             return this;
