@@ -54,6 +54,7 @@ namespace UdbBackend
                     var answer = new Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation { ApplicationId = application.ApplicationId, ConfirmationNumber = application.ConfirmationNumber, Status = application.ApplicationStatus };
                     Describe(user, application, answer);
                     answer.Account = answer.Accounts.FirstOrDefault() ?? new Jalvitor.Udb.Models.Enrollment.Account.Account();
+                    answer.ProductOrder = (application.Products ?? new System.Collections.Generic.List<Products>()).Select(p => new Jalvitor.Udb.Models.Enrollment.Application.ProductOrder { ProductCode = p.ProductCode }).ToList();
                     return Json(answer);
                 }
             });

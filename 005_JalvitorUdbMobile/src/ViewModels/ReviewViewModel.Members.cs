@@ -4,9 +4,11 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Models.Enrollment;
 using Jalvitor.Udb.Models.Enrollment.Application;
+using Jalvitor.Udb.Models.Enrollment.Bundling;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using ApplicantPerson = Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson;
 
@@ -70,12 +72,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
         }
 
-        /// <summary>Submits the application: its confirmation number is the back end's answer; a failure is kept so that the review's next appearance retries.</summary>
+        /// <summary>
+        /// Submits the application: its confirmation number is the back end's answer; a failure is kept so that the review's next appearance retries.
+        /// The submitted application then opens the result screen (its query, and the application as the bundling state it resumes).
+        /// </summary>
         private async Task EnrollLead()
         {
             try
             {
                 ConfirmationNumber = await _enrollApiHandler.GetConfirmationNumberApplication(_applicationProperties.ApplicationId)();
+                var application = await _enrollApiHandler.GetApplicationApplicantsByApplicationId(_applicationProperties.ApplicationId)();
+                await _localStorageManager.SaveObject(KnownKeys.CurrentBundlingApplicationKey, new CurrentBundlingApplication { ApplicationPublicId = application.ApplicationId, ProductCode = application.Products?.Select(p => p.ProductCode).ToList() });
+                await _navigationService.NavigateTo<ResultsViewModel>(new Dictionary<string, object> { [KnownKeys.ApplicationInformationKey] = application });
             }
             catch (Exception)
             {

@@ -138,7 +138,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared
     public static class CleanUpService
     {
         public static void SetApplicationStepToDefault()
-            => Xamarin.Essentials.Preferences.Remove(nameof(Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse));
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService>().Remove(nameof(Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse));
     }
 }
 

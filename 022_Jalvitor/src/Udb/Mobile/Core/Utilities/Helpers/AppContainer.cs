@@ -624,6 +624,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsVerifyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewDisclosuresViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ResultsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MailingAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HomeAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AdditionalPersonalInfoViewModel>();
