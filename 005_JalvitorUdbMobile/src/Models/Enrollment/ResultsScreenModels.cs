@@ -39,16 +39,8 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
     }
 
     /// <summary>An enrollment service's answer: success, its data, or the error's message and code.</summary>
-    public sealed class EnrollResponse<T>
+    public sealed class EnrollResponse<T> : Jalvitor.Udb.Models.Enrollment.Documents.ProductFlowServiceResult<T>
     {
-        public bool IsSuccess { get; set; }
-
-        public T ResponseData { get; set; }
-
-        public string ErrorMessage { get; set; }
-
-        public string ErrorCode { get; set; }
-
         public static EnrollResponse<T> Success(T data) => new EnrollResponse<T> { IsSuccess = true, ResponseData = data };
 
         public static EnrollResponse<T> Failure(string message, string code = null) => new EnrollResponse<T> { ErrorMessage = message, ErrorCode = code };
