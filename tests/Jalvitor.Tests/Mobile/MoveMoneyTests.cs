@@ -104,7 +104,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
-                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings", "wait 500", "screen",
                     "tap TransferContinueButton", "wait 1000", "screen",
                     "type TransferAmountEntry 125", "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton",
                     "until ConfirmationTransPage", "wait 500", "screen", "tap CloseButtonAutomationId", "wait 2000", "screen",
@@ -115,6 +115,8 @@ namespace Jalvitor.Tests.Mobile
                 var parts = screens.Split("=== ");
                 var typed = Array.FindIndex(parts, p => p.StartsWith("NewTransferPage") && p.Contains("[TransferAmountEntry] Entry \"125"));
                 Assert.True(typed > 0, screens);
+                var picked = parts.First(p => p.StartsWith("NewTransferPage") && p.Contains("[TransferToButton] Button \"High Yield Savings"));
+                Assert.Contains("[TransferFromButton] Button \"Everyday Checking", picked);
                 Assert.DoesNotContain(parts.Take(typed), p => p.StartsWith("TransferDetailsPage"));
                 Assert.Contains("Entry \"$125.00\"", parts.Last(p => p.StartsWith("ConfirmationTransPage")));
                 var checking = parts.Last(p => p.Contains("Label \"TRANSFER TO High Yield Savings"));
