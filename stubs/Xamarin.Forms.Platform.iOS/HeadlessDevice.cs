@@ -1,6 +1,7 @@
 // Stands in for the iOS device's screen and touch input, for the headless Xamarin.Forms platform: the device loop
 // that UIApplication.Main runs. It runs the main run loop (queued actions, timers, async continuations), sends
-// Appearing/Disappearing as the shown page changes, prints the current screen as text whenever it changes, and
+// Appearing/Disappearing as the shown page changes, prints the current screen as text whenever it changes (and a line
+// for what the device opens outside the app: OPEN and the URL, SHARE and what is shared), and
 // takes commands on standard input: tap, type, back, screen, wait, quit. Alerts, action sheets and prompts that
 // pages show (DisplayAlert, DisplayActionSheet, DisplayPromptAsync) are part of the screen and answered with tap/type.
 using System;
@@ -29,9 +30,10 @@ namespace Xamarin.Forms.Platform.iOS
 		}
 
 		static readonly List<Dialog> dialogs = new List<Dialog>();
+		static readonly ConcurrentQueue<string> shows = new ConcurrentQueue<string>();
 		static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
 		static readonly object subscriber = new object();
-		static Page shownPage;
+		static Page shownPage, shownPopup;
 		static bool busy;
 
 		/// <summary>Where the screens and replies go (standard output unless set).</summary>
@@ -43,6 +45,7 @@ namespace Xamarin.Forms.Platform.iOS
 		internal static void Install()
 		{
 			UIApplication.DeviceLoop = Run;
+			UIApplication.Shows = line => { shows.Enqueue(line); NSRunLoop.Main.WakeUp(); };
 			MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, args) =>
 			{
 				var d = new Dialog { Title = args.Title, Message = args.Message };
@@ -102,6 +105,9 @@ namespace Xamarin.Forms.Platform.iOS
 			while (!UIApplication.Terminated)
 			{
 				Settle();
+				// What the device showed outside the app (a URL opened, the share sheet), a line each.
+				while (shows.TryDequeue(out var shown))
+					Output.WriteLine(shown);
 				var screen = Describe();
 				if (screen != last)
 				{
@@ -133,7 +139,7 @@ namespace Xamarin.Forms.Platform.iOS
 			while (DateTime.UtcNow < until && (NSRunLoop.Main.RunPending() > 0 || NSRunLoop.Main.WaitForWork(TimeSpan.FromMilliseconds(250))));
 		}
 
-		/// <summary>Sends Disappearing to the page that was shown and Appearing to the one shown now, as the renderers do on the device.</summary>
+		/// <summary>Sends Disappearing to the page (and the popup) that was shown and Appearing to the one shown now, as the renderers do on the device.</summary>
 		static void UpdateShownPage()
 		{
 			var main = Application.Current?.MainPage;
@@ -148,16 +154,24 @@ namespace Xamarin.Forms.Platform.iOS
 			}
 			foreach (var popup in PopupNavigation.Instance.PopupStack)
 				EnablePlatform(popup);
-			var page = CurrentPage();
-			if (page == shownPage)
+			// A popup shows in a window of its own above the pages: it appears and disappears by itself, and the page
+			// beneath it gets no Appearing/Disappearing as it opens or closes, as on the device.
+			var top = PopupNavigation.Instance.PopupStack.LastOrDefault();
+			Show(ref shownPopup, top, top);
+			var root = main?.Navigation.ModalStack.LastOrDefault() ?? main;
+			Show(ref shownPage, root == null ? null : Leaf(root), root);
+		}
+
+		static void Show(ref Page shown, Page page, Page root)
+		{
+			if (page == shown)
 				return;
-			var previous = shownPage;
-			shownPage = page;
+			var previous = shown;
+			shown = page;
 			previous?.SendDisappearing();
 			if (page != null)
 			{
-				var root = page is PopupPage ? page : main?.Navigation.ModalStack.LastOrDefault() ?? main;
-				root?.Layout(new Rectangle(0, 0, UIScreen.MainScreen.Bounds.Width, UIScreen.MainScreen.Bounds.Height));
+				root.Layout(new Rectangle(0, 0, UIScreen.MainScreen.Bounds.Width, UIScreen.MainScreen.Bounds.Height));
 				page.SendAppearing();
 			}
 		}
