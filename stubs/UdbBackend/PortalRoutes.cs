@@ -242,7 +242,7 @@ namespace UdbBackend
             {
                 bool known;
                 lock (state.Sync) known = state.Users.Any(u => string.Equals(u.Email, email, StringComparison.OrdinalIgnoreCase));
-                return known ? Wrapped(true) : Wrapped(null, StatusCodes.Status404NotFound, "No user has this email.");
+                return known ? Wrapped(true, StatusCodes.Status200OK, "The user ID was sent to this email.") : Wrapped(null, StatusCodes.Status404NotFound, "No user has this email.");
             });
 
             // The questions a customer may pick (the bank's list).

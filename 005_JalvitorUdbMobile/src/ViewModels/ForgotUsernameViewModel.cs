@@ -1,7 +1,10 @@
+using System;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Text.RegularExpressions;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -90,12 +93,32 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 Match match = Regex.Match(_userEmail, Constants.ForgotUsername.EMAIL_REGEX, RegexOptions.IgnoreCase);
 
                 // The address is trimmed only after a match; text that does not match keeps its
-                // spaces and the loading indicator is not stopped here.
-                if (match.Success)
+                // spaces, is not sent and is told as not valid.
+                EmailIsValid = match.Success;
+                if (!match.Success)
                 {
-                    _userEmail = _userEmail.Trim();
+                    await _loadingService.StopLoading();
+                    await _dialogService.ShowAlert(Resources.AppResources.EmailValidErrorMessage);
+                    return;
                 }
+                _userEmail = _userEmail.Trim();
 
+                // The back end sends the user ID to the address it knows; its message says what it did.
+                string message;
+                try
+                {
+                    using var response = await _securityService.RecoverUsername(_userEmail, CancellationToken.None);
+                    var content = await response.Content.ReadAsStringAsync();
+                    message = JsonConvert.DeserializeObject<Models.General.ResponseMessage>(content)?.Message;
+                }
+                catch (Exception exception)
+                {
+                    await _loadingService.StopLoading();
+                    await _errorService.HandleError(exception);
+                    return;
+                }
+                await _loadingService.StopLoading();
+                await _dialogService.ShowAlert(message);
             });
         }
         #endregion
