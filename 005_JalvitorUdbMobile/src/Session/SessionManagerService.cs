@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Utilities.Helpers;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using System;
+using System.Linq;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Session
@@ -56,8 +57,9 @@ namespace Jalvitor.Udb.Mobile.Session
         }
 
         /// <summary>
-        /// The session is over: no longer active, its popups and pages closed, and the shell shows
-        /// the login page, told that it comes from a sign-out.
+        /// The session is over: no longer active, its popups and pages closed, the shell shows the
+        /// login page, told that it comes from a sign-out, and the user's data goes: the tabs' pages
+        /// (made anew for the next user as a tab is shown) and the app's cache.
         /// </summary>
         public async System.Threading.Tasks.Task FlushCache()
         {
@@ -67,12 +69,26 @@ namespace Jalvitor.Udb.Mobile.Session
             await RemoveAllPopups();
             await Device.InvokeOnMainThreadAsync(async () =>
             {
+                // The login page comes first, so no page of the session shows (and loads) again as the others close;
+                // the login item shown before (at the start or an earlier sign-out) goes, so the shell's routes name one login page.
+                var loginPage = new Pages.LoginPage();
+                foreach (var item in Shell.Current.Items.Where(item => item.CurrentItem?.CurrentItem?.Route == nameof(Pages.LoginPage)).ToList())
+                    Shell.Current.Items.Remove(item);
+                Shell.Current.CurrentItem = Utilities.Common.ShellHelper.GetShellItem(loginPage);
                 while (Shell.Current.Navigation.ModalStack.Count > 0)
                     await Shell.Current.Navigation.PopModalAsync(false);
-                var loginPage = new Pages.LoginPage();
-                Shell.Current.CurrentItem = Utilities.Common.ShellHelper.GetShellItem(loginPage);
+                foreach (var section in Shell.Current.Items.OfType<TabBar>().SelectMany(tabs => tabs.Items))
+                {
+                    await section.Navigation.PopToRootAsync(false);
+                    foreach (var content in section.Items.Where(content => content.ContentTemplate != null && ((IShellContentController)content).Page != null).ToList())
+                    {
+                        section.Items.Add(new ShellContent { ContentTemplate = content.ContentTemplate });
+                        section.Items.Remove(content);
+                    }
+                }
                 (loginPage.BindingContext as Core.Interfaces.ViewModels.IViewModel)?.OnNavigating(new Core.ViewModels.BaseViewModel.Constants.NavigationParameters.LogOut());
             });
+            await Core.Utilities.Helpers.AppContainer.Instance.Resolve<Core.Interfaces.General.ICacheService>().ClearAsync();
         }
 
         public void EndTrackSession(bool isForced)
