@@ -205,6 +205,10 @@ namespace Foundation
 		public virtual NSData Body { get; set; }
 	}
 
+	/// <summary>An item an extension (a share sheet's activity) hands back.</summary>
+	[Register("NSExtensionItem", true)]
+	public class NSExtensionItem : NSObject { }
+
 	[Register("NSMutableUrlRequest", true)]
 	public class NSMutableUrlRequest : NSUrlRequest
 	{

@@ -224,6 +224,11 @@ namespace SafariServices
 		public SFSafariViewController(NSUrl url, bool entersReaderIfAvailable) : this(url) { }
 
 		public NSUrl Url { get; }
+		public virtual UIColor PreferredBarTintColor { get; set; }
+		public virtual UIColor PreferredControlTintColor { get; set; }
+
+		/// <summary>The in-app browser shown: the device is told the page it opens (OPEN and the URL).</summary>
+		public override void ViewDidAppear(bool animated) => UIApplication.Shows?.Invoke("OPEN " + Url?.AbsoluteString);
 	}
 }
 

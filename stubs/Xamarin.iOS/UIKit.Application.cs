@@ -13,6 +13,12 @@ namespace UIKit
 {
 	public delegate void UIOperationHandler(bool success);
 
+	/// <summary>The options of UIApplication.OpenUrlAsync (none are read here).</summary>
+	public class UIApplicationOpenUrlOptions
+	{
+		public UIApplicationOpenUrlOptions() { }
+	}
+
 	[Register("UIApplicationShortcutItem", true)]
 	public class UIApplicationShortcutItem : NSObject
 	{
@@ -98,16 +104,28 @@ namespace UIKit
 
 		public virtual void SetStatusBarStyle(UIStatusBarStyle statusBarStyle, bool animated) => StatusBarStyle = statusBarStyle;
 
-		/// <summary>Records the URL and says whether it is well formed; the stand-in has no other app to hand it to.</summary>
+		/// <summary>Records the URL, tells the device (OPEN and the URL) and says whether it is well formed; the stand-in has no other app to hand it to.</summary>
 		public virtual bool OpenUrl(NSUrl url)
 		{
-			if (url == null)
+			if (!CanOpenUrl(url))
 				return false;
 			openedUrls.Add(url);
+			Shows?.Invoke("OPEN " + url.AbsoluteString);
 			return true;
 		}
 
 		public virtual void OpenUrl(NSUrl url, NSDictionary options, Action<bool> completion) => completion?.Invoke(OpenUrl(url));
+
+		public virtual System.Threading.Tasks.Task<bool> OpenUrlAsync(NSUrl url, UIApplicationOpenUrlOptions options) => System.Threading.Tasks.Task.FromResult(OpenUrl(url));
+
+		/// <summary>A URL with a scheme (tel:, mailto:, https:, ...) can be opened.</summary>
+		public virtual bool CanOpenUrl(NSUrl url) => !string.IsNullOrEmpty(url?.Scheme);
+
+		/// <summary>
+		/// What the device shows outside the app (a URL opened, the share sheet), as a line of text: the device loop
+		/// prints it. A stand-in seam, as DeviceLoop is.
+		/// </summary>
+		public static Action<string> Shows { get; set; }
 
 
 		/// <summary>The stand-in has no push service: registration fails, and the delegate is told so on the main thread.</summary>

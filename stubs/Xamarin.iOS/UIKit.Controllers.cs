@@ -1,6 +1,6 @@
 // Stands in for Xamarin.iOS's UIKit view controllers (presentation really keeps the presented controller),
 // alerts, the share sheet, document preview, gesture recognizers, accessibility, keyboard notifications and
-// bezier paths. Nothing is shown: a presented controller is only recorded.
+// bezier paths. Nothing is drawn: a presented controller is recorded (the share sheet tells the device what it shares).
 using System;
 using System.Collections.Generic;
 using CoreGraphics;
@@ -77,6 +77,15 @@ namespace UIKit
 			viewControllerToPresent.ViewDidAppear(animated);
 			completionHandler?.Invoke();
 		}
+
+		public virtual System.Threading.Tasks.Task PresentViewControllerAsync(UIViewController viewControllerToPresent, bool animated)
+		{
+			PresentViewController(viewControllerToPresent, animated, null);
+			return System.Threading.Tasks.Task.CompletedTask;
+		}
+
+		/// <summary>A phone presents no popover: null, as on an iPhone.</summary>
+		public virtual UIPopoverPresentationController PopoverPresentationController => null;
 
 		public virtual void DismissViewController(bool animated, Action completionHandler)
 		{
@@ -218,6 +227,25 @@ namespace UIKit
 
 		public NSObject[] ActivityItems { get; }
 		public UIActivity[] ApplicationActivities { get; }
+		public virtual UIActivityViewControllerCompletion CompletionWithItemsHandler { get; set; }
+
+		/// <summary>The share sheet shown: the device is told what is shared (SHARE and the items), the sharing completes and the sheet closes.</summary>
+		public override void ViewDidAppear(bool animated)
+		{
+			var items = Array.ConvertAll(ActivityItems ?? Array.Empty<NSObject>(), item => (item is UIActivityItemSource source ? source.GetItemForActivity(this, null) : item)?.ToString());
+			UIApplication.Shows?.Invoke("SHARE " + string.Join(" ", items));
+			CompletionWithItemsHandler?.Invoke(null, true, null, null);
+			DismissViewController(false, null);
+		}
+	}
+
+	public delegate void UIActivityViewControllerCompletion(NSString activityType, bool completed, NSExtensionItem[] returnedItems, NSError error);
+
+	[Register("UIPopoverPresentationController", true)]
+	public class UIPopoverPresentationController : NSObject
+	{
+		public virtual UIView SourceView { get; set; }
+		public virtual CGRect SourceRect { get; set; }
 	}
 
 	[Register("UIActivity", true)]

@@ -192,6 +192,11 @@ namespace UIKit
 		public UIColor SeparatorColor { get; set; }
 	}
 
+	public static class UIWindowLevel
+	{
+		public static nfloat Normal => 0;
+	}
+
 	[Register("UIWindow", true)]
 	public class UIWindow : UIView
 	{
@@ -199,6 +204,7 @@ namespace UIKit
 		public UIWindow(CGRect frame) : base(frame) { }
 
 		public virtual UIViewController RootViewController { get; set; }
+		public virtual nfloat WindowLevel { get; set; } = UIWindowLevel.Normal;
 
 		public void MakeKeyAndVisible()
 		{
