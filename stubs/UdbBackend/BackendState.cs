@@ -16,6 +16,7 @@ namespace UdbBackend
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
+        public List<Jalvitor.Udb.Models.MessageCenter.Question> SupportQuestions { get; set; } = new List<Jalvitor.Udb.Models.MessageCenter.Question>();
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; set; } = new Dictionary<string, Newtonsoft.Json.Linq.JToken>();
         public List<PromoCodeOrganizationRecord> PromoCodeOrganizations { get; set; } = new List<PromoCodeOrganizationRecord>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
@@ -238,6 +239,7 @@ namespace UdbBackend
             Holidays = seed.Holidays;
             Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
+            SupportQuestions = seed.SupportQuestions;
             ProfileLists = seed.ProfileLists;
             PromoCodeOrganizations = seed.PromoCodeOrganizations;
             Offers = seed.Offers;
@@ -288,6 +290,9 @@ namespace UdbBackend
 
         /// <summary>The security questions a customer may pick from (the seed's).</summary>
         public List<string> SecurityQuestionChoices { get; }
+
+        /// <summary>The message centre's topics: titles, their subtitles and questions (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.MessageCenter.Question> SupportQuestions { get; }
 
         /// <summary>The profile's choice lists by name (the seed's): e-mail, phone, employment, marital and tax id types.</summary>
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; }

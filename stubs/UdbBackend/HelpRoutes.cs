@@ -6,7 +6,8 @@
 // (customer-cases/{id}/messages, the message's JSON payload, or messages-with-attachment, a form with the file), and
 // customer-cases-status/{id}/{status} sets its status. A new case (POST api/customer-cases) is a new thread, its
 // subject the request's (else its category), answered as { Results: [{ CustomerCaseId }] }; its first message follows.
-// customer-cases/{id}/attachments/{docId}/share records the share of a file the case holds.
+// customer-cases/{id}/attachments/{docId}/share records the share of a file the case holds. api/questions lists the
+// message centre's topics from the seed (supportQuestions), or those under a topic (?parentId=).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,6 +23,16 @@ namespace UdbBackend
         public static void Map(WebApplication app, BackendState state)
         {
             app.MapGet("/BankSiteUrl/{**path}", (string path) => Results.Content($"<html><body><h1>{path}</h1></body></html>", "text/html"));
+
+            // The message centre's topics: the titles, or the subtitles (else the questions) under the title or subtitle given.
+            app.MapGet("/api/questions", (int? parentId) =>
+            {
+                if (parentId == null)
+                    return Json(state.SupportQuestions);
+                var parent = state.SupportQuestions.FirstOrDefault(q => q.Id == parentId)
+                    ?? state.SupportQuestions.SelectMany(q => q.Subtitles).FirstOrDefault(q => q.Id == parentId);
+                return parent == null ? Results.NotFound() : Json(parent.Subtitles.Count > 0 ? parent.Subtitles : parent.Questions ?? new List<Question>());
+            });
 
             app.MapGet("/api/customer-cases/by-status/{status}", (HttpContext context, string status) =>
             {
