@@ -73,7 +73,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Base
                 if (!response.IsSuccessStatusCode)
                 {
                     throw new HttpRequestException(
-                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}",
+                        Jalvitor.Integration.Core.Http.Helpers.ResponseHelper.FailureMessage(response, content),
                         null, response.StatusCode);
                 }
 

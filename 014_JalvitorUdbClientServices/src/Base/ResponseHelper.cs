@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Client.Services.Base
         }
 
         /// <summary>
-        /// Throws HttpRequestException (with the status, the reason and the body) on a failed
+        /// Throws HttpRequestException (with the back end's message, else the status, the reason and the body) on a failed
         /// status; else reads the body as T.
         /// </summary>
         public static async Task<T> CastResponse<T>(HttpResponseMessage response, CancellationToken cancellationToken = default)
@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Client.Services.Base
                 if (!response.IsSuccessStatusCode)
                 {
                     throw new HttpRequestException(
-                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}",
+                        Jalvitor.Integration.Core.Http.Helpers.ResponseHelper.FailureMessage(response, content),
                         null, response.StatusCode);
                 }
 

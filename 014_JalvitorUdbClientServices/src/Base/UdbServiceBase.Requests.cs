@@ -175,7 +175,7 @@ namespace Jalvitor.Udb.Client.Services.Base
         }
 
         /// <summary>
-        /// The body as text (a failed status throws with the status and the body).
+        /// The body as text (a failed status throws with the back end's message, else the status and the body).
         /// </summary>
         protected static async Task<string> GetResponseFromResponse(HttpResponseMessage response)
         {
@@ -185,7 +185,7 @@ namespace Jalvitor.Udb.Client.Services.Base
                 if (!response.IsSuccessStatusCode)
                 {
                     throw new HttpRequestException(
-                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}",
+                        Jalvitor.Integration.Core.Http.Helpers.ResponseHelper.FailureMessage(response, content),
                         null, response.StatusCode);
                 }
 
@@ -225,7 +225,7 @@ namespace Jalvitor.Udb.Client.Services.Base
         }
 
         /// <summary>
-        /// Throws HttpRequestException with the status, the reason and the body when the status is
+        /// Throws HttpRequestException with the back end's message (else the status, the reason and the body) when the status is
         /// not a success; else reads the body as T (a body that is not JSON is handed back as it is
         /// when T is string).
         /// </summary>
@@ -237,7 +237,7 @@ namespace Jalvitor.Udb.Client.Services.Base
                 if (!response.IsSuccessStatusCode)
                 {
                     throw new HttpRequestException(
-                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}",
+                        Jalvitor.Integration.Core.Http.Helpers.ResponseHelper.FailureMessage(response, content),
                         null, response.StatusCode);
                 }
 

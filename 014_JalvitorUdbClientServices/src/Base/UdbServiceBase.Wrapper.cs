@@ -39,7 +39,7 @@ namespace Jalvitor.Udb.Client.Services.Base
         protected static MediaTypeFormatter CreateDefaultMediaFormatter() => new JsonMediaTypeFormatter();
 
         /// <summary>
-        /// Throws HttpRequestException with the status, the reason and the body when the status is
+        /// Throws HttpRequestException with the back end's message (else the status, the reason and the body) when the status is
         /// not a success.
         /// </summary>
         protected async Task EnsureSuccessStatusCode(HttpResponseMessage response, CancellationToken cancellationToken)
@@ -47,7 +47,7 @@ namespace Jalvitor.Udb.Client.Services.Base
             if (response.IsSuccessStatusCode) return;
             var content = response.Content == null ? null : await response.Content.ReadAsStringAsync(cancellationToken).ConfigureAwait(false);
             throw new HttpRequestException(
-                $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}",
+                Jalvitor.Integration.Core.Http.Helpers.ResponseHelper.FailureMessage(response, content),
                 null, response.StatusCode);
         }
 

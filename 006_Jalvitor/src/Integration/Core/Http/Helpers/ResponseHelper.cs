@@ -13,7 +13,7 @@ namespace Jalvitor.Integration.Core.Http.Helpers
         /// <summary>
         /// Returns the envelope's data as T. A reply that carries data gives it whatever its
         /// status; a failed status without data throws HttpRequestException with the status and
-        /// the envelope's message.
+        /// the envelope's message (FailureMessage).
         /// </summary>
         public static async Task<T> GetDataResponseAsync<T>(HttpResponseMessage response, CancellationToken cancellationToken = default)
         {
@@ -29,14 +29,30 @@ namespace Jalvitor.Integration.Core.Http.Helpers
 
                 if (!response.IsSuccessStatusCode)
                 {
-                    var message = envelope?.GetValue("message", System.StringComparison.OrdinalIgnoreCase)?.ToString();
-                    throw new HttpRequestException(
-                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {message ?? content}",
-                        null, response.StatusCode);
+                    throw new HttpRequestException(FailureMessage(response, content), null, response.StatusCode);
                 }
 
                 return default;
             }
+        }
+
+        /// <summary>
+        /// What a failed answer tells the user: the back end's message (its body's "message"), else
+        /// the request, the status and the body.
+        /// </summary>
+        public static string FailureMessage(HttpResponseMessage response, string content)
+        {
+            string message = null;
+            try
+            {
+                message = (string.IsNullOrWhiteSpace(content) ? null : JToken.Parse(content) as JObject)?.GetValue("message", System.StringComparison.OrdinalIgnoreCase)?.ToString();
+            }
+            catch (Newtonsoft.Json.JsonReaderException)
+            {
+            }
+
+            return !string.IsNullOrWhiteSpace(message) ? message
+                : $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}";
         }
     }
 }

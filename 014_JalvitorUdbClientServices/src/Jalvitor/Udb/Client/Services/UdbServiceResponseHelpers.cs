@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Client.Services
     public static class UdbServiceResponseHelpers
     {
         /// <summary>
-        /// Throws HttpRequestException with the request, the status and the body when the
+        /// Throws HttpRequestException with the back end's message (else the request, the status and the body) when the
         /// response is missing or its status is not a success.
         /// </summary>
         public static void ThrowIfNonSuccessResponse(HttpResponseMessage response)
@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Client.Services
 
             var body = response.Content?.ReadAsStringAsync().GetAwaiter().GetResult();
             throw new HttpRequestException(
-                $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {body}",
+                Jalvitor.Integration.Core.Http.Helpers.ResponseHelper.FailureMessage(response, body),
                 null, response.StatusCode);
         }
     }

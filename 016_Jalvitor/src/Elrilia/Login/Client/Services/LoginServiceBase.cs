@@ -158,7 +158,7 @@ namespace Jalvitor.Elrilia.Login.Client.Services
                 if (!response.IsSuccessStatusCode)
                 {
                     throw new HttpRequestException(
-                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}",
+                        Jalvitor.Integration.Core.Http.Helpers.ResponseHelper.FailureMessage(response, content),
                         null, response.StatusCode);
                 }
 

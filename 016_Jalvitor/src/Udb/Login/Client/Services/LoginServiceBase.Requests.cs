@@ -25,7 +25,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         }
 
         /// <summary>
-        /// A failed status throws with the status and the body; a success body is read as JSON.
+        /// A failed status throws with the back end's message (else the status and the body); a success body is read as JSON.
         /// </summary>
         private static async Task<T> FromMessageTo<T>(HttpResponseMessage response)
         {
@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Login.Client.Services
                 if (!response.IsSuccessStatusCode)
                 {
                     throw new HttpRequestException(
-                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}",
+                        Jalvitor.Integration.Core.Http.Helpers.ResponseHelper.FailureMessage(response, content),
                         null, response.StatusCode);
                 }
 

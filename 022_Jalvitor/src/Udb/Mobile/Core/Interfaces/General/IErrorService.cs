@@ -183,9 +183,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToFileNotAvailableAlertAsync() => ShowAsync(new System.IO.FileNotFoundException());
 
         /// <summary>
-        /// The general error alert, for a failure with nothing more to say.
+        /// The general error alert, for a failure with nothing more to say: the app's generic error
+        /// text (not the text of an exception that has none).
         /// </summary>
-        Task ShowErrorAlertAsync() => ShowAsync(new Exception());
+        Task ShowErrorAlertAsync() => ShowAsync(new Exception(), Jalvitor.Udb.Mobile.Resources.AppResources.GenericErrorMessage ?? string.Empty);
 
         /// <summary>The general error alert (the default one).</summary>
         Task ShowDefaultErrorAlert() => ShowErrorAlertAsync();
