@@ -117,27 +117,75 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// The login page's forgot-user-ID button opens its page with its view model from the
-        /// container (the page's e-mail entry and continue button).
+        /// Forgot user ID (the login page's button): a malformed e-mail is told so and not sent, an
+        /// unknown one and jdoe's are sent (udb/security/users/RecoverUsername) and the back end's
+        /// answer shown; the spinner stops each time.
         /// </summary>
         [Fact]
-        public async Task Login_page_forgot_user_id_opens_its_page()
+        public async Task Forgot_user_id_tells_a_malformed_an_unknown_and_a_known_email_apart()
         {
-            var (_, _, screens) = await StartTests.RunProgramAsync(null, "tap #5", "wait 1000", "screen", "quit");
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, "tap #5", "until ForgotUsernamePage",
+                    "type #2 jane.doe", "tap #3", "until ALERT", "back", "type #2 nobody@example.com", "tap #3", "until No user has this email.", "back",
+                    "type #2 jane.doe@example.com", "tap #3", "until The user ID was sent to this email.", "wait 500", "screen", "quit");
+                var alerts = screens.Split("=== ").Where(p => p.Contains("ALERT")).ToList();
 
-            Assert.StartsWith("ForgotUsernamePage", screens.Split("=== ").Last());
+                Assert.Contains("Entry \"jane.doe\"", alerts[0]);
+                Assert.DoesNotContain("email.", alerts[0]);
+                Assert.Contains(alerts, p => p.Contains("Entry \"nobody@example.com\"") && p.Contains("No user has this email."));
+                Assert.StartsWith("ForgotUsernamePage in AppShell\n", screens.Split("=== ").Last());
+                Assert.Contains("The user ID was sent to this email.", screens.Split("=== ").Last());
+            });
         }
 
         /// <summary>
-        /// The login page's forgot-password button opens its page with its view model from the
-        /// container (the page's username entry and submit button).
+        /// Forgot password (the login page's button): the submit is off until a name is typed; jdoe
+        /// goes through the profile step (no popup), an unknown name gets the invalid-username popup.
         /// </summary>
         [Fact]
-        public async Task Login_page_forgot_password_opens_its_page()
+        public async Task Forgot_password_submit_turns_on_as_a_name_is_typed_and_an_unknown_name_gets_the_invalid_username_popup()
         {
-            var (_, _, screens) = await StartTests.RunProgramAsync(null, "tap #6", "wait 1000", "screen", "quit");
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, "tap #6", "until ForgotPasswordPage", "screen",
+                    "type input_user_id jdoe", "tap #3", "wait 2000", "screen", "type input_user_id nosuchuser", "tap #3", "until ForgotPasswordModalPopupView", "quit");
+                var parts = screens.Split("=== ");
+                var empty = parts.First(p => p.StartsWith("ForgotPasswordPage", StringComparison.Ordinal));
+                var known = parts.Last(p => p.Contains("Entry \"jdoe\""));
 
-            Assert.StartsWith("ForgotPasswordPage", screens.Split("=== ").Last());
+                Assert.Contains("[#3] Button (disabled)", empty);
+                Assert.StartsWith("ForgotPasswordPage", known);
+                Assert.Contains("[#3] Button\n", known);
+                Assert.StartsWith("ForgotPasswordModalPopupView", parts.Last());
+            });
+        }
+
+        /// <summary>
+        /// jdoe opens Home and the Bank tab and signs out through the menu; jsmith, signed in next,
+        /// sees his own greeting and accounts on Home and the Bank tab, none of Jane's, and no error of
+        /// a load made with the signed-out token.
+        /// </summary>
+        [Fact]
+        public async Task Signing_out_and_in_as_another_user_shows_only_the_second_users_data()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap bankItemKey", "until ****0001", "tap LeftIconHamburgerAutomationId", "until Log Out", "tap Log Out", "until Logout", "tap Logout", "until LoginPage"
+                }).Concat(StartTests.SignInWithCode(backend, "jsmith", "Secret123!", "Basic Checking").TakeWhile(line => line != "quit"))
+                  .Concat(new[] { "tap bankItemKey", "until BankPage", "wait 2000", "screen", "quit" }));
+                var parts = screens.Split("=== ");
+                var secondUser = parts.Skip(Array.FindIndex(parts, p => p.Contains("Entry \"jsmith\""))).ToList();
+                var home = secondUser.Last(p => p.StartsWith("HomePage", StringComparison.Ordinal));
+
+                Assert.Contains("Label \"John .\"", home);
+                Assert.Contains("Label \"Basic Checking\"", home);
+                Assert.StartsWith("BankPage", secondUser.Last());
+                Assert.Contains("Button \"Basic Checking\"", secondUser.Last());
+                Assert.DoesNotContain(secondUser, p => p.Contains("Jane") || p.Contains("Everyday Checking") || p.Contains("ErrorMessage"));
+            });
         }
     }
 }

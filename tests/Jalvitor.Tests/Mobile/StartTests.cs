@@ -29,41 +29,48 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// The sign-in against the back-end stand-in (stubs/UdbBackend, started on a port of its own):
-        /// a wrong password is refused and the page says so; the right one is not refused, the
-        /// one-time-code page the challenge asks for is shown, and the code issued leads home, whose
-        /// tiles show the signed-in user's accounts, bank and brokerage.
+        /// a wrong password is refused and the page says so; the right one typed then (a second try on
+        /// the same page) is not refused, the one-time-code page the challenge asks for is shown, and
+        /// the code issued leads home, whose tiles show the signed-in user's accounts, bank and brokerage.
         /// </summary>
         [Fact]
-        public async Task Sign_in_through_the_running_app_is_refused_for_a_wrong_password_and_goes_through_the_code_page_home_for_the_right_one()
+        public async Task Sign_in_is_refused_for_a_wrong_password_and_a_second_try_with_the_right_one_goes_through_the_code_page_home()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var refused = await RunAsync(address, "WrongOne1");
-                var (_, _, allowed) = await RunProgramAsync(address, SignInWithCode(backend));
-                var codePage = allowed.Substring(allowed.IndexOf("=== OTPPage", StringComparison.Ordinal));
+                var refusedFirst = new[] { "type input_user_id jdoe", "type input_password WrongOne1", "tap LoginButtonAutomationId", "until " + Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage };
+                var (_, _, screens) = await RunProgramAsync(address, refusedFirst.Concat(SignInWithCode(backend)));
+                var parts = screens.Split("=== ");
+                var refused = parts.First(p => p.Contains(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage));
+                var codePage = parts.First(p => p.StartsWith("OTPPage", StringComparison.Ordinal));
 
+                Assert.StartsWith("LoginPage in AppShell", refused);
                 Assert.Contains("[input_user_id] Entry \"jdoe\"", refused);
-                Assert.Contains(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, refused);
-                Assert.DoesNotContain(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, allowed);
                 Assert.Contains("[#2] Entry", codePage);
-                var home = allowed.Substring(allowed.LastIndexOf("=== ", StringComparison.Ordinal));
-                Assert.StartsWith("=== HomePage in AppShell", home);
-                Assert.Contains("Label \"Everyday Checking\"", home);
-                Assert.Contains("Label \"Self-Directed Trading\"", home);
+                Assert.StartsWith("HomePage in AppShell", parts.Last());
+                Assert.Contains("Label \"Everyday Checking\"", parts.Last());
+                Assert.Contains("Label \"Self-Directed Trading\"", parts.Last());
             });
         }
 
         /// <summary>
-        /// The right password, then the code the stand-in issued (read from its output once the code
-        /// page asked for it) typed into the code entry, the alert closed and the code submitted.
+        /// jdoe's sign-in with the code the stand-in issued, up to home.
         /// </summary>
-        internal static IEnumerable<string> SignInWithCode(Process backend)
+        internal static IEnumerable<string> SignInWithCode(Process backend) => SignInWithCode(backend, "jdoe", "Passw0rd!", "Everyday Checking");
+
+        /// <summary>
+        /// The user's password, then the code the stand-in issued (read from its output once the code
+        /// page asked for it) typed into the code entry, the code page's alert closed and the code
+        /// submitted, until home shows the text given.
+        /// </summary>
+        internal static IEnumerable<string> SignInWithCode(Process backend, string user, string password, string homeText)
         {
-            foreach (var line in new[] { "type input_user_id jdoe", "type input_password Passw0rd!", "tap LoginButtonAutomationId", "until ALERT" })
+            foreach (var line in new[] { "type input_user_id " + user, "type input_password " + password, "tap LoginButtonAutomationId", "until ALERT \"\"" })
                 yield return line;
+            var issued = "OTP for " + user + ": ";
             string output;
-            while (!(output = backend.StandardOutput.ReadLine()).StartsWith("OTP for jdoe: ", StringComparison.Ordinal)) { }
-            foreach (var line in new[] { "back", "type #2 " + output.Substring("OTP for jdoe: ".Length), "tap #3", "until Everyday Checking", "screen", "quit" })
+            while (!(output = backend.StandardOutput.ReadLine()).StartsWith(issued, StringComparison.Ordinal)) { }
+            foreach (var line in new[] { "back", "type #2 " + output.Substring(issued.Length), "tap #3", "until " + homeText, "screen", "quit" })
                 yield return line;
         }
 
@@ -72,12 +79,6 @@ namespace Jalvitor.Tests.Mobile
         /// </summary>
         internal static IEnumerable<string> SignedInThen(Process backend, IEnumerable<string> lines) =>
             SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(lines);
-
-        private static async Task<string> RunAsync(string backendAddress, string password)
-        {
-            var (_, _, screens) = await RunProgramAsync(backendAddress, "type input_user_id jdoe", "type input_password " + password, "tap LoginButtonAutomationId", "until " + Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, "screen", "quit");
-            return screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
-        }
 
         /// <summary>
         /// Runs the program with the given lines on its input (and the back end's address when one is

@@ -79,20 +79,19 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Theory]
-        [InlineData("   ", "   ", 1)]
-        [InlineData("jdoe@example.com", "jdoe@example.com", 0)]
-        [InlineData(" jdoe@example.com ", " jdoe@example.com ", 0)]
-        public void Forgot_username_stops_the_loader_only_on_a_blank_address_and_keeps_what_was_typed(string typed, string kept, int hides)
+        [InlineData("   ")]
+        [InlineData(" jdoe@example.com ")]
+        public void Forgot_username_stops_the_loader_on_a_blank_or_malformed_address_sends_nothing_and_keeps_what_was_typed(string typed)
         {
             var loading = Recorder.Of<ILoadingService>();
-            var viewModel = new ForgotUsernameViewModel(null, null, loading, null, null) { UserEmail = typed };
+            var viewModel = new ForgotUsernameViewModel(Recorder.Of<IDialogService>(), null, loading, null, null) { UserEmail = typed };
             viewModel.InitializeCommands();
 
             viewModel.ContinueCommand.Execute(null);
 
-            Assert.Equal(kept, viewModel.UserEmail);
+            Assert.Equal(typed, viewModel.UserEmail);
             Assert.Equal(1, Recorder.CallsOf(loading).Count(c => c.Name == nameof(ILoadingService.Show)));
-            Assert.Equal(hides, Recorder.CallsOf(loading).Count(c => c.Name == nameof(ILoadingService.Hide)));
+            Assert.Equal(1, Recorder.CallsOf(loading).Count(c => c.Name == nameof(ILoadingService.Hide)));
         }
 
         [Fact]
