@@ -1,6 +1,7 @@
 // Stands in for the MiSnap iOS binding's generated classes (document and facial capture controllers, their
-// delegates and results). The device here has no camera, so a controller never starts a capture and never
-// calls its delegate.
+// delegates and results). The document capture a delegate is handed to starts with the kit's licence check,
+// which no key passes here (no licence is valid on this device): the delegate is told the licence is not
+// valid and no capture runs. The facial capture controller never starts a capture.
 using Foundation;
 using UIKit;
 
@@ -55,11 +56,26 @@ namespace Calnezo.Elrilia.Mobile.iOS.MiSnap
 		public virtual void MiSnapFacialCaptureCancelled(MiSnapControllerResult result) { }
 	}
 
-	/// <summary>The shared document capture controller; it holds the delegate it is given.</summary>
+	/// <summary>The shared document capture controller; the delegate it is given starts a capture, which its licence check refuses.</summary>
 	public class MiSnapController : NSObject
 	{
+		MiSnapDelegate controllerDelegate;
+
 		public static MiSnapController Shared { get; set; } = new MiSnapController();
-		public MiSnapDelegate ControllerDelegate { get; set; }
+		public MiSnapDelegate ControllerDelegate
+		{
+			get => controllerDelegate;
+			set
+			{
+				controllerDelegate = value;
+				if (value != null)
+					BeginInvokeOnMainThread(() =>
+					{
+						System.Console.Error.WriteLine("MiSnap: the licence is not valid; no capture");
+						value.MiSnapLicenseStatus(LicenseStatus.NotValid);
+					});
+			}
+		}
 	}
 
 	/// <summary>The shared facial capture controller; it holds the delegate it is given.</summary>

@@ -49,6 +49,8 @@ namespace UdbBackend
         public List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation> Addresses { get; set; } = new List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation>();
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
         public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
+        /// <summary>What the user may deposit by mobile in a day.</summary>
+        public decimal MobileDepositLimit { get; set; }
         public List<Jalvitor.Udb.Models.DebitCards.DebitCard> DebitCards { get; set; } = new List<Jalvitor.Udb.Models.DebitCards.DebitCard>();
         [JsonIgnore] public List<Jalvitor.Udb.Models.DebitCards.TravelNotification> TravelNotifications { get; } = new List<Jalvitor.Udb.Models.DebitCards.TravelNotification>();
         public List<AccountRecord> ClosedAccounts { get; set; } = new List<AccountRecord>();

@@ -339,10 +339,13 @@ namespace UdbBackend
             app.MapPost("/api/remoteDeposit/mobile/session/start", (HttpContext context) =>
             {
                 var user = User(context, state);
-                // The session lists the user's open accounts as those a check may be deposited to.
+                // The session lists the user's open accounts as those a check may be deposited to, and
+                // the user's mobile deposit limit with what today's mobile deposits leave of it.
                 lock (state.Sync)
                     return Json(new StartSessionResponse { SessionToken = Guid.NewGuid().ToString("N"), SessionStateId = Guid.NewGuid().ToString("N"), IsTermsAcceptanceRequired = false, ReceiptEmail = user.Email,
-                        Accounts = user.Accounts.Select(a => new AccountKey { Id = a.Id, AccountName = a.Name, AccountNumber = a.AccountNumber }).ToArray() });
+                        Accounts = user.Accounts.Select(a => new AccountKey { Id = a.Id, AccountName = a.Name, AccountNumber = a.AccountNumber }).ToArray(),
+                        AmountLimits = new List<AmountLimit> { new AmountLimit { TotalAmountLimit = user.MobileDepositLimit,
+                            AmountLimitAvailable = user.MobileDepositLimit - user.Transactions.Where(t => t.Date.Date == DateTime.Today && t.Description?.StartsWith("MOBILE DEPOSIT") == true).Sum(t => t.Amount) } } });
             });
 
             // Deposits a check into the account named by AccountId (id or number); its amount is added to the balance.

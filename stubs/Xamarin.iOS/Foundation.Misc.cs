@@ -111,9 +111,20 @@ namespace Foundation
 			return File.Exists(path) ? path : null;
 		}
 
-		public NSDictionary InfoDictionary { get; } = new NSDictionary();
+		/// <summary>The app's Info.plist (its keys and string values), read from the bundle's folder.</summary>
+		public NSDictionary InfoDictionary { get; } = ReadInfoPlist(Path.Combine(AppContext.BaseDirectory, "Info.plist"));
 
-		/// <summary>A value of the app's Info.plist (none here but what the host puts in InfoDictionary).</summary>
+		static NSDictionary ReadInfoPlist(string path)
+		{
+			var info = new NSDictionary();
+			if (File.Exists(path))
+				foreach (var key in System.Xml.Linq.XDocument.Load(path).Root.Element("dict").Elements("key"))
+					if (key.ElementsAfterSelf().FirstOrDefault() is { Name.LocalName: "string" } value)
+						info.store[new NSString(key.Value)] = new NSString(value.Value);
+			return info;
+		}
+
+		/// <summary>A value of the app's Info.plist.</summary>
 		public NSObject ObjectForInfoDictionary(string key) => InfoDictionary[key];
 
 	}

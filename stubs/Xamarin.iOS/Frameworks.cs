@@ -348,18 +348,19 @@ namespace AVFoundation
 
 	public enum AVAuthorizationStatus : long { NotDetermined = 0, Restricted = 1, Denied = 2, Authorized = 3 }
 
-	/// <summary>Capture devices. This device has no camera or microphone: access is never granted.</summary>
+	/// <summary>Capture devices: the device's user has allowed the app the camera; there is no microphone, whose access is never granted.</summary>
 	public class AVCaptureDevice : NSObject
 	{
 		AVCaptureDevice() { }
 
-		public static AVAuthorizationStatus GetAuthorizationStatus(AVAuthorizationMediaType mediaType) => AVAuthorizationStatus.Restricted;
+		public static AVAuthorizationStatus GetAuthorizationStatus(AVAuthorizationMediaType mediaType) =>
+			mediaType == AVAuthorizationMediaType.Video ? AVAuthorizationStatus.Authorized : AVAuthorizationStatus.Restricted;
 
 		public static void RequestAccessForMediaType(AVAuthorizationMediaType mediaType, Action<bool> completion) =>
-			NSRunLoop.Main.Enqueue(() => completion(false));
+			NSRunLoop.Main.Enqueue(() => completion(mediaType == AVAuthorizationMediaType.Video));
 
 		public static System.Threading.Tasks.Task<bool> RequestAccessForMediaTypeAsync(AVAuthorizationMediaType mediaType) =>
-			System.Threading.Tasks.Task.FromResult(false);
+			System.Threading.Tasks.Task.FromResult(mediaType == AVAuthorizationMediaType.Video);
 	}
 
 	public class AudioSettings

@@ -362,7 +362,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     {
                         // A side can only be captured while it has no image. Once its flag is
                         // true, further taps on that side do nothing.
-                        if (param == "front" && HasFrontImage == false)
+                        if (Equals(param, "front") && HasFrontImage == false)
                         {
                             MiSnapData data = await PhotoGraphicCheck("front");
                             // PhotoGraphicCheck returns a failed MiSnapData rather than null, so
@@ -394,7 +394,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             }
 
                         }
-                        else if (param == "back" && HasBackImage == false)
+                        else if (Equals(param, "back") && HasBackImage == false)
                         {
                             MiSnapData data = await PhotoGraphicCheck("back");
 
@@ -432,7 +432,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             OpenAccountSheetCommand = _commandManager.CreateCommand(async () =>
             {
-                await _dialogService.ShowActionSheetAsync();
+                // The accounts listed, by name: the one picked becomes the deposit's account.
+                string answer = await _dialogService.ShowActionSheetAsync(null, (Accounts ?? new List<BankAccount>()).Select(account => account.Name).ToArray());
+                SelectedItem = Accounts?.FirstOrDefault(account => account.Name == answer) ?? SelectedItem;
             });
 
             ReviewDepositCommand = _commandManager.CreateCommand(async () =>
@@ -702,6 +704,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // results are needed below.
             AccountsEligibleForFundingResponse createfundingresponse = await _remoteDepositApiHandler.GetAccountsEligibleForFunding().ConfigureAwait(false);
             _fundingAccount = await _accountApiHandler.GetAccountsToFundAsync();
+            // The session's limits, kept on the device where the screen reads them as it appears.
+            if (createfundingresponse.Data.AmountLimits?.FirstOrDefault() is AmountLimit limit)
+            {
+                Preferences.Set(_localStorageKeyHandler.TotalAmountLimit, (int)limit.TotalAmountLimit, null);
+                Preferences.Set(_localStorageKeyHandler.AmountLimitAvailable, (int)limit.AmountLimitAvailable, null);
+                TotalAmountLimit = (double)limit.TotalAmountLimit;
+                AmountLimitAvailable = (double)limit.AmountLimitAvailable;
+                await FormatAmountLimitMessage();
+            }
             List<BankAccount> accounts =
                 createfundingresponse.Data.AccountType.SelectMany(q => q.AccountInformation)
                     .Select(account => new BankAccount()

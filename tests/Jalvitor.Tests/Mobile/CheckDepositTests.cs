@@ -25,29 +25,35 @@ namespace Jalvitor.Tests.Mobile
     {
         /// <summary>
         /// From the start: signed in, the menu's offers show the deposit offer, whose link
-        /// ("/makedeposit") opens the capture screen with the accounts a check may go to; its review
-        /// is refused while no side of the check is captured (the stand-in device has no camera).
+        /// ("/makedeposit") opens the capture screen with the accounts a check may go to and the
+        /// session's limits; the account sheet's choice becomes the deposit's account, a valid amount
+        /// is taken (kept in its plain form), and the front's capture, the camera allowed, is refused
+        /// by the capture kit's licence check: the side stays to capture and the review stays put.
         /// </summary>
         [Fact]
-        public async Task The_deposit_offer_opens_the_check_capture_and_its_review_wants_a_side()
+        public async Task The_deposit_takes_its_account_and_amount_and_its_capture_is_refused_for_the_licence()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Offers For You", "tap Offers For You", "until Deposit a Check",
-                    "tap Deposit a Check", "until MobileCheckDepositePage", "wait 2000", "type CheckAmountEntry 125.50", "tap ReviewDepositButton",
-                    "wait 1000", "screen", "quit"
+                    "tap Deposit a Check", "until MobileCheckDepositePage", "until [DepositAccountButton] Button \"Everyday Checking\"",
+                    "tap DepositAccountButton", "until ALERT", "tap High Yield Savings", "type CheckAmountEntry 125.50",
+                    "tap FrontCheckButton", "wait 1000", "tap ReviewDepositButton", "wait 1000", "screen", "quit"
                 }));
 
                 var last = screens.Split("=== ").Last();
                 Assert.StartsWith("MobileCheckDepositePage", last);
-                Assert.Contains("Everyday Checking", last);
+                Assert.Contains("Label \"5000\"", last);
+                Assert.Contains("[DepositAccountButton] Button \"High Yield Savings\"", last);
+                Assert.Contains("[CheckAmountEntry] Entry \"125.5\"", last);
+                Assert.Contains("MiSnap: the licence is not valid; no capture", last);
             });
         }
 
         [Fact]
-        public async Task A_check_is_reviewed_and_deposited_and_an_empty_amount_is_refused()
+        public async Task A_check_is_reviewed_and_deposited_and_an_empty_amount_or_one_over_the_limit_is_refused()
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
@@ -64,6 +70,8 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("Everyday Checking", deposit.SelectedItem.Name);
 
                 deposit.AmountTextCommand.Execute("");
+                Assert.False(deposit.HasValidAmount);
+                deposit.AmountTextCommand.Execute("5000.01");
                 Assert.False(deposit.HasValidAmount);
 
                 deposit.CheckAmount = "125.5";

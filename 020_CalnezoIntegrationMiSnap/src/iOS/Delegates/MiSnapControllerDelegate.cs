@@ -25,18 +25,32 @@ namespace Calnezo.Integration.Misnap.iOS.Delegates
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MiSnapControllerDelegate(TaskCompletionSource<MiSnapData> completionSource)
         {
+            _completionSource = completionSource;
+        }
+
+        /// <summary>
+        /// A cancelled capture, a failed one or a licence that is not valid ends the capture with no
+        /// image; a captured one with its image.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override void MiSnapCancelled(MiSnapControllerResult result) => _completionSource.TrySetResult(new MiSnapData(false));
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override void MiSnapException(NSException exception) => _completionSource.TrySetResult(new MiSnapData(false));
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override void MiSnapLicenseStatus(LicenseStatus status)
+        {
+            if (status != LicenseStatus.Valid)
+                _completionSource.TrySetResult(new MiSnapData(false));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public sealed override void MiSnapCancelled(MiSnapControllerResult result) { }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public sealed override void MiSnapException(NSException exception) { }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public sealed override void MiSnapLicenseStatus(LicenseStatus status) { }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public sealed override void MiSnapSuccess(MiSnapControllerResult result) { }
+        public sealed override void MiSnapSuccess(MiSnapControllerResult result) => _completionSource.TrySetResult(new MiSnapData(true)
+        {
+            ImageBytes = System.Convert.FromBase64String(result.EncodedImage),
+            Base64Image = result.EncodedImage,
+            MiSnapMIBIData = result.MibiDataString
+        });
     }
 }

@@ -13,6 +13,9 @@ namespace Jalvitor.Elrilia.Models.RemoteDeposit
     public sealed class EligibleForFundingData
     {
         public List<EligibleAccountType> AccountType { get; set; }
+
+        /// <summary>The session's deposit limits.</summary>
+        public List<AmountLimit> AmountLimits { get; set; }
     }
 
     public sealed class EligibleAccountType

@@ -279,10 +279,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>
 		/// The action-sheet call form of ShowDialogAsync: the same dialog with up to three actions.
 		/// </summary>
-		/// <summary>
-		/// The action sheet with no title, message or actions of its own (the screen's sheet of accounts).
-		/// </summary>
-		Task<string> ShowActionSheetAsync() => ShowActionSheetAsync(null, null, DialogModalCTACount.Two, null);
 		Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
 			string primaryAction, string secondaryAction = null, string tertiaryAction = null)
 			=> ShowDialogAsync(title, message, actionsEnum, primaryAction, secondaryAction, tertiaryAction);

@@ -60,14 +60,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         }
 
         /// <summary>
-        /// The accounts a check may be deposited to: those a new deposit session lists (none when
-        /// the session could not start).
+        /// The accounts a check may be deposited to and the deposit limits: those a new deposit
+        /// session lists (none when the session could not start).
         /// </summary>
         async Task<AccountsEligibleForFundingResponse> GetAccountsEligibleForFunding()
         {
             var session = await GetValidDepositAccountFunction(new RemoteDepositRequest());
             var accounts = new System.Collections.Generic.List<AccountKey>(session?.Accounts ?? new AccountKey[0]);
-            return new AccountsEligibleForFundingResponse { Data = new EligibleForFundingData { AccountType = new System.Collections.Generic.List<EligibleAccountType> { new EligibleAccountType { AccountInformation = accounts } } } };
+            return new AccountsEligibleForFundingResponse { Data = new EligibleForFundingData { AmountLimits = session?.AmountLimits, AccountType = new System.Collections.Generic.List<EligibleAccountType> { new EligibleAccountType { AccountInformation = accounts } } } };
         }
 
         /// <summary>
