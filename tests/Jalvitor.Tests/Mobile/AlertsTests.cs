@@ -77,7 +77,7 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// The manage page's add button lists the kinds; a large credit opens the large deposit
         /// set-up for jdoe's first account, and the amount typed is saved as the alert's threshold
-        /// on the back end.
+        /// on the back end, with the text delivery the user turned on.
         /// </summary>
         [Fact]
         public async Task A_large_deposit_alert_is_set_up_from_the_add_list()
@@ -88,8 +88,8 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
                     "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until LargeCredit", "wait 500",
-                    "tap LargeCredit", "wait 500", "tap #16", "until LargeDepositAlertsPage", "wait 1500", "screen",
-                    "type LargeDepositAmount 2500", "wait 300", "tap SaveAlertButton", "until ToastDialog", "wait 500", "quit"
+                    "tap LargeCredit", "wait 500", "tap #17", "until LargeDepositAlertsPage", "wait 1500", "screen",
+                    "type LargeDepositAmount 2500", "tap #8", "wait 300", "tap SaveAlertButton", "until ToastDialog", "wait 500", "quit"
                 }));
 
                 Assert.Contains("LargeDepositAmount", screens.Split("=== ").First(p => p.StartsWith("LargeDepositAlertsPage")));
@@ -100,6 +100,35 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("LargeDeposit", alert.ToString());
                 Assert.Contains("2500", alert.ToString());
                 Assert.Contains("1000000001", alert.ToString());
+                Assert.True((bool)alert["SendConfirmationText"]);
+                Assert.False((bool)alert["SendConfirmationEmail"]);
+            });
+        }
+
+        /// <summary>
+        /// The add list offers the low balance kind the back end lists, whose set-up screen takes
+        /// jdoe's first account and the minimum balance typed, saved as a low balance alert.
+        /// </summary>
+        [Fact]
+        public async Task A_low_balance_alert_is_set_up_from_the_add_list()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
+                    "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until LowBalance", "wait 500",
+                    "tap LowBalance", "wait 500", "tap #17", "until LowBalanceAlertsPage", "until Everyday Checking", "wait 500",
+                    "type LowBalanceAmount 150", "wait 300", "tap SaveAlertButton", "until ToastDialog", "wait 500", "quit"
+                }));
+
+                Assert.Contains("LowBalanceAmount", screens.Split("=== ").First(p => p.StartsWith("LowBalanceAlertsPage")));
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
+                var alert = Assert.Single(Newtonsoft.Json.Linq.JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts")));
+                Assert.Equal("LowBalance", (string)alert["AlertType"]);
+                Assert.Equal("150", (string)alert["Threshold"]);
+                Assert.Equal("1000000001", (string)alert["AccountNumber"]);
             });
         }
 
@@ -116,7 +145,7 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
                     "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until CreditScoreChanged", "wait 500",
-                    "tap CreditScoreChanged", "wait 500", "tap #16", "until CreditScoreChangeAlertsPage", "wait 500",
+                    "tap CreditScoreChanged", "wait 500", "tap #17", "until CreditScoreChangeAlertsPage", "wait 500",
                     "tap CreditScoreAlertSaveButton", "until ToastDialog", "wait 500", "quit"
                 }));
 

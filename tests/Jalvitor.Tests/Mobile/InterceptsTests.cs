@@ -43,8 +43,9 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// From the start: the pending micro-deposit's intercept verifies the account with its two
-        /// amounts (the verification screen it opens), and the verified account's result shows.
+        /// From the start: the pending micro-deposit's intercept opens the verification screen; a
+        /// wrong pair is refused with the back end's message, the two amounts verify the account,
+        /// whose result shows it verified, and its close goes back.
         /// </summary>
         [Fact]
         public async Task A_pending_micro_deposit_is_verified_from_its_intercept_with_the_two_amounts()
@@ -64,9 +65,16 @@ namespace Jalvitor.Tests.Mobile
 
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(l => l != "until Everyday Checking")
                     .Concat(new[] { "until Other Bank 4321", "wait 500", "tap #4", "until VerifyExternalAccountPage", "wait 1000",
-                        "type #5 " + amounts[0], "type #6 " + amounts[1], "tap #7", "until TransferResultPage", "wait 500", "screen", "quit" }));
-                Assert.Contains("=== VerifyExternalAccountPage", screens);
-                Assert.StartsWith("TransferResultPage", screens.Split("=== ").Last());
+                        "type #6 9.99", "type #7 9.99", "tap #8", "until ALERT", "back",
+                        "type #6 " + amounts[0], "type #7 " + amounts[1], "tap #8", "until TransferResultPage", "wait 500", "screen",
+                        "tap TransferResultCloseButton", "wait 1000", "screen", "quit" }));
+                Assert.Contains("ALERT \"\\nThe amounts do not match the deposits made to the account.\"", screens);
+                var parts = screens.Split("=== ");
+                var result = parts.Last(p => p.StartsWith("TransferResultPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"Other Bank 4321\"", result);
+                Assert.Contains("Label \"****4321\"", result);
+                Assert.DoesNotContain("null", result);
+                Assert.StartsWith("VerifyExternalAccountPage", parts.Last());
             });
         }
 

@@ -232,12 +232,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
 
         /// <summary>
         /// Opens the set-up screen of the tapped kind: the statements screen for a statement, the
-        /// large deposit screen for a large credit, the credit score screen (a new alert) for a credit
-        /// score change (each initialised with the kind, as it loads its
-        /// accounts then); a kind no screen sets up is reported as an error.
+        /// large deposit screen for a large credit, the low balance screen for a low balance, the
+        /// credit score screen (a new alert) for a credit score change (each initialised with the
+        /// kind, as it loads its accounts then); a kind no screen sets up is reported as an error.
         /// </summary>
         private void AddNewAlertButtonAction(UdbAlertType alertType)
         {
+            if (alertType == UdbAlertType.LowBalance)
+            {
+                _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushModal<ManageAlerts.LowBalanceAlertsViewModel>(new object[] { alertType }));
+                return;
+            }
             if (alertType == UdbAlertType.LargeCredit)
             {
                 _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushModal<ManageAlerts.LargeDepositAlertsPageViewModel>(new object[] { alertType }));

@@ -227,7 +227,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         #region Utility Methods
         /// <summary>
         /// The bank name, account and ids are set through the public properties, or, from the
-        /// micro-deposits intercept, by its query: the account's name and the id it is verified under.
+        /// micro-deposits intercept, by its query: the account's name (the one the result shows
+        /// verified) and the id it is verified under.
         /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
@@ -235,6 +236,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
             {
                 ExternalAccountId = accountId;
                 Account = query.TryGetValue("externalAccountData", out var accountDetails) ? Uri.UnescapeDataString(accountDetails) : null;
+                SuccessPageBankName = Account;
                 ExternalBankAccount = new BankAccount();
             }
         }

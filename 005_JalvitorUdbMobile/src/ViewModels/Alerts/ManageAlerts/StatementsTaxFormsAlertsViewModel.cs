@@ -26,6 +26,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
 
         #region override methods
 
+        public override sealed void Initialize() {
+            // A statement alert has no threshold, so its save is not refused for one.
+            this.IsValidThreshold=true;
+            base.Initialize();
+        }
+
         public override sealed void OnInitialize(params object[] args) {
             // The args are not passed on, as on the overdue screen.
             base.OnInitialize();

@@ -25,8 +25,11 @@ namespace Jalvitor.Elrilia.Models.Alerts
         /// Nullable, unlike in ElriliaRuleBase, so an update can leave a delivery flag out and
         /// keep it apart from an explicit false.
         /// </summary>
+        [Newtonsoft.Json.JsonProperty]
         public bool? SendConfirmationEmail { private get; set; }
+        [Newtonsoft.Json.JsonProperty]
         public bool? SendConfirmationText { private get; set; }
+        [Newtonsoft.Json.JsonProperty]
         public bool? PushNotification { private get; set; }
     }
 }

@@ -12,8 +12,11 @@ namespace Jalvitor.Udb.Models.Alerts
         [Required()]
         public string AlertType { set; private get; }
         public string PersonalMessage { set; private get; }
+        [Newtonsoft.Json.JsonProperty]
         public bool? PushNotification { set; private get; }
+        [Newtonsoft.Json.JsonProperty]
         public bool? SendConfirmationEmail { set; private get; }
+        [Newtonsoft.Json.JsonProperty]
         public bool? SendConfirmationText { set; private get; }
     }
 }

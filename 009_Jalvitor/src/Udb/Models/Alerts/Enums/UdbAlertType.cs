@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Models.Alerts.Enums
         CreditScoreChanged,
         CreditScoreGoalAchieved,
         CreditScoreRiskChanged,
-        LargeCredit
+        LargeCredit,
+        LowBalance
     }
 }

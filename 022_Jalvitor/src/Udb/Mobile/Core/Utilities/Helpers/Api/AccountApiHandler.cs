@@ -91,7 +91,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             catch (HttpRequestException exception)
             {
-                throw new Jalvitor.Udb.Mobile.Core.Exceptions.ApiException(exception.Message, exception) { StatusCode = exception.StatusCode ?? System.Net.HttpStatusCode.InternalServerError };
+                // The back end's message, from the answer the refusal carries after its status ("...: {...}").
+                var answer = exception.Message.IndexOf(": {", StringComparison.Ordinal);
+                var message = answer < 0 ? null : (string)Newtonsoft.Json.Linq.JObject.Parse(exception.Message.Substring(answer + 2))["message"];
+                throw new Jalvitor.Udb.Mobile.Core.Exceptions.ApiException(message ?? exception.Message, exception) { StatusCode = exception.StatusCode ?? System.Net.HttpStatusCode.InternalServerError };
             }
         }
         /// <summary>
