@@ -21,11 +21,16 @@ namespace Jalvitor.Tests.Mobile
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "until Everyday Checking")
-                    .Concat(new[] { "until PersonalInformationConfirmationInterceptPage", "wait 1000", "screen", "tap #7", "until HomePage", "until Everyday Checking", "screen", "quit" }));
+                    .Concat(new[] { "until PersonalInformationConfirmationInterceptPage", "wait 1000", "screen", "tap #11", "until HomePage", "until Everyday Checking", "screen", "quit" }));
                 var parts = screens.Split("=== ");
 
-                // the user's name, e-mail, phone and address, each a row
-                Assert.Contains(parts, p => p.StartsWith("PersonalInformationConfirmationInterceptPage", StringComparison.Ordinal) && p.Split("FullScreenListItem").Length == 5);
+                // the user's name, e-mail, phone and address, each a row with its heading and text
+                var intercept = parts.Last(p => p.StartsWith("PersonalInformationConfirmationInterceptPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"Jane Doe\"", intercept);
+                Assert.Contains("Label \"jane.doe@example.com\"", intercept);
+                Assert.Contains("Label \"5555550142\"", intercept);
+                Assert.Contains("Label \"100 Main St", intercept);
+                Assert.DoesNotContain("FullScreenListItem", intercept);
                 Assert.StartsWith("HomePage", parts.Last());
 
                 var token = await CustomerDetailsChangeTests.SignInAsync(address);
