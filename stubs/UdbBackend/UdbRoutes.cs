@@ -622,7 +622,7 @@ namespace UdbBackend
             app.MapGet("/api/profile/check/preference", (HttpContext context) => Json(User(context, state).PreferenceSaved));
 
             // The signed-in user's security questions (their texts), whether any are set, and a new set
-            // (ChallengeQuestion: QuestionId, QuestionText, Answer).
+            // (ChallengeQuestion: QuestionId, QuestionText, Answer; one sent without an answer keeps its answer on file).
             app.MapGet("/api/profile/securityQuestions", (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -638,11 +638,13 @@ namespace UdbBackend
             app.MapPost("/api/profile/securityQuestions", async (HttpContext context) =>
             {
                 var user = User(context, state);
-                var questions = (await Body<List<ChallengeQuestion>>(context.Request) ?? new List<ChallengeQuestion>())
-                    .Where(q => !string.IsNullOrWhiteSpace(q.Answer))
-                    .Select(q => new QuestionRecord { QuestionId = q.QuestionId, QuestionText = q.QuestionText, Answer = q.Answer }).ToList();
-                if (questions.Count == 0) throw new BackendException(400, "At least one answered question is required.");
-                lock (state.Sync) user.SecurityQuestions = questions;
+                var sent = await Body<List<ChallengeQuestion>>(context.Request) ?? new List<ChallengeQuestion>();
+                if (!sent.Any(q => !string.IsNullOrWhiteSpace(q.Answer))) throw new BackendException(400, "At least one answered question is required.");
+                lock (state.Sync)
+                    // A question sent without an answer keeps the answer on file; one with none on file is left out.
+                    user.SecurityQuestions = sent
+                        .Select(q => new QuestionRecord { QuestionId = q.QuestionId, QuestionText = q.QuestionText, Answer = string.IsNullOrWhiteSpace(q.Answer) ? user.SecurityQuestions.Find(s => s.QuestionText == q.QuestionText)?.Answer : q.Answer })
+                        .Where(q => !string.IsNullOrWhiteSpace(q.Answer)).ToList();
                 return Json(true);
             });
 

@@ -10,13 +10,13 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// The settings list's security questions row opens the screen with the customer's questions;
     /// an answer too short keeps the save off; a third question picked from the bank's list and
-    /// answers of three letters and more are saved on the back end.
+    /// answered alone is saved on the back end, which keeps the two questions sent without an answer.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class SecurityQuestionsTests
     {
         [Fact]
-        public async Task The_settings_open_the_security_questions_and_new_answers_are_saved()
+        public async Task The_settings_open_the_security_questions_and_a_question_changed_keeps_the_others()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -26,7 +26,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap SecurityQuestions", "until In what city were you born?",
                     "type SecurityAnswer1 ab", "wait 500", "screen",
                     "tap SecurityQuestion3", "until What was the make of your first car?", "tap What was the make of your first car?",
-                    "type SecurityAnswer1 Rex the dog", "type SecurityAnswer2 Springfield", "type SecurityAnswer3 Model T", "tap SecurityQuestionsSave",
+                    "type SecurityAnswer1", "type SecurityAnswer3 Model T", "tap SecurityQuestionsSave",
                     "until Securtiy_Question_Sucessfully_Updated", "quit"
                 }));
                 var parts = screens.Split("=== ");
@@ -37,7 +37,10 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.Contains("[SecurityQuestion1] Button \"What was the name of your first pet?\"", questions);
                 Assert.Contains("[SecurityQuestionsSave] Button (disabled)", refused);
-                Assert.Contains("What was the make of your first car?", await http.GetStringAsync("api/profile/securityQuestions"));
+                var saved = await http.GetStringAsync("api/profile/securityQuestions");
+                Assert.Contains("What was the make of your first car?", saved);
+                Assert.Contains("What was the name of your first pet?", saved);
+                Assert.Contains("In what city were you born?", saved);
             });
         }
     }

@@ -50,7 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 QuestionId = q.Order.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 QuestionText = q.Question,
                 Answer = a.Answer
-            }).Where(q => !string.IsNullOrWhiteSpace(q.Answer) && q.QuestionText != MultiLanguageResources.Security_Question_Click_Here).ToList();
+            }).Where(q => q.QuestionText != MultiLanguageResources.Security_Question_Click_Here).ToList();
             try
             {
                 return new Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbSaveSecurityQuestionsResponse { Response = await _udbProfileService.ChangeSecurityQuestions(answered, CancellationToken.None) };
