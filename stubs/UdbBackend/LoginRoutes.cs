@@ -356,6 +356,8 @@ namespace UdbBackend
             FullName = user.FullName,
             Email = user.Email,
             TelephoneNumber = user.Phone,
+            DateOfBirth = user.DateOfBirth,
+            CIF = user.Cif,
             HasSecurityQuestions = user.SecurityQuestions.Count > 0,
             EmailNotificationAvailable = !string.IsNullOrEmpty(user.Email),
             SmsNotificationAvailable = !string.IsNullOrEmpty(user.Phone),

@@ -250,6 +250,22 @@ namespace UdbBackend
                 }
             });
 
+            // FinancialInformationRequest: the customer's annual income, net worths and tax bracket (each
+            // range's id), kept as sent.
+            app.MapPost("/udb/profile/annualIncome", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<FinancialInformationRequest>(context.Request) ?? throw new BackendException(400, "The financial information is required.");
+                lock (state.Sync)
+                {
+                    user.FinancialData.AnnualIncome = request.AnnualIncome;
+                    user.FinancialData.TotalNetworth = request.TotalNetWorth;
+                    user.FinancialData.LiquidNetworth = request.LiquidNetWorth;
+                    user.FinancialData.TaxBracket = request.TaxBracket;
+                }
+                return Json(true);
+            });
+
             // { dateOfBirth }: the customer's date of birth, as a date the invariant culture reads.
             app.MapPost("/udb/profile/dateOfBirth", async (HttpContext context) =>
             {
@@ -258,6 +274,16 @@ namespace UdbBackend
                 if (!DateTime.TryParse(LoginRoutes.Value(request ?? new JObject(), "dateOfBirth"), CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateOfBirth))
                     throw new BackendException(400, "A date of birth is required.");
                 lock (state.Sync) user.DateOfBirth = dateOfBirth.Date;
+                return Json(true);
+            });
+
+            // The date of birth screen's change: the date in the path (MM/dd/yyyy), an empty form as its body.
+            app.MapPost("/udb/profile/dateOfBirth/{month:int}/{day:int}/{year:int}", (HttpContext context, int month, int day, int year) =>
+            {
+                var user = User(context, state);
+                if (year < 1 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month) || new DateTime(year, month, day) > DateTime.Today)
+                    throw new BackendException(400, "The date of birth is not valid.");
+                lock (state.Sync) user.DateOfBirth = new DateTime(year, month, day);
                 return Json(true);
             });
 

@@ -579,8 +579,11 @@ namespace UdbBackend
                     Phone1 = ProfileRoutes.PhoneParts(user.Phone), Phone2 = ProfileRoutes.HomePhoneParts(user.HomePhone), Phone3 = ProfileRoutes.PhoneParts(user.WorkPhone),
                     Phone4 = ProfileRoutes.AlternatePhoneParts(user.AlternatePhone), PhoneNumbers = ProfileRoutes.PhoneList(user),
                     DemographicData = new CustomerDemographicData { MaritalStatus = user.MaritalStatus }, Dependents = new CustomerDependents { NumberOfDependents = user.Dependents?.ToString() },
+                    // the employment (with its whole years at the job) and the financial information saved
+                    Employment = user.Employment, YearsEmployed = YearsSince(user.Employment.EmployerSince), FinancialData = user.FinancialData,
                     // the addresses, each kept under the user's id as its base id; the primary one is the screen's address
-                    AddressBaseId = user.UserId.ToString(), Addresses = ProfileRoutes.AddressesOf(user), Address = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary")?.Address
+                    AddressBaseId = user.UserId.ToString(), Addresses = ProfileRoutes.AddressesOf(user), PrimaryAddress = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary"),
+                    Address = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary")?.Address
                 });
             });
 
@@ -709,6 +712,14 @@ namespace UdbBackend
         }
 
         #region Model builders
+
+        /// <summary>The whole years since the day (none for no day).</summary>
+        private static int? YearsSince(DateTime since)
+        {
+            if (since == default) return null;
+            var years = DateTime.Today.Year - since.Year;
+            return since.AddYears(years) > DateTime.Today ? years - 1 : years;
+        }
 
         private static BankAccount Closed(BankAccount account)
         {

@@ -10,12 +10,14 @@ namespace Jalvitor.Tests.Mobile
     /// from the back end's stand-in; its mobile phone row opens the phone screen, which keeps its
     /// submit off for a malformed number and saves a valid one, shown on the screen after; the home
     /// phone row's screen sends any number, and the back end refuses a malformed one; the dependents
-    /// row saves the number picked; the annual income row's picker goes back with the range picked;
-    /// the alternate phone row's screen refuses a short number and deletes the alternate phone; the
-    /// add phone row's form stays for a malformed number and closes for a valid one; the alternate e-mail row's
+    /// row offers its choices with none on file and saves the number picked; the marital status row keeps
+    /// its submit off until the dependents are given; the annual income row's picker saves the range
+    /// picked, shown when it opens again; the alternate phone row's screen refuses a short number, saves a
+    /// full one and deletes the alternate phone; the add phone row's form stays for a malformed number and
+    /// saves a valid one as the free work phone; the alternate e-mail row's
     /// screen tells a malformed address and saves a valid one after the risk prompt; the work phone row's
-    /// screen saves the number typed; the employment status
-    /// row opens the employment screen.
+    /// screen keeps its submit off for a short number and saves a full one; the employment rows open the
+    /// employment screen with the member's employment; the date of birth row opens its screen.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationTests
@@ -98,10 +100,13 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
-                    "tap WorkPhoneButton", "until WorkPhoneEntry", "type WorkPhoneEntry (555) 555-0177", "tap WorkPhoneSubmitButton",
+                    "tap WorkPhoneButton", "until WorkPhoneEntry", "type WorkPhoneEntry (555) 555-01", "wait 300", "screen",
+                    "type WorkPhoneEntry (555) 555-0177", "tap WorkPhoneSubmitButton",
                     "until [WorkPhoneValue] Label \"(555) 555-0177\"", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
+
+                Assert.Contains("[WorkPhoneSubmitButton] Button (disabled)", parts.Last(p => p.Contains("[WorkPhoneEntry] Entry \"(555) 555-01\"", StringComparison.Ordinal)));
 
                 Assert.Contains("[WorkPhoneValue] Label \"\"", parts.First(p => p.StartsWith("PersonalInformationPage", StringComparison.Ordinal)));
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
@@ -110,22 +115,31 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task The_employment_status_row_opens_the_employment_screen()
+        public async Task The_employment_rows_open_the_employment_screen_with_the_members_employment()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
-                    "tap EmploymentStatusButton", "until EmploymentInformationPage", "wait 500", "screen", "quit"
+                    "tap EmploymentStatusButton", "until EmploymentInformationPage", "wait 500", "back",
+                    "until === PersonalInformationPage", "tap OccupationButton", "until EmployerEntry", "wait 500", "screen", "quit"
                 }));
+                var since = new DateTime(2018, 6, 1);
+                var years = DateTime.Today.Year - since.Year - (since.AddYears(DateTime.Today.Year - since.Year) > DateTime.Today ? 1 : 0);
+                var employment = screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
 
-                Assert.StartsWith("EmploymentInformationPage", screens.Split("=== ").Last());
+                Assert.Contains($"[YearsEmployedValue] Label \"{years} Years\"", screens);
+                Assert.DoesNotContain("ALERT", screens.Substring(screens.IndexOf("=== PersonalInformationPage", StringComparison.Ordinal)));
+                Assert.StartsWith("=== EmploymentInformationPage", employment);
+                Assert.Contains("[EmploymentStatusValue] Label \"Employed\"", employment);
+                Assert.Contains("[EmployerEntry] Entry \"Acme Widgets\"", employment);
+                Assert.Contains($"[YearsEmployedValue] Label \"{years}\"", employment);
             });
         }
 
         [Fact]
-        public async Task The_add_phone_row_keeps_its_form_for_a_malformed_number_and_closes_it_for_a_valid_one()
+        public async Task The_add_phone_row_keeps_its_form_for_a_malformed_number_and_saves_a_valid_one_as_the_free_work_phone()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -135,7 +149,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap AddPhoneButton", "until AddPhoneNumberPage",
                     "type AddPhoneNumberEntry 555-01", "tap AddPhoneNumberSubmitButton", "wait 1000", "screen",
                     "type AddPhoneNumberEntry (555) 555-0188", "tap AddPhoneNumberSubmitButton",
-                    "until === PersonalInformationPage", "screen", "quit"
+                    "until [WorkPhoneValue] Label \"(555) 555-0188\"", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
                 var typed = parts.Select((p, i) => (p, i)).Last(s => s.p.StartsWith("AddPhoneNumberPage", StringComparison.Ordinal) && s.p.Contains("[AddPhoneNumberEntry] Entry \"555-01\"")).i;
@@ -176,27 +190,26 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
                     "tap MaritalStatusButton", "until MaritalStatusPage",
-                    "type MaritalStatusPicker Married", "type DependentsEntry 2", "tap MaritalStatusSubmitButton",
+                    "type MaritalStatusPicker Married", "wait 300", "screen", "type DependentsEntry 2", "tap MaritalStatusSubmitButton",
                     "until [MaritalStatusValue] Label \"Married\"", "screen", "quit"
                 }));
                 var last = screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
 
+                Assert.Contains("[MaritalStatusSubmitButton] Button (disabled)", screens.Split("=== ").Last(p => p.Contains("[DependentsEntry] Entry \"\"", StringComparison.Ordinal)));
                 Assert.StartsWith("=== PersonalInformationPage", last);
                 Assert.Contains("[DependentsValue] Label \"2\"", last);
             });
         }
 
         [Fact]
-        public async Task The_dependents_row_saves_the_number_picked_shown_after()
+        public async Task The_dependents_row_offers_the_choices_with_none_on_file_and_saves_the_number_picked()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
-                    "tap MaritalStatusButton", "until MaritalStatusPage",
-                    "type MaritalStatusPicker Married", "type DependentsEntry 2", "tap MaritalStatusSubmitButton",
-                    "until [DependentsValue] Label \"2\"", "tap DependentsButton", "until DependentsPage", "wait 1000",
+                    "tap DependentsButton", "until DependentsPage", "wait 1000",
                     "type DependentsPicker 3", "tap DependentsSubmitButton", "until [EmployerAddressButton] Button\n  ALERT", "back",
                     "until [DependentsValue] Label \"3\"", "screen", "quit"
                 }));
@@ -208,7 +221,7 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task The_annual_income_row_offers_the_ranges_and_goes_back_with_the_one_picked()
+        public async Task The_annual_income_row_saves_the_range_picked_shown_when_reopened()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -217,12 +230,10 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
                     "tap AnnualIncomeButton", "until AnnualIncomePage", "wait 1000",
                     "type AnnualIncomePicker $25,000 - $49,999", "tap AnnualIncomeSaveButton",
-                    "until [AnnualIncomeSaveButton] Button\n  [#10] Button \"back_button.Text\"\n---\n=== PersonalInformationPage", "screen", "quit"
+                    "until [AnnualIncomeValue] Label \"25000\"", "tap AnnualIncomeButton", "until AnnualIncomePage", "wait 1000", "screen", "quit"
                 }));
-                var parts = screens.Split("=== ");
 
-                Assert.Contains(parts, p => p.StartsWith("AnnualIncomePage", StringComparison.Ordinal) && p.Contains("[AnnualIncomePicker] Picker \"$25,000 - $49,999\" options 0 - $9,999 | $10,000 - $24,999"));
-                Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.Contains("[AnnualIncomePicker] Picker \"$25,000 - $49,999\" options 0 - $9,999 | $10,000 - $24,999", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
             });
         }
 
@@ -245,6 +256,39 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("less than 10 digits", refused);
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
                 Assert.DoesNotContain("(555) 555-0163", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task The_alternate_phone_row_saves_a_full_number_shown_after()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until [AlternatePhoneValue] Label \"(555) 555-0163\"",
+                    "tap AlternatePhoneButton", "until AlternatePhonePage", "type AlternatePhoneEntry 5555550166", "tap AlternatePhoneSubmitButton",
+                    "until ALERT", "back", "until [AlternatePhoneValue] Label \"(555) 555-0166\"", "screen", "quit"
+                }));
+
+                Assert.StartsWith("=== PersonalInformationPage", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
+            });
+        }
+
+        [Fact]
+        public async Task The_date_of_birth_row_opens_its_screen_with_the_date_on_file()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until [DOBValue] Label \"04/12/1985\"",
+                    "tap DOBButton", "until DOBSubmitButton", "wait 500", "screen", "quit"
+                }));
+                var page = screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
+
+                Assert.StartsWith("=== DOBPage", page);
+                Assert.Contains("Label \"4/12/1985\"", page);
             });
         }
 

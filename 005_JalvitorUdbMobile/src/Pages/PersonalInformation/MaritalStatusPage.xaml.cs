@@ -33,7 +33,10 @@ namespace Jalvitor.Udb.Mobile.Pages.PersonalInformation
         private void OnDependentsTextChanged(object sender, TextChangedEventArgs e)
         {
             if (BindingContext is Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel viewModel)
+            {
                 viewModel.DependentsValue = e.NewTextValue;
+                viewModel.OnMaritalStatusChangeEvent();
+            }
         }
     }
 }

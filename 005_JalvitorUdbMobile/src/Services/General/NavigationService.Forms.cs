@@ -85,7 +85,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 Navigation.RemovePage(previous);
         }
 
-        public Task PopPopUpAsync(bool animated = true) => _popupNavigation.PopAsync(animated);
+        /// <summary>
+        /// Closes the popup on top; a popup's screen shown as a page (the employment screen) closes its page.
+        /// </summary>
+        public Task PopPopUpAsync(bool animated = true)
+            => _popupNavigation.PopupStack.Count > 0 ? _popupNavigation.PopAsync(animated) : Device.InvokeOnMainThreadAsync(() => GoBackAsync());
         public Task ClosePopupPageAsync() => PopPopupAsync();
         public Task RemoveStack() => RemoveBackStackAfterRoot();
 

@@ -115,7 +115,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         }
         private void ExecuteSubmitAsync()
         {
-            FillModelForPhone();
+            SendPhoneNumbersAsync(isDelete: false);
         }
         /// <summary>
         /// With isDelete true the alternate number is left out, so the request carries only the
@@ -213,13 +213,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         }
         private void DeleteActionAsync()
         {
-            DeletePhoneNumberAsync();
+            SendPhoneNumbersAsync(isDelete: true);
         }
         /// <summary>
-        /// async void: exceptions from the request are not observed by the command. Nothing is sent
-        /// and no message is shown when there is no active connection.
+        /// Sends the customer's phone list, with the alternate number typed (submit) or without it
+        /// (delete). async void: exceptions from the request are not observed by the command. Nothing
+        /// is sent and no message is shown when there is no active connection.
         /// </summary>
-        private async void DeletePhoneNumberAsync()
+        private async void SendPhoneNumbersAsync(bool isDelete)
         {
             if (ConnectionProfile.Current.IsActive)
             {
@@ -237,7 +238,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 }
                 // The request is built after the client is ready and just before sending, so it
                 // reflects the current session phone numbers.
-                FillModelForPhone(isDelete: true);
+                FillModelForPhone(isDelete);
                 var customer = new CustomersController(httpClient);
                 var response = await customer.UpdateCustomerPhonenumbers(UpdatePhoneRequest);
                 StopBusy();

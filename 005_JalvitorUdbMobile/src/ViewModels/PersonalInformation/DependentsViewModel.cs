@@ -4,6 +4,7 @@ using Jalvitor.Udb.Models.Profile;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Net.Http;
 using System.Windows.Input;
 using Xamarin.Essentials;
@@ -156,9 +157,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 Name = DependentsValue
             };
             var index = DependentsList.IndexOf(selectedItem);
-            // If the stored count is null or not in "0".."9", IndexOf returns -1 and this indexer
-            // throws ArgumentOutOfRangeException.
-            SelectedDependent = DependentsList[index];
+            // A stored count that is null or not in "0".."9" (IndexOf gives -1) leaves no choice picked.
+            SelectedDependent = DependentsList.ElementAtOrDefault(index);
         }
         public override void InitializeCommands()
         {

@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
     /// <summary>
     /// View model for the employment screen; the visible setters write backing fields and raise
-    /// change notifications, while reads go through the fields directly.
+    /// change notifications, the handlers read the fields directly, and the page reads what it shows.
     /// </summary>
     public sealed partial class EmploymentInformationViewModel : PersonalInformationBaseViewModel, IQueryAttributable
     {
@@ -35,25 +35,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         #region Error properties
 
-        public string OccupationError { set => RaiseAndUpdate(ref occupationError, value); }
-        public string EmployerError { set => RaiseAndUpdate(ref employerError, value); }
-        public string Address2Error { set => RaiseAndUpdate(ref address2Error, value); }
-        public string Address1Error { set => RaiseAndUpdate(ref address1Error, value); }
-        public string CityError { set => RaiseAndUpdate(ref cityError, value); }
-        public string ZipCodeError { set => RaiseAndUpdate(ref zipCodeError, value); }
-        public string YearsEmployedError { set => RaiseAndUpdate(ref yearsEmployedError, value); }
+        public string OccupationError { get => occupationError; set => RaiseAndUpdate(ref occupationError, value); }
+        public string EmployerError { get => employerError; set => RaiseAndUpdate(ref employerError, value); }
+        public string Address2Error { get => address2Error; set => RaiseAndUpdate(ref address2Error, value); }
+        public string Address1Error { get => address1Error; set => RaiseAndUpdate(ref address1Error, value); }
+        public string CityError { get => cityError; set => RaiseAndUpdate(ref cityError, value); }
+        public string ZipCodeError { get => zipCodeError; set => RaiseAndUpdate(ref zipCodeError, value); }
+        public string YearsEmployedError { get => yearsEmployedError; set => RaiseAndUpdate(ref yearsEmployedError, value); }
 
         #endregion
         public ItemPicker<object> SelectedStateItem { set => RaiseAndUpdate(ref selectedStateItem, value); }
         public ObservableCollection<ItemPicker<object>> StatesList { set => RaiseAndUpdate(ref statesList, value); }
 
-        public string Occupation { set => RaiseAndUpdate(ref occupation, value); }
-        public string Employer { set => RaiseAndUpdate(ref employer, value); }
-        public string Address1 { set => RaiseAndUpdate(ref address1, value); }
-        public string Address2 { set => RaiseAndUpdate(ref address2, value); }
-        public string City { set => RaiseAndUpdate(ref city, value); }
-        public string ZipCode { set => RaiseAndUpdate(ref zipCode, value); }
-        public string YearsEmployed { set => RaiseAndUpdate(ref yearsEmployed, value); }
+        public string Occupation { get => occupation; set => RaiseAndUpdate(ref occupation, value); }
+        public string Employer { get => employer; set => RaiseAndUpdate(ref employer, value); }
+        public string Address1 { get => address1; set => RaiseAndUpdate(ref address1, value); }
+        public string Address2 { get => address2; set => RaiseAndUpdate(ref address2, value); }
+        public string City { get => city; set => RaiseAndUpdate(ref city, value); }
+        public string ZipCode { get => zipCode; set => RaiseAndUpdate(ref zipCode, value); }
+        public string YearsEmployed { get => yearsEmployed; set => RaiseAndUpdate(ref yearsEmployed, value); }
         public bool SubmitEnabled { set => RaiseAndUpdate(ref submitEnabled, value); }
         public bool IsAddress1Valid { set => RaiseAndUpdate(ref isAddress1Valid, value); }
         public bool IsOccupationValid { set => RaiseAndUpdate(ref isOccupationValid, value); }
@@ -63,7 +63,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public bool IsYearsEmployedValid { set => RaiseAndUpdate(ref isYearsEmployedValid, value); }
         public bool IsCityValid { set => RaiseAndUpdate(ref isCityValid, value); }
         public bool EmployedFieldsVisibility { set => RaiseAndUpdate(ref employedFieldsVisibility, value); }
-        public string EmploymentStatusValue { set => RaiseAndUpdate(ref employmentStatusValue, value); }
+        public string EmploymentStatusValue { get => employmentStatusValue; set => RaiseAndUpdate(ref employmentStatusValue, value); }
         public ObservableCollection<ItemPicker<object>> OccupationList { set { RaiseAndUpdate(ref occupationList, value); } }
 
         public ObservableCollection<ItemPicker<object>> EmploymentStatusList { set => RaiseAndUpdate(ref employmentStatusList, value); }
@@ -79,7 +79,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         #region Commands
 
-        public ICommand SubmitCommand { set => RaiseAndUpdate(ref submitCommand, value); }
+        public ICommand SubmitCommand { get => submitCommand; set => RaiseAndUpdate(ref submitCommand, value); }
 
         public ICommand StreetAddress1UnFocusedCommand { set => RaiseAndUpdate(ref streetAddress1UnFocusedCommand, value); }
         public ICommand EmployerUnFocusedCommand { set => RaiseAndUpdate(ref employerUnFocusedCommand, value); }

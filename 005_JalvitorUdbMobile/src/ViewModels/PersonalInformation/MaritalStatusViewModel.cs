@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         #region Properties
 
-        public bool SubmitEnabled { set => RaiseAndUpdate(ref submitEnabled, value); }
+        public bool SubmitEnabled { get => submitEnabled; set => RaiseAndUpdate(ref submitEnabled, value); }
         public string MaritalStatusValue { set => RaiseAndUpdate(ref maritalStatusvalue, value); }
         public string DependentsValue { set => RaiseAndUpdate(ref dependentsValue, value); }
         public ObservableCollection<ItemPicker<object>> MaritalStatusList { get => maritalStatusList; set => RaiseAndUpdate(ref maritalStatusList, value); }

@@ -53,6 +53,28 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         private void NotifyDataLoadFailed() => _errorService.ShowErrorAlertAsync();
 
+        /// <summary>
+        /// The add phone form sends the number typed ("number," or "number, ext. n,"): it is saved,
+        /// through the profile service the phone screens use, as the mobile phone when none is on
+        /// file, else as the work phone, and the page loads the details again to list it.
+        /// </summary>
+        private void RegisterAddedPhone()
+        {
+            MessagingCenter.Unsubscribe<AddPhoneNumberViewModel, string>(this, "UpdatePhoneNumber");
+            MessagingCenter.Subscribe<AddPhoneNumberViewModel, string>(this, "UpdatePhoneNumber", async (_, phone) =>
+            {
+                var request = new CustomerPhoneNumbersRequest
+                {
+                    PhoneNumber = phone.Split(',')[0].Trim(),
+                    PhoneType = string.IsNullOrEmpty(_memberDetails?.Phone1?.AreaCode) ? AppConstants.PhoneTypeCellular : AppConstants.PhoneTypeWork
+                };
+                if ((await _personalInfoApiHandler.UpdatePhoneNumbers(request))?.Rsa == null)
+                    NotifyDataLoadFailed();
+                else
+                    LoadPageData();
+            });
+        }
+
         private void SetMainTabValues(IDictionary<string, string> query, string tab, string title) => Title = title;
 
         private static string FormatAddress(Address address)

@@ -23,8 +23,6 @@ using UpdateEmailAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInfor
 using UpdatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
 using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternatePhoneViewModel;
 using UpdateAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel;
-// Screens that don't compile yet (the employment rows but the status) stand as the base until
-// they join: no page is mapped to it, so their rows report the unmapped destination.
 using UpdateMaritalStatusViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel;
 using UpdateDependentsViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel;
 using UpdateIncomeViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel;
@@ -32,10 +30,10 @@ using UpdateTotalNetWorthViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInfo
 using UpdateLiquidNetWorthViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel;
 using UpdateTaxBracketViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TaxBracketViewModel;
 using UpdateEmploymentStatusViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel;
-using UpdateOccupationViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using UpdateEmployerViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using UpdateYearsEmployedViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using UpdateEmployerAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateOccupationViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel;
+using UpdateEmployerViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel;
+using UpdateYearsEmployedViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel;
+using UpdateEmployerAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -408,6 +406,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             // Rebinds the whole page whenever the ReloadPersonalInfo key is raised, for example
             // after an edit page saves.
             RegisterReloadPage(ReloadPersonalInfo, LoadPageData);
+            RegisterAddedPhone();
         }
 
         /// <summary>
@@ -474,6 +473,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 // completion titles. It must therefore run after BindProfileSection, whose "100%"
                 // titles it overwrites.
                 BindEmploymentInformationSection();
+                BindFinancialInformationSection();
 
                 NotifyPropertyChanged(nameof(FirstName));
                 NotifyPropertyChanged(nameof(LastName));
@@ -732,8 +732,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         /// </summary>
         public override void InitializeCommands()
         {
-            // The date-of-birth row cannot be edited, so its command does nothing.
-            DOBCommand = _commandManager.CreateCommand(() => { });
+            // The date-of-birth row opens the date of birth screen, which starts from the signed-in user.
+            DOBCommand = _commandManager.CreateCommand(async () => await _navigationService.PushAsync<DOBViewModel, DateTime?>(_memberDetails.Birthdate, PageAnimation.Default));
 
             PrimaryEmailCommand = _commandManager.CreateCommand(async () =>
             {

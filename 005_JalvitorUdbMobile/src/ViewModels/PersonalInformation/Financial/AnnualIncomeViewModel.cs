@@ -99,13 +99,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override void InitializeCommands()
         {
-            // Save sends only the Id of the selected option, so the caller stores the number, not
-            // the label.
-            SaveCommand = new Command(() =>
+            // Save keeps only the Id of the selected option on the back end, and hands it back, so the
+            // number is stored, not the label.
+            SaveCommand = new Command(async () =>
             {
                 // Nothing is selected yet, so Save leaves the screen open instead of returning an
                 // empty value.
                 if (SelectedAnnualIncome is null)
+                {
+                    return;
+                }
+
+                if (!await SaveFinancialInformationAsync(request => request.AnnualIncome = SelectedAnnualIncome.Id.ToString()))
                 {
                     return;
                 }
@@ -177,6 +182,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             }
             // Called again so the button state is right even when nothing was preselected.
             IconsActionAsync();
+        }
+
+        /// <summary>
+        /// The value on file, as the personal information screen hands it on, is the one picked as the
+        /// screen opens.
+        /// </summary>
+        public override void OnNavigating<TParam>(TParam parameter)
+        {
+            if (parameter is string previous)
+            {
+                ApplyQueryAttributes(new Dictionary<string, string> { { Navigation.SelectedItem, previous } });
+                InitAnnualIncomeOptions();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

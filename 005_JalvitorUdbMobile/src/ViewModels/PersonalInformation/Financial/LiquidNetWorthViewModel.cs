@@ -101,9 +101,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
         public sealed override void InitializeCommands()
         {
             // Save returns the Id, not the label, and does nothing when no option is chosen.
-            SaveCommand = new Command(() =>
+            SaveCommand = new Command(async () =>
             {
                 if (SelectedLiquidNetWorth is null)
+                {
+                    return;
+                }
+
+                if (!await SaveFinancialInformationAsync(request => request.LiquidNetWorth = SelectedLiquidNetWorth.Id.ToString()))
                 {
                     return;
                 }
@@ -173,6 +178,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             }
             // Keeps the button state correct even when no preselection happened.
             IconsActionAsync();
+        }
+
+        /// <summary>
+        /// The value on file, as the personal information screen hands it on, is the one picked as the
+        /// screen opens.
+        /// </summary>
+        public override void OnNavigating<TParam>(TParam parameter)
+        {
+            if (parameter is string previous)
+            {
+                ApplyQueryAttributes(new Dictionary<string, string> { { Navigation.SelectedItem, previous } });
+                InitLiquidNetWorthOptions();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

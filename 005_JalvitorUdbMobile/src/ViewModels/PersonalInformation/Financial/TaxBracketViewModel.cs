@@ -100,9 +100,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
         {
             // Returns the bracket percentage as the Id string; without a selection nothing
             // happens.
-            SaveCommand = new Command(() =>
+            SaveCommand = new Command(async () =>
             {
                 if (SelectedTaxBracket is null)
+                {
+                    return;
+                }
+
+                if (!await SaveFinancialInformationAsync(request => request.TaxBracket = SelectedTaxBracket.Id.ToString()))
                 {
                     return;
                 }
@@ -168,6 +173,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             }
             // Updates the button state whether or not a preselection occurred.
             IconsActionAsync();
+        }
+
+        /// <summary>
+        /// The value on file, as the personal information screen hands it on, is the one picked as the
+        /// screen opens.
+        /// </summary>
+        public override void OnNavigating<TParam>(TParam parameter)
+        {
+            if (parameter is string previous)
+            {
+                ApplyQueryAttributes(new Dictionary<string, string> { { Navigation.SelectedItem, previous } });
+                InitTaxBracketOptions();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -102,9 +102,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
         {
             // Returns the selected option's Id as a string; with no selection the command does
             // nothing.
-            SaveCommand = new Command(() =>
+            SaveCommand = new Command(async () =>
             {
                 if (SelectedTotalNetWorth is null)
+                {
+                    return;
+                }
+
+                if (!await SaveFinancialInformationAsync(request => request.TotalNetWorth = SelectedTotalNetWorth.Id.ToString()))
                 {
                     return;
                 }
@@ -174,6 +179,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             }
             // Runs even without a preselection so the button reflects the current state.
             IconsActionAsync();
+        }
+
+        /// <summary>
+        /// The value on file, as the personal information screen hands it on, is the one picked as the
+        /// screen opens.
+        /// </summary>
+        public override void OnNavigating<TParam>(TParam parameter)
+        {
+            if (parameter is string previous)
+            {
+                ApplyQueryAttributes(new Dictionary<string, string> { { Navigation.SelectedItem, previous } });
+                InitTotalNetWorthOptions();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

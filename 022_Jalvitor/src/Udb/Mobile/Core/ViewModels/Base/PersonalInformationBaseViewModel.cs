@@ -171,6 +171,26 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         protected Task ExecuteBackButtonAsync() => AppContainer.Instance.Resolve<INavigationService>().GoBackAsync();
 
         /// <summary>
+        /// Saves the customer's financial information with the value picked (the others as the
+        /// personal information screen loaded them) and fetches the profile again; false, after the
+        /// failure is told, when the back end does not take it.
+        /// </summary>
+        protected async Task<bool> SaveFinancialInformationAsync(System.Action<Jalvitor.Elrilia.Models.Profile.FinancialInformationRequest> picked)
+        {
+            var saved = _profileService.CustomerDetails?.FinancialData ?? new Jalvitor.Elrilia.Models.Profile.CustomerFinancialData();
+            var request = new Jalvitor.Elrilia.Models.Profile.FinancialInformationRequest { AnnualIncome = saved.AnnualIncome ?? "", TotalNetWorth = saved.TotalNetworth ?? "", LiquidNetWorth = saved.LiquidNetworth ?? "", TaxBracket = saved.TaxBracket ?? "" };
+            picked(request);
+            var response = await _profileService.UpdateFinancialInformation(request, System.Threading.CancellationToken.None)();
+            if (response?.IsSuccessStatusCode != true)
+            {
+                await ShowFailureAsync();
+                return false;
+            }
+            await RefreshUserData();
+            return true;
+        }
+
+        /// <summary>
         /// The number the text holds, 0 for none.
         /// </summary>
         protected static int TryToParseInt(string value) => int.TryParse(value, out var number) ? number : 0;
