@@ -46,12 +46,14 @@ namespace UdbBackend
 
         public static void Map(WebApplication app, BackendState state)
         {
-            // GetCardNumbers: udb/cif/{cif}/debitMembership (the cif may be empty): the cards by account.
+            // GetCardNumbers: udb/cif/{cif}/debitMembership, the signed-in customer's CIF: the cards by account.
             app.MapGet("/udb/cif/{*path}", (HttpContext context, string path) =>
             {
                 var user = User(context, state);
                 if (!path.EndsWith("debitMembership", StringComparison.Ordinal))
                     return Results.NotFound();
+                if (path != user.Cif + "/debitMembership")
+                    throw new BackendException(400, "The customer's CIF is required.");
                 lock (state.Sync)
                 {
                     foreach (var card in user.DebitCards)

@@ -36,7 +36,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             });
         }
 
+        /// <summary>
+        /// The items handed on; the empty query the shell applies as it shows the pushed page keeps them.
+        /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
-            => Items = query[NavigationParameterConstants.Items].ToObject<ObservableCollection<FullScreenListItem>>();
+        {
+            if (query.TryGetValue(NavigationParameterConstants.Items, out var items))
+                Items = items.ToObject<ObservableCollection<FullScreenListItem>>();
+        }
     }
 }

@@ -73,8 +73,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the card screen's travel button opens the travel form for the card; a
-        /// destination typed and submitted is kept by the back end, and the confirmation shows; the card
-        /// screen opened again lists the notice, which opens its details.
+        /// destination and a trip starting later than tomorrow typed and submitted are kept by the back end,
+        /// and the confirmation shows; the card screen opened again lists the notice, which opens its details.
         /// </summary>
         [Fact]
         public async Task The_card_screen_schedules_a_travel_notice_for_the_card_and_lists_it()
@@ -83,7 +83,8 @@ namespace Jalvitor.Tests.Mobile
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
                 {
-                    "tap ScheduleTravelButton", "until TravelDestinationEntry", "type TravelDestinationEntry Lisbon, Portugal", "wait 300",
+                    "tap ScheduleTravelButton", "until TravelDestinationEntry", "type TravelDestinationEntry Lisbon, Portugal",
+                    "type TravelEndDateEntry " + DateTime.Today.AddDays(9).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "type TravelStartDateEntry " + DateTime.Today.AddDays(5).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "wait 300",
                     "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "back", "back", "back", "until AccountSettingsNicknameLabel",
                     "tap ManageDebitCardButton", "until ManageDebitCardLocked", "tap ScheduledTravelListButton", "until Lisbon, Portugal", "wait 300",
                     "tap Lisbon, Portugal", "until ScheduledTravelDestination", "wait 300", "screen", "quit"
@@ -92,6 +93,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("=== ScheduleNewTravelSubmittedPage", screens);
                 Assert.Contains("=== ScheduledTravelListPage", screens);
                 Assert.Contains("[ScheduledTravelDestination] Label \"Lisbon, Portugal\"", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
+                Assert.Contains($"{DateTime.Today.AddDays(5):MM/dd/yyyy} - {DateTime.Today.AddDays(9):MM/dd/yyyy}", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
             });
         }
 
@@ -151,30 +153,22 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// From the start: the savings account's card screen shows its card reported lost (its other card, locked, is
-        /// no active one to show first) with the replace button; one card of the account being open, the button opens
-        /// the order screen for the account, whose submit has the back end issue the replacement, listed on the card
-        /// screen after.
+        /// From the start: the checking account's card reported lost shows the replace button, which
+        /// opens the order screen for the account with the customer's address on file; its submit has
+        /// the back end issue the replacement, listed on the card screen after.
         /// </summary>
         [Fact]
         public async Task The_replace_button_of_a_card_reported_lost_orders_a_replacement()
         {
-            var openSavingsCards = new[]
-            {
-                "until High Yield Savings", "tap High Yield Savings", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
-                "tap ManageDebitCardButton", "until ManageDebitCardStatus",
-            };
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, order) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, openSavingsCards.Concat(new[]
+                var (_, _, order) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
                 {
-                    "wait 500", "screen", "tap ReplaceCardButton", "until OrderCardSubmitButton", "tap OrderCardSubmitButton", "until === OrderDebitCardConfirmationPage", "quit"
+                    "tap ReportLostCardButton", "until ConfirmationPopupConfirmButton", "tap ConfirmationPopupConfirmButton", "until ReplaceCardButton",
+                    "tap ReplaceCardButton", "until OrderCardAddress1] Entry \"100 Main St\"", "tap OrderCardSubmitButton", "until === OrderDebitCardConfirmationPage", "quit"
                 }).ToArray()));
-                var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, openSavingsCards.Concat(new[] { "until ****1176", "wait 300", "screen", "quit" }).ToArray()));
+                var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Take(5).Concat(new[] { "tap ManageDebitCardButton", "until ****1176", "wait 300", "screen", "quit" }).ToArray()));
 
-                var card = order.Split("=== ").Last(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal));
-                Assert.Contains("[ManageDebitCardStatus] Label \"HotCard\"", card);
-                Assert.Contains("[ReplaceCardButton] Button", card);
                 Assert.Contains("=== OrderDebitCardConfirmationPage", order);
                 Assert.Contains("Label \"****1176\"", again.Split("=== ").Last(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal)));
             });
@@ -224,8 +218,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the card screen's report button asks on the confirmation popup; cancelled, the
-        /// card stays open; confirmed, the back end marks the account's card lost, and the card screen opened
-        /// again shows it as a hot card with its replace button.
+        /// card stays open; confirmed, the back end marks the account's card lost, its toast closes by itself
+        /// and the card screen goes on; the card screen opened again shows it as a hot card with its replace button.
         /// </summary>
         [Fact]
         public async Task The_card_screen_reports_the_card_lost_once_confirmed_on_its_popup()
@@ -235,7 +229,8 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, report) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
                 {
                     "tap ReportLostCardButton", "until ConfirmationPopupCancelButton", "tap ConfirmationPopupCancelButton", "until ManageDebitCardStatus",
-                    "tap ReportLostCardButton", "until ConfirmationPopupConfirmButton", "tap ConfirmationPopupConfirmButton", "until ToastDialog", "wait 500", "quit"
+                    "tap ReportLostCardButton", "until ConfirmationPopupConfirmButton", "tap ConfirmationPopupConfirmButton", "until ToastDialog",
+                    "until === ManageDebitCardPage", "wait 300", "screen", "quit"
                 }).ToArray()));
                 var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Take(5).Concat(new[]
                 {
@@ -246,6 +241,8 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("ManageDebitCardPage", cancelled.Split("=== ")[1]);
                 Assert.Contains("[ManageDebitCardStatus] Label \"Active\"", cancelled.Split("=== ")[1]);
                 Assert.Contains("=== ToastDialog", report);
+                // The toast closes by itself after the standard toast time and the card screen goes on.
+                Assert.StartsWith("=== ManageDebitCardPage", report.Substring(report.LastIndexOf("=== ", StringComparison.Ordinal)));
                 var card = again.Split("=== ").Last(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal));
                 Assert.Contains("[ManageDebitCardStatus] Label \"HotCard\"", card);
                 Assert.Contains("[ReplaceCardButton] Button", card);

@@ -251,6 +251,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             {
                 Id = debitCard.AccountId,
                 AccountNumber = debitCard.AccountNumber,
+                AccountTypeInternal = new Jalvitor.Udb.Models.Accounts.AccountTypeForInternals(),
                 DebitCards = (debitCards ?? new[] { debitCard }).Where(card => card.AccountId == debitCard.AccountId).ToList(),
             };
     }

@@ -109,6 +109,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             _toastService = toastService;
             _debitCardManagementHelper = debitCardManagementHelper;
             _errorService = errorService;
+            // The tiles a card selection resets (OnSelectedDebitCardChanged, which runs as the
+            // selection changes, the first time before the tiles are set up) exist from the start.
+            _dailyLimitsProductTileViewModel = new ProgressProductTileViewModel();
+            _linkedDebitCardsVM = new BaseProductTileViewModel();
+            DebitCardsActivityHistoryTileViewModel = _debitCardsActivityHistoryTileViewModel;
         }
 
         #region Commands
@@ -295,10 +300,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     // equal the Open code.
                     List<DebitCard> openCards = DebitCardsItems.Where(d => d.CurrentStateCode == ServiceCollection.DebitCardStatusCodes.Open && d.Status == ServiceCollection.DebitCardStatusCodes.Open).ToList();
                     
-                    // When exactly one card is open, the order-new-card flow runs directly instead
-                    // of the external overlay. The flag records that this was a replacement
-                    // request.
-                    if (openCards.Count == 1)
+                    // When one card at most is open (a card reported lost and none other), the
+                    // order-new-card flow runs directly instead of the external overlay. The flag
+                    // records that this was a replacement request.
+                    if (openCards.Count <= 1)
                     {
                         _replaceCardRequested = true;
                         await OrderNewCardCommand.ExecuteAsync(null);
@@ -306,8 +311,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     else if (openCards.Count == DebitCardsItems.Count)
                     {
                         // Every listed card is open. This branch uses option 1 of the order URL;
-                        // any other mix of open and non-open cards uses option 3. With no items at
-                        // all, zero equals zero, so this branch also runs.
+                        // any other mix of open and non-open cards uses option 3.
                         string replaceCardUrl = ConfigConstants.TrinetOrderDebitCardUrl_Option1;
                         // The overlay hands a correlation id (x) to the navigation callback, and
                         // that id goes into the analytics model of the pushed page.

@@ -57,6 +57,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
             string teens,
             CancellationToken cancellationToken = default)
         {
+            // The card service's path names the member: the signed-in user's CIF when the caller gives none.
+            cif ??= (await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IPersonalInfoApiHandler>().GetPersonalInformation())?.CIF;
             return await _elriliaDebitCardService.GetDebitCards(acountsId, cif, teens, cancellationToken);
         }
 
