@@ -15,7 +15,8 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// An account's settings, as its details page opens them: the account's nickname and rows as the
-    /// back end holds them (the path from the start, to the rename screen: UpdateAccountNicknameTests).
+    /// back end holds them (the path from the start, to the rename screen: UpdateAccountNicknameTests);
+    /// its direct deposit row opens the direct deposit screen.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class AccountSettingsTests : HeadlessDeviceTests
@@ -42,6 +43,24 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.Equal("Everyday Checking", viewModel.AccountNickname);
                 Assert.Contains(viewModel.DetailsItems, row => row.DisplayValue == "****0001");
+            });
+        }
+
+        /// <summary>
+        /// From the start: the settings' direct deposit row opens the direct deposit screen the menu's row opens.
+        /// </summary>
+        [Fact]
+        public async Task The_direct_deposit_row_opens_the_direct_deposit_screen()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
+                    "wait 500", "tap DirectDepositButton", "until SetUpDirectDepositButton", "wait 300", "screen", "quit"
+                }));
+
+                Assert.StartsWith("=== LandingPage", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
             });
         }
     }

@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         private readonly IBroadcastService _eventAggregator = AppContainer.Instance.Resolve<IBroadcastService>();
         private readonly IJalvitorDeepLinkerHelper _deeplinkHelper = AppContainer.Instance.Resolve<IJalvitorDeepLinkerHelper>();
 
+        private Jalvitor.Udb.Mobile.Utilities.Commands.IRouter _router => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Utilities.Commands.IRouter>();
+
         private Tempdata GetTemDataReference() => new Tempdata();
 
         /// <summary>

@@ -23,6 +23,7 @@ using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Shared;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
 {
@@ -230,6 +231,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
             UpdateAccountNicknameCommand = new Command(async () => await OpenUpdateAccountNicknameAsync());
             GotoManageCardCommand = new Command(async () => await OpenManageDebitCardAsync());
             AddBeneficiaryCommand = new Command(async () => await OpenAddBeneficiariesAsync());
+            // The rows the menu also opens go through the menu's router commands.
+            DirectDepositCommand = new Command(async () => await _router.ExecuteCommand(RouterCommands.MenuViewModelToDirectDepositsListViewModel,
+                new Dictionary<string, string> { [DirectDeposit.ApplicationRouteParams.ENTRY_POINT] = DirectDeposit.CommonUtils.EntryPoint.DirectDeposit }));
+            StatementAndDocumentsCommand = new Command(async () => await _router.ExecuteCommand(RouterCommands.MenuViewModelToDocumentsViewModel, null));
         }
         #endregion
 
