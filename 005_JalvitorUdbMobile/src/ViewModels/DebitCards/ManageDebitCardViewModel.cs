@@ -109,8 +109,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             _toastService = toastService;
             _debitCardManagementHelper = debitCardManagementHelper;
             _errorService = errorService;
-            // The tiles a card selection resets (OnSelectedDebitCardChanged, which runs as the
-            // selection changes, the first time before the tiles are set up) exist from the start.
+            // The card list and the tiles a card selection updates (OnSelectedDebitCardChanged, which
+            // runs as the selection changes, the first time before they are filled) exist from the start.
+            _debitCardsItems = new ObservableRangeCollection<DebitCard>();
             _dailyLimitsProductTileViewModel = new ProgressProductTileViewModel();
             _linkedDebitCardsVM = new BaseProductTileViewModel();
             DebitCardsActivityHistoryTileViewModel = _debitCardsActivityHistoryTileViewModel;

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
@@ -24,13 +25,13 @@ namespace Jalvitor.Udb.Mobile.Views.Pages.General
             };
         }
 
-        protected override void OnAppearingAnimationEnd()
+        protected override async void OnAppearingAnimationEnd()
         {
-            Device.StartTimer(TimeSpan.FromSeconds(ConstantValue.STANDARD_TOAST_MESSAGE_TIME_IN_SEC), () =>
+            await Task.Delay(TimeSpan.FromSeconds(ConstantValue.STANDARD_TOAST_MESSAGE_TIME_IN_SEC));
+            Device.BeginInvokeOnMainThread(() =>
             {
                 if (PopupNavigation.Instance.PopupStack.Contains(this))
                     PopupNavigation.Instance.RemovePageAsync(this);
-                return false;
             });
         }
     }
