@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
 // (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
 // account, an order placed (a buy is refused past the account's cash and takes the cost from it), a mutual fund order,
-// the quote of an instrument, the instruments a search names, and each account's orders as its invest activity (Transactions, in the
+// the quote of an instrument, the instruments a search narrows, and each account's orders as its invest activity (Transactions, in the
 // transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them, and the transfers scheduled into them (the trading schedule).
 // Every route needs the Bearer token.
@@ -92,6 +92,20 @@ namespace UdbBackend
             }
         }
 
+        /// <summary>
+        /// Fills the order at its price: the account's value takes the shares at the instrument's
+        /// last price in place of the cash they cost (a buy) or brought (a sell).
+        /// </summary>
+        static void Fill(BrokerageRecord account, Order order, Equity equity)
+        {
+            order.Status = new TranslatedValue { Code = "Filled", Description = "Filled" };
+            order.ExecutedDate = DateTimeOffset.UtcNow;
+            order.ExecutedPrice = order.ExpectedPrice;
+            order.ExecutedQuantity = order.Quantity;
+            var held = (decimal)order.Quantity * equity.LastPrice;
+            account.Balance += order.Category?.Code == TradingTransactionType.Buy.ToString() ? held - order.Amount : order.Amount - held;
+        }
+
         public static void Map(WebApplication app, BackendState state)
         {
             // UdbOrbisService.GetOrders: the account's orders, newest first; "symbol" keeps that
@@ -153,7 +167,8 @@ namespace UdbBackend
 
             // UdbOrbisService.PlaceOrder: the order joins the account's orders, priced at its limit
             // or else at the quote's ask; a buy costs its shares at that price, refused past the
-            // account's cash; a sell adds its proceeds to the cash.
+            // account's cash; a sell adds its proceeds to the cash. A market order fills as it is
+            // taken, a limit order when the quote has reached its limit; else it stays open.
             app.MapPost("/api/orders/accounts/{accountNumber}", async (HttpContext context, string accountNumber) =>
             {
                 var user = User(context, state);
@@ -167,7 +182,8 @@ namespace UdbBackend
                         ?? throw new BackendException(StatusCodes.Status404NotFound, "The instrument was not found.");
                     if (request.Quantity <= 0)
                         throw new BackendException(StatusCodes.Status400BadRequest, "The order has no quantity.");
-                    var price = request.LimitPrice ?? equity.Offer ?? equity.LastPrice;
+                    var quote = equity.Offer ?? equity.LastPrice;
+                    var price = request.LimitPrice ?? quote;
                     var amount = request.Quantity * price;
                     var isBuy = request.Transaction == TradingTransactionType.Buy;
                     if (isBuy && amount > account.Cash)
@@ -186,13 +202,15 @@ namespace UdbBackend
                         TimeInForce = request.GoodUntil
                     };
                     account.Orders.Add(order);
+                    if (request.LimitPrice == null || (isBuy ? quote <= request.LimitPrice : quote >= request.LimitPrice))
+                        Fill(account, order, equity);
                     return Json(new PlaceOrderResponse { OrderReference = order.Reference });
                 }
             });
 
             // The mutual fund order the review posts (ApiConfiguration.MutualFundOrderPreview): it joins
             // the account's orders at the fund's price (its net asset value); a buy is refused past the
-            // account's cash, a sell past the shares the filled orders hold; none without shares.
+            // account's cash, a sell past the shares the filled orders hold; none without shares. It fills as it is taken.
             app.MapPost("/api/mutualfunds/orders", async (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -215,7 +233,7 @@ namespace UdbBackend
                     if (!isBuy && (double)request.TransactionQuantity > held)
                         throw new BackendException(StatusCodes.Status400BadRequest, "The order sells more shares than the account holds.");
                     account.Cash += isBuy ? -amount : amount;
-                    account.Orders.Add(new Order
+                    var order = new Order
                     {
                         Reference = $"ORD-{state.Users.Sum(u => u.Brokerage.Sum(b => b.Orders.Count)) + 1001}",
                         OrderType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest.OrderType.Market.ToString(),
@@ -225,7 +243,9 @@ namespace UdbBackend
                         CreatedDate = DateTimeOffset.UtcNow,
                         Quantity = (double)request.TransactionQuantity,
                         ExpectedPrice = fund.LastPrice
-                    });
+                    };
+                    account.Orders.Add(order);
+                    Fill(account, order, fund);
                     return Json(new OrderPreviewResponse { ExpectedPx = fund.LastPrice });
                 }
             });
@@ -251,15 +271,12 @@ namespace UdbBackend
                 }
             });
 
-            // UdbOrbisService.SearchGlobalEquities: the instruments whose symbol or name holds the
-            // keyword (any case).
-            app.MapGet("/api/companies/global", (HttpContext context, string keyword) =>
+            // UdbOrbisService.SearchGlobalEquities: the instruments that can be traded, as the stock
+            // search reads them once and then narrows them by each keyword itself.
+            app.MapGet("/api/companies/global", (HttpContext context) =>
             {
                 User(context, state);
                 return Json(state.Equities
-                    .Where(e => string.IsNullOrEmpty(keyword)
-                        || e.Symbol.Contains(keyword, StringComparison.OrdinalIgnoreCase)
-                        || (e.StockName ?? string.Empty).Contains(keyword, StringComparison.OrdinalIgnoreCase))
                     .Select((e, index) => new SearchEquitiesResponse { Symbol = e.Symbol, CompanyName = e.StockName, InstrumentId = index + 1, UpdateTime = e.UpdateTime })
                     .ToList());
             });

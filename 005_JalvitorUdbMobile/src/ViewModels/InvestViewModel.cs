@@ -19,10 +19,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     {
         private readonly IApplicationProperties _applicationProperties;
 
-        public InvestViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService, IApplicationProperties applicationProperties)
+        public InvestViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService, IApplicationProperties applicationProperties, ICacheService cacheService)
             : base(layoutManager, verticalsHelpers, preferencesService, securityService, errorService, navigationService, listAlertBannerHelper, mainThreadService, resourceManager, rIAHelper, nightlyMaintenanceService)
         {
             _applicationProperties = applicationProperties;
+            // An order placed changes the accounts' values: they are read again, not from the cache, as the tab shows.
+            MessagingCenter.Subscribe<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>(this, Jalvitor.Elrilia.Mobile.Core.Constants.MessagingCenterConstants.OrderStatusConfirmation,
+                _ => cacheService.RemoveAsync(Core.Utilities.Helpers.OvpPrivateConstants.GET_ALL_ACCOUNTS_KEY));
         }
 
         /// <summary>

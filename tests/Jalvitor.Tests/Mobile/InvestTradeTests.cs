@@ -40,19 +40,13 @@ namespace Jalvitor.Tests.Mobile
                 reviewViewModel.ApplyQueryAttributes(((IDictionary<string, object>)review[1]).ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value)));
                 reviewViewModel.GoToConfirmationPageCommand.Execute(null);
                 var confirmed = await WaitForAsync(() => Recorder.CallsOf(navigation).FirstOrDefault(c => c.Name == nameof(INavigationService.PushAsync) && (string)c.Args[0] == TradingViewPageConstants.ORDERCONFIRMATION).Args);
-
-                // The confirmation reads the order under the key the review writes it, and shows
-                // the open order's cost as the back end holds it.
-                var confirmation = container.Resolve<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
-                confirmation.InitializeCommands();
-                confirmation.ApplyQueryAttributes(((ValueTuple<string, object>[])confirmed[1]).ToDictionary(p => p.Item1, p => JsonConvert.SerializeObject(p.Item2)));
-                confirmation.Initialize();
-                await WaitForAsync(() => confirmation.Price > 0 ? "" : null);
-                Assert.Equal(483.60m, confirmation.Price);
+                // The confirmation gets the order as the back end holds it: a market order, filled as it is placed.
+                var order = (OrderRequest)((ValueTuple<string, object>[])confirmed[1]).Single(p => p.Item1 == ParameterConstants.ORDER_REQUEST).Item2;
+                Assert.Equal(Jalvitor.Elrilia.Models.Enums.OrderStatus.Filled, order.Status);
 
                 var orders = container.Resolve<InvestOrdersViewModel>();
                 orders.ApplyQueryAttributes(new Dictionary<string, string> { ["InvestmentAccount"] = JsonConvert.SerializeObject(account) });
-                var placed = await WaitForAsync(() => orders.FilteredOrders?.Select(o => o.Order).FirstOrDefault(o => o.Symbol == "JLV" && o.Status.Code == "Open"));
+                var placed = await WaitForAsync(() => orders.FilteredOrders?.Select(o => o.Order).FirstOrDefault(o => o.Symbol == "JLV" && o.Quantity == 10 && o.Status.Code == "Filled"));
                 Assert.Equal(10, placed.Quantity);
                 Assert.Equal("1016.40", (await container.Resolve<IOrbisServiceApiHandler>().GetInvestmentAccountsAsync()).SelfDirected[0].TradingAccountOptions["LongBuyingPower"]);
             });
@@ -94,8 +88,11 @@ namespace Jalvitor.Tests.Mobile
         /// filled order bought (JLV, 10 shares at the quote's 48.35), not the open order's KVX, and whose
         /// activity button opens the account's activity; the holding opens its stock's page, whose buy button
         /// opens the form: 40 shares (past the 1500.00 of cash) are refused and the form stays, 20 go
-        /// through the review to the confirmation (the entry's text is typed as keys come, the form
-        /// checking each against the one before).
+        /// through the review (the quote's date and last price) to the confirmation (the entry's text is typed
+        /// as keys come, the form checking each against the one before). The market order fills as it is
+        /// placed: the confirmation's close goes back to the portfolio, which holds 30 shares, the activity
+        /// lists the one order, and the Invest tab shows the account's value after it (the shares at 48.35
+        /// in place of the 967.20 they cost).
         /// </summary>
         [Fact]
         public async Task The_portfolios_holding_opens_the_stock_page_whose_buy_goes_through_review_to_confirmation_and_a_buy_past_the_cash_is_refused()
@@ -111,11 +108,14 @@ namespace Jalvitor.Tests.Mobile
                     "tap BuyStockButton", "until BuyAndSellStockPage", "wait 2000",
                     "type NumberOfSharesEntry 4", "type NumberOfSharesEntry 40", "tap GoToReviewButton", "wait 2000", "screen",
                     "type NumberOfSharesEntry 2", "type NumberOfSharesEntry 20", "tap GoToReviewButton", "until BuyAndSellReviewPage", "wait 1000",
-                    "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000", "screen", "quit"
+                    "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000", "screen",
+                    "tap CloseButtonAutomationId", "until Label \"30\"", "wait 500", "screen",
+                    "tap ViewAllTransactionsButton", "until Label \"20 shares of JLV\"", "wait 500", "screen", "back",
+                    "until PortfolioPage", "back", "until InvestPage", "wait 2000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
-                var portfolio = parts.Last(p => p.StartsWith("PortfolioPage", StringComparison.Ordinal));
+                var portfolio = parts.First(p => p.StartsWith("PortfolioPage", StringComparison.Ordinal) && p.Contains("Button \"JLV\""));
                 Assert.Contains("Button \"JLV\"", portfolio);
                 Assert.Contains("Label \"$483.50\"", portfolio);
                 Assert.DoesNotContain("Button \"KVX\"", portfolio);
@@ -127,6 +127,49 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("BuyAndSellStockPage", pages[pages.IndexOf("BuyAndSellReviewPage") - 1]);
                 Assert.Contains("Entry \"40\"", parts.First(p => p.StartsWith("BuyAndSellStockPage", StringComparison.Ordinal) && p.Contains("Entry \"40\"")));
                 Assert.Contains("Label \"$967.20\"", parts.Last(p => p.StartsWith("BuyAndSellConfirmationPage", StringComparison.Ordinal)));
+                var review = parts.Last(p => p.StartsWith("BuyAndSellReviewPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"$48.35\"", review);
+                Assert.DoesNotContain("1/1/0001", review);
+                // The close goes back to the portfolio (no review left to place the order again), which holds the filled shares.
+                Assert.Equal("PortfolioPage", pages[pages.LastIndexOf("BuyAndSellConfirmationPage") + 1]);
+                var held = parts.Last(p => p.StartsWith("PortfolioPage", StringComparison.Ordinal) && p.Contains("Label \"30\""));
+                Assert.Contains("Label \"$1,450.50\"", held);
+                Assert.Single(parts.Last(p => p.StartsWith("InvestActivitiesPage", StringComparison.Ordinal)).Split('\n'), l => l.EndsWith("\"20 shares of JLV\"", StringComparison.Ordinal));
+                Assert.Contains("$5,230.05", parts.Last(p => p.StartsWith("InvestPage", StringComparison.Ordinal)));
+            });
+        }
+
+        /// <summary>
+        /// From the start: the orders page's search finds each keyword's instruments (jalvitor, then
+        /// kovex), a found row opens its stock's page in the account, and its buy goes through the review to
+        /// the confirmation; back on the portfolio the stock is held (10 KVX at the quote's 21.10).
+        /// </summary>
+        [Fact]
+        public async Task A_searched_stock_opens_its_page_and_is_bought_and_held()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"",
+                    "tap Self-Directed Trading", "until PortfolioPage", "tap ViewAllOrdersButton", "until InvestOrdersPage", "until Label \"KVX\"",
+                    "tap GoToSearchStocksButton", "until SearchStocksPage", "type SearchStocksEntry jalvitor", "tap SearchStocksButton", "until Label \"(JLV)\"", "screen",
+                    "type SearchStocksEntry kovex", "tap SearchStocksButton", "until Label \"(KVX)\"", "screen",
+                    "tap Kovex Sample Industries", "until IndividualStockName", "wait 1000",
+                    "tap BuyStockButton", "until BuyAndSellStockPage", "wait 2000",
+                    "type NumberOfSharesEntry 1", "type NumberOfSharesEntry 10", "tap GoToReviewButton", "until BuyAndSellReviewPage", "wait 1000",
+                    "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000",
+                    "tap CloseButtonAutomationId", "until Button \"KVX\"", "wait 500", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                var searches = parts.Where(p => p.StartsWith("SearchStocksPage", StringComparison.Ordinal)).ToList();
+                Assert.Contains(searches, p => p.Contains("Label \"(JLV)\"") && !p.Contains("(KVX)"));
+                Assert.Contains("Label \"(KVX)\"", searches.Last());
+                Assert.DoesNotContain("(JLV)", searches.Last());
+                Assert.Contains(parts, p => p.StartsWith("IndividualStockPage", StringComparison.Ordinal) && p.Contains("KVX Kovex Sample Industries"));
+                var portfolio = parts.Last(p => p.StartsWith("PortfolioPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"$211.00\"", portfolio.Substring(portfolio.IndexOf("Button \"KVX\"", StringComparison.Ordinal)));
             });
         }
 

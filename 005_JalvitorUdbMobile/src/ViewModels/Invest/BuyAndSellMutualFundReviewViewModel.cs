@@ -429,7 +429,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 { ConstantsNavigation.OrderPreviewResponse, orderPreviewResponse },
                 { ConstantsNavigation.IsMutualFundBuyOrder, IsBuyMutualFund },
                 { ConstantsNavigation.IsMutualFundSellOrder, IsSellMutualFund },
-                { ConstantsNavigation.BackButton, AppResources.BackNavigationBarViewModel.GetResource("$MUTUAL_FUND_BUY_AND_SELL$") },
+                { ConstantsNavigation.BackButton, AppResources.BackNavigationBarViewModel.GetResource("$MUTUAL_FUND_BUY_AND_SELL$") ?? string.Empty },
             };
 
             // Busy is cleared before navigating so the indicator does not stay on if the next page
@@ -447,7 +447,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             // The order is reloaded from preferences instead of kept from the query; if nothing is
             // stored, the following line fails on the null order.
             MutualFundOrderRequest = ParserHelper.Parse<MutualFundOrder>(Preferences.Get(ConstantsSecurities.OrderRequest, null));
-            await Task.Run(() => _orbisServiceApiHandler.GetFundsPrice(MutualFundOrderRequest.FundCode, (decimal)MutualFundOrderRequest.TransactionQuantity));
+            // The order's value at the fund's price: what a buy costs, what a sell brings.
+            EstimatedProceeds = await Task.Run(() => _orbisServiceApiHandler.GetFundsPrice(MutualFundOrderRequest.FundCode, (decimal)MutualFundOrderRequest.TransactionQuantity));
             UpdateTime = $"{_dateTimeConverter.ConvertEstTimeToTimeString(DateTime.Now)} {ConstantsGeneral.EasternShortStandardTime}";
         }
 

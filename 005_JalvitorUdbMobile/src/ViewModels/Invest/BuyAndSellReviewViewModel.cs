@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
@@ -54,19 +55,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         /// <summary>
         /// Places the reviewed order in its account (the first brokerage account when the form had
-        /// none); the reference the back end gives stays with the order.
+        /// none); the reference the back end gives stays with the order, and its status: filled as
+        /// the back end holds it, else accepted.
         /// </summary>
         private async Task PlaceOrderAsync()
         {
             _orderRequest.AccountNumber ??= _investmentAccount?.AccountNumber;
             var placed = await _orbisServiceApiHandler.PlaceOrder(_orderRequest, CancellationToken.None);
             _orderRequest.OrderReference = placed?.OrderReference;
+            var order = (await _orbisServiceApiHandler.GetOrderByOrderNumber(placed?.OrderReference))?.Output?.FirstOrDefault();
+            _orderRequest.Status = order?.Status?.Code == nameof(Jalvitor.Elrilia.Models.Enums.OrderStatus.Filled) ? Jalvitor.Elrilia.Models.Enums.OrderStatus.Filled : Jalvitor.Elrilia.Models.Enums.OrderStatus.Accepted;
         }
 
+        /// <summary>The instrument's last price and the time it was quoted.</summary>
         private async Task GetPricingAsync()
         {
             var equity = await _orbisServiceApiHandler.GetEquityAsync(_symbol);
             LastPrice = equity?.LastPrice ?? LastPrice;
+            LastUpdatedDate = equity?.AsOfDate ?? LastUpdatedDate;
         }
 
         private static void TrackPrisatixAction(string action) => Analytics.TrackEvent(action);

@@ -384,6 +384,7 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 			// may be null. Otherwise the first account in the list is always used.
 			if (accounts != null && accounts.Count > 0)
 				_investmentAccount = accounts[0];
+			await GetPricingAsync();
 
 		}
 		catch (Exception e)

@@ -404,7 +404,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 }
 
                 // In the buy flow, a tap loads the stock's details and opens the buy info page.
-                // Otherwise it opens the secondary listing for the tapped item.
+                // Otherwise it opens the tapped stock's page.
                 if (IsBuyStockProcess)
                 {
                     try
@@ -493,10 +493,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 {
                     await CloseErrorPopup();
 
-                    await _navigationService.PushAsync(
-                        Constants.Navigation.SECONDARY_INVEST_LISTING_PAGE,
-                        Constants.Navigation.Parameters.SELECTED_ITEM,
-                        ((FullScreenListItem)item));
+                    // The stock's page in the account, as a holding of the portfolio opens it (a position of no shares).
+                    var symbol = ((SearchEquitiesResponse)((FullScreenListItem)item).Metadata).Symbol;
+                    await _navigationService.NavigateToAsync<IndividualStockViewModel>(new Dictionary<string, object>
+                    {
+                        [NavigationKeys.Equity] = symbol,
+                        [NavigationKeys.AccountModel] = Newtonsoft.Json.JsonConvert.SerializeObject(new { _account?.AccountNumber, Position = new PortfolioPositionModel { Symbol = symbol } })
+                    });
                 }
             });
 

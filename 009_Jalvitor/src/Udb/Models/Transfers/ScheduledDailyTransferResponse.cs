@@ -1,9 +1,3 @@
-namespace Jalvitor.Udb.Models.Transfers
-{
-    /// <summary>
-    /// A scheduled transfer of a daily series, as the brokerage's scheduled list opens its details.
-    /// </summary>
-    public sealed class ScheduledDailyTransferResponse
-    {
-    }
-}
+// A scheduled transfer of the brokerage's scheduled list, as its rows open their details: the
+// scheduled transfer the list holds (ScheduledViewModel reads a row's source under this name).
+global using ScheduledDailyTransferResponse = Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse;

@@ -233,7 +233,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
                  }
                  else
                  {
-                     await _navigationService.PopModalAsync();
+                     await _navigationService.LaunchViewModelAndRemoveFromStack<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
                      MessagingCenter.Send(this, MessagingCenterConstants.OrderStatusConfirmation);
 
                  }
@@ -250,7 +250,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
                 }
                 else
                 {
-                    await _navigationService.PopModalAsync();
+                    await _navigationService.LaunchViewModelAndRemoveFromStack<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
                     MessagingCenter.Send(this, MessagingCenterConstants.OrderStatusConfirmation);
 
                 }
@@ -268,7 +268,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
 
             GoToCloseCommand = new Command(async () =>
             {
-                await _navigationService.PopModalAsync();
+                await _navigationService.LaunchViewModelAndRemoveFromStack<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
                 MessagingCenter.Send(this, MessagingCenterConstants.OrderStatusConfirmation);
             });
         }

@@ -121,10 +121,13 @@ public sealed partial class InvestActivityItem : ObservableObject
     public bool IsRelevantTransaction { get; set; }
     public object Data { get; set; }
 
-    /// <summary>The row of a scheduled transfer: its amount, kind and day.</summary>
+    /// <summary>The row of a scheduled transfer: its amount, frequency, the bank account it comes from, its kind and day.</summary>
     public InvestActivityItem(ScheduledTransferResponse transfer)
     {
         Transfer = transfer;
+        TransactionAmount = transfer.Amount;
+        Title = transfer.FrequencyDescription;
+        Subtitle = transfer.BankAccountNumber;
         Amount = transfer.Amount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US"));
         Description = transfer.TransactionType.ToString();
         FilterDates = transfer.ScheduledDate ?? default;
