@@ -12,6 +12,7 @@ namespace UdbBackend
     {
         public List<UserRecord> Users { get; set; } = new List<UserRecord>();
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
+        public List<Jalvitor.Udb.Models.Configuration.Settings> Settings { get; set; } = new List<Jalvitor.Udb.Models.Configuration.Settings>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
@@ -233,6 +234,7 @@ namespace UdbBackend
             var seed = JsonConvert.DeserializeObject<SeedFile>(File.ReadAllText(seedPath));
             _users = seed.Users;
             FeatureFlags = seed.FeatureFlags;
+            Settings = seed.Settings;
             Equities = seed.Equities;
             Firms = seed.Firms;
             Holidays = seed.Holidays;
@@ -270,6 +272,9 @@ namespace UdbBackend
 
         /// <summary>The configuration's feature flags (the seed's; none unless it names some).</summary>
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; }
+
+        /// <summary>The bank's public settings, each its name and value (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.Configuration.Settings> Settings { get; }
 
         /// <summary>The advisor firms (RIA) with their settings (the seed's).</summary>
         public List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> Firms { get; }

@@ -34,6 +34,11 @@ namespace UdbBackend
             app.MapGet("/udb/configuration/featureflags", () =>
                 Json(new Jalvitor.Udb.Client.Models.UdbResponse<List<Jalvitor.Udb.Models.Configuration.FeatureFlag>> { Data = state.FeatureFlags }));
 
+            // UdbConfigurationService.GetSettingsBySettingsType: the bank's public settings (the account
+            // settings' rows and the mutual fund trading switch read them by name), in the UDB envelope.
+            app.MapGet("/udb/configuration/settings/bytype", () =>
+                Json(new Jalvitor.Udb.Client.Models.UdbResponse<List<Jalvitor.Udb.Models.Configuration.Settings>> { Data = state.Settings }));
+
             #region UdbAccountService: accounts and balances
 
             BankAccountsResponse BankAccounts(UserRecord user)

@@ -29,10 +29,11 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: a transaction's dispute button opens the first step, whose next button
         /// stays off until a reason is typed; the disclosure's agree button opens the review, which
-        /// shows the account and the transaction.
+        /// shows the account, the transaction and the reason (no file attached: the device has no
+        /// upload step); its submit files the dispute and opens the confirmation.
         /// </summary>
         [Fact]
-        public async Task A_transaction_opens_its_dispute_which_needs_a_reason_and_goes_through_the_disclosure_to_the_review()
+        public async Task A_transaction_opens_its_dispute_which_needs_a_reason_and_goes_through_the_disclosure_and_review_to_its_submission()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -42,19 +43,21 @@ namespace Jalvitor.Tests.Mobile
                     "tap GROCERY MARKET", "until TransactionDisputeButton", "tap TransactionDisputeButton", "until DisputeReasonEntry",
                     "tap DisputeNextButton", "wait 500", "screen",
                     "type DisputeReasonEntry Unrecognized charge", "tap DisputeNextButton", "until DisputeAgreeButton",
-                    "tap DisputeAgreeButton", "until DisputeSubmitButton", "wait 1000", "screen", "quit"
+                    "tap DisputeAgreeButton", "until DisputeSubmitButton", "wait 1000", "screen",
+                    "tap DisputeSubmitButton", "until DisputeSubmittedPage", "quit"
                 }));
                 var parts = screens.Split("=== ");
                 var refused = parts.Last(p => p.StartsWith("DisputeTransactionPage", StringComparison.Ordinal) && p.Contains("[DisputeReasonEntry] Entry \"\""));
-                var review = parts.Last();
+                var review = parts.Last(p => p.StartsWith("DisputeDetailsPage", StringComparison.Ordinal));
 
                 Assert.Contains("Label \"GROCERY MARKET\"", refused);
                 Assert.Contains("[DisputeNextButton] Button (disabled)", refused);
                 Assert.Contains(parts, p => p.StartsWith("DisclosureAgreementPage", StringComparison.Ordinal));
-                Assert.StartsWith("DisputeDetailsPage", review);
                 Assert.Contains("Label \"Everyday Checking\"", review);
                 Assert.Contains("Label \"1000000001\"", review);
                 Assert.Contains("Label \"GROCERY MARKET\"", review);
+                Assert.Contains("Label \"Unrecognized charge\"", review);
+                Assert.StartsWith("DisputeSubmittedPage", parts.Last());
             });
         }
 

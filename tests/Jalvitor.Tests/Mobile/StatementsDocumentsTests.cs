@@ -58,8 +58,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the filter screen's accounts row lists the accounts, all chosen; without the
-        /// savings account, the current year's documents are the checking account's statement alone
-        /// (the savings account's tax form of January is left out).
+        /// checking account, See results shows the list without its statement (the documents are asked
+        /// for again for the accounts chosen, no other filter needed).
         /// </summary>
         [Fact]
         public async Task The_accounts_filter_leaves_out_the_documents_of_an_account_not_chosen()
@@ -69,18 +69,15 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until Statement November 2026",
-                    "tap StatementsDocumentsFilters", "until StatementsDocumentsFiltersPage", "tap Accounts", "until High Yield Savings", "tap 2000000002",
-                    "tap StatementsDocumentsFiltersSeeResults", "until StatementsDocumentsPage in AppShell",
-                    "tap StatementsDocumentsFilters", "until StatementsDocumentsFiltersPage", "tap Time", "until Current year",
-                    "tap StatementsDocumentsFiltersSeeResults", "until StatementsDocumentsPage in NavigationPage", "wait 2000", "screen", "quit"
+                    "tap StatementsDocumentsFilters", "until StatementsDocumentsFiltersPage", "tap Accounts", "until High Yield Savings", "tap 1000000001",
+                    "tap StatementsDocumentsFiltersSeeResults", "until StatementsDocumentsPage in AppShell", "wait 2000", "screen", "quit"
                 }));
 
                 var parts = screens.Split("=== ");
-                Assert.Contains("[2000000002] CheckBox \"unchecked\"", parts.Last(part => part.StartsWith("StatementsDocumentsAccountsFilterPage")));
+                Assert.Contains("[1000000001] CheckBox \"unchecked\"", parts.Last(part => part.StartsWith("StatementsDocumentsAccountsFilterPage")));
                 var list = parts.Last();
                 Assert.StartsWith("StatementsDocumentsPage", list);
-                Assert.Contains("Statement November 2026", list);
-                Assert.DoesNotContain("Form 1099-INT 2025", list);
+                Assert.DoesNotContain("Statement November 2026", list);
             });
         }
     }

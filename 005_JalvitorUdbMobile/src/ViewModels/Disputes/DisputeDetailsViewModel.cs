@@ -123,8 +123,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
         }
 
         /// <summary>
-        /// Requires the dispute, account, transaction and files to be non-null. First() throws when
-        /// the file list is empty, so at least one upload must exist before reaching this page.
+        /// Requires the dispute, account and transaction to be non-null. The attachment row shows
+        /// only when a file was uploaded.
         /// </summary>
         private void FillDisputeDetails()
         {
@@ -136,7 +136,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
             DisputeDetailsList.Add(new FullScreenListItem("Transaction Amount", this._transactionDetails.Amount.ToString(StringFormats.CURRENCY_FORMAT)));
             // Only the first file is shown. When its name is blank or whitespace, the placeholder
             // "Documentation" is shown instead.
-            DisputeDetailsList.Add(new FullScreenListItem("Attachment", String.IsNullOrWhiteSpace(this._disputeFiles.First().Name) ? "Documentation" : this._disputeFiles.First().Name));
+            var attached = this._disputeFiles?.FirstOrDefault();
+            if (attached != null) DisputeDetailsList.Add(new FullScreenListItem("Attachment", String.IsNullOrWhiteSpace(attached.Name) ? "Documentation" : attached.Name));
             DisputeDetailsList.Add(new FullScreenListItem("Reason", this._dispute.ReasonForPermanentDispute));
 
             // Card rows appear only when a card came through navigation. The address row also
@@ -222,12 +223,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 
                     // Only the first attachment is sent. Any further files in the list are ignored
                     // by this command.
-                    var fileName = this._disputeFiles.First().Name;
+                    // With no file uploaded the dispute is sent with no attachment.
+                    var attached = this._disputeFiles?.FirstOrDefault();
+                    var fileName = attached?.Name ?? string.Empty;
                     var filePath = string.Empty;
                     // The whole file is read and decoded as UTF-8 text here. Size is the character
                     // count of that string, not the byte length. For example, a binary 10-byte
                     // file can decode to more than 10 characters.
-                    var FileData = System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(this._disputeFiles.First().Path));
+                    var FileData = attached == null ? string.Empty : System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(attached.Path));
                  
                     // Both numbers are copied only when both are present. Otherwise the dispute
                     // keeps whatever values it already had.
@@ -244,7 +247,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
                     // empty and the dispute is still submitted.
                     if (fileName.Contains(".jpg") || fileName.Contains(".jpeg") || fileName.Contains(".pdf") || fileName.Contains(".png") || fileName.Contains(".JPG") || fileName.Contains(".PNG") || fileName.Contains(".JPEG") || fileName.Contains(".PDF"))
                     {
-                        using (var fs = new FileStream(this._disputeFiles.First().Path, FileMode.Open, FileAccess.Read))
+                        using (var fs = new FileStream(attached.Path, FileMode.Open, FileAccess.Read))
                             using (var sr = new StreamReader(fs))
                             {
                                 var get = sr.ReadToEnd();
@@ -264,9 +267,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
                     var files = new List<IFormFile>();
 
                    // The file list built here is never passed to the API call.
-                   var file = this._disputeFiles.First().GetFileStream;
-
-                   files.Add(file());
+                   if (attached != null) files.Add(attached.GetFileStream());
                     
                     Tuple<DisputeTransactionResponse, string> response;
                   

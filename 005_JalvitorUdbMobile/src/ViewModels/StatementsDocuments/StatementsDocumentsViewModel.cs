@@ -386,13 +386,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
         public override void OnAppearing()
         {
             // The first appearance builds the filters from the documents already held by
-            // DataController; later appearances only refresh the existing collection.
+            // DataController; later appearances ask for the documents again when other accounts
+            // were chosen (the accounts filter's See results comes back here), else refresh the
+            // existing collection.
             if (isFirstTime)
             {
                 isFirstTime = false;
                 // A null result here, meaning nothing is held yet, makes the handler below request
                 // the documents from the services.
                 StatementsDocumentsOnDocumentsCollectionChanged(FiltersChanged() ? null : DataController.DocumentsResponseStatementsDocuments?.ToLegacyModelList());
+            }
+            else if (FiltersChanged())
+            {
+                UpdateCache();
             }
             else
             {
@@ -724,12 +730,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                     else
                     {
                         // An empty response still goes through the handler so the filters and the
-                        // empty-list label are refreshed.
+                        // empty-list label are refreshed; the documents held before are dropped.
+                        DataController.SetDocumentsForStatementsDocuments(documents.ToMobileSortedBankingCoreModel());
                         await DoMagicAsync(() => StatementsDocumentsOnDocumentsCollectionChanged(new List<StatementsDocumentsModel> { }));
                     }
                 }
                 else
                 {
+                    // An answer that lists no account holds no document any more.
+                    if (response?.AccountResponses != null)
+                        DataController.SetDocumentsForStatementsDocuments(new List<StatementsDocumentsModel>().ToMobileSortedBankingCoreModel());
                     try
                     {
                             // The second argument turns on the wrapper's extra behaviour unless
