@@ -127,6 +127,8 @@ namespace UdbBackend
         public bool Dormant { get; set; }
         /// <summary>An account opened and not funded yet, which the sign-in's intercepts ask the user to fund.</summary>
         public bool ToBeFunded { get; set; }
+        /// <summary>The account's beneficiaries as the beneficiaries screen saved them (none at the start).</summary>
+        public List<Jalvitor.Udb.Models.Accounts.Beneficiary> Beneficiaries { get; } = new List<Jalvitor.Udb.Models.Accounts.Beneficiary>();
     }
 
     /// <summary>A PFM category: a group (no Group) or a category of the group it names.</summary>

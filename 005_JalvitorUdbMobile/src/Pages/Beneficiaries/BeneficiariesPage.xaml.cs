@@ -19,6 +19,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Beneficiaries
 		public BeneficiariesPage()
 		{
 			InitializeComponent();
+			DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
 		}
 
 		/// <summary>

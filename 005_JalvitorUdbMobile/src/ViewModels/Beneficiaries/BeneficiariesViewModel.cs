@@ -123,6 +123,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
         {
             // The right icon opens the beneficiary information alert.
             RightIconXCommand = new Command(InfoLinkCommandAsync);
+            InfoLinkCommand = new Command(InfoLinkCommandAsync);
+            // The add button starts the blank slots (and the save) as opening the screen to add does.
+            AddBeneficiaryCommand = new Command(AddBeneficiary);
         }
 
         private ICommand _rightIconXCommand;
@@ -259,6 +262,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
                 _beneficiaryList.Add(beneficiaryItem);
                 i++;
             }
+            OnPropertyChanged(nameof(BeneficiaryList));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -269,7 +273,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
             else                            
                 await _dialogService.ShowError(Translations.Beneficiaries.BeneficiarySave, Translations.Beneficiaries.BeneficiaryEmptyMessage, Translations.Common.OkText);
 
-            _mainThreadService.BeginInvokeOnMainThread(() => _loadingService.ShowLoading());
             if (_validShare)
             {
                 // Counts entries that have data but fail IsValid. Slots left completely blank are
@@ -320,8 +323,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
                             }
 
                             List<SaveBeneficiaryResponse> beneficiaryResponseJson = new List<SaveBeneficiaryResponse>();
-                            // Hide the loader before rethrowing, so the outer catch shows its
-                            // dialog without a spinner still on screen.
+                            // The loader shows while the entries are sent (a refusal above shows
+                            // its dialog alone). Hide the loader before rethrowing, so the outer
+                            // catch shows its dialog without a spinner still on screen.
+                            _mainThreadService.BeginInvokeOnMainThread(() => _loadingService.ShowLoading());
                             try
                             {
                                 beneficiaryResponseJson = await _accountApiHandler.SetAccountBeneficiaries(beneficiaryJsonData);
@@ -450,6 +455,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
                 beneficiaryItem.PropertyChanged += Item_PropertyChanged;
                 _beneficiaryList.Add(beneficiaryItem);
             }
+            OnPropertyChanged(nameof(BeneficiaryList));
 
             // The save command is assigned only here, when the blank slots are created.
             SaveButtonCommand = new Command(SaveCommand);

@@ -119,11 +119,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);
 
         /// <summary>
-        /// An account's beneficiaries and their save: no client service holds them and no file gives
-        /// their routes.
+        /// An account's beneficiaries as a list of their own (no client service reads one: the account's
+        /// details hold them), and their save through the account service.
         /// </summary>
         Task<System.Collections.ObjectModel.ObservableCollection<Beneficiary>> GetAccountBeneficiary(int bankAccountId) => throw new System.NotSupportedException(nameof(GetAccountBeneficiary));
-        Task<List<SaveBeneficiaryResponse>> SetAccountBeneficiaries(List<BeneficiaryRequest> beneficiaries) => throw new System.NotSupportedException(nameof(SetAccountBeneficiaries));
+        Task<List<SaveBeneficiaryResponse>> SetAccountBeneficiaries(List<BeneficiaryRequest> beneficiaries);
         /// <summary>
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.
         /// </summary>

@@ -396,6 +396,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
+        /// <summary>
+        /// Saves the account's beneficiaries (the account of the entries) through the account service's
+        /// SaveBeneficiaries; the back end answers each entry by its GUID. A failure is thrown to the screen.
+        /// </summary>
+        public Task<List<SaveBeneficiaryResponse>> SetAccountBeneficiaries(List<BeneficiaryRequest> beneficiaries)
+            => _udbAccountService.SaveBeneficiaries(beneficiaries, beneficiaries.Count > 0 ? beneficiaries[0].BankAccountId : 0, CancellationToken.None);
+
         public async Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken,
             IErrorNotificationManager onErrorNotification)
         {
