@@ -26,7 +26,7 @@ namespace Jalvitor.Tests.Mobile
     {
         /// <summary>
         /// From the start: signed in, the Borrow tab's loan opens its details page with the loan's balance,
-        /// rate and status card.
+        /// rate, payment, number and status card.
         /// </summary>
         [Fact]
         public async Task The_loan_on_the_borrow_tab_opens_its_details_with_its_balance_and_that_payments_are_due()
@@ -43,6 +43,8 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"Auto Loan\"", details);
                 Assert.Contains("\"12000.00\"", details);
                 Assert.Contains("\"4.25%\"", details);
+                Assert.Contains("Entry \"350.00\"", details);
+                Assert.Contains("Entry \"6000000601\"", details);
             });
         }
 
@@ -87,7 +89,7 @@ namespace Jalvitor.Tests.Mobile
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
                 }));
                 var payment = screens.Split("=== ").Last();
 
@@ -108,7 +110,7 @@ namespace Jalvitor.Tests.Mobile
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000",
                     "tap PaymentAmountButton", "until [Minimum]", "tap Minimum", "until $350.00", "tap PaymentBreakdownButton", "until ALERT", "back",
                     "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
                     "tap PaymentFrequencyButton", "until [OneTimeTransaction]", "tap OneTimeTransaction", "wait 1000",
@@ -132,7 +134,7 @@ namespace Jalvitor.Tests.Mobile
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000",
                     "tap PaymentAmountButton", "until [Regular]", "tap Regular", "until $350.00",
                     "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
                     "type AdditionalPrincipalEntry 150", "until \"$500.00\"",
@@ -149,24 +151,48 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// The payoff (the loan's $12,000.00) from an account holding $2,500.00 is refused: the review does not open.
+        /// The payoff (the loan's $12,000.00) from the savings account ($10,000.00) is refused whatever the order
+        /// the account and the amount are picked in: the review does not open.
         /// </summary>
         [Fact]
-        public async Task A_loan_payment_past_the_from_accounts_balance_is_not_handed_on_to_the_review()
+        public async Task A_loan_payment_past_the_from_accounts_balance_is_not_handed_on_to_the_review_whatever_the_tap_order()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                string[] account = { "tap PayFromButton", "until [2] Button", "tap 2", "until ****0002" };
+                string[] amount = { "tap PaymentAmountButton", "until [Maximum]", "tap Maximum", "until $12,000.00\"" };
+                foreach (var order in new[] { account.Concat(amount), amount.Concat(account) })
+                {
+                    var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                    {
+                        "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000"
+                    }.Concat(order).Concat(new[] { "tap ReviewPaymentButton", "wait 2000", "screen", "quit" })));
+
+                    Assert.Contains(" $12,000.00\"", screens);
+                    Assert.DoesNotContain("BorrowPaymentDetailPage", screens);
+                    Assert.StartsWith("BorrowMakePaymentPage", screens.Split("=== ").Last());
+                }
+            });
+        }
+
+        /// <summary>
+        /// A payment the back end refuses (the payoff and an additional principal, past the loan's balance, from
+        /// savings holding enough) shows the back end's message with the button that closes it.
+        /// </summary>
+        [Fact]
+        public async Task A_loan_payment_the_back_end_refuses_shows_its_message()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
-                    "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
-                    "tap PaymentAmountButton", "until [Maximum]", "tap Maximum", "until $12,000.00\"", "tap ReviewPaymentButton", "wait 2000", "screen", "quit"
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap PaymentAmountButton", "until [Maximum]", "tap Maximum", "until $12,000.00\"", "tap PayFromButton", "until [2] Button", "tap 2", "until ****0002",
+                    "type AdditionalPrincipalEntry 150", "wait 1000", "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "tap PaymentSubmitButton", "until ALERT", "quit"
                 }));
 
-                Assert.Contains(" $12,000.00\"", screens);
-                Assert.DoesNotContain("BorrowPaymentDetailPage", screens);
-                Assert.StartsWith("BorrowMakePaymentPage", screens.Split("=== ").Last());
-            });
+                Assert.Contains("ALERT \"The amount is more than the loan's balance.\"\n    [OK] Button", screens.Replace("\r", string.Empty));
+            }, seed => seed.SelectToken("users[0].accounts[?(@.accountNumber=='2000000002')].balance").Replace(20000.0));
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace Jalvitor.Tests.Mobile
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000",
                     "tap PayFromButton", "until [AddAccountButton]", "tap AddAccountButton", "until MicroDepositAddAccountPage",
                     "type RoutingNumberEntry 02100002", "type AccountNumberEntry 987654321", "type AccountNicknameEntry Other Bank", "tap SubmitAccountButton", "wait 1000", "screen",
                     "type RoutingNumberEntry 021000021", "tap SubmitAccountButton", "until MicroDepositAddAccountSuccessPage", "wait 1000", "screen",

@@ -66,7 +66,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <summary>
         /// Keeps the payment the review reads (under the make-payment key) and opens the review with its rows (handed to it as they are: a shell route keeps a query escaped).
         /// A payment with no loan, funding account or amount is not handed on, nor one the funding account
-        /// does not cover (the process button's rule).
+        /// does not cover (the process button's rule): the balance check is run to its end first, whatever
+        /// order the amount and the account were picked in.
         /// </summary>
         private async void ReviewPaymentCompleted()
         {
@@ -76,6 +77,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                 IsManualAmountValid = false;
                 return;
             }
+            await ValidateBalanceAmount();
             if (!_payFromIsValid)
             {
                 SetPayFromError(_resourceManager.GetResource(ResourceNames.ExternalAccountsOutgoingLessThanAmountError) ?? string.Empty);

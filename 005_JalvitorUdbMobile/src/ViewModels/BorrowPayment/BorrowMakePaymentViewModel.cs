@@ -642,14 +642,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             // as they were.
             if (bankAccount == null) return;
 
-            // The same-account branch only marks the account valid and relabels it, skipping the
-            // total and balance check, which avoids another balance request.
+            // The same-account branch marks the account valid, relabels it and shows the total,
+            // skipping the balance check, which avoids another balance request (the review runs it).
             if (_payFromSelected != null && _payToSelected != null && _amountToPay > 0)
             {
                 if (bankAccount.AccountNumber == _payFromSelected.AccountNumber)
                 {
                     PayFromIsValid = true;
                     PayFromSelectedItemName = $"{_payFromSelected.Name} ({_payFromSelected.Number.MaskAccount()}){(_payFromSelected.External ? Environment.NewLine + _resourceManager.GetResource(ResourceNames.ExternalAccountTransferAvailable, ResourceDictionaryModel.Current.Language) : "")}";
+                    CalculateTotalAmount();
                 }
                 else
                 {

@@ -179,8 +179,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                 transferResponse = await _loadingService.LoadingAsyncTask(_transferApiHandler.CreateRecurringPayment(transfer));
 
 
-            // Success requires both a response and a DataResult. Anything else shows the
-            // unavailable dialog and returns false.
+            // Success requires both a response and a DataResult. A refusal shows the back end's
+            // message; anything else shows the unavailable dialog; both return false.
             if (transferResponse != null && transferResponse.DataResult != null)
             {
                 // The stored payment model is updated with the response, presumably for later
@@ -192,6 +192,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                 await _localStorageManager.SaveLocalStorage(_localStorageKeyHandler.MakePaymentModelKey, makePaymentModelData, true);
 
                 return true;
+            }
+            else if (!string.IsNullOrEmpty(transferResponse?.Message))
+            {
+                // The back end refused it: its message is shown, with the button that closes it.
+                await this.HandleStringErrorAsync(transferResponse.Message);
+                return result;
             }
             else
             {

@@ -174,7 +174,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             catch (Exception e)
             {
                 await HandleException(e);
-                return null;
+                // A refused payment answers with no result and the back end's message (from the answer
+                // the refusal carries after its status, "...: {...}").
+                var answer = e.Message.IndexOf(": {", StringComparison.Ordinal);
+                return new TransferResponse { Message = (answer < 0 ? null : (string)Newtonsoft.Json.Linq.JObject.Parse(e.Message.Substring(answer + 2))["message"]) ?? e.Message };
             }
         }
 
