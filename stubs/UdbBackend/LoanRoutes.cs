@@ -2,8 +2,9 @@
 // that UdbTransferService.MakeLoanPayment (014) posts to api/Transfers (TransferRequestBorrow: the
 // paying account in AccountFrom, the loan in AccountTo, by id or number). A payment dated today or earlier
 // is taken from the account and lowers the loan's principal; a later one is kept as scheduled. The loan's
-// details (UdbAccountService.GetAnyAccountTypeDetials) and its status card (GetLoanStatusCardInformation)
-// are read from the same record.
+// details (UdbAccountService.GetAnyAccountTypeDetials: its id, number, rate, maturity, the payment due, the
+// last one taken) and its status card (GetLoanStatusCardInformation) are read from the same record, and so
+// are its scheduled payments (UdbRoutes' GetScheduledItems, asked by the loan's id).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +26,11 @@ namespace UdbBackend
         public decimal InterestRate { get; set; }
         public DateTime? MaturityDate { get; set; }
         public int DueDay { get; set; }
+        /// <summary>The last payment taken: its amount and how many days ago (the seed's), or today's once one is paid.</summary>
+        public decimal LastPaymentAmount { get; set; }
+        public int LastPaymentDaysAgo { get; set; }
+        public DateTime? LastPaid { get; set; }
+        public DateTime? LastPaymentDate => LastPaid ?? (LastPaymentAmount > 0 ? DateTime.Today.AddDays(-LastPaymentDaysAgo) : null);
 
         /// <summary>The next day of the month the payment falls due (today or later).</summary>
         public DateTime NextDueDate
@@ -52,6 +58,7 @@ namespace UdbBackend
                     if (loan == null) return AccountDetailsRoutes.Details(user, accountId ?? 0);
                     return Json(new UdbAccountDetails
                     {
+                        ResourceId = loan.Id.ToString(),
                         AccountNumber = loan.AccountNumber,
                         AccountMasked = "****" + loan.AccountNumber[^4..],
                         Nickname = loan.Name,
@@ -59,7 +66,7 @@ namespace UdbBackend
                         InterestRate = loan.InterestRate,
                         OutstandingBalance = loan.PrincipalBalance,
                         MaturityDate = loan.MaturityDate,
-                        BorrowAccountDetails = new BorrowDetails { LoanNumber = loan.AccountNumber, OutstandingBalance = loan.PrincipalBalance, DueDate = loan.NextDueDate, DueAmount = loan.MonthlyPayment, MinimumPaymentDue = loan.MonthlyPayment, PaymentAmount = loan.MonthlyPayment }
+                        BorrowAccountDetails = new BorrowDetails { LoanNumber = loan.AccountNumber, OutstandingBalance = loan.PrincipalBalance, DueDate = loan.NextDueDate, DueAmount = loan.MonthlyPayment, MinimumPaymentDue = loan.MonthlyPayment, PaymentAmount = loan.MonthlyPayment, LastPaymentAmount = loan.LastPaymentAmount, LastPaymentDate = loan.LastPaymentDate }
                     });
                 }
             });
@@ -139,6 +146,8 @@ namespace UdbBackend
                 }
                 from.Balance -= request.Amount;
                 loan.PrincipalBalance -= request.Amount;
+                loan.LastPaymentAmount = request.Amount;
+                loan.LastPaid = DateTime.Today;
                 var id = state.Post(user, from, -request.Amount, $"LOAN PAYMENT {loan.Name}", "Loan Payment");
                 return new TransferResponse { IsSuccessStatusCode = true, ConfirmationNumber = "LN" + id, DataResult = id };
             }

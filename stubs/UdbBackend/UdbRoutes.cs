@@ -177,8 +177,21 @@ namespace UdbBackend
                 lock (state.Sync)
                 {
                     RunDueSchedules(state, user);
-                    var account = state.Account(user, accountId, accountNumber) ?? throw new BackendException(404, "The account was not found.");
                     var until = DateTime.Today.AddDays(timeFrameDays > 0 ? timeFrameDays : 15);
+                    var loan = state.Account(user, accountId, accountNumber) == null ? LoanRoutes.Loan(user, new BorrowAccount { Id = accountId }) : null;
+                    if (loan != null)
+                    {
+                        // A loan's payments scheduled from the user's accounts.
+                        var payments = loan.ScheduledPayments.Where(p => p.TransferDate.Date <= until).Select(p => new ScheduledTransfer
+                        {
+                            Description = $"Payment to {loan.Name}", Date = p.TransferDate, Amount = p.Amount,
+                            AccountIdFrom = p.AccountFrom?.Id.ToString(), AccountNumberFrom = p.AccountFrom?.AccountNumber,
+                            AccountNumberTo = loan.AccountNumber, ToAccountId = loan.Id, ScheduledTransferStatus = ScheduledTransferStatus.Scheduled,
+                            ScheduledTransferTypeDescription = "Loan Payment"
+                        }).ToList();
+                        return Json(new ScheduledTransfersResponse { ScheduledTransfers = payments, IsEmpty = payments.Count == 0 });
+                    }
+                    var account = state.Account(user, accountId, accountNumber) ?? throw new BackendException(404, "The account was not found.");
                     var items = user.ScheduledTransfers.Where(s => (s.FromAccountId == account.Id || s.ToAccountId == account.Id) && s.Date <= until)
                         .Select(s => ScheduledTransferOf(user, s)).ToList();
                     return Json(new ScheduledTransfersResponse { ScheduledTransfers = items, IsEmpty = items.Count == 0 });

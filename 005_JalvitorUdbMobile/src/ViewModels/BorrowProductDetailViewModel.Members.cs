@@ -28,6 +28,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private string Kind() => _borrowAccount?.AccountSubType ?? _borrowAccount?.ProductType ?? string.Empty;
 
+        /// <summary>
+        /// The loan's fields as its details give them: its number and kind, the payment, the last one and
+        /// its day, the next one due and its amount, the minimum and the escrow (empty when not given).
+        /// </summary>
+        private void SetupLoanFields(UdbAccountDetails details)
+        {
+            var culture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+            var loan = details.BorrowAccountDetails;
+            string Amount(decimal? value) => value?.ToString(culture.NumberFormat) ?? string.Empty;
+            AccountNumber = loan?.LoanNumber ?? details.AccountNumber;
+            AccountType = details.AccountType;
+            PaymentAmount = Amount(loan?.PaymentAmount);
+            LastPaymentAmount = Amount(loan?.LastPaymentAmount);
+            LastPaymentDate = loan?.LastPaymentDate?.ToString("MM/dd/yyyy");
+            NextPaymentDue = loan?.DueDate?.ToString("MM/dd/yyyy");
+            NextPaymentAmount = Amount(loan?.DueAmount);
+            MinimumPayment = Amount(loan?.MinimumPaymentDue);
+            EscrowBalance = Amount(loan?.EscrowBalance);
+        }
+
         public ICommand FinishedAutomationReturnNavigationCommand { get; set; }
 
         private ICommand _backTapCommand => new Command(async () => await _navigationService.GoBackAsync());

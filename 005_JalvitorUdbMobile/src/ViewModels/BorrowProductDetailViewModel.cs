@@ -559,6 +559,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             var paymentAccount = account?.ToDto<Account>();
             if (paymentAccount is not null)
             {
+                // The payments are asked for by the loan's own id (the account they go to).
+                paymentAccount.DepositAccountId = account.Id;
                 // The tile state is set before the request so the tile has a state while the fetch
                 // is pending.
                 SetShceduledTransfersState(_scheduledTransfers);
@@ -625,6 +627,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // The payment figures are cleared first so values from a previous account or load
             // never stay on screen.
             PaymentAmount = LastPaymentAmount = NextPaymentAmount = MinimumPayment = "";
+            SetupLoanFields(udbAccountDetails);
 
             if (_isExternalAccount)
             {
