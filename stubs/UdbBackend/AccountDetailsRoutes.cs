@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: a bank account's details as UdbAccountService.GetAnyAccountTypeDetials
 // (014) asks them (api/GetAnyAccountTypeDetials, which LoanRoutes answers for a loan): its nickname,
-// owner, masked and full number, type and interest rate, from the seed account, and its beneficiaries;
+// owner, masked and full number, type and interest rate, from the seed account (open or closed), and its beneficiaries;
 // the beneficiaries UdbAccountService.SaveBeneficiaries saves (POST udb/SaveBeneficiary?accountId=, the
 // entries): each needs a name, a new one (no number of the bank's) is added, one with its number replaces
 // it, one marked MustDelete is removed, and each is answered by its GUID ("200" when saved, else its place
@@ -23,7 +23,7 @@ namespace UdbBackend
         /// <summary>The details of the user's bank account of the id (called under the state's lock).</summary>
         public static IResult Details(UserRecord user, int accountId)
         {
-            var account = user.Accounts.Find(a => a.Id == accountId) ?? throw new BackendException(404, "The account was not found.");
+            var account = user.Accounts.Find(a => a.Id == accountId) ?? user.ClosedAccounts.Find(a => a.Id == accountId) ?? throw new BackendException(404, "The account was not found.");
             return Json(new UdbAccountDetails
             {
                 ResourceId = account.Id.ToString(),

@@ -28,7 +28,8 @@ namespace Jalvitor.Tests.Mobile
     {
         /// <summary>
         /// From the start: signed in, the menu's Closed Accounts row opens the list, which shows
-        /// jdoe's closed account, and its row opens the account's settings.
+        /// jdoe's closed account, and its row opens the account's settings: its details as the back end
+        /// holds them and its blocks; the documents button opens the statements and documents.
         /// </summary>
         [Fact]
         public async Task The_menu_opens_the_closed_accounts_list_and_a_row_opens_its_settings()
@@ -38,12 +39,16 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Closed Accounts", "tap Closed Accounts", "until Holiday Club Savings",
-                    "tap Holiday Club Savings", "until ClosedAccountSettingsPage", "wait 1000", "screen", "quit"
+                    "tap Holiday Club Savings", "until ****0005", "wait 1000", "screen", "tap ClosedAccountDocumentsButton", "until StatementsDocumentsPage", "quit"
                 }));
                 var parts = screens.Split("=== ");
+                var settings = parts.Last(p => p.StartsWith("ClosedAccountSettingsPage", StringComparison.Ordinal));
 
                 Assert.Contains(parts, p => p.StartsWith("ClosedAccountsOverviewPage", StringComparison.Ordinal) && p.Contains("Holiday Club Savings"));
-                Assert.StartsWith("ClosedAccountSettingsPage", parts.Last());
+                Assert.Contains("Label \"Holiday Club Savings\"", settings);
+                Assert.Contains("Label \"Savings\"", settings);
+                Assert.Contains("[AccountNicknameType] Label \"Holiday Club Savings\"", settings);
+                Assert.StartsWith("StatementsDocumentsPage", parts.Last());
             });
         }
 

@@ -43,8 +43,8 @@ namespace Jalvitor.Udb.Mobile.Models.General
         public InvestmentAccount InvestmentAccount { get => _investmentAccount; set => _investmentAccount = value; }
         public ManagedPortfolioAccount ManagedPortfolioAccount { get => _managedPortfolioAccount; set => _managedPortfolioAccount = value; }
         public SelfDirectedTradingAccount SelfDirectedTradingAccount { get => _selfDirectedTradingAccount; set => _selfDirectedTradingAccount = value; }
-        public UdbAccountDetails BankAccountDetails { set => _bankAccountDetails = value; }
-        public UdbAccountDetails BorrowAccountDetails { set => _borrowAccountDetails = value; }
+        public UdbAccountDetails BankAccountDetails { get => _bankAccountDetails; set => _bankAccountDetails = value; }
+        public UdbAccountDetails BorrowAccountDetails { get => _borrowAccountDetails; set => _borrowAccountDetails = value; }
         /// <summary>
         /// An int that is never assigned stays 0, so 0 cannot be told apart from "not set".
         /// </summary>
