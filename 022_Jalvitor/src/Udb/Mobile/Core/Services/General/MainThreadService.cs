@@ -26,9 +26,15 @@ public sealed class MainThreadService : IMainThreadService
     [MethodImpl(MethodImplOptions.NoInlining)]
     public Task BeginInvokeOnMainThread(Action action)
     {
-        // Queues the action on the main thread; the task ends when it has run (a caller that
-        // drops it does not wait, and does not see the action's exception).
-        return Task.Run(() => Device.InvokeOnMainThreadAsync(() => action()));
+        // Queues the action on the main thread, after those queued before it; the task ends when
+        // it has run (a caller that drops it does not wait, and does not see the action's exception).
+        var done = new TaskCompletionSource<bool>();
+        Device.BeginInvokeOnMainThread(() =>
+        {
+            try { action(); done.SetResult(true); }
+            catch (Exception exception) { done.SetException(exception); }
+        });
+        return done.Task;
     }
 
     /// <inheritdoc />
