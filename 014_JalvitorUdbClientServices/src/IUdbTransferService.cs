@@ -84,6 +84,12 @@ namespace Jalvitor.Udb.Client.Services
         Task<DeleteScheduleTransferResponse> DeleteScheduledTransferV2(DeleteScheduleTransferRequest scheduledTransferRequest, CancellationToken cancellationToken);
 
         /// <summary>
+        /// Resets a series after one of its occurrences was deleted: the parts the request flags (its from and to
+        /// accounts) take the request's values.
+        /// </summary>
+        Task ResetRecurrence(ResetRecurrenceRequest request, CancellationToken cancellationToken);
+
+        /// <summary>
         /// Returns the scheduled transfer details
         /// </summary>
         /// <param name="scheduledTransfer">The calcellations parameters</param>

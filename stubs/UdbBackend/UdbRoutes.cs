@@ -198,6 +198,22 @@ namespace UdbBackend
                 return Json(new DeleteScheduleTransferResponse { Message = "Y" });
             });
 
+            // A series reset after one of its occurrences was deleted (ResetRecurrenceRequest): the parts flagged, its from
+            // and to accounts, take the request's values; an unknown series or account is refused.
+            app.MapPost("/udb/transfer/schedule/recurrence/reset", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<ResetRecurrenceRequest>(context.Request) ?? throw new BackendException(400, "A recurrence is required.");
+                lock (state.Sync)
+                {
+                    var series = user.ScheduledTransfers.FirstOrDefault(s => s.Id.ToString() == request.recurrenceID) ?? throw new BackendException(404, "The recurrence was not found.");
+                    int AccountId(string id) => (int.TryParse(id, out var number) ? state.Account(user, number) : null)?.Id ?? throw new BackendException(400, "The account was not found.");
+                    if (request.resetFrom) series.FromAccountId = AccountId(request.fromAccountID);
+                    if (request.resetTo) series.ToAccountId = AccountId(request.toAccountID);
+                }
+                return Json(true);
+            });
+
             #endregion
 
             #region UdbPaymentService: payees and bill payments

@@ -493,13 +493,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                             // MaxElements.
                             _scheduledTransfer = await _transferApiHandler.GetScheduledTransferDetailsAsync(entityIdString, new ScheduledDetailsRequest { Type = _transactionLocal.TransactionID == null ? Constants.SCHEDULED : Constants.ALL, TransactionID = _transactionLocal.TransactionID, BankAccountId = _transactionLocal.From.ID, PayeeID = _transactionLocal.PayeeID });
 
-                            _loanApiHandler.GetTransactionsByAccount(new AccountTransactionRequest()
+                            if (_isBorrow)
                             {
-                                CategoryId = _scheduledTransfer.scheduledTransferDetails.FirstOrDefault().RelatedCategoryIDs.FirstOrDefault(),
-                                DateEnd = DateTime.Now,
-                                DateStart = DateTime.Now,
-                                MaxElements = _scheduledTransfer.scheduledTransferDetails.Count
-                            }, true, Constants.ACH, Constants.SCHEDULED);
+                                _loanApiHandler.GetTransactionsByAccount(new AccountTransactionRequest()
+                                {
+                                    CategoryId = _scheduledTransfer.scheduledTransferDetails.FirstOrDefault().RelatedCategoryIDs.FirstOrDefault(),
+                                    DateEnd = DateTime.Now,
+                                    DateStart = DateTime.Now,
+                                    MaxElements = _scheduledTransfer.scheduledTransferDetails.Count
+                                }, true, Constants.ACH, Constants.SCHEDULED);
+                            }
 
                             await _transferApiHandler.ResetRecurrence(entityIdString, resetRecurrenceRequest);
                         }
@@ -555,7 +558,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                         // recurrence, and the result of that second call is returned instead.
                         if (deleteScheduleTransferResponse.Errors.FirstOrDefault().ErrorID == "TransferNotFound")
                         {
-                            DeleteScheduleTransferResponse deleteScheduleTransferResponseforRecurrence = await _transferApiHandler.DeleteRecurrenceTransferScheduleAsync(entityIdString, scheduledTransfer);
+                            DeleteScheduleTransferResponse deleteScheduleTransferResponseforRecurrence = await _transferApiHandler.DeleteRecurrenceTransferScheduleAsync(entityIdString, scheduledTransfer, deleteType);
                             return new Tuple<bool, DeleteScheduleTransferResponse>(deleteScheduleTransferResponseforRecurrence.Succesfull, deleteScheduleTransferResponseforRecurrence);
                         }
                     }
@@ -563,7 +566,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 }
                 else
                 {
-                    DeleteScheduleTransferResponse deleteScheduleTransferResponse = await _transferApiHandler.DeleteRecurrenceTransferScheduleAsync(entityIdString, scheduledTransfer);
+                    DeleteScheduleTransferResponse deleteScheduleTransferResponse = await _transferApiHandler.DeleteRecurrenceTransferScheduleAsync(entityIdString, scheduledTransfer, deleteType);
 
                     return new Tuple<bool, DeleteScheduleTransferResponse>(deleteScheduleTransferResponse.Succesfull, deleteScheduleTransferResponse);
                 }

@@ -563,6 +563,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return DeleteScheduledTransferAsync(scheduledTransferRequest, cancellationToken);
         }
 
+        public async Task ResetRecurrence(ResetRecurrenceRequest request, CancellationToken cancellationToken)
+        {
+            var url = new Uri(_host.Host, BaseAuth + "transfer/schedule/recurrence/reset");
+            HttpResponseMessage result = await HttpClientWrapper.PostAsync(url, new ObjectContent<ResetRecurrenceRequest>(request, CreateDefaultMediaFormatter()), cancellationToken);
+            await EnsureSuccessStatusCode(result, cancellationToken);
+        }
+
         public Task<DisputeTransactionResponse> DisputeTransacions(long accountId, DisputeTransactionRequest request, List<IFormFile> files, CancellationToken cancellationToken)
         {
             return AddTransferDisputeTransactionAsync(request, files, accountId, cancellationToken);

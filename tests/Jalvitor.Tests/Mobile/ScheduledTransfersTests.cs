@@ -197,11 +197,11 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// A monthly series opened from the account's scheduled transfers is deleted through its recurrence (its manage button's
-        /// series entry, an occurrence, the warning's OK): the details stay, as the code has it, and the list no longer shows it.
+        /// A monthly series opened from the account's scheduled transfers: its manage button's series entry, one occurrence,
+        /// the warning's OK deletes that occurrence only; the list opened again shows the series at its next date, a month on.
         /// </summary>
         [Fact]
-        public async Task A_series_deleted_from_its_details_is_no_longer_listed()
+        public async Task An_occurrence_deleted_from_a_series_details_moves_the_series_to_its_next_date()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -215,14 +215,16 @@ namespace Jalvitor.Tests.Mobile
                     "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000",
                     "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "until SCHEDULED", "wait 500",
                     "tap ScheduledTransferManageButton", "until TransferDeleteRecurringMenu", "tap TransferDeleteRecurringMenu",
-                    "until ScheduledDetailsDeleteOccurrenceFuture", "tap ScheduledDetailsDeleteOccurrence", "until DialogOk", "tap DialogOk", "wait 2000",
+                    "until ScheduledDetailsDeleteOccurrenceFuture", "tap ScheduledDetailsDeleteOccurrence", "until DialogOk", "tap DialogOk", "until [Ok] Button",
                     "back", "until ScheduledTransfersPage", "wait 1000", "back", "until AccountNameLabel", "wait 1000",
                     "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
                 }));
 
                 var list = screens.Split("=== ").Last();
                 Assert.StartsWith("ScheduledTransfersPage", list);
-                Assert.Contains("[ScheduledTransfersEmptyState]", list);
+                Assert.Contains("Label \"Monthly\"", list);
+                Assert.Contains("Label \"" + DateTime.Today.AddDays(7).AddMonths(1).ToString("MM/dd/yyyy") + "\"", list);
+                Assert.DoesNotContain("Label \"" + NextWeek + "\"", list);
             });
         }
 

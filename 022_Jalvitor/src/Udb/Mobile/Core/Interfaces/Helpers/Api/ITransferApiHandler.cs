@@ -74,14 +74,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>
         /// The scheduled transfer's details screen (the user is the session's; the entity id is not sent): the details of a
         /// transfer or series (the transfer service's details request) and its deletion, a one-time transfer by its id, a
-        /// series whole. A series' reset has no service or route of the tree and is refused.
+        /// series as the kind chosen says (one occurrence, or all of them), and a series' reset.
         /// </summary>
         Task<ScheduledDetailsResponse> GetScheduledTransferDetailsAsync(string entityId, ScheduledDetailsRequest request) =>
             TransferService.GetScheduledTransferDetailsV2(request, CancellationToken.None);
         Task<DeleteScheduleTransferResponse> DeleteSingleTransferScheduleAsync(string entityId, string transactionId) =>
             TransferService.DeleteScheduledTransfer(new ScheduledTransfer { Id = long.Parse(transactionId) }, Jalvitor.Udb.Models.Enums.DeletionType.SingleOccurrence, CancellationToken.None);
-        Task<DeleteScheduleTransferResponse> DeleteRecurrenceTransferScheduleAsync(string entityId, ScheduledTransfer scheduledTransfer) =>
-            TransferService.DeleteScheduledTransfer(scheduledTransfer, Jalvitor.Udb.Models.Enums.DeletionType.AllOcurrences, CancellationToken.None);
+        Task<DeleteScheduleTransferResponse> DeleteRecurrenceTransferScheduleAsync(string entityId, ScheduledTransfer scheduledTransfer, Jalvitor.Udb.Models.Enums.DeletionType deletionType) =>
+            TransferService.DeleteScheduledTransfer(scheduledTransfer, deletionType, CancellationToken.None);
         /// <summary>
         /// A series' recurrences: the customer's scheduled transfers that repeat (at a frequency past one time, as the
         /// list reads it), of the transfer's id, and those of a kind (bill payments pay a payee, the others don't).
@@ -99,7 +99,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         private async Task<System.Collections.Generic.IEnumerable<ScheduledTransfer>> RecurringTransfersAsync() =>
             System.Linq.Enumerable.Where((await GetAllScheduledTransfers())?.InternalTransfers ?? new System.Collections.Generic.List<ScheduledTransfer>(),
                 t => System.Enum.TryParse(t.FrequencyLabel, out Jalvitor.Udb.Models.Enums.TransferFrequency frequency) && frequency > Jalvitor.Udb.Models.Enums.TransferFrequency.Once);
-        Task ResetRecurrence(string entityId, ResetRecurrenceRequest request) => throw new System.NotSupportedException(nameof(ResetRecurrence));
+        Task ResetRecurrence(string entityId, ResetRecurrenceRequest request) => TransferService.ResetRecurrence(request, CancellationToken.None);
         private static Jalvitor.Udb.Client.Services.IUdbTransferService TransferService => Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.Services.IUdbTransferService>();
     }
 }
