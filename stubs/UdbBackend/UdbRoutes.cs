@@ -250,16 +250,20 @@ namespace UdbBackend
                 return Json(new AddPayeeResponse { Payee = PayeeOf(payee), RequiresValidation = false });
             });
 
-            // Changes a payee's nick name (UpdatePayeeRequest.PayeeUpdate.NickName).
+            // Changes a payee (UpdatePayeeRequest.PayeeUpdate): its name (BillerName, refused when empty), nick name,
+            // account and billing address, each kept as sent; a field not sent stays.
             app.MapPut("/udb/payees/{payeeId:long}", async (HttpContext context, long payeeId) =>
             {
                 var user = User(context, state);
-                var body = await Body<JObject>(context.Request) ?? new JObject();
-                var nickName = body.SelectToken("PayeeUpdate.NickName")?.ToString() ?? body.SelectToken("payeeUpdate.nickName")?.ToString() ?? LoginRoutes.Value(body, "nickName");
+                var update = (await Body<UpdatePayeeRequest>(context.Request))?.PayeeUpdate ?? new PayeeUpdate();
+                if (update.BillerName != null && string.IsNullOrWhiteSpace(update.BillerName)) throw new BackendException(400, "The payee name is required.");
                 lock (state.Sync)
                 {
                     var payee = FindPayee(user, payeeId);
-                    if (nickName != null) payee.NickName = nickName;
+                    payee.DisplayName = update.BillerName ?? payee.DisplayName;
+                    payee.NickName = update.NickName ?? payee.NickName;
+                    payee.PaymentAccount = string.IsNullOrEmpty(update.PaymentAccount) ? payee.PaymentAccount : update.PaymentAccount;
+                    payee.BillingAddress = update.BillingAddress ?? payee.BillingAddress;
                     return Json(PayeeOf(payee));
                 }
             });

@@ -93,16 +93,44 @@ namespace Jalvitor.Udb.Mobile.Services.General
             => new ObservableCollection<BodyItemModel> { new BodyItemModel { Text = payee.NickName } };
 
         /// <summary>
-        /// The payee's address (when it has one), then its account.
+        /// The payee's fields the edit changes: its address (when it has one: street, city, state, ZIP), then its
+        /// account (shown masked).
         /// </summary>
         public static ObservableCollection<FullScreenListItem> GetPayeeListItemsForEdit(Payee payee)
         {
             var items = new ObservableCollection<FullScreenListItem>();
             var address = payee.BillingAddress;
             if (address != null)
-                items.Add(new FullScreenListItem { Label = AppLabels.AddressLabel, Text = $"{address.AddressLine1}, {address.City}, {address.StateCode} {address.ZipCode}" });
-            items.Add(new FullScreenListItem { Label = nameof(Payee.PaymentAccount), Text = payee.PaymentAccountMask ?? payee.PaymentAccount });
+            {
+                items.Add(new FullScreenListItem { Label = AppLabels.AddressLabel, AutomationId = "RecipientEditStreetEntry", Title = Resources.TextResources.RecipientEditStreetTitle, Text = address.AddressLine1 });
+                items.Add(new FullScreenListItem { Label = nameof(Address.City), AutomationId = "RecipientEditCityEntry", Title = Resources.TextResources.RecipientEditCityTitle, Text = address.City });
+                items.Add(new FullScreenListItem { Label = nameof(Address.StateCode), AutomationId = "RecipientEditStateEntry", Title = Resources.TextResources.RecipientEditStateTitle, Text = address.StateCode });
+                items.Add(new FullScreenListItem { Label = nameof(Address.ZipCode), AutomationId = "RecipientEditZipCodeEntry", Title = Resources.TextResources.RecipientEditZipCodeTitle, Text = address.ZipCode });
+            }
+            items.Add(new FullScreenListItem { Label = nameof(Payee.PaymentAccount), AutomationId = "RecipientEditAccountEntry", Text = payee.PaymentAccountMask ?? payee.PaymentAccount });
             return items;
+        }
+
+        /// <summary>
+        /// Writes the fields typed on the edit's rows into the payee: the address's parts, and the account when it no
+        /// longer reads as it was shown.
+        /// </summary>
+        public static void SetPayeeFromListItemsForEdit(Payee payee, IEnumerable<FullScreenListItem> items)
+        {
+            foreach (var item in items ?? Array.Empty<FullScreenListItem>())
+            {
+                switch (item.Label)
+                {
+                    case AppLabels.AddressLabel: payee.BillingAddress.AddressLine1 = item.Text; break;
+                    case nameof(Address.City): payee.BillingAddress.City = item.Text; break;
+                    case nameof(Address.StateCode): payee.BillingAddress.StateCode = item.Text; break;
+                    case nameof(Address.ZipCode): payee.BillingAddress.ZipCode = item.Text; break;
+                    case nameof(Payee.PaymentAccount) when item.Text != (payee.PaymentAccountMask ?? payee.PaymentAccount):
+                        payee.PaymentAccount = item.Text;
+                        payee.PaymentAccountMask = null;
+                        break;
+                }
+            }
         }
 
         /// <summary>

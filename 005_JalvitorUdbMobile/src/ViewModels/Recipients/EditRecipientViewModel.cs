@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Enums;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
@@ -86,7 +87,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         public string PayeeName
         {
             get { return _payeeName; }
-            set { _payeeName = value; OnPropertyChanged(); }
+            set { _payeeName = value; OnPropertyChanged(); UpdateFieldsFilledStatus(); }
         }
 
         public ObservableCollection<BodyItemModel> NicknameCollection
@@ -304,7 +305,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         }
         /// <summary>
         /// RequiredFieldsFilled reads the payee model, while AllFieldsEmpty reads the bound
-        /// PayeeName. The two agree only because SetData copies the name just before this call.
+        /// PayeeName, as the user types it.
         /// </summary>
         private void UpdateFieldsFilledStatus()
         {
@@ -313,12 +314,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         }
 
         /// <summary>
-        /// Saves the payee as edited and tells what changed against the payee the edit started
-        /// from: the account number (bill), with the nickname too (payeeAndBillers), the address
+        /// Saves the payee as edited (the name, nickname, address and account typed) and tells what
+        /// changed against the payee the edit started from: the account number (bill), with the nickname too (payeeAndBillers), the address
         /// of a check recipient (Address), else the payee's own data (payeeOnly).
         /// </summary>
         private async Task<UpdatePayeeType> UpdateRecipient()
         {
+            _payee.DisplayName = PayeeName;
+            _payee.NickName = NicknameCollection?.FirstOrDefault()?.Text;
+            ListItemManager.SetPayeeFromListItemsForEdit(_payee, Settings);
             var original = JsonConvert.DeserializeObject<Payee>(_payee.Details.OriginalPayeeData);
             var accountChanged = original.PaymentAccount != _payee.PaymentAccount;
             var type = accountChanged && original.NickName != _payee.NickName ? UpdatePayeeType.payeeAndBillers
