@@ -42,6 +42,34 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// A transfer from an account the Bank tab opened: back on the tab, and on Home, the accounts show the balances the
+        /// transfer left.
+        /// </summary>
+        [Fact]
+        public async Task After_a_transfer_the_bank_tab_and_home_show_the_new_balances()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap bankItemKey", "until Button \"High Yield Savings\"", "tap Everyday Checking", "until GROCERY MARKET",
+                    "tap MoveMoneyButton", "until TransferFromButton", "wait 1000", "tap TransferFromButton", "tap Everyday Checking",
+                    "tap TransferToButton", "tap High Yield Savings", "type TransferAmountEntry 100", "tap TransferContinueButton",
+                    "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500",
+                    "tap CloseButtonAutomationId", "until BankPage", "wait 2000", "screen", "tap homeItemKey", "until HomePage", "wait 2000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                var bank = parts.Last(p => p.StartsWith("BankPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"$2,400.00\"", bank);
+                Assert.Contains("Label \"$10,100.00\"", bank);
+                var home = parts.Last();
+                Assert.DoesNotContain("$2,500.00", home);
+                Assert.DoesNotContain("$10,000.00", home);
+            });
+        }
+
+        /// <summary>
         /// Without a session the back end refuses the accounts: the bank vertical's load fails with
         /// the refusal (the vertical then shows its error), and no default state is claimed.
         /// </summary>

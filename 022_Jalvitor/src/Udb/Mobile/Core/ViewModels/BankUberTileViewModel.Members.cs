@@ -126,8 +126,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
-        /// The bank object: the member's bank accounts through the verticals helper (the home handler's),
-        /// kept until LoadNewCache drops it; read as the data model or as the answer it holds.
+        /// The bank object: the member's bank accounts through the verticals helper (the home handler's, which keeps
+        /// them until a money movement leaves them stale), read each time as the data model or as the answer it holds.
         /// </summary>
         private sealed class BankObjectCache
         {
@@ -135,7 +135,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
             public async Task<T> GetCachedObject<T>(string key)
             {
-                _bankObject ??= await AppContainer.Instance.Resolve<IVerticalsHelpers>().GetDataAsync<BankAccountResponseDataModel, BankAccountsResponse>(false);
+                _bankObject = await AppContainer.Instance.Resolve<IVerticalsHelpers>().GetDataAsync<BankAccountResponseDataModel, BankAccountsResponse>(false);
                 object value = typeof(T) == typeof(BankAccountsResponse) ? _bankObject?.Model : _bankObject;
                 return value is T kept ? kept : default;
             }

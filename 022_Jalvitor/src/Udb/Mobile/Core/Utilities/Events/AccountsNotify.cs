@@ -8,5 +8,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Events
     {
         public bool Notify { get; set; }
         public bool Refresh { get; set; }
+
+        /// <summary>
+        /// Asks the account views to reload, telling the user nothing (a money movement the back end accepted).
+        /// </summary>
+        public static void SendRefresh() => Xamarin.Forms.MessagingCenter.Send(new AccountsNotify { Notify = false, Refresh = true }, nameof(AccountsNotify));
     }
 }

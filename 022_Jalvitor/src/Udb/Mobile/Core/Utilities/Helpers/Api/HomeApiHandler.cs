@@ -52,6 +52,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _commandManager = commandManager;
             _udbAccountService = udbAccountService;
             _cacheService = cacheService;
+            // The accounts kept are stale once the accounts change (AccountsNotify.Refresh): they are read again.
+            MessagingCenter.Subscribe<Events.AccountsNotify>(this, nameof(Events.AccountsNotify), notify =>
+            {
+                if (!notify.Refresh) return;
+                _ = _cacheService.RemoveAsync(OvpPrivateConstants.GET_ALL_ACCOUNTS_KEY);
+                _ = _cacheService.RemoveAsync(OvpPrivateConstants.GET_INVESTMENT_UBER_TILE_KEY);
+            });
         }
 
         public bool IsExcludeLoansCardsNetworth = false;

@@ -76,7 +76,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                return new Tuple<ScheduledPaymentResponse, string>(await _udbPaymentService.SchedulePayment(payment, cancellationToken, validateDuplicate), null);
+                var scheduled = await _udbPaymentService.SchedulePayment(payment, cancellationToken, validateDuplicate);
+                Events.AccountsNotify.SendRefresh();
+                return new Tuple<ScheduledPaymentResponse, string>(scheduled, null);
             }
             catch (Exception e)
             {

@@ -136,7 +136,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                return await _udbTransferService.Transfer(scheduledTransferModel, cancellationToken);
+                var transfer = await _udbTransferService.Transfer(scheduledTransferModel, cancellationToken);
+                Events.AccountsNotify.SendRefresh();
+                return transfer;
             }
             catch (Exception e)
             {
@@ -168,6 +170,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 var sendTransfer = await _udbTransferService.MakeLoanPayment(transferRequestBorrow, cancellationToken);
+                Events.AccountsNotify.SendRefresh();
 
                 return sendTransfer;
             }
