@@ -92,7 +92,10 @@ namespace Jalvitor.Tests.Mobile
                 var payment = screens.Split("=== ").Last();
 
                 Assert.True(payment.StartsWith("BorrowMakePaymentPage"), screens);
-                Assert.Contains("Label \"Auto Loan", payment);
+                Assert.Contains("Label \"Auto Loan ($12,000.00)\"", payment);
+                Assert.Contains("Label \"" + DateTime.Today.ToString("d", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + "\"", payment);
+                Assert.Contains("Label \"6/15/2030\"", payment);
+                Assert.DoesNotContain("1/1/0001", payment);
             });
         }
 
@@ -113,11 +116,13 @@ namespace Jalvitor.Tests.Mobile
                     "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
                     "tap PaymentFrequencyButton", "until [OneTimeTransaction]", "tap OneTimeTransaction", "wait 1000",
                     "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",
-                    "back", "back", "back", "until 11650.00", "screen", "quit"
+                    "back", "back", "back", "until 11650.00", "screen", "tap #20", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
                 }));
+                var parts = screens.Split("=== ");
 
                 Assert.Contains("=== BorrowPaymentConfirmPage", screens);
-                Assert.Contains("\"11650.00\"", screens.Split("=== ").Last());
+                Assert.Contains("\"11650.00\"", parts[^2]);
+                Assert.Contains("Label \"Auto Loan ($11,650.00)\"", parts.Last());
             });
         }
 

@@ -181,6 +181,14 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         {
             var loan = AccountProgressModel.GetInstance().BorrowAccounts.Find(x => x.AccountNumber == accountNumber);
             var details = loan == null ? null : await handler.GetAccountDetails(loan, _ => { });
+            if (details != null)
+            {
+                // The loan as the back end gives it now (the payments made lower it): its balance and maturity.
+                loan.Balance = details.OutstandingBalance ?? loan.Balance;
+                loan.BorrowAccountDetails ??= new BorrowAccountDetails();
+                loan.BorrowAccountDetails.OutstandingBalance = details.OutstandingBalance ?? loan.BorrowAccountDetails.OutstandingBalance;
+                loan.BorrowAccountDetails.MaturityDate = details.MaturityDate ?? loan.BorrowAccountDetails.MaturityDate;
+            }
             return Tuple.Create(details != null, details == null ? null : new LoanPaymentPending_DueResponse { Id = loan.Id, AccountNumber = accountNumber, LoanNickName = loan.Name });
         }
 

@@ -946,6 +946,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             }
 
             DateTransferHelperText = $"{_resourceManager.GetResource(ResourceNames.MakePaymentDateTransfer, ResourceDictionaryModel.Current.Language)}{Environment.NewLine}{_dateTransfer.Date:d}";
+            RaisePropertyChanged(nameof(DateTransfer));
 
             CalculateTotalAmount();
             await ValidateBalanceAmount();
@@ -1478,14 +1479,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                     }
 
                     PaymentSetupDescription = _resourceManager.GetResource(ResourceNames.LoanNowPaymentScheduleDescription);
-                    // This copies the date before it is set to now below, so the minimum is the
-                    // date held before this call.
+                    // A payment is dated from today to the loan's maturity.
+                    _dateTransfer = DateTime.Now;
                     MinDateTransfer = _dateTransfer;
+                    MaxDateTransfer = _editBorrowAccount.MatureDate;
                     // The label is taken from the resource list by the enum's position.
                     FrequencySelectedName = paymentFrequency?[(int) _paymentFrecuencies.First()];
                     _selectedPaymentFrequency = _paymentFrecuencies.First();
                     AdditionalPrincipalVisible = true;
-                    _dateTransfer = DateTime.Now;
                     DateTransferEnabled = true;
                     AmountEnabled = false;
                     FrequencyVisible = true;
