@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: a payee's payment history, the route UdbPaymentService (014)
 // reads (GET udb/payees/payment-history?payeeId=&startDate=&endDate=&recipient=). The history is
 // the bill payments taken from the user's accounts for that payee (the postings the payments made),
-// newest first, within the dates when they are given.
+// newest first, within the dates when they are given; each is processed (taken on its day).
 using System;
 using System.Linq;
 using Jalvitor.Udb.Models.Payees;
@@ -38,6 +38,7 @@ namespace UdbBackend
                                 DeliveryDate = t.Date,
                                 AccountCode = account?.AccountNumber,
                                 AccountName = account?.Name,
+                                CurrentState = new PaymentState { StateDate = t.Date, DisplayName = "Processed" },
                                 PayeeInformation = new PaymentHistoryPayeeInformation { PayeeId = payee.PayeeId, PayeeName = payee.DisplayName, NickName = payee.NickName }
                             };
                         }).ToList();

@@ -336,6 +336,9 @@ namespace Xamarin.Forms.Platform.iOS
 			{
 				case Label l:
 					var text = l.FormattedText?.ToString() ?? l.Text;
+					// An HTML label shows its text without the markup, as iOS draws it.
+					if (l.TextType == TextType.Html && text != null)
+						text = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(text, "<[^>]*>", string.Empty));
 					if (string.IsNullOrEmpty(text) && id == null && inheritedTap == null)
 						return null;
 					var spanTap = l.FormattedText?.Spans.SelectMany(s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Select(g => (Action)(() => g.SendTapped(l)))).FirstOrDefault();

@@ -22,11 +22,16 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
                     "tap PayRecipient-501", "until PaymentAmountEntry", "type PaymentAmountEntry 45", "tap ReviewPaymentButton", "until ReviewPaymentPage",
-                    "wait 1000", "tap #4", "until ConfirmScheduledPaymentPage", "wait 1000", "screen", "quit"
+                    "wait 1000", "screen", "tap SchedulePaymentButton", "until ConfirmScheduledPaymentPage", "wait 1000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 Assert.Contains(parts, p => p.StartsWith("RecipientsPage") && p.Contains("Button \"City Power and Light\""));
+                var review = parts.Last(p => p.StartsWith("ReviewPaymentPage"));
+                Assert.Contains("[ReviewPaymentRecipientLabel] Label \"City Power and Light\"", review);
+                Assert.Contains("[ReviewPaymentAccountLabel] Label \"Everyday Checking\"", review);
+                Assert.Contains("[ReviewPaymentAmountLabel] Label \"$45.00\"", review);
+                Assert.Contains("[ReviewPaymentDateLabel] Label \"" + System.DateTime.Today.ToString("MM/dd/yyyy") + "\"", review);
                 Assert.StartsWith("ConfirmScheduledPaymentPage", parts.Last());
                 Assert.Contains("Label \"$45.00\"", parts.Last());
             });
@@ -40,7 +45,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, paid) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
                     "tap City Power and Light", "until RecipientDetailsPage", "wait 500", "screen", "tap RecipientPayButton", "until PaymentAmountEntry",
-                    "type PaymentAmountEntry 45", "tap ReviewPaymentButton", "until ReviewPaymentPage", "wait 1000", "tap #4", "until ConfirmScheduledPaymentPage", "quit"
+                    "type PaymentAmountEntry 45", "tap ReviewPaymentButton", "until ReviewPaymentPage", "wait 1000", "tap SchedulePaymentButton", "until ConfirmScheduledPaymentPage", "quit"
                 }));
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
@@ -54,28 +59,45 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.Contains("[RecipientNicknameLabel] Label \"Electric\"", details);
                 Assert.Contains("[RecipientAddressLabel] Label \"Springfield, IL\"", details);
-                Assert.Contains("Label \"City Power and Light\"", edit);
-                Assert.Contains("Label \"Electric\"", edit);
+                Assert.Contains("[RecipientEditNameEntry] Entry \"City Power and Light\"", edit);
+                Assert.Contains("[RecipientEditNicknameEntry] Entry \"Electric\"", edit);
                 Assert.DoesNotContain("FullScreenListItem", edit);
                 Assert.DoesNotContain("ALERT", screens.Split("=== ").Last(p => p.StartsWith("PaymentHistoryPage")));
                 Assert.StartsWith("PaymentDetailPage", payment);
                 Assert.Contains("Label \"$45.00\"", payment);
+                Assert.Contains("Label \"Status:\"", payment);
+                Assert.Contains("Label \"Processed\"", payment);
+                Assert.DoesNotContain("<value>", payment);
             });
         }
 
+        /// <summary>
+        /// A payee's edit: an empty name is refused (the screen stays); the name, nickname, street and account typed are
+        /// saved, the confirmation opens, and back on the payee's screen, and on the payees opened again, the payee shows them.
+        /// </summary>
         [Fact]
-        public async Task A_payees_edit_is_saved_and_opens_its_confirmation()
+        public async Task A_payees_edited_fields_are_saved_and_shown_and_an_empty_name_is_refused()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
                     "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientEditButton", "until EditRecipientPage", "wait 500",
-                    "tap RecipientEditSaveButton", "until AddRecipientConfirmationPage", "wait 500", "screen", "quit"
+                    "type RecipientEditNameEntry ", "tap RecipientEditSaveButton", "wait 1500", "screen",
+                    "type RecipientEditNameEntry Metro Power", "type RecipientEditNicknameEntry Lights", "type RecipientEditCityEntry Shelbyville",
+                    "type RecipientEditAccountEntry 55667788", "tap RecipientEditSaveButton", "until AddRecipientConfirmationPage", "wait 500",
+                    "tap ViewRecipientButton", "until EditRecipientPage", "back", "until Label \"Shelbyville, IL\"", "wait 500", "screen",
+                    "back", "until RecipientsPage", "back", "until BillPayButton", "tap BillPayButton", "until Metro Power", "screen", "quit"
                 }));
+                var parts = screens.Split("=== ");
 
-                Assert.StartsWith("AddRecipientConfirmationPage", screens.Split("=== ").Last());
-                Assert.Contains("ViewRecipientButton", screens.Split("=== ").Last());
+                Assert.DoesNotContain(parts.TakeWhile(p => !p.Contains("Entry \"Metro Power\"")), p => p.StartsWith("AddRecipientConfirmationPage"));
+                var details = parts.Last(p => p.StartsWith("RecipientDetailsPage"));
+                Assert.Contains("[RecipientNameLabel] Label \"Metro Power\"", details);
+                Assert.Contains("[RecipientNicknameLabel] Label \"Lights\"", details);
+                Assert.Contains("[RecipientAddressLabel] Label \"Shelbyville, IL\"", details);
+                Assert.Contains("[RecipientAccountLabel] Label \": 7788\"", details);
+                Assert.Contains("[Recipient-501] Button \"Metro Power\"", parts.Last());
             });
         }
 
