@@ -121,7 +121,7 @@ namespace Jalvitor.Tests.Mobile
                 var parts = screens.Split("=== ");
 
                 Assert.Contains("=== BorrowPaymentConfirmPage", screens);
-                Assert.Contains("\"11650.00\"", parts[^2]);
+                Assert.Contains("\"11650.00\"", parts.Last(p => p.StartsWith("BorrowProductDetailPage")));
                 Assert.Contains("Label \"Auto Loan ($11,650.00)\"", parts.Last());
             });
         }
