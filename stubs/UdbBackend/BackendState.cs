@@ -25,6 +25,8 @@ namespace UdbBackend
         public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoals InvestmentGoals { get; set; }
         public List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow> WorkflowSteps { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow>();
         public List<Jalvitor.Udb.Models.Enrollment.EnrollVestingType.VestingType> VestingTypes { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.EnrollVestingType.VestingType>();
+        /// <summary>The applicants of the applications in progress, as the steps already taken saved them.</summary>
+        public List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson> EnrollmentApplicants { get; set; } = new List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>();
     }
 
     internal sealed class UserRecord
@@ -246,6 +248,8 @@ namespace UdbBackend
             InvestmentGoals = seed.InvestmentGoals;
             WorkflowSteps = seed.WorkflowSteps;
             VestingTypes = seed.VestingTypes;
+            foreach (var applicant in seed.EnrollmentApplicants)
+                EnrollmentApplicants[applicant.ApplicantId] = applicant;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)

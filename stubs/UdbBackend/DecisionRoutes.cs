@@ -10,7 +10,8 @@
 // api/Application/{id}/product-information the account it opens; GET api/Application/{id}/pending-identity-link
 // the address of a pending one's identity check (a plain page, GET identity-check/{id}); GET
 // api/Application/banking-accounts the accounts the user's applications opened; GET
-// api/ApplicantDocument/{applicantId}/unresolved-adverse the documents a pending decision asks for.
+// api/ApplicantDocument/{applicantId}/unresolved-adverse the documents a pending decision asks for (the refresh
+// answers them with the application too).
 using System;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
@@ -83,18 +84,7 @@ namespace UdbBackend
                 lock (state.Sync)
                 {
                     var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicantId) ?? throw new BackendException(404, "The applicant was not found.");
-                    var owed = application.ApplicationDecision != "PENDING" ? new string[0]
-                        : new[] { user.DateOfBirth == default ? "BirthDate" : null, string.IsNullOrEmpty(user.TaxId) ? "TaxId" : null }.Where(d => d != null).ToArray();
-                    return Json(new Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocuments
-                    {
-                        Adverse = owed.Select(kind => new Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocument
-                        {
-                            ApplicantPublicId = applicantId,
-                            DocumentType = kind,
-                            DocumentStatus = "Requested",
-                            DateRequested = application.ApplicationStatusTime
-                        }).ToList()
-                    });
+                    return Json(new Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocuments { Adverse = Owed(user, application) });
                 }
             });
 
@@ -109,8 +99,26 @@ namespace UdbBackend
         }
 
         /// <summary>
+        /// The documents a pending decision asks of the applicant (under the application's id): an additional document
+        /// for each datum the decision missed (its title: the birth date, the tax id), none uploaded here.
+        /// </summary>
+        static System.Collections.Generic.List<Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocument> Owed(UserRecord user, AllApplicationsResponse application)
+            => (application.ApplicationDecision != "PENDING" ? new string[0]
+                : new[] { user.DateOfBirth == default ? "BirthDate" : null, string.IsNullOrEmpty(user.TaxId) ? "TaxId" : null }.Where(d => d != null).ToArray())
+                .Select(kind => new Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocument
+                {
+                    ApplicantPublicId = application.ApplicationId,
+                    DocumentType = "AdditionalDocument",
+                    ApplicantTitle = kind,
+                    DocumentStatus = "Requested",
+                    DateRequested = application.ApplicationStatusTime,
+                    Product = application.Products?.FirstOrDefault()?.ProductCode
+                }).ToList();
+
+        /// <summary>
         /// The decision of a submitted application as the result screen reads it, added to the application's answer: its
-        /// status, reason and condition, the accounts it opened (completed, "1"), its primary applicant (the user).
+        /// status, reason and condition, the accounts it opened (completed, "1"), its primary applicant (the user, with a
+        /// declined one's condition), the documents a pending one asks for.
         /// </summary>
         internal static void Describe(UserRecord user, AllApplicationsResponse application, Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation answer)
         {
@@ -129,6 +137,9 @@ namespace UdbBackend
             answer.Accounts = (application.Products ?? new System.Collections.Generic.List<Products>()).Where(p => !string.IsNullOrEmpty(p.AccountNumber))
                 .Select(p => new Jalvitor.Udb.Models.Enrollment.Account.Account { ID = p.AccountNumber, Number = p.AccountNumber, Type = p.ProductName, Status = "1" }).ToList();
             answer.AccountId = answer.Accounts.FirstOrDefault()?.ID;
+            // One that opened none answers the account it applied for (under the application's id, no number).
+            if (answer.Accounts.Count == 0)
+                answer.Account = new Jalvitor.Udb.Models.Enrollment.Account.Account { ID = application.ApplicationId.ToString(), Type = application.AccountType };
             Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson Person() => new Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson
             {
                 ApplicantId = application.ApplicationId,
@@ -139,6 +150,9 @@ namespace UdbBackend
             };
             var person = Person();
             person.Applicants.Add(Person());
+            if (application.ApplicationDecision == "FAIL")
+                person.PrimaryErrors.Add(new Jalvitor.Udb.Mobile.Models.Enrollment.ApplicantConditionError { ErrorCode = UnderageCondition, DetailedError = "The primary applicant is under 18." });
+            answer.Documents = Owed(user, application);
             answer.Applicant = new System.Collections.Generic.List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson> { person };
         }
 

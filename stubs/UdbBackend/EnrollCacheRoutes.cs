@@ -2,15 +2,19 @@
 // back end, made on first use. GET api/Workflow/cache/{id or "current"}/{record} answers its addresses
 // (AddApplicantAddressResponseDataModel), its information (EnrollInfoResponseModel: the open savings journey) or the
 // enrollment (EnrollmentResponse); POST .../{id}/addresses keeps the applicant's addresses (each with a line, a city, a
-// state and a five-digit ZIP code, else 400) and answers them; PUT .../{id}/moveback sends the journey's workflow back
-// to the step asked and answers the step after it (or the custom step given) with the kept addresses, asking for the
-// home address's postal form when the kept home address is none of the seed's addresses. An unknown cache is 404.
+// state and a five-digit ZIP code, else 400; one with no relation is the home address) and answers them; PUT
+// .../{id}/moveback sends the journey's workflow back to the step asked and answers the step after it (or the custom
+// step given) with the kept addresses, asking for the home address's postal form (once an address) when the kept home
+// address is none of the seed's addresses; after the addresses, the journey goes on to the application's workflow step
+// that follows its address. An unknown cache is 404.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Microsoft.AspNetCore.Builder;
@@ -25,10 +29,19 @@ namespace UdbBackend
         {
             public Guid Id { get; } = Guid.NewGuid();
             public List<Address> Addresses { get; } = new List<Address>();
+            /// <summary>The home addresses whose postal form was asked for (once each).</summary>
+            public HashSet<string> PostalFormsAsked { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         }
 
         const string Journey = "opensavings";
-        static readonly string[] JourneySteps = { "personalinformation", Jalvitor.Udb.Mobile.Utilities.Constants.EnrollSteps.AddApplicantAddresses, "consentforcheckingaccount" };
+        /// <summary>The journey's steps: the applicant, the addresses, then the application's workflow step after its address.</summary>
+        static readonly string[] JourneySteps = { "personalinformation", Jalvitor.Udb.Mobile.Utilities.Constants.EnrollSteps.AddApplicantAddresses, StepAfter(WorkflowStepEnum.AddressInformation) };
+
+        static string StepAfter(WorkflowStepEnum step)
+        {
+            var next = Enum.GetValues<WorkflowStepEnum>().SkipWhile(s => s != step).Skip(1).First();
+            return typeof(WorkflowStepEnum).GetField(next.ToString()).GetCustomAttribute<System.ComponentModel.DescriptionAttribute>()?.Description ?? next.ToString();
+        }
         static readonly ConditionalWeakTable<BackendState, EnrollCache> Caches = new ConditionalWeakTable<BackendState, EnrollCache>();
 
         public static void Map(WebApplication app, BackendState state)
@@ -80,6 +93,9 @@ namespace UdbBackend
                         return Results.BadRequest();
                     foreach (var address in sent.Where(address => address.Id == Guid.Empty))
                         address.Id = Guid.NewGuid();
+                    // An address sent with no relation is the applicant's home address.
+                    foreach (var address in sent.Where(address => !(address.ADDRESSRELATIONTYPES?.Count > 0)))
+                        address.ADDRESSRELATIONTYPES = new List<AddressRelationType> { AddressRelationType.HomeAddress };
                     cache.Addresses.Clear();
                     cache.Addresses.AddRange(sent);
                     return Json(addresses(cache));
@@ -100,7 +116,8 @@ namespace UdbBackend
                     var home = cache.Addresses.FirstOrDefault(address => address.ADDRESSRELATIONTYPES?.Contains(AddressRelationType.HomeAddress) ?? false);
                     var postal = home == null || state.Users.SelectMany(user => user.Addresses).Any(kept => kept.Address != null
                         && string.Equals(kept.Address.AddressLine1, home.AddrLines?.FirstOrDefault(), StringComparison.OrdinalIgnoreCase)
-                        && string.Equals(kept.Address.City, home.City, StringComparison.OrdinalIgnoreCase) && kept.Address.PostalCode == home.Zip);
+                        && string.Equals(kept.Address.City, home.City, StringComparison.OrdinalIgnoreCase) && kept.Address.PostalCode == home.Zip)
+                        || !cache.PostalFormsAsked.Add($"{home.AddrLines?.FirstOrDefault()}|{home.City}|{home.Zip}");
                     return Json(new WorkflowBackResponse
                     {
                         CacheId = cache.Id.ToString(),

@@ -8,7 +8,8 @@
 // of that name, api/application/{id}/trading/financial-information gives (GET) and keeps (POST) an application's;
 // an applicant's person (EnrollApplicationService: api/Application/{id}/applicants/{applicantId}/about, PUT) and
 // affiliations (EnrollTradingService: .../trading/affiliations, POST) are kept, and the application's applicants
-// listed (EnrollApplicantService: api/applicant/{id}).
+// listed (EnrollApplicantService: api/applicant/{id}; a signed-in user's application with none kept has the user as its
+// primary).
 // The person service's address check (PersonAPIsClient): api/person/address/check answers SUCCESS with the address
 // verified when it is already in its standard form, else with that form suggested; ERROR when a line is missing.
 // An applicant's address (EnrollAddressService): api/Address/{applicantId} keeps it (a first line and a five-digit
@@ -85,10 +86,22 @@ namespace UdbBackend
             app.MapGet("/api/common/2", () => Results.Content(state.ProfileLists["states"].ToString(Newtonsoft.Json.Formatting.None), "application/json"));
             app.MapPost("/api/Address/{applicantId:guid}/SkipHistory", saveAddress);
 
-            app.MapGet("/api/applicant/{applicationId:guid}", (Guid applicationId) =>
+            // An application of the signed-in user with no applicant kept has its primary applicant, the user, as the
+            // personal information step left it (under the application's id).
+            app.MapGet("/api/applicant/{applicationId:guid}", (HttpContext context, Guid applicationId) =>
             {
                 lock (state.Sync)
-                    return Json(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(state.EnrollmentApplicants.Values, a => a.ApplicationId == applicationId)));
+                {
+                    var kept = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(state.EnrollmentApplicants.Values, a => a.ApplicationId == applicationId));
+                    var user = state.UserOfToken(BearerToken(context.Request));
+                    if (kept.Count == 0 && user != null && user.Applications.Exists(a => a.ApplicationId == applicationId))
+                    {
+                        var primary = applicant(applicationId, applicationId);
+                        primary.Person = new Jalvitor.Udb.Models.Enrollment.Person.PersonBasicInformation { FirstName = user.FirstName, LastName = user.LastName };
+                        kept.Add(primary);
+                    }
+                    return Json(kept);
+                }
             });
 
             app.MapPost("/api/person/address/check", async (HttpContext context) =>

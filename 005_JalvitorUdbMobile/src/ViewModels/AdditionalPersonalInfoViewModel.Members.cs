@@ -153,7 +153,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     ApplicantId = state.ApplicantId,
                     Occupation = employed ? OccupationOf(SelectedItemOccupation, Occupation) : string.Empty,
                     PreviousOccupation = employed ? string.Empty : OccupationOf(SelectedItemPreviousOccupation ?? SelectedItemOccupation, PreviousOccupation ?? Occupation),
-                    Citizenship = SelectedItemCitizenship?.Value,
+                    // The country by its name, as the step reads the citizenship back.
+                    Citizenship = SelectedItemCitizenship?.DisplayMember,
                     MaritalStatus = SelectedMaritalStatus?.Value,
                     Employment = new Employment
                     {
@@ -319,6 +320,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>A group of checks (the trading affiliations): the values selected and each check's state.</summary>
         public sealed class CheckboxGroup
         {
+            public CheckboxGroup()
+            {
+                foreach (var check in Checks)
+                    check.Group = this;
+            }
+
             public ObservableCollection<string> SelectedValues { get; set; } = new ObservableCollection<string>();
             public List<CheckItem> Checks { get; } = new List<CheckItem>
             {
@@ -357,9 +364,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public sealed class CheckItem
         {
+            private bool _checked;
+
+            internal CheckboxGroup Group { get; set; }
             public string ElementId { get; set; }
             public bool Visible { get; set; }
-            public bool Checked { get; set; }
+
+            /// <summary>Whether the check is ticked: its value is then one of the group's selected values.</summary>
+            public bool Checked
+            {
+                get => _checked;
+                set
+                {
+                    _checked = value;
+                    if (Group == null || value == Group.SelectedValues.Contains(ElementId))
+                        return;
+                    if (value)
+                        Group.SelectedValues.Add(ElementId);
+                    else
+                        Group.SelectedValues.Remove(ElementId);
+                }
+            }
         }
 
         public sealed class ToolBarModel

@@ -158,15 +158,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #region ICommands
 
-        public ICommand NumberofDependentsCommand { private get; set; }
+        public ICommand NumberofDependentsCommand { get; set; }
 
         public ICommand NumberofDependentsFocusedCommand { private get; set; }
 
         public ICommand NumberofDependentsUnFocusedCommand { private get; set; }
 
-        public ICommand CheckboxLabelTapCommand { private get; set; }
+        public ICommand CheckboxLabelTapCommand { get; set; }
 
-        public ICommand ButtonNextCommand { private get; set; }
+        public ICommand ButtonNextCommand { get; set; }
 
         public ICommand NameOfEntityTextCommand { private get; set; }
 
@@ -182,7 +182,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ICommand NameOfCompanyAndSymbolCompletedCommand { private get; set; }
 
-        public ICommand EmpoymentStatusChangedCommand { private get; set; }
+        public ICommand EmpoymentStatusChangedCommand { get; set; }
 
         public ICommand EmployerFocusCommand { private get; set; }
 
@@ -234,18 +234,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #region Observable Collections
 
-        public ObservableCollection<ItemPicker<Object>> ItemsCitizenship { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsCitizenship { get; set; } = new ObservableCollection<ItemPicker<Object>>();
 
-        public ObservableCollection<ItemPicker<Object>> MaritalStatusList { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> MaritalStatusList { get; set; } = new ObservableCollection<ItemPicker<Object>>();
 
-        public ObservableCollection<ItemPicker<Object>> ItemsEmploymentStatus { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsEmploymentStatus { get; set; } = new ObservableCollection<ItemPicker<Object>>();
 
-        public ObservableCollection<string> SelectedChecksValue { private get; set; } = new ObservableCollection<string>();
+        public ObservableCollection<string> SelectedChecksValue { get; set; } = new ObservableCollection<string>();
         #endregion
         #region Properties
         public ItemPicker<Object> SelectedItemCitizenship
         {
-            private get
+            get
             {
                 return this._selectedItemCitizenship;
             }
@@ -257,7 +257,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ItemPicker<Object> SelectedItemEmploymentStatus
         {
-            private get
+            get
             {
                 return this._selectedItemEmploymentStatus;
             }
@@ -434,13 +434,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string YearsEmployed
         {
-            private get { return this._yearsEmployed; }
+            get { return this._yearsEmployed; }
             set { SetValue(ref this._yearsEmployed, value); }
         }
 
         public string NameOfEntity
         {
-            private get { return this._nameOfEntity; }
+            get { return this._nameOfEntity; }
             set { SetValue(ref this._nameOfEntity, value); }
         }
 
@@ -488,7 +488,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ItemPicker<Object> SelectedItemYourAffiliation
         {
-            private get
+            get
             {
                 return this._selectedItemYourAffiliation;
             }
@@ -503,7 +503,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ItemPicker<Object> SelectedMaritalStatus
         {
-            private get
+            get
             {
                 return this._selectedMaritalStatus;
             }
@@ -512,10 +512,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 _ = SetAsyncValue(this, ref this._selectedMaritalStatus, value);
             }
         }
-        public ObservableCollection<ItemPicker<Object>> ItemsYourAffiliation { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsYourAffiliation { get; set; } = new ObservableCollection<ItemPicker<Object>>();
         public string NameOfCompanyAndSymbol
         {
-            private get { return this._nameOfCompanyAndSymbol; }
+            get { return this._nameOfCompanyAndSymbol; }
             set { SetValue(ref this._nameOfCompanyAndSymbol, value); }
         }
 
@@ -527,7 +527,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ItemPicker<Object> SelectedItemTitle
         {
-            private get
+            get
             {
                 return this._selectedItemTitle;
             }
@@ -539,15 +539,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string NumberOfDependents
         {
-            private get { return this._numberOfDependents; }
+            get { return this._numberOfDependents; }
             set { SetValue(ref this._numberOfDependents, value); }
         }
 
-        public ObservableCollection<ItemPicker<Object>> ItemsTitle { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsTitle { get; set; } = new ObservableCollection<ItemPicker<Object>>();
 
         public ItemPicker<Object> SelectedItemCountryName
         {
-            private get
+            get
             {
                 return this._selectedItemCountryName;
             }
@@ -557,11 +557,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        public ObservableCollection<ItemPicker<Object>> ItemsCountryName { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsCountryName { get; set; } = new ObservableCollection<ItemPicker<Object>>();
 
         public ItemPicker<Object> SelectedItemCompanyName
         {
-            private get
+            get
             {
                 return this._selectedItemCompanyName;
             }
@@ -571,10 +571,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        public ObservableCollection<ItemPicker<Object>> ItemsCompanyCountryName { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsCompanyCountryName { get; set; } = new ObservableCollection<ItemPicker<Object>>();
         public ItemPicker<Object> SelectedItemEmployerState
         {
-            private get
+            get
             {
                 return this._selectedItemEmployerState;
             }
@@ -589,7 +589,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ItemPicker<Object> SelectedItemOccupation
         {
-            private get
+            get
             {
                 return this._selectedItemOccupation;
             }
@@ -604,7 +604,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ItemPicker<Object> SelectedItemPreviousOccupation
         {
-            private get
+            get
             {
                 return this._selectedItemPreviousOccupation;
             }
@@ -617,11 +617,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        public ObservableCollection<ItemPicker<Object>> ItemsEmployerState { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsEmployerState { get; set; } = new ObservableCollection<ItemPicker<Object>>();
 
-        public ObservableCollection<ItemPicker<Object>> ItemsOccupationList { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsOccupationList { get; set; } = new ObservableCollection<ItemPicker<Object>>();
 
-        public ObservableCollection<ItemPicker<Object>> ItemsPreviousOccupationList { private get; set; } = new ObservableCollection<ItemPicker<Object>>();
+        public ObservableCollection<ItemPicker<Object>> ItemsPreviousOccupationList { get; set; } = new ObservableCollection<ItemPicker<Object>>();
 
         public bool ValidPreviousOccupation
         {
@@ -649,7 +649,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string Employer
         {
-            private get { return this._employer; }
+            get { return this._employer; }
             set { SetValue(ref this._employer, value); }
         }
 
@@ -661,13 +661,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string EmployerAdress1
         {
-            private get { return this._employerAdress1; }
+            get { return this._employerAdress1; }
             set { SetValue(ref this._employerAdress1, value); }
         }
 
         public string EmployerAdress2
         {
-            private get { return this._employerAdress2; }
+            get { return this._employerAdress2; }
             set { SetValue(ref this._employerAdress2, value); }
         }
 
@@ -685,31 +685,31 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string ErrorMessage1
         {
-            private get { return this._errorMessage1; }
+            get { return this._errorMessage1; }
             set { SetValue(ref this._errorMessage1, value); }
         }
 
         public string ErrorMessage2
         {
-            private get { return this._errorMessage2; }
+            get { return this._errorMessage2; }
             set { SetValue(ref this._errorMessage2, value); }
         }
 
         public string ErrorMessage3
         {
-            private get { return this._errorMessage3; }
+            get { return this._errorMessage3; }
             set { SetValue(ref this._errorMessage3, value); }
         }
 
         public string ErrorMessage4
         {
-            private get { return this._errorMessage4; }
+            get { return this._errorMessage4; }
             set { SetValue(ref this._errorMessage4, value); }
         }
 
         public string StateErrorMessage
         {
-            private get { return this._stateErrorMessage; }
+            get { return this._stateErrorMessage; }
             set { SetValue(ref this._stateErrorMessage, value); }
         }
 
@@ -721,13 +721,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string ErrorMessage5
         {
-            private get { return this._errorMessage5; }
+            get { return this._errorMessage5; }
             set { SetValue(ref this._errorMessage5, value); }
         }
 
         public string EmployerErrorMessage
         {
-            private get { return this._employerErrorMessage; }
+            get { return this._employerErrorMessage; }
             set { SetValue(ref this._employerErrorMessage, value); }
         }
 
@@ -741,7 +741,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string EmployerZipCode
         {
-            private get { return this._employerZipCode; }
+            get { return this._employerZipCode; }
             set { SetValue(ref this._employerZipCode, value); }
         }
 
@@ -753,7 +753,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string CityEmployer
         {
-            private get { return this._cityEmployer; }
+            get { return this._cityEmployer; }
             set { SetValue(ref this._cityEmployer, value); }
         }
 

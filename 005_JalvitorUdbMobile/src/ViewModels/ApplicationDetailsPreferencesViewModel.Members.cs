@@ -59,7 +59,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>Whether the signed-in session has no token any more.</summary>
         private Task<bool> TokenHasExpired() => Task.FromResult(string.IsNullOrEmpty(_preferencesService.Token));
 
-        /// <summary>Drops what the step read before, so that the catalog and profile are read again.</summary>
+        /// <summary>
+        /// Drops what the step read before, so that the catalog and profile are read again; the saved profile read last
+        /// stays, as the save updates that record.
+        /// </summary>
         private Task CleanupInMemoryAndSystemDb()
         {
             UdbSdk.Clear();
@@ -161,7 +164,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             public static void Clear()
             {
                 lock (_cache)
-                    _cache.Clear();
+                    foreach (var key in _cache.Keys.Where(key => key != Core.Constants.CacheKeys.TradingInvestmentProfileCatalogData).ToList())
+                        _cache.Remove(key);
             }
 
             public static Task<object> GetCachedDataAsync(string key, bool refresh) => GetCachedObjectAsync(key, refresh);

@@ -60,7 +60,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             set => _enrollment = value;
         }
 
-        EnrollmentResponse _enrollmentResponse => enrollmentResponse;
+        /// <summary>The enrollment as kept, else one of no accounts (the address is then the home address kept).</summary>
+        EnrollmentResponse _enrollmentResponse => enrollmentResponse ?? new EnrollmentResponse();
 
         /// <summary>The home address the step loaded.</summary>
         Udb.Models.Enrollment.Person.Address addressResponse => _addressModel;

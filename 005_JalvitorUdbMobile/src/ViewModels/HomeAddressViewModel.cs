@@ -282,6 +282,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 {
                     var stateResponse = await _enrollCommonApiHandler.GetAsync<AddApplicantAddressResponseDataModel>();
                     await _localStorageManager.SetLocalStorageDataAsync(stateResponse);
+                    responseObject = stateResponse;
                     stateList = await _enrollCommonApiHandler.GetStateList();
                 }
 
@@ -290,6 +291,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 _streetAddressErrorPlaceholder = _resourceManager.GetString(AppResources.StreetAddressPlaceholder);
 
                 await UpdateView(responseObject, stateList);
+                // UpdateView writes the fields the page shows: the page reads them again.
+                OnPropertyChanged(string.Empty);
 
                 #region keyboard service
                 // Syncs IsKeyboardVisible with the current keyboard state before subscribing,
@@ -530,10 +533,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 var stateResponse = await _enrollCommonApiHandler.GetAsync<AddApplicantAddressResponseDataModel>();
                 await _localStorageManager.SetLocalStorageDataAsync(stateResponse);
+                responseObject = stateResponse;
                 stateList = await _enrollCommonApiHandler.GetStateList();
             }
 
             await UpdateView(responseObject, stateList);
+            OnPropertyChanged(string.Empty);
 
         }
         #endregion
@@ -1285,9 +1290,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
 
             var account = new AddressAccountAssociation();
-            // With no enrollment response, account stays as a fresh non-null object, so the
-            // address is looked up by its AddressId. Only a failed lookup by account name gives
-            // null, and then the first home address is used.
+            // A failed lookup by account name gives null, and then the first home address is used.
             if (_enrollmentResponse != null)
                 account = _enrollmentResponse.Accounts.FirstOrDefault(i => i.AccountName == infoResponse.ApplicantType);
 

@@ -88,7 +88,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private object _cardItemSource;
 
         // The document kinds whose rows the submit button counts and lists.
-        private readonly List<int> buttonToUpdate = new List<int>();
+        /// <summary>The document types the submit button answers: the support documents (the identity checks, Jumio and file check, are not submitted here).</summary>
+        private readonly List<int> buttonToUpdate = new[]
+        {
+            ApplicantDocumentType.AdditionalDocument, ApplicantDocumentType.BPASupportDocument, ApplicantDocumentType.BRMSupportDocument, ApplicantDocumentType.CSSupportDocument,
+            ApplicantDocumentType.NicknameSupportDocument, ApplicantDocumentType.PhoneSupportDocument, ApplicantDocumentType.SRSSupportDocument
+        }.Select(type => type.Value).ToList();
 
         // Conditions of the decision grouped as the screen reads them.
         private readonly List<string> _securityFreezeConditions = new List<string>();
@@ -202,13 +207,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #endregion
 
         #region Steps
-        /// <summary>Loads the application the screen was opened with, when its query named one and none is loaded.</summary>
+        private bool _applicationLoaded;
+
+        /// <summary>Loads the application the screen was opened with (its decision read), once, when its query named one.</summary>
         private async Task DataLoad()
         {
-            if (ApplicationInformationResponse == null)
+            if (ApplicationInformationResponse == null || _applicationLoaded)
                 return;
-            if (applicantInfo == null)
-                await GetApplicationAsync(ApplicationInformationResponse.ID.ToString());
+            _applicationLoaded = true;
+            await GetApplicationAsync(ApplicationInformationResponse.ID.ToString());
         }
 
         private Task GetApplicationAsync(string applicationId)
@@ -269,9 +276,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private void SetButtonLabel()
             => ButtonLabel = DocumentItemList != null && DocumentItemList.Count > 1 ? StringConstants.SUBMIT_DOCUMENTS : StringConstants.SUBMIT_DOCUMENT;
 
-        /// <summary>The error layout shows for a bundle or a cross-sell application whose error is set.</summary>
+        /// <summary>The error layout shows for a bundle or a cross-sell application whose error is set (a decline already shown stays).</summary>
         private void SetBundleOrCrossSellError()
-            => IsBundleErrorLayoutVisible = (isBundlingApplication || IsCrossSellApplication) && !string.IsNullOrEmpty(ErrorPageContent);
+        {
+            if ((isBundlingApplication || IsCrossSellApplication) && !string.IsNullOrEmpty(ErrorPageContent))
+                IsBundleErrorLayoutVisible = true;
+        }
 
         private void OnBundlingError(List<ApplicantConditionError> errors, string title, string content, bool showFooter = false, object detail = null, string errorCode = null)
         {

@@ -145,7 +145,7 @@ DecisionStatusModel DecisionStatusModel;
         #region Other
         private bool _documentVisibility;
         private bool submitButtonView;
-        private ObservableCollection<ApplicantDocument> documentItemList;
+        private ObservableCollection<ApplicantDocument> documentItemList = new ObservableCollection<ApplicantDocument>();
         private ObservableCollection<ApplicantDocument> reviewDocumentList;
         private SDTOptions _selectedWorkFlow;
         private MPOptions _MP_selectedWorkFlow;
@@ -331,6 +331,7 @@ DecisionStatusModel DecisionStatusModel;
 
         public bool ConfirmationNumberVisible
         {
+            get => _confirmationNumberVisible;
             set => SetValue(ref _confirmationNumberVisible, value);
         }
         public string ResultTitle
@@ -359,6 +360,7 @@ DecisionStatusModel DecisionStatusModel;
 
         public bool DocumentListVisibility
         {
+            get => _documentVisibility;
             set => SetValue(ref _documentVisibility, value);
         }
 
@@ -387,7 +389,7 @@ DecisionStatusModel DecisionStatusModel;
         public bool ShowDepositFooterView { get => _showDepositFooterView; set => SetValue(ref _showDepositFooterView, value); }
 
         public bool ShowInvestFooterView { set => SetValue(ref _showInvestFooterView, value); }
-        public bool ShowBundleFooterView { set => SetValue(ref _showBundleFooterView, value); }
+        public bool ShowBundleFooterView { get => _showBundleFooterView; set => SetValue(ref _showBundleFooterView, value); }
 
         public bool IsDeclinedQualifileCondition { get => _isDeclinedQualifileCondition; set => SetValue(ref _isDeclinedQualifileCondition, value); }
 
@@ -530,6 +532,7 @@ DecisionStatusModel DecisionStatusModel;
 
         public bool IsBundleErrorLayoutVisible
         {
+            get => _isBundleErrorLayoutVisible;
             set => SetValue(ref _isBundleErrorLayoutVisible, value);
         }
 

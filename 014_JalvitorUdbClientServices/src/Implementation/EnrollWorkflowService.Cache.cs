@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
@@ -40,7 +41,10 @@ namespace Jalvitor.Udb.Client.Services
             }
         }
 
-        /// <summary>The page of the answer's next step (the page named after the step, else the step's page by its name).</summary>
+        /// <summary>
+        /// The page of the answer's next step (the page named after the step, else the step's page by its name; a step of the
+        /// application's workflow is opened by the workflow's route).
+        /// </summary>
         Task<(WorkflowBackResponse, LocalStorageStatus)> CheckNextStep(WorkflowBackResponse response)
         {
             var step = response?.WorkflowData?.NextStep ?? string.Empty;
@@ -49,6 +53,9 @@ namespace Jalvitor.Udb.Client.Services
                     || string.Equals(index.ToString(), step, StringComparison.OrdinalIgnoreCase));
             if (page == null && StepPages.TryGetValue(step, out var known))
                 page = known;
+            if (page == null && typeof(Jalvitor.Udb.Mobile.Utilities.Enumerations.WorkflowStepEnum).GetFields().Any(field =>
+                string.Equals(field.GetCustomAttribute<System.ComponentModel.DescriptionAttribute>()?.Description, step, StringComparison.OrdinalIgnoreCase)))
+                page = PageIndex.EnrollmentWorkflowStep;
             if (page == null)
                 return Task.FromResult((response, LocalStorageStatus.Failed));
             response.PageIndex = page.Value;

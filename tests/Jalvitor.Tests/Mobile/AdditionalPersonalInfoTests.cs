@@ -21,6 +21,7 @@ namespace Jalvitor.Tests.Mobile
     /// The enrollment's additional personal information step, opened by the navigation on an application whose applicant
     /// is employed as an engineer: it reads the applicant from the back end; with an affiliation answered, its next saves
     /// the occupation changed with the status read, and goes on to the signature step; with none answered, it is refused.
+    /// The same through the running app, for the employer typed.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class AdditionalPersonalInfoTests : HeadlessDeviceTests
@@ -60,6 +61,42 @@ namespace Jalvitor.Tests.Mobile
                 Assert.IsType<AdditionalPersonalInfoPage>(Application.Current.MainPage.Navigation.NavigationStack.Last());
             });
         }
+
+        /// <summary>
+        /// Through the running app: the application left at its employment (Student Checking, its applicant an employed
+        /// engineer at Example Works) continues there; no affiliation ticked (its section shown, the employer emptied), its
+        /// Next is refused while the employer is empty, the step staying; the employer typed, it saves the employment and
+        /// goes on to the signature step;
+        /// continued again, the step shows the employer saved.
+        /// </summary>
+        [Fact]
+        public async Task The_employment_typed_is_saved_and_the_step_goes_on()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var continueStep = new[] { "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton", "tap ContinueApplicationButton", "until AdditionalPersonalInfoPage", "wait 1500" };
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Student Checking", "tap Student Checking"
+                }.Concat(continueStep).Concat(new[]
+                {
+                    "tap None", "wait 500", "type " + Employer, "tap " + Next, "wait 1500", "screen",
+                    "type " + Employer + " Acme Labs", "tap " + Next, "until SignatureDatePage", "wait 500",
+                    "back", "wait 500", "back"
+                }).Concat(continueStep.Skip(2)).Concat(new[] { "screen", "quit" })));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("AdditionalPersonalInfoPage") && p.Contains("[" + Employer + "] Entry \"\"") && p.Contains("[None] CheckBox \"checked\""));
+                Assert.Contains(parts, p => p.StartsWith("SignatureDatePage"));
+                Assert.StartsWith("AdditionalPersonalInfoPage", parts.Last());
+                Assert.Contains("[" + Employer + "] Entry \"Acme Labs\"", parts.Last());
+                Assert.Contains("[SelectedItemOccupation] Picker \"\" title \"Engineer\"", parts.Last());
+                Assert.Contains("[SelectedItemCitizenship] Picker \"\" title \"United States\"", parts.Last());
+            });
+        }
+
+        private const string Employer = "AdditionalPersonalEmployerEntryAutomationId";
+        private const string Next = "AdditionalPersonalInfoNextButtonAutomationId";
 
         /// <summary>The step's page opened by the navigation on a new application whose applicant is an employed engineer, once its applicant is read.</summary>
         private static Task WithStepAsync(Func<IAppContainer, AdditionalPersonalInfoViewModel, Guid, Guid, Task> run)

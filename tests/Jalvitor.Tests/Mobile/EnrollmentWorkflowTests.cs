@@ -6,13 +6,14 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// An application in progress continues from its details at the step it was left at: the investment preferences,
-    /// listed from the catalog, whose next saves them and goes on to the workflow's next step.
+    /// listed from the catalog, whose choices the next saves before going on to the workflow's next step; continued
+    /// again, the step shows the choices saved.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class EnrollmentWorkflowTests
     {
         [Fact]
-        public async Task An_application_in_progress_continues_at_its_step_and_goes_on_to_the_next()
+        public async Task The_investment_profile_picked_is_saved_and_the_step_goes_on()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -20,17 +21,25 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Everyday Savings",
                     "tap Everyday Savings", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
-                    "tap ContinueApplicationButton", "until Reinvest dividends", "wait 500", "screen",
-                    "tap #15", "until ApplicationDetailsVerifyPage", "wait 500", "screen", "quit"
+                    "tap ContinueApplicationButton", "until Reinvest dividends", "wait 500",
+                    "type TimeHorizonPicker Long term, over 10 years", "type RiskTolerancePicker Aggressive", "type DividendInstructionsPicker Pay dividends as cash",
+                    "tap " + PreferencesNext, "until ApplicationDetailsVerifyPage", "wait 500", "screen",
+                    "back", "wait 500", "back", "until ContinueApplicationButton", "wait 500",
+                    "tap ContinueApplicationButton", "until Reinvest dividends", "wait 1000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
-                var preferences = parts.Last(p => p.StartsWith("ApplicationDetailsPreferencesPage"));
+                var reopened = parts.Last();
 
-                Assert.Contains("Short term, under 3 years", preferences);
-                Assert.Contains("Conservative", preferences);
-                Assert.StartsWith("ApplicationDetailsVerifyPage", parts.Last());
+                Assert.Contains(parts, p => p.StartsWith("ApplicationDetailsVerifyPage"));
+                Assert.StartsWith("ApplicationDetailsPreferencesPage", reopened);
+                Assert.Contains("[TimeHorizonPicker] Picker \"Long term, over 10 years\"", reopened);
+                Assert.Contains("[RiskTolerancePicker] Picker \"Aggressive\"", reopened);
+                Assert.Contains("[DividendInstructionsPicker] Picker \"Pay dividends as cash\"", reopened);
             });
         }
+
+        /// <summary>The preferences page's next button (its first button: it names no automation id).</summary>
+        const string PreferencesNext = "#10";
 
         /// <summary>
         /// The applications left at the workflow's steps continue there, each step's screen opened by the route: the
@@ -60,16 +69,19 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.All(steps, step => Assert.Contains(parts, p => p.StartsWith(step.Item2 + " in AppShell")));
                 Assert.Contains(parts, p => p.StartsWith("HomeAddressPage") && p.Contains("[StreetAddress] Entry"));
+                // The financial information step reads its application and lists the catalog's choices.
+                Assert.Contains(parts, p => p.StartsWith("FinancialInformationPage") && p.Contains("[AnnualIncomeItems] Picker \"\" options Under $25,000 | $25,000 - $49,999"));
             });
         }
 
         /// <summary>
-        /// The application left at the address continues there: the states fetched are the picker's options, and the
-        /// address entered (ZIP code, street, city, state) is saved by its Next, which goes on to the cache workflow's
-        /// next step (the relationship questions).
+        /// The application left at the address continues there: the states fetched are the picker's options; an address
+        /// the bank does not know yet (none of the seed's) is saved by its Next, which shows its change disclosure with
+        /// that address, whose next goes on to the application's next workflow step (the additional owner information);
+        /// continued again, the step shows the address saved.
         /// </summary>
         [Fact]
-        public async Task The_address_step_saves_the_address_entered_and_goes_on()
+        public async Task The_address_step_saves_the_address_entered_and_goes_on_to_the_next_step()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -78,14 +90,23 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Money Market",
                     "tap Money Market", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
                     "tap ContinueApplicationButton", "until HomeAddressState", "wait 500",
-                    "type HomeAddressZipCode 62701", "type StreetAddress 100 Main St", "type CityAutomationId Springfield", "type HomeAddressState IL", "screen",
-                    "tap HomeAddressNext", "until RelationshipQuestionsPage", "wait 500", "screen", "quit"
+                    "type HomeAddressZipCode 62701", "type StreetAddress 200 Oak Ave", "type CityAutomationId Springfield", "type HomeAddressState IL", "screen",
+                    "tap HomeAddressNext", "until ChangeDisclosurePartialPage", "wait 500", "screen",
+                    "tap ChangeDisclosureNext", "until AdditionalPersonalInfoPage", "wait 1000", "screen",
+                    "back", "until ContinueApplicationButton", "wait 500",
+                    "tap ContinueApplicationButton", "until HomeAddressPage", "wait 1500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
-                var step = parts.Last(p => p.StartsWith("HomeAddressPage"));
+                var step = parts.First(p => p.StartsWith("HomeAddressPage") && p.Contains("Picker \"IL\""));
+                var disclosure = parts.Last(p => p.StartsWith("ChangeDisclosurePartialPage"));
 
                 Assert.Contains("[HomeAddressState] Picker \"IL\" options AL | AK", step);
-                Assert.StartsWith("RelationshipQuestionsPage in AppShell", parts.Last());
+                Assert.Contains("Label \"200 Oak Ave\"", disclosure);
+                Assert.Contains(parts, p => p.StartsWith("AdditionalPersonalInfoPage in AppShell"));
+                Assert.DoesNotContain("RelationshipQuestionsPage", screens);
+                Assert.StartsWith("HomeAddressPage", parts.Last());
+                Assert.Contains("[CityAutomationId] Entry \"Springfield\"", parts.Last());
+                Assert.Contains("[HomeAddressZipCode] Entry \"62701\"", parts.Last());
             });
         }
 

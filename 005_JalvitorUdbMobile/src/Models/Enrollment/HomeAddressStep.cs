@@ -87,7 +87,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         HomeAddressPage,
         ChangeDisclosurePartialPage,
         ChangeDisclosureLiteBuildPartialPage,
-        RelationshipQuestionsPage
+        RelationshipQuestionsPage,
+        /// <summary>A step of the application's workflow, opened by the enrollment's workflow route.</summary>
+        EnrollmentWorkflowStep
     }
 
     /// <summary>The savings options a CD application is at.</summary>

@@ -19,5 +19,13 @@ namespace Jalvitor.Udb.Mobile.Pages.Enrollment
             // since those fields stay null until it returns.
             InitializeComponent();
         }
+
+        /// <summary>A trading affiliation's check changed: the view model shows the check's section (the check named by its id).</summary>
+        void OnAffiliationCheckedChanged(object sender, CheckedChangedEventArgs e)
+        {
+            var check = (CheckBox)sender;
+            check.StyleId = check.AutomationId;
+            (BindingContext as ViewModels.AdditionalPersonalInfoViewModel)?.SelectedCheckboxesChanged(check, e);
+        }
     }
 }

@@ -4,11 +4,26 @@ namespace Jalvitor.Udb.Mobile.Pages.Enrollment
 {
     /// <summary>
     /// The home address step's change disclosure (PageIndex.ChangeDisclosurePartialPage), which no file holds: a page
-    /// in its plainest form; the address step shows again when it closes.
+    /// in its plainest form, over the address step's view model: the address handed to it (AddressInfo) and its
+    /// continue; the address step shows again when it closes, and saves that address.
     /// </summary>
     public sealed class ChangeDisclosurePartialPage : ContentPage
     {
-        public ChangeDisclosurePartialPage() => AutomationId = nameof(ChangeDisclosurePartialPage);
+        public ChangeDisclosurePartialPage()
+        {
+            AutomationId = nameof(ChangeDisclosurePartialPage);
+            var next = new Button { AutomationId = "ChangeDisclosureNext", Text = Jalvitor.Udb.Mobile.Resources.TextResources.Next };
+            next.Clicked += async (sender, e) => await Navigation.PopAsync();
+            var address = new StackLayout { Padding = 20 };
+            foreach (var part in new[] { "AddrLine", "City", "State", "Zip" })
+            {
+                var line = new Label();
+                line.SetBinding(Label.TextProperty, "AddressInfo." + part);
+                address.Children.Add(line);
+            }
+            address.Children.Add(next);
+            Content = address;
+        }
     }
 
     /// <summary>The lite build's change disclosure (PageIndex.ChangeDisclosureLiteBuildPartialPage), plain.</summary>

@@ -20,24 +20,28 @@ namespace Jalvitor.Udb.Mobile.Services.General
             { PageIndex.RelationshipQuestionsPage, typeof(Pages.Enrollment.RelationshipQuestionsPage) },
         };
 
-        Type _lastLeftPage;
+        Page _lastIndexedPage;
 
         INavigation IndexedNavigation => Shell.Current?.Navigation ?? Application.Current?.MainPage?.Navigation;
 
         public Type CurrentViewModelType => IndexedNavigation?.NavigationStack.LastOrDefault()?.BindingContext?.GetType();
 
-        public bool IsNavigatedFromPage(PageIndex page) => _lastLeftPage == IndexedPages[page];
+        /// <summary>Whether the page of that index, the last one opened, was left (it is off the stack); answered once.</summary>
+        public bool IsNavigatedFromPage(PageIndex page)
+        {
+            var left = _lastIndexedPage?.GetType() == IndexedPages[page] && !(IndexedNavigation?.NavigationStack.Contains(_lastIndexedPage) ?? false);
+            if (left)
+                _lastIndexedPage = null;
+            return left;
+        }
 
         Page CreateIndexedPage(PageIndex page, IDictionary<string, string> parameters)
         {
-            _lastLeftPage = null;
             var created = (Page)Activator.CreateInstance(IndexedPages[page]);
+            _lastIndexedPage = created;
             BindViewModel(created, parameters);
-            created.Disappearing += (sender, e) =>
-            {
-                if (!(IndexedNavigation?.NavigationStack.Contains(created) ?? false))
-                    _lastLeftPage = created.GetType();
-            };
+            // A page of the step with no view model of its own shows the step's (the address the disclosure is about).
+            created.BindingContext ??= IndexedNavigation?.NavigationStack.LastOrDefault()?.BindingContext;
             return created;
         }
 
@@ -58,12 +62,22 @@ namespace Jalvitor.Udb.Mobile.Services.General
             return found < 0 ? 0 : found;
         }
 
+        /// <summary>
+        /// Opens the page after the position, the pages after it taken off; a workflow step (the next step the workflow
+        /// answered last, as kept) through the workflow's route.
+        /// </summary>
         public async Task<bool> OpenInNewStackAfterPosition(int position, PageIndex page, IDictionary<string, string> parameters = null)
         {
-            if (!IndexedPages.ContainsKey(page))
+            if (page == PageIndex.EnrollmentWorkflowStep)
+                _navigationParameters[Utilities.Constants.Constant.EnrollmentWorkflowUri] = new Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowApplication
+                {
+                    WorkflowStep = (await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager>()
+                        .GetLocalStorageDataAsync<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse>())?.WorkflowData?.NextStep
+                };
+            else if (!IndexedPages.ContainsKey(page))
                 return false;
             var navigation = IndexedNavigation;
-            var next = CreateIndexedPage(page, parameters);
+            var next = page == PageIndex.EnrollmentWorkflowStep ? CreateWorkflowStepPage() : CreateIndexedPage(page, parameters);
             await navigation.PushAsync(next);
             foreach (var after in navigation.NavigationStack.Skip(position + 1).Where(shown => shown != next).ToList())
                 navigation.RemovePage(after);

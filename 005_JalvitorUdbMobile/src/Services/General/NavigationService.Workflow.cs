@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
@@ -55,19 +56,46 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 _workflowStep = next;
             }
             var viewModel = _workflowStep == null ? null : ScreenOf(_workflowStep.Value);
-            // The investment experience's screen loads the application's investment profile by its query.
-            if (_workflowStep == WorkflowStepEnum.InvestmentExperience && mappings.TryGetValue(viewModel, out var profileView))
+            if (viewModel == null || !mappings.TryGetValue(viewModel, out var view))
+                return CreatePage(typeof(ViewModels.EnrollmentErrorViewModel));
+            // Each step's screen reads the application by its query; the investment experience's loads the application's
+            // investment profile by it.
+            var page = (Page)Activator.CreateInstance(view);
+            var applicationId = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties>().ApplicationId.ToString();
+            var query = new System.Collections.Generic.Dictionary<string, string> { ["ApplicationId"] = applicationId };
+            if (_workflowStep == WorkflowStepEnum.InvestmentExperience)
             {
-                var page = (Page)Activator.CreateInstance(profileView);
-                var applicationId = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties>().ApplicationId;
-                BindViewModel(page, new System.Collections.Generic.Dictionary<string, string>
-                {
-                    [Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.ProfileId] = applicationId.ToString(),
-                    [Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.Entity] = Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.Entities.InvestementProfile
-                });
-                return page;
+                query[Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.ProfileId] = applicationId;
+                query[Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.Entity] = Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.Entities.InvestementProfile;
             }
-            return CreatePage(viewModel ?? typeof(ViewModels.EnrollmentErrorViewModel));
+            BindViewModel(page, query);
+            return page;
+        }
+
+        /// <summary>
+        /// The screens the results' route pages stand for, else null: the dashboard is the signed-in home; the navigator's
+        /// "bundling" resumes the bundling application kept (the one the review submitted) at its workflow's step.
+        /// </summary>
+        Task OpenRoutePage(Type page, object parameter)
+        {
+            if (page == typeof(Views.DashboardView))
+                return GoToAsync("//Home");
+            if (page == typeof(Views.Navigator) && parameter is System.Collections.Generic.IDictionary<string, string> values
+                && values.TryGetValue(Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared.CommonNavigationParams.Navigation, out var navigation) && navigation == "bundling")
+                return ResumeBundlingAsync();
+            return null;
+        }
+
+        async Task ResumeBundlingAsync()
+        {
+            var container = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance;
+            var bundling = await container.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager>()
+                .GetObject<Jalvitor.Udb.Models.Enrollment.Bundling.CurrentBundlingApplication>(Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared.KnownKeys.CurrentBundlingApplicationKey);
+            if (bundling?.ApplicationPublicId is Guid applicationId)
+                container.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties>().ApplicationId = applicationId;
+            var workflow = bundling?.ApplicationPublicId == null ? null : await container.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.IEnrollApiHandler>()
+                .GetWorkflowByApplicationId(bundling.ApplicationPublicId.Value, default, "primary")();
+            await NavigateAsync(Constant.EnrollmentWorkflowUri, (object)workflow?.FirstWorkflow);
         }
 
         static Type ScreenOf(WorkflowStepEnum step) => WorkflowScreens.FirstOrDefault(screen => screen.Step == step).ViewModel;

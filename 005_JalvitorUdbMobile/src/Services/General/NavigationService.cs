@@ -161,6 +161,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         public Task NavigateToAsync<TViewModel>(object parameter = null)
         {
+            if (OpenRoutePage(typeof(TViewModel), parameter) is Task routed)
+                return routed;
             var page = CreatePage(typeof(TViewModel));
             if (parameter != null && page.BindingContext is IViewModel viewModel)
                 viewModel.OnNavigating(parameter);

@@ -2,12 +2,16 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Views
 {
-    /// <summary>The enrollment's router: the screen its navigation value names (bundling, open product, error page). No file of the first commit holds its layout: a plain page.</summary>
+    /// <summary>
+    /// The enrollment's router: the screen its navigation value names (bundling, open product, error page). No file of the
+    /// first commit holds its layout: a plain page; the navigation opens bundling's screen in its place (the bundling
+    /// application's step).
+    /// </summary>
     public sealed class Navigator : ContentPage
     {
     }
 
-    /// <summary>The dashboard the results go back to. No file of the first commit holds its layout: a plain page.</summary>
+    /// <summary>The dashboard the results go back to: the signed-in home (the navigation opens //Home in its place).</summary>
     public sealed class DashboardView : ContentPage
     {
     }

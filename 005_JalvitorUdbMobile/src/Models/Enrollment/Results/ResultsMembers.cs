@@ -153,7 +153,9 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         [Newtonsoft.Json.JsonIgnore]
         public string ApplicantID => ApplicantId.ToString();
 
-        public List<Jalvitor.Udb.Mobile.Models.Enrollment.ApplicantConditionError> GetPrimaryErrors() => PrimaryErrors ?? new List<Jalvitor.Udb.Mobile.Models.Enrollment.ApplicantConditionError>();
+        /// <summary>The person's primary check's conditions; a person standing for an applicant (Applicant) has the applicant's.</summary>
+        public List<Jalvitor.Udb.Mobile.Models.Enrollment.ApplicantConditionError> GetPrimaryErrors()
+            => PrimaryErrors?.Count > 0 || Applicant == null ? PrimaryErrors ?? new List<Jalvitor.Udb.Mobile.Models.Enrollment.ApplicantConditionError>() : Applicant.GetPrimaryErrors();
 
         public DecisionReasonEnum GetDecisionReasonEnum() => Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared.ResultsExtensions.ToDecisionReasonEnum(DecisionReason);
 
