@@ -9,7 +9,9 @@
 // user has set up (UdbDirectDepositService: GET udb/directdeposit/worker/details), the employers a
 // switch is set up from (GET udb/directdeposit/lookup/{text}: the seed's employers whose name holds
 // the text, with their locations) and a new switch for one (POST udb/directdeposit/create/target, a
-// CreateTargetSwitch: kept as the user's new switch and answered with its details).
+// CreateTargetSwitch: kept as the user's new switch and answered with its details; one naming a switch
+// of the user's by its id keeps the split it carries on that switch), and a switch's details (GET
+// udb/directdeposit/{index}/details).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,6 +49,18 @@ namespace UdbBackend
         private static readonly List<ExternalAccountRecord> ExternalAccounts = new List<ExternalAccountRecord>();
         private static readonly Random Cents = new Random();
         private static readonly Dictionary<string, List<SwitchSummary>> Switches = new Dictionary<string, List<SwitchSummary>>();
+
+        private static SwitchDetails Details(UserRecord user, SwitchSummary summary) => new SwitchDetails
+        {
+            Index = summary.Index,
+            Name = summary.Name,
+            State = new SwitchState { Status = summary.Status },
+            DepositAccounts = summary.Accounts.Select(share => new Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccountInformation
+            {
+                AccountName = (user.Accounts.FirstOrDefault(a => a.AccountNumber == share.Account)?.Name ?? share.Account) + " " + share.Account,
+                Distribution = share.SplitAmount + "%"
+            }).ToList()
+        };
 
         private static string Mask(string number) => "****" + (number.Length > 4 ? number.Substring(number.Length - 4) : number);
 
@@ -88,15 +102,35 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 var target = await Body<CreateTargetSwitch>(context.Request);
-                if (string.IsNullOrWhiteSpace(target?.TargetName))
-                    throw new BackendException(400, "The income source's name is required.");
                 lock (state.Sync)
                 {
                     if (!Switches.TryGetValue(user.UserName, out var switches))
                         Switches[user.UserName] = switches = new List<SwitchSummary>();
+                    // A target naming one of the user's switches carries its split: the accounts
+                    // and shares the deposit goes to.
+                    var existing = switches.FirstOrDefault(s => s.Index.ToString() == target?.Id);
+                    if (existing != null && target.SwitchDetails?.Switches?.Length > 0)
+                    {
+                        existing.Accounts = target.SwitchDetails.Switches.Select((share, i) => new SwitchSummaryDepositAccount { Index = i, Account = share.AccountNumber, SplitAmount = share.Value }).ToList();
+                        return Json(Details(user, existing));
+                    }
+                    if (string.IsNullOrWhiteSpace(target?.TargetName))
+                        throw new BackendException(400, "The income source's name is required.");
                     var summary = new SwitchSummary { Index = (int)state.NextId(), Name = target.TargetName, IncomeType = target.IncomeType, Status = "NEW", Accounts = new List<SwitchSummaryDepositAccount>() };
                     switches.Add(summary);
                     return Json(new SwitchDetails { Index = summary.Index, Name = summary.Name, Type = target.SwitchType.ToString() });
+                }
+            });
+
+            // A switch of the user's by its index: its name, status and the accounts it deposits to.
+            app.MapGet("/udb/directdeposit/{index:int}/details", (HttpContext context, int index) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var summary = (Switches.TryGetValue(user.UserName, out var switches) ? switches : new List<SwitchSummary>()).FirstOrDefault(s => s.Index == index)
+                                  ?? throw new BackendException(404, "The switch was not found.");
+                    return Json(Details(user, summary));
                 }
             });
 

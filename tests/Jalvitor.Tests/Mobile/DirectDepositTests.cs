@@ -96,6 +96,47 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the switch's details name its income source and their Next hands the
+        /// user's accounts to the account selection, which offers them; the deposit split between
+        /// two of them (60 and 40 percent) is sent, and in a new session the landing's row opens that
+        /// request's details with its accounts and shares.
+        /// </summary>
+        [Fact]
+        public async Task The_account_selection_lists_the_accounts_and_sends_the_split_which_the_request_details_show()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, setUp) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1000",
+                    "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Acme", "tap IncomeSourceSearchButton",
+                    "until Label \"Acme Manufacturing\"", "tap IncomeSourceSelectButton", "until ALERT \"Acme\"", "tap Acme Manufacturing", "wait 1500",
+                    "until ALERT \"Acme Manufacturing\"", "tap 2 Harbor Rd, Portland, OR 97201", "until IncomeSourceDetailsKnownPathPage",
+                    "until Label \"Holiday Club Savings\"", "wait 500", "screen", "type #12 123456789", "tap #77", "until DirectDepositAccountSelectionPage",
+                    "until DirectDepositShareEntry", "wait 1000", "type DirectDepositShareEntry 60", "tap DirectDepositAccountSelectionAddButton", "wait 800",
+                    "type #12 High Yield Savings", "wait 300", "type #14 Percentage", "type #15 40", "wait 300", "screen",
+                    "tap DirectDepositAccountSelectionNextButton", "until DirectDepositSwitchReviewView", "wait 500", "quit"
+                }));
+                var details = setUp.Split("=== ").First(p => p.StartsWith("IncomeSourceDetailsKnownPathPage", StringComparison.Ordinal) && p.Contains("Holiday Club Savings"));
+                Assert.Contains("[income_source_name] Label \"Acme Manufacturing\"", details);
+                var selection = setUp.Split("=== ").Last(p => p.StartsWith("DirectDepositAccountSelectionPage", StringComparison.Ordinal));
+                Assert.Contains("options Everyday Checking | High Yield Savings | Holiday Club Savings", selection);
+                Assert.DoesNotContain("ActivityIndicator", setUp.Split("=== ").Last());
+
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until DirectDepositSwitchButton", "wait 1000",
+                    "tap DirectDepositSwitchButton", "until RequestDetailsPage", "until 40%", "wait 500", "screen", "quit"
+                }));
+                var request = screens.Split("=== ").Last();
+                Assert.StartsWith("RequestDetailsPage", request);
+                Assert.Contains("Label \"Acme Manufacturing\"", request);
+                Assert.Contains("Label \"Everyday Checking ******0001 60%\"", request);
+                Assert.Contains("Label \"High Yield Savings ******0002 40%\"", request);
+            });
+        }
+
+        /// <summary>
         /// From the start: a search that finds no employer is refused as the search's code checks it:
         /// nothing is listed and the income source is offered to be added by hand.
         /// </summary>

@@ -14,6 +14,11 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
         #endregion
 
         /// <summary>
+        /// The account and its share, as the request details list it.
+        /// </summary>
+        public override string ToString() => $"{AccountName} {Distribution}";
+
+        /// <summary>
         /// Masks the account's number in its name: every digit but the last four is shown as '*'.
         /// </summary>
         public void MaskAccountName()

@@ -40,6 +40,22 @@ namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
 
         IDictionary<string, string> _query;
 
+        /// <summary>
+        /// A row's account or kind of share picked: the row takes it, and the screen checks the
+        /// rows again (its selected account command).
+        /// </summary>
+        void SharePicked(object sender, EventArgs e)
+        {
+            var picker = (Picker)sender;
+            if (!(picker.BindingContext is Jalvitor.Elrilia.Mobile.Core.Models.AccountSelectionModel row) || picker.SelectedItem == null)
+                return;
+            if (picker.SelectedItem is Jalvitor.Udb.Models.DirectDeposit.AccountChoice account)
+                row.SelectedAccount = account;
+            else
+                row.DepositType = (Jalvitor.Udb.Models.DirectDeposit.DepositTypeEnums)picker.SelectedItem;
+            ((ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel)BindingContext).SelectedAccountCommand.Execute(row);
+        }
+
         static string Read(string value)
         {
             var text = Uri.UnescapeDataString(value ?? string.Empty);

@@ -70,9 +70,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         #region Binding properties
         public ICommand BackCommand { get => _backCommand; set => _backCommand = value; }
         public ICommand CloseCommand { get => _closeCommand; set => _closeCommand = value; }
-        public ICommand AddButtonCommand { set => _addButtonCommand = value; }
+        public ICommand AddButtonCommand { get => _addButtonCommand; set => _addButtonCommand = value; }
         public ICommand NextButtonCommand { get => _nextButtonCommand; set => _nextButtonCommand = value; }
-        public ICommand RemoveButtonCommand { set => _removeButtonCommand = value; }
+        public ICommand RemoveButtonCommand { get => _removeButtonCommand; set => _removeButtonCommand = value; }
         public ICommand SelectedAccountCommand { get => _selectedAccountCommand; set => _selectedAccountCommand = value; }
         public bool IsAdditionalButtonEnable { set => _isAdditionalButtonEnable = value; }
         public List<BankAccount> BankAccountList { get => _bankAccount; set => _bankAccount = value; }
@@ -237,41 +237,68 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             {
                 IsBusy = true;
                 _loadingService.ShowLoadingIndicator();
-                // Rows that are still invalid, such as a half-filled added row, are dropped before
-                // the switch is sent.
-                AccountsAndDeposits = new ObservableCollection<AccountSelectionModel>(AccountsAndDeposits.Where(x => x.IsValid));
-                IsAdditionalButtonEnable = AccountsAndDeposits.Count < 4;
-                var selectedAccounts = AccountsAndDeposits.Select(x => x.SelectedAccount).ToArray();
-                ValidateInputs();
-
-                // SelectedPage picks the outcome. Pages 0 and 1 create or update the target switch
-                // and go to review. Page 2 finishes the flow and goes to the setup-complete
-                // screen.
-                switch (_localStorageKeyHandler.SelectedPage)
+                // The loading indicator is hidden on every way out, a failure too.
+                try
                 {
-                    case 0:
-                    case 1:
-                        // A new switch is created only on a first pass through this screen. When
-                        // coming back from the review page, the existing switch is updated
-                        // instead.
-                        if (_targetSwitch != null && !_isFromReviewPage)
-                        { 
-                            // The switch Id is taken from the first switch's TargetUuid, and "$"
-                            // is stripped from the first amount before sending. Both need at least
-                            // one switch, or FirstOrDefault returns null.
-                            _targetSwitch.Id = _switchDetails.Switches.FirstOrDefault().TargetUuid;
-                            _targetSwitch.SwitchDetails.Switches.FirstOrDefault().Amount = _targetSwitch.SwitchDetails.Switches.FirstOrDefault().Amount.Replace("$", "");
-                            SetCanSplitDepositAndHasMultipleAccounts();
-                            Helpers.UtilityHelpers.GetDdType(_targetSwitch, _localStorageKeyHandler);
-                            var incomeSourceDetailsResult = await _directDepositServiceApiHandler.CreateTargetSwitch(_targetSwitch);
-                            
-                            if (incomeSourceDetailsResult != null && incomeSourceDetailsResult.GetPropertyValue("result") != null)
-                            {
-                                // There is a one-second pause after the create call succeeds,
-                                // before its result is stored and the review screen opens.
-                                await Task.Delay(1000);
-                                _incomeSourceDetails = incomeSourceDetailsResult.GetPropertyValue("result");
+                    // Rows that are still invalid, such as a half-filled added row, are dropped before
+                    // the switch is sent.
+                    AccountsAndDeposits = new ObservableCollection<AccountSelectionModel>(AccountsAndDeposits.Where(x => x.IsValid));
+                    IsAdditionalButtonEnable = AccountsAndDeposits.Count < 4;
+                    var selectedAccounts = AccountsAndDeposits.Select(x => x.SelectedAccount).ToArray();
+                    ValidateInputs();
 
+                    // SelectedPage picks the outcome. Pages 0 and 1 create or update the target switch
+                    // and go to review. Page 2 finishes the flow and goes to the setup-complete
+                    // screen.
+                    switch (_localStorageKeyHandler.SelectedPage)
+                    {
+                        case 0:
+                        case 1:
+                            // A new switch is created only on a first pass through this screen. When
+                            // coming back from the review page, the existing switch is updated
+                            // instead.
+                            if (_targetSwitch != null && !_isFromReviewPage)
+                            { 
+                                // The rows are the split's switches: each row's account and share,
+                                // of the switch being set up (the target the income source's
+                                // details handed on).
+                                _targetSwitch.SwitchDetails.Switches = AccountsAndDeposits.Select(row => new Switch
+                                {
+                                    TargetUuid = _targetSwitch.Id,
+                                    AccountId = row.SelectedAccount.AccountId,
+                                    AccountNumber = row.SelectedAccount.AccountNumber,
+                                    Value = row.Value,
+                                    Amount = row.Amount ?? string.Empty
+                                }).ToArray();
+                                _switchDetails ??= _targetSwitch.SwitchDetails;
+                                // The switch Id is taken from the first switch's TargetUuid, and "$"
+                                // is stripped from the first amount before sending. Both need at least
+                                // one switch, or FirstOrDefault returns null.
+                                _targetSwitch.Id = _switchDetails.Switches.FirstOrDefault().TargetUuid;
+                                _targetSwitch.SwitchDetails.Switches.FirstOrDefault().Amount = _targetSwitch.SwitchDetails.Switches.FirstOrDefault().Amount.Replace("$", "");
+                                SetCanSplitDepositAndHasMultipleAccounts();
+                                Helpers.UtilityHelpers.GetDdType(_targetSwitch, _localStorageKeyHandler);
+                                var incomeSourceDetailsResult = await _directDepositServiceApiHandler.CreateTargetSwitch(_targetSwitch);
+                            
+                                if (incomeSourceDetailsResult != null && incomeSourceDetailsResult.GetPropertyValue("result") != null)
+                                {
+                                    // There is a one-second pause after the create call succeeds,
+                                    // before its result is stored and the review screen opens.
+                                    await Task.Delay(1000);
+                                    _incomeSourceDetails = incomeSourceDetailsResult.GetPropertyValue("result");
+
+                                    _dialogService.HideConnectivityAlert();
+                                    await _navigationService.GoToAsync<DirectDepositSwitchReviewView, DirectDepositSwitchReviewViewModel>();
+                                }
+                                else
+                                {
+                                    _dialogService.HideConnectivityAlert();
+                                    await _navigationService.GoToAsync<DirectDepositSwitchFailureView>();
+                                }
+                            }
+                            else if (_dialogService.HandleActionResult(await _directDepositServiceApiHandler.UpdateTargetSwitch(_targetSwitch)).IsSucceeded)
+                            {
+                                _directDepositServiceApiHandler.UpdateTargetSwitch(_targetSwitch);
                                 _dialogService.HideConnectivityAlert();
                                 await _navigationService.GoToAsync<DirectDepositSwitchReviewView, DirectDepositSwitchReviewViewModel>();
                             }
@@ -280,65 +307,57 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                                 _dialogService.HideConnectivityAlert();
                                 await _navigationService.GoToAsync<DirectDepositSwitchFailureView>();
                             }
-                        }
-                        else if (_dialogService.HandleActionResult(await _directDepositServiceApiHandler.UpdateTargetSwitch(_targetSwitch)).IsSucceeded)
-                        {
-                            _directDepositServiceApiHandler.UpdateTargetSwitch(_targetSwitch);
-                            _dialogService.HideConnectivityAlert();
-                            await _navigationService.GoToAsync<DirectDepositSwitchReviewView, DirectDepositSwitchReviewViewModel>();
-                        }
-                        else
-                        {
-                            _dialogService.HideConnectivityAlert();
-                            await _navigationService.GoToAsync<DirectDepositSwitchFailureView>();
-                        }
-                        break;
-                    case 2:
-                        // On the EasyDd first pass, the first selected account is flagged to
-                        // override cashback before the completion screen opens. This needs at
-                        // least one row to remain after filtering.
-                        if (!_isFromReviewPage && _localStorageKeyHandler.IsFromEasyDd)
-                        {
-                            var overrideCashback = new OverrideCashbackAccountRequest()
+                            break;
+                        case 2:
+                            // On the EasyDd first pass, the first selected account is flagged to
+                            // override cashback before the completion screen opens. This needs at
+                            // least one row to remain after filtering.
+                            if (!_isFromReviewPage && _localStorageKeyHandler.IsFromEasyDd)
                             {
-                                AccountId = selectedAccounts.FirstOrDefault().UUID,
-                                OverrideCashbackAccount = true
-                            };
-                            await _accountApiHandler.OverrideAccountCashback(overrideCashback);
-                            _incomeSourceDetails.SelectedAccounts = selectedAccounts.ToArray();
+                                var overrideCashback = new OverrideCashbackAccountRequest()
+                                {
+                                    AccountId = selectedAccounts.FirstOrDefault().UUID,
+                                    OverrideCashbackAccount = true
+                                };
+                                await _accountApiHandler.OverrideAccountCashback(overrideCashback);
+                                _incomeSourceDetails.SelectedAccounts = selectedAccounts.ToArray();
                             
-                            _navigationService.WasFromDirectDeposit = true;
-                            await _navigationService.GoToAsync<SetUpCompleteView, SetUpCompleteViewModel>(("AccountDetails", _incomeSourceDetails));
-                        }
-                        else if (_incomeSourceDetails != null)
-                        {
-                            _incomeSourceDetails.SelectedAccounts = selectedAccounts.ToArray();
+                                _navigationService.WasFromDirectDeposit = true;
+                                await _navigationService.GoToAsync<SetUpCompleteView, SetUpCompleteViewModel>(("AccountDetails", _incomeSourceDetails));
+                            }
+                            else if (_incomeSourceDetails != null)
+                            {
+                                _incomeSourceDetails.SelectedAccounts = selectedAccounts.ToArray();
 
-                            double amount;
-                            // The completion event carries the balance and the formatted amount
-                            // only when the first switch's Value parses as a double. Otherwise the
-                            // shorter overload is used.
-                            var bIsSuccess = double.TryParse(_switchDetails.Switches[0].Value, out amount);
-                            if(bIsSuccess == true)
-                            { AppHelper.CurrentInstance.ShowRampSDK("", "Bank_DirectDeposit_DirectDeposit_Flow_Completed", GetPendoTitle(_localStorageKeyHandler.SelectedPage), _switchDetails.Switches.FirstOrDefault().AccountNumber, "", "", "", _incomeSourceDetails.CurrentBalance.ToString("c2"), amount.ToString("c2")); }
+                                double amount;
+                                // The completion event carries the balance and the formatted amount
+                                // only when the first switch's Value parses as a double. Otherwise the
+                                // shorter overload is used.
+                                var bIsSuccess = double.TryParse(_switchDetails.Switches[0].Value, out amount);
+                                if(bIsSuccess == true)
+                                { AppHelper.CurrentInstance.ShowRampSDK("", "Bank_DirectDeposit_DirectDeposit_Flow_Completed", GetPendoTitle(_localStorageKeyHandler.SelectedPage), _switchDetails.Switches.FirstOrDefault().AccountNumber, "", "", "", _incomeSourceDetails.CurrentBalance.ToString("c2"), amount.ToString("c2")); }
+                                else
+                                { AppHelper.CurrentInstance.ShowRampSDK("", "Bank_DirectDeposit_DirectDeposit_Flow_Completed", GetPendoTitle(_localStorageKeyHandler.SelectedPage), _switchDetails.Switches.FirstOrDefault().AccountNumber, "", "", ""); }
+
+
+                                _navigationService.WasFromDirectDeposit = true;
+                                await _navigationService.GoToAsync<SetUpCompleteView, SetUpCompleteViewModel>(("AccountDetails", _incomeSourceDetails));
+
+                            
+                            }
                             else
-                            { AppHelper.CurrentInstance.ShowRampSDK("", "Bank_DirectDeposit_DirectDeposit_Flow_Completed", GetPendoTitle(_localStorageKeyHandler.SelectedPage), _switchDetails.Switches.FirstOrDefault().AccountNumber, "", "", ""); }
-
-
-                            _navigationService.WasFromDirectDeposit = true;
-                            await _navigationService.GoToAsync<SetUpCompleteView, SetUpCompleteViewModel>(("AccountDetails", _incomeSourceDetails));
-
-                            
-                        }
-                        else
-                        {
-                            await _dialogService.ShowToast("Something went wrong. Please try again later.", 2);
-                        }
-                        break;
+                            {
+                                await _dialogService.ShowToast("Something went wrong. Please try again later.", 2);
+                            }
+                            break;
+                    }
                 }
-                _dialogService.HideConnectivityAlert();
-                IsBusy = false;
-                _loadingService.HideLoadingIndicator();
+                finally
+                {
+                    _dialogService.HideConnectivityAlert();
+                    IsBusy = false;
+                    _loadingService.HideLoadingIndicator();
+                }
             });
         }
         #endregion
@@ -385,154 +404,163 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             IsBusy = true;
             SetCanSplitDepositAndHasMultipleAccounts();
             _loadingService.ShowLoadingIndicator();
-            // From the review page, the single row is rebuilt from the accounts and switches saved
-            // earlier. Its value and amount come from the switch whose Uuid matches the first
-            // saved account, and they are null if none matches.
-            if (_isFromReviewPage)
+            try
             {
-                if (_localStorageKeyHandler.IsFromDepositType)
+                // From the review page, the single row is rebuilt from the accounts and switches saved
+                // earlier. Its value and amount come from the switch whose Uuid matches the first
+                // saved account, and they are null if none matches.
+                if (_isFromReviewPage)
                 {
-                    // When IsFromDepositType is set, the income source is refreshed with the saved
-                    // target switch before the row is rebuilt.
-                    var incomeResult = await _directDepositServiceApiHandler.UpdateIncSource(_localStorageKeyHandler.IncomeSourceUUID, _targetSwitch);
-                    _incomeSourceDetails = incomeResult.GetPropertyValue("result");
-                }
-                _switchDetails = _targetSwitch.SwitchDetails;
-
-                var selectedAccounts = _localStorageKeyHandler.IncomeSourceSelectedAccounts.ToArray();
-                AccountsAndDeposits = new ObservableCollection<AccountSelectionModel>
-                {
-                    new AccountSelectionModel
+                    if (_localStorageKeyHandler.IsFromDepositType)
                     {
-                        IsHeaderVisible = false,
-                        IsValid = true,
-                        DepositType = Enum.TryParse<DepositTypeEnums>(_localStorageKeyHandler.TypeSelected, out var _) ?
-                                        (DepositTypeEnums)Enum.Parse(typeof(DepositTypeEnums), _localStorageKeyHandler.TypeSelected) :
-                                        DepositTypeEnums.None,
-                        Value = _switchDetails.Switches.FirstOrDefault(s => s.Uuid == selectedAccounts[0].Uuid)?.Value,
-                        Amount = _switchDetails.Switches.FirstOrDefault(s => s.Uuid == selectedAccounts[0].Uuid)?.Amount,
-                        RemainingAmount = (_localStorageKeyHandler.IncomeSourceRemainingAmount == string.Empty ||
-                                        _localStorageKeyHandler.IncomeSourceRemainingAmount is null) ? null: _localStorageKeyHandler.IncomeSourceRemainingAmount,
-                        SelectedAccount = new AccountChoice
-                        {
-                            Uuid = selectedAccounts[0].Uuid,
-                            AccountId = selectedAccounts[0].AccountId,
-                            AccountName = selectedAccounts[0].AccountName,
-                            AccountCategory = selectedAccounts[0].IsExternal ? "Linked Account" : "Jalvitor Account",
-                            AccountNumber = selectedAccounts[0].AccountId,
-                            CashOut = selectedAccounts[0].CashOut,
-                            Switches = selectedAccounts[0].Switches,
-                            UUID = selectedAccounts[0].UUID,
-                            TargetSwitch = selectedAccounts[0].TargetSwitch,
-                            IsExternal = selectedAccounts[0].IsExternal,
-                            IsPrimary = selectedAccounts[0].IsPrimary,
-                            ExtAccountId = selectedAccounts[0].ExtAccountId,
-                            AccountImage = selectedAccounts[0].AccountImage
-                        }
+                        // When IsFromDepositType is set, the income source is refreshed with the saved
+                        // target switch before the row is rebuilt.
+                        var incomeResult = await _directDepositServiceApiHandler.UpdateIncSource(_localStorageKeyHandler.IncomeSourceUUID, _targetSwitch);
+                        _incomeSourceDetails = incomeResult.GetPropertyValue("result");
                     }
-                };
-            }
-            else
-            {
-                // Outside the review path, a fresh target switch is built from stored selections,
-                // with no switches and an exact single amount. The earlier _targetSwitch from the
-                // query is replaced here.
-                _targetSwitch = new CreateTargetSwitch
-                {
-                    SourceType = _localStorageKeyHandler.PageName,
-                    Reference = _localStorageKeyHandler.Reference,
-                    UserAccountId = _localStorageKeyHandler.UUID,
-                    IncomeSourceNetAmount = _localStorageKeyHandler.AmountSelect,
-                    SwitchDetails = new SwitchDetails
-                    {
-                        IncomeSourceSingleNetAmount = _localStorageKeyHandler.AmountSelect,
-                        InActiveDate = _localStorageKeyHandler.InActiveDate,
-                        Frequency = _localStorageKeyHandler.FrequencyAnswer,
-                        IncomeSourceSingleSwitchAmount = true,
-                        IsAmountExact = true,
-                        Switches = new Switch[] { }
-                    }
-                };
-
-                if (_isFromUnknown)
-                {
                     _switchDetails = _targetSwitch.SwitchDetails;
 
+                    var selectedAccounts = _localStorageKeyHandler.IncomeSourceSelectedAccounts.ToArray();
                     AccountsAndDeposits = new ObservableCollection<AccountSelectionModel>
                     {
                         new AccountSelectionModel
                         {
                             IsHeaderVisible = false,
                             IsValid = true,
-                            DepositType = DepositTypeEnums.None,
-                            Value = _switchDetails.Switches[0].Value.Remove(0, 1),
+                            DepositType = Enum.TryParse<DepositTypeEnums>(_localStorageKeyHandler.TypeSelected, out var _) ?
+                                            (DepositTypeEnums)Enum.Parse(typeof(DepositTypeEnums), _localStorageKeyHandler.TypeSelected) :
+                                            DepositTypeEnums.None,
+                            Value = _switchDetails.Switches.FirstOrDefault(s => s.Uuid == selectedAccounts[0].Uuid)?.Value,
+                            Amount = _switchDetails.Switches.FirstOrDefault(s => s.Uuid == selectedAccounts[0].Uuid)?.Amount,
+                            RemainingAmount = (_localStorageKeyHandler.IncomeSourceRemainingAmount == string.Empty ||
+                                            _localStorageKeyHandler.IncomeSourceRemainingAmount is null) ? null: _localStorageKeyHandler.IncomeSourceRemainingAmount,
                             SelectedAccount = new AccountChoice
                             {
-                                Uuid = _localStorageKeyHandler.SelectedScheduleAccountUUID,
-                                AccountId = _localStorageKeyHandler.SelectedScheduleAccountId,
-                                AccountName = _localStorageKeyHandler.IsExternal ? _localStorageKeyHandler.ExtAccountName : _localStorageKeyHandler.AccountName,
-                                AccountCategory = _localStorageKeyHandler.IsExternal ? "Linked Account" : "Jalvitor Account",
-                                AccountNumber = _localStorageKeyHandler.AccountNumber,
-                                Switches = Array.Empty<Switch>(),
-                                TargetSwitch = null,
-                                IsExternal = _localStorageKeyHandler.IsExternal,
-                                IsPrimary = _localStorageKeyHandler.IsPrimary
+                                Uuid = selectedAccounts[0].Uuid,
+                                AccountId = selectedAccounts[0].AccountId,
+                                AccountName = selectedAccounts[0].AccountName,
+                                AccountCategory = selectedAccounts[0].IsExternal ? "Linked Account" : "Jalvitor Account",
+                                AccountNumber = selectedAccounts[0].AccountId,
+                                CashOut = selectedAccounts[0].CashOut,
+                                Switches = selectedAccounts[0].Switches,
+                                UUID = selectedAccounts[0].UUID,
+                                TargetSwitch = selectedAccounts[0].TargetSwitch,
+                                IsExternal = selectedAccounts[0].IsExternal,
+                                IsPrimary = selectedAccounts[0].IsPrimary,
+                                ExtAccountId = selectedAccounts[0].ExtAccountId,
+                                AccountImage = selectedAccounts[0].AccountImage
                             }
                         }
                     };
                 }
                 else
                 {
-                    // DirectDepositList must hold at least one deposit account, because only the
-                    // first entry seeds the row.
-                    var aux = JsonConvert.DeserializeObject<List<DepositAccount>>(_localStorageKeyHandler.DirectDepositList);
-                    var accountSelectionModels = new ObservableCollection<AccountSelectionModel>
+                    // Outside the review path, a fresh target switch is built from stored selections,
+                    // with no switches and an exact single amount, for the switch the query names.
+                    _targetSwitch = new CreateTargetSwitch
                     {
-                        new AccountSelectionModel
+                        Id = _targetSwitch?.Id,
+                        SourceType = _localStorageKeyHandler.PageName,
+                        Reference = _localStorageKeyHandler.Reference,
+                        UserAccountId = _localStorageKeyHandler.UUID,
+                        IncomeSourceNetAmount = _localStorageKeyHandler.AmountSelect,
+                        SwitchDetails = new SwitchDetails
                         {
-                            IsHeaderVisible = false,
-                            IsValid = true,
-                            DepositType = Enum.TryParse<DepositTypeEnums>(_localStorageKeyHandler.TypeSelected, out var _) ?
-                                        (DepositTypeEnums)Enum.Parse(typeof(DepositTypeEnums), _localStorageKeyHandler.TypeSelected) :
-                                        DepositTypeEnums.None,
-                            Value = aux[0].Value,
-                            Amount = aux[0].Amount,
-                            RemainingAmount = (_localStorageKeyHandler.IncomeSourceRemainingAmount == string.Empty ||
-                                        _localStorageKeyHandler.IncomeSourceRemainingAmount is null) ? null : _localStorageKeyHandler.IncomeSourceRemainingAmount,
-                            SelectedAccount = new AccountChoice
-                            {
-                                Uuid = aux[0].Account.Uuid,
-                                AccountId = aux[0].Account.AccountId,
-                                AccountName = aux[0].Account.AccountName,
-                                AccountCategory = aux[0].Account.AccountCategory,
-                                AccountNumber = aux[0].Account.AccountNumber,
-                                CashOut = aux[0].Account.CashOut,
-                                Switches = aux[0].Account.Switches,
-                                TargetSwitch = aux[0].Account.TargetSwitch,
-                                IsExternal = aux[0].Account.IsExternal,
-                                IsPrimary = aux[0].Account.IsPrimary,
-                                ExtAccountId = aux[0].Account.ExtAccountId
-                            }
+                            IncomeSourceSingleNetAmount = _localStorageKeyHandler.AmountSelect,
+                            InActiveDate = _localStorageKeyHandler.InActiveDate,
+                            Frequency = _localStorageKeyHandler.FrequencyAnswer,
+                            IncomeSourceSingleSwitchAmount = true,
+                            IsAmountExact = true,
+                            Switches = new Switch[] { }
                         }
                     };
 
-                    // SplitAmount is a string flag. It is switched to "true" when the stored list
-                    // has more than one deposit account.
-                    if(_localStorageKeyHandler.SplitAmount == "false")
+                    if (_isFromUnknown)
                     {
-                        if (aux.Count > 1)
-                        {
-                            _localStorageKeyHandler.SplitAmount = "true";
-                        }
-                    }
+                        _switchDetails = _targetSwitch.SwitchDetails;
 
-                    _dialogService.HideConnectivityAlert();
-                    AccountsAndDeposits = accountSelectionModels;
+                        AccountsAndDeposits = new ObservableCollection<AccountSelectionModel>
+                        {
+                            new AccountSelectionModel
+                            {
+                                IsHeaderVisible = false,
+                                IsValid = true,
+                                DepositType = DepositTypeEnums.None,
+                                Value = _switchDetails.Switches[0].Value.Remove(0, 1),
+                                SelectedAccount = new AccountChoice
+                                {
+                                    Uuid = _localStorageKeyHandler.SelectedScheduleAccountUUID,
+                                    AccountId = _localStorageKeyHandler.SelectedScheduleAccountId,
+                                    AccountName = _localStorageKeyHandler.IsExternal ? _localStorageKeyHandler.ExtAccountName : _localStorageKeyHandler.AccountName,
+                                    AccountCategory = _localStorageKeyHandler.IsExternal ? "Linked Account" : "Jalvitor Account",
+                                    AccountNumber = _localStorageKeyHandler.AccountNumber,
+                                    Switches = Array.Empty<Switch>(),
+                                    TargetSwitch = null,
+                                    IsExternal = _localStorageKeyHandler.IsExternal,
+                                    IsPrimary = _localStorageKeyHandler.IsPrimary
+                                }
+                            }
+                        };
+                    }
+                    else
+                    {
+                        // DirectDepositList must hold at least one deposit account, because only the
+                        // first entry seeds the row.
+                        var aux = JsonConvert.DeserializeObject<List<DepositAccount>>(_localStorageKeyHandler.DirectDepositList);
+                        // The accounts kept are those a row's account is picked from.
+                        DepositAccounts = aux;
+                        var accountSelectionModels = new ObservableCollection<AccountSelectionModel>
+                        {
+                            new AccountSelectionModel
+                            {
+                                IsHeaderVisible = false,
+                                IsValid = true,
+                                Accounts = new ObservableCollection<AccountChoice>(aux.Select(account => account.Account)),
+                                DepositType = Enum.TryParse<DepositTypeEnums>(_localStorageKeyHandler.TypeSelected, out var _) ?
+                                            (DepositTypeEnums)Enum.Parse(typeof(DepositTypeEnums), _localStorageKeyHandler.TypeSelected) :
+                                            DepositTypeEnums.None,
+                                Value = aux[0].Value,
+                                Amount = aux[0].Amount,
+                                RemainingAmount = (_localStorageKeyHandler.IncomeSourceRemainingAmount == string.Empty ||
+                                            _localStorageKeyHandler.IncomeSourceRemainingAmount is null) ? null : _localStorageKeyHandler.IncomeSourceRemainingAmount,
+                                SelectedAccount = new AccountChoice
+                                {
+                                    Uuid = aux[0].Account.Uuid,
+                                    AccountId = aux[0].Account.AccountId,
+                                    AccountName = aux[0].Account.AccountName,
+                                    AccountCategory = aux[0].Account.AccountCategory,
+                                    AccountNumber = aux[0].Account.AccountNumber,
+                                    CashOut = aux[0].Account.CashOut,
+                                    Switches = aux[0].Account.Switches,
+                                    TargetSwitch = aux[0].Account.TargetSwitch,
+                                    IsExternal = aux[0].Account.IsExternal,
+                                    IsPrimary = aux[0].Account.IsPrimary,
+                                    ExtAccountId = aux[0].Account.ExtAccountId
+                                }
+                            }
+                        };
+
+                        // SplitAmount is a string flag. It is switched to "true" when the stored list
+                        // has more than one deposit account.
+                        if(_localStorageKeyHandler.SplitAmount == "false")
+                        {
+                            if (aux.Count > 1)
+                            {
+                                _localStorageKeyHandler.SplitAmount = "true";
+                            }
+                        }
+
+                        _dialogService.HideConnectivityAlert();
+                        AccountsAndDeposits = accountSelectionModels;
+                    }
                 }
+                UpdateAccountsAndDepositsHeaders();
             }
-            UpdateAccountsAndDepositsHeaders();
-            _loadingService.HideLoadingIndicator();
-            IsBusy = false;
+            finally
+            {
+                _loadingService.HideLoadingIndicator();
+                IsBusy = false;
+            }
         }
 
         private void OnValuesChanged(object obj)
@@ -620,7 +648,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         private void AddButtonCommandAction()
         {
-            var remainingAmount = 100 - AccountsAndDeposits.Sum(x => Convert.ToDouble(x.Value));
+            var remainingAmount = 100 - AccountsAndDeposits.Sum(x => string.IsNullOrEmpty(x.Value) ? 0 : Convert.ToDouble(x.Value));
             var depositIdRandom = Guid.NewGuid();
             var selectedAccounts = AccountsAndDeposits.Select(x => x.SelectedAccount).ToList();
 
@@ -638,6 +666,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             {
                 RemainingAmount = $"${remainingAmount}",
                 AllSelectedAccounts = new ObservableCollection<AccountChoice>(selectedAccounts),
+                Accounts = new ObservableCollection<AccountChoice>((DepositAccounts ?? new List<DepositAccount>()).Select(account => account.Account)),
                 IncomeSourceCount = 1,
                 IsHeaderVisible = true,
                 IsValid = false,
@@ -776,7 +805,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                     if (item != accountAndDeposit)
                     {
                         // Only the other rows count toward this row's remaining amount.
-                        var valueWithoutDil = item.Value == null ? 0 : Convert.ToDouble(item.Value);
+                        var valueWithoutDil = string.IsNullOrEmpty(item.Value) ? 0 : Convert.ToDouble(item.Value);
                         remainingAmount -= valueWithoutDil;
                     }
                 }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Models.DirectDeposit;
 using Jalvitor.Udb.Models.DirectDeposit;
 using Newtonsoft.Json;
 
@@ -15,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         /// <summary>
         /// Next, as the screen stands: the SSN asked for (the switch names no bank) is checked
         /// first, and the address when one is needed; then the switch, with the income type and
-        /// address typed, goes on to the account selection.
+        /// address typed, goes on to the account selection, with the user's accounts.
         /// </summary>
         private async Task DoNextGivenCircumstitiontAsync()
         {
@@ -37,6 +39,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             };
             try
             {
+                // The accounts the deposit may go to, kept as the account selection reads them (its
+                // shares are percentages, the first account's the whole deposit until it is split).
+                _localStorageKeyHandler.TypeSelected = nameof(DepositTypeEnums.Percentage);
+                _localStorageKeyHandler.DirectDepositList = JsonConvert.SerializeObject((AccountList ?? new List<DepositAccount>()).Select((account, index) => new
+                {
+                    Account = new AccountChoice { AccountId = account.Id.ToString(), AccountName = account.Name, AccountNumber = account.AccountNumber },
+                    Value = index == 0 ? "100" : "0"
+                }));
                 await _navigationService.NavigateTo(AccountSelectionRoute, new Dictionary<string, object>
                 {
                     { nameof(CreateTargetSwitch), JsonConvert.SerializeObject(targetSwitch) },

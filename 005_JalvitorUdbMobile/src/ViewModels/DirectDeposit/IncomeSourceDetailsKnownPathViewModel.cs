@@ -34,6 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         private readonly ILoadingService _loadingService;
         private readonly IErrorService _errorService;
         private readonly IRegexValidationHelper _regexValidationHelper;
+        private readonly ILocalStorageKeyHandler _localStorageKeyHandler;
 
         #region String Properties
 
@@ -348,7 +349,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             IDirectDepositServiceApiHandler directDepositServiceApiHandler,
             ILoadingService loadingService,
             IErrorService errorService,
-            IRegexValidationHelper regexValidationHelper)
+            IRegexValidationHelper regexValidationHelper,
+            ILocalStorageKeyHandler localStorageKeyHandler)
         {
 
             //Initialization
@@ -361,6 +363,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             _loadingService = loadingService;
             _errorService = errorService;
             _regexValidationHelper = regexValidationHelper;
+            _localStorageKeyHandler = localStorageKeyHandler;
         }
 
         public override void InitializeCommands()
@@ -416,7 +419,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                     IsSelected = false
                 }));
 
-                IncomeSourceName = "Target bank account name";
+                // The name of the target the switch being set up pays from.
+                IncomeSourceName = _switchDetails?.Name;
 
                 // Without a bank name from the switch details, the user has to enter an SSN, so
                 // SSN validity starts false. With a bank name, it starts true.
@@ -455,6 +459,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                         }
                     }
                 }
+                // The accounts the deposit may go to, which the account selection offers.
+                AccountList = accountList;
                 _bankAccount = new List<BankAccount>();
                 // accountList contains each top-level account, so it is non-empty whenever
                 // userAccounts is. _bankAccount receives only the top-level userAccounts, not the

@@ -313,7 +313,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                                 }),
                                 entry_point = CommonUtils.EntryPoint.DirectDeposit,
                                 direct_deposit_flow = CommonUtils.SwitchTypeConstants.Switch,
-                                entity_name = AmplitudeAnalyticsConstants.DirectDepositSetup
+                                entity_name = AmplitudeAnalyticsConstants.DirectDepositSetup,
+                                // The switch tapped, which the request details show.
+                                directDepositModel.DirectDepositId
                             };
 
                             // The audit entry is written before navigation is queued, so the log

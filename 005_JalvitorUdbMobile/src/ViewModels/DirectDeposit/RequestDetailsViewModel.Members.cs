@@ -6,5 +6,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     {
         /// <summary>The parts of the frame the screen shows (its constructor sets the navigation bar).</summary>
         private Components[] _components;
+
+        /// <summary>The index of the switch the screen shows, when it was opened on one.</summary>
+        private int? _switchIndex;
     }
 }

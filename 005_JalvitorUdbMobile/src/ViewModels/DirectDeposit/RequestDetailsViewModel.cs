@@ -418,6 +418,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             // Leaves _method unchanged when the key is missing or the query is null.
             query?.TryGetValue(NavigationKeys.Method, out _method);
 
+            // The switch the landing's row opens (none: the one being set up).
+            if (query?.TryGetValue(nameof(Jalvitor.Udb.Mobile.Core.Models.Observable.DirectDepositModel.DirectDepositId), out var switchId) == true && int.TryParse(switchId, out var index))
+                _switchIndex = index;
+
             if (query?.TryGetValue(NavigationKeys.Title, out var title) == true)
             {
                 PageTitle = title;
@@ -452,7 +456,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
                 _htmlTextType = TextType.Text;
 
-                var response = await _directDepositApiHandler.GetSwitchDetailsAsync();
+                var response = await _directDepositApiHandler.GetSwitchDetailsAsync(_switchIndex);
 
                 if (response.IsSucceeded && response.Result != null)
                 {

@@ -73,12 +73,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     /// <summary>
-    /// The split deposit's target switch created, updated, and its income source updated: no
-    /// service or route of the back end takes a split deposit, so these are refused.
+    /// The split deposit's target switch created (the switch's create call, with its shares: the
+    /// back end keeps them on the switch the target names), updated, and its income source updated
+    /// (no service or route of the back end takes these, so they are refused).
     /// </summary>
     public partial interface IDirectDepositServiceApiHandler
     {
-        Task<DirectDepositResponse<IncomeSourceDetails>> CreateTargetSwitch(CreateTargetSwitch targetSwitch) => throw new NotSupportedException(nameof(CreateTargetSwitch));
+        async Task<DirectDepositResponse<IncomeSourceDetails>> CreateTargetSwitch(CreateTargetSwitch targetSwitch)
+            => await CreateTargetSwitchAsync(targetSwitch) is SwitchDetails created
+                ? new DirectDepositResponse<IncomeSourceDetails> { IsSucceeded = true, Result = new IncomeSourceDetails { IncomeSourceName = created.Name } }
+                : new DirectDepositResponse<IncomeSourceDetails>();
         Task<DirectDepositResponse<IncomeSourceDetails>> UpdateTargetSwitch(CreateTargetSwitch targetSwitch) => throw new NotSupportedException(nameof(UpdateTargetSwitch));
         Task<DirectDepositResponse<IncomeSourceDetails>> UpdateIncSource(string incomeSourceUuid, CreateTargetSwitch targetSwitch) => throw new NotSupportedException(nameof(UpdateIncSource));
     }

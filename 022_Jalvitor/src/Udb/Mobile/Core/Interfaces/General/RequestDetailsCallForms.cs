@@ -61,11 +61,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         public static void DepositAccountInformationMaskInfo(this ILayoutManagerDetails layoutManagerDetails, DepositAccountInformation account)
             => account.MaskAccountName();
 
-        /// <summary>The switch the user is setting up (the one the handler last created), as the screen reads it.</summary>
-        public static Task<DirectDepositResponse<SwitchDetails>> GetSwitchDetailsAsync(this IDirectDepositServiceApiHandler directDepositApiHandler)
+        /// <summary>
+        /// The switch of the index, as the back end holds it, else the one the user is setting up
+        /// (the one the handler last created), as the screen reads it.
+        /// </summary>
+        public static async Task<DirectDepositResponse<SwitchDetails>> GetSwitchDetailsAsync(this IDirectDepositServiceApiHandler directDepositApiHandler, int? index)
         {
-            var details = directDepositApiHandler.GetSwitchDetails();
-            return Task.FromResult(new DirectDepositResponse<SwitchDetails> { IsSucceeded = details != null, Result = details });
+            var details = index is int switchIndex ? await directDepositApiHandler.GetSwitchDetails(switchIndex) : directDepositApiHandler.GetSwitchDetails();
+            return new DirectDepositResponse<SwitchDetails> { IsSucceeded = details != null, Result = details };
         }
 
         /// <summary>A switch's e-signature token: no service of the tree gives one, so the request does not succeed.</summary>
