@@ -14,6 +14,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
+        public List<Jalvitor.Udb.Models.Transfers.ContributionYear> ContributionYears { get; set; } = new List<Jalvitor.Udb.Models.Transfers.ContributionYear>();
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; set; } = new Dictionary<string, Newtonsoft.Json.Linq.JToken>();
@@ -238,6 +239,7 @@ namespace UdbBackend
             Equities = seed.Equities;
             Firms = seed.Firms;
             Holidays = seed.Holidays;
+            ContributionYears = seed.ContributionYears;
             Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
             ProfileLists = seed.ProfileLists;
@@ -287,6 +289,9 @@ namespace UdbBackend
 
         /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
         public List<DateTime> Holidays { get; }
+
+        /// <summary>The tax years an IRA takes contributions for, each open from its start to its end day, with its limits (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.Transfers.ContributionYear> ContributionYears { get; }
 
         /// <summary>The security questions a customer may pick from (the seed's).</summary>
         public List<string> SecurityQuestionChoices { get; }

@@ -2,6 +2,7 @@
 // SubmitUserCheck answers whether the member may have scores (every member may) and whether they are
 // enrolled (they have scores and have not unenrolled); getcreditscorechangelist the member's scores of a
 // period: the one in effect at its start and each dated within it, with its agency (refused to a member not enrolled);
+// getcreditscorechangechartdata the latest score's change from the one before;
 // unenroll ends the member's monitoring (refused when it is not on); enroll (the terms accepted) turns it on
 // again and answers the terms' acceptance (refused to a member enrolled). The interaction studio's credit
 // score post (cin/creditscoreimage) rates the score it is sent: 699 or lower (or none) is "Rejected".
@@ -40,6 +41,27 @@ namespace UdbBackend
                 {
                     Data = (inEffect == null ? within : within.Prepend(inEffect))
                         .Select(s => new UdbScoreDetailsResponse { Score = s.Score, ScoreDate = s.Date.ToString("yyyy-MM-dd"), CreatedDate = s.Date, AgencyType = s.Agency }).ToList()
+                });
+            });
+
+            // The score page's change: the member's latest score against the one before it (refused to a member not enrolled).
+            app.MapPost("/udb/creditscores/getcreditscorechangechartdata", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                if (!Enrolled(user))
+                    throw new BackendException(StatusCodes.Status400BadRequest, UdbCreditScoresConstants.IdentityErrors.NotEnrolledErrorMessage);
+                var scores = user.CreditScores.Where(s => s.Date <= System.DateTime.Today).OrderBy(s => s.Date).ToList();
+                var current = scores.Last();
+                var previous = scores.Count > 1 ? scores[scores.Count - 2] : current;
+                var change = current.Score - previous.Score;
+                return Json(new UdbResponse<UdbCreditScoreChangeChartDataResponse>
+                {
+                    Data = new UdbCreditScoreChangeChartDataResponse
+                    {
+                        CurrentScore = current.Score.ToString(), PreviousMonthScore = previous.Score.ToString(), Score = current.Score, CreatedDate = current.Date, AgencyType = current.Agency,
+                        ScoreChange = change.ToString(), ScoreChangePoints = System.Math.Abs(change).ToString(),
+                        ChangeType = change > 0 ? Jalvitor.Udb.Models.CreditScores.Enums.UdbCreditScoreChangeType.Increased : change < 0 ? Jalvitor.Udb.Models.CreditScores.Enums.UdbCreditScoreChangeType.Decreased : Jalvitor.Udb.Models.CreditScores.Enums.UdbCreditScoreChangeType.None
+                    }
                 });
             });
 

@@ -28,7 +28,7 @@ namespace UdbBackend
 
     internal static class GoalRoutes
     {
-        /// <summary>The goal's milestone with what its kind adds (the months, the retirement's age, date and income), read as its kind.</summary>
+        /// <summary>The goal's milestone with what its kind adds (the months, the retirement's age, date and income), read as its kind; its value is what its deposits, withdrawals, dividends and earnings come to.</summary>
         static Milestone WithKind(GoalRecord goal)
         {
             var milestone = JObject.FromObject(goal.Milestone);
@@ -36,6 +36,7 @@ namespace UdbBackend
             milestone[nameof(RetirementGoal.RetirementAge)] = goal.RetirementAge;
             milestone[nameof(RetirementGoal.IncomeNeeded)] = goal.IncomeNeeded;
             milestone[nameof(RetirementGoal.ProjectedDateOfRetirement)] = goal.ProjectedDateOfRetirement;
+            milestone[nameof(Milestone.CurrentValue)] = goal.Milestone.Deposits - goal.Milestone.Withdrawals + goal.Milestone.Dividends + goal.Milestone.Earnings;
             return milestone.ToObject<Milestone>();
         }
 

@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
 // (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
 // account, an order placed (a buy is refused past the account's cash and takes the cost from it), a mutual fund order,
-// the quote of an instrument, the instruments a search narrows, and each account's orders as its invest activity (Transactions, in the
+// the quote of an instrument and its prices of days past, the accounts' values (past performance), the instruments a search narrows, and each account's orders as its invest activity (Transactions, in the
 // transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them, and the transfers scheduled into them (the trading schedule).
 // Every route needs the Bearer token.
@@ -279,6 +279,40 @@ namespace UdbBackend
                 return Json(state.Equities
                     .Select((e, index) => new SearchEquitiesResponse { Symbol = e.Symbol, CompanyName = e.StockName, InstrumentId = index + 1, UpdateTime = e.UpdateTime })
                     .ToList());
+            });
+
+            // UdbOrbisService.GetEquityHistory: the instrument's prices of the days asked, as its quote
+            // gives them (the close before today, today's last price).
+            app.MapGet("/api/equities/{symbol}/history", (HttpContext context, string symbol, DateTime from, DateTime to) =>
+            {
+                User(context, state);
+                var equity = state.Equities.FirstOrDefault(e => string.Equals(e.Symbol, symbol, StringComparison.OrdinalIgnoreCase))
+                    ?? throw new BackendException(StatusCodes.Status404NotFound, "The instrument was not found.");
+                return Json(new[] { new EquityHistory { Date = DateTime.Today.AddDays(-1), Price = equity.PreviousClose }, new EquityHistory { Date = DateTime.Today, Price = equity.LastPrice } }
+                    .Where(h => h.Date >= from.Date && h.Date <= to.Date).ToList());
+            });
+
+            // UdbJalvitorInvestService.GetPastPerformance: the accounts asked (brokerage and managed
+            // portfolio accounts of the user) with their values, and their total today.
+            app.MapPost("/udb/JalvitorInvest/GetPastPerformance", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<Jalvitor.Udb.Models.JalvitorInvest.PastPerformanceRequest>(context.Request)
+                    ?? throw new BackendException(StatusCodes.Status400BadRequest, "A request is required.");
+                lock (state.Sync)
+                {
+                    var held = user.Brokerage.Select(b => (b.AccountNumber, b.Name, Value: b.Balance))
+                        .Concat(user.Goals.SelectMany(g => g.Milestone.Accounts ?? Enumerable.Empty<Jalvitor.Udb.Models.JalvitorInvest.Account>()).Select(a => (a.AccountNumber, a.Name, Value: a.AccountValue)));
+                    var accounts = held.Where(a => request.Accounts?.Any(r => r.AccountNumber == a.AccountNumber) == true).ToList();
+                    var today = new Jalvitor.Udb.Models.JalvitorInvest.PerformanceSummaryItem { Date = DateTime.Today, Value = accounts.Sum(a => a.Value) };
+                    return Json(new Jalvitor.Udb.Models.JalvitorInvest.PastPerformanceResponse
+                    {
+                        Groups = accounts.Select(a => new Jalvitor.Udb.Models.JalvitorInvest.PastPerformanceGroup { IsExist = true, DisplayName = a.Name, BalanceAmount = a.Value }).ToList(),
+                        ChartData = new List<Jalvitor.Udb.Models.JalvitorInvest.ForecastDataPoint> { new Jalvitor.Udb.Models.JalvitorInvest.ForecastDataPoint { Date = DateTime.Today, Value = today.Value } },
+                        BalanceSummary = new List<Jalvitor.Udb.Models.JalvitorInvest.PerformanceSummaryItem> { today },
+                        ValueSummary = new List<Jalvitor.Udb.Models.JalvitorInvest.PerformanceSummaryItem> { today }
+                    });
+                }
             });
 
             // UdbOrbisService.GetEquity: the instrument's quote.

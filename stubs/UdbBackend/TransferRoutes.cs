@@ -1,5 +1,6 @@
 // Stands in for the bank's back end: the transfer form's calendar, UdbTransferService.GetHolidayDates
-// (014, GET api/Transfers/HolidayDates): the bank's holidays, as the seed lists them; and the day a
+// (014, GET api/Transfers/HolidayDates): the bank's holidays, as the seed lists them; the tax years open
+// for IRA contributions (the seed's contributionYears); and the day a
 // repeating scheduled transfer is sent next, at its frequency; a scheduled transfer's details.
 using System;
 using System.Linq;
@@ -20,6 +21,13 @@ namespace UdbBackend
             {
                 User(context, state);
                 return Json(new HolidayDates { Dates = state.Holidays });
+            });
+
+            // UdbTransferService.GetContributionYears: the tax years open for IRA contributions today.
+            app.MapGet("/api/Transfers/ContributionYears", (HttpContext context) =>
+            {
+                User(context, state);
+                return Json(state.ContributionYears.Where(y => y.StartDate <= DateTime.Today && DateTime.Today <= y.EndDate).ToList());
             });
 
             // UdbTransferService.GetScheduledTransferDetailsV2 (ScheduledDetailsRequest): the details of one scheduled transfer

@@ -132,6 +132,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private void ApplyFilter()
         {
             var selectedTimePeriod = TimePeriodItems.First(timePeriod => timePeriod.IsSelected);
+            // The spending page shows the period chosen as it appears again.
+            Core.Models.Plan.Spending.SpendingHelper.SelectedTimePeriod = selectedTimePeriod;
+            SpendingViewModel.IsApplyFilters = true;
         }
 
         /// <summary>

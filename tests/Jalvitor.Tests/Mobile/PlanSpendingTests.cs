@@ -40,6 +40,35 @@ namespace Jalvitor.Tests.Mobile
         }
     
         /// <summary>
+        /// From the start, with a purchase of 45 days ago: the spending page shows the last 60 days ($212); a
+        /// category's tap lists that category's transactions; the time filter's Last 30 Days with See results
+        /// shows the page again for those 30 days ($162).
+        /// </summary>
+        [Fact]
+        public async Task A_category_tap_lists_its_transactions_and_the_time_period_chosen_is_applied()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until PlanUberTileSpending", "wait 2000",
+                    "tap PlanUberTileSpending", "until SpendingPage", "until [SpendingTotal] Label \"$212\"", "wait 1000", "screen",
+                    "tap SpendingCategory-Utilities", "wait 2000", "screen",
+                    "tap SpendingFilter", "until FilterSelectorPage", "tap Time Period", "until FilterTimePeriodPage", "wait 500",
+                    "tap Last30Days", "tap SeeResultsButton", "until FilterSelectorPage", "back", "until SpendingPage",
+                    "until [SpendingTotal] Label \"$162\"", "wait 1000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ").Where(p => p.StartsWith("SpendingPage", System.StringComparison.Ordinal)).ToList();
+
+                var tapped = parts.First(p => !p.Contains("GROCERY MARKET") && p.Contains("CITY POWER AND LIGHT"));
+                Assert.Contains("[SpendingTotal] Label \"$212\"", tapped);
+                var period = parts.Last();
+                Assert.Contains("[SpendingTotal] Label \"$162\"", period);
+                Assert.Contains(System.DateTime.Now.Date.AddDays(-30).ToString("MMM dd", System.Globalization.CultureInfo.InvariantCulture), period);
+            }, PlanUberTileTests.OlderPurchase);
+        }
+
+        /// <summary>
         /// The spending page's filter button opens the transactions' filter menu (`FilterSelectorPage`).
         /// </summary>
         [Fact]

@@ -42,15 +42,24 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap planItemKey", "until PlanUberTileChart", "wait 2000",
-                    "tap PlanUberTileChart", "until GROCERY MARKET", "wait 1000", "screen", "quit"
+                    "tap PlanUberTileChart", "until GROCERY MARKET", "wait 1000", "screen",
+                    "tap NetWorthLoadMore", "until HARDWARE STORE", "wait 1000", "screen", "quit"
                 }));
-                var netWorth = screens.Split("=== ").Last();
+                var parts = screens.Split("=== ");
+                var netWorth = parts.Last(p => p.StartsWith("NetWorthPage", StringComparison.Ordinal) && !p.Contains("HARDWARE STORE"));
+                // Load more adds the transactions before those shown (one of 45 days ago) to them.
+                var more = parts.Last();
+                Assert.True(more.IndexOf("GROCERY MARKET", StringComparison.Ordinal) < more.IndexOf("HARDWARE STORE", StringComparison.Ordinal));
 
                 Assert.StartsWith("NetWorthPage", netWorth);
                 Assert.Contains("Label \"GROCERY MARKET\"", netWorth);
                 Assert.True(netWorth.IndexOf("GROCERY MARKET", StringComparison.Ordinal) < netWorth.IndexOf("PAYROLL DEPOSIT", StringComparison.Ordinal));
                 Assert.Contains("Label \"" + DateTime.Today.AddDays(-1).ToString("MM/dd/yyyy") + " -$42.17\"", netWorth);
-            });
+            }, OlderPurchase);
         }
+
+        /// <summary>The seed with a purchase of 45 days ago (past the first 30 days the net worth and spending pages show).</summary>
+        internal static void OlderPurchase(Newtonsoft.Json.Linq.JObject seed)
+            => ((Newtonsoft.Json.Linq.JArray)seed["users"][0]["transactions"]).Add(Newtonsoft.Json.Linq.JObject.FromObject(new { accountId = 1, daysAgo = 45, amount = -50.0, description = "HARDWARE STORE", category = "Groceries" }));
     }
 }

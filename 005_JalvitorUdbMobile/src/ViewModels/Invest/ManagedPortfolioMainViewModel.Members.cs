@@ -12,5 +12,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 LoadOvierviewChartData(_pastPerformanceResponse);
             }
         }
+
+        /// <summary>
+        /// The goal's projection as the goal is handed in: the value its account reaches by the goal's date
+        /// (its target date, else its retirement date, else a year from today) at its deposits.
+        /// </summary>
+        private async System.Threading.Tasks.Task LoadProjectionAsync()
+        {
+            var milestone = _goal?.Milestone;
+            var retirement = milestone as Jalvitor.Udb.Models.JalvitorInvest.RetirementGoal;
+            var date = retirement?.ProjectedDateOfRetirement ?? milestone?.TargetDate ?? System.DateTime.Today.AddYears(1);
+            _goalProjectionData = new Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio.GoalProjectionModel(_goal, (milestone as Jalvitor.Udb.Models.JalvitorInvest.RainyDayFund)?.EmergencyFundMonths ?? 0, date,
+                retirement?.RetirementAge ?? 0, retirement?.IncomeNeeded, _resourceManager);
+            var account = _goalProjectionData.Account;
+            var request = new Jalvitor.Udb.Models.JalvitorInvest.ForecastRequest { AccountId = (int)account.PiId, ClientId = (int)account.ClientPiId, EndDate = _goalProjectionData.Date2, StartDate = System.DateTime.Now, ScheduledDeposits = _goalProjectionData.ScheduledTransfers };
+            if (_goalProjectionData.Alpha)
+                request.Alpha = account.AccountFeatures.Alpha;
+            else
+                request.Beta = account.AccountFeatures.Beta;
+            LoadMilestoneForecastGraphInfo(await _investApiHandler.GetMilestoneForecast(request));
+            RaisePropertyChanged(nameof(ValueProjection));
+            RaisePropertyChanged(nameof(ProjectionDate));
+        }
     }
 }

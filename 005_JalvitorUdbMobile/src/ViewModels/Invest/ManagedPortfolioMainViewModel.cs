@@ -271,12 +271,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 await _navigationService.NavigateToPageAsync<MoveMoneyToGoalRootView>();
                 await _navigationService.RemovePagesAfterAsync<ManagedPortfolioMainView, MoveMoneyToGoalRootView>();
             });
-            // The edit goal screen takes the goal (JSON with its model's type), its milestone's item id and name, and asks for the goals' count.
-            EditGoalCommand = new AsyncCommand(() => _navigationService.GoTo<ManagedPortfolios.EditGoalViewModel>(new Dictionary<string, object>
+            // The edit goal screen takes the goal (JSON with its model's type), its milestone's item id and name, the transfers
+            // scheduled into its account (a retirement's recurring deposits), and asks for the goals' count.
+            EditGoalCommand = new AsyncCommand(async () => await _navigationService.GoTo<ManagedPortfolios.EditGoalViewModel>(new Dictionary<string, object>
             {
                 ["EditGoalGoalObject"] = Newtonsoft.Json.JsonConvert.SerializeObject(_goal, new Newtonsoft.Json.JsonSerializerSettings { TypeNameHandling = Newtonsoft.Json.TypeNameHandling.Objects }),
                 ["EditGoalMilestoneItemId"] = _goal?.Milestone?.ItemId,
                 ["EditGoalGoalName"] = _goal?.GoalName,
+                ["EditGoalScheduledTransferResponse"] = await _transferApiHandler.GetScheduledTransfersAsync(_goal?.Milestone?.Accounts?.FirstOrDefault()?.AccountNumber) ?? new List<ScheduledTransferResponse>(),
                 ["EditGoalNumberOfGoals"] = string.Empty
             }));
         }
@@ -302,6 +304,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 if (goalObj != null)
                 {
                     _goal = (MPAccountOverviewModel)goalObj;
+                    _ = LoadProjectionAsync();
                 }
 
                 // Reload is applied after the goal is read, so OnAppearing sees the new goal. A

@@ -658,6 +658,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                 // later, as ShortGoals does, leaves this list in its original order.
                 TempGoalsList = new ObservableCollection<MPAccountOverviewModel>(GoalsList);
 
+                // The goals are kept for the screens that read them (the transactions, the filter).
+                _preferencesService.Set(Core.ResourceStrings.LocalStorageKeys.AllAccountsInfo, Newtonsoft.Json.JsonConvert.SerializeObject(GoalsList));
+
                 // The filter flag follows the goal selection kept from before the reload, so an
                 // active filter survives a refresh.
                 IsFiltered = GoalsSelected?.Any() ?? false;

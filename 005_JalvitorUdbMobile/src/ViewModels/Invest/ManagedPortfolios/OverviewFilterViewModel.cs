@@ -8,6 +8,7 @@ using System.Linq;
 using Xamarin.Forms;
 using System.Windows.Input;
 using Newtonsoft.Json;
+using Preferences = Jalvitor.Udb.Mobile.Core.Services.General.Preferences;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {
@@ -85,7 +86,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public void InitProperties()
         {
-            var jsonList = Xamarin.Essentials.Preferences.Get(LocalStorageKeys.AllAccountsInfo, string.Empty);
+            var jsonList = Preferences.Get(LocalStorageKeys.AllAccountsInfo, string.Empty);
             var accounts = JsonConvert.DeserializeObject<List<MPAccountOverviewModel>>(jsonList);
             GoalList = new ObservableCollection<OverviewFilterModel>();
             foreach (var item in accounts)
@@ -136,7 +137,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         private void OnApplyFiltersAction()
         {
-            var jsonList = Xamarin.Essentials.Preferences.Get(LocalStorageKeys.AllAccountsInfo, string.Empty);
+            var jsonList = Preferences.Get(LocalStorageKeys.AllAccountsInfo, string.Empty);
             var accounts = JsonConvert.DeserializeObject<List<MPAccountOverviewModel>>(jsonList);
 
             var filteredAccountsGoalId = new List<OverviewFilterModel>(GoalList.Where(x => x.IsSelected)).ConvertAll(x => x.MilestoneId);

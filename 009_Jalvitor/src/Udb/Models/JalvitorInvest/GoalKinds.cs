@@ -33,10 +33,10 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
         public string IncomeNeeded { get; set; }
     }
 
-    /// <summary>A goal of the customer's own, with a target amount and date.</summary>
+    /// <summary>A goal of the customer's own, with a target amount (the milestone's) and date.</summary>
     public sealed class CustomGoal : Milestone
     {
-        public new decimal? TargetAmount { get; set; }
+        public new decimal? TargetAmount { get => base.TargetAmount; set => base.TargetAmount = value ?? 0m; }
     }
 
     /// <summary>A custom goal's update: its name, target amount and target date.</summary>
@@ -58,7 +58,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
 
     /// <summary>
     /// Reads a milestone as the kind its type id gives (0 retirement, 1 emergency fund, 6 custom, as
-    /// GoalsTypesEnums), with what the kind adds; a custom goal's target amount is the milestone's too.
+    /// GoalsTypesEnums), with what the kind adds.
     /// </summary>
     public sealed class MilestoneKindConverter : JsonConverter
     {
@@ -81,8 +81,6 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
             var milestone = (Milestone)Activator.CreateInstance(kind);
             using (var kindReader = json.CreateReader())
                 serializer.Populate(kindReader, milestone);
-            if (milestone is CustomGoal custom)
-                ((Milestone)custom).TargetAmount = custom.TargetAmount ?? 0m;
             return milestone;
         }
 

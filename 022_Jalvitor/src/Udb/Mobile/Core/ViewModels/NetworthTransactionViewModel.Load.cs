@@ -53,7 +53,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>Starts the load of the accounts' transactions.</summary>
         public void ApiDataAsyncManager(List<long> aggregateAccountIds) => _ = LoadApiDataAsync(aggregateAccountIds);
 
-        public Task LoadApiDataAsync(List<long> aggregateAccountIds) => LoadNetworthTransactionsAsync();
+        /// <summary>The latest transactions, in place of those shown.</summary>
+        public Task LoadApiDataAsync(List<long> aggregateAccountIds)
+        {
+            DateTimeTo = null;
+            AssignCollections();
+            return LoadNetworthTransactionsAsync();
+        }
 
         /// <summary>Reads the page of transactions before the ones shown.</summary>
         public void LoadMoreTransactions()

@@ -67,8 +67,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         protected void MarkNotificationAsSeen() => IsUnseen = false;
 
-        /// <summary>Starts the read's collections afresh (a new read replaces the transactions shown).</summary>
-        protected void AssignCollections(bool loadMore = false, bool loadLatest = false) => _PfmTransactionModels = new List<TransactionInformationModel>();
+        /// <summary>
+        /// Starts the read's collections afresh (a new read replaces the transactions shown); more of
+        /// them (<paramref name="loadMore"/>) join those shown.
+        /// </summary>
+        protected void AssignCollections(bool loadMore = false, bool loadLatest = false)
+        {
+            if (!loadMore)
+                _PfmTransactionModels = new List<TransactionInformationModel>();
+        }
 
         /// <summary>Shows the transactions of the response; the listeners are told whether more may be read.</summary>
         protected void AssignTransactionInformations(PlanNetWorthResponse responseModel)

@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {
     /// <summary>
     /// The spending chart made with the app's services (the spending page makes it): it loads the spending
-    /// its data source names, draws the categories and shows the period's total.
+    /// its data source names (of the period the time filter chose), draws the categories and shows the period's total.
     /// </summary>
     public sealed partial class SpendingChartCircleTileViewModel
     {
@@ -50,7 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             IsLoading = true;
             try
             {
-                var response = dataSource == nameof(IPlanSpendingApiHandler.GetSpendingLast60DaysAsync) ? await _planSpendingApiHandler.GetSpendingLast60DaysAsync() : null;
+                var response = dataSource == nameof(IPlanSpendingApiHandler.GetSpendingLast60DaysAsync) ? await _planSpendingApiHandler.GetSpendingSinceAsync(SpendingHelper.PeriodStart) : null;
                 DrawDoughNutChart(response);
                 var now = CoreSettings.CurrentTimeZone.Now;
                 Device.BeginInvokeOnMainThread(() =>
@@ -59,7 +59,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                     DataCollection = new ObservableCollection<TransactionCategoryDataModel>(_spendingTransactionList.Select(x => new TransactionCategoryDataModel { Category = x.CategoryName, Amount = x.Amount }));
                     TotalBalance = DataCollection.Sum(x => x.Amount);
                     TotalBalanceText = TotalBalance.ToString(FormatString.CurrencyFormatWithNoDecimals);
-                    BalanceCustomDescription = $"{now.AddDays(-60).ToString("MMM dd", CultureInfo.InvariantCulture)} - {now.ToString("MMM dd", CultureInfo.InvariantCulture)}";
+                    BalanceCustomDescription = $"{SpendingHelper.PeriodStart.ToString("MMM dd", CultureInfo.InvariantCulture)} - {now.ToString("MMM dd", CultureInfo.InvariantCulture)}";
                     IsVisibleFillState = DataCollection.Count > 0;
                     IsVisibleEmptyState = DataCollection.Count == 0;
                     if (DataCollection.Count == 0)
@@ -82,7 +82,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
     /// <summary>
     /// The spending categories made with the app's services (the spending page makes it): it loads the
-    /// spending of the last 60 days as it is made and lists the categories.
+    /// spending of the last 60 days (or of the period the time filter chose) as it is made and lists the categories.
     /// </summary>
     public sealed partial class SpendingCategoriesTileViewModel
     {
@@ -94,13 +94,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             InitializeCategories();
         }
 
-        /// <summary>Reads the spending of the last 60 days and lists its categories, the largest first.</summary>
+        /// <summary>Reads the spending of the period and lists its categories, the largest first.</summary>
         public async void InitializeCategories()
         {
             IsLoading = true;
             try
             {
-                var response = await _planSpendingApiHandler.GetSpendingLast60DaysAsync();
+                var response = await _planSpendingApiHandler.GetSpendingSinceAsync(SpendingHelper.PeriodStart);
                 FillCategoriesTile(response);
                 Device.BeginInvokeOnMainThread(() =>
                 {

@@ -15,7 +15,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {
     /// <summary>
     /// The spending page's transactions: made with the page's chart and categories tiles, they list the
-    /// spending of the month (the categories charted, when one was tapped), more of them on request.
+    /// spending of the month, or of the period the time filter chose (the categories charted, when one was
+    /// tapped), more of them on request.
     /// </summary>
     public sealed partial class SpendingTransactionViewModel
     {
@@ -38,6 +39,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             _navigationService = AppContainer.Instance.Resolve<INavigationService>();
             _keyboardService = AppContainer.Instance.Resolve<IKeyboardService>();
             Init();
+            // A category's tap lists that category's transactions.
+            SpendingHelper.NavigationEvent.ItemTapped = () => _ = ApplyFilterToTransactions();
         }
 
         /// <summary>Whether the tile is shown (it keeps no input in sight while hidden).</summary>
@@ -64,8 +67,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             try
             {
                 var selected = SpendingHelper.ChartedCategories.Count > 0 ? new List<FilterCategory>(SpendingHelper.ChartedCategories) : null;
-                var (response, _) = await _planSpendingApiHandler.GetTransactionsAsync(null, null, selected);
-                var transactions = (response?.Transactions ?? Enumerable.Empty<Jalvitor.Udb.Models.AccountAggregation.PFM.PfmSpendingTransaction>()).ToList();
+                var (response, _) = await _planSpendingApiHandler.GetTransactionsAsync(null, null, selected, null, SpendingHelper.SelectedTimePeriod);
+                var transactions = (response?.Transactions ?? Enumerable.Empty<Jalvitor.Udb.Models.AccountAggregation.PFM.PfmSpendingTransaction>())
+                    .Where(t => selected == null || selected.Any(c => c.CategoryName == t.PfmCategory?.Name)).ToList();
                 AssignCollections();
                 AssignTransactionInformations(new PlanNetWorthResponse
                 {
@@ -90,11 +94,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         /// <summary>Reads the transactions again (the shown ones, as many as before).</summary>
         public Task ExecuteFetchTransactions(bool resetFilters, bool isRefreshing) => TransactionInfoLoadingFuncAsync(Math.Max(_transactionsShown, 4));
 
-        /// <summary>Reads the transactions of the categories charted (the one tapped), and the chart again when asked.</summary>
+        /// <summary>Reads the transactions of the categories charted (the one tapped), and the chart and categories again when asked.</summary>
         public async Task ApplyFilterToTransactions(bool updateChart = false)
         {
             if (updateChart)
+            {
                 _spendingChartViewModel.UpdateCategory();
+                _spendingCategoriesViewModel.InitializeCategories();
+            }
             await TransactionInfoLoadingFuncAsync(Math.Max(_transactionsShown, 4));
             _layoutManager.ToggleLoadingSpinner(false);
         }

@@ -31,6 +31,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// The spending of the last 60 days (its transactions and its categories), and this month's spending overview.
         /// </summary>
         Task<PfmSpendingTransactionsResponse> GetSpendingLast60DaysAsync(CancellationToken cancellationToken = default);
+        /// <summary>The spending from the day given to today (the period the spending page's time filter chose).</summary>
+        Task<PfmSpendingTransactionsResponse> GetSpendingSinceAsync(System.DateTime start, CancellationToken cancellationToken = default);
         Task<PlanSpendingResponse> LoadPlanSpendingAsync(CancellationToken cancellationToken = default);
 
         /// <summary>

@@ -16,14 +16,33 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
 
         public static List<FilterCategory> ChartedCategories { get; } = new List<FilterCategory>();
 
+        /// <summary>The period the spending page's tiles show: the time filter's choice; none, the last 60 days.</summary>
+        public static FilterTimePeriod SelectedTimePeriod { get; set; }
+
+        /// <summary>The first day of that period (the last 30 days when chosen, else the last 60).</summary>
+        public static System.DateTime PeriodStart => System.DateTime.Now.Date.AddDays(SelectedTimePeriod?.TimePeriodFilterType == Jalvitor.Udb.Mobile.Core.Enums.TimeFilterPeriodType.Last30Days ? -30 : -60);
+
         /// <summary>A share as the tiles show it: 42 is "42%".</summary>
         public static string GetFormattedPercentage(decimal percentage) => $"{percentage}%";
     }
 
-    /// <summary>The category the categories tile last tapped.</summary>
+    /// <summary>The category the categories tile last tapped, and what its tap shows once the tile has charted it.</summary>
     public sealed class SpendingNavigationEvent
     {
-        public SpendingCategoriesModel ItemTappedProperty { get; set; }
+        private SpendingCategoriesModel _itemTapped;
+
+        /// <summary>The spending page's transactions of the categories charted.</summary>
+        public System.Action ItemTapped { get; set; }
+
+        public SpendingCategoriesModel ItemTappedProperty
+        {
+            get => _itemTapped;
+            set
+            {
+                _itemTapped = value;
+                Device.BeginInvokeOnMainThread(() => ItemTapped?.Invoke());
+            }
+        }
     }
 
     /// <summary>The chart's selected category, as the chart sends it (CATEGORY_SELECTED).</summary>

@@ -226,9 +226,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public Task<SpendingAccountsResponse> GetAllSpendingAccounts(CancellationToken cancellationToken = default) => GetSpendingAccountsAsync(cancellationToken);
 
         public Task<PfmSpendingTransactionsResponse> GetSpendingLast60DaysAsync(CancellationToken cancellationToken = default)
+            => GetSpendingSinceAsync(DateTime.Now.Date.AddDays(-60), cancellationToken);
+
+        public Task<PfmSpendingTransactionsResponse> GetSpendingSinceAsync(DateTime start, CancellationToken cancellationToken = default)
         {
             var filters = new PfmSpendingTransactionsFilters();
-            filters.Filters.Date = new PfmDateFilterModel() { Start = DateTime.Now.Date.AddDays(-60), End = DateTime.Now };
+            filters.Filters.Date = new PfmDateFilterModel() { Start = start, End = DateTime.Now };
             filters.Filters.SortField.IsDescending = true;
             filters.Filters.SortField.Field = "Date";
             return _udbPfmService.GetPfmSpendingTransactionsAsync(filters, cancellationToken);
@@ -246,7 +249,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public async Task<(PfmSpendingTransactionsResponse, List<string>)> GetTransactionsAsync(PlanSpendingResponse planSpendingResponse, PfmCategoriesResponse categoriesResponse, List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default)
         {
             var filters = new PfmSpendingTransactionsFilters();
-            filters.Filters.Date = new PfmDateFilterModel() { Start = DateTime.Now.GetFirstDayOfCurrentMonth(), End = DateTime.Now.GetLastDayOfCurrentMonth() };
+            filters.Filters.Date = selectedTimePeriod == null ? new PfmDateFilterModel() { Start = DateTime.Now.GetFirstDayOfCurrentMonth(), End = DateTime.Now.GetLastDayOfCurrentMonth() }
+                : new PfmDateFilterModel() { Start = SpendingHelper.PeriodStart, End = DateTime.Now };
             filters.Filters.Categories = selectedCategories?.Select(x => x.Value).ToList();
             return (await _udbPfmService.GetPfmSpendingTransactionsAsync(filters, cancellationToken), planSpendingResponse?.AllAccounts);
         }
