@@ -17,6 +17,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Transfers.ContributionYear> ContributionYears { get; set; } = new List<Jalvitor.Udb.Models.Transfers.ContributionYear>();
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
+        public List<Jalvitor.Udb.Models.MessageCenter.Question> SupportQuestions { get; set; } = new List<Jalvitor.Udb.Models.MessageCenter.Question>();
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; set; } = new Dictionary<string, Newtonsoft.Json.Linq.JToken>();
         public List<PromoCodeOrganizationRecord> PromoCodeOrganizations { get; set; } = new List<PromoCodeOrganizationRecord>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
@@ -46,6 +47,12 @@ namespace UdbBackend
         public string AlternatePhone { get; set; }
         public DateTime DateOfBirth { get; set; }
         public string TaxId { get; set; }
+        /// <summary>The customer's number in the bank's core (its CIF), which the card service's path names.</summary>
+        public string Cif { get; set; }
+        /// <summary>The user's employment: its status (Industry), occupation (Position), employer (Owner), since when and where.</summary>
+        public Jalvitor.Elrilia.Models.Profile.EmploymentInfo Employment { get; set; } = new Jalvitor.Elrilia.Models.Profile.EmploymentInfo();
+        /// <summary>The user's financial information as last saved (each range's id).</summary>
+        [JsonIgnore] public Jalvitor.Elrilia.Models.Profile.CustomerFinancialData FinancialData { get; } = new Jalvitor.Elrilia.Models.Profile.CustomerFinancialData();
         /// <summary>The user's addresses by kind (primary, mailing), each under the user's address base id.</summary>
         public List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation> Addresses { get; set; } = new List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation>();
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
@@ -242,6 +249,7 @@ namespace UdbBackend
             ContributionYears = seed.ContributionYears;
             Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
+            SupportQuestions = seed.SupportQuestions;
             ProfileLists = seed.ProfileLists;
             PromoCodeOrganizations = seed.PromoCodeOrganizations;
             Offers = seed.Offers;
@@ -295,6 +303,9 @@ namespace UdbBackend
 
         /// <summary>The security questions a customer may pick from (the seed's).</summary>
         public List<string> SecurityQuestionChoices { get; }
+
+        /// <summary>The message centre's topics: titles, their subtitles and questions (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.MessageCenter.Question> SupportQuestions { get; }
 
         /// <summary>The profile's choice lists by name (the seed's): e-mail, phone, employment, marital and tax id types.</summary>
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; }

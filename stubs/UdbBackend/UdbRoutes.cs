@@ -582,8 +582,11 @@ namespace UdbBackend
                     Phone1 = ProfileRoutes.PhoneParts(user.Phone), Phone2 = ProfileRoutes.HomePhoneParts(user.HomePhone), Phone3 = ProfileRoutes.PhoneParts(user.WorkPhone),
                     Phone4 = ProfileRoutes.AlternatePhoneParts(user.AlternatePhone), PhoneNumbers = ProfileRoutes.PhoneList(user),
                     DemographicData = new CustomerDemographicData { MaritalStatus = user.MaritalStatus }, Dependents = new CustomerDependents { NumberOfDependents = user.Dependents?.ToString() },
+                    // the employment (with its whole years at the job) and the financial information saved
+                    Employment = user.Employment, YearsEmployed = YearsSince(user.Employment.EmployerSince), FinancialData = user.FinancialData,
                     // the addresses, each kept under the user's id as its base id; the primary one is the screen's address
-                    AddressBaseId = user.UserId.ToString(), Addresses = ProfileRoutes.AddressesOf(user), Address = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary")?.Address
+                    AddressBaseId = user.UserId.ToString(), Addresses = ProfileRoutes.AddressesOf(user), PrimaryAddress = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary"),
+                    Address = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary")?.Address
                 });
             });
 
@@ -625,7 +628,7 @@ namespace UdbBackend
             app.MapGet("/api/profile/check/preference", (HttpContext context) => Json(User(context, state).PreferenceSaved));
 
             // The signed-in user's security questions (their texts), whether any are set, and a new set
-            // (ChallengeQuestion: QuestionId, QuestionText, Answer).
+            // (ChallengeQuestion: QuestionId, QuestionText, Answer; one sent without an answer keeps its answer on file).
             app.MapGet("/api/profile/securityQuestions", (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -641,11 +644,13 @@ namespace UdbBackend
             app.MapPost("/api/profile/securityQuestions", async (HttpContext context) =>
             {
                 var user = User(context, state);
-                var questions = (await Body<List<ChallengeQuestion>>(context.Request) ?? new List<ChallengeQuestion>())
-                    .Where(q => !string.IsNullOrWhiteSpace(q.Answer))
-                    .Select(q => new QuestionRecord { QuestionId = q.QuestionId, QuestionText = q.QuestionText, Answer = q.Answer }).ToList();
-                if (questions.Count == 0) throw new BackendException(400, "At least one answered question is required.");
-                lock (state.Sync) user.SecurityQuestions = questions;
+                var sent = await Body<List<ChallengeQuestion>>(context.Request) ?? new List<ChallengeQuestion>();
+                if (!sent.Any(q => !string.IsNullOrWhiteSpace(q.Answer))) throw new BackendException(400, "At least one answered question is required.");
+                lock (state.Sync)
+                    // A question sent without an answer keeps the answer on file; one with none on file is left out.
+                    user.SecurityQuestions = sent
+                        .Select(q => new QuestionRecord { QuestionId = q.QuestionId, QuestionText = q.QuestionText, Answer = string.IsNullOrWhiteSpace(q.Answer) ? user.SecurityQuestions.Find(s => s.QuestionText == q.QuestionText)?.Answer : q.Answer })
+                        .Where(q => !string.IsNullOrWhiteSpace(q.Answer)).ToList();
                 return Json(true);
             });
 
@@ -710,6 +715,14 @@ namespace UdbBackend
         }
 
         #region Model builders
+
+        /// <summary>The whole years since the day (none for no day).</summary>
+        private static int? YearsSince(DateTime since)
+        {
+            if (since == default) return null;
+            var years = DateTime.Today.Year - since.Year;
+            return since.AddYears(years) > DateTime.Today ? years - 1 : years;
+        }
 
         private static BankAccount Closed(BankAccount account)
         {
