@@ -15,6 +15,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Configuration.Settings> Settings { get; set; } = new List<Jalvitor.Udb.Models.Configuration.Settings>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
+        public List<Jalvitor.Udb.Models.Transfers.ContributionYear> ContributionYears { get; set; } = new List<Jalvitor.Udb.Models.Transfers.ContributionYear>();
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
         public List<Jalvitor.Udb.Models.MessageCenter.Question> SupportQuestions { get; set; } = new List<Jalvitor.Udb.Models.MessageCenter.Question>();
@@ -251,6 +252,7 @@ namespace UdbBackend
             Equities = seed.Equities;
             Firms = seed.Firms;
             Holidays = seed.Holidays;
+            ContributionYears = seed.ContributionYears;
             Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
             SupportQuestions = seed.SupportQuestions;
@@ -306,6 +308,9 @@ namespace UdbBackend
 
         /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
         public List<DateTime> Holidays { get; }
+
+        /// <summary>The tax years an IRA takes contributions for, each open from its start to its end day, with its limits (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.Transfers.ContributionYear> ContributionYears { get; }
 
         /// <summary>The security questions a customer may pick from (the seed's).</summary>
         public List<string> SecurityQuestionChoices { get; }
