@@ -118,7 +118,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
                     "tap PaymentFrequencyButton", "until [OneTimeTransaction]", "tap OneTimeTransaction", "wait 1000",
                     "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",
-                    "back", "back", "back", "until 11650.00", "screen", "tap #20", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
+                    "back", "back", "back", "until 11650.00", "screen", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 

@@ -25,7 +25,8 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Everyday Savings",
                     "tap Everyday Savings", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
                     "tap ContinueApplicationButton", "until Reinvest dividends", "wait 500",
-                    "tap #15", "until ApplicationDetailsVerifyPage", "wait 1000",
+                    "type TimeHorizonPicker Long term, over 10 years", "type RiskTolerancePicker Aggressive", "type DividendInstructionsPicker Pay dividends as cash",
+                    "tap #10", "until ApplicationDetailsVerifyPage", "wait 1000",
                     "tap #7", "until ReviewDisclosuresPage", "wait 3000",
                     "tap #8", "until must be accepted", "tap OK", "until ReviewDisclosuresCertifyCheckBox", "wait 500",
                     "tap ReviewDisclosuresCertifyCheckBox", "wait 500", "tap #11", "until TradingCompletionPage", "wait 500", "screen", "quit"
