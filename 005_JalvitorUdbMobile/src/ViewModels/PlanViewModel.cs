@@ -180,6 +180,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         private void OnCreditScoreSheetClosed(Plan.CreditScore.CreditScoreViewModel sender, bool args)
         {
+            // An enrolment ended: the credit score tile loads again (the score).
+            if (args)
+                this.UpdatePillOptions();
         }
         private void OnEnrollQuestionsVerificationSheetClosed(Plan.CreditScore.CreditScoreEnrollQuestionsVerificationViewModel sender, bool args)
         {

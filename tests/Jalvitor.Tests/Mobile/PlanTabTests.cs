@@ -36,10 +36,13 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// The score's page ends the monitoring through its unenrol tile (the toast follows); signed in
-        /// again, the plan's credit score tile has no score: the back end's stand-in unenrolled jdoe.
+        /// again, the plan's credit score tile has no score (the back end's stand-in unenrolled jdoe) and
+        /// opens the enrolment's sheet: its overview, then the identity questions the stand-in asks from
+        /// jdoe's record (year of birth, the tax id's last four digits); the right answers enrol jdoe
+        /// again and the plan's tile shows the score.
         /// </summary>
         [Fact]
-        public async Task The_credit_score_page_unenrols_the_member_from_credit_score_monitoring()
+        public async Task The_credit_score_page_unenrols_the_member_and_the_plan_tiles_sheet_enrols_them_again()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -51,14 +54,18 @@ namespace Jalvitor.Tests.Mobile
                 }));
                 var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    "tap planItemKey", "until Label \"CHECKING_TEXT (1)\"", "wait 2000", "screen", "quit"
+                    "tap planItemKey", "until CreditScoreEnrollSheet", "tap CreditScoreEnroll", "until CreditScoreEnrollOverviewPage", "wait 500",
+                    "tap #8", "until In which year were you born?", "tap 1985", "wait 500", "tap #16",
+                    "until Which are the last four digits of your tax ID?", "tap 6789", "wait 500", "tap #16",
+                    "until Label \"742\"", "quit"
                 }));
-                var plan = again.Split("=== ").Last();
+                var parts = again.Split("=== ");
 
                 Assert.Contains("=== ToastDialog", unenrol);
-                Assert.StartsWith("PlanPage", plan);
-                Assert.Contains("Label \"PillCreditScore\"", plan);
-                Assert.DoesNotContain("Label \"742\"", plan);
+                Assert.Contains(parts, p => p.StartsWith("CreditScoreEnrollSheet", StringComparison.Ordinal) && p.Contains("[CreditScoreEnroll] Button"));
+                Assert.Contains(parts, p => p.StartsWith("CreditScoreEnrollQuestionsVerification", StringComparison.Ordinal) && p.Contains("Label \"Question 2 of 2\"") && p.Contains("Button \"6789\""));
+                Assert.StartsWith("PlanPage", parts.Last());
+                Assert.Contains("Label \"742\"", parts.Last());
             });
         }
 

@@ -166,6 +166,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreCustomerOverviewViewModel, Pages.Plan.CreditScore.CreditScoreCustomerOverviewPage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreEnrollTermsConditionsViewModel, Pages.Plan.CreditScore.CreditScoreEnrollTermsConditions>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreViewModel, Pages.Plan.CreditScore.CreditScorePage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreUberTileViewModel, Pages.Plan.CreditScore.CreditScoreEnrollSheet>();
+            RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreEnrollQuestionsVerificationViewModel, Pages.Plan.CreditScore.CreditScoreEnrollQuestionsVerification>();
             RegisterViewModelMapping<ViewModels.Invest.FailureViewModel, Pages.FailurePage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardConfirmationViewModel, Pages.DebitCards.OrderDebitCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();

@@ -12,7 +12,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             if (sheet is not Page page)
             {
-                page = CreatePage(sheet.GetType());
+                // The view model at hand is the page's: none other is made for it.
+                page = (Page)System.Activator.CreateInstance(mappings[sheet.GetType()]);
                 page.BindingContext = sheet;
             }
             return Navigation.PushModalAsync(page, animated);

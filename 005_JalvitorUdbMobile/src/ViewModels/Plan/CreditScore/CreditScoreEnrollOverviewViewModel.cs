@@ -40,6 +40,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 
         private readonly INavigationService _navigationService;
         private readonly IHistoricServiceApiHandler _historicServiceApiHandler;
+        private readonly ICreditScoreApiHandler _creditScoreApiHandler;
 
         #endregion
 
@@ -47,10 +48,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 
         public CreditScoreEnrollOverviewViewModel(
             INavigationService navigationService,
-            IHistoricServiceApiHandler historicServiceApiHandler)
+            IHistoricServiceApiHandler historicServiceApiHandler,
+            ICreditScoreApiHandler creditScoreApiHandler)
         {
             _navigationService = navigationService;
             _historicServiceApiHandler = historicServiceApiHandler;
+            _creditScoreApiHandler = creditScoreApiHandler;
         }
 
         #endregion
@@ -65,7 +68,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 
             NextCommand = new AsyncCommand(async () =>
             {
-                await _navigationService.NavigateAsync(CreditScoreEnrollQuestionsVerificationPage.RouteName);
+                // The questions page builds its questions from the set the back end asks (its query).
+                var questions = await _creditScoreApiHandler.GetSecurityQuestionsAsync(Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Identity?.Backend?.AuthenticationInfo?.Claims?.UserId ?? 0)();
+                await _navigationService.NavigateAsync(CreditScoreEnrollQuestionsVerificationPage.RouteName, new Dictionary<string, object> { ["QuestionResponse"] = true, ["Data"] = new { questions.QuestionList } });
             });
 
             ClosePageCommand = new AsyncCommand(async () =>

@@ -459,7 +459,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                 LogErrorMetricGetCreditScore();
                 if (loginRequestResult.Success)
                 {
-
+                    // The back end enrols the member whose answers match: the flow ends on the page
+                    // that opened it.
+                    await _navigationService.PopToRootAsync();
+                    MessagingCenter.Send(this, CreditScoreEventTriggerConstants.EnrolledCreditScoreEvnType);
                 }
                 else
                 {
@@ -645,6 +648,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
             {
                 IsEnableButtonNext = false;
             }
+            // Next's button follows its command's state.
+            (NextCommand as AsyncCommand)?.RaiseCanExecuteChanged();
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Models.CreditScores
         /// Required rejects a null list, but an empty list passes.
         /// </summary>
         [Required]
-        public List<UdbQuestionData> QuestionDataArray { private get; set; }
+        public List<UdbQuestionData> QuestionDataArray { get; set; }
         /// <summary>
         /// Must be at least 1, so an unset 0 fails validation.
         /// </summary>

@@ -82,6 +82,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                     return;
                 LoadData(tileData);
                 IsTileEnable = tileData.HasCreditScore;
+                if (tileData.ScoreDetailsResponse?.Item1 == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.CreditScoreSubscriberState.NotEnrolled && !tileData.ApiFails)
+                {
+                    NotEnrolledViewModel = AppContainer.Instance.Resolve<CreditScoreViewModel>();
+                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() => UpdateNavigatedEnrollUI?.Invoke(this));
+                }
             }
             finally
             {
