@@ -132,7 +132,7 @@ namespace UdbBackend
             if (Case(user, caseId) is not MessageDetailResponse found)
                 return Results.NotFound();
             if (string.IsNullOrWhiteSpace(text))
-                return Results.BadRequest();
+                throw new BackendException(StatusCodes.Status400BadRequest, "A message is required.");
             found.Messages.Add(new CaseMessage { MessageSubject = found.Subject, MessageBody = text, MessageDate = DateTime.Now, MessageOwner = $"{user.FirstName} {user.LastName}" });
             if (attachment != null)
                 found.Attachments.Add(attachment);

@@ -557,11 +557,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     
 
         /// <summary>
-        /// Adds the reply (and its files) to the case; the answer's body comes back as text.
+        /// Adds the reply (and its files) to the case; the answer's body comes back as text (a refusal
+        /// throws with the back end's message).
         /// </summary>
         public async Task<string> AddTask(MessageReply messageReply, List<IFormFile> files, CancellationToken cancellationToken)
         {
             using var response = await AddMessageAndAttachmentToCase(messageReply, files, cancellationToken);
+            await EnsureSuccessStatusCode(response, cancellationToken);
             return await response.Content.ReadAsStringAsync(cancellationToken);
         }
 

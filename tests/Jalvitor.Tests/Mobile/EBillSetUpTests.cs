@@ -47,12 +47,14 @@ namespace Jalvitor.Tests.Mobile
                     "tap Everyday Checking", "until BillPayButton", "tap BillPayButton", "until City Power and Light",
                     "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientEBillButton", "until lista_bodyAutomationID501", "wait 500",
                     "tap lista_bodyAutomationID501", "until PasswordTextField", "wait 500",
-                    "type UserNameTextField jdoe", "tap #11", "until ALERT", "wait 500", "screen", "quit"
+                    "type UserNameTextField jdoe", "tap #11", "until ALERT", "wait 500", "screen", "back", "wait 1000", "screen", "quit"
                 }));
                 var last = screens.Split("=== ").Last();
 
+                // The biller's message once: closing it leaves the sign-in with no second alert.
+                Assert.Contains(screens.Split("=== "), p => p.StartsWith("SetUpEBillLoginPage") && p.Contains("ALERT \"The biller refused the sign-in.\""));
                 Assert.StartsWith("SetUpEBillLoginPage", last);
-                Assert.Contains("refused the sign-in", last);
+                Assert.DoesNotContain("ALERT", last);
                 Assert.DoesNotContain(screens.Split("=== "), p => p.StartsWith("SetUpEBillAccountSelectorPage"));
             });
         }

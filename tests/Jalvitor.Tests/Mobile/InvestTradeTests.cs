@@ -288,7 +288,7 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: an order's details cancel it; the back end refuses the filled JLV order
-        /// (its error shows over the details), and cancels the open KVX one (back to the orders).
+        /// (its message shows over the details), and cancels the open KVX one (back to the orders).
         /// </summary>
         [Fact]
         public async Task An_open_order_is_cancelled_from_its_details_and_a_filled_one_is_refused()
@@ -305,7 +305,7 @@ namespace Jalvitor.Tests.Mobile
                 var parts = screens.Split("=== ");
 
                 // The refused cancel shows the error over the filled order's details; the accepted one goes back to the orders.
-                Assert.Contains(parts, p => p.StartsWith("InvestTransactionDetailsPage", StringComparison.Ordinal) && p.Contains("Jalvitor Example Holdings") && p.Contains("ALERT"));
+                Assert.Contains(parts, p => p.StartsWith("InvestTransactionDetailsPage", StringComparison.Ordinal) && p.Contains("Jalvitor Example Holdings") && p.Contains("ALERT \"The order is no longer open.\""));
                 Assert.DoesNotContain(parts, p => p.Contains("Kovex Sample Industries") && p.Contains("ALERT"));
                 var pages = parts.Select(p => p.Split(' ')[0]).ToList();
                 Assert.Equal("InvestOrdersPage", pages[pages.LastIndexOf("InvestTransactionDetailsPage") + 1]);

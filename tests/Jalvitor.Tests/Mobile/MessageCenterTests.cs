@@ -75,6 +75,28 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: a reply sent with nothing typed is refused by the back end, whose message
+        /// shows once over the reply, which stays open.
+        /// </summary>
+        [Fact]
+        public async Task An_empty_reply_shows_the_back_ends_message()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Message Center", "tap Message Center", "until Card replacement",
+                    "tap Card replacement", "until Your replacement card has been mailed.",
+                    "tap MessageReplyButton", "until MessageReplyPage", "tap MessageReplySendButton", "until ALERT", "wait 1000", "screen", "quit"
+                }));
+                var last = screens.Split("=== ").Last();
+
+                Assert.StartsWith("MessageReplyPage", last);
+                Assert.Contains("ALERT \"A message is required.\"", last);
+            });
+        }
+
+        /// <summary>
         /// From the start: the list's new-message button opens the new message, whose send creates
         /// a case with the message on the back end; the list shows the new thread on return.
         /// </summary>

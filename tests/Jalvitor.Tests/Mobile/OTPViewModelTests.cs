@@ -64,7 +64,7 @@ namespace Jalvitor.Tests.Mobile
             viewModel.OTPCode = "000000";
             viewModel.SubmitCommand.Execute(null);
             await Until(loading, 2);
-            Assert.Contains("The code is not correct.", viewModel.ErrorMessage);
+            Assert.Equal("The code is not correct.", viewModel.ErrorMessage);
             Assert.Empty(Recorder.CallsOf(navigation));
 
             viewModel.OTPCode = "123456";

@@ -116,11 +116,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         /// <summary>
         /// Cancels the order in its account: the back end refuses an order that is no longer open,
-        /// which shows the error; a cancelled one goes back to the orders.
+        /// which shows its message; a cancelled one goes back to the orders.
         /// </summary>
         private async Task CancelOrderAsync()
         {
-            var cancelled = await _orbisServiceApiHandler.CancelOrderAsync(new CancelOrderRequest { AccountNumber = _investActivity?.Account?.AccountNumber, OrderReference = _investActivity?.OrderReference }, System.Threading.CancellationToken.None);
+            CancelOrderResponse cancelled;
+            try
+            {
+                cancelled = await _orbisServiceApiHandler.CancelOrderAsync(new CancelOrderRequest { AccountNumber = _investActivity?.Account?.AccountNumber, OrderReference = _investActivity?.OrderReference }, System.Threading.CancellationToken.None);
+            }
+            catch (Exception exception)
+            {
+                await _errorService.ShowErrorAsync(exception);
+                return;
+            }
             if (cancelled?.OrderReference == null)
             {
                 await _errorService.ShowErrorAlertAsync();

@@ -127,7 +127,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 
         public Task Track(ExceptionResponse exception, string detail)
         {
-            DependencyInjection.ViewModelLocator.Resolve<IErrorService>().TrackError(exception?.Exception, false, detail);
+            // A refusal the set-up tells by its text alone is recorded by that text (no failure is no error to report).
+            DependencyInjection.ViewModelLocator.Resolve<IErrorService>().TrackError(exception?.Exception ?? new Exception(detail), false, detail);
             return Task.CompletedTask;
         }
     }

@@ -703,7 +703,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             messageReply.MessageText = messageReply.Message;
             var attachments = files == null || files.Count == 0 ? null
                 : files.Select(f => (IFormFile)new FormFile(f, 0, f.Length, "file", System.IO.Path.GetFileName(f.Name))).ToList();
-            messageReply.Success = !string.IsNullOrEmpty(await AddTaskAsync(messageReply, attachments, CancellationToken.None));
+            // The service's refusal is not swallowed as AddTaskAsync does: the reply's screen shows its message.
+            messageReply.Success = !string.IsNullOrEmpty(await _udbMessageCenterService.AddTask(messageReply, attachments, CancellationToken.None));
             return messageReply.Success;
         }
 

@@ -75,8 +75,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public Task<IEnumerable<ExchangeAgreement>> GetPendingAgreementsAsync(CancellationToken cancellationToken)
             => GetMutualFundExchangeAgreements(cancellationToken);
 
+        /// <summary>
+        /// The cancel, its refusal not swallowed as CancelOrderSubmit's TryExecuteAsync does: the order's screen shows its message.
+        /// </summary>
         public Task<CancelOrderResponse> CancelOrderAsync(CancelOrderRequest orderRequest, CancellationToken cancellationToken)
-            => CancelOrderSubmit(orderRequest, cancellationToken);
+            => _udbOrbisService.CancelOrder(orderRequest, cancellationToken);
 
         public Task<Equity> GetInstrumentAsync(string identifier)
             => GetEquity(identifier, false, CancellationToken.None, null);
