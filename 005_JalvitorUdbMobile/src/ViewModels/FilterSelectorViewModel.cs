@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -10,8 +11,8 @@ using Xamarin.Forms;
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
     /// <summary>
-    /// Top-level transaction filter menu. Its rows are rebuilt from fixed values every time the
-    /// page appears.
+    /// Top-level transaction filter menu. Its rows are rebuilt every time the page appears, the
+    /// counts from the spending page's transactions of its period.
     /// </summary>
     public sealed class FilterSelectorViewModel : BaseViewModel
     {
@@ -20,6 +21,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private List<FilterSelector> _filterTypes;
         private bool _isFilterApplied;
+        private Jalvitor.Udb.Models.AccountAggregation.PFM.PfmSpendingTransactionsResponse _spending;
 
         private Xamarin.Forms.Command<object> _resultCommand;
         private Xamarin.Forms.Command<object> _selectUnselectCommand;
@@ -76,6 +78,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             FilterTappedCommand = new Command<string>(FilterTappedCommandMethod);
         }
 
+        /// <summary>The spending page hands on the transactions it shows.</summary>
+        public sealed override void OnNavigating<TParam>(TParam parameter)
+            => _spending = parameter as Jalvitor.Udb.Models.AccountAggregation.PFM.PfmSpendingTransactionsResponse;
+
         public sealed override void OnAppearing()
         {
             base.OnAppearing();
@@ -94,7 +100,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 },
                 new FilterSelector
                 {
-                    Name = "Categories", Value = "All (19)"
+                    Name = "Categories", Value = $"All ({_spending?.Transactions?.Select(t => t.PfmCategory?.Name).Distinct().Count() ?? 0})"
                 },
                 new FilterSelector
                 {
@@ -102,7 +108,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 },
                 new FilterSelector
                 {
-                    Name = "Accounts", Value = "All (5)"
+                    Name = "Accounts", Value = $"All ({_spending?.ReferenceAccounts?.Count() ?? 0})"
                 },
                 new FilterSelector
                 {

@@ -250,7 +250,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private async void GoToFilterPage(Object obj)
         {
             _layoutManager.ToggleLoadingSpinner(true);
-            await _navigationService.NavigateToAsync<SpendingFiltersViewModel>();
+            await _navigationService.NavigateToAsync<SpendingFiltersViewModel>(TransactionViewModel.Spending);
             // Runs after the filter page navigation returns, closing any popups still open before
             // the spinner is cleared.
             await _navigationService.PopAllPopupAsync();

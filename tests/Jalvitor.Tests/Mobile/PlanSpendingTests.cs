@@ -69,7 +69,8 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// The spending page's filter button opens the transactions' filter menu (`FilterSelectorPage`).
+        /// The spending page's filter button opens the transactions' filter menu (`FilterSelectorPage`), whose
+        /// counts are those of the transactions the page read (jdoe's this month: two categories, from two accounts).
         /// </summary>
         [Fact]
         public async Task The_spending_pages_filter_button_opens_the_filter_menu()
@@ -79,10 +80,13 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap planItemKey", "until PlanUberTileSpending", "wait 2000",
-                    "tap PlanUberTileSpending", "until SpendingFilter", "tap SpendingFilter", "until FilterSelectorPage", "wait 500", "screen", "quit"
+                    "tap PlanUberTileSpending", "until SpendingFilter", "wait 3000", "tap SpendingFilter", "until FilterSelectorPage", "wait 500", "screen", "quit"
                 }));
+                var filters = screens.Split("=== ").Last();
 
-                Assert.StartsWith("FilterSelectorPage", screens.Split("=== ").Last());
+                Assert.StartsWith("FilterSelectorPage", filters);
+                Assert.Matches("Label \"Categories\"\\s+\\S+ Label \"All \\(2\\)\"", filters);
+                Assert.Matches("Label \"Accounts\"\\s+\\S+ Label \"All \\(2\\)\"", filters);
             });
         }
 

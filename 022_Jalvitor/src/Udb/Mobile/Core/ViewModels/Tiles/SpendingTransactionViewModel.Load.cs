@@ -43,6 +43,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             SpendingHelper.NavigationEvent.ItemTapped = () => _ = ApplyFilterToTransactions();
         }
 
+        /// <summary>The period's spending as last read: the filter menu counts its categories and accounts.</summary>
+        public Jalvitor.Udb.Models.AccountAggregation.PFM.PfmSpendingTransactionsResponse Spending { get; private set; }
+
         /// <summary>Whether the tile is shown (it keeps no input in sight while hidden).</summary>
         public bool IsVisible { get; set; } = true;
 
@@ -68,6 +71,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             {
                 var selected = SpendingHelper.ChartedCategories.Count > 0 ? new List<FilterCategory>(SpendingHelper.ChartedCategories) : null;
                 var (response, _) = await _planSpendingApiHandler.GetTransactionsAsync(null, null, selected, null, SpendingHelper.SelectedTimePeriod);
+                Spending = response;
                 var transactions = (response?.Transactions ?? Enumerable.Empty<Jalvitor.Udb.Models.AccountAggregation.PFM.PfmSpendingTransaction>())
                     .Where(t => selected == null || selected.Any(c => c.CategoryName == t.PfmCategory?.Name)).ToList();
                 AssignCollections();
