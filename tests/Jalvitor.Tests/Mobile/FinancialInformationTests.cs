@@ -99,6 +99,14 @@ namespace Jalvitor.Tests.Mobile
                 Assert.IsType<FinancialInformationPage>(stack.Last());
                 for (var i = 0; i < 100 && (screen.AnnualIncomeItems == null || screen.TaxBracketItems == null || screen.TaxBracketItems.Count == 0); i++)
                     await Task.Delay(50);
+                // The query and the page's start each load the catalog (off the main thread here): the picks wait for
+                // the last load, that is, lists that stay as they are for a second.
+                var lists = screen.AnnualIncomeItems;
+                for (var still = 0; still < 5; lists = screen.AnnualIncomeItems)
+                {
+                    await Task.Delay(200);
+                    still = lists == screen.AnnualIncomeItems ? still + 1 : 0;
+                }
                 Assert.Equal(4, screen.AnnualIncomeItems.Count);
                 await body(container, screen, stack);
             });
