@@ -47,5 +47,35 @@ namespace Jalvitor.Tests.Mobile
             Assert.Equal(CreditScoreSubscriberState.NotEnrolled, failed.ScoreDetailsResponse.Item1);
             Assert.Null(failed.ScoreChangeChartResponse);
         }
+
+        /// <summary>
+        /// The score page's history and chart tiles share one reading of the year's scores (a month a request);
+        /// the page's next open reads them again.
+        /// </summary>
+        [Fact]
+        public async Task The_score_pages_tiles_share_one_score_list_per_open()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"Status\":\"SUCCESS\",\"Data\":[{\"Score\":\"712\"}]}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            var container = AppContainer.Create();
+            container.RegisterSingleton<IUdbManagerService>(() => manager);
+            container.RegisterSingleton<IErrorService>(() => Recorder.Of<IErrorService>());
+            var handler = container.Resolve<ICreditScoreApiHandler>();
+            int Reads() => server.Requests.Count(r => r.Path.EndsWith("getcreditscorechangelist"));
+
+            handler.RefreshCreditScoreDetailsList();
+            await handler.CreditScoreDetailsList(default(System.Threading.CancellationToken));
+            var chart = await handler.CreditScoreDetailsList(new Jalvitor.Elrilia.Models.ScoreDetailRequest());
+            var once = Reads();
+            handler.RefreshCreditScoreDetailsList();
+            await handler.CreditScoreDetailsList(default(System.Threading.CancellationToken));
+
+            Assert.Equal(13, once);
+            Assert.Equal(13, chart.Result.Count());
+            Assert.Equal(26, Reads());
+        }
     }
 }

@@ -44,6 +44,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan
 
         public override async void Initialize()
         {
+            _creditScoreApiHandler.RefreshCreditScoreDetailsList();
             History.Init();
             Change.Init();
             try

@@ -49,6 +49,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             => GetCreditScoresByDateRangeAsync(DateTime.Today.AddYears(-1), DateTime.Today, cancellationToken)();
 
         /// <summary>
+        /// Forgets the score list read, so the score page's next open reads it again.
+        /// </summary>
+        void RefreshCreditScoreDetailsList();
+
+        /// <summary>
         /// The change chart's call: the member's scores of the last year in the request's order (by date), each with its
         /// change from the score before it; unsuccessful when the history can't be read.
         /// </summary>
