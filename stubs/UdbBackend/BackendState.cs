@@ -12,10 +12,13 @@ namespace UdbBackend
     {
         public List<UserRecord> Users { get; set; } = new List<UserRecord>();
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
+        public List<Jalvitor.Udb.Models.Configuration.Settings> Settings { get; set; } = new List<Jalvitor.Udb.Models.Configuration.Settings>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
+        public List<Jalvitor.Udb.Models.Transfers.ContributionYear> ContributionYears { get; set; } = new List<Jalvitor.Udb.Models.Transfers.ContributionYear>();
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
+        public List<Jalvitor.Udb.Models.MessageCenter.Question> SupportQuestions { get; set; } = new List<Jalvitor.Udb.Models.MessageCenter.Question>();
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; set; } = new Dictionary<string, Newtonsoft.Json.Linq.JToken>();
         public List<PromoCodeOrganizationRecord> PromoCodeOrganizations { get; set; } = new List<PromoCodeOrganizationRecord>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
@@ -25,6 +28,8 @@ namespace UdbBackend
         public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoals InvestmentGoals { get; set; }
         public List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow> WorkflowSteps { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow>();
         public List<Jalvitor.Udb.Models.Enrollment.EnrollVestingType.VestingType> VestingTypes { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.EnrollVestingType.VestingType>();
+        /// <summary>The applicants of the applications in progress, as the steps already taken saved them.</summary>
+        public List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson> EnrollmentApplicants { get; set; } = new List<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>();
     }
 
     internal sealed class UserRecord
@@ -45,10 +50,18 @@ namespace UdbBackend
         public string AlternatePhone { get; set; }
         public DateTime DateOfBirth { get; set; }
         public string TaxId { get; set; }
+        /// <summary>The customer's number in the bank's core (its CIF), which the card service's path names.</summary>
+        public string Cif { get; set; }
+        /// <summary>The user's employment: its status (Industry), occupation (Position), employer (Owner), since when and where.</summary>
+        public Jalvitor.Elrilia.Models.Profile.EmploymentInfo Employment { get; set; } = new Jalvitor.Elrilia.Models.Profile.EmploymentInfo();
+        /// <summary>The user's financial information as last saved (each range's id).</summary>
+        [JsonIgnore] public Jalvitor.Elrilia.Models.Profile.CustomerFinancialData FinancialData { get; } = new Jalvitor.Elrilia.Models.Profile.CustomerFinancialData();
         /// <summary>The user's addresses by kind (primary, mailing), each under the user's address base id.</summary>
         public List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation> Addresses { get; set; } = new List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation>();
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
         public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
+        /// <summary>What the user may deposit by mobile in a day.</summary>
+        public decimal MobileDepositLimit { get; set; }
         public List<Jalvitor.Udb.Models.DebitCards.DebitCard> DebitCards { get; set; } = new List<Jalvitor.Udb.Models.DebitCards.DebitCard>();
         [JsonIgnore] public List<Jalvitor.Udb.Models.DebitCards.TravelNotification> TravelNotifications { get; } = new List<Jalvitor.Udb.Models.DebitCards.TravelNotification>();
         public List<AccountRecord> ClosedAccounts { get; set; } = new List<AccountRecord>();
@@ -126,6 +139,8 @@ namespace UdbBackend
         public bool Dormant { get; set; }
         /// <summary>An account opened and not funded yet, which the sign-in's intercepts ask the user to fund.</summary>
         public bool ToBeFunded { get; set; }
+        /// <summary>The account's beneficiaries as the beneficiaries screen saved them (none at the start).</summary>
+        public List<Jalvitor.Udb.Models.Accounts.Beneficiary> Beneficiaries { get; } = new List<Jalvitor.Udb.Models.Accounts.Beneficiary>();
     }
 
     /// <summary>A PFM category: a group (no Group) or a category of the group it names.</summary>
@@ -233,11 +248,14 @@ namespace UdbBackend
             var seed = JsonConvert.DeserializeObject<SeedFile>(File.ReadAllText(seedPath));
             _users = seed.Users;
             FeatureFlags = seed.FeatureFlags;
+            Settings = seed.Settings;
             Equities = seed.Equities;
             Firms = seed.Firms;
             Holidays = seed.Holidays;
+            ContributionYears = seed.ContributionYears;
             Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
+            SupportQuestions = seed.SupportQuestions;
             ProfileLists = seed.ProfileLists;
             PromoCodeOrganizations = seed.PromoCodeOrganizations;
             Offers = seed.Offers;
@@ -246,6 +264,8 @@ namespace UdbBackend
             InvestmentGoals = seed.InvestmentGoals;
             WorkflowSteps = seed.WorkflowSteps;
             VestingTypes = seed.VestingTypes;
+            foreach (var applicant in seed.EnrollmentApplicants)
+                EnrollmentApplicants[applicant.ApplicantId] = applicant;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -271,6 +291,9 @@ namespace UdbBackend
         /// <summary>The configuration's feature flags (the seed's; none unless it names some).</summary>
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; }
 
+        /// <summary>The bank's public settings, each its name and value (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.Configuration.Settings> Settings { get; }
+
         /// <summary>The advisor firms (RIA) with their settings (the seed's).</summary>
         public List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> Firms { get; }
 
@@ -286,8 +309,14 @@ namespace UdbBackend
         /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
         public List<DateTime> Holidays { get; }
 
+        /// <summary>The tax years an IRA takes contributions for, each open from its start to its end day, with its limits (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.Transfers.ContributionYear> ContributionYears { get; }
+
         /// <summary>The security questions a customer may pick from (the seed's).</summary>
         public List<string> SecurityQuestionChoices { get; }
+
+        /// <summary>The message centre's topics: titles, their subtitles and questions (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.MessageCenter.Question> SupportQuestions { get; }
 
         /// <summary>The profile's choice lists by name (the seed's): e-mail, phone, employment, marital and tax id types.</summary>
         public Dictionary<string, Newtonsoft.Json.Linq.JToken> ProfileLists { get; }

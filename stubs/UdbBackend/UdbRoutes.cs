@@ -34,6 +34,11 @@ namespace UdbBackend
             app.MapGet("/udb/configuration/featureflags", () =>
                 Json(new Jalvitor.Udb.Client.Models.UdbResponse<List<Jalvitor.Udb.Models.Configuration.FeatureFlag>> { Data = state.FeatureFlags }));
 
+            // UdbConfigurationService.GetSettingsBySettingsType: the bank's public settings (the account
+            // settings' rows and the mutual fund trading switch read them by name), in the UDB envelope.
+            app.MapGet("/udb/configuration/settings/bytype", () =>
+                Json(new Jalvitor.Udb.Client.Models.UdbResponse<List<Jalvitor.Udb.Models.Configuration.Settings>> { Data = state.Settings }));
+
             #region UdbAccountService: accounts and balances
 
             BankAccountsResponse BankAccounts(UserRecord user)
@@ -172,8 +177,21 @@ namespace UdbBackend
                 lock (state.Sync)
                 {
                     RunDueSchedules(state, user);
-                    var account = state.Account(user, accountId, accountNumber) ?? throw new BackendException(404, "The account was not found.");
                     var until = DateTime.Today.AddDays(timeFrameDays > 0 ? timeFrameDays : 15);
+                    var loan = state.Account(user, accountId, accountNumber) == null ? LoanRoutes.Loan(user, new BorrowAccount { Id = accountId }) : null;
+                    if (loan != null)
+                    {
+                        // A loan's payments scheduled from the user's accounts.
+                        var payments = loan.ScheduledPayments.Where(p => p.TransferDate.Date <= until).Select(p => new ScheduledTransfer
+                        {
+                            Description = $"Payment to {loan.Name}", Date = p.TransferDate, Amount = p.Amount,
+                            AccountIdFrom = p.AccountFrom?.Id.ToString(), AccountNumberFrom = p.AccountFrom?.AccountNumber,
+                            AccountNumberTo = loan.AccountNumber, ToAccountId = loan.Id, ScheduledTransferStatus = ScheduledTransferStatus.Scheduled,
+                            ScheduledTransferTypeDescription = "Loan Payment"
+                        }).ToList();
+                        return Json(new ScheduledTransfersResponse { ScheduledTransfers = payments, IsEmpty = payments.Count == 0 });
+                    }
+                    var account = state.Account(user, accountId, accountNumber) ?? throw new BackendException(404, "The account was not found.");
                     var items = user.ScheduledTransfers.Where(s => (s.FromAccountId == account.Id || s.ToAccountId == account.Id) && s.Date <= until)
                         .Select(s => ScheduledTransferOf(user, s)).ToList();
                     return Json(new ScheduledTransfersResponse { ScheduledTransfers = items, IsEmpty = items.Count == 0 });
@@ -196,6 +214,22 @@ namespace UdbBackend
                         user.ScheduledTransfers.Remove(scheduled);
                 }
                 return Json(new DeleteScheduleTransferResponse { Message = "Y" });
+            });
+
+            // A series reset after one of its occurrences was deleted (ResetRecurrenceRequest): the parts flagged, its from
+            // and to accounts, take the request's values; an unknown series or account is refused.
+            app.MapPost("/udb/transfer/schedule/recurrence/reset", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<ResetRecurrenceRequest>(context.Request) ?? throw new BackendException(400, "A recurrence is required.");
+                lock (state.Sync)
+                {
+                    var series = user.ScheduledTransfers.FirstOrDefault(s => s.Id.ToString() == request.recurrenceID) ?? throw new BackendException(404, "The recurrence was not found.");
+                    int AccountId(string id) => (int.TryParse(id, out var number) ? state.Account(user, number) : null)?.Id ?? throw new BackendException(400, "The account was not found.");
+                    if (request.resetFrom) series.FromAccountId = AccountId(request.fromAccountID);
+                    if (request.resetTo) series.ToAccountId = AccountId(request.toAccountID);
+                }
+                return Json(true);
             });
 
             #endregion
@@ -234,16 +268,20 @@ namespace UdbBackend
                 return Json(new AddPayeeResponse { Payee = PayeeOf(payee), RequiresValidation = false });
             });
 
-            // Changes a payee's nick name (UpdatePayeeRequest.PayeeUpdate.NickName).
+            // Changes a payee (UpdatePayeeRequest.PayeeUpdate): its name (BillerName, refused when empty), nick name,
+            // account and billing address, each kept as sent; a field not sent stays.
             app.MapPut("/udb/payees/{payeeId:long}", async (HttpContext context, long payeeId) =>
             {
                 var user = User(context, state);
-                var body = await Body<JObject>(context.Request) ?? new JObject();
-                var nickName = body.SelectToken("PayeeUpdate.NickName")?.ToString() ?? body.SelectToken("payeeUpdate.nickName")?.ToString() ?? LoginRoutes.Value(body, "nickName");
+                var update = (await Body<UpdatePayeeRequest>(context.Request))?.PayeeUpdate ?? new PayeeUpdate();
+                if (update.BillerName != null && string.IsNullOrWhiteSpace(update.BillerName)) throw new BackendException(400, "The payee name is required.");
                 lock (state.Sync)
                 {
                     var payee = FindPayee(user, payeeId);
-                    if (nickName != null) payee.NickName = nickName;
+                    payee.DisplayName = update.BillerName ?? payee.DisplayName;
+                    payee.NickName = update.NickName ?? payee.NickName;
+                    payee.PaymentAccount = string.IsNullOrEmpty(update.PaymentAccount) ? payee.PaymentAccount : update.PaymentAccount;
+                    payee.BillingAddress = update.BillingAddress ?? payee.BillingAddress;
                     return Json(PayeeOf(payee));
                 }
             });
@@ -339,10 +377,13 @@ namespace UdbBackend
             app.MapPost("/api/remoteDeposit/mobile/session/start", (HttpContext context) =>
             {
                 var user = User(context, state);
-                // The session lists the user's open accounts as those a check may be deposited to.
+                // The session lists the user's open accounts as those a check may be deposited to, and
+                // the user's mobile deposit limit with what today's mobile deposits leave of it.
                 lock (state.Sync)
                     return Json(new StartSessionResponse { SessionToken = Guid.NewGuid().ToString("N"), SessionStateId = Guid.NewGuid().ToString("N"), IsTermsAcceptanceRequired = false, ReceiptEmail = user.Email,
-                        Accounts = user.Accounts.Select(a => new AccountKey { Id = a.Id, AccountName = a.Name, AccountNumber = a.AccountNumber }).ToArray() });
+                        Accounts = user.Accounts.Select(a => new AccountKey { Id = a.Id, AccountName = a.Name, AccountNumber = a.AccountNumber }).ToArray(),
+                        AmountLimits = new List<AmountLimit> { new AmountLimit { TotalAmountLimit = user.MobileDepositLimit,
+                            AmountLimitAvailable = user.MobileDepositLimit - user.Transactions.Where(t => t.Date.Date == DateTime.Today && t.Description?.StartsWith("MOBILE DEPOSIT") == true).Sum(t => t.Amount) } } });
             });
 
             // Deposits a check into the account named by AccountId (id or number); its amount is added to the balance.
@@ -579,8 +620,11 @@ namespace UdbBackend
                     Phone1 = ProfileRoutes.PhoneParts(user.Phone), Phone2 = ProfileRoutes.HomePhoneParts(user.HomePhone), Phone3 = ProfileRoutes.PhoneParts(user.WorkPhone),
                     Phone4 = ProfileRoutes.AlternatePhoneParts(user.AlternatePhone), PhoneNumbers = ProfileRoutes.PhoneList(user),
                     DemographicData = new CustomerDemographicData { MaritalStatus = user.MaritalStatus }, Dependents = new CustomerDependents { NumberOfDependents = user.Dependents?.ToString() },
+                    // the employment (with its whole years at the job) and the financial information saved
+                    Employment = user.Employment, YearsEmployed = YearsSince(user.Employment.EmployerSince), FinancialData = user.FinancialData,
                     // the addresses, each kept under the user's id as its base id; the primary one is the screen's address
-                    AddressBaseId = user.UserId.ToString(), Addresses = ProfileRoutes.AddressesOf(user), Address = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary")?.Address
+                    AddressBaseId = user.UserId.ToString(), Addresses = ProfileRoutes.AddressesOf(user), PrimaryAddress = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary"),
+                    Address = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary")?.Address
                 });
             });
 
@@ -622,7 +666,7 @@ namespace UdbBackend
             app.MapGet("/api/profile/check/preference", (HttpContext context) => Json(User(context, state).PreferenceSaved));
 
             // The signed-in user's security questions (their texts), whether any are set, and a new set
-            // (ChallengeQuestion: QuestionId, QuestionText, Answer).
+            // (ChallengeQuestion: QuestionId, QuestionText, Answer; one sent without an answer keeps its answer on file).
             app.MapGet("/api/profile/securityQuestions", (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -638,11 +682,13 @@ namespace UdbBackend
             app.MapPost("/api/profile/securityQuestions", async (HttpContext context) =>
             {
                 var user = User(context, state);
-                var questions = (await Body<List<ChallengeQuestion>>(context.Request) ?? new List<ChallengeQuestion>())
-                    .Where(q => !string.IsNullOrWhiteSpace(q.Answer))
-                    .Select(q => new QuestionRecord { QuestionId = q.QuestionId, QuestionText = q.QuestionText, Answer = q.Answer }).ToList();
-                if (questions.Count == 0) throw new BackendException(400, "At least one answered question is required.");
-                lock (state.Sync) user.SecurityQuestions = questions;
+                var sent = await Body<List<ChallengeQuestion>>(context.Request) ?? new List<ChallengeQuestion>();
+                if (!sent.Any(q => !string.IsNullOrWhiteSpace(q.Answer))) throw new BackendException(400, "At least one answered question is required.");
+                lock (state.Sync)
+                    // A question sent without an answer keeps the answer on file; one with none on file is left out.
+                    user.SecurityQuestions = sent
+                        .Select(q => new QuestionRecord { QuestionId = q.QuestionId, QuestionText = q.QuestionText, Answer = string.IsNullOrWhiteSpace(q.Answer) ? user.SecurityQuestions.Find(s => s.QuestionText == q.QuestionText)?.Answer : q.Answer })
+                        .Where(q => !string.IsNullOrWhiteSpace(q.Answer)).ToList();
                 return Json(true);
             });
 
@@ -707,6 +753,14 @@ namespace UdbBackend
         }
 
         #region Model builders
+
+        /// <summary>The whole years since the day (none for no day).</summary>
+        private static int? YearsSince(DateTime since)
+        {
+            if (since == default) return null;
+            var years = DateTime.Today.Year - since.Year;
+            return since.AddYears(years) > DateTime.Today ? years - 1 : years;
+        }
 
         private static BankAccount Closed(BankAccount account)
         {

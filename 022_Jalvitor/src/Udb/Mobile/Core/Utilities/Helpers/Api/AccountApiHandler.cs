@@ -91,7 +91,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             catch (HttpRequestException exception)
             {
-                throw new Jalvitor.Udb.Mobile.Core.Exceptions.ApiException(exception.Message, exception) { StatusCode = exception.StatusCode ?? System.Net.HttpStatusCode.InternalServerError };
+                // The back end's message, from the answer the refusal carries after its status ("...: {...}").
+                var answer = exception.Message.IndexOf(": {", StringComparison.Ordinal);
+                var message = answer < 0 ? null : (string)Newtonsoft.Json.Linq.JObject.Parse(exception.Message.Substring(answer + 2))["message"];
+                throw new Jalvitor.Udb.Mobile.Core.Exceptions.ApiException(message ?? exception.Message, exception) { StatusCode = exception.StatusCode ?? System.Net.HttpStatusCode.InternalServerError };
             }
         }
         /// <summary>
@@ -395,6 +398,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 return new UpdateNicknameResponse { StatusType = Jalvitor.Udb.Models.Enums.StatusType.Failure, Message = exception.Message };
             }
         }
+
+        /// <summary>
+        /// Saves the account's beneficiaries (the account of the entries) through the account service's
+        /// SaveBeneficiaries; the back end answers each entry by its GUID. A failure is thrown to the screen.
+        /// </summary>
+        public Task<List<SaveBeneficiaryResponse>> SetAccountBeneficiaries(List<BeneficiaryRequest> beneficiaries)
+            => _udbAccountService.SaveBeneficiaries(beneficiaries, beneficiaries.Count > 0 ? beneficiaries[0].BankAccountId : 0, CancellationToken.None);
 
         public async Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken,
             IErrorNotificationManager onErrorNotification)

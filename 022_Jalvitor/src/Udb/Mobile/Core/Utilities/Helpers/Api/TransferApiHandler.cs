@@ -136,7 +136,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                return await _udbTransferService.Transfer(scheduledTransferModel, cancellationToken);
+                var transfer = await _udbTransferService.Transfer(scheduledTransferModel, cancellationToken);
+                Events.AccountsNotify.SendRefresh();
+                return transfer;
             }
             catch (Exception e)
             {
@@ -168,13 +170,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 var sendTransfer = await _udbTransferService.MakeLoanPayment(transferRequestBorrow, cancellationToken);
+                Events.AccountsNotify.SendRefresh();
 
                 return sendTransfer;
             }
             catch (Exception e)
             {
                 await HandleException(e);
-                return null;
+                // A refused payment answers with no result and the back end's message (from the answer
+                // the refusal carries after its status, "...: {...}").
+                var answer = e.Message.IndexOf(": {", StringComparison.Ordinal);
+                return new TransferResponse { Message = (answer < 0 ? null : (string)Newtonsoft.Json.Linq.JObject.Parse(e.Message.Substring(answer + 2))["message"]) ?? e.Message };
             }
         }
 
