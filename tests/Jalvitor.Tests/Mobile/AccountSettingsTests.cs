@@ -37,8 +37,12 @@ namespace Jalvitor.Tests.Mobile
                 var viewModel = Assert.IsType<AccountSettingsViewModel>(new AccountSettingsPage().BindingContext);
                 var account = new BankAccount { Id = 1, AccountNumber = "1000000001", Nickname = "Everyday Checking", AccountTypeInternal = new AccountTypeForInternals() };
 
+                var beneficiariesShown = false;
+                viewModel.PropertyChanged += (_, e) => beneficiariesShown |= e.PropertyName == "IsBeneficiariesVisible";
+
                 viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["SelectedBankAccount"] = Uri.EscapeDataString(System.Text.Json.JsonSerializer.Serialize(account)) });
-                for (var i = 0; i < 100 && viewModel.DetailsItems == null; i++)
+                // The interest rows and the beneficiaries load on after the details: the back end stays until they are in.
+                for (var i = 0; i < 100 && (viewModel.DetailsItems == null || viewModel.InterestItems == null || !beneficiariesShown); i++)
                     await Task.Delay(100);
 
                 Assert.Equal("Everyday Checking", viewModel.AccountNickname);
