@@ -88,6 +88,8 @@ namespace Jalvitor.Tests.Mobile
                 container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
                 container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
                 await body(container);
+                // A screen's loads that run on after what the body waited for reach a back end still up.
+                await Task.Delay(1000);
             });
         }
 
