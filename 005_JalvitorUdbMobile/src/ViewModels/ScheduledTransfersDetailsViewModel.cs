@@ -320,12 +320,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     }
                 }
 
-                // Deleting future occurrences also passes ScheduledDetailsDeleteOccurrence as the
-                // operation. It therefore runs the single-occurrence path, and only the
-                // confirmation message differs.
+                // Deleting this and the later occurrences runs the occurrence path, which hands on
+                // the deletion of all the occurrences for it: the series ends.
                 if (action2 == _resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteOccurrenceFuture))
                 {
-                    await HandleAlertAndToastAsync(_resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteFutureOccurrences), AppResources.ScheduledDetailsDeleteOccurrence);
+                    await HandleAlertAndToastAsync(_resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteFutureOccurrences), AppResources.ScheduledDetailsDeleteOccurrenceFuture);
                 }
 
                 // Only the one-time cancel passes DeleteScheduled, which is the path that deletes
@@ -357,7 +356,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 return;
             }
 
-            if (operationSelected == AppResources.DeleteScheduled || operationSelected == AppResources.ScheduledDetailsDeleteOccurrence)
+            if (operationSelected == AppResources.DeleteScheduled || operationSelected == AppResources.ScheduledDetailsDeleteOccurrence || operationSelected == AppResources.ScheduledDetailsDeleteOccurrenceFuture)
             {
                 Tuple<bool, Jalvitor.Udb.Models.Transfers.DeleteScheduleTransferResponse> valueDelete;
                 // Both values fall back to null when they are not stored in preferences. They are
@@ -442,8 +441,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 }
 
                 // Every operation other than DeleteScheduled reaches this point and deletes one
-                // occurrence.
-                valueDelete = await DeleteScheduled(_transactionLocal, DeletionType.SingleOccurrence);
+                // occurrence, or this one and the later ones.
+                valueDelete = await DeleteScheduled(_transactionLocal, operationSelected == AppResources.ScheduledDetailsDeleteOccurrenceFuture ? DeletionType.AllOcurrences : DeletionType.SingleOccurrence);
 
                 // The cache is cleared before the result is checked, so it is dropped even when
                 // the deletion failed.
@@ -458,8 +457,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     RecurrenceResponse recurrenceResponse = await _transferApiHandler.GetRecurrencesAsync(entityIdString, _transactionLocal.ID);
 
                     // Recurrence follow-up only runs when the series still has recurrences.
-                    // Otherwise the details are re-queried and the method returns without an alert
-                    // or navigation.
+                    // Otherwise (the series ended) the details are re-queried and the user goes
+                    // back to the list, without an alert.
                     if (recurrenceResponse.Recurrences.Any())
                     {
                         List<RecurrenceTransferResponse> recurrenceTransferResponse = (await _transferApiHandler.GetRecurrencesTransfersAsync(entityIdString, Constants.SCHEDULED)).recurrenceTransfers;
@@ -518,6 +517,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     }
 
                     await _transferApiHandler.GetScheduledTransferDetailsAsync(entityIdString, new ScheduledDetailsRequest { Type = _transactionLocal.TransactionID == null ? Constants.SCHEDULED : Constants.ALL, TransactionID = _transactionLocal.TransactionID, BankAccountId = _transactionLocal.From.ID, PayeeID = _transactionLocal.PayeeID });
+                    await HandlerBackAndUpdate(BackAction.Back);
                     return;
                 }
                 else

@@ -228,6 +228,36 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// A monthly series' details: its manage button's series entry, this one and the later ones, the warning's OK ends
+        /// the series; the scheduled transfers the user lands back on no longer list it.
+        /// </summary>
+        [Fact]
+        public async Task This_and_the_later_occurrences_deleted_from_a_series_details_end_the_series()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500", "tap CloseButtonAutomationId", "wait 2000",
+                    "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
+                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000",
+                    "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "until SCHEDULED", "wait 500",
+                    "tap ScheduledTransferManageButton", "until TransferDeleteRecurringMenu", "tap TransferDeleteRecurringMenu",
+                    "until ScheduledDetailsDeleteOccurrenceFuture", "tap ScheduledDetailsDeleteOccurrenceFuture", "until DialogOk", "tap DialogOk",
+                    "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
+                }));
+
+                var list = screens.Split("=== ").Last();
+                Assert.StartsWith("ScheduledTransfersPage", list);
+                Assert.DoesNotContain("High Yield Savings", list);
+                Assert.DoesNotContain("Monthly", list);
+            });
+        }
+
         [Fact]
         public async Task A_cancel_turned_down_at_the_warning_keeps_the_scheduled_transfer()
         {

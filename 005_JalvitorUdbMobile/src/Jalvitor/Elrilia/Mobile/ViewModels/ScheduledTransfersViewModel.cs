@@ -128,6 +128,24 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
 
         /// <summary>
+        /// Coming back to the list (a transfer deleted in its details): it is read again, its rows cleared first. The
+        /// loads of its opening have ended by then, so their loading mark, which nothing else clears, is cleared.
+        /// </summary>
+        public override void OnAppearing()
+        {
+            if (!IsInitializingFromAppearing)
+            {
+                _ = Task.Run(async () =>
+                {
+                    OriginalScheduledTransferHistory.Clear();
+                    IsLoading = false;
+                    await ActiveScheduledTransfers();
+                });
+            }
+            base.OnAppearing();
+        }
+
+        /// <summary>
         /// Builds one tile per scheduled transfer, ordered by date. It is async void, so callers
         /// cannot await it and its exceptions are not seen by ActiveScheduledTransfers' catch. The
         /// tile list may still be filling after the loading indicator is hidden.
