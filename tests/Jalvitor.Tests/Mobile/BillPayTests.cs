@@ -73,10 +73,11 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// A payee's edit: an empty name is refused (the screen stays); the name, nickname, street and account typed are
-        /// saved, the confirmation opens, and back on the payee's screen, and on the payees opened again, the payee shows them.
+        /// saved, the confirmation shows them, its View Recipient opens the payee's screen showing them, and back on the
+        /// payees the list shows the new name.
         /// </summary>
         [Fact]
-        public async Task A_payees_edited_fields_are_saved_and_shown_and_an_empty_name_is_refused()
+        public async Task A_payees_edited_fields_are_saved_confirmed_and_shown_and_an_empty_name_is_refused()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -85,18 +86,25 @@ namespace Jalvitor.Tests.Mobile
                     "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientEditButton", "until EditRecipientPage", "wait 500",
                     "type RecipientEditNameEntry ", "tap RecipientEditSaveButton", "wait 1500", "screen",
                     "type RecipientEditNameEntry Metro Power", "type RecipientEditNicknameEntry Lights", "type RecipientEditCityEntry Shelbyville",
-                    "type RecipientEditAccountEntry 55667788", "tap RecipientEditSaveButton", "until AddRecipientConfirmationPage", "wait 500",
-                    "tap ViewRecipientButton", "until EditRecipientPage", "back", "until Label \"Shelbyville, IL\"", "wait 500", "screen",
-                    "back", "until RecipientsPage", "back", "until BillPayButton", "tap BillPayButton", "until Metro Power", "screen", "quit"
+                    "type RecipientEditAccountEntry 55667788", "tap RecipientEditSaveButton", "until AddRecipientConfirmationPage", "wait 500", "screen",
+                    "tap ViewRecipientButton", "until RecipientDetailsPage", "until Label \"Shelbyville, IL\"", "wait 500", "screen",
+                    "back", "until RecipientsPage", "until Metro Power", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 Assert.DoesNotContain(parts.TakeWhile(p => !p.Contains("Entry \"Metro Power\"")), p => p.StartsWith("AddRecipientConfirmationPage"));
+                var confirmation = parts.Last(p => p.StartsWith("AddRecipientConfirmationPage"));
+                Assert.Contains("Label \"Metro Power\"", confirmation);
+                Assert.Contains("Label \"Lights\"", confirmation);
+                Assert.Contains("Label \"55667788\"", confirmation);
+                Assert.Contains("Label \"100 Main Street, Shelbyville, IL 62701\"", confirmation);
+                Assert.DoesNotContain("Dave&Busters", confirmation);
                 var details = parts.Last(p => p.StartsWith("RecipientDetailsPage"));
                 Assert.Contains("[RecipientNameLabel] Label \"Metro Power\"", details);
                 Assert.Contains("[RecipientNicknameLabel] Label \"Lights\"", details);
                 Assert.Contains("[RecipientAddressLabel] Label \"Shelbyville, IL\"", details);
                 Assert.Contains("[RecipientAccountLabel] Label \": 7788\"", details);
+                Assert.StartsWith("RecipientsPage", parts.Last());
                 Assert.Contains("[Recipient-501] Button \"Metro Power\"", parts.Last());
             });
         }

@@ -245,6 +245,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                                         },
                                         {
                                            Constants.MobilePhone, _payee?.Details?.ToPayeePhoneDisplay() ?? string.Empty
+                                        },
+                                        {
+                                            Routes.Payee, _payee
                                         }
                                     });
                             }

@@ -161,6 +161,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         public sealed override void OnAppearing()
         {
             
+            // Coming back to the list (a payee added or edited): the payees are read again, as a pull to refresh does.
+            if (!IsInitializingFromAppearing)
+                RefreshCardCommand.Execute(null);
             base.OnAppearing();
             // Registrations are made on every appearance (those of the last one dropped first, as the
             // messenger refuses a second); the one-time payment handler navigates with the payee

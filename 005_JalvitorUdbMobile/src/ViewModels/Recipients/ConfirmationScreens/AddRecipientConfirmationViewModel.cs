@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
 {
@@ -62,38 +63,34 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
         public sealed override void Initialize()
         {
             // Each row receives the next itemId value, counting up from the field's current value;
-            // calling Initialize again keeps counting instead of starting from zero.
+            // calling Initialize again keeps counting instead of starting from zero. The rows show
+            // the payee just saved (none until the query hands it on).
+            var address = _payee?.BillingAddress;
             RecipientsDetails = new ObservableCollection<FullScreenListItem>()
             {
                 new FullScreenListItem()
                 {
                     Index = itemId++,
-                    Title = "tough",
-                    Value = "Dave&Busters"
+                    Title = Resources.TextResources.AddCheckRecipientNameTitle,
+                    Value = _payee?.DisplayName
                 },
                 new FullScreenListItem()
                 {
                     Index = itemId++,
-                    Title = "Type",
-                    Value = "Onetimepayment"
+                    Title = Resources.TextResources.GetRecipientsDataNicknameTitle,
+                    Value = _payee?.NickName
                 },
                 new FullScreenListItem()
                 {
                     Index = itemId++,
                     Title = "Account number",
-                    Value = "1234"
+                    Value = _payee?.PaymentAccountMask ?? _payee?.PaymentAccount
                 },
                 new FullScreenListItem()
                 {
                     Index = itemId++,
                     Title = "Address",
-                    Value = "John street 9"
-                },
-                new FullScreenListItem()
-                {
-                    Index = itemId++,
-                    Title = "Type3",
-                    Value = "Onetime2222payment"
+                    Value = address == null ? null : $"{address.AddressLine1}, {address.City}, {address.StateCode} {address.ZipCode}"
                 }
             };
         }
@@ -113,8 +110,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
                     Exception = ex
                 });
             });
+            // View Recipient goes back to the payee's screen, which shows the payee as saved.
             ViewRecipientCommand = new ExceptionHandlingCommand(async obj => {
-                await PopPageAsync();
+                await _navigationService.BackToAsync(nameof(Pages.Recipients.RecipientDetailsPage), true);
             }, async ex =>
             {
 
@@ -126,10 +124,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
         }
         #endregion
         /// <summary>
-        /// Query attributes are accepted but not read, so the rows come only from Initialize.
+        /// The payee saved, handed on under Routes.Payee: the rows are made again from it.
         /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            _payee = query.GetObjectFromQuery<Payee>(Utilities.Constants.Routes.Payee);
+            Initialize();
         }
     }
 }
