@@ -80,10 +80,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 var result = await _paymentApiHandler.ScheduleAPayment(_paymentInformation);
                 _loadingService.HideLoading();
                 // Treated as failure when there is no result, no confirmation value, or any error
-                // value, even when a confirmation value is also present.
+                // value, even when a confirmation value is also present; the back end's message is shown.
                 if (result?.Item1 == null || result.Item2 != null)
                 {
-                    await _dialogService.DisplayErrorMessageAsync(AppResources.errorOccurredWhileRequestText);
+                    await _dialogService.DisplayErrorMessageAsync(result?.Item2 ?? AppResources.errorOccurredWhileRequestText);
                 }
                 else
                 {

@@ -62,8 +62,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         private static readonly Newtonsoft.Json.JsonSerializerSettings TypedJson = new Newtonsoft.Json.JsonSerializerSettings { TypeNameHandling = Newtonsoft.Json.TypeNameHandling.All };
 
+        /// <summary>An error's message with the OK button (the alerts' own while the text store holds none).</summary>
         public static Task<string> DisplayErrorMessageAsync(this IDialogService dialogService, string message)
-            => dialogService.ShowOkDialog(null, message, Jalvitor.Udb.Mobile.Resources.TextResources.OkText);
+            => dialogService.ShowOkDialog(null, message, Jalvitor.Udb.Mobile.Resources.TextResources.OkText ?? Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok);
 
         /// <summary>
         /// The card pages are opened above the cards' first page: this goes back to it.
