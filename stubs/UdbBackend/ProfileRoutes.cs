@@ -191,7 +191,7 @@ namespace UdbBackend
             });
 
             // CustomerPhoneNumbersRequest of a personal-information screen: one phone (its number and type
-            // code, Cellular being the customer's phone, Work its work phone); a number of other than
+            // code, Cellular being the customer's phone, Home its home phone, Work its work phone); a number of other than
             // ten digits or an unknown type is refused. Answers CustomerPhoneNumbersResponse with the
             // change's risk assessment (accepted, no further verification here).
             app.MapPost("/api/profile/phoneNumber", async (HttpContext context) =>
@@ -199,7 +199,7 @@ namespace UdbBackend
                 var user = User(context, state);
                 var request = await Body<CustomerPhoneNumbersRequest>(context.Request) ?? throw new BackendException(400, "The phone is required.");
                 var cellular = request.PhoneType == "Cellular";
-                if (!cellular && request.PhoneType != "Work")
+                if (!cellular && request.PhoneType != "Work" && request.PhoneType != "Home")
                     throw new BackendException(400, "Unknown phone type.");
                 var digits = new string((request.PhoneNumber ?? string.Empty).Where(char.IsDigit).ToArray());
                 if (digits.Length != 10)
@@ -207,9 +207,10 @@ namespace UdbBackend
                 lock (state.Sync)
                 {
                     if (cellular) user.Phone = digits;
+                    else if (request.PhoneType == "Home") user.HomePhone = digits;
                     else user.WorkPhone = digits;
                 }
-                return Json(new CustomerPhoneNumbersResponse { HasCellPhone1Updated = cellular, HasWorkPhoneUpdated = !cellular, Rsa = new RsaResponse { Action = "ACCEPT", RsaRecommendation = "Allow" } });
+                return Json(new CustomerPhoneNumbersResponse { HasCellPhone1Updated = cellular, HasHomePhoneUpdated = request.PhoneType == "Home", HasWorkPhoneUpdated = request.PhoneType == "Work", Rsa = new RsaResponse { Action = "ACCEPT", RsaRecommendation = "Allow" } });
             });
 
             // The bank's address-change pages the personal information screen links (PreferencesKeys):

@@ -14,7 +14,7 @@ namespace Jalvitor.Tests.Mobile
     /// its submit off until the dependents are given; the annual income row's picker saves the range
     /// picked, shown when it opens again; the alternate phone row's screen refuses a short number, saves a
     /// full one and deletes the alternate phone; the add phone row's form stays for a malformed number and
-    /// saves a valid one as the free work phone; the alternate e-mail row's
+    /// a valid one fills the first empty slot (mobile, home, work), none left being told; the alternate e-mail row's
     /// screen tells a malformed address and saves a valid one after the risk prompt; the work phone row's
     /// screen keeps its submit off for a short number and saves a full one; the employment rows open the
     /// employment screen with the member's employment; the date of birth row opens its screen.
@@ -139,7 +139,7 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task The_add_phone_row_keeps_its_form_for_a_malformed_number_and_saves_a_valid_one_as_the_free_work_phone()
+        public async Task The_add_phone_row_keeps_its_form_for_a_malformed_number_and_fills_the_first_empty_slot_then_tells_none_is_left()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -148,14 +148,21 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
                     "tap AddPhoneButton", "until AddPhoneNumberPage",
                     "type AddPhoneNumberEntry 555-01", "tap AddPhoneNumberSubmitButton", "wait 1000", "screen",
-                    "type AddPhoneNumberEntry (555) 555-0188", "tap AddPhoneNumberSubmitButton",
-                    "until [WorkPhoneValue] Label \"(555) 555-0188\"", "screen", "quit"
+                    "type AddPhoneNumberEntry (555) 555-0188", "tap AddPhoneNumberSubmitButton", "until [HomePhoneValue] Label \"(555) 555-0188\"",
+                    "tap AddPhoneButton", "until AddPhoneNumberPage", "type AddPhoneNumberEntry (555) 555-0177", "tap AddPhoneNumberSubmitButton",
+                    "until [WorkPhoneValue] Label \"(555) 555-0177\"",
+                    "tap AddPhoneButton", "until AddPhoneNumberPage", "type AddPhoneNumberEntry (555) 555-0166", "tap AddPhoneNumberSubmitButton",
+                    "until ALERT", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
                 var typed = parts.Select((p, i) => (p, i)).Last(s => s.p.StartsWith("AddPhoneNumberPage", StringComparison.Ordinal) && s.p.Contains("[AddPhoneNumberEntry] Entry \"555-01\"")).i;
 
                 Assert.StartsWith("AddPhoneNumberPage", parts[typed + 1]);
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.Contains("ALERT", parts.Last());
+                Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0142\"", parts.Last());
+                Assert.Contains("[HomePhoneValue] Label \"(555) 555-0188\"", parts.Last());
+                Assert.Contains("[WorkPhoneValue] Label \"(555) 555-0177\"", parts.Last());
             });
         }
 

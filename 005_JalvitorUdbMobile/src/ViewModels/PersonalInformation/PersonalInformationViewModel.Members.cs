@@ -55,8 +55,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         /// <summary>
         /// The add phone form sends the number typed ("number," or "number, ext. n,"): it is saved,
-        /// through the profile service the phone screens use, as the mobile phone when none is on
-        /// file, else as the work phone, and the page loads the details again to list it.
+        /// through the profile service the phone screens use, in the first empty slot of the form's
+        /// (mobile, home, work), and the page loads the details again to list it; with none empty
+        /// nothing is saved and the page's error alert tells it.
         /// </summary>
         private void RegisterAddedPhone()
         {
@@ -66,9 +67,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 var request = new CustomerPhoneNumbersRequest
                 {
                     PhoneNumber = phone.Split(',')[0].Trim(),
-                    PhoneType = string.IsNullOrEmpty(_memberDetails?.Phone1?.AreaCode) ? AppConstants.PhoneTypeCellular : AppConstants.PhoneTypeWork
+                    PhoneType = string.IsNullOrEmpty(_memberDetails?.Phone1?.AreaCode) ? AppConstants.PhoneTypeCellular
+                        : string.IsNullOrEmpty(_memberDetails?.Phone2?.AreaCode) ? Constants.HomeString
+                        : string.IsNullOrEmpty(_memberDetails?.Phone3?.AreaCode) ? AppConstants.PhoneTypeWork : null
                 };
-                if ((await _personalInfoApiHandler.UpdatePhoneNumbers(request))?.Rsa == null)
+                if (request.PhoneType == null || (await _personalInfoApiHandler.UpdatePhoneNumbers(request))?.Rsa == null)
                     NotifyDataLoadFailed();
                 else
                     LoadPageData();
