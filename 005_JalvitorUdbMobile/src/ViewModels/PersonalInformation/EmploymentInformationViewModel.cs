@@ -64,14 +64,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public bool IsCityValid { set => RaiseAndUpdate(ref isCityValid, value); }
         public bool EmployedFieldsVisibility { set => RaiseAndUpdate(ref employedFieldsVisibility, value); }
         public string EmploymentStatusValue { get => employmentStatusValue; set => RaiseAndUpdate(ref employmentStatusValue, value); }
-        public ObservableCollection<ItemPicker<object>> OccupationList { set { RaiseAndUpdate(ref occupationList, value); } }
+        public ObservableCollection<ItemPicker<object>> OccupationList { get => occupationList; set { RaiseAndUpdate(ref occupationList, value); } }
 
         public ObservableCollection<ItemPicker<object>> EmploymentStatusList { set => RaiseAndUpdate(ref employmentStatusList, value); }
 
         /// <summary>
         /// Bottom sheet input selected item
         /// </summary>
-        public ItemPicker<object> SelectedOccupationItem { set => RaiseAndUpdate(ref selectedOccupationItem, value); }
+        public ItemPicker<object> SelectedOccupationItem { get => selectedOccupationItem; set => RaiseAndUpdate(ref selectedOccupationItem, value); }
 
         public ItemPicker<object> SelectedItem { set => RaiseAndUpdate(ref selectedItem, value); }
 
@@ -121,6 +121,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 // The exception service is given the customer details here so that it holds them
                 // before the remaining lists are built.
                 ExceptionService.CustomerDetailsResponse = ClientDetailsResponse;
+                if (CacheService.Occupations.Count == 0)
+                    CacheService.Occupations.AddRange(await _profileService.GetOccupations(System.Threading.CancellationToken.None)() ?? Array.Empty<string>());
                 occupationList.PopulateList(CacheService.Occupations, Constants.Selection_None, Constants.Selection_None);
                     EmploymentStatusList = new ObservableCollection<ItemPicker<object>>();
                     employmentStatusList.PopulateList(CacheService.EmployerStatus, Constants.Selection_None, Constants.Selection_None);
