@@ -234,10 +234,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     SelectedStartDate.Value,
                     SelectedEndDate.Value);
 
-                // On failure the method returns before loading is switched off, so the error
-                // dialog is shown with the loading state still on.
+                // On failure loading is switched off and the error dialog is shown.
                 if (result is TravelRequestResult.TechnicalProblems or TravelRequestResult.Invalid)
                 {
+                    await _loadingService.TriggerLoading(false);
                     _dialogService.ShowErrorDialog(DebitCardsLanguage.TechProblems, DebitCardsLanguage.ErrorText);
                     return;
                 }
