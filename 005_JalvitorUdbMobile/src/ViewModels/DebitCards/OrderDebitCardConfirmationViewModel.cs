@@ -21,10 +21,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         #region Public Properties
 
         /// <summary>
-        /// Write-only from outside: the view model assigns the command, and only this class can
-        /// read it back.
+        /// The view model assigns the command; the page's Done button reads it.
         /// </summary>
-        public ICommand DoneCommand { set; private get; }
+        public ICommand DoneCommand { set; get; }
 
         string _message;
         public string Message
@@ -50,6 +49,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         public OrderDebitCardConfirmationViewModel(INavigationService navigationService) : base()
         {
             _navigationService = navigationService;
+            // Done goes back to the card screen, as the flow's close does.
+            DoneCommand = new Command(async () => await _navigationService.GoBackToDebitCardDetailView());
         }
         #endregion
 
