@@ -23,6 +23,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         private Tempdata GetTemDataReference() => new Tempdata();
 
         /// <summary>
+        /// The query the settings were loaded from; the restore connection button loads them again from
+        /// it when the device is connected, else tells that the service is not available.
+        /// </summary>
+        private IDictionary<string, string> _queryAttribute;
+
+        private async Task RestoreConnectionAsync()
+        {
+            if (Jalvitor.Udb.Mobile.Core.PingService.IsConnected())
+                ApplyQueryAttributes(_queryAttribute);
+            else
+                await _dialogService.OpenLocationServiceNotAvailable();
+        }
+
+        /// <summary>
         /// The account's beneficiaries as its details hold them (a list of its own: the details' list is
         /// filled again from it).
         /// </summary>

@@ -235,6 +235,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
             DirectDepositCommand = new Command(async () => await _router.ExecuteCommand(RouterCommands.MenuViewModelToDirectDepositsListViewModel,
                 new Dictionary<string, string> { [DirectDeposit.ApplicationRouteParams.ENTRY_POINT] = DirectDeposit.CommonUtils.EntryPoint.DirectDeposit }));
             StatementAndDocumentsCommand = new Command(async () => await _router.ExecuteCommand(RouterCommands.MenuViewModelToDocumentsViewModel, null));
+            // Find ATM and restore connection as the account's details reach them; the policies open the legal page.
+            FindATMCommand = new Command(async () => await _fastLinkHelper.OpenPersonnalUrlAsync(Jalvitor.Elrilia.Models.AccountAggregation.Enums.FastlinkFlow.FindATM));
+            RestoreConnectionCommand = new Command(async () => await RestoreConnectionAsync());
+            OpenAccounPoliciesCommand = new Command(async () => await _navigationService.NavigateToAsync<LegalLandingPageViewModel>());
         }
         #endregion
 
@@ -246,6 +250,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         /// </summary>
         public async void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            _queryAttribute = query;
             try
             {
                 //Load Query Attributes

@@ -95,6 +95,12 @@ public sealed partial class FastLinkHelper : IFastLinkHelper
     public Task UpdateAccounts(FastLinkData fastLinkData)
         => _xamarinEssentialsService.Browser_OpenAsync(fastLinkData.Url, _xamarinEssentialsService.BrowserLaunchModeSystemPreferred);
 
+    /// <summary>
+    /// Opens the customer's page of the flow on the bank's site (BankSiteUrl/ and the flow's name on the back end).
+    /// </summary>
+    public Task OpenPersonnalUrlAsync(FastlinkFlow flow)
+        => _xamarinEssentialsService.Browser_OpenAsync(Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL + "BankSiteUrl/" + flow, _xamarinEssentialsService.BrowserLaunchModeSystemPreferred);
+
     public Task CloseFastlink(FastlinkFlow flow)
     {
         var removeExternalAccountRequest = new RemoveExternalAccountRequest()

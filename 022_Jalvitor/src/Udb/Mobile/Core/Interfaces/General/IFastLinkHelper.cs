@@ -10,9 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         System.Func<System.Threading.Tasks.Task> GotoFinancialActivityPageWrapper(System.Func<System.Threading.Tasks.Task<bool>> retryOperation) =>
             () => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateToAsync(PageUrlConstants.SavingAndInvestingPage);
 
-        /// <summary>Opens the customer's page of a flow (debit-card onboarding, find an ATM); no file gives their addresses.</summary>
-        System.Threading.Tasks.Task OpenPersonnalUrlAsync(Jalvitor.Elrilia.Models.AccountAggregation.Enums.FastlinkFlow flow) =>
-            throw new System.NotSupportedException(flow.ToString());
+        /// <summary>Opens the customer's page of a flow (debit-card onboarding, find an ATM) on the bank's site.</summary>
+        System.Threading.Tasks.Task OpenPersonnalUrlAsync(Jalvitor.Elrilia.Models.AccountAggregation.Enums.FastlinkFlow flow);
 
         /// <summary>
         /// A loan's details page opened (its name and masked number): an other bank's loan is the one whose
