@@ -194,7 +194,7 @@ namespace UdbBackend
         // The kinds of notice whose delivery the app keeps, with the names of their e-mail and text flags.
         private static readonly (string Kind, string Email, string Sms)[] KindFields =
         {
-            ("PayeeDetailsChanged", "generalAlert", null), ("AtmLimit", "atmLimitsAlert", null),
+            ("PayeeDetailsChanged", "generalAlert", "textMessageAlerts"), ("AtmLimit", "atmLimitsAlert", null),
             ("EsCreditScoreChanged", "creditScoreChange", "creditScoreChangeSms"),
             ("InvestmentAccountOpened", "investmentAccountOpenEmail", "investmentAccountOpenSms"),
             ("AccountOpenDateChanged", "accountAgingEmail", "accountAgingSms"),

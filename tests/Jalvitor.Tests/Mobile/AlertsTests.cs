@@ -158,11 +158,11 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// The manage page's delivery button opens the delivery preferences: each kind of notice by
-        /// e-mail (jdoe's alerts go by e-mail, not by text); a kind turned on by text is saved for
-        /// both methods on the back end.
+        /// e-mail and by text as the back end keeps it (none set yet: off); a kind turned on by text
+        /// is saved for both methods on the back end, and shown so when the preferences open again.
         /// </summary>
         [Fact]
-        public async Task The_delivery_preferences_show_the_settings_and_save_a_kind_turned_on()
+        public async Task The_delivery_preferences_save_a_kind_turned_on_shown_when_reopened()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -170,12 +170,15 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
                     "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap EditDeliveryPreferencesButton",
-                    "until EditDeliveryPreferencesPage", "until AtmLimitSms", "wait 1000", "screen", "tap AtmLimitSms", "wait 2000", "quit"
+                    "until EditDeliveryPreferencesPage", "until AtmLimitSms", "wait 1000", "screen", "tap AtmLimitSms", "wait 2000",
+                    "back", "until ManageAlertsPage", "tap EditDeliveryPreferencesButton", "until EditDeliveryPreferencesPage", "until AtmLimitSms",
+                    "wait 1000", "screen", "quit"
                 }));
 
-                var page = screens.Split("=== ").First(p => p.StartsWith("EditDeliveryPreferencesPage") && p.Contains("AtmLimitSms"));
-                Assert.Contains("[AtmLimitEmail] Switch \"on\"", page);
-                Assert.Contains("[AtmLimitSms] Switch \"off\"", page);
+                var pages = screens.Split("=== ").Where(p => p.StartsWith("EditDeliveryPreferencesPage") && p.Contains("AtmLimitSms"));
+                Assert.Contains("[AtmLimitSms] Switch \"off\"", pages.First());
+                Assert.Contains("[AtmLimitSms] Switch \"on\"", pages.Last());
+                Assert.Contains("[CreditScoreChangedSms] Switch \"off\"", pages.Last());
                 using var http = new HttpClient { BaseAddress = new Uri(address) };
                 http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
                 var data = Newtonsoft.Json.Linq.JObject.Parse(await http.GetStringAsync("api/deliveryMethod/settings")).SelectToken("AlertsPreferencesResponse.data");

@@ -181,8 +181,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
             // because both look each type up and dereference the result.
             AlertsCollection.AddRange(listOfAlerts);
 
-            // Email and text settings are applied to every row alike; there is no per-alert
-            // delivery state from the service at this point.
+            // Each row shows its kind's e-mail and text delivery as the service keeps it (the
+            // preferences' data, as ConfigureAlertsNotificationsAsync writes it).
             ConfigureEmailAlert(response);
 
             ConfigureSMSAlert(response);
@@ -438,24 +438,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
             // missing.
             if(AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.PayeeAlert) != null)
             {
-                AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.PayeeAlert).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+                AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.PayeeAlert).IsEmailAlertsOptionEnabled = response.data.generalAlert;
             }
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.AtmLimit).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.AtmLimit).IsEmailAlertsOptionEnabled = response.data.atmLimitsAlert;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.CreditScoreChanged).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.CreditScoreChanged).IsEmailAlertsOptionEnabled = response.data.creditScoreChange;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.Beneficiaries).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.Beneficiaries).IsEmailAlertsOptionEnabled = response.data.aach.beneficiaryEmail;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.InvestmentAccounts).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.InvestmentAccounts).IsEmailAlertsOptionEnabled = response.data.investmentAccountOpenEmail;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.AccountOpening).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.AccountOpening).IsEmailAlertsOptionEnabled = response.data.accountAgingEmail;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.RemoteDeposits).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.RemoteDeposits).IsEmailAlertsOptionEnabled = response.data.checkDepositIneligibilityEmail;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.IndirectLending).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.IndirectLending).IsEmailAlertsOptionEnabled = response.data.indirectLendingEmail;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.BankRepositionType).IsEmailAlertsOptionEnabled = isEmailAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.BankRepositionType).IsEmailAlertsOptionEnabled = response.data.statementFormatChangeEmail;
 
             // Stores the value in preferences so other screens can read the email state without
             // another service call.
@@ -491,23 +491,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                 mobileNumber = phoneDetails?.PhoneNumber;
             }
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.PayeeAlert).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.PayeeAlert).IsSMSAlertsOptionEnabled = response.data.textMessageAlerts;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.AtmLimit).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.AtmLimit).IsSMSAlertsOptionEnabled = response.data.atmLimitsAlert;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.CreditScoreChanged).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.CreditScoreChanged).IsSMSAlertsOptionEnabled = response.data.creditScoreChangeSms;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.Beneficiaries).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.Beneficiaries).IsSMSAlertsOptionEnabled = response.data.aach.beneficiarySms;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.InvestmentAccounts).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.InvestmentAccounts).IsSMSAlertsOptionEnabled = response.data.investmentAccountOpenSms;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.AccountOpening).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.AccountOpening).IsSMSAlertsOptionEnabled = response.data.accountAgingSms;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.RemoteDeposits).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.RemoteDeposits).IsSMSAlertsOptionEnabled = response.data.checkDepositIneligibilitySms;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.IndirectLending).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.IndirectLending).IsSMSAlertsOptionEnabled = response.data.indirectLendingSms;
 
-            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.BankRepositionType).IsSMSAlertsOptionEnabled = isSmsAlertsEnabled;
+            AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.BankRepositionType).IsSMSAlertsOptionEnabled = response.data.statementFormatChangeSms;
 
             // Stores the value in preferences so other screens can read the text-alert state.
             SaveSMSAlertStatus(isSmsAlertsEnabled);
