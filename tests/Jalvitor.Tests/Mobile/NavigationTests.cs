@@ -162,6 +162,26 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// Forgot password with the back end stopped (nothing listens at its address): the look-up's failure
+        /// popup opens, and its button goes back to the login page.
+        /// </summary>
+        [Fact]
+        public async Task Forgot_password_look_up_failure_popup_goes_back_to_the_login_page()
+        {
+            var socket = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            socket.Start();
+            var stopped = $"http://localhost:{((System.Net.IPEndPoint)socket.LocalEndpoint).Port}/";
+            socket.Stop();
+
+            var (_, _, screens) = await StartTests.RunProgramAsync(stopped, "tap #6", "until ForgotPasswordPage", "type input_user_id jdoe", "tap #3",
+                "until SomethingWentWrongWithRetryModalPopupView", "tap CloseButtonAutomationId", "until LoginPage", "wait 500", "screen", "quit");
+            var parts = screens.Split("=== ");
+
+            Assert.Contains(parts, p => p.StartsWith("SomethingWentWrongWithRetryModalPopupView", StringComparison.Ordinal) && p.Contains("[CloseButtonAutomationId] Button"));
+            Assert.StartsWith("LoginPage in AppShell", parts.Last());
+        }
+
+        /// <summary>
         /// jdoe opens Home and the Bank tab and signs out through the menu; jsmith, signed in next,
         /// sees his own greeting and accounts on Home and the Bank tab, none of Jane's, and no error of
         /// a load made with the signed-out token.

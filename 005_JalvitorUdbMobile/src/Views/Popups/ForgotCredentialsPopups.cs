@@ -52,9 +52,18 @@ namespace Jalvitor.Udb.Mobile.Views.Popups
     }
 
     /// <summary>
-    /// Says a lookup failed; its parameters say what a retry does.
+    /// Says a lookup failed; its parameters say what a retry does. It shows the
+    /// SomethingWentWrongWithRetryPage's content on that page's view model from the container,
+    /// whose button goes back to the login page.
     /// </summary>
     public sealed class SomethingWentWrongWithRetryModalPopupView : PopupPage
     {
+        public SomethingWentWrongWithRetryModalPopupView()
+        {
+            var page = new Jalvitor.Udb.Mobile.Pages.General.SomethingWentWrongWithRetryPage();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(page);
+            Content = page.Content;
+            Content.BindingContext = page.BindingContext;
+        }
     }
 }
