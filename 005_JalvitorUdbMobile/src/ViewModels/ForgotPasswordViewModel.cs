@@ -21,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     {
         int _AtLeastCharacters;
         bool _IsValidUsername;
-        string _UsernameText;
+        string _UsernameText = string.Empty;
         string _ErrorDescriptionUsername;
         bool _IsEnableButton;
         readonly IDialogService _dialogService;
