@@ -69,23 +69,23 @@ namespace Jalvitor.Udb.Mobile.Session
             await RemoveAllPopups();
             await Device.InvokeOnMainThreadAsync(async () =>
             {
-                // The login page comes first, so no page of the session shows (and loads) again as the others close;
-                // the login item shown before (at the start or an earlier sign-out) goes, so the shell's routes name one login page.
-                var loginPage = new Pages.LoginPage();
-                foreach (var item in Shell.Current.Items.Where(item => item.CurrentItem?.CurrentItem?.Route == nameof(Pages.LoginPage)).ToList())
-                    Shell.Current.Items.Remove(item);
-                Shell.Current.CurrentItem = Utilities.Common.ShellHelper.GetShellItem(loginPage);
-                while (Shell.Current.Navigation.ModalStack.Count > 0)
-                    await Shell.Current.Navigation.PopModalAsync(false);
+                // The tabs' pages go first and the modals (the menu) close before the shell switches, so no page of the
+                // session shows (and loads) again: the shell shows a modal again on its switch, and the page under it on its close.
                 foreach (var section in Shell.Current.Items.OfType<TabBar>().SelectMany(tabs => tabs.Items))
-                {
-                    await section.Navigation.PopToRootAsync(false);
                     foreach (var content in section.Items.Where(content => content.ContentTemplate != null && ((IShellContentController)content).Page != null).ToList())
                     {
                         section.Items.Add(new ShellContent { ContentTemplate = content.ContentTemplate });
                         section.Items.Remove(content);
                     }
-                }
+                while (Shell.Current.Navigation.ModalStack.Count > 0)
+                    await Shell.Current.Navigation.PopModalAsync(false);
+                // The login item shown before (at the start or an earlier sign-out) goes, so the shell's routes name one login page.
+                var loginPage = new Pages.LoginPage();
+                foreach (var item in Shell.Current.Items.Where(item => item.CurrentItem?.CurrentItem?.Route == nameof(Pages.LoginPage)).ToList())
+                    Shell.Current.Items.Remove(item);
+                Shell.Current.CurrentItem = Utilities.Common.ShellHelper.GetShellItem(loginPage);
+                foreach (var section in Shell.Current.Items.OfType<TabBar>().SelectMany(tabs => tabs.Items))
+                    await section.Navigation.PopToRootAsync(false);
                 (loginPage.BindingContext as Core.Interfaces.ViewModels.IViewModel)?.OnNavigating(new Core.ViewModels.BaseViewModel.Constants.NavigationParameters.LogOut());
             });
             await Core.Utilities.Helpers.AppContainer.Instance.Resolve<Core.Interfaces.General.ICacheService>().ClearAsync();
