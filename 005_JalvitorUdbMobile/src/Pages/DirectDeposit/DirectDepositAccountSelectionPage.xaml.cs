@@ -56,6 +56,13 @@ namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
             ((ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel)BindingContext).SelectedAccountCommand.Execute(row);
         }
 
+        /// <summary>A row's share typed: the screen checks the rows again, as for a pick.</summary>
+        void ShareTyped(object sender, TextChangedEventArgs e)
+        {
+            if (((Entry)sender).BindingContext is Jalvitor.Elrilia.Mobile.Core.Models.AccountSelectionModel row && BindingContext is ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel viewModel)
+                viewModel.SelectedAccountCommand.Execute(row);
+        }
+
         static string Read(string value)
         {
             var text = Uri.UnescapeDataString(value ?? string.Empty);
@@ -63,8 +70,21 @@ namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
         }
     }
 
-    /// <summary>The screens the account selection goes on to, written plain (no file gives their content): the split deposit's review, the switch's failure, the set-up complete.</summary>
-    public sealed class DirectDepositSwitchReviewView : ContentPage { }
+    /// <summary>The split deposit's review (no file gives its content): the switch's name and its accounts with their shares, bound to its view model as it is made.</summary>
+    public sealed class DirectDepositSwitchReviewView : ContentPage
+    {
+        public DirectDepositSwitchReviewView()
+        {
+            var name = new Label();
+            name.SetBinding(Label.TextProperty, nameof(ViewModels.DirectDeposit.DirectDepositSwitchReviewViewModel.Name));
+            var accounts = new CollectionView { ItemTemplate = new DataTemplate(() => { var row = new Label(); row.SetBinding(Label.TextProperty, "."); return row; }) };
+            accounts.SetBinding(ItemsView.ItemsSourceProperty, nameof(ViewModels.DirectDeposit.DirectDepositSwitchReviewViewModel.DepositAccounts));
+            Content = new StackLayout { Padding = 20, Children = { name, accounts } };
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
+        }
+    }
+
+    /// <summary>The other screens the account selection goes on to, written plain (no file gives their content): the switch's failure, the set-up complete.</summary>
     public sealed class DirectDepositSwitchFailureView : ContentPage { }
     public sealed class SetUpCompleteView : ContentPage { }
 }

@@ -415,6 +415,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DirectDeposit.RequestDetailsViewModel, Pages.DirectDeposit.RequestDetailsPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel, Pages.DirectDeposit.DirectDepositAccountSelectionPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.DirectDepositReviewViewModel, Pages.DirectDeposit.DirectDepositReviewPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.DirectDepositSwitchReviewViewModel, Pages.DirectDeposit.DirectDepositSwitchReviewView>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.BankServicesViewModel, Pages.ProductAndServices.BankServicesPage>();

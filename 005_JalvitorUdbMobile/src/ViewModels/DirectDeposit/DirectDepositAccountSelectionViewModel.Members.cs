@@ -17,9 +17,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         private string GetPendoTitle(int selectedPage) => _resourceManager.GetText(nameof(GetPendoTitle) + selectedPage);
     }
 
-    /// <summary>The split deposit's review, once the target switch is sent: a plain screen (no file gives its content).</summary>
+    /// <summary>
+    /// The split deposit's review, once the target switch is sent: the switch as the back end
+    /// answered it (the handler's current one), its name and each account with its share, masked
+    /// as the request details show them.
+    /// </summary>
     public sealed class DirectDepositSwitchReviewViewModel : BaseViewModel
     {
+        public DirectDepositSwitchReviewViewModel(Core.Interfaces.Helpers.Api.IDirectDepositServiceApiHandler directDepositServiceApiHandler)
+        {
+            var sent = directDepositServiceApiHandler.GetSwitchDetails();
+            Name = sent?.Name;
+            DepositAccounts = sent?.DepositAccounts;
+            DepositAccounts?.ForEach(account => account.MaskAccountName());
+        }
+
+        public string Name { get; }
+        public List<Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccountInformation> DepositAccounts { get; }
     }
 
     /// <summary>The direct deposit set up: a plain screen handed the income source's details (no file gives its content).</summary>

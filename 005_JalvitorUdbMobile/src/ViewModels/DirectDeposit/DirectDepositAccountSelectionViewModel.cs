@@ -94,6 +94,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
         public bool AreInputsValid
         {
+            get => _areInputsValid;
             set
             {
                 _areInputsValid = value;
@@ -259,8 +260,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                             // instead.
                             if (_targetSwitch != null && !_isFromReviewPage)
                             { 
-                                // The rows are the split's switches: each row's account and share,
-                                // of the switch being set up (the target the income source's
+                                // The rows are the split's switches: each row's account, share and
+                                // kind, of the switch being set up (the target the income source's
                                 // details handed on).
                                 _targetSwitch.SwitchDetails.Switches = AccountsAndDeposits.Select(row => new Switch
                                 {
@@ -268,6 +269,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                                     AccountId = row.SelectedAccount.AccountId,
                                     AccountNumber = row.SelectedAccount.AccountNumber,
                                     Value = row.Value,
+                                    SplitType = row.DepositType.ToString(),
                                     Amount = row.Amount ?? string.Empty
                                 }).ToArray();
                                 _switchDetails ??= _targetSwitch.SwitchDetails;
@@ -815,6 +817,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             // Validity is recomputed after every header refresh, so callers that only update
             // headers still get IsValid flags that are current.
             ValidateInputs();
+            // Next follows the shares as they now stand.
+            OnValuesChanged(null);
         }
 
         private void ValidateInputs()

@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.DirectDeposit
     /// <summary>
     /// One share of a split direct deposit: the account it goes to (its number, ids and the
     /// target switch it belongs to), its share as a percentage (Value) and as dollars (Amount),
-    /// and what remains to share out.
+    /// how the share is given (SplitType: a DepositTypeEnums name) and what remains to share out.
     /// </summary>
     public sealed class Switch
     {
@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Models.DirectDeposit
         public string AccountNumber { get; set; }
         public string Amount { get; set; }
         public string Value { get; set; }
+        public string SplitType { get; set; }
         public string RemainingAmount { get; set; }
     }
 }

@@ -59,7 +59,7 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 		public int Index { get => _index; [MethodImpl(MethodImplOptions.NoInlining)] set { _index = value; } }
 		public string Account { get => _account; [MethodImpl(MethodImplOptions.NoInlining)] set { _account = value; } }
 		public string SplitAmount { get => _splitAmount; [MethodImpl(MethodImplOptions.NoInlining)] set { _splitAmount = value; } }
-		public string SplitType { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string SplitType { get => _splitType; [MethodImpl(MethodImplOptions.NoInlining)] set { _splitType = value; } }
 		
 		#endregion
 	}

@@ -610,6 +610,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.DirectDepositAccountSelectionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.DirectDepositReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.DirectDepositSwitchReviewViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
