@@ -60,11 +60,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                 if (_switchDetails == null)
                     await _dialogService.AlertAsync(_resourceManager[Sources.DOWN_FOR_REPAIRS]);
                 else
+                {
+                    // The split goes to the switch just created, as on the known path.
+                    targetSwitch.Id = _switchDetails.Index.ToString();
                     await _navigationService.NavigateTo(IncomeSourceDetailsKnownPathViewModel.AccountSelectionRoute, new Dictionary<string, object>
                     {
                         { nameof(CreateTargetSwitch), JsonConvert.SerializeObject(targetSwitch) },
                         { "From", _entryPoint }
                     });
+                }
             }
             catch (Exception e)
             {

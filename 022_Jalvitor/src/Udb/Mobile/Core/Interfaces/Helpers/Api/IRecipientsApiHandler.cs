@@ -22,11 +22,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<List<Payee>> GetPayees() => GetRecipientsFunction()();
 
         /// <summary>
-        /// The user's bank accounts a deposit may go to (the account handler's funding accounts).
+        /// The user's bank accounts a deposit may go to: their own open accounts (the accounts
+        /// answer's internal ones; closed and linked accounts take no deposit).
         /// </summary>
         async Task<List<Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccount>> GetUserAccountsAsync()
         {
-            var accounts = await Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IAccountApiHandler>().GetFundingAccounts() ?? new List<Jalvitor.Udb.Models.Accounts.BankAccount>();
+            var accounts = (await Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IAccountApiHandler>().GetUserAccounts())?.Accounts ?? new List<Jalvitor.Udb.Models.Accounts.BankAccount>();
             return accounts.ConvertAll(account => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccount>(Newtonsoft.Json.JsonConvert.SerializeObject(account)));
         }
 
