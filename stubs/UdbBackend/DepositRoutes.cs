@@ -8,10 +8,11 @@
 // udb/CloseAccountMicrodeposits/{id}). The direct deposit switches a
 // user has set up (UdbDirectDepositService: GET udb/directdeposit/worker/details), the employers a
 // switch is set up from (GET udb/directdeposit/lookup/{text}: the seed's employers whose name holds
-// the text, with their locations) and a new switch for one (POST udb/directdeposit/create/target, a
-// CreateTargetSwitch: kept as the user's new switch and answered with its details; one naming a switch
-// of the user's by its id keeps the split it carries on that switch), and a switch's details (GET
-// udb/directdeposit/{index}/details).
+// the text, none for no text, with their locations) and a new switch for one (POST
+// udb/directdeposit/create/target, a CreateTargetSwitch: kept as the user's new switch and answered
+// with its details; one naming a switch of the user's by its id keeps the split it carries on that
+// switch), a switch's details (GET udb/directdeposit/{index}/details), and the user's actions on
+// those screens (POST udb/directdeposit/audit).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -58,7 +59,7 @@ namespace UdbBackend
             DepositAccounts = summary.Accounts.Select(share => new Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccountInformation
             {
                 AccountName = (user.Accounts.FirstOrDefault(a => a.AccountNumber == share.Account)?.Name ?? share.Account) + " " + share.Account,
-                Distribution = share.SplitAmount + "%"
+                Distribution = share.SplitType == nameof(DepositTypeEnums.Amount) ? "$" + share.SplitAmount : share.SplitAmount + "%"
             }).ToList()
         };
 
@@ -90,10 +91,10 @@ namespace UdbBackend
                     return Json(Switches.TryGetValue(user.UserName, out var switches) ? switches : new List<SwitchSummary>());
             });
 
-            app.MapGet("/udb/directdeposit/lookup/{text}", (HttpContext context, string text) =>
+            app.MapGet("/udb/directdeposit/lookup/{text?}", (HttpContext context, string text) =>
             {
                 User(context, state);
-                var locations = state.Employers.Where(e => e.targetName.Contains(text, StringComparison.OrdinalIgnoreCase)).ToList();
+                var locations = state.Employers.Where(e => !string.IsNullOrEmpty(text) && e.targetName.Contains(text, StringComparison.OrdinalIgnoreCase)).ToList();
                 var targets = locations.Select(l => l.targetName).Distinct().Select(name => new TargetResult { Name = name, Type = "Employer" }).ToList();
                 return Json(new TargetSearchResponse { code = "1010", searchResults = new TargetSearchResults { targetSearchResults = targets, locationSearchResults = locations } });
             });
@@ -107,11 +108,11 @@ namespace UdbBackend
                     if (!Switches.TryGetValue(user.UserName, out var switches))
                         Switches[user.UserName] = switches = new List<SwitchSummary>();
                     // A target naming one of the user's switches carries its split: the accounts
-                    // and shares the deposit goes to.
+                    // and shares the deposit goes to, each a percentage or an amount in dollars.
                     var existing = switches.FirstOrDefault(s => s.Index.ToString() == target?.Id);
                     if (existing != null && target.SwitchDetails?.Switches?.Length > 0)
                     {
-                        existing.Accounts = target.SwitchDetails.Switches.Select((share, i) => new SwitchSummaryDepositAccount { Index = i, Account = share.AccountNumber, SplitAmount = share.Value }).ToList();
+                        existing.Accounts = target.SwitchDetails.Switches.Select((share, i) => new SwitchSummaryDepositAccount { Index = i, Account = share.AccountNumber, SplitAmount = share.Value, SplitType = share.SplitType }).ToList();
                         return Json(Details(user, existing));
                     }
                     if (string.IsNullOrWhiteSpace(target?.TargetName))
@@ -120,6 +121,16 @@ namespace UdbBackend
                     switches.Add(summary);
                     return Json(new SwitchDetails { Index = summary.Index, Name = summary.Name, Type = target.SwitchType.ToString() });
                 }
+            });
+
+            // A user's action on the direct deposit screens (a UserActionParameters), recorded on the
+            // console as the bank's audit trail.
+            app.MapPost("/udb/directdeposit/audit", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var action = await Body<Jalvitor.Udb.Models.Historic.UserActionParameters>(context.Request) ?? throw new BackendException(400, "An action is required.");
+                Console.WriteLine($"Direct deposit audit for {user.UserName}: {action.UserActionEvent}");
+                return Results.Ok();
             });
 
             // A switch of the user's by its index: its name, status and the accounts it deposits to.
