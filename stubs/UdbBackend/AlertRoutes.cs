@@ -174,7 +174,7 @@ namespace UdbBackend
             });
 
             // The kinds of alert the bank offers (each UdbAlertType), each marked enabled when the
-            // customer has one of that kind.
+            // customer has one of that kind saved.
             app.MapGet("/api/alerts/GetAvailableAlerts", (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -185,7 +185,7 @@ namespace UdbBackend
                         AlertType = kind,
                         DisplayName = kind,
                         IsAvailable = true,
-                        IsEnabled = user.Alerts.Any(a => a.AlertType == kind)
+                        IsEnabled = user.Alerts.Any(a => a.AlertType == SavedType(kind))
                     }).ToList());
                 }
             });
@@ -201,6 +201,17 @@ namespace UdbBackend
             ("CheckDepositIneligible", "checkDepositIneligibilityEmail", "checkDepositIneligibilitySms"),
             ("IndirectLending", "indirectLendingEmail", "indirectLendingSms"),
             ("StatementFormatChanged", "statementFormatChangeEmail", "statementFormatChangeSms")
+        };
+
+        // The type an alert of the kind is saved under: the add route its set-up screen calls (the
+        // large credit's screen adds a LargeDeposit alert, either credit score kind's a
+        // CreditScoreChange, the statement's a Statement), else the kind's own name.
+        private static string SavedType(string kind) => kind switch
+        {
+            "LargeCredit" => "LargeDeposit",
+            "CreditScoreChanged" => "CreditScoreChange",
+            "IndividualStmt" => "Statement",
+            _ => kind
         };
 
         private static bool Flag(JObject body, string name, bool current) =>

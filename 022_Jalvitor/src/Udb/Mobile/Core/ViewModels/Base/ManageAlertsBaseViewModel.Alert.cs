@@ -117,7 +117,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                         await service.UpdateCheckClearedAlert(new UpdateCheckClearedAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
                     case "CreditScoreChange" when adding:
-                        await service.CreateCreditScoreChangeAlert(new UdbCreateRuleBase(), CancellationToken.None);
+                        await service.CreateCreditScoreChangeAlert(new UdbCreateRuleBase { PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
                     case "CreditScoreChange":
                         await service.UpdateCreditScoreChangeAlert(new UdbUpdateRuleBase(), CancellationToken.None);
