@@ -5,7 +5,8 @@
 // thread's case (by its id or number) with its messages, the first the thread's summary; a reply is added to it
 // (customer-cases/{id}/messages, the message's JSON payload, or messages-with-attachment, a form with the file), and
 // customer-cases-status/{id}/{status} sets its status. A new case (POST api/customer-cases) is a new thread, its
-// subject the request's (else its category), answered as { Results: [{ CustomerCaseId }] }; its first message follows.
+// subject the request's (else its category), answered as { Results: [{ CustomerCaseId }] }; its first message follows
+// (one with no message is refused, no case made).
 // customer-cases/{id}/attachments/{docId}/share records the share of a file the case holds. api/questions lists the
 // message centre's topics from the seed (supportQuestions), or those under a topic (?parentId=).
 using System;
@@ -80,6 +81,9 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 var request = await Body<CreateCaseRequest>(context.Request);
+                // A case opens with its first message (the description): none is refused first.
+                if (string.IsNullOrWhiteSpace(request?.Description))
+                    throw new BackendException(StatusCodes.Status400BadRequest, "A message is required.");
                 lock (state.Sync)
                 {
                     var number = 1001;
@@ -129,10 +133,10 @@ namespace UdbBackend
         /// <summary>Adds the customer's message (and its file) to the case; refused when it has no text.</summary>
         private static IResult AddMessage(UserRecord user, string caseId, string text, MessageAttachment attachment)
         {
-            if (Case(user, caseId) is not MessageDetailResponse found)
-                return Results.NotFound();
             if (string.IsNullOrWhiteSpace(text))
                 throw new BackendException(StatusCodes.Status400BadRequest, "A message is required.");
+            if (Case(user, caseId) is not MessageDetailResponse found)
+                return Results.NotFound();
             found.Messages.Add(new CaseMessage { MessageSubject = found.Subject, MessageBody = text, MessageDate = DateTime.Now, MessageOwner = $"{user.FirstName} {user.LastName}" });
             if (attachment != null)
                 found.Attachments.Add(attachment);
