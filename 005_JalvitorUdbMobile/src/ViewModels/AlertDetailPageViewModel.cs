@@ -5,6 +5,7 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Resources;
 using Xamarin.Forms;
@@ -14,7 +15,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// <summary>
     /// One scheduled alert of the manage list (ManageAlertsPageViewModel's tap): its kind, account,
     /// threshold and frequency; turning it off removes it, tells the alerts list (AlertUpdatedCenter)
-    /// and goes back. A refused removal shows the error toast.
+    /// and goes back to the manage list, handing it the alert (it reloads). A refused removal shows
+    /// the error toast.
     /// </summary>
     public sealed class AlertDetailPageViewModel : BaseViewModel
     {
@@ -56,7 +58,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 return;
             }
             MessagingCenter.Send(new AlertUpdateModel { AlertId = Alert.UdbAlertScheduledId }, MessageKeys.AlertUpdatedCenter);
-            await _navigationService.GoBackAsync();
+            // The manage list reloads when it is handed the alert back.
+            await _navigationService.GoBackAsync(new System.Collections.Generic.Dictionary<string, string> { [NavigationProperties.Alert] = Newtonsoft.Json.JsonConvert.SerializeObject(Alert).ToBase64String() });
         }
     }
 }

@@ -157,9 +157,10 @@ public static class StringExtensions
     }
 
     /// <summary>
-    /// The object the text holds as base-64 encoded JSON (FromBase64String's encoding).
+    /// The object the text holds as base-64 encoded JSON (FromBase64String's encoding), read as a
+    /// navigation query hands it (escaped).
     /// </summary>
-    public static T FromBase64Json<T>(this string value) => JsonConvert.DeserializeObject<T>(value.FromBase64String());
+    public static T FromBase64Json<T>(this string value) => JsonConvert.DeserializeObject<T>(Uri.UnescapeDataString(value).FromBase64String());
 
     public static string FromBase64String(this string? value)
     {
