@@ -97,12 +97,13 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the switch's details name its income source and their Next hands the
-        /// user's accounts to the account selection, which offers them; the deposit split between
-        /// two of them (60 and 40 percent) is sent, and in a new session the landing's row opens that
-        /// request's details with its accounts and shares.
+        /// user's open accounts to the account selection, which offers them; a split of 140 percent
+        /// keeps Next off, and the deposit split between two of them (60 and 40 percent) is sent and
+        /// shown on the review; in a new session the landing's row opens that request's details with
+        /// its accounts and shares.
         /// </summary>
         [Fact]
-        public async Task The_account_selection_lists_the_accounts_and_sends_the_split_which_the_request_details_show()
+        public async Task The_account_selection_refuses_a_split_over_100_percent_and_sends_a_valid_one_which_the_review_and_request_details_show()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -112,16 +113,22 @@ namespace Jalvitor.Tests.Mobile
                     "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Acme", "tap IncomeSourceSearchButton",
                     "until Label \"Acme Manufacturing\"", "tap IncomeSourceSelectButton", "until ALERT \"Acme\"", "tap Acme Manufacturing", "wait 1500",
                     "until ALERT \"Acme Manufacturing\"", "tap 2 Harbor Rd, Portland, OR 97201", "until IncomeSourceDetailsKnownPathPage",
-                    "until Label \"Holiday Club Savings\"", "wait 500", "screen", "type #12 123456789", "tap #77", "until DirectDepositAccountSelectionPage",
+                    "until Label \"High Yield Savings\"", "wait 500", "screen", "type #12 123456789", "tap #76", "until DirectDepositAccountSelectionPage",
                     "until DirectDepositShareEntry", "wait 1000", "type DirectDepositShareEntry 60", "tap DirectDepositAccountSelectionAddButton", "wait 800",
-                    "type #12 High Yield Savings", "wait 300", "type #14 Percentage", "type #15 40", "wait 300", "screen",
-                    "tap DirectDepositAccountSelectionNextButton", "until DirectDepositSwitchReviewView", "wait 500", "quit"
+                    "type #12 High Yield Savings", "wait 300", "type #14 Percentage", "type #15 80", "wait 300", "tap DirectDepositAccountSelectionNextButton",
+                    "wait 1000", "screen", "type #15 40", "wait 300", "tap DirectDepositAccountSelectionNextButton", "until DirectDepositSwitchReviewView", "wait 500", "screen", "quit"
                 }));
-                var details = setUp.Split("=== ").First(p => p.StartsWith("IncomeSourceDetailsKnownPathPage", StringComparison.Ordinal) && p.Contains("Holiday Club Savings"));
+                var parts = setUp.Split("=== ");
+                var details = parts.First(p => p.StartsWith("IncomeSourceDetailsKnownPathPage", StringComparison.Ordinal) && p.Contains("High Yield Savings"));
                 Assert.Contains("[income_source_name] Label \"Acme Manufacturing\"", details);
-                var selection = setUp.Split("=== ").Last(p => p.StartsWith("DirectDepositAccountSelectionPage", StringComparison.Ordinal));
-                Assert.Contains("options Everyday Checking | High Yield Savings | Holiday Club Savings", selection);
-                Assert.DoesNotContain("ActivityIndicator", setUp.Split("=== ").Last());
+                Assert.DoesNotContain("Holiday Club Savings", details);
+                var refused = parts.Last(p => p.StartsWith("DirectDepositAccountSelectionPage", StringComparison.Ordinal) && p.Contains("Entry \"80\""));
+                Assert.Contains("options Everyday Checking | High Yield Savings\n", refused);
+                Assert.Contains("[DirectDepositAccountSelectionNextButton] Button (disabled)", refused);
+                var review = parts.Last();
+                Assert.StartsWith("DirectDepositSwitchReviewView", review);
+                Assert.Contains("Label \"Everyday Checking ******0001 60%\"", review);
+                Assert.Contains("Label \"High Yield Savings ******0002 40%\"", review);
 
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
@@ -138,10 +145,11 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: a search that finds no employer is refused as the search's code checks it:
-        /// nothing is listed and the income source is offered to be added by hand.
+        /// nothing is listed and the income source is offered to be added by hand, whose button opens
+        /// the manual income source's details.
         /// </summary>
         [Fact]
-        public async Task A_search_that_finds_no_employer_offers_the_manual_income_source()
+        public async Task A_search_that_finds_no_employer_offers_the_manual_income_source_which_add_manually_opens()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -149,13 +157,16 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1000",
                     "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Zenith", "tap IncomeSourceSearchButton",
-                    "until [AddManuallyButton]", "screen", "quit"
+                    "until [AddManuallyButton]", "screen", "tap AddManuallyButton", "until IncomeSourceDetailsManualPage", "wait 500", "screen", "quit"
                 }));
-                var last = screens.Split("=== ").Last();
+                var parts = screens.Split("=== ");
+                var search = parts.Last(p => p.StartsWith("IncomeSourcePage", StringComparison.Ordinal));
 
-                Assert.StartsWith("IncomeSourcePage", last);
-                Assert.Contains("[AddManuallyButton] Button", last);
-                Assert.DoesNotContain("Acme Manufacturing", last);
+                Assert.Contains("[AddManuallyButton] Button", search);
+                Assert.DoesNotContain("Acme Manufacturing", search);
+                Assert.StartsWith("IncomeSourceDetailsManualPage", parts.Last());
+                Assert.Contains("[income_source_name] Entry", parts.Last());
+                Assert.DoesNotContain("ALERT \"ErrorMessage\"", screens);
             });
         }
 
