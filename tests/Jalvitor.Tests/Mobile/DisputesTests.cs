@@ -62,6 +62,35 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the dispute's close, on its first step and on the confirmation (which shows the
+        /// case number the back end gave the dispute), leaves the dispute for the transactions list.
+        /// </summary>
+        [Fact]
+        public async Task The_disputes_close_on_its_first_step_and_on_its_confirmation_goes_back_to_the_transactions()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap TransactionsFooterButton", "until Button \"GROCERY MARKET\"",
+                    "tap GROCERY MARKET", "until TransactionDisputeButton", "tap TransactionDisputeButton", "until DisputeReasonEntry",
+                    "tap DisputeCloseButton", "until TransactionsOverviewPage", "wait 500", "screen",
+                    "tap GROCERY MARKET", "until TransactionDisputeButton", "tap TransactionDisputeButton", "until DisputeReasonEntry",
+                    "type DisputeReasonEntry Unrecognized charge", "tap DisputeNextButton", "until DisputeAgreeButton",
+                    "tap DisputeAgreeButton", "until DisputeSubmitButton", "tap DisputeSubmitButton", "until DSP-", "wait 500", "screen",
+                    "tap DisputeCloseButton", "until TransactionsOverviewPage", "wait 500", "screen", "back", "wait 1000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                string After(string page) => parts.Skip(Array.FindIndex(parts, p => p.StartsWith(page, StringComparison.Ordinal))).First(p => !p.StartsWith(page, StringComparison.Ordinal));
+
+                Assert.StartsWith("TransactionsOverviewPage", After("DisputeTransactionPage"));
+                Assert.Matches("Label \"DSP-\\d+\"", parts.Last(p => p.StartsWith("DisputeSubmittedPage", StringComparison.Ordinal)));
+                Assert.StartsWith("TransactionsOverviewPage", After("DisputeSubmittedPage"));
+                Assert.StartsWith("BankProductDetailPage", parts.Last());
+            });
+        }
+
+        /// <summary>
         /// The review's submit files the dispute with its attachment for the signed-in user: the back
         /// end then lists the transaction as disputed. With no one signed in the submit sends nothing.
         /// </summary>

@@ -5,7 +5,7 @@ using Xamarin.Forms.Xaml;
 namespace Jalvitor.Udb.Mobile.Pages.Disputes
 {
     /// <summary>
-    /// The dispute filed (DisputeSubmittedViewModel, route PageOffsetConstants.G_DISPUTE_SUBMITTED): the back end's message and the close button.
+    /// The dispute filed (DisputeSubmittedViewModel, route PageOffsetConstants.G_DISPUTE_SUBMITTED): the back end's message, the dispute's case numbers and the close button.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class DisputeSubmittedPage : FullScreenBaseContentPage

@@ -423,7 +423,21 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task CloseModelAsync() => PopModalAsync();
 
         public Task RemoveBackStackAfterRoot() => this.ClearNavigationStack();
-        public Task ClearNavStack() => RemoveBackStackAfterRoot();
+
+        /// <summary>
+        /// Leaves the dispute: its pages (Pages.Disputes) and the transaction's page they were opened
+        /// over leave the stack, and the list the transaction was picked from shows.
+        /// </summary>
+        public Task ClearNavStack()
+        {
+            var stack = Navigation.NavigationStack.ToList();
+            var kept = stack.Count;
+            while (kept > 1 && (stack[kept - 1]?.GetType().Namespace == typeof(Pages.Disputes.DisputeTransactionPage).Namespace || stack[kept - 1] is Pages.Plan.Details.Transactions.TransactionDetails))
+                kept--;
+            foreach (var page in stack.Skip(kept).Take(stack.Count - kept - 1))
+                Navigation.RemovePage(page);
+            return kept < stack.Count ? Navigation.PopAsync() : Task.CompletedTask;
+        }
         public Task BackToPreviousPage() => GoBackAsync();
         public Task NavigateBack() => GoBackAsync();
         public Task PopPage() => PopAsync();

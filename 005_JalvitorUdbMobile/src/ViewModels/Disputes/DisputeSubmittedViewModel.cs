@@ -6,6 +6,7 @@ using Jalvitor.Udb.Models.Transfers;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -15,7 +16,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 {
     /// <summary>
     /// Confirmation page shown after a successful dispute. Every value it holds comes from
-    /// navigation.
+    /// navigation; its close leaves the dispute for the list the transaction was picked from.
     /// </summary>
     public sealed class DisputeSubmittedViewModel : BaseViewModel, IQueryAttributable
     {
@@ -84,19 +85,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
             await Task.Delay(0);
             if (keyValuePairs != null)
             {
-                // The backing fields are set directly, so no property-changed events fire for
-                // HasCard or Description. Bindings only see these values if they are read after
-                // this point.
-                this._hasCard = this._navigationService.GetDataFromQuery<bool>(
+                this.HasCard = this._navigationService.GetDataFromQuery<bool>(
                     keyValuePairs,
                    NavigationConstants.HasCardFlow);
 
-                // The response is stored but nothing shown here reads it back.
+                // The response's case numbers (any of the three may be set) are the details shown.
                 this._disputeTransactionResponse = this._navigationService.GetDataFromQuery<DisputeTransactionResponse>(
                     keyValuePairs,
                     NavigationConstants.DisputeSubmitted);
+                this.DisputeDetailsList = new ObservableCollection<FullScreenListItem>(new[] { this._disputeTransactionResponse?.AchCaseNumber, this._disputeTransactionResponse?.PosCaseNumber, this._disputeTransactionResponse?.OthersCaseNumber }
+                    .Where(caseNumber => !string.IsNullOrEmpty(caseNumber)).Select(caseNumber => new FullScreenListItem(Resources.TextResources.MessageCenterCaseNumberText, caseNumber)));
 
-                this._description = this._navigationService.GetDataFromQuery<string>(
+                this.Description = this._navigationService.GetDataFromQuery<string>(
                    keyValuePairs,
                     NavigationConstants.UdbMessage);
 
