@@ -4,8 +4,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
 
     /// <summary>
     /// The names the beneficiaries screen reads: its title, its texts by entry name from the app's
-    /// text store (an entry the store has not reads as null), the account page it goes back to with
-    /// the account's id and type, and the account whose beneficiaries these are.
+    /// text store (an entry the store has not reads as null) and the account's settings it goes back to.
     /// </summary>
     public sealed partial class BeneficiariesViewModel
     {
@@ -13,38 +12,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
 
         public string TitleText { get => _titleText; set => SetProperty(ref _titleText, value); }
 
-        /// <summary>The account the screen was opened for, as the account page is opened with it.</summary>
-        private SelectedProductStore LocalStorageService => new SelectedProductStore(new SelectedProduct(_bankAccountId, nameof(Jalvitor.Udb.Models.Accounts.BankAccount)));
-
-        private sealed class SelectedProductStore
-        {
-            public SelectedProductStore(SelectedProduct selectedProduct) => ISelectedProduct = selectedProduct;
-
-            public SelectedProduct ISelectedProduct { get; }
-        }
-
-        private sealed class SelectedProduct
-        {
-            public SelectedProduct(int bankAccountId, string type)
-            {
-                BankAccountId = bankAccountId;
-                Type = type;
-            }
-
-            public int BankAccountId { get; }
-            public string Type { get; }
-        }
-
         private static class PageNames
         {
-            /// <summary>The account's details page.</summary>
-            public const string AccountPage = "BankProductDetailPage";
-        }
-
-        private static class PassableProperties
-        {
-            public const string AccountIdIndex = nameof(AccountIdIndex);
-            public const string AccountType = nameof(AccountType);
+            /// <summary>The account's settings page, the beneficiaries' screen was opened from.</summary>
+            public const string AccountPage = "AccountSettingsPage";
         }
 
         private static class Translations

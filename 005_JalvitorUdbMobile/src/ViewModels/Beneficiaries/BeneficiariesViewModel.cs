@@ -359,15 +359,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
                             }
 
                             // Navigation happens only when every entry that was sent came back
-                            // with status "200". It returns to the product stored as selected in
-                            // local storage.
+                            // with status "200". It goes back to the account's settings, which
+                            // read the account again as they show: the beneficiaries saved listed.
                             if (errorList.Count == 0)
                             {
-                                await _navigationService.PushAsync(PageNames.AccountPage, new Dictionary<string, object>()
-                                        {
-                                            { PassableProperties.AccountIdIndex, LocalStorageService.ISelectedProduct.BankAccountId.ToString() },
-                                            { PassableProperties.AccountType,LocalStorageService.ISelectedProduct.Type }
-                                        });
+                                await _navigationService.PopToPage(PageNames.AccountPage);
 
                                 // The toast is posted after navigation has been awaited, so it
                                 // appears over the account page.
