@@ -103,11 +103,11 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the make-payment screen's sheets choose the amount (the minimum, the loan's amount due),
-        /// the account it comes from and its frequency, its breakdown shows over the screen; the review sends it and
-        /// the loan's balance falls by it.
+        /// the account it comes from and its frequency, its breakdown shows over the screen; the review sends it, and
+        /// the confirmation's close ends the payment on the loan's details, whose balance has fallen by it.
         /// </summary>
         [Fact]
-        public async Task A_loan_is_paid_with_the_amount_account_and_frequency_its_sheets_choose()
+        public async Task A_loan_is_paid_with_the_amount_account_and_frequency_its_sheets_choose_and_its_close_shows_the_new_balance()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -118,11 +118,11 @@ namespace Jalvitor.Tests.Mobile
                     "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
                     "tap PaymentFrequencyButton", "until [OneTimeTransaction]", "tap OneTimeTransaction", "wait 1000",
                     "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",
-                    "back", "back", "back", "until 11650.00", "screen", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
+                    "tap CloseButtonAutomationId", "until 11650.00", "screen", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
-                Assert.Contains("=== BorrowPaymentConfirmPage", screens);
+                Assert.StartsWith("BorrowProductDetailPage", parts.Skip(Array.FindIndex(parts, p => p.StartsWith("BorrowPaymentConfirmPage"))).First(p => !p.StartsWith("BorrowPaymentConfirmPage")));
                 Assert.Contains("\"11650.00\"", parts.Last(p => p.StartsWith("BorrowProductDetailPage")));
                 Assert.Contains("Label \"Auto Loan ($11,650.00)\"", parts.Last());
             });

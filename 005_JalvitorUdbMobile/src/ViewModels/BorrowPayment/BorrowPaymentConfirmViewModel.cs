@@ -111,11 +111,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             DetailList = new ObservableCollection<DetailItem>(detailItems);
         }
 
-        private void CloseFlowStack()
+        private async void CloseFlowStack()
         {
-            // Opens the loan payment page and removes the breakdown page from the stack, so back
-            // navigation does not return into the finished flow.
-            _navigationService.OpenAndRemove(AppPages.LoansPayment.ToString(), AppPages.BorrowPaymentBreakdown.ToString(), AppPages.BorrowPaymentBreakdown.ToString());
+            // Ends the payment: the confirmation and the review (modal pages) close and the pages above
+            // the loan's details leave, so the details show (read again as they appear: the new balance)
+            // and back navigation does not return into the finished flow.
+            await _navigationService.GoBackToRootModalPage();
+            await _navigationService.PopModalAsync();
+            await _navigationService.LaunchViewModelAndRemoveFromStack<BorrowProductDetailViewModel>();
         }
     }
 }
