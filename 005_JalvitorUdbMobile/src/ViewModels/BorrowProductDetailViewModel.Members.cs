@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
@@ -8,7 +9,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 {
     /// <summary>
     /// The members of the loan details screen that its other half reads: the loan's kind, the
-    /// failure callback of its calls, the tiles' footer states and the return command.
+    /// failure callback of its calls, the tiles' footer states, the return command and what the
+    /// settings, download and statements buttons open.
     /// </summary>
     public sealed partial class BorrowProductDetailViewModel
     {
@@ -49,6 +51,33 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         public ICommand FinishedAutomationReturnNavigationCommand { get; set; }
+
+        /// <summary>
+        /// The loan's settings, by their route's query (kept for the way back): its details as a loan's
+        /// (AccountSystemName.LOAN) and the loan, whose escrow and payment rows the settings build.
+        /// </summary>
+        private async void GoToAccountSettingsAsync()
+            => await _navigationService.NavigateToAsync(nameof(Pages.Accounts.AccountSettingsPage), new System.Collections.Generic.Dictionary<string, string>
+            {
+                [Core.Utilities.QueryStringParameterConstants.SELECTED_ACCOUNT] = Newtonsoft.Json.JsonConvert.SerializeObject(new UdbAccountDetails { Nickname = _borrowAccount.Name, AccountNumber = _borrowAccount.AccountNumber, InternalSystemName = AccountSystemName.LOAN }),
+                [Core.Utilities.QueryStringParameterConstants.BORROW_ACCOUNT] = Newtonsoft.Json.JsonConvert.SerializeObject(_borrowAccount)
+            });
+
+        /// <summary>The loan's latest statement (the statements tile's first), opened as a tile's row opens it.</summary>
+        private void DownloadFileAsync()
+        {
+            var latest = _statementsTileViewModel?.CollectionView?.FirstOrDefault();
+            if (latest != null)
+                DownloadDocumentCommand.Execute(latest);
+        }
+
+        /// <summary>The statements and documents screen, showing the loan's statements.</summary>
+        private async void GoToStatementsAndDocuments()
+            => await _navigationService.NavigateToAsync<StatementsDocuments.StatementsDocumentsViewModel>(new System.Collections.Generic.Dictionary<string, object>
+            {
+                [Core.Constants.ApplicationConstants.MobilePages.QueryParameters.SelectedAccountNumberKey] = _borrowAccount.AccountNumber,
+                [Core.Constants.ApplicationConstants.MobilePages.QueryParameters.StatementDocTypeKey] = ((int)Core.Utilities.Enumerations.StatementsDocuments.StatementsDocumentType.Statement).ToString()
+            });
 
         private ICommand _backTapCommand => new Command(async () => await _navigationService.GoBackAsync());
 

@@ -93,7 +93,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private bool _hasMaturityDate;
         private bool _hasPurchaseAPR;
         private bool _hasInterestRate;
-        private bool _isClickEnabled;
+        private bool _isClickEnabled = true;
         #endregion
 
         #region ScheduledPaymentsFields
@@ -486,6 +486,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public override void InitializeCommands()
         {
             FinishedAutomationReturnNavigationCommand = _backTapCommand;
+            GoToAccountSettings = new Command(() => GoToAccountSettingsAsync());
+            DownloadFileAsyncCommand = new Command(() => DownloadFileAsync());
+            GoToStatementsAndDocumentsCommand = new Command(() => GoToStatementsAndDocuments());
             // Make a payment opens the loan's make-payment screen, the loan in its query.
             OpenMakeAPaymentSheetPage = new Command(async () =>
             {

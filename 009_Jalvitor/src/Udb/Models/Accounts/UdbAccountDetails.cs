@@ -123,12 +123,12 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool? HasMutualFundsSelected { get; set; }
 
         /// <summary>The account settings' fields: the nickname by its other name, the account's status, system
-        /// name (internal unless EXTERNAL) and whether it only takes transfers, its description, its settings
+        /// name (an internal bank account unless EXTERNAL or a LOAN, which take the loan settings) and whether it only takes transfers, its description, its settings
         /// rows and beneficiaries, and the rows of its details (the bank account's, else the loan's).</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName { get => Nickname; set => Nickname = value; }
         public string Status { get; set; }
         public string InternalSystemName { get; set; }
-        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsInternal => InternalSystemName != AccountSystemName.EXTERNAL;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsInternal => InternalSystemName != AccountSystemName.EXTERNAL && InternalSystemName != AccountSystemName.LOAN;
         public bool IsTransferOnly { get; set; }
         public string AccountDescription { get; set; }
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.BodyItemModel> YourSettingsBody { get; set; }
