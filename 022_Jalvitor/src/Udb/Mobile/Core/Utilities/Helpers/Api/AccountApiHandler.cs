@@ -383,13 +383,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         /// <summary>
         /// Renames the account (found by its number) through the account service; the back end
-        /// answers true when it took the new name, and a refusal's message otherwise.
+        /// answers true when it took the new name (the accounts kept are then read again, as after a
+        /// transfer), and a refusal's message otherwise.
         /// </summary>
         public async Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request)
         {
             try
             {
                 var answer = await _udbAccountService.UpdateNickname(null, null, request.Nickname, request.AccountNumber, null, CancellationToken.None);
+                Events.AccountsNotify.SendRefresh();
                 return new UpdateNicknameResponse { StatusType = bool.TryParse(answer, out var done) && done ? Jalvitor.Udb.Models.Enums.StatusType.Success : Jalvitor.Udb.Models.Enums.StatusType.Failure };
             }
             catch (Exception exception)
