@@ -1,7 +1,8 @@
 // Stands in for the bank's back end: the transfer form's calendar, UdbTransferService.GetHolidayDates
 // (014, GET api/Transfers/HolidayDates): the bank's holidays, as the seed lists them; the tax years open
 // for IRA contributions (the seed's contributionYears); and the day a
-// repeating scheduled transfer is sent next, at its frequency; a scheduled transfer's details.
+// repeating scheduled transfer is sent next, at its frequency; a scheduled transfer's details (the details screen's,
+// and the rename warning's: the accounts it leaves from and goes to).
 using System;
 using System.Linq;
 using Jalvitor.Udb.Models.Enums;
@@ -43,6 +44,21 @@ namespace UdbBackend
                     // None when it is no longer held (the re-read after a deletion counts nothing left).
                     var items = user.ScheduledTransfers.Where(s => s.Id == id).ToList();
                     return Json(new ScheduledDetailsResponse { scheduledTransferDetails = items.Select(s => Details(user, s)).ToList() });
+                }
+            });
+
+            // UdbTransferService.GetScheduledTransferDetails (the transfer in the body): the account it leaves from by its
+            // number's last four digits (masked as the app masks them, "*0001"), the account it goes to, and its details.
+            app.MapPost("/api/Transfers/Schedule/{accountId:int}/Detail", async (HttpContext context, int accountId) =>
+            {
+                var user = User(context, state);
+                var transfer = await Body<ScheduledTransfer>(context.Request) ?? throw new BackendException(400, "A scheduled transfer is required.");
+                lock (state.Sync)
+                {
+                    var scheduled = user.ScheduledTransfers.FirstOrDefault(s => s.Id == transfer.Id) ?? throw new BackendException(404, "The scheduled transfer was not found.");
+                    var from = user.Accounts.First(a => a.Id == scheduled.FromAccountId);
+                    var to = user.Accounts.First(a => a.Id == scheduled.ToAccountId);
+                    return Json(new ScheduledDetailsResponse { FromAccountNumberLast4 = "*" + from.AccountNumber[^4..], ExternalToAccountNickname = to.Name, TransferDetails = Details(user, scheduled) });
                 }
             });
         }

@@ -890,6 +890,7 @@ namespace UdbBackend
                 Description = s.Description,
                 Date = s.Date,
                 Amount = s.Amount,
+                AccountId = from.Id,
                 AccountIdFrom = from.Id.ToString(),
                 AccountNumberFrom = from.AccountNumber,
                 AccountNumberTo = to.AccountNumber,

@@ -25,9 +25,9 @@ namespace Jalvitor.Udb.Mobile.Resources
 
         public static string Pending_Transfer_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetSafeStringValue(); }
 
-        public static string Ok { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+        public static string Ok { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString() ?? nameof(Ok); }
 
-        public static string Cancel { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+        public static string Cancel { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString() ?? nameof(Cancel); }
 
         public static string Yes { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString() ?? nameof(Yes); }
 
