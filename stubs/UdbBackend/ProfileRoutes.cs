@@ -335,15 +335,15 @@ namespace UdbBackend
                 return Json(true);
             });
 
-            // Renames one of the customer's accounts (by its id, else its number): the accounts read
-            // afterwards carry the new nickname.
+            // Renames one of the customer's accounts, open or closed (by its id, else its number): the
+            // accounts read afterwards carry the new nickname.
             app.MapGet("/udb/UpdateAccountNickname", (HttpContext context, string accountId, string accountNumber, string nickName) =>
             {
                 var user = User(context, state);
                 if (string.IsNullOrWhiteSpace(nickName)) throw new BackendException(400, "A nickname is required.");
                 lock (state.Sync)
                 {
-                    var account = user.Accounts.FirstOrDefault(a => int.TryParse(accountId, out var id) ? a.Id == id : string.Equals(a.AccountNumber, accountNumber, StringComparison.Ordinal))
+                    var account = user.Accounts.Concat(user.ClosedAccounts).FirstOrDefault(a => int.TryParse(accountId, out var id) ? a.Id == id : string.Equals(a.AccountNumber, accountNumber, StringComparison.Ordinal))
                         ?? throw new BackendException(404, "No such account.");
                     account.Name = nickName.Trim();
                 }
