@@ -103,14 +103,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>Closes the enrollment's popups open over the screen.</summary>
         private async Task CloseActiveModals()
         {
+            while (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault()?.BindingContext is ApplicationPageModel)
+                await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
             var navigation = Application.Current?.MainPage?.Navigation;
             while (navigation?.ModalStack.LastOrDefault()?.BindingContext is ApplicationPageModel)
                 await navigation.PopModalAsync();
         }
 
-        /// <summary>Opens the page of the model over the screen.</summary>
+        /// <summary>Opens the page of the model over the screen (a popup as a popup: the shell's navigation, which would
+        /// hand the screen its query again as the modal closes, is left alone).</summary>
         private Task PushModalAsync(ApplicationPageModel model)
-            => Application.Current.MainPage.Navigation.PushModalAsync(CreatePage(model));
+        {
+            var page = CreatePage(model);
+            return page is Rg.Plugins.Popup.Pages.PopupPage popup ? Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popup)
+                : Application.Current.MainPage.Navigation.PushModalAsync(page);
+        }
 
         /// <summary>Pushes the page of the model.</summary>
         private Task PushAsync(ApplicationPageModel model)

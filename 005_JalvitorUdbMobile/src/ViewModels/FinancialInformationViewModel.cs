@@ -585,9 +585,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 if (!string.IsNullOrEmpty(warningMessage))
                 {
                     await CloseActiveModals();
-                    // The popup's OK button is bound to this same command, so pressing OK runs the
-                    // validation again.
-                    var popUp = ViewModelLocator.ResolvePageModel(ApplicationPage.DialogPopup, new List<DialogPopupButtonInfo>() { new DialogPopupButtonInfo() { ButtonAction = OnButtonNextCommand, ButtonText = "OK" } });
+                    // The popup's OK button closes it, the picks kept for the user to complete.
+                    var popUp = ViewModelLocator.ResolvePageModel(ApplicationPage.DialogPopup, new List<DialogPopupButtonInfo>() { new DialogPopupButtonInfo() { ButtonAction = OnButtonErrorActionExecute, ButtonText = "OK" } });
                     popUp["MessageTitle"] = "Please enter following information";
                     popUp["Message"] = warningMessage;
                     await PushModalAsync(popUp);

@@ -75,10 +75,35 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The application left at its financial information (Gold Checking, a self-directed trading one) continues there:
+        /// with picks missing, the warning's OK closes it and keeps the pick; all picked, Next goes on to the tax ID step.
+        /// </summary>
+        [Fact]
+        public async Task The_financial_information_picked_goes_on_to_the_tax_id_step()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Gold Checking",
+                    "tap Gold Checking", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
+                    "tap ContinueApplicationButton", "until $100,000 and over", "wait 1500",
+                    "type AnnualIncomeItems $25,000 - $49,999", "tap FinancialInformationNext", "until DialogPopupButton", "tap OK", "wait 500",
+                    "type TotalNetWorthItems $50,000 - $99,999", "type LiquidNetWorthItems $25,000 - $49,999", "type PrimaryFundingItems Savings",
+                    "tap FinancialInformationNext", "until TaxIDPage", "wait 500", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                // The income is typed only before the warning: the tax ID step is reached with it kept.
+                Assert.StartsWith("TaxIDPage", parts.Last());
+            });
+        }
+
+        /// <summary>
         /// The application left at the address continues there: the states fetched are the picker's options; an address
         /// the bank does not know yet (none of the seed's) is saved by its Next, which shows its change disclosure with
         /// that address, whose next goes on to the application's next workflow step (the additional owner information);
-        /// continued again, the step shows the address saved.
+        /// continued again, the step shows the address saved, its street and suite as typed.
         /// </summary>
         [Fact]
         public async Task The_address_step_saves_the_address_entered_and_goes_on_to_the_next_step()

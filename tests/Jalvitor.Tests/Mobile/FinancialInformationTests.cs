@@ -62,10 +62,10 @@ namespace Jalvitor.Tests.Mobile
                 screen.SelectedPrimaryFundingItem = screen.PrimaryFundingItems[0];
 
                 Next(stack, screen);
-                var modals = Application.Current.MainPage.Navigation.ModalStack;
-                for (var i = 0; i < 100 && modals.Count == 0; i++)
+                var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+                for (var i = 0; i < 100 && popups.PopupStack.Count == 0; i++)
                     await Task.Delay(50);
-                Assert.IsType<DialogPopupPage>(modals.Last());
+                Assert.IsType<DialogPopupPage>(popups.PopupStack.Last());
                 Assert.IsType<FinancialInformationPage>(stack.Last());
 
                 var saved = await container.Resolve<IEnrollApiHandler>().GetSavedFinancialInformation(Pending)();

@@ -1,14 +1,17 @@
 using System.Linq;
 using Jalvitor.Udb.Mobile.Services.Api.Interfaces;
+using Rg.Plugins.Popup.Pages;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment
 {
     /// <summary>
     /// The trading enrollment's dialog popup (ApplicationPage.DialogPopup), in its plainest form: its
-    /// title and message, and a button each, which closes the popup and runs the button's action.
+    /// title and message, and a button each, which closes the popup and runs the button's action. A popup
+    /// above the screen (PopupNavigation): closing it is no navigation of the screen beneath.
     /// </summary>
-    public sealed class DialogPopupPage : ContentPage
+    public sealed class DialogPopupPage : PopupPage
     {
         public DialogPopupPage(ApplicationPageModel model)
         {
@@ -24,8 +27,8 @@ namespace Jalvitor.Udb.Mobile.Pages.Enrollment
                     Text = info.ButtonText,
                     Command = new Command(async () =>
                     {
-                        if (Navigation.ModalStack.LastOrDefault() == this)
-                            await Navigation.PopModalAsync();
+                        if (PopupNavigation.Instance.PopupStack.LastOrDefault() == this)
+                            await PopupNavigation.Instance.PopAsync();
                         if (info.ButtonAction != null)
                             await info.ButtonAction();
                     })

@@ -33,6 +33,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         };
 
         WorkflowStepEnum? _workflowStep;
+        WorkflowApplication _workflowApplication;
 
         void RegisterWorkflowRoute()
         {
@@ -45,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             if (_navigationParameters.TryGetValue(Constant.EnrollmentWorkflowUri, out var handed) && handed is WorkflowApplication application)
             {
                 _navigationParameters.Remove(Constant.EnrollmentWorkflowUri);
+                _workflowApplication = application;
                 _workflowStep = Enum.GetValues(typeof(WorkflowStepEnum)).Cast<WorkflowStepEnum>()
                     .Select(step => (WorkflowStepEnum?)step)
                     .FirstOrDefault(step => string.Equals(Describe(step.Value), application.WorkflowStep, StringComparison.OrdinalIgnoreCase));
@@ -68,6 +70,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 query[Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.ProfileId] = applicationId;
                 query[Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.Entity] = Jalvitor.Udb.Mobile.Core.Constants.QueryParamContants.Entities.InvestementProfile;
             }
+            // The financial information's Next goes on to the tax ID step for a brokerage (self-directed trading) application.
+            if (_workflowStep == WorkflowStepEnum.FinancialInformation)
+                query["IsBrokerageEnrollment"] = (Enum.TryParse(_workflowApplication?.AppType, true, out Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.ProductType type)
+                    && type == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.ProductType.SDT).ToString();
             BindViewModel(page, query);
             return page;
         }
