@@ -88,7 +88,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 {
                     new Udb.Models.Enrollment.Person.Address
                     {
-                        AddrLine = $"{StreetAddress} {ApartmentOrSuite}".Trim(),
+                        // The street, and the suite after " Apt. " when one is given, as the step reads the line back.
+                        AddrLine = string.IsNullOrWhiteSpace(ApartmentOrSuite) ? StreetAddress : $"{StreetAddress} Apt. {ApartmentOrSuite}",
                         City = City,
                         Zip = ZipCode,
                         State = SelectedStateItem?.DisplayLabel,

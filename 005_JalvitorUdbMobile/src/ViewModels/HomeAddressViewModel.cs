@@ -1346,22 +1346,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             BackButtonParameter = _category.GetEnumDescription() + "/" + ElementContent.BackButton;
 
             await Task.Delay(DelayMs);
-            // The street is the first line with its last word dropped, and " Apt." is marked as "
-            // %$Apt." along the way. E.g. "1 Main St Apt. 4" gives "1 Main St %$Apt.", and the
-            // marker is turned back later for display.
+            // The street is the first line up to its " Apt." (marked as " %$Apt." along the way).
+            // E.g. "1 Main St Apt. 4" gives "1 Main St", and a line with no " Apt." is all street.
             _streetAddress = _addressInfo?.AddrLines?.FirstOrDefault()?.Replace(" Apt.", " %$Apt.");
 
             if (_streetAddress != null)
             {
                 if (_streetAddress?.Split(' ')?.Length > 1)
                 {
-                    _streetAddress = string.Join(" ", _streetAddress.Split(' ')?.SkipLast(1));
+                    _streetAddress = _streetAddress.Split(" %$Apt.")[0];
                 }
             }  
 
-            // Takes the text after the last "Apt. ". With no "Apt. " in the line it returns the
-            // whole line, which is why the code below treats suite == street as "no suite".
-            _apartmentOrSuite = _addressInfo?.AddrLines?.FirstOrDefault()?.Split(@"Apt. ")?.Last()?.Trim();
+            // Takes the text after the last "Apt. ". With no "Apt. " in the line there is no
+            // suite (null).
+            _apartmentOrSuite = _addressInfo?.AddrLines?.FirstOrDefault()?.Split(@"Apt. ")?.Skip(1).LastOrDefault()?.Trim();
             _city = _addressInfo?.City;
             _zipCode = _addressInfo?.Zip;
 

@@ -115,7 +115,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Money Market",
                     "tap Money Market", "until ViewApplicationButton", "tap ViewApplicationButton", "until ContinueApplicationButton",
                     "tap ContinueApplicationButton", "until HomeAddressState", "wait 500",
-                    "type HomeAddressZipCode 62701", "type StreetAddress 200 Oak Ave", "type CityAutomationId Springfield", "type HomeAddressState IL", "screen",
+                    "type HomeAddressZipCode 62701", "type StreetAddress 200 Oak Ave", "type #11 Unit 4B", "type CityAutomationId Springfield", "type HomeAddressState IL", "screen",
                     "tap HomeAddressNext", "until ChangeDisclosurePartialPage", "wait 500", "screen",
                     "tap ChangeDisclosureNext", "until AdditionalPersonalInfoPage", "wait 1000", "screen",
                     "back", "until ContinueApplicationButton", "wait 500",
@@ -126,10 +126,12 @@ namespace Jalvitor.Tests.Mobile
                 var disclosure = parts.Last(p => p.StartsWith("ChangeDisclosurePartialPage"));
 
                 Assert.Contains("[HomeAddressState] Picker \"IL\" options AL | AK", step);
-                Assert.Contains("Label \"200 Oak Ave\"", disclosure);
+                Assert.Contains("Label \"200 Oak Ave Apt. Unit 4B\"", disclosure);
                 Assert.Contains(parts, p => p.StartsWith("AdditionalPersonalInfoPage in AppShell"));
                 Assert.DoesNotContain("RelationshipQuestionsPage", screens);
                 Assert.StartsWith("HomeAddressPage", parts.Last());
+                Assert.Contains("[StreetAddress] Entry \"200 Oak Ave\"", parts.Last());
+                Assert.Contains("Entry \"Unit 4B\"", parts.Last());
                 Assert.Contains("[CityAutomationId] Entry \"Springfield\"", parts.Last());
                 Assert.Contains("[HomeAddressZipCode] Entry \"62701\"", parts.Last());
             });
