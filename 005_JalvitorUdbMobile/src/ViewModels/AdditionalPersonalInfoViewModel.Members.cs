@@ -314,6 +314,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             public EmployerAddress EmployerAddress { get; set; }
             public string EmployerZip { get; set; }
             public string EmployerCity { get; set; }
+            public string YearsEmployed { get; set; }
             public bool IsJointApplicant { get; set; }
         }
 
@@ -660,6 +661,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 EmployerAddress = employment?.Address == null ? null : new AdditionalPersonalInfoViewModel.EmployerAddress { AddressLine1 = employment.Address.Street, AddressLine2 = employment.Address.Street2 },
                 EmployerZip = employment?.Address?.Zip,
                 EmployerCity = employment?.Address?.City,
+                YearsEmployed = employment?.YearsEmployed?.ToString(),
                 IsJointApplicant = applicants.Count() > 1,
             };
         }

@@ -1127,6 +1127,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     {
                         this.CityEmployer = applicantInfo.EmployerCity;
                     }
+
+                    if (applicantInfo.YearsEmployed != null)
+                    {
+                        this.YearsEmployed = applicantInfo.YearsEmployed;
+                    }
                 }
             }
         }
