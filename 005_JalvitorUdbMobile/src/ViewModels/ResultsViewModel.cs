@@ -2034,6 +2034,12 @@ DecisionStatusModel DecisionStatusModel;
                 var showMock = bool.Parse(_localStorageManager.LocalSettingsData[KnownKeys.MockDataKey].ToString());
 
                 var test = new DocumentSubmissionApiResult() { ProceedToSubmitDocument = true, PastErrorLimit = false };
+                // No execution point kept (no upload ran): nothing to check or submit, the loading ends.
+                if (!showMock && executedProcess == null)
+                {
+                    await _loadingService.FinishLoading();
+                    return;
+                }
                 var proceedToSubmitDocument = showMock ? test : await _securityService.CanProceedWithTheSubmitDocumentAsync(Security.CurrentToken, executedProcess.ExecutionPointID.ToString());
 
                 if (proceedToSubmitDocument != null)
