@@ -36,7 +36,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private ILoadingService _loaderService => _loadingService;
         private SnackbarService _snackbarService => new SnackbarService(_alertService);
-        private AlertPopupService _alertPopupService => new AlertPopupService(_alertService);
+        private AlertPopupService _alertPopupService => new AlertPopupService(_dialogService);
         private PendoService _pendoService => new PendoService();
         private readonly UserProfileService _userProfileService = new UserProfileService();
         private EnrollPersonApiHandler _enrollPersonApiHandler => new EnrollPersonApiHandler(AppContainer.Instance.Resolve<IEnrollApplicantService>());
@@ -182,13 +182,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>The alerts that tell a document was opened.</summary>
         private sealed class AlertPopupService
         {
-            private readonly IAlertService _alertService;
+            private readonly IDialogService _dialogService;
 
-            public AlertPopupService(IAlertService alertService) => _alertService = alertService;
+            public AlertPopupService(IDialogService dialogService) => _dialogService = dialogService;
 
-            public Task DisplayAlertAsync(string title, string message, string cancel) => _alertService.DisplayAlert(title, message, cancel);
+            public Task DisplayAlertAsync(string title, string message, string cancel) => _dialogService.DisplayAlert(title, message, cancel);
 
-            public Task DisplayAlertAsync(string message, string cancel) => _alertService.DisplayAlert(null, message, cancel);
+            public Task DisplayAlertAsync(string message, string cancel) => _dialogService.DisplayAlert(null, message, cancel);
         }
 
         /// <summary>The screens' views, recorded as analytics events.</summary>
