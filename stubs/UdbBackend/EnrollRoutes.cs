@@ -17,7 +17,7 @@
 // The workflow's address search (EnrollWorkflowService): api/Workflow/address/search lists the seed's addresses holding
 // every word of the query, each with its one-line form ("street, city, ST ZIP").
 // An applicant's documents (EnrollApplicantDocumentService): api/ApplicantDocument/ (POST) keeps the document by a new
-// id and answers the id; a document with no content is refused (400).
+// id and answers the id; a document with no content is refused (400, with the reason).
 using System;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Microsoft.AspNetCore.Builder;
@@ -63,7 +63,7 @@ namespace UdbBackend
             {
                 var document = await Body<Jalvitor.Udb.Models.Enrollment.Documents.Document>(context.Request);
                 if (string.IsNullOrEmpty(document?.Base64File))
-                    return Results.BadRequest();
+                    throw new BackendException(StatusCodes.Status400BadRequest, "The document's image is missing.");
                 var id = Guid.NewGuid().ToString();
                 lock (state.Sync)
                     state.ApplicantDocuments[id] = document;

@@ -19,7 +19,7 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The identity step's next, with no document captured: the back end refuses the upload, the
-    /// step shows the refusal and stays on the send (the workflow does not move on).
+    /// step shows the refusal's message and stays on the send (the workflow does not move on).
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class VerifyIdentityTests : HeadlessDeviceTests
@@ -59,7 +59,7 @@ namespace Jalvitor.Tests.Mobile
                     await Task.Delay(100);
 
                 var alert = Recorder.CallsOf(dialogs).Single(c => c.Name == nameof(IDialogService.DisplayAlertAsync));
-                Assert.Contains("400", (string)alert.Args[0]);
+                Assert.Contains("The document's image is missing.", (string)alert.Args[0]);
                 Assert.Equal(VerifyIdentityViewModel.ErrorMethod.NextCommand, viewModel.errorMethod);
             });
         }
