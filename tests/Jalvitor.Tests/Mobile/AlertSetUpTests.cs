@@ -56,7 +56,7 @@ namespace Jalvitor.Tests.Mobile
                 addAlerts.AddAlertsCommand.Execute(new AddAlertsModel { UdbAlertType = (int)UdbAlertType.IndividualStmt });
                 StatementsTaxFormsAlertsPage page = null;
                 for (var i = 0; i < 100 && page == null; i++, await Task.Delay(50))
-                    page = Application.Current.MainPage.Navigation.NavigationStack.Last() as StatementsTaxFormsAlertsPage;
+                    page = Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as StatementsTaxFormsAlertsPage;
                 var viewModel = Assert.IsType<StatementsTaxFormsAlertsViewModel>(page.BindingContext);
                 for (var i = 0; i < 100 && viewModel.SelectedAccount == null; i++)
                     await Task.Delay(50);

@@ -255,7 +255,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
             }
             if (alertType != UdbAlertType.IndividualStmt)
                 throw new NotSupportedException(alertType.ToString());
-            _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushAsync(typeof(ManageAlerts.StatementsTaxFormsAlertsViewModel)));
+            _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushModal<ManageAlerts.StatementsTaxFormsAlertsViewModel>());
         }
         #endregion
     }

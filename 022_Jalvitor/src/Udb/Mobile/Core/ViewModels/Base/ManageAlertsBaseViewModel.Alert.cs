@@ -10,6 +10,8 @@ using Jalvitor.Elrilia.Models.Alerts;
 using Jalvitor.Integration.Core.DTOs;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Models.Accounts;
@@ -60,8 +62,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         /// <summary>
         /// Sends the alert to the add (or update) call of this screen's kind, with the chosen
-        /// account and the delivery the notification switches give; a sent alert is reported as
-        /// added (or updated), a failure with its message.
+        /// account and the delivery the notification switches give; a sent alert goes back to the
+        /// manage list, handed the alert (it reads its alerts again), and is reported as added (or
+        /// updated), a failure with its message.
         /// </summary>
         public async Task SendUserAccountAlertAsync(Alert alert, bool adding)
         {
@@ -141,6 +144,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                         await service.UpdateStatementAlert(new UpdateRule { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
                 }
+                await _navigationService.PopModalAsyncWithCheck();
+                await _navigationService.GoBackAsync(new Dictionary<string, string> { [NavigationProperties.Alert] = Newtonsoft.Json.JsonConvert.SerializeObject(new AlertScheduledModel { AccountNumber = account }).ToBase64String() });
                 await _toastService.ShowToast(adding ? AddSuccessNavigation : UpdateSuccessNavigation);
             }
             catch (Exception exception)
