@@ -158,9 +158,9 @@ namespace UdbBackend
                         alert = user.Alerts.FirstOrDefault(a => a.AlertId == id) ?? throw new BackendException(StatusCodes.Status404NotFound, "The alert was not found.");
                     }
 
-                    // The type: the body's AlertType, else the method's name ("AddLowBalanceAlert" gives "LowBalance").
+                    // The type: the body's AlertType, else the kind the method's name saves ("AddLowBalanceAlert" gives "LowBalance").
                     alert.AlertType = LoginRoutes.Value(body, "AlertType") ?? alert.AlertType
-                                      ?? method.Replace("Add", string.Empty).Replace("Create", string.Empty).Replace("Alert", string.Empty);
+                                      ?? SavedType(method.Replace("Add", string.Empty).Replace("Create", string.Empty).Replace("Alert", string.Empty));
                     alert.AccountNumber = LoginRoutes.Value(body, "AccountNumber", "Account") ?? alert.AccountNumber;
                     if (decimal.TryParse(LoginRoutes.Value(body, "Threshold", "Amount"), NumberStyles.Number, CultureInfo.InvariantCulture, out var threshold)) alert.Threshold = threshold;
                     alert.Frequency = LoginRoutes.Value(body, "Frequency") ?? alert.Frequency;
@@ -168,8 +168,9 @@ namespace UdbBackend
                     alert.SendConfirmationText = Flag(body, "SendConfirmationText", alert.SendConfirmationText);
                     alert.PushNotification = Flag(body, "PushNotification", alert.PushNotification);
 
-                    if (updating) return Json(alert.AlertId.ToString());
-                    return Json(new AlertResponse<string> { Status = "success", Message = "The alert was added.", Data = alert.AlertId.ToString() });
+                    // An update answers the alert's id, the credit score's as its create does.
+                    if (updating && !method.Contains("CreditScore")) return Json(alert.AlertId.ToString());
+                    return Json(new AlertResponse<string> { Status = "success", Message = adding ? "The alert was added." : "The alert was changed.", Data = alert.AlertId.ToString() });
                 }
             });
 
@@ -204,12 +205,13 @@ namespace UdbBackend
         };
 
         // The type an alert of the kind is saved under: the add route its set-up screen calls (the
-        // large credit's screen adds a LargeDeposit alert, either credit score kind's a
-        // CreditScoreChange, the statement's a Statement), else the kind's own name.
+        // large credit's screen adds a LargeDeposit alert, the statement's a Statement), either credit
+        // score kind's a CreditScoreChanged (the kind whose manage list row opens the credit score
+        // screen), else the kind's own name.
         private static string SavedType(string kind) => kind switch
         {
             "LargeCredit" => "LargeDeposit",
-            "CreditScoreChanged" => "CreditScoreChange",
+            "CreditScoreChange" => "CreditScoreChanged",
             "IndividualStmt" => "Statement",
             _ => kind
         };

@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: the credit scores (UdbCreditScoresService, 014: udb/creditscores/<call>).
-// SubmitUserCheck answers whether the member may have scores (every member may) and whether they are
-// enrolled (they have scores and have not unenrolled); getcreditscorechangelist the member's scores of a
+// SubmitUserCheck answers whether the member may have scores (every member may), whether they are
+// enrolled (they have scores and have not unenrolled) and their latest scores; getcreditscorechangelist the member's scores of a
 // period: the one in effect at its start and each dated within it, with its agency (refused to a member not enrolled);
 // getcreditscorechangechartdata the latest score's change from the one before;
 // unenroll ends the member's monitoring (refused when it is not on); enroll (the terms accepted) turns it on
@@ -27,10 +27,13 @@ namespace UdbBackend
     {
         public static void Map(WebApplication app, BackendState state)
         {
+            // With the latest score of each agency (the manage alerts list shows them on a credit score alert).
             app.MapPost("/udb/creditscores/SubmitUserCheck", (HttpContext context) =>
             {
                 var user = User(context, state);
-                return Json(new UdbResponse<UdbUserCheckResponse> { Data = new UdbUserCheckResponse { Eligible = true, Status = Enrolled(user) ? "0" : "1" } });
+                var latest = user.CreditScores.Where(s => s.Date <= System.DateTime.Today).GroupBy(s => s.Agency).Select(g => g.OrderBy(s => s.Date).Last());
+                return Json(new UdbResponse<UdbUserCheckResponse> { Data = new UdbUserCheckResponse { Eligible = true, Status = Enrolled(user) ? "0" : "1",
+                    LatestCreditScore = new UdbLatestCreditScore { CreditScores = latest.Select(s => new Jalvitor.Udb.Models.Scores.Score { Value = s.Score, Date = s.Date }).ToList() } } });
             });
 
             app.MapPost("/udb/creditscores/getcreditscorechangelist", async Task<IResult> (HttpContext context) =>

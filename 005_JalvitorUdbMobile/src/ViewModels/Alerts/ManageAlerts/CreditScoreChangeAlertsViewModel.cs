@@ -2,6 +2,8 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Utilities;
 using Newtonsoft.Json;
 using System;
+using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -51,6 +53,29 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 			{
 				await InitializeManageAlertViewModel();
 			});
+		}
+
+		/// <summary>
+		/// Opened from the manage list's row (its accounts handed on): the customer's credit score
+		/// alert is changed, its delivery switches as it was saved.
+		/// </summary>
+		public override void OnNavigating<TParam>(TParam parameter)
+		{
+			OnInitialize(true, new AlertResponse { AlertType = AlertType.CreditScoreChanged });
+			_ = LoadSavedAlertAsync();
+		}
+
+		private async Task LoadSavedAlertAsync()
+		{
+			var saved = (await DependencyInjection.ViewModelLocator.Resolve<IUdbAlertsService>().GetScheduledAlerts(CancellationToken.None))
+				.FirstOrDefault(alert => alert.UdbAlertType == Jalvitor.Udb.Models.Alerts.Enums.UdbAlertType.CreditScoreChanged);
+			await InitializeManageAlertViewModel();
+			if (saved == null)
+				return;
+			Alert = new Jalvitor.Udb.Models.Alert { Id = saved.AlertId.ToString() };
+			foreach (var option in AlertsCollection)
+				option.IsEnabled = option.Option == Core.Utilities.Enumerations.Alerts.AlertsNotificationTypes.Push ? saved.PushNotification
+					: option.Option == Core.Utilities.Enumerations.Alerts.AlertsNotificationTypes.Email ? saved.SendConfirmationEmail : saved.SendConfirmationText;
 		}
 
 		public override void OnAppearing()

@@ -39,9 +39,9 @@ namespace Jalvitor.Udb.Models.Alerts
         public string AlertType { get; set; }
         public string ConditionText { private get; set; }
         public string Frequency { get; set; }
-        public bool SendConfirmationEmail { private get; set; }
-        public bool SendConfirmationText { private get; set; }
-        public bool PushNotification { private get; set; }
+        public bool SendConfirmationEmail { get; set; }
+        public bool SendConfirmationText { get; set; }
+        public bool PushNotification { get; set; }
         public string Threshold { get; set; }
         /// <summary>
         /// Null when the alert has no schedule.

@@ -123,7 +123,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                         await service.CreateCreditScoreChangeAlert(new UdbCreateRuleBase { PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
                     case "CreditScoreChange":
-                        await service.UpdateCreditScoreChangeAlert(new UdbUpdateRuleBase(), CancellationToken.None);
+                        await service.UpdateCreditScoreChangeAlert(new UdbUpdateRuleBase { AlertId = alertId, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
                     case "CDMaturity" when adding:
                         await service.AddCDMaturityAlert(new AddCDMaturityAlertRequest { AlertType = AlertKind, AccountNumber = account, MaturityDays = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
