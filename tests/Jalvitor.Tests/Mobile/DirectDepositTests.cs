@@ -43,8 +43,8 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the landing's set-up button opens the income source search; an employer
         /// found by its name and one of its locations picked create the switch on the back end and
-        /// open its details (the income types the app ships); the landing lists the switch when
-        /// opened again.
+        /// open its details (the income types the app ships); back on the landing, it lists the
+        /// switch.
         /// </summary>
         [Fact]
         public async Task The_set_up_searches_the_employer_and_creates_its_switch()
@@ -57,8 +57,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Acme", "tap IncomeSourceSearchButton",
                     "until Label \"Acme Manufacturing\"", "screen", "tap IncomeSourceSelectButton", "until ALERT \"Acme\"", "tap Acme Manufacturing", "wait 1500",
                     "until ALERT \"Acme Manufacturing\"", "tap 2 Harbor Rd, Portland, OR 97201", "until IncomeSourceDetailsKnownPathPage", "wait 1500", "screen",
-                    "back", "wait 1500", "back", "wait 1500", "back", "wait 1500", "back", "wait 1500",
-                    "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1500", "screen", "quit"
+                    "back", "until IncomeSourcePage", "wait 1500", "back", "until LandingPage", "wait 1500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
@@ -146,7 +145,7 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: a search that finds no employer is refused as the search's code checks it:
         /// nothing is listed and the income source is offered to be added by hand, whose button opens
-        /// the manual income source's details.
+        /// the manual income source's details (the income types by their text keys, the store empty).
         /// </summary>
         [Fact]
         public async Task A_search_that_finds_no_employer_offers_the_manual_income_source_which_add_manually_opens()
@@ -166,6 +165,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.DoesNotContain("Acme Manufacturing", search);
                 Assert.StartsWith("IncomeSourceDetailsManualPage", parts.Last());
                 Assert.Contains("[income_source_name] Entry", parts.Last());
+                Assert.Contains("[IncomeTypePicker] Picker \"\" options sa_txtEmployer | sa_txtRetirement", parts.Last());
                 Assert.DoesNotContain("ALERT \"ErrorMessage\"", screens);
             });
         }

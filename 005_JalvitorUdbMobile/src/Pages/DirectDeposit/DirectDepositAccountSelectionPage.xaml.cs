@@ -28,7 +28,13 @@ namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
             if (_query != null)
+            {
+                // Back on the page (the page over it closed): the shell hands the route's query again,
+                // then the same to the view model, which reads it decoded, as when the page bound it.
+                foreach (var key in query.Keys.ToList())
+                    query[key] = Read(query[key]);
                 return;
+            }
             _query = query.ToDictionary(p => p.Key, p => Read(p.Value));
             Device.BeginInvokeOnMainThread(() =>
             {

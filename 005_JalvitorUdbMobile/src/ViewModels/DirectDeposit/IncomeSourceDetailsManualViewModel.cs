@@ -257,11 +257,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         _switchDetails = new SwitchDetails();
         _navigationService.AccountDetailsClass = null;
         var societyList = new List<string>{
-      _resourceManager.GetString("sa_txtEmployer"),
-      _resourceManager.GetString("sa_txtRetirement"),
-      _resourceManager.GetString("sa_txtSocialSec"),
-      _resourceManager.GetString("sa_txtInvestment"),
-      _resourceManager.GetString("sa_txtOther")
+      _resourceManager.GetFromDictionary("sa_txtEmployer"),
+      _resourceManager.GetFromDictionary("sa_txtRetirement"),
+      _resourceManager.GetFromDictionary("sa_txtSocialSec"),
+      _resourceManager.GetFromDictionary("sa_txtInvestment"),
+      _resourceManager.GetFromDictionary("sa_txtOther")
     };
 
         IncomeTypeList = LoadLists(societyList);

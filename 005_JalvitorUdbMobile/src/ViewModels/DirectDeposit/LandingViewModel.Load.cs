@@ -9,6 +9,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     public sealed partial class LandingViewModel
     {
         /// <summary>
+        /// Coming back to the landing (a switch set up, at the end of its flow): the switches are
+        /// read again.
+        /// </summary>
+        public override void OnAppearing()
+        {
+            if (!IsInitializingFromAppearing)
+                _ = GetBankAndBorrowAccounts(false, false);
+            base.OnAppearing();
+        }
+
+        /// <summary>
         /// Loads the customer's direct deposit switches into the lists the screen shows (none when
         /// the call fails), then closes the loading indicator.
         /// </summary>
