@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
 // as the 014 services send them: its name, the profile's choice lists, its phone numbers, emails (the personal-information screens' one
-// e-mail and phone too), addresses, security word and date of birth (UdbProfileService) and an account's
+// e-mail and phone too), addresses, employment, security word and date of birth (UdbProfileService) and an account's
 // nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
 // userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
 using System;
@@ -263,6 +263,29 @@ namespace UdbBackend
                     user.FinancialData.TotalNetworth = request.TotalNetWorth;
                     user.FinancialData.LiquidNetworth = request.LiquidNetWorth;
                     user.FinancialData.TaxBracket = request.TaxBracket;
+                }
+                return Json(true);
+            });
+
+            // CustomerEmploymentInfoRequest: the customer's employment (status, occupation, employer, the
+            // employer's address) under the user's id, checked by the request's own rules (an employer and an
+            // occupation of 30 characters at most, no negative years); years other than those kept move the start.
+            app.MapPost("/udb/profile/{userId:int}/employment", async (HttpContext context, int userId) =>
+            {
+                var user = User(context, state);
+                if (userId != user.UserId)
+                    throw new BackendException(403, "Another user's employment can't be changed.");
+                var request = await Body<CustomerEmploymentInfoRequest>(context.Request) ?? throw new BackendException(400, "The employment is required.");
+                if (!Validator.TryValidateObject(request, new ValidationContext(request), null, true))
+                    throw new BackendException(400, "An employer and an occupation of 30 characters at most are required.");
+                lock (state.Sync)
+                {
+                    user.Employment.Industry = request.EmploymentStatus;
+                    user.Employment.Position = request.Occupation;
+                    user.Employment.Owner = request.Employer;
+                    user.Employment.Address = request.EmployerAddress;
+                    if (UdbRoutes.YearsSince(user.Employment.EmployerSince) != request.YearsEmployed)
+                        user.Employment.EmployerSince = DateTime.Today.AddYears(-request.YearsEmployed);
                 }
                 return Json(true);
             });

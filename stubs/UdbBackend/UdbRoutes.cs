@@ -755,7 +755,7 @@ namespace UdbBackend
         #region Model builders
 
         /// <summary>The whole years since the day (none for no day).</summary>
-        private static int? YearsSince(DateTime since)
+        internal static int? YearsSince(DateTime since)
         {
             if (since == default) return null;
             var years = DateTime.Today.Year - since.Year;

@@ -17,7 +17,8 @@ namespace Jalvitor.Tests.Mobile
     /// a valid one fills the first empty slot (mobile, home, work), none left being told; the alternate e-mail row's
     /// screen tells a malformed address and saves a valid one after the risk prompt; the work phone row's
     /// screen keeps its submit off for a short number and saves a full one; the employment rows open the
-    /// employment screen with the member's employment; the date of birth row opens its screen.
+    /// employment screen with the member's employment, whose submit saves the occupation and employer
+    /// picked, shown after and when it opens again; the date of birth row opens its screen.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationTests
@@ -135,6 +136,28 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[EmploymentStatusValue] Label \"Employed\"", employment);
                 Assert.Contains("[EmployerEntry] Entry \"Acme Widgets\"", employment);
                 Assert.Contains($"[YearsEmployedValue] Label \"{years}\"", employment);
+            });
+        }
+
+        [Fact]
+        public async Task The_employment_screen_saves_the_occupation_and_employer_shown_after_and_when_opened_again()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap OccupationButton", "until EmployerEntry", "wait 500", "type OccupationPicker Teacher", "type EmployerEntry Harbor School",
+                    "tap EmploymentSubmitButton", "until Label \"Harbor School\"", "wait 300", "screen",
+                    "tap EmployerButton", "until [EmployerEntry] Entry \"Harbor School\"", "wait 300", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var shown = parts.Last(p => p.StartsWith("PersonalInformationPage", StringComparison.Ordinal));
+
+                Assert.Contains("Label \"Teacher\"", shown);
+                Assert.Contains("Label \"Harbor School\"", shown);
+                Assert.StartsWith("EmploymentInformationPage", parts.Last());
+                Assert.Contains("[OccupationPicker] Picker \"Teacher\"", parts.Last());
             });
         }
 

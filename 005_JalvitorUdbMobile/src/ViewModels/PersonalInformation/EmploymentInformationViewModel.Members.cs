@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
     /// <summary>
     /// The employment screen's backing fields (its properties write them, its handlers read them),
-    /// the details it edits and the address check.
+    /// the details it edits, the address check and the save.
     /// </summary>
     public sealed partial class EmploymentInformationViewModel
     {
@@ -56,6 +56,31 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             IsYearsEmployedValid = int.TryParse(yearsEmployed, out _);
             YearsEmployedError = isYearsEmployedValid ? string.Empty : nameof(YearsEmployed);
             MatchAddressResult = new AddressDetails { StreetAddress1 = address1, StreetAddress2 = address2, City = city, State = selectedStateItem?.Value, Zip5 = zipCode };
+        }
+
+        /// <summary>
+        /// Saves the employment as the screen holds it (the status, the occupation picked, the employer,
+        /// the years and the employer's address) under the customer's id; once taken, the profile is
+        /// fetched again and the screen closes, as the marital status screen's submit does; a refusal is told.
+        /// </summary>
+        private async void SubmitActionAsync()
+        {
+            IsBusy = true;
+            var response = await _profileService.UpdateEmploymentInformation(new CustomerEmploymentInfoRequest
+            {
+                UserId = TryToParseInt(ClientDetailsResponse?.CustomerId), EmploymentStatus = employmentStatusValue, Occupation = selectedOccupationItem?.Value,
+                Employer = employer, YearsEmployed = TryToParseInt(yearsEmployed),
+                EmployerAddress = new Address { StreetAddress1 = address1, StreetAddress2 = address2, City = city, StateCode = selectedStateItem?.Value, PostalCode = zipCode }
+            }, System.Threading.CancellationToken.None)();
+            IsBusy = false;
+            IsChangeSuccess = response?.IsSuccessStatusCode == true;
+            if (!IsChangeSuccess)
+            {
+                await ShowFailureAsync();
+                return;
+            }
+            await UpdateCardAndPageLayout();
+            await ExecuteBackButtonAsync();
         }
     }
 }

@@ -175,6 +175,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             ZipcodeUnFocusedCommand = new Command(ZipcodeFocused);
             YearsUnFocusedCommand = new Command(YearsUnFocused);
             ZipcodeUnfocusedCommand = new Command(ZipcodeUnfocused);
+            SubmitCommand = new Command(SubmitActionAsync);
             base.InitializeCommands();
         }
 
