@@ -155,7 +155,7 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the checking account's card reported lost shows the replace button, which
         /// opens the order screen for the account with the customer's address on file; its submit has
-        /// the back end issue the replacement, listed on the card screen after.
+        /// the back end issue the replacement, listed on the card screen the confirmation's Done lands on.
         /// </summary>
         [Fact]
         public async Task The_replace_button_of_a_card_reported_lost_orders_a_replacement()
@@ -165,9 +165,9 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, order) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
                 {
                     "tap ReportLostCardButton", "until ConfirmationPopupConfirmButton", "tap ConfirmationPopupConfirmButton", "until ReplaceCardButton",
-                    "tap ReplaceCardButton", "until OrderCardAddress1] Entry \"100 Main St\"", "tap OrderCardSubmitButton", "until === OrderDebitCardConfirmationPage", "quit"
+                    "tap ReplaceCardButton", "until OrderCardAddress1] Entry \"100 Main St\"", "tap OrderCardSubmitButton", "until === OrderDebitCardConfirmationPage", "tap #8", "until ****1176", "wait 300", "screen", "quit"
                 }).ToArray()));
-                var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Take(5).Concat(new[] { "tap ManageDebitCardButton", "until ****1176", "wait 300", "screen", "quit" }).ToArray()));
+                var again = order.Substring(order.LastIndexOf("=== OrderDebitCardConfirmationPage", StringComparison.Ordinal));
 
                 Assert.Contains("=== OrderDebitCardConfirmationPage", order);
                 Assert.Contains("Label \"****1176\"", again.Split("=== ").Last(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal)));

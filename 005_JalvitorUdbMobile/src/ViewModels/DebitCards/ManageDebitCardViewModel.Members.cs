@@ -13,16 +13,21 @@ using Xamarin.Forms;
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {
     /// <summary>
-    /// The card screen's loads: the screen is filled from the selected card as it appears (its
+    /// The card screen's loads: the screen is filled from the selected card as it first appears (its
     /// subscription, <see cref="LoadCardInformationAction"/>, which the card helper calls after a
-    /// change), and the account's cards are read again after a report.
+    /// change), and the account's cards are read again after a report and as it appears again.
     /// </summary>
     public sealed partial class ManageDebitCardViewModel
     {
         protected override void Subscribe()
         {
             LoadCardInformationAction = async () => await LoadDataAsync();
-            LoadCardInformationAction();
+            // Coming back to the screen (a card ordered), the account's cards are read again, as the
+            // payees and the scheduled transfers are on their return.
+            if (IsInitializingFromAppearing)
+                LoadCardInformationAction();
+            else
+                FromHandler(ReloadDataAsync);
         }
 
         protected override void UnSubscribe() => LoadCardInformationAction = null;
@@ -44,6 +49,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             var response = await _debitCardsApiHandler.GetDebitCardsFunction(new[] { SelectedDebitCard.AccountId }, null, null)();
             _accountDebitCardsSorted = null;
             SetDefaultSelectedDebitCards(response.AccountDebitCards);
+            // The account's cards as read, not as the list stood when the selection changed.
+            _bankAccount = SelectedDebitCard.GetAccountFromDebitCard(_accountDebitCardsSorted);
             await LoadDataAsync();
         }
 
