@@ -74,7 +74,7 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the card screen's travel button opens the travel form for the card; a
         /// destination and a trip starting later than tomorrow typed and submitted are kept by the back end,
-        /// and the confirmation shows; the card screen opened again lists the notice, which opens its details.
+        /// and the confirmation shows; its Close lands on the card screen, which lists the notice, which opens its details.
         /// </summary>
         [Fact]
         public async Task The_card_screen_schedules_a_travel_notice_for_the_card_and_lists_it()
@@ -85,8 +85,8 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap ScheduleTravelButton", "until TravelDestinationEntry", "type TravelDestinationEntry Lisbon, Portugal",
                     "type TravelEndDateEntry " + DateTime.Today.AddDays(9).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "type TravelStartDateEntry " + DateTime.Today.AddDays(5).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "wait 300",
-                    "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "back", "back", "back", "until AccountSettingsNicknameLabel",
-                    "tap ManageDebitCardButton", "until ManageDebitCardLocked", "tap ScheduledTravelListButton", "until Lisbon, Portugal", "wait 300",
+                    "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "tap CloseButtonAutomationId",
+                    "until === ManageDebitCardPage", "until ManageDebitCardLocked", "tap ScheduledTravelListButton", "until Lisbon, Portugal", "wait 300",
                     "tap Lisbon, Portugal", "until ScheduledTravelDestination", "wait 300", "screen", "quit"
                 })));
 

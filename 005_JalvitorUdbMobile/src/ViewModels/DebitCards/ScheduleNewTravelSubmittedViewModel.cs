@@ -53,7 +53,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         public override sealed void InitializeCommands()
         {
             BindingObject = this;
-            ExitCommand = new Command(() => _navigationService.AutomaticBackNavigationPress());
+            // Close ends the flow on the card screen, as the travel form's own exit does.
+            ExitCommand = new Command(() => _navigationService.GoBackToDebitCardDetailView());
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)
