@@ -74,7 +74,7 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the card screen's travel button opens the travel form for the card; a
         /// destination and a trip starting later than tomorrow typed and submitted are kept by the back end,
-        /// and the confirmation shows; the card screen opened again lists the notice, which opens its details.
+        /// and the confirmation shows; its Close lands on the card screen, which lists the notice, which opens its details.
         /// </summary>
         [Fact]
         public async Task The_card_screen_schedules_a_travel_notice_for_the_card_and_lists_it()
@@ -85,8 +85,8 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap ScheduleTravelButton", "until TravelDestinationEntry", "type TravelDestinationEntry Lisbon, Portugal",
                     "type TravelEndDateEntry " + DateTime.Today.AddDays(9).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "type TravelStartDateEntry " + DateTime.Today.AddDays(5).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "wait 300",
-                    "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "back", "back", "back", "until AccountSettingsNicknameLabel",
-                    "tap ManageDebitCardButton", "until ManageDebitCardLocked", "tap ScheduledTravelListButton", "until Lisbon, Portugal", "wait 300",
+                    "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "tap CloseButtonAutomationId",
+                    "until === ManageDebitCardPage", "until ManageDebitCardLocked", "tap ScheduledTravelListButton", "until Lisbon, Portugal", "wait 300",
                     "tap Lisbon, Portugal", "until ScheduledTravelDestination", "wait 300", "screen", "quit"
                 })));
 
@@ -155,7 +155,7 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the checking account's card reported lost shows the replace button, which
         /// opens the order screen for the account with the customer's address on file; its submit has
-        /// the back end issue the replacement, listed on the card screen after.
+        /// the back end issue the replacement, listed on the card screen the confirmation's Done lands on.
         /// </summary>
         [Fact]
         public async Task The_replace_button_of_a_card_reported_lost_orders_a_replacement()
@@ -165,9 +165,9 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, order) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
                 {
                     "tap ReportLostCardButton", "until ConfirmationPopupConfirmButton", "tap ConfirmationPopupConfirmButton", "until ReplaceCardButton",
-                    "tap ReplaceCardButton", "until OrderCardAddress1] Entry \"100 Main St\"", "tap OrderCardSubmitButton", "until === OrderDebitCardConfirmationPage", "quit"
+                    "tap ReplaceCardButton", "until OrderCardAddress1] Entry \"100 Main St\"", "tap OrderCardSubmitButton", "until === OrderDebitCardConfirmationPage", "tap #8", "until ****1176", "wait 300", "screen", "quit"
                 }).ToArray()));
-                var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Take(5).Concat(new[] { "tap ManageDebitCardButton", "until ****1176", "wait 300", "screen", "quit" }).ToArray()));
+                var again = order.Substring(order.LastIndexOf("=== OrderDebitCardConfirmationPage", StringComparison.Ordinal));
 
                 Assert.Contains("=== OrderDebitCardConfirmationPage", order);
                 Assert.Contains("Label \"****1176\"", again.Split("=== ").Last(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal)));
