@@ -276,15 +276,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 List<State> stateList = null;
 
                 // True when the response is null or holds no addresses. Only then are fresh data
-                // cached and the state list fetched. With no state list, UpdateView shows the
+                // cached. The state list is fetched either way: with none, UpdateView shows only the
                 // summary line and leaves the fields unset.
                 if (!responseObject?.Addresses?.Any() ?? true)
                 {
                     var stateResponse = await _enrollCommonApiHandler.GetAsync<AddApplicantAddressResponseDataModel>();
                     await _localStorageManager.SetLocalStorageDataAsync(stateResponse);
                     responseObject = stateResponse;
-                    stateList = await _enrollCommonApiHandler.GetStateList();
                 }
+                stateList = await _enrollCommonApiHandler.GetStateList();
 
                 // Written to the field, not the property, so no change notification is raised
                 // here.
@@ -527,15 +527,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             List<State> stateList = null;
 
-            // Same refresh rule as in Initialize: the state list is fetched only when no addresses
-            // are cached.
+            // Same refresh rule as in Initialize: fresh data are fetched only when no addresses
+            // are cached, the state list either way.
             if (!responseObject?.Addresses?.Any() ?? true)
             {
                 var stateResponse = await _enrollCommonApiHandler.GetAsync<AddApplicantAddressResponseDataModel>();
                 await _localStorageManager.SetLocalStorageDataAsync(stateResponse);
                 responseObject = stateResponse;
-                stateList = await _enrollCommonApiHandler.GetStateList();
             }
+            stateList = await _enrollCommonApiHandler.GetStateList();
 
             await UpdateView(responseObject, stateList);
             OnPropertyChanged(string.Empty);
@@ -1529,7 +1529,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                     return;
                 }
-
+                // The device's copy follows the save: the addresses the back end kept.
+                await _localStorageManager.SetLocalStorageDataAsync(response);
 
                 //sub account home mailing address edit change
 

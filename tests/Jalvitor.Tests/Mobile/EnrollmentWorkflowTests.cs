@@ -103,7 +103,7 @@ namespace Jalvitor.Tests.Mobile
         /// The application left at the address continues there: the states fetched are the picker's options; an address
         /// the bank does not know yet (none of the seed's) is saved by its Next, which shows its change disclosure with
         /// that address, whose next goes on to the application's next workflow step (the additional owner information);
-        /// continued again, the step shows the address saved, its street and suite as typed.
+        /// continued again after each save, the step shows the address last saved, its street and suite as typed.
         /// </summary>
         [Fact]
         public async Task The_address_step_saves_the_address_entered_and_goes_on_to_the_next_step()
@@ -119,19 +119,23 @@ namespace Jalvitor.Tests.Mobile
                     "tap HomeAddressNext", "until ChangeDisclosurePartialPage", "wait 500", "screen",
                     "tap ChangeDisclosureNext", "until AdditionalPersonalInfoPage", "wait 1000", "screen",
                     "back", "until ContinueApplicationButton", "wait 500",
+                    "tap ContinueApplicationButton", "until HomeAddressPage", "wait 1500", "screen",
+                    "type StreetAddress 742 Evergreen Terrace", "type #13 Unit 9", "tap HomeAddressNext", "until ChangeDisclosurePartialPage", "wait 500",
+                    "tap ChangeDisclosureNext", "until AdditionalPersonalInfoPage", "wait 1000", "back", "until ContinueApplicationButton", "wait 500",
                     "tap ContinueApplicationButton", "until HomeAddressPage", "wait 1500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
                 var step = parts.First(p => p.StartsWith("HomeAddressPage") && p.Contains("Picker \"IL\""));
-                var disclosure = parts.Last(p => p.StartsWith("ChangeDisclosurePartialPage"));
+                var disclosure = parts.First(p => p.StartsWith("ChangeDisclosurePartialPage"));
 
                 Assert.Contains("[HomeAddressState] Picker \"IL\" options AL | AK", step);
                 Assert.Contains("Label \"200 Oak Ave Apt. Unit 4B\"", disclosure);
                 Assert.Contains(parts, p => p.StartsWith("AdditionalPersonalInfoPage in AppShell"));
                 Assert.DoesNotContain("RelationshipQuestionsPage", screens);
+                Assert.Contains(parts, p => p.StartsWith("HomeAddressPage") && p.Contains("Label \"200 Oak Ave Apt. Unit 4B\"") && p.Contains("[StreetAddress] Entry \"200 Oak Ave\"") && p.Contains("Entry \"Unit 4B\""));
                 Assert.StartsWith("HomeAddressPage", parts.Last());
-                Assert.Contains("[StreetAddress] Entry \"200 Oak Ave\"", parts.Last());
-                Assert.Contains("Entry \"Unit 4B\"", parts.Last());
+                Assert.Contains("[StreetAddress] Entry \"742 Evergreen Terrace\"", parts.Last());
+                Assert.Contains("Entry \"Unit 9\"", parts.Last());
                 Assert.Contains("[CityAutomationId] Entry \"Springfield\"", parts.Last());
                 Assert.Contains("[HomeAddressZipCode] Entry \"62701\"", parts.Last());
             });
