@@ -224,8 +224,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
 
         /// <summary>
-        /// The order is passed as the deserialized object, and the previous page is removed so
-        /// going back from the details does not return to this confirmation.
+        /// The order is passed as the deserialized object; the flow is left first as the portfolio
+        /// button leaves it, so going back from the details returns to neither this confirmation nor
+        /// the review that placed the order.
         /// </summary>
         private async Task GoToOrderDetailsCommand_Command()
         {
@@ -233,7 +234,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             {
                 {ConstantsNavigation.MutualFundOrder, OrderRequest}
             };
-            await _navigationService.NavigateToAndRemovePrevious<MutualFundOrderDetailsViewModel>(navParameters);
+            await GoToPortfolioPageCommand_Command();
+            await _navigationService.NavigateToAsync<MutualFundOrderDetailsViewModel>(navParameters);
         }
 
         /// <summary>
