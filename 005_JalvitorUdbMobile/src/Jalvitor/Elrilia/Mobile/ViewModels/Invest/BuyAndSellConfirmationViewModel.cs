@@ -256,13 +256,12 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
                 }
 
                 // Runs after either branch, so order details are opened on top of whichever page
-                // the branch left showing.
-                var param = new Dictionary<string, object>
-                {
-                    { NavigationKey.OrderGuid, _orderRequest.OrderId }
-                };
-
-                await _navigationService.NavigateToAsync(InvestAppRoute.OrdersDetails, param);
+                // the branch left showing: the order as its account's orders hold it, opened as an
+                // order's row opens it.
+                var order = (await _orbisServiceApiHandler.GetOrderByOrderNumber(_orderRequest.OrderNumber)).Content.FirstOrDefault();
+                var account = _investmentAccount ?? (await _orbisServiceApiHandler.GetInvestmentAccountsAsync()).SelfDirected.FirstOrDefault(a => a.AccountNumber == _orderRequest.AccountNumber);
+                await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IInvestmentItemDetailsHelper>().Account(account)
+                    .GoToDetailsAsync(new Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem { Order = order });
 
             });
 
