@@ -31,7 +31,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             Symbol = Value<string>(RouteConstants.Symbol);
             IsJalvitorElite = Value<bool>(RouteConstants.JalvitorEliteKey);
             MarketLimitValue = orderType == OrderType.Market ? Value<decimal>(RouteConstants.MarketPriceKey) : Value<decimal>(RouteConstants.LimitPriceKey);
-            EstimatedCostValue = Value<decimal?>(RouteConstants.EstimatedCostKey) ?? shares * MarketLimitValue;
+            // The form estimates a market order only; another costs its shares at its limit.
+            EstimatedCostValue = orderType == OrderType.Market ? Value<decimal?>(RouteConstants.EstimatedCostKey) ?? shares * MarketLimitValue : shares * MarketLimitValue;
             return new OrderRequest
             {
                 AccountNumber = Value<string>(RouteConstants.AccountIdKey),

@@ -696,12 +696,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
 
         /// <summary>
-        /// Limit inputs are hidden first and shown again only for Limit and StopLimit. Any other id
-        /// throws. The share action is then re-run so the estimate follows the new order type.
+        /// The type chosen is the one the review places. Limit inputs are hidden first and shown
+        /// again only for Limit and StopLimit. Any other id throws. The share action is then re-run
+        /// so the estimate follows the new order type.
         /// </summary>
         public void OrderTypeItemChangeAction(int id)
         {
             SelectedOrderTypeItem = (OrderType)id;
+            SelectedOrderType = SelectedOrderTypeItem.ToString();
             ToHideLimitFlowInputs(); // default
 
             switch (SelectedOrderTypeItem)
