@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
 // (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
 // account, an order placed (a buy is refused past the account's cash and takes the cost from it), a mutual fund order,
-// the quote of an instrument and its prices of days past, the accounts' values (past performance), the instruments a search narrows, and each account's orders as its invest activity (Transactions, in the
+// a transfer into a brokerage account (its cash), the quote of an instrument and its prices of days past, the accounts' values (past performance), the instruments a search narrows, and each account's orders as its invest activity (Transactions, in the
 // transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them, and the transfers scheduled into them (the trading schedule).
 // Every route needs the Bearer token.
@@ -89,6 +89,30 @@ namespace UdbBackend
                     }))
                     .OrderByDescending(t => t.Date)
                     .ToList();
+            }
+        }
+
+        /// <summary>The user's brokerage account a transfer goes to (by its number), if it is one.</summary>
+        public static BrokerageRecord Brokerage(UserRecord user, BankAccount account)
+            => user.Brokerage.FirstOrDefault(b => b.AccountNumber == account?.AccountNumber);
+
+        /// <summary>
+        /// A transfer into a brokerage account from one of the user's bank accounts: the bank account gives
+        /// the amount (refused past its balance), the brokerage account takes it as cash (its value with it).
+        /// </summary>
+        public static string Fund(BackendState state, UserRecord user, BankAccount fromAccount, BrokerageRecord brokerage, decimal amount)
+        {
+            lock (state.Sync)
+            {
+                var from = state.Account(user, fromAccount?.Id ?? 0, fromAccount?.AccountNumber) ?? throw new BackendException(404, "The account to send from was not found.");
+                if (amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                if (amount > from.Balance) throw new BackendException(400, "The amount is more than the available balance.");
+                from.Balance -= amount;
+                brokerage.Cash += amount;
+                brokerage.Balance += amount;
+                var confirmation = "TRF" + state.NextId();
+                state.Post(user, from, -amount, $"TRANSFER TO {brokerage.Name} {confirmation}", "Transfer");
+                return confirmation;
             }
         }
 

@@ -163,7 +163,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         public override sealed void InitializeCommands()
         {
             SearchScheduledCommand = new Command(OnSearchScheduledCommand);
-            GoToMoveMoney = new Command(async () => await _navigationService.PushAsync(Constants.Navigation.TRANSFER_FUNDS_PAGE));
+            // The transfer form, moving money into the account.
+            GoToMoveMoney = new Command(async () => await _navigationService.NavigateToAsync<MoveMoney.NewTransferViewModel>(_account));
             OnGoToDetailsCommand = new Command(async (item) =>
             {
                 try

@@ -31,13 +31,31 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         private string _startAccountNumber;
 
+        private string _toAccountNumber;
+
         /// <summary>
-        /// Opened from an account's page: the transfer starts from that account.
+        /// Opened from an account's page: the transfer starts from that account; from a brokerage
+        /// account's page, it goes to that account.
         /// </summary>
         public override void OnNavigating<TParam>(TParam parameter)
         {
             if (parameter is BankAccount account)
                 _startAccountNumber = account.AccountNumber;
+            else if (parameter is SelfDirectedTradingAccount tradingAccount)
+                _toAccountNumber = tradingAccount.AccountNumber;
+        }
+
+        /// <summary>
+        /// The place in the to list of the account the transfer goes to, once the list's first row is dropped.
+        /// </summary>
+        private void SelectToAccount()
+        {
+            var to = AccountTolistSheet.FindIndex(a => a.bankAccount != null && a.bankAccount.AccountNumber == _toAccountNumber);
+            if (to > 0)
+            {
+                PreSelectedIndexTo = to - 1;
+                SelectToItemName = AccountTolistSheet[to].bankAccount.AccountName;
+            }
         }
 
         public override void InitializeCommands()
@@ -120,8 +138,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             _ixdezoAccounts = invest?.IxdezoAccounts?.ToList() ?? new List<Udb.Models.IXDEZO.Account>();
         }
 
-        private async Task<InvestAccountResponse> InvestAccountsAsync()
-            => (await accountApiHandler.GetAccountsAsync(new AllAccountRequest { IncludeInvest = true, IncludeIxdezo = true }, CancellationToken.None, null))?.InvestAccounts;
+        /// <summary>The user's invest accounts, as the brokerage service gives them.</summary>
+        private Task<InvestAccountResponse> InvestAccountsAsync()
+            => ViewModelLocator.Resolve<Core.Interfaces.Helpers.Api.IOrbisServiceApiHandler>().GetInvestmentAccountsAsync();
 
         private async Task LoadContributionYears()
             => ContributionYears = (await transferApiHandler.GetAvailableYearlyContributions())?.ToList() ?? new List<ContributionYear>();

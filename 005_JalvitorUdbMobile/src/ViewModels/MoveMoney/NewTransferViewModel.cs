@@ -672,6 +672,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
             AddMPAccounts(OwnAccounts(BankAccountResults), true);
             AddSDTAccounts(OwnAccounts(BankAccountResults), true);
+            // Money moves into a trading account too: it is the root of its own cash, which names it.
+            AddSDTAccounts(OwnAccounts(BankAccountResults).Concat(SDTAccountList.Select(a => OwnAccount(new BankAccount { Id = a.AccountId, AccountNumber = a.AccountNumber, AccountName = a.Name }))).ToList(), false);
+            SelectToAccount();
             AddIXDEZOAccounts(OwnAccounts(BankAccountResults), true);
 
             //Filling external accounts
@@ -985,6 +988,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                         AccountId = ele.AccountId,
                         AccountName = name,
                         AccountNumber = ele.AccountNumber,
+                        AccountTypeInternal = ele.AccountTypeInternal,
                     };
 
                     var accountBankExtended = new BankAccountExtended(bankAccount)
@@ -995,10 +999,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                     };
                     accountBankExtended.bankAccount.AccountName = name;
 
-                    if (isFromSelector)
-                    {
-                        accountListSheet.Add(accountBankExtended);
-                    }
+                    // The brokerage account joins the list asked for: money moves out of it and into it.
+                    accountListSheet.Add(accountBankExtended);
                 }
             }
         }
