@@ -3,7 +3,7 @@
 // name, target amount and date or retirement age and income, an emergency fund's months, and the forecast of
 // a goal's account (month by month from its value, the deposits scheduled a month and the model's yearly
 // return, alpha or beta, as a percentage; an emergency fund's runs its months with no return). The goals
-// come from the seed (a user's "goals"). The goal projection screen's routes (a goal's projection, its recommended
+// come from the seed (a user's "goals", with their accounts' transactions). The goal projection screen's routes (a goal's projection, its recommended
 // deposit, its forecast and a deposit's) are in MapProjection. Every route needs the Bearer token.
 using System;
 using System.Collections.Generic;
@@ -24,6 +24,16 @@ namespace UdbBackend
         public string IncomeNeeded { get; set; }
         public DateTime? ProjectedDateOfRetirement { get; set; }
         public int? EmergencyFundMonths { get; set; }
+        /// <summary>The transactions of the goal's account (the seed's: days ago, amount, description).</summary>
+        public List<GoalTransactionRecord> Transactions { get; set; } = new List<GoalTransactionRecord>();
+    }
+
+    /// <summary>A transaction of a goal's account, dated days ago.</summary>
+    internal sealed class GoalTransactionRecord
+    {
+        public int DaysAgo { get; set; }
+        public decimal Amount { get; set; }
+        public string Description { get; set; }
     }
 
     internal static class GoalRoutes
@@ -38,6 +48,29 @@ namespace UdbBackend
             milestone[nameof(RetirementGoal.ProjectedDateOfRetirement)] = goal.ProjectedDateOfRetirement;
             milestone[nameof(Milestone.CurrentValue)] = goal.Milestone.Deposits - goal.Milestone.Withdrawals + goal.Milestone.Dividends + goal.Milestone.Earnings;
             return milestone.ToObject<Milestone>();
+        }
+
+        /// <summary>
+        /// The transactions of the user's goals whose accounts have those numbers, newest first, each
+        /// with its goal (the managed portfolio's transactions, in the transactions query of UdbRoutes).
+        /// </summary>
+        public static List<Jalvitor.Udb.Models.Transactions.UdbMpInvestTransaction> Transactions(UserRecord user, BackendState state, string[] accountNumbers)
+        {
+            lock (state.Sync)
+            {
+                return user.Goals.Where(g => g.Milestone.Accounts?.Any(a => accountNumbers?.Contains(a.AccountNumber) == true) == true)
+                    .SelectMany(g => g.Transactions.Select((t, index) => new Jalvitor.Udb.Models.Transactions.UdbMpInvestTransaction
+                    {
+                        TransactionId = index + 1,
+                        MilesonteId = g.Milestone.Id,
+                        Goal = g.Milestone.Name,
+                        Description = t.Description,
+                        Amount = t.Amount,
+                        Date = DateTime.Today.AddDays(-t.DaysAgo)
+                    }))
+                    .OrderByDescending(t => t.Date)
+                    .ToList();
+            }
         }
 
         public static void Map(WebApplication app, BackendState state)

@@ -106,6 +106,7 @@ namespace UdbBackend
                     {
                         Internal = found,
                         Invest = InvestRoutes.Transactions(user, state, request.InvestAccountNumbers),
+                        MpInvestTransactions = GoalRoutes.Transactions(user, state, request.InvestAccountNumbers),
                         Aggregated = new List<UdbAggregatedTransaction>(),
                         AccountsWithErrors = new List<UdbTransactionServiceError>()
                     });

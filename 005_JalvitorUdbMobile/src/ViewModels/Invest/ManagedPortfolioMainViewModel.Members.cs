@@ -30,7 +30,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 request.Alpha = account.AccountFeatures.Alpha;
             else
                 request.Beta = account.AccountFeatures.Beta;
-            LoadMilestoneForecastGraphInfo(await _investApiHandler.GetMilestoneForecast(request));
+            var forecast = await _investApiHandler.GetMilestoneForecast(request);
+            // The goal's date and the value the forecast reaches by it.
+            _goalProjectionData.DateForGoal = _goalProjectionData.Date2;
+            _goalProjectionData.TotalValueExpProj = _goalProjectionData.AdaValueExpProj = forecast.PortfolioValueAtTargetDate;
+            LoadMilestoneForecastGraphInfo(forecast);
             RaisePropertyChanged(nameof(ValueProjection));
             RaisePropertyChanged(nameof(ProjectionDate));
         }
