@@ -842,9 +842,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync<TViewModel>(object step) => PushAsync(typeof(TViewModel));
 
         /// <summary>
-        /// Opens the popup's route with its parameters.
+        /// Opens the popup's route with its parameters; the error popup (no page holds its route)
+        /// shows its title and message as an alert, as the app's other refusals show theirs.
         /// </summary>
-        Task PushPopupAsync(string route, object parameters) => Push(route, new Dictionary<string, object> { [nameof(parameters)] = parameters });
+        Task PushPopupAsync(string route, object parameters) => parameters is Models.General.ErrorPopUpParameters error
+            ? DisplayAlert(error.Title, error.Message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok)
+            : Push(route, new Dictionary<string, object> { [nameof(parameters)] = parameters });
         Task PushPopupAsync(string route) => Push(route, new Dictionary<string, object>());
         /// <summary>The popup page of that route, handed the values given.</summary>
         Task PushPopupPageAsync(string route, IDictionary<string, string> parameters)
