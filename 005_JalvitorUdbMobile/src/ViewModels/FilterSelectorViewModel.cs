@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     {
         private readonly INavigationService _navigationService;
         private readonly IErrorService _errorService;
+        private readonly Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager _localStorageManager;
 
         private List<FilterSelector> _filterTypes;
         private bool _isFilterApplied;
@@ -60,10 +61,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
 
-        public FilterSelectorViewModel(INavigationService navigationService, IErrorService errorService)
+        public FilterSelectorViewModel(INavigationService navigationService, IErrorService errorService, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageManager localStorageManager)
         {
             _navigationService = navigationService;
             _errorService = errorService;
+            _localStorageManager = localStorageManager;
         }
 
         public sealed override void InitializeCommands()
@@ -96,7 +98,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 new FilterSelector
                 {
-                    Name = "Time Period", Value = "Last 90 days"
+                    Name = "Time Period", Value = SpendingHelper.SelectedTimePeriod?.Name ?? "Last 90 days"
                 },
                 new FilterSelector
                 {
@@ -126,8 +128,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Every filter row opens the time-period picker, with the row name passed as
-        /// "FilterTitle".
+        /// A filter row opens its own page, with the row name passed as "FilterTitle": the
+        /// categories' and the accounts' pages list those of the spending page's transactions
+        /// (kept where those pages read them), the other rows the time-period picker.
         /// </summary>
         async void FilterTappedCommandMethod(string filterType)
         {
@@ -138,7 +141,30 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
             };
 
-            await _navigationService.NavigateAsync<FilterTimePeriodViewModel>(payload);
+            if (filterType == "Categories")
+            {
+                var categories = _spending?.Transactions?.Select(t => t.PfmCategory).GroupBy(c => c?.Name).Select(c => c.First()).ToList();
+                await _localStorageManager.SetAsync(nameof(Jalvitor.Elrilia.Mobile.Core.Models.Cache.CategoriesResponseDataModel), new Jalvitor.Elrilia.Mobile.Core.Models.Cache.CategoriesResponseDataModel { Model = new Jalvitor.Udb.Models.AccountAggregation.PFM.PfmCategoriesResponse { Categories = categories } });
+                await _navigationService.NavigateAsync<FilterCategoriesViewModel>(payload);
+            }
+            else if (filterType == "Accounts")
+            {
+                var accounts = _spending?.ReferenceAccounts?.Select((account, index) => new Jalvitor.Udb.Mobile.Core.Models.Plan.Account
+                {
+                    AddedAccountAType = "Added Accounts",
+                    AccountInfo = new Xamarin.CommunityToolkit.ObjectModel.ObservableRangeCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.AccountInfo> { new Jalvitor.Udb.Mobile.Core.Models.Plan.AccountInfo { Id = index + 1, Nickname = account.DisplayName } }
+                });
+                await _localStorageManager.SetAsync(nameof(Jalvitor.Udb.Mobile.Core.Models.Cache.AccountResponseDataModel), new Jalvitor.Udb.Mobile.Core.Models.Cache.AccountResponseDataModel { Model = new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.Account>(accounts ?? Enumerable.Empty<Jalvitor.Udb.Mobile.Core.Models.Plan.Account>()) });
+                // The Shell hands a page it pushes an empty query, which the accounts' page reads as a
+                // refused account link: its view model is bound once the page is shown.
+                var page = _navigationService.ResolvePage<FilterAccountsViewModel>();
+                var accountsFilter = page.BindingContext;
+                page.BindingContext = null;
+                await _navigationService.PushAsync(page);
+                page.BindingContext = accountsFilter;
+            }
+            else
+                await _navigationService.NavigateAsync<FilterTimePeriodViewModel>(payload);
         }
 
         /// <summary>

@@ -309,6 +309,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<FilterSelectorViewModel, Pages.Plan.Filters.FilterSelectorPage>();
             RegisterViewModelMapping<FilterTimePeriodViewModel, Pages.Plan.Filters.FilterTimePeriodPage>();
             RegisterViewModelMapping<FilterCategoriesViewModel, Pages.Plan.Filters.FilterCategoriesPage>();
+            RegisterViewModelMapping<FilterAccountsViewModel, Pages.Plan.Filters.FilterAccountsPage>();
             RegisterViewModelMapping<FilterPageViewModel, Pages.Plan.Filters.FilterPage>();
             RegisterViewModelMapping<ViewModels.Plan.Filters.BorrowingFilterViewModel, Pages.Plan.Filters.BorrowingFilterPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.AccountDetailViewModel, Pages.Plan.AccountDetailPage>();

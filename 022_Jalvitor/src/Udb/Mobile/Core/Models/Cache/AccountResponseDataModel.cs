@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public int RefreshWaitTime { set => _refreshWaitTime = value; }
 
         /// <summary>The response as the accounts filter reads it: its accounts are the model.</summary>
-        public AccountResponseDataModel AccountResponse => this;
-        public ObservableCollection<Plan.Account> Accounts => _model;
+        [Newtonsoft.Json.JsonIgnore] public AccountResponseDataModel AccountResponse => this;
+        [Newtonsoft.Json.JsonIgnore] public ObservableCollection<Plan.Account> Accounts => _model;
     }
 }

@@ -491,6 +491,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterCategoriesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FilterAccountsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterTimePeriodViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Plan.Filters.BorrowingFilterViewModel>();

@@ -244,13 +244,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             => () => GetPlanSpendingOverviewData(cancellationToken, selectedCategories, selectedAccounts, selectedTimePeriod);
 
         /// <summary>
-        /// The spending transactions of this month, of the categories picked.
+        /// The spending transactions of the chart's period (the period chosen, else the last 60 days), of the categories picked.
         /// </summary>
         public async Task<(PfmSpendingTransactionsResponse, List<string>)> GetTransactionsAsync(PlanSpendingResponse planSpendingResponse, PfmCategoriesResponse categoriesResponse, List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default)
         {
             var filters = new PfmSpendingTransactionsFilters();
-            filters.Filters.Date = selectedTimePeriod == null ? new PfmDateFilterModel() { Start = DateTime.Now.GetFirstDayOfCurrentMonth(), End = DateTime.Now.GetLastDayOfCurrentMonth() }
-                : new PfmDateFilterModel() { Start = SpendingHelper.PeriodStart, End = DateTime.Now };
+            filters.Filters.Date = new PfmDateFilterModel() { Start = SpendingHelper.PeriodStart, End = DateTime.Now };
             filters.Filters.Categories = selectedCategories?.Select(x => x.Value).ToList();
             return (await _udbPfmService.GetPfmSpendingTransactionsAsync(filters, cancellationToken), planSpendingResponse?.AllAccounts);
         }
