@@ -463,7 +463,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         {
             this._goToDetailsCommand = new Command(this._investmentItemDetailsHelper.GoToDetailsPageByInstrumentType);
             this._goToExchangeAgreementsCommand = new Command(this._investmentItemDetailsHelper.GoToExchangeAgreements);
-            this._viewAllOrdersCommand = new Command(() => this._navigationService.DisplayModalAsync(PageKeys.InvestActivitiesPage, searchOptions: new Dictionary<string, string> { { NavigationKeys.AccountNumber, this._accountNumber } }));
+            this._viewAllOrdersCommand = new Command(() => this._navigationService.DisplayModalAsync(PageKeys.InvestActivitiesPage, searchOptions: new Dictionary<string, string> { { NavigationKeys.AccountNumber, this._accountNumber }, { NavigationKeys.Symbol, this._symbol } }));
             this._myPositionCommand = new Command(this.OnMyPositionCommand);
             this._statisticsCommand = new Command(this.OnStatisticsCommand);
             this._buyStockCommand = new BuyCommand(this._navigationService, this._resourceManager, _accountApiHandler, this._preferencesService);

@@ -70,7 +70,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         {
             if (udbInvestTransactions != null)
             {
-                List<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem> listActivities = udbInvestTransactions.UdbInvestTransactions.Select(a => new Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem()
+                List<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem> listActivities = udbInvestTransactions.UdbInvestTransactions.Where(a => this._symbol == null || a.RelatedSymbol == this._symbol).Select(a => new Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem()
                 {
                     TransactionId = a.TransactionId,
                     Title = a.Title,
@@ -110,6 +110,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             {
                 this.Account = query[Jalvitor.Udb.Mobile.Core.Standards.Queries.Account].FromJson<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount>();
             }
+            // A stock's page hands its account's number and its symbol as the modal opens, once the page
+            // has initialised: the account's orders of that stock are loaded again with them.
+            if (query.TryGetValue(Jalvitor.Udb.Mobile.Core.AppConstants.NavigationKeys.AccountNumber, out var accountNumber))
+            {
+                query.TryGetValue(Jalvitor.Udb.Mobile.Core.AppConstants.NavigationKeys.Symbol, out this._symbol);
+                this.LoadAccountAsync(accountNumber);
+            }
+        }
+        private string _symbol;
+        private async void LoadAccountAsync(string accountNumber)
+        {
+            this.Account = (await this._orbisServiceApiHandler.GetInvestmentAccountsAsync()).SelfDirected.FirstOrDefault(a => a.AccountNumber == accountNumber);
+            this.Initialize();
         }
         public override void InitializeCommands()
         {
