@@ -98,14 +98,25 @@ namespace UdbBackend
 
         /// <summary>
         /// A transfer into a brokerage account from one of the user's bank accounts: the bank account gives
-        /// the amount (refused past its balance), the brokerage account takes it as cash (its value with it).
+        /// the amount (refused past its balance), the brokerage account takes it as cash (its value with it);
+        /// one dated later joins the account's scheduled transfers (the trading schedule).
         /// </summary>
-        public static string Fund(BackendState state, UserRecord user, BankAccount fromAccount, BrokerageRecord brokerage, decimal amount)
+        public static string Fund(BackendState state, UserRecord user, Jalvitor.Udb.Models.Transfers.TransferRequestBorrow request, BrokerageRecord brokerage)
         {
             lock (state.Sync)
             {
-                var from = state.Account(user, fromAccount?.Id ?? 0, fromAccount?.AccountNumber) ?? throw new BackendException(404, "The account to send from was not found.");
+                var amount = request.Amount;
+                var from = state.Account(user, request.AccountFrom?.Id ?? 0, request.AccountFrom?.AccountNumber) ?? throw new BackendException(404, "The account to send from was not found.");
                 if (amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                if (request.ProcessingDate.Date > DateTime.Today)
+                {
+                    brokerage.ScheduledTransfers.Add(new Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse
+                    {
+                        TransactionId = Guid.NewGuid(), Amount = amount, BankAccountNumber = from.AccountNumber, StartSendingDate = request.ProcessingDate.Date,
+                        NextScheduledDate = request.ProcessingDate.Date, FrequencyDescription = request.TransferFrequency.ToString(), LastTransferDate = request.LastTransferDate
+                    });
+                    return "TRF" + state.NextId();
+                }
                 if (amount > from.Balance) throw new BackendException(400, "The amount is more than the available balance.");
                 from.Balance -= amount;
                 brokerage.Cash += amount;

@@ -157,7 +157,7 @@ namespace UdbBackend
                 var user = User(context, state);
                 var request = await Body<TransferRequestBorrow>(context.Request) ?? throw new BackendException(400, "A transfer is required.");
                 if (request.AccountTo != null && LoanRoutes.Loan(user, request.AccountTo) != null) return Json(LoanRoutes.Pay(state, user, request));
-                if (request.ProcessingDate.Date <= DateTime.Today && InvestRoutes.Brokerage(user, request.AccountTo) is BrokerageRecord brokerage) return Json(new TransferResponse { ConfirmationNumber = InvestRoutes.Fund(state, user, request.AccountFrom, brokerage, request.Amount) });
+                if (InvestRoutes.Brokerage(user, request.AccountTo) is BrokerageRecord brokerage) return Json(new TransferResponse { ConfirmationNumber = InvestRoutes.Fund(state, user, request, brokerage) });
                 if (request.AccountFrom == null || request.AccountTo == null) throw new BackendException(400, "Both accounts are required.");
                 string confirmation = request.ProcessingDate.Date > DateTime.Today
                     ? Schedule(state, user, request.AccountFrom.Id, request.AccountFrom.AccountNumber, request.AccountTo.Id, request.AccountTo.AccountNumber, request.Amount, request.ProcessingDate, request.TransferFrequency, request.LastTransferDate)
