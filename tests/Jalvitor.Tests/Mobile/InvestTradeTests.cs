@@ -203,9 +203,43 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the buy form's order type sheet makes the order a limit order, its limit (45.00,
+        /// under JLV's 48.36) typed: the review and the confirmation's order details show it at its limit,
+        /// open (not filled), and the details go back to the portfolio, which lists it open.
+        /// </summary>
+        [Fact]
+        public async Task A_limit_buy_under_the_quote_is_placed_at_its_limit_and_stays_open()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"",
+                    "tap Self-Directed Trading", "until Button \"JLV\"", "wait 1000",
+                    "tap JLV", "until IndividualStockName", "wait 1000",
+                    "tap BuyStockButton", "until BuyAndSellStockPage", "wait 2000",
+                    "tap OrderTypeButton", "until [2] Button", "tap 2", "until LimitPriceEntry", "wait 1000",
+                    "type LimitPriceEntry 45", "type NumberOfSharesEntry 1", "type NumberOfSharesEntry 10", "tap GoToReviewButton", "until BuyAndSellReviewPage", "wait 1000", "screen",
+                    "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000",
+                    "tap StockOrderDetailsButton", "until InvestTransactionDetailsPage", "wait 1000", "screen",
+                    "back", "until PortfolioPage", "wait 1000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains("Label \"$45.00\"", parts.Last(p => p.StartsWith("BuyAndSellReviewPage", StringComparison.Ordinal)));
+                var details = parts.Last(p => p.StartsWith("InvestTransactionDetailsPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"Limit\"", details);
+                Assert.Contains("Label \"$450.00\"", details);
+                var portfolio = parts.Last(p => p.StartsWith("PortfolioPage", StringComparison.Ordinal));
+                Assert.Matches("Label \"JLV\"\\s+\\S+ Label \"Open\"", portfolio);
+            });
+        }
+
+        /// <summary>
         /// From the start: the portfolio's fund (JVGFX, 40 shares at 25.00) opens its page, whose buy button
         /// opens the fund's form: the review is refused with no amount; 100.00 (4 shares) goes through the
-        /// review, which places the order, to the confirmation, whose order details show the order.
+        /// review, which places the order, to the confirmation, whose order details show the order; back from
+        /// them is the Invest page, not the review that placed it (no second order can be placed).
         /// </summary>
         [Fact]
         public async Task A_mutual_fund_is_bought_through_its_form_review_and_confirmation_and_refused_with_no_amount()
@@ -221,9 +255,11 @@ namespace Jalvitor.Tests.Mobile
                     "tap MutualFundReviewButton", "wait 1000", "screen",
                     "type MutualFundAmountEntry 100", "tap MutualFundReviewButton", "until BuyAndSellMutualFundReviewPage", "wait 1000",
                     "tap MutualFundPlaceOrderButton", "until BuyAndSellMutualFundConfirmationPage", "wait 1000", "screen",
-                    "tap MutualFundOrderDetailsButton", "until MutualFundOrderDetailsPage", "wait 1000", "screen", "quit"
+                    "tap MutualFundOrderDetailsButton", "until MutualFundOrderDetailsPage", "wait 1000", "screen",
+                    "back", "wait 2000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
+                Assert.StartsWith("InvestPage", parts.Last());
 
                 // The review with no amount stays on the form: no review shows before the amount is typed.
                 var pages = parts.Select(p => p.Split(' ')[0]).ToList();

@@ -72,10 +72,12 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"$3,250.10\"", overview);
                 var goal = parts.First(p => p.StartsWith("ManagedPortfolioMainView", StringComparison.Ordinal) && p.Contains("New home") && p.Contains("[ManagedPortfolioProjection] Label \""));
                 Assert.Contains("[ManagedPortfolioType] Label \"Moderate\"", goal);
+                // The projection is the forecast's value by the goal's date.
+                Assert.Contains(parts, p => p.Contains("[ManagedPortfolioProjectionDate] Label \"June 1, 2030\"") && !p.Contains("Projection] Label \"$0\""));
                 Assert.Contains("[EditGoalAmount] Entry \"65000\"", parts.Last(p => p.StartsWith("EditGoalPage", StringComparison.Ordinal) && p.Contains("New home")));
                 // The retirement goal saved goes back to its page with no error, and the transactions open with none.
                 Assert.DoesNotContain(parts, p => p.Contains("ALERT \"ErrorMessage\""));
-                Assert.Contains(parts, p => p.StartsWith("MPTransactionsPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"Automatic deposit\"", parts.Last(p => p.StartsWith("MPTransactionsPage", StringComparison.Ordinal)));
             });
         }
     }
