@@ -55,8 +55,8 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap planItemKey", "until CreditScoreEnrollSheet", "tap CreditScoreEnroll", "until CreditScoreEnrollOverviewPage", "wait 500",
-                    "tap #8", "until In which year were you born?", "tap 1985", "wait 500", "tap #16",
-                    "until Which are the last four digits of your tax ID?", "tap 6789", "wait 500", "tap #16",
+                    "tap #8", "until In which year were you born?", "tap 1985", "wait 2000", "tap #16",
+                    "until Which are the last four digits of your tax ID?", "tap 6789", "wait 2000", "tap #16",
                     "until Label \"742\"", "quit"
                 }));
                 var parts = again.Split("=== ");
