@@ -2,8 +2,9 @@
 // (UdbAccountService.GetLoansForPaymentsDueTile, the home's loan payments tile) are the user's
 // owed loans (seed.json "loans"), each at its next due day with its monthly payment. The spending
 // (UdbPfmService.GetPfmSpendingTransactionsAsync, the plan's spending) is the user's money out of the
-// accounts asked for (all when none is named) over the dates asked for, each by its seed category,
-// and the money out by category (TransactionData: each category's split, the sum spent in it);
+// accounts asked for (all when none is named) over the dates asked for, of the categories asked for (by
+// their ids; all when none is named), each by its seed category (its id and name), and the money out by
+// category (TransactionData: each category's split, the sum spent in it);
 // the net worth's transactions (UdbPfmService.GetTransactions) are all of the user's over the dates.
 // The saving and investing tile's accounts (AccountAggregator/Aggregations, ManagedPortfolio) are the
 // user's savings, brokerage and advisor firms' accounts, and the managed portfolios the seed keeps (none).
@@ -68,18 +69,20 @@ namespace UdbBackend
                 lock (state.Sync)
                 {
                     var accounts = user.Accounts.Where(a => filters.AccountIds == null || filters.AccountIds.Count == 0 || filters.AccountIds.Contains(a.AccountNumber)).ToList();
+                    int CategoryId(string name) => state.Categories.FirstOrDefault(c => c.Name == name)?.Id ?? 0;
                     var spent = user.Transactions
                         .Where(t => t.Amount < 0 && accounts.Any(a => a.Id == t.AccountId))
+                        .Where(t => filters.Categories == null || filters.Categories.Count == 0 || filters.Categories.Contains(CategoryId(t.Category)))
                         .Where(t => filters.Date == null || (t.Date >= filters.Date.Start && t.Date <= filters.Date.End))
                         .OrderByDescending(t => t.Date)
                         .ToList();
                     return Json(new PfmSpendingTransactionsResponse
                     {
                         Total = new PfmAmount { Amount = spent.Sum(t => t.Amount) },
-                        ReferenceAccounts = accounts.Select(a => new PfmReferenceAccount { DisplayName = a.Name }).ToList(),
+                        ReferenceAccounts = accounts.Select(a => new PfmReferenceAccount { Id = a.Id, DisplayName = a.Name }).ToList(),
                         Transactions = spent.Select(t => new PfmSpendingTransaction
                         {
-                            PfmCategory = new PfmCategory { Name = t.Category, IsIncome = false },
+                            PfmCategory = new PfmCategory { PfmCategoryId = CategoryId(t.Category), Name = t.Category, IsIncome = false },
                             Amount = new PfmAmount { Amount = t.Amount },
                             Description = t.Description,
                             Date = t.Date

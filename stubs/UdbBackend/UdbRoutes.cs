@@ -68,7 +68,7 @@ namespace UdbBackend
                     BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? LoanRoutes.BorrowAccounts(user) : null,
                     InvestAccounts = request.IncludeInvest ? InvestRoutes.InvestAccounts(user, state) : null,
                     OtherAccounts = new List<BankAccount>(),
-                    Accounts = user.Accounts.Select(a => new Account { AccountNumber = a.AccountNumber }).ToList(),
+                    Accounts = user.Accounts.Select(a => new Account { AccountNumber = a.AccountNumber, DepositAccountId = a.Id }).ToList(),
                     ProcessingErrors = new List<AccountErrorResponse>()
                 });
             });

@@ -55,8 +55,10 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public decimal Amount { get; set; }
     }
 
+    /// <summary>An account the spending was read from: its id (as the all-accounts answer gives it) and its name.</summary>
     public sealed class PfmReferenceAccount
     {
+        public long Id { get; set; }
         public string DisplayName { get; set; }
     }
 
