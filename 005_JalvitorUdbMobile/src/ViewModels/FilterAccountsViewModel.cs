@@ -109,8 +109,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             SelectUnselectCommand = new Command<object>(SelectUnselectCommandMethod);
             CheckBoxCommand = new Command<object>(CheckBoxCommandMethod);
-            // See results goes back to the filters.
-            SeeResultsCommand = new Command(async () => await _navigationService.GoBackAsync());
+            // See results keeps the entries ticked and goes back to the filters.
+            SeeResultsCommand = new Command(async () => { ApplyFilter(); await _navigationService.GoBackAsync(); });
         }
 
         public sealed override void OnAppearing()

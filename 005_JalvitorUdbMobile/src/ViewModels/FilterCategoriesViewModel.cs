@@ -180,6 +180,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     AppContainer.FilterManager.AddCategoriesIfNotExist(category);
                 }
             }
+            // The spending page shows the categories chosen as it appears again.
+            SpendingViewModel.IsApplyFilters = true;
             _navigationService.GoBackAsync();
         }
     }

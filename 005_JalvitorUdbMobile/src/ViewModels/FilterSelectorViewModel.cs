@@ -92,6 +92,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             FillMockData();
         }
 
+        /// <summary>The categories and accounts chosen, which the rows show as the Time Period row shows its period.</summary>
+        private static FilterManager Filter => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.FilterManager;
+
         private void FillMockData()
         {
             FilterTypes = new List<FilterSelector>
@@ -102,7 +105,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 },
                 new FilterSelector
                 {
-                    Name = "Categories", Value = $"All ({_spending?.Transactions?.Select(t => t.PfmCategory?.Name).Distinct().Count() ?? 0})"
+                    Name = "Categories", Value = Filter.filterCategories.Count > 0 ? string.Join(", ", Filter.filterCategories.Select(c => c.Name)) : $"All ({_spending?.Transactions?.Select(t => t.PfmCategory?.Name).Distinct().Count() ?? 0})"
                 },
                 new FilterSelector
                 {
@@ -110,7 +113,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 },
                 new FilterSelector
                 {
-                    Name = "Accounts", Value = $"All ({_spending?.ReferenceAccounts?.Count() ?? 0})"
+                    Name = "Accounts", Value = Filter.filterAccounts.Count > 0 ? string.Join(", ", Filter.filterAccounts.Select(a => a.Nickname)) : $"All ({_spending?.ReferenceAccounts?.Count() ?? 0})"
                 },
                 new FilterSelector
                 {
@@ -149,10 +152,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             else if (filterType == "Accounts")
             {
-                var accounts = _spending?.ReferenceAccounts?.Select((account, index) => new Jalvitor.Udb.Mobile.Core.Models.Plan.Account
+                var accounts = _spending?.ReferenceAccounts?.Select(account => new Jalvitor.Udb.Mobile.Core.Models.Plan.Account
                 {
                     AddedAccountAType = "Added Accounts",
-                    AccountInfo = new Xamarin.CommunityToolkit.ObjectModel.ObservableRangeCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.AccountInfo> { new Jalvitor.Udb.Mobile.Core.Models.Plan.AccountInfo { Id = index + 1, Nickname = account.DisplayName } }
+                    AccountInfo = new Xamarin.CommunityToolkit.ObjectModel.ObservableRangeCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.AccountInfo> { new Jalvitor.Udb.Mobile.Core.Models.Plan.AccountInfo { Id = (int)account.Id, Nickname = account.DisplayName } }
                 });
                 await _localStorageManager.SetAsync(nameof(Jalvitor.Udb.Mobile.Core.Models.Cache.AccountResponseDataModel), new Jalvitor.Udb.Mobile.Core.Models.Cache.AccountResponseDataModel { Model = new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Plan.Account>(accounts ?? Enumerable.Empty<Jalvitor.Udb.Mobile.Core.Models.Plan.Account>()) });
                 // The Shell hands a page it pushes an empty query, which the accounts' page reads as a

@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {
     /// <summary>
     /// The spending chart made with the app's services (the spending page makes it): it loads the spending
-    /// its data source names (of the period the time filter chose), draws the categories and shows the period's total.
+    /// its data source names (of the period, categories and accounts the filter chose), draws the categories and shows the period's total.
     /// </summary>
     public sealed partial class SpendingChartCircleTileViewModel
     {
@@ -50,7 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             IsLoading = true;
             try
             {
-                var response = dataSource == nameof(IPlanSpendingApiHandler.GetSpendingLast60DaysAsync) ? await _planSpendingApiHandler.GetSpendingSinceAsync(SpendingHelper.PeriodStart) : null;
+                var response = dataSource == nameof(IPlanSpendingApiHandler.GetSpendingLast60DaysAsync) ? await _planSpendingApiHandler.GetFilteredSpendingAsync() : null;
                 DrawDoughNutChart(response);
                 var now = CoreSettings.CurrentTimeZone.Now;
                 Device.BeginInvokeOnMainThread(() =>
@@ -82,7 +82,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
     /// <summary>
     /// The spending categories made with the app's services (the spending page makes it): it loads the
-    /// spending of the last 60 days (or of the period the time filter chose) as it is made and lists the categories.
+    /// spending of the last 60 days (or of the period, categories and accounts the filter chose) as it is made and lists the categories.
     /// </summary>
     public sealed partial class SpendingCategoriesTileViewModel
     {
@@ -100,7 +100,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             IsLoading = true;
             try
             {
-                var response = await _planSpendingApiHandler.GetSpendingSinceAsync(SpendingHelper.PeriodStart);
+                var response = await _planSpendingApiHandler.GetFilteredSpendingAsync();
                 FillCategoriesTile(response);
                 Device.BeginInvokeOnMainThread(() =>
                 {

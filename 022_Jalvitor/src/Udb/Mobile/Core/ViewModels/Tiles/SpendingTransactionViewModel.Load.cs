@@ -43,7 +43,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             SpendingHelper.NavigationEvent.ItemTapped = () => _ = ApplyFilterToTransactions();
         }
 
-        /// <summary>The period's spending as last read: the filter menu counts its categories and accounts.</summary>
+        /// <summary>The period's spending as last read, of every category and account: the filter menu lists and counts them.</summary>
         public Jalvitor.Udb.Models.AccountAggregation.PFM.PfmSpendingTransactionsResponse Spending { get; private set; }
 
         /// <summary>Whether the tile is shown (it keeps no input in sight while hidden).</summary>
@@ -63,15 +63,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         private void UpdateCurrentTransactionTimePeriodCount()
             => _localStorageManager.SetValue(LocalStorageConstants.LOCAL_STORAGE_PLAN_SPENDING_TRANSACTION_PERIOD_COUNT, _transactionSelectedTimePeriodCount);
 
-        /// <summary>Reads the month's spending transactions (of the categories charted) and shows the first ones.</summary>
+        /// <summary>Reads the period's spending transactions (of the categories and accounts the filter chose, and of the
+        /// category charted) and shows the first ones.</summary>
         private async Task<bool> TransactionInfoLoadingFuncAsync(int transactionsShown)
         {
             _transactionsShown = transactionsShown;
             try
             {
                 var selected = SpendingHelper.ChartedCategories.Count > 0 ? new List<FilterCategory>(SpendingHelper.ChartedCategories) : null;
-                var (response, _) = await _planSpendingApiHandler.GetTransactionsAsync(null, null, selected, null, SpendingHelper.SelectedTimePeriod);
-                Spending = response;
+                var response = await _planSpendingApiHandler.GetFilteredSpendingAsync();
+                var filter = AppContainer.FilterManager;
+                Spending = filter.filterCategories.Count + filter.filterAccounts.Count == 0 ? response : await _planSpendingApiHandler.GetSpendingSinceAsync(SpendingHelper.PeriodStart);
                 var transactions = (response?.Transactions ?? Enumerable.Empty<Jalvitor.Udb.Models.AccountAggregation.PFM.PfmSpendingTransaction>())
                     .Where(t => selected == null || selected.Any(c => c.CategoryName == t.PfmCategory?.Name)).ToList();
                 AssignCollections();

@@ -48,6 +48,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<(PfmSpendingTransactionsResponse, List<string>)> GetTransactionsAsync(PlanSpendingResponse planSpendingResponse, PfmCategoriesResponse categoriesResponse, List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default);
 
         /// <summary>
+        /// The spending page's transactions: those of its period, of the categories and accounts its filter chose
+        /// (FilterManager; every one while none is chosen), as its chart, categories and list show them.
+        /// </summary>
+        async Task<PfmSpendingTransactionsResponse> GetFilteredSpendingAsync()
+        {
+            var filter = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.FilterManager;
+            return (await GetTransactionsAsync(null, null, filter.filterCategories, filter.filterAccounts.Select(x => (long)x.Id).ToList(), SpendingHelper.SelectedTimePeriod)).Item1;
+        }
+
+        /// <summary>
         /// This month's spending as the spending tile shows it: the overview's categories (each its amount,
         /// name and colour, in the overview's order), this month and its total so far; OK once the overview
         /// is read, else the failure's status and no model.

@@ -244,13 +244,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             => () => GetPlanSpendingOverviewData(cancellationToken, selectedCategories, selectedAccounts, selectedTimePeriod);
 
         /// <summary>
-        /// The spending transactions of the chart's period (the period chosen, else the last 60 days), of the categories picked.
+        /// The spending transactions of the chart's period (the period chosen, else the last 60 days), of the categories
+        /// and the accounts picked (the accounts by their connection ids, as the overview sends them).
         /// </summary>
         public async Task<(PfmSpendingTransactionsResponse, List<string>)> GetTransactionsAsync(PlanSpendingResponse planSpendingResponse, PfmCategoriesResponse categoriesResponse, List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default)
         {
             var filters = new PfmSpendingTransactionsFilters();
             filters.Filters.Date = new PfmDateFilterModel() { Start = SpendingHelper.PeriodStart, End = DateTime.Now };
             filters.Filters.Categories = selectedCategories?.Select(x => x.Value).ToList();
+            if (selectedAccounts?.Count > 0)
+                filters.Filters.AccountIds = (await _udbAccountService.GetAllAccountAsync()).Accounts.Where(x => selectedAccounts.Contains(x.Id) && !string.IsNullOrEmpty(x.AccountConnectionId)).Select(x => x.AccountConnectionId).ToList();
             return (await _udbPfmService.GetPfmSpendingTransactionsAsync(filters, cancellationToken), planSpendingResponse?.AllAccounts);
         }
 
