@@ -91,6 +91,32 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the filter's Categories, every one ticked and then Utilities unticked, with See results;
+        /// the spending page, as it appears again, charts and lists Groceries alone ($42).
+        /// </summary>
+        [Fact]
+        public async Task A_category_unticked_in_the_filter_is_gone_from_the_spending_page()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until PlanUberTileSpending", "wait 2000",
+                    "tap PlanUberTileSpending", "until [SpendingTotal] Label \"$162\"", "wait 1000",
+                    "tap SpendingFilter", "until FilterSelectorPage", "tap Categories", "until FilterCategoriesPage", "wait 500",
+                    "tap FilterCategoriesSelectAll", "tap Utilities", "tap FilterCategoriesSeeResults", "until FilterSelectorPage", "back",
+                    "until [SpendingTotal] Label \"$42\"", "wait 1000", "screen", "quit"
+                }));
+                var spending = screens.Split("=== ").Last();
+
+                Assert.StartsWith("SpendingPage", spending);
+                Assert.Contains("GROCERY MARKET", spending);
+                Assert.DoesNotContain("Utilities", spending);
+                Assert.DoesNotContain("CITY POWER AND LIGHT", spending);
+            });
+        }
+
+        /// <summary>
         /// Without a session the back end refuses the spending: the categories tile, made as the spending
         /// page makes it, shows its error and lists no category.
         /// </summary>
