@@ -59,7 +59,7 @@ namespace Jalvitor.Udb.Mobile.Session
         /// <summary>
         /// The session is over: no longer active, its popups and pages closed, the shell shows the
         /// login page, told that it comes from a sign-out, and the user's data goes: the tabs' pages
-        /// (made anew for the next user as a tab is shown) and the app's cache.
+        /// (made anew for the next user as a tab is shown), the app's cache and the plan filters kept.
         /// </summary>
         public async System.Threading.Tasks.Task FlushCache()
         {
@@ -89,6 +89,7 @@ namespace Jalvitor.Udb.Mobile.Session
                 (loginPage.BindingContext as Core.Interfaces.ViewModels.IViewModel)?.OnNavigating(new Core.ViewModels.BaseViewModel.Constants.NavigationParameters.LogOut());
             });
             await Core.Utilities.Helpers.AppContainer.Instance.Resolve<Core.Interfaces.General.ICacheService>().ClearAsync();
+            Core.Utilities.Helpers.AppContainer.Instance.CleanAppInstanceOnLogout();
         }
 
         public void EndTrackSession(bool isForced)
