@@ -496,7 +496,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // empty list stays empty.
             if (_manageAlertsList != null && _manageAlertsList.Any())
             {
-                _manageAlertsList.RemoveAll(x => x.UdbAlertType == UdbAlertType.CreditScoreChange);
+                _manageAlertsList.RemoveAll(x => x.UdbAlertType == UdbAlertType.CreditScoreChange || x.UdbAlertType == UdbAlertType.CreditScoreChanged);
                 _manageAlertsList.Add(creditScoreModel);
             }
             // Sorted by the enum display name, so the credit-score entry lands in alphabetical

@@ -148,10 +148,12 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
                     "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until CreditScoreChanged", "wait 500",
                     "tap CreditScoreChanged", "wait 500", "tap #17", "until CreditScoreChangeAlertsPage", "wait 500",
-                    "tap CreditScoreAlertSaveButton", "until ToastDialog", "wait 500", "quit"
+                    "tap CreditScoreAlertSaveButton", "until ToastDialog", "until ManageAlertsPage", "back", "until === AlertsPage", "back", "wait 500",
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Label \"CreditScore", "wait 1000", "screen", "quit"
                 }));
 
                 Assert.Contains("CreditScoreAlertSaveButton", screens.Split("=== ").First(p => p.StartsWith("CreditScoreChangeAlertsPage")));
+                Assert.Single(screens.Split("=== ").Last(p => p.StartsWith("AlertsPage")).Split('\n'), l => l.Contains("Label \"CreditScoreChange"));
                 using var http = new HttpClient { BaseAddress = new Uri(address) };
                 http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
                 Assert.Contains("CreditScoreChange", Assert.Single(Newtonsoft.Json.Linq.JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts"))).ToString());
