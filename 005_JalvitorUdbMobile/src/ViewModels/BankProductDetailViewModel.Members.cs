@@ -27,6 +27,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
+        /// Gone back to (after the account's settings renamed it, say), the screen loads its account again
+        /// from the query it was opened with (kept once its account is read: the empty query the shell
+        /// hands the page on a return is not).
+        /// </summary>
+        public override void OnAppearing()
+        {
+            if (IsPageUp)
+                _ = OnAppearingAsync(_queryAtrribute);
+            base.OnAppearing();
+        }
+
+        /// <summary>
         /// Loads the screen again from the query it was opened with.
         /// </summary>
         private Task OnAppearingAsync(IDictionary<string, string> query)

@@ -491,6 +491,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // KeyNotFoundException, and malformed JSON throws JsonException, both of which
                 // land in the catch below.
                 var bankAccount = JsonSerializer.Deserialize<BankAccount>(query["currentAccount"]);
+                _queryAtrribute = query;
 
                 if (bankAccount == null)
                 {

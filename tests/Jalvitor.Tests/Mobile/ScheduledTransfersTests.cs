@@ -186,8 +186,7 @@ namespace Jalvitor.Tests.Mobile
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenOneTimeScheduledTransfer.Concat(new[]
                 {
-                    "tap DialogOk", "until [Ok] Button", "back", "until ScheduledTransfersPage", "wait 1000", "back", "until AccountNameLabel", "wait 1000",
-                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
+                    "tap DialogOk", "until [Ok] Button", "back", "until ScheduledTransfersEmptyState", "wait 500", "screen", "quit"
                 })));
 
                 var list = screens.Split("=== ").Last();
@@ -198,7 +197,7 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// A monthly series opened from the account's scheduled transfers: its manage button's series entry, one occurrence,
-        /// the warning's OK deletes that occurrence only; the list opened again shows the series at its next date, a month on.
+        /// the warning's OK deletes that occurrence only; the list gone back to shows the series at its next date, a month on.
         /// </summary>
         [Fact]
         public async Task An_occurrence_deleted_from_a_series_details_moves_the_series_to_its_next_date()
@@ -216,8 +215,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "until SCHEDULED", "wait 500",
                     "tap ScheduledTransferManageButton", "until TransferDeleteRecurringMenu", "tap TransferDeleteRecurringMenu",
                     "until ScheduledDetailsDeleteOccurrenceFuture", "tap ScheduledDetailsDeleteOccurrence", "until DialogOk", "tap DialogOk", "until [Ok] Button",
-                    "back", "until ScheduledTransfersPage", "wait 1000", "back", "until AccountNameLabel", "wait 1000",
-                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
+                    "back", "until " + DateTime.Today.AddDays(7).AddMonths(1).ToString("MM/dd/yyyy"), "wait 500", "screen", "quit"
                 }));
 
                 var list = screens.Split("=== ").Last();

@@ -29,10 +29,10 @@ namespace Jalvitor.Tests.Mobile
         /// From the start: the account's details open its settings (the nickname as the back end holds it), whose
         /// nickname button opens the rename screen with the nickname to change; a valid nickname, confirmed on
         /// the alert (its buttons read their keys while the text store is empty), is saved through the
-        /// account service, and Home, gone back to, lists the account by its new name at once.
+        /// account service; the details, gone back to, show the new name, and Home lists the account by it at once.
         /// </summary>
         [Fact]
-        public async System.Threading.Tasks.Task A_valid_nickname_confirmed_on_the_alert_is_saved_and_shown_on_home_at_once()
+        public async System.Threading.Tasks.Task A_valid_nickname_confirmed_on_the_alert_is_saved_and_shown_on_its_details_and_home_at_once()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -40,13 +40,14 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel] Label \"Everyday Checking\"",
                     "tap UpdateAccountNicknameButton", "until [UpdateNicknameEntry] Entry \"Everyday Checking\"", "type UpdateNicknameEntry Rainy Day Fund", "tap UpdateNicknameSaveButton",
-                    "until [Yes] Button", "screen", "tap Yes", "until ToastDialog", "until UpdateAccountNicknamePage", "back", "wait 1000", "back", "wait 1000", "back", "until HomePage", "wait 1000", "screen", "quit"
+                    "until [Yes] Button", "screen", "tap Yes", "until ToastDialog", "until UpdateAccountNicknamePage", "back", "wait 1000", "back", "until Rainy Day Fund (Jane Doe)", "back", "until HomePage", "wait 1000", "screen", "quit"
                 }));
 
                 Assert.Contains(rename.Split("=== "), p => p.StartsWith("AccountSettingsPage", StringComparison.Ordinal) && p.Contains("[AccountSettingsNicknameLabel] Label \"Everyday Checking\""));
                 var alert = rename.Split("=== ").Last(p => p.Contains("ALERT", StringComparison.Ordinal));
                 Assert.StartsWith("UpdateAccountNicknamePage", alert);
                 Assert.Contains("[No] Button \"No\"", alert);
+                Assert.Contains(rename.Split("=== "), p => p.StartsWith("BankProductDetailPage", StringComparison.Ordinal) && p.Contains("[AccountNameLabel] Label \"Rainy Day Fund (Jane Doe)\""));
                 var home = rename.Split("=== ").Last();
                 Assert.StartsWith("HomePage", home);
                 Assert.Contains("Label \"Rainy Day Fund\"", home);
