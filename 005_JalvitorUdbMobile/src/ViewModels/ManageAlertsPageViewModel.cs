@@ -53,7 +53,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private int _listClickCounter;
         private int _crossbuttonClickCounter;
         private ICreditScoreChangeAlertsHandler _creditScoreChangeAlertsHandler;
-        public ICommand CloseCommand { set; private get; }
+        public ICommand CloseCommand { set; get; }
         public Command<AlertScheduledModel> AlertTappedCommand { set; get; }
         public Command AddAlertCommand { set; get; }
         public ICommand EditDeliveryPreferencesCommand { set; get; }
@@ -136,6 +136,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             AddAlertCommand = _commandManager.CreateCommand(AddAlertAction);
 
             EditDeliveryPreferencesCommand = _commandManager.CreateCommand(EditDeliveryPreferencesAction);
+
+            CloseCommand = new Command(() => _navigationService.PopAsync(true));
         }
 
 

@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         #endregion
 
         #region Public Properties
-        public ICommand CrossButtonCommand { private get; set; }
+        public ICommand CrossButtonCommand { get; set; }
         public Command<AddAlertsModel> AddAlertsCommand { get; set; }
         public ObservableCollection<AddAlertsModel> AddAlertsList { get => _addAlertsList; set => SetProperty(ref _addAlertsList, value); }
         private ObservableCollection<AddAlertsModel> _addAlertsList = new ObservableCollection<AddAlertsModel>();
@@ -69,6 +69,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         public override void InitializeCommands()
         {
             AddAlertsCommand = _commandManager.Command<AddAlertsModel>(AddAlertsTappedAsync);
+            CrossButtonCommand = new Command(() => _navigationService.PopAsync(true));
         }
 
 
