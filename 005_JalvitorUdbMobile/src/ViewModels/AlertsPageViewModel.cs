@@ -454,6 +454,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // Cleared again on every appearance, so a pending request never carries over to a
             // later visit.
             AlertsPageViewModel.CanApplyFilters = false;
+            // Coming back to the landing (an alert set up or turned off): the kinds set up are read again.
+            if (!IsInitializingFromAppearing)
+                GetManageAlerts(true);
+            base.OnAppearing();
         }
 
         /// <summary>
