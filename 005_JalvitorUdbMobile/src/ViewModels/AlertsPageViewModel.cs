@@ -497,10 +497,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             };
             // The credit-score entry is added only when the handler returned at least one alert.
             // Any existing credit-score entry is removed first, so the list holds exactly one. An
-            // empty list stays empty.
+            // empty list stays empty. The kinds are compared by name: one UdbAlertType doesn't name
+            // (a large deposit's LargeDeposit) reads as its first member, CreditScoreChange.
             if (_manageAlertsList != null && _manageAlertsList.Any())
             {
-                _manageAlertsList.RemoveAll(x => x.UdbAlertType == UdbAlertType.CreditScoreChange || x.UdbAlertType == UdbAlertType.CreditScoreChanged);
+                _manageAlertsList.RemoveAll(x => x.AlertType == nameof(UdbAlertType.CreditScoreChange) || x.AlertType == nameof(UdbAlertType.CreditScoreChanged));
                 _manageAlertsList.Add(creditScoreModel);
             }
             // Sorted by the enum display name, so the credit-score entry lands in alphabetical
