@@ -78,7 +78,7 @@ namespace Jalvitor.Tests.Mobile
         /// The manage page's add button lists the kinds; a large credit opens the large deposit
         /// set-up for jdoe's first account, and the amount typed is saved as the alert's threshold
         /// on the back end, with the text delivery the user turned on; the save goes back to the
-        /// manage page, which lists the new alert.
+        /// manage page, which lists the new alert, and its Close to the Alert Center, which lists it too.
         /// </summary>
         [Fact]
         public async Task A_large_deposit_alert_is_set_up_from_the_add_list_and_listed_on_return()
@@ -90,11 +90,13 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
                     "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until LargeCredit", "wait 500",
                     "tap LargeCredit", "wait 500", "tap #17", "until LargeDepositAlertsPage", "wait 1500", "screen",
-                    "type LargeDepositAmount 2500", "tap #8", "wait 300", "tap SaveAlertButton", "until ManageAlertsPage", "until Button \"LargeDeposit\"", "quit"
+                    "type LargeDepositAmount 2500", "tap #8", "wait 300", "tap SaveAlertButton", "until ManageAlertsPage", "until Button \"LargeDeposit\"",
+                    "tap CloseButtonAutomationId", "until === AlertsPage", "until Label \"LargeDeposit\"", "quit"
                 }));
 
                 Assert.Contains("LargeDepositAmount", screens.Split("=== ").First(p => p.StartsWith("LargeDepositAlertsPage")));
                 Assert.Contains("Button \"LargeDeposit\"", screens.Split("=== ").Last(p => p.StartsWith("ManageAlertsPage")));
+                Assert.Contains("Label \"LargeDeposit\"", screens.Split("=== ").Last(p => p.StartsWith("AlertsPage")));
                 using var http = new HttpClient { BaseAddress = new Uri(address) };
                 http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
                 var alerts = Newtonsoft.Json.Linq.JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts"));
