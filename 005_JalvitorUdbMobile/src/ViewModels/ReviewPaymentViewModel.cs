@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Pages;
 using Jalvitor.Udb.Models.Payees;
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Resources;
@@ -90,9 +91,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     // The confirmation page receives the email and recipient name set through the
                     // write-only properties; they are null if those were never assigned.
                     await _navigationService.PushModalAsync(new ConfirmScheduledPaymentPage(result.Item1, _email, _recipientName, _paymentInformation.Amount)
-                    { Title = AppResources.confirmationText });
+                    { Title = AppResources.confirmationText, CloseCommand = new Command(async () => await CloseConfirmationAsync()) });
                 }
             });
+        }
+
+        /// <summary>
+        /// The confirmation's Close: the confirmation and this review closed, and the payment form
+        /// under them, back on the payees list the payment was started from.
+        /// </summary>
+        private async Task CloseConfirmationAsync()
+        {
+            await _navigationService.PopModalAsync(2);
+            await _navigationService.BackToAsync(nameof(Pages.Recipients.RecipientsPage), false);
         }
 
         #endregion

@@ -15,16 +15,19 @@ namespace Jalvitor.Tests.Mobile
         private static readonly string[] ToPayees = { "tap Everyday Checking", "until BillPayButton", "tap BillPayButton", "until City Power and Light" };
 
         [Fact]
-        public async Task The_accounts_bill_pay_lists_the_payees_and_a_payee_is_paid_through_the_review()
+        public async Task The_accounts_bill_pay_lists_the_payees_and_a_payee_is_paid_through_the_review_and_the_confirmations_close_shows_the_payees()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
                     "tap PayRecipient-501", "until PaymentAmountEntry", "type PaymentAmountEntry 45", "tap ReviewPaymentButton", "until ReviewPaymentPage",
-                    "wait 1000", "screen", "tap SchedulePaymentButton", "until ConfirmScheduledPaymentPage", "wait 1000", "screen", "quit"
+                    "wait 1000", "screen", "tap SchedulePaymentButton", "until ConfirmScheduledPaymentPage", "wait 1000", "screen",
+                    "tap CloseButtonAutomationId", "until RecipientsPage", "wait 1000", "screen", "back", "until AccountNameLabel", "wait 500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
+                var confirmation = parts.Last(p => p.StartsWith("ConfirmScheduledPaymentPage"));
+                var closed = parts.SkipWhile(p => p != confirmation).Skip(1).TakeWhile(p => !p.StartsWith("BankProductDetailPage")).Last();
 
                 Assert.Contains(parts, p => p.StartsWith("RecipientsPage") && p.Contains("Button \"City Power and Light\""));
                 var review = parts.Last(p => p.StartsWith("ReviewPaymentPage"));
@@ -32,8 +35,10 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[ReviewPaymentAccountLabel] Label \"Everyday Checking\"", review);
                 Assert.Contains("[ReviewPaymentAmountLabel] Label \"$45.00\"", review);
                 Assert.Contains("[ReviewPaymentDateLabel] Label \"" + System.DateTime.Today.ToString("MM/dd/yyyy") + "\"", review);
-                Assert.StartsWith("ConfirmScheduledPaymentPage", parts.Last());
-                Assert.Contains("Label \"$45.00\"", parts.Last());
+                Assert.Contains("Label \"$45.00\"", confirmation);
+                // Close ends the payment: the payees list shown, and back from it the account (the review and the form gone).
+                Assert.StartsWith("RecipientsPage", closed);
+                Assert.StartsWith("BankProductDetailPage", parts.Last());
             });
         }
 
