@@ -214,8 +214,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
             // response; before that the field is null.
             if (_deliveryMethodResponse.HasRecentlyChangedContactDetail == false)
             {
-                // Beneficiaries has no case here, so toggling it sends no update and leaves enable
-                // at true.
                 switch (notificationType)
                 {
                     case AlertsNotificationTypes.PayeeAlert:
@@ -237,6 +235,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                         UpdateAlertStatus(AlertsNotificationTypes.CreditScoreChanged);
 
                         enable = AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.CreditScoreChanged).IsAlertToggleEnabled;
+                        break;
+
+                    case AlertsNotificationTypes.Beneficiaries:
+                        UpdateAlertStatus(AlertsNotificationTypes.Beneficiaries);
+
+                        enable = AlertsCollection.FirstOrDefault(f => f.NotificationType == AlertsNotificationTypes.Beneficiaries).IsAlertToggleEnabled;
                         break;
 
                     case AlertsNotificationTypes.InvestmentAccounts:
