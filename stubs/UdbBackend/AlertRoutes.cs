@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: alerts. UdbAlertsService (014) takes each route from its method's
 // name, as the other UDB services do (UdbAccountService: "api/" + nameof(method)): api/alerts/<method>.
-// Add*/Create* store an alert, Update* change it (body AlertId), GetScheduledAlerts lists them,
+// Add*/Create* store an alert (one of a kind), Update* change it (body AlertId), GetScheduledAlerts lists them,
 // GetAlertsHistoryLogs lists those a posting met (low/high balance, large deposit/withdrawal),
 // GetAvailableAlerts the kinds the customer can add; api/deliveryMethod/settings the alerts' delivery.
 using System;
@@ -140,6 +140,8 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 var body = await Body<JObject>(context.Request) ?? new JObject();
+                // The type: the body's AlertType, else the kind the method's name saves ("AddLowBalanceAlert" gives "LowBalance").
+                var named = LoginRoutes.Value(body, "AlertType") ?? SavedType(method.Replace("Add", string.Empty).Replace("Create", string.Empty).Replace("Alert", string.Empty));
                 bool adding = method.StartsWith("Add", StringComparison.OrdinalIgnoreCase) || method.StartsWith("Create", StringComparison.OrdinalIgnoreCase);
                 bool updating = method.StartsWith("Update", StringComparison.OrdinalIgnoreCase);
                 if (!adding && !updating) throw new BackendException(StatusCodes.Status404NotFound, "No such alert route.");
@@ -149,6 +151,10 @@ namespace UdbBackend
                     AlertRecord alert;
                     if (adding)
                     {
+                        // A kind already set up is not open to change (GetAvailableAlerts lists it
+                        // "Already Configured"): a second alert of it is refused.
+                        if (user.Alerts.Any(a => a.AlertType == named))
+                            throw new BackendException(StatusCodes.Status409Conflict, $"A {named} alert is already set up; change it from the manage list.");
                         alert = new AlertRecord { AlertId = Guid.NewGuid(), Created = DateTime.Now };
                         user.Alerts.Add(alert);
                     }
@@ -158,9 +164,7 @@ namespace UdbBackend
                         alert = user.Alerts.FirstOrDefault(a => a.AlertId == id) ?? throw new BackendException(StatusCodes.Status404NotFound, "The alert was not found.");
                     }
 
-                    // The type: the body's AlertType, else the kind the method's name saves ("AddLowBalanceAlert" gives "LowBalance").
-                    alert.AlertType = LoginRoutes.Value(body, "AlertType") ?? alert.AlertType
-                                      ?? SavedType(method.Replace("Add", string.Empty).Replace("Create", string.Empty).Replace("Alert", string.Empty));
+                    alert.AlertType = LoginRoutes.Value(body, "AlertType") ?? alert.AlertType ?? named;
                     alert.AccountNumber = LoginRoutes.Value(body, "AccountNumber", "Account") ?? alert.AccountNumber;
                     if (decimal.TryParse(LoginRoutes.Value(body, "Threshold", "Amount"), NumberStyles.Number, CultureInfo.InvariantCulture, out var threshold)) alert.Threshold = threshold;
                     alert.Frequency = LoginRoutes.Value(body, "Frequency") ?? alert.Frequency;
