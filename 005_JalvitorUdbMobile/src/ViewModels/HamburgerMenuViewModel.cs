@@ -233,7 +233,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// and hiding the loader are each wrapped in their own try, so a UI-thread failure is
         /// logged without skipping the logout.
         /// </summary>
-        public async void NavigateToLoginPage()
+        public async System.Threading.Tasks.Task NavigateToLoginPage()
         {
             IsRefreshButtonEnabled = false;
             try

@@ -50,6 +50,22 @@ namespace Jalvitor.Tests.Mobile
             }, seed => seed["users"][0]["dateOfBirth"] = "2012-05-01");
         }
 
+        /// <summary>The declined result's exit to app signs out: the login page shows, and back does not return to the session.</summary>
+        [Fact]
+        public async Task Exit_to_app_signs_out_to_the_login_page()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend,
+                    Submit.Concat(new[] { "tap #13", "until LoginPage", "wait 1000", "back", "wait 1000", "screen", "quit" })));
+                var parts = screens.Split("=== ");
+                var afterExit = parts.Skip(System.Array.FindLastIndex(parts, p => p.StartsWith("ResultsPage")) + 1).ToList();
+
+                Assert.StartsWith("LoginPage in AppShell", parts.Last());
+                Assert.All(afterExit, p => Assert.StartsWith("LoginPage in AppShell", p));
+            }, seed => seed["users"][0]["dateOfBirth"] = "2012-05-01");
+        }
+
         /// <summary>Home Equity Line continued at its review, submitted, and the result screen printed.</summary>
         private static readonly IEnumerable<string> Submit = new[]
         {

@@ -24,6 +24,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
             Routing.RegisterRoute(nameof(Pages.Plan.Filters.FilterPage), typeof(Pages.Plan.Filters.FilterPage));
             Routing.RegisterRoute(nameof(AlertPopupPage), typeof(AlertPopupPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PopUpPage.VerifyUploadIDInfoPopUpPage, typeof(Pages.Enrollment.Mitek.VerifyUploadInfoPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.ReviewAndSubmitBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferReviewAndSubmitPage));
             Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.TermsBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferTermsPage));
             Routing.RegisterRoute(nameof(Pages.ProductAndServices.ProductsServicesDetailsContainerPage), typeof(Pages.ProductAndServices.ProductsServicesDetailsContainerPage));
@@ -264,6 +265,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Mitek.VerifyIdentityViewModel, Pages.Enrollment.Mitek.VerifyIdentityPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Mitek.VerifyUploadIDInfoViewModel, Pages.Enrollment.Mitek.VerifyUploadInfoPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.CD.VerifyMITEKInformationViewModel, Pages.Enrollment.VerifyMITEKInformationPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
             RegisterViewModelMapping<BankViewModel, BankPage>();

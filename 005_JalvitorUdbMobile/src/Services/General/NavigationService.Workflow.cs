@@ -79,13 +79,16 @@ namespace Jalvitor.Udb.Mobile.Services.General
         }
 
         /// <summary>
-        /// The screens the results' route pages stand for, else null: the dashboard is the signed-in home; the navigator's
+        /// The screens the results' route pages stand for, else null: the dashboard is the signed-in home; the log-in view
+        /// is the login page, reached through the menu's sign-out (its steps, without the confirmation); the navigator's
         /// "bundling" resumes the bundling application kept (the one the review submitted) at its workflow's step.
         /// </summary>
         Task OpenRoutePage(Type page, object parameter)
         {
             if (page == typeof(Views.DashboardView))
                 return GoToAsync("//Home");
+            if (page == typeof(Views.LogInView))
+                return Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ViewModels.HamburgerMenuViewModel>().NavigateToLoginPage();
             if (page == typeof(Views.Navigator) && parameter is System.Collections.Generic.IDictionary<string, string> values
                 && values.TryGetValue(Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared.CommonNavigationParams.Navigation, out var navigation) && navigation == "bundling")
                 return ResumeBundlingAsync();

@@ -16,7 +16,7 @@ namespace Jalvitor.Udb.Mobile.Views
     {
     }
 
-    /// <summary>The sign-in screen the results' exit opens (the session's token removed). No file of the first commit holds its layout: a plain page.</summary>
+    /// <summary>The sign-in screen the results' exit opens (the session's token removed): the navigation signs out to the login page in its place.</summary>
     public sealed class LogInView : ContentPage
     {
     }

@@ -13,9 +13,10 @@ namespace Jalvitor.Udb.Mobile.Pages.Enrollment.Mitek
     {
         public VerifyUploadInfoPage()
         {
-            // Builds the controls declared in this page's XAML. All of this page's behaviour comes
-            // from that markup.
+            // Builds the controls declared in this page's XAML. A route opens it (the identity step's info popup), so it
+            // binds its view model from the app's container as it is made.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -438,6 +438,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek.VerifyIdentityViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek.VerifyUploadIDInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD.VerifyMITEKInformationViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanNetWorthApiHandler, Api.PlanNetWorthApiHandler>();
