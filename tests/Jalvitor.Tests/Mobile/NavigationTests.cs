@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
@@ -98,21 +99,27 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// A holding's page: its view-all button (ViewAllOrdersCommand) opens the account's activity
-        /// with the account number the page was given (it read a position nothing sets, and threw).
+        /// with the account number the page was given (it read a position nothing sets, and threw),
+        /// and closing it shows no error (the list read the account before the page had handed it,
+        /// and the failed load showed ErrorMessage as it was collected: small gen0 budget, collected soon).
         /// </summary>
         [Fact]
-        public async Task Individual_stock_view_all_button_opens_the_accounts_activity()
+        public async Task Individual_stock_view_all_button_opens_the_accounts_activity_and_closes_with_no_error()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, new Dictionary<string, string> { ["DOTNET_GCgen0size"] = "0x80000" }, StartTests.SignedInThen(backend, new[]
                 {
                     "tap investItemKey", "until Button \"Self-Directed Trading\"", "tap Self-Directed Trading", "until Button \"JLV\"", "wait 500",
-                    "tap JLV", "until IndividualStockName", "wait 1000", "tap IndividualStockViewAllOrdersButton", "until InvestActivitiesPage", "wait 500", "screen", "quit"
+                    "tap JLV", "until IndividualStockName", "wait 1000", "tap IndividualStockViewAllOrdersButton", "until InvestActivitiesPage", "wait 500", "screen",
+                    "back", "wait 3000", "screen", "quit"
                 }));
+                var parts = screens.Split("=== ");
 
                 Assert.DoesNotContain("NullReferenceException", screens);
-                Assert.StartsWith("InvestActivitiesPage", screens.Split("=== ").Last());
+                Assert.Contains(parts, p => p.StartsWith("InvestActivitiesPage", StringComparison.Ordinal) && p.Contains("10 shares of JLV"));
+                Assert.StartsWith("IndividualStockPage", parts.Last());
+                Assert.DoesNotContain("ALERT \"ErrorMessage\"", screens);
             });
         }
 

@@ -136,6 +136,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
         public override void Initialize()
         {
+            // A stock's page hands only its account's number, in the query applied once the page is made:
+            // the list loads when LoadAccountAsync has read that account and initialises again.
+            if (this.Account == null)
+                return;
             this._loadingService.ShowLoadingIndicatorAsync(System.Threading.CancellationToken.None);
             // Fetching and filtering run on a background thread, so the Transactions collection is
             // replaced from that thread.
