@@ -384,6 +384,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             ChartItems = new ObservableCollection<DataItem>();
             GroupVariantListItems = new ObservableCollection<GroupVariantListItem>();
             UberTileItems = new ObservableRangeCollection<UberTileItemObservableModel>();
+            // The accounts shown are gathered anew too: a load skips an account already gathered.
+            AccountAggregationItems = new ObservableCollection<AccountAggregation>();
             // Shimmer placeholders fill the list until accounts load. Later loads add to these
             // items and do not clear them.
             UberTileItems.AddRange(_iconHelper.CreateUberTileTileModelForAllProductsShimmer());
