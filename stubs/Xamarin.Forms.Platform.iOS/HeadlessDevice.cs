@@ -601,7 +601,7 @@ namespace Xamarin.Forms.Platform.iOS
 				?? all.LastOrDefault(i => string.Equals(i.Text, name, StringComparison.OrdinalIgnoreCase));
 		}
 
-		/// <summary>Goes back as the back button does: the shown page may handle it, else the top modal page or the navigation stack is popped.</summary>
+		/// <summary>Goes back as the back button does: the top alert or popup is closed, else the shown page may handle it, else the top modal page or the navigation stack is popped.</summary>
 		static void Back()
 		{
 			if (dialogs.Count > 0)
@@ -609,6 +609,16 @@ namespace Xamarin.Forms.Platform.iOS
 				var d = dialogs[dialogs.Count - 1];
 				dialogs.Remove(d);
 				d.Answer(null);
+				return;
+			}
+			// A popup covers the pages: it closes as a tap on its background closes it on the device, and nothing beneath is reached.
+			var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
+			if (popup != null)
+			{
+				if (popup.CloseWhenBackgroundIsClicked)
+					PopupNavigation.Instance.RemovePageAsync(popup);
+				else
+					Reply("back: the popup closes only by its own buttons");
 				return;
 			}
 			var main = Application.Current?.MainPage;
