@@ -156,6 +156,29 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the make-payment screen lists the breakdown's rows with their amounts once the amount,
+        /// the account and an additional principal are chosen: the principal, the additional principal and the total.
+        /// </summary>
+        [Fact]
+        public async Task The_make_payment_screen_lists_the_breakdowns_amounts()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap PaymentAmountButton", "until [Regular]", "tap Regular", "until $350.00", "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
+                    "type AdditionalPrincipalEntry 150", "until \"$500.00\"", "wait 1000", "screen", "quit"
+                }));
+                var payment = screens.Split("=== ").Last();
+
+                Assert.True(payment.Contains("Label \"$350.00\"\n"), screens);
+                Assert.Contains("Label \"$150.00\"\n", payment);
+                Assert.Contains("Label \"$500.00\"\n", payment);
+            });
+        }
+
+        /// <summary>
         /// The payoff (the loan's $12,000.00) from the savings account ($10,000.00) is refused whatever the order
         /// the account and the amount are picked in: the review does not open.
         /// </summary>

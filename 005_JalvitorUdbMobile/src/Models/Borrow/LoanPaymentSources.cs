@@ -167,7 +167,8 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         public static bool CheckIfNoneHaveChanged(BorrowMakePaymentProcess process, BankAccount payFrom, string manualAmountStartPayFrom, string manualAmountAllFields, bool isNeverSet)
             => isNeverSet;
 
-        public static bool CheckIfAVariableHasChanged(decimal value, decimal? previous) => value != previous;
+        /// <summary>Whether the value held has caught up with the variable (the breakdown holds the amount chosen).</summary>
+        public static bool CheckIfAVariableHasChanged(decimal value, decimal? held) => value == held;
     }
 
     /// <summary>

@@ -1002,6 +1002,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                 Xamarin.Forms.Device.UWP => total.ToUsd(),
                 _ => FormatHelper.ToDoubleAsset(total)
             };
+            CreateBreakdown();
         }
 
         private void SetManualAmountValue(decimal amount)
@@ -1224,8 +1225,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         {
             var totalBreakdownList = new List<BodyItemModel>();
 
-            // The principal row is added only when the amount differs from the stored breakdown
-            // principal and is above zero.
+            // The principal row is added only when the stored breakdown holds the amount and it is
+            // above zero.
             if (LoadPageMakePaymentPageEditViewHelpers.CheckIfAVariableHasChanged(_amountToPay, _totalBreakdown?.PrincipalAmount) && _amountToPay > 0 && _totalBreakdown is not null)
             {
                 totalBreakdownList.Add(new BodyItemModel

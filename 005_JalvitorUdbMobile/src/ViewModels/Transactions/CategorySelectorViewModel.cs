@@ -308,6 +308,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
 
             if (result2)
             {
+                // The transaction handed back carries the category saved.
+                _transactionData.Category = categoryToAssign?.Name;
+                _transactionData.CategoryOLB = categoryToAssign;
 
                 // Returned to the previous page with the transaction, a success status and a
                 // message formatted with the merchant text.

@@ -238,9 +238,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
             // The category selector returns to this screen with the transaction it was given (and its
-            // status and message): the screen keeps the transaction it shows.
+            // status and message): the screen keeps the transaction it shows, with the category saved.
             if (_transactionData != null && query.ContainsKey(PARAMETER_TRANSACTION_CONSTANTS.TRANSACTION_DETAILS))
+            {
+                var saved = query.GetNavigationParam<TransactionData>(PARAMETER_TRANSACTION_CONSTANTS.TRANSACTION_DETAILS);
+                _transactionData.Category = saved?.Category ?? _transactionData.Category;
+                _transactionData.CategoryOLB = saved?.CategoryOLB ?? _transactionData.CategoryOLB;
+                CreateTransaction();
                 return;
+            }
             try
             {
                 _accountNumber = query.GetNavigationParam<string>(Constants.AccountNumberRequestKey);
