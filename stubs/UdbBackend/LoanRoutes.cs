@@ -2,7 +2,8 @@
 // that UdbTransferService.MakeLoanPayment (014) posts to api/Transfers (TransferRequestBorrow: the
 // paying account in AccountFrom, the loan in AccountTo, by id or number). A payment dated today or earlier
 // is taken from the account and lowers the loan's principal; a later one is kept as scheduled. The loan's
-// details (UdbAccountService.GetAnyAccountTypeDetials: its id, number, rate, maturity, the payment due, the
+// details (UdbAccountService.GetAnyAccountTypeDetials: its id, number, rate, maturity, the payment due (none once
+// it is paid off), the
 // last one taken) and its status card (GetLoanStatusCardInformation) are read from the same record, and so
 // are its scheduled payments (UdbRoutes' GetScheduledItems, asked by the loan's id).
 using System;
@@ -23,6 +24,8 @@ namespace UdbBackend
         public string Name { get; set; }
         public decimal PrincipalBalance { get; set; }
         public decimal MonthlyPayment { get; set; }
+        /// <summary>The payment due: the monthly payment, no more than the principal left (none once it is paid off).</summary>
+        public decimal AmountDue => Math.Min(MonthlyPayment, PrincipalBalance);
         public decimal InterestRate { get; set; }
         public DateTime? MaturityDate { get; set; }
         public int DueDay { get; set; }
@@ -66,7 +69,7 @@ namespace UdbBackend
                         InterestRate = loan.InterestRate,
                         OutstandingBalance = loan.PrincipalBalance,
                         MaturityDate = loan.MaturityDate,
-                        BorrowAccountDetails = new BorrowDetails { LoanNumber = loan.AccountNumber, OutstandingBalance = loan.PrincipalBalance, DueDate = loan.NextDueDate, DueAmount = loan.MonthlyPayment, MinimumPaymentDue = loan.MonthlyPayment, PaymentAmount = loan.MonthlyPayment, LastPaymentAmount = loan.LastPaymentAmount, LastPaymentDate = loan.LastPaymentDate }
+                        BorrowAccountDetails = new BorrowDetails { LoanNumber = loan.AccountNumber, OutstandingBalance = loan.PrincipalBalance, DueDate = loan.NextDueDate, DueAmount = loan.AmountDue, MinimumPaymentDue = loan.AmountDue, PaymentAmount = loan.AmountDue, LastPaymentAmount = loan.LastPaymentAmount, LastPaymentDate = loan.LastPaymentDate }
                     });
                 }
             });
@@ -87,7 +90,7 @@ namespace UdbBackend
                             AreLoanPaymentsDue = owed,
                             DueDate = loan.NextDueDate,
                             DueDay = loan.DueDay.ToString(),
-                            MinimumPaymentDue = loan.MonthlyPayment,
+                            MinimumPaymentDue = loan.AmountDue,
                             OutstandingBalance = loan.PrincipalBalance,
                             BorrowAccountCode = new BorrowAccountCode { DueDay = owed ? loan.DueDay.ToString() : null }
                         }
@@ -117,7 +120,7 @@ namespace UdbBackend
                 BalanceToDisplay = l.PrincipalBalance,
                 CanBeToAccount = true,
                 Status = "Active",
-                BorrowAccountDetails = new Jalvitor.Udb.Models.Accounts.BorrowAccountDetails { Nickname = l.Name, LoanNumber = l.AccountNumber, OutstandingBalance = l.PrincipalBalance, DueAmount = l.MonthlyPayment }
+                BorrowAccountDetails = new Jalvitor.Udb.Models.Accounts.BorrowAccountDetails { Nickname = l.Name, LoanNumber = l.AccountNumber, OutstandingBalance = l.PrincipalBalance, DueAmount = l.AmountDue }
             });
             return new Jalvitor.Udb.Models.Accounts.BorrowAccountResponse
             {

@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: the plan and home tiles' reads. The loan payments still due
 // (UdbAccountService.GetLoansForPaymentsDueTile, the home's loan payments tile) are the user's
-// owed loans (seed.json "loans"), each at its next due day with its monthly payment. The spending
+// loans (seed.json "loans"), each at its next due day with the amount due (none once it is paid off). The spending
 // (UdbPfmService.GetPfmSpendingTransactionsAsync, the plan's spending) is the user's money out of the
 // accounts asked for (all when none is named) over the dates asked for, of the categories asked for (by
 // their ids; all when none is named), each by its seed category (its id and name), and the money out by
@@ -27,11 +27,11 @@ namespace UdbBackend
                 var user = User(context, state);
                 lock (state.Sync)
                 {
-                    return Json(user.Loans.Where(loan => loan.PrincipalBalance > 0).Select(loan => new PaymentsDue
+                    return Json(user.Loans.Select(loan => new PaymentsDue
                     {
                         DueDate = loan.NextDueDate,
                         LoanNickname = loan.Name,
-                        TotalAmountDue = Math.Min(loan.MonthlyPayment, loan.PrincipalBalance),
+                        TotalAmountDue = loan.AmountDue,
                         AccountUri = loan.AccountNumber
                     }).ToList());
                 }
