@@ -129,8 +129,9 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// From the start: the regular payment with an additional principal typed, monthly: the total and the review
-        /// carry both, the recurring payment is sent and the loan's balance falls by the total.
+        /// From the start: the regular payment with an additional principal typed, monthly: the breakdown's rows list
+        /// the principal, the additional principal and the total, the total and the review carry both, the recurring
+        /// payment is sent and the loan's balance falls by the total.
         /// </summary>
         [Fact]
         public async Task A_regular_loan_payment_with_additional_principal_is_sent_monthly_for_its_total()
@@ -149,32 +150,10 @@ namespace Jalvitor.Tests.Mobile
                 }));
                 var review = screens.Split("=== ").Last(s => s.StartsWith("BorrowPaymentDetailPage"));
 
+                Assert.Contains(screens.Split("=== "), s => s.StartsWith("BorrowMakePaymentPage") && s.Contains("Label \"$350.00\"\n") && s.Contains("Label \"$150.00\"\n") && s.Contains("Label \"$500.00\"\n"));
                 Assert.True(review.Contains("$500.00"), screens);
                 Assert.True(review.Contains("Final Payment Date"), screens);
                 Assert.Contains("\"11500.00\"", screens.Split("=== ").Last());
-            });
-        }
-
-        /// <summary>
-        /// From the start: the make-payment screen lists the breakdown's rows with their amounts once the amount,
-        /// the account and an additional principal are chosen: the principal, the additional principal and the total.
-        /// </summary>
-        [Fact]
-        public async Task The_make_payment_screen_lists_the_breakdowns_amounts()
-        {
-            await BackendStandIn.RunAsync(async (address, backend) =>
-            {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
-                {
-                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000",
-                    "tap PaymentAmountButton", "until [Regular]", "tap Regular", "until $350.00", "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
-                    "type AdditionalPrincipalEntry 150", "until \"$500.00\"", "wait 1000", "screen", "quit"
-                }));
-                var payment = screens.Split("=== ").Last();
-
-                Assert.True(payment.Contains("Label \"$350.00\"\n"), screens);
-                Assert.Contains("Label \"$150.00\"\n", payment);
-                Assert.Contains("Label \"$500.00\"\n", payment);
             });
         }
 
