@@ -3,8 +3,7 @@
 // paying account in AccountFrom, the loan in AccountTo, by id or number). A payment dated today or earlier
 // is taken from the account and lowers the loan's principal; a later one is kept as scheduled. The loan's
 // details (UdbAccountService.GetAnyAccountTypeDetials: its id, number, rate, maturity, the payment due (none once
-// it is paid off), the
-// last one taken) and its status card (GetLoanStatusCardInformation) are read from the same record, and so
+// it is paid off), the last one taken) and its status card (GetLoanStatusCardInformation) are read from the same record, and so
 // are its scheduled payments (UdbRoutes' GetScheduledItems, asked by the loan's id).
 using System;
 using System.Collections.Generic;
