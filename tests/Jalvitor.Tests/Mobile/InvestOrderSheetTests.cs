@@ -13,11 +13,13 @@ namespace Jalvitor.Tests.Mobile
     {
         /// <summary>
         /// The holding's stock page's buy button opens the form, a market order (no limit price shown);
-        /// its order type button opens the order type sheet, whose second row (limit) closes the sheet
-        /// and turns the form into a limit order (its limit price shown).
+        /// its order type button opens the order type sheet, which lists a buy's two rows (market and
+        /// limit), whose second row (limit) closes the sheet and turns the form into a limit order (its
+        /// limit price shown). A sell's sheet lists the five rows, and its fourth (stop limit) shows the
+        /// limit price too.
         /// </summary>
         [Fact]
-        public async Task The_order_type_sheet_lists_a_buys_order_types_and_its_limit_row_makes_the_form_a_limit_order()
+        public async Task The_order_type_sheet_lists_a_buys_or_a_sells_order_types_and_its_limit_and_stop_limit_rows_show_the_limit_price()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -28,17 +30,25 @@ namespace Jalvitor.Tests.Mobile
                     "tap JLV", "until IndividualStockName", "wait 1000",
                     "tap BuyStockButton", "until BuyAndSellStockPage", "wait 2000", "screen",
                     "tap OrderTypeButton", "until BuyAndSellStockSheet", "until [2] Button", "screen",
-                    "tap 2", "until LimitPriceLabel", "wait 1000", "screen", "quit"
+                    "tap 2", "until LimitPriceLabel", "wait 1000", "screen",
+                    "back", "until IndividualStockName", "wait 1000",
+                    "tap SellStockButton", "until BuyAndSellStockPage", "wait 2000",
+                    "tap OrderTypeButton", "until [5] Button", "screen",
+                    "tap 4", "until StopLimit", "wait 1000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 var form = parts.First(p => p.StartsWith("BuyAndSellStockPage", StringComparison.Ordinal) && p.Contains("[OrderTypeButton]"));
                 Assert.DoesNotContain("[LimitPriceLabel]", form);
-                var sheet = parts.Last(p => p.StartsWith("BuyAndSellStockSheet in modal", StringComparison.Ordinal));
-                Assert.Contains("[1] Button", sheet);
-                Assert.Contains("[2] Button", sheet);
-                var limit = parts.Last(p => p.StartsWith("BuyAndSellStockPage", StringComparison.Ordinal));
+                var sheets = parts.Where(p => p.StartsWith("BuyAndSellStockSheet in modal", StringComparison.Ordinal) && p.Contains("[2] Button")).ToList();
+                Assert.Contains("[1] Button", sheets.First());
+                Assert.DoesNotContain("[3] Button", sheets.First());
+                var limit = parts.Last(p => p.StartsWith("BuyAndSellStockPage", StringComparison.Ordinal) && p.Contains("Label \"Limit\""));
                 Assert.Contains("[LimitPriceLabel] Label \"$0.00\"", limit);
+                Assert.Contains("[5] Button", sheets.Last());
+                var stopLimit = parts.Last(p => p.StartsWith("BuyAndSellStockPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"StopLimit\"", stopLimit);
+                Assert.Contains("[LimitPriceLabel] Label \"$0.00\"", stopLimit);
             });
         }
     }

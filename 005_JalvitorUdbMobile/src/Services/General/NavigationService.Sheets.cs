@@ -22,8 +22,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
         /// <summary>
         /// A sheet of the buy and sell form (its fill type, order type or good until): the sheet's
         /// page, its view model handed the sheet's kind and the form's current choice of it
-        /// ("kind:number") and made once the page is up (the shell hands a modal page it pushes an
-        /// empty query); the sheet hands its choice back as it closes.
+        /// ("kind:number") and whether the form buys (a buy's order types are fewer), and made once
+        /// the page is up (the shell hands a modal page it pushes an empty query); the sheet hands
+        /// its choice back as it closes.
         /// </summary>
         public async Task ShowPopupAsync(Jalvitor.Udb.Mobile.Core.Constants.ActionSheetRoute route, System.Collections.Generic.IDictionary<string, object> parameters)
         {
@@ -37,7 +38,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             await Navigation.PushModalAsync(page);
             BindViewModel(page, new System.Collections.Generic.Dictionary<string, string>
             {
-                [ViewModels.Invest.BuyAndSellStockSheetViewModel.Navigation.SelectedItem] = $"{route.ActionSheetType}{Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Common.COLON}{parameters[key]}"
+                [ViewModels.Invest.BuyAndSellStockSheetViewModel.Navigation.SelectedItem] = $"{route.ActionSheetType}{Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Common.COLON}{parameters[key]}",
+                [ViewModels.Invest.RouteConstants.IsBuyStockKey] = parameters[ViewModels.Invest.RouteConstants.IsBuyStockKey].ToString()
             });
         }
     }

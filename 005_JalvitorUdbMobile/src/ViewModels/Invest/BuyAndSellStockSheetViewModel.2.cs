@@ -108,6 +108,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             // The indexer throws when the key is absent, so every caller must pass the selected
             // item.
             SelectedItem = query[Navigation.SelectedItem];
+            IsBuyStock = query.TryGetValue(RouteConstants.IsBuyStockKey, out var isBuy) && bool.Parse(isBuy);
         }
         #endregion
 

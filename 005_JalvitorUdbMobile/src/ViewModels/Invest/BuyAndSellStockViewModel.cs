@@ -1198,7 +1198,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             {
                 { RouteConstants.SelectedFillTypeKey, (int)(SelectedFillTypeItem ?? TradingFillType.AllOrNone) },
                 { RouteConstants.SelectedOrderTypeKey, (int)(SelectedOrderTypeItem ?? OrderType.Market) },
-                { RouteConstants.GoodUntilKey, (int)(_goodUntil ?? GoodUntilEnum.GoodForDay) }
+                { RouteConstants.GoodUntilKey, (int)(_goodUntil ?? GoodUntilEnum.GoodForDay) },
+                { RouteConstants.IsBuyStockKey, IsBuyStock }
             };
 
             await _navigationService.ShowPopupAsync(route, navigationParams);

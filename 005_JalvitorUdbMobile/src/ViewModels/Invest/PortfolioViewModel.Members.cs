@@ -42,13 +42,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             }
         }
 
-        /// <summary>The holding's stock page, on the stock in the account, the holding its position.</summary>
+        /// <summary>
+        /// The holding's stock page, on the stock in the account, the holding its position: its
+        /// shares, value, day change (the row's, and the quote's percentage) and cost.
+        /// </summary>
         private Task ExecuteGoToInvestmentItemDetailsFromQuote(PortfolioPositionModel positionModel)
         {
             this.IsLoadingShimmer = false;
             positionModel.Symbol ??= positionModel.Equity?.Symbol;
             positionModel.SharesOwned = positionModel.ShareOrContractCount;
             positionModel.CurrentMarketValue = positionModel.MarketValue;
+            positionModel.Change = positionModel.DayChange;
+            positionModel.PercentageChange = positionModel.Equity?.DayChangePercent ?? 0;
+            positionModel.TotalCost = positionModel.AverageCost * positionModel.ShareOrContractCount;
             var account = this._invesmentAccount;
             account.Position = positionModel;
             return this._navigationService.NavigateToAsync<IndividualStockViewModel>(new Dictionary<string, object>

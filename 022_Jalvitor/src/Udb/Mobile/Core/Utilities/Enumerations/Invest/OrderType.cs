@@ -13,12 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
         [Description("Limit")]
         Limit = 2,
 
+        /// <summary>The order type sheet's fourth row (its ids follow its rows: 3 is Stop, 5 Trailing Stop).</summary>
+        StopLimit = 4,
+
         LimitOnClose,
 
         MarketOnClose,
 
         Quote,
-
-        StopLimit,
     }
 }
