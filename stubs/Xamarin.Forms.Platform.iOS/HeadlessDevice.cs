@@ -272,11 +272,11 @@ namespace Xamarin.Forms.Platform.iOS
 			if (page == null)
 				return items;
 
-			// Toolbar items and the Shell's tabs and flyout items come first, as the bars do on the screen.
+			// Toolbar items and the Shell's tabs and flyout items come first, as the bars do on the screen; a popup covers the bars.
 			foreach (var t in page.ToolbarItems)
 				items.Add(new Item { Element = t, Text = t.Text, Line = Line(t, "ToolbarItem", t.Text), Tap = () => ((IMenuItemController)t).Activate() });
 
-			if (Shell.Current is Shell shell && Application.Current?.MainPage == shell && shell.Navigation.ModalStack.Count == 0)
+			if (!(page is PopupPage) && Shell.Current is Shell shell && Application.Current?.MainPage == shell && shell.Navigation.ModalStack.Count == 0)
 			{
 				var shellItem = shell.CurrentItem;
 				if (shellItem != null && shellItem.Items.Count > 1 && Shell.GetTabBarIsVisible(page))
