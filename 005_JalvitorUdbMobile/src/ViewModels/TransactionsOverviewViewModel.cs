@@ -121,8 +121,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// To apply query parameters after navigation to this page
         /// </summary>
         /// <param name="query">Dictionary containing the necessary parameters</param>
-        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        public async void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            // Back from a transaction changed on its details (Routes.BackAndRefresh): the account's
+            // transactions are read again, and the search typed is applied to them.
+            if (query.ContainsKey(Constants.BackRefresh))
+            {
+                if (query[Constants.BackRefresh].Equals(Constants.TrueValue))
+                {
+                    Account.InternalTransactions = (await _transactionsApiHandler.GetTransactions(Account, true))?.Internal;
+                    DisplayTransactions(Account.InternalTransactions);
+                    SearchAction();
+                }
+                return;
+            }
 
             var separatedParametersList = QueryParameters.SeparateParameters(query);
             var qp = separatedParametersList.Item1;

@@ -48,8 +48,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         private TransactionData _transactionData;
         private string _disputeId;
         /// <summary>
-        /// Nothing in this class sets this to true, so BackCommandAction always takes the GoBack
-        /// branch unless that changes.
+        /// Set once the category selector hands the transaction back with its category saved, so
+        /// BackCommandAction goes back with a refresh (the list reads its transactions again).
         /// </summary>
         private bool _transactionUpdated;
         private bool _transactionsFromMP;
@@ -244,6 +244,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
                 var saved = query.GetNavigationParam<TransactionData>(PARAMETER_TRANSACTION_CONSTANTS.TRANSACTION_DETAILS);
                 _transactionData.Category = saved?.Category ?? _transactionData.Category;
                 _transactionData.CategoryOLB = saved?.CategoryOLB ?? _transactionData.CategoryOLB;
+                _transactionUpdated = true;
                 CreateTransaction();
                 return;
             }

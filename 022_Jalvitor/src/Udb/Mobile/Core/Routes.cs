@@ -12,9 +12,9 @@ namespace Jalvitor.Udb.Mobile.Core
         public const string MessageP2PRoute = "MessageP2P";
         public const string ContactListRoute = "ContactList";
         public const string MessagesCardRoute = "MessagesCard";
-        /// <summary>A transaction's dispute (its first step), the way back that reloads the screen before, and a message's thread.</summary>
+        /// <summary>A transaction's dispute (its first step), the way back that reloads the screen before (told so by its query), and a message's thread.</summary>
         public const string Transaction_Dispute = "DisputeTransactionPage";
-        public const string BackAndRefresh = "..";
+        public const string BackAndRefresh = "..?" + ViewModels.BaseViewModel.Constants.BackRefresh + "=" + ViewModels.BaseViewModel.Constants.TrueValue;
         public const string ViewMessages = "MessageLandingPage";
         public const string StatementsDocumentsDestination = nameof(Constants.CoreConstants.StatementsDocumentsListPageKey);
 
