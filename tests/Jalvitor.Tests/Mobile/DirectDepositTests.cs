@@ -143,29 +143,40 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// From the start: a search that finds no employer is refused as the search's code checks it:
+        /// From the start, on a device of its own (a fresh store, where no known path has kept the
+        /// accounts): a search that finds no employer is refused as the search's code checks it:
         /// nothing is listed and the income source is offered to be added by hand, whose button opens
-        /// the manual income source's details (the income types by their text keys, the store empty).
+        /// the manual income source's details (the income types by their text keys, the store empty);
+        /// saved, its account selection lists the user's accounts.
         /// </summary>
         [Fact]
-        public async Task A_search_that_finds_no_employer_offers_the_manual_income_source_which_add_manually_opens()
+        public async Task A_search_that_finds_no_employer_offers_the_manual_income_source_whose_account_selection_lists_the_accounts()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                var device = new System.Collections.Generic.Dictionary<string, string>
+                {
+                    ["XDG_DATA_HOME"] = System.IO.Directory.CreateTempSubdirectory("device").FullName,
+                    ["TMPDIR"] = System.IO.Directory.CreateTempSubdirectory("device").FullName
+                };
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, device, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1000",
                     "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Zenith", "tap IncomeSourceSearchButton",
-                    "until [AddManuallyButton]", "screen", "tap AddManuallyButton", "until IncomeSourceDetailsManualPage", "wait 500", "screen", "quit"
+                    "until [AddManuallyButton]", "screen", "tap AddManuallyButton", "until IncomeSourceDetailsManualPage", "wait 500", "screen",
+                    "type income_source_name Freelance Design", "type StreetAddress 12 Elm St", "type #11 95814", "type CityAutomationId Sacramento",
+                    "type IncomeSourceSSN 123456789", "type IncomeTypePicker sa_txtOther", "type StatePicker California", "wait 300", "tap #16",
+                    "until DirectDepositAccountSelectionPage", "wait 1500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
                 var search = parts.Last(p => p.StartsWith("IncomeSourcePage", StringComparison.Ordinal));
 
                 Assert.Contains("[AddManuallyButton] Button", search);
                 Assert.DoesNotContain("Acme Manufacturing", search);
-                Assert.StartsWith("IncomeSourceDetailsManualPage", parts.Last());
-                Assert.Contains("[income_source_name] Entry", parts.Last());
-                Assert.Contains("[IncomeTypePicker] Picker \"\" options sa_txtEmployer | sa_txtRetirement", parts.Last());
+                Assert.Contains(parts, p => p.StartsWith("IncomeSourceDetailsManualPage", StringComparison.Ordinal) && p.Contains("[income_source_name] Entry")
+                    && p.Contains("[IncomeTypePicker] Picker \"\" options sa_txtEmployer | sa_txtRetirement"));
+                Assert.StartsWith("DirectDepositAccountSelectionPage", parts.Last());
+                Assert.Contains("[DirectDepositAccountPicker] Picker \"\" options Everyday Checking | High Yield Savings\n", parts.Last());
                 Assert.DoesNotContain("ALERT \"ErrorMessage\"", screens);
             });
         }

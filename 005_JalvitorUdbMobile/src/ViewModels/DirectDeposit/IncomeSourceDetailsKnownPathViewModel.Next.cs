@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Models.DirectDeposit;
 using Jalvitor.Udb.Models.DirectDeposit;
 using Newtonsoft.Json;
@@ -13,6 +14,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     {
         /// <summary>The account selection screen the switch goes on to.</summary>
         public const string AccountSelectionRoute = "DirectDepositAccountSelectionPage";
+
+        /// <summary>
+        /// The accounts the deposit may go to, kept as the account selection reads them (its shares
+        /// are percentages, the first account's the whole deposit until it is split): the known
+        /// path's and the income source added by hand.
+        /// </summary>
+        internal static void KeepDepositAccounts(ILocalStorageKeyHandler localStorageKeyHandler, List<DepositAccount> accounts)
+        {
+            localStorageKeyHandler.TypeSelected = nameof(DepositTypeEnums.Percentage);
+            localStorageKeyHandler.DirectDepositList = JsonConvert.SerializeObject((accounts ?? new List<DepositAccount>()).Select((account, index) => new
+            {
+                Account = new AccountChoice { AccountId = account.Id.ToString(), AccountName = account.Name, AccountNumber = account.AccountNumber },
+                Value = index == 0 ? "100" : "0"
+            }));
+        }
 
         /// <summary>
         /// Next, as the screen stands: the SSN asked for (the switch names no bank) is checked
@@ -39,14 +55,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             };
             try
             {
-                // The accounts the deposit may go to, kept as the account selection reads them (its
-                // shares are percentages, the first account's the whole deposit until it is split).
-                _localStorageKeyHandler.TypeSelected = nameof(DepositTypeEnums.Percentage);
-                _localStorageKeyHandler.DirectDepositList = JsonConvert.SerializeObject((AccountList ?? new List<DepositAccount>()).Select((account, index) => new
-                {
-                    Account = new AccountChoice { AccountId = account.Id.ToString(), AccountName = account.Name, AccountNumber = account.AccountNumber },
-                    Value = index == 0 ? "100" : "0"
-                }));
+                KeepDepositAccounts(_localStorageKeyHandler, AccountList);
                 await _navigationService.NavigateTo(AccountSelectionRoute, new Dictionary<string, object>
                 {
                     { nameof(CreateTargetSwitch), JsonConvert.SerializeObject(targetSwitch) },

@@ -61,8 +61,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                     await _dialogService.AlertAsync(_resourceManager[Sources.DOWN_FOR_REPAIRS]);
                 else
                 {
-                    // The split goes to the switch just created, as on the known path.
+                    // The split goes to the switch just created, and to the user's accounts, kept
+                    // as on the known path.
                     targetSwitch.Id = _switchDetails.Index.ToString();
+                    BankAccountSavedList = await _recipientsApiHandler.GetUserAccountsAsync();
+                    IncomeSourceDetailsKnownPathViewModel.KeepDepositAccounts(_localStorageKeyHandler, BankAccountSavedList);
                     await _navigationService.NavigateTo(IncomeSourceDetailsKnownPathViewModel.AccountSelectionRoute, new Dictionary<string, object>
                     {
                         { nameof(CreateTargetSwitch), JsonConvert.SerializeObject(targetSwitch) },

@@ -34,6 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     private readonly IErrorService _errorService;
     private readonly IAuditLogHelper _auditLogHelper;
     private readonly IRegexValidationHelper _regexValidationHelper;
+    private readonly ILocalStorageKeyHandler _localStorageKeyHandler;
     #region Private properties and fields
     private string _incomeSourceName;
     private string _streetAddress;
@@ -355,6 +356,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             , IErrorService errorService
             , IAuditLogHelper auditLogHelper
             , IRegexValidationHelper regexValidationHelper
+            , ILocalStorageKeyHandler localStorageKeyHandler
     )
     {
       _directDepositApiHandler = directDepositApiHandler;
@@ -368,6 +370,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
       _errorService = errorService;
       _auditLogHelper = auditLogHelper;
       _regexValidationHelper = regexValidationHelper;
+      _localStorageKeyHandler = localStorageKeyHandler;
 
 
       // Initialisation depends on _resourceManager and _navigationService, so it must come after
