@@ -191,8 +191,8 @@ namespace UdbBackend
             });
 
             // CustomerPhoneNumbersRequest of a personal-information screen: one phone (its number and type
-            // code, Cellular being the customer's phone, Home its home phone, Work its work phone); a number of other than
-            // ten digits or an unknown type is refused. Answers CustomerPhoneNumbersResponse with the
+            // code, Cellular being the customer's phone, Home its home phone, Work its work phone, deleted by an empty
+            // number); a number of other than ten digits or an unknown type is refused. Answers CustomerPhoneNumbersResponse with the
             // change's risk assessment (accepted, no further verification here).
             app.MapPost("/api/profile/phoneNumber", async (HttpContext context) =>
             {
@@ -202,13 +202,14 @@ namespace UdbBackend
                 if (!cellular && request.PhoneType != "Work" && request.PhoneType != "Home")
                     throw new BackendException(400, "Unknown phone type.");
                 var digits = new string((request.PhoneNumber ?? string.Empty).Where(char.IsDigit).ToArray());
-                if (digits.Length != 10)
+                var deleted = request.PhoneType == "Work" && string.IsNullOrEmpty(request.PhoneNumber);
+                if (!deleted && digits.Length != 10)
                     throw new BackendException(400, "The phone number is not valid.");
                 lock (state.Sync)
                 {
                     if (cellular) user.Phone = digits;
                     else if (request.PhoneType == "Home") user.HomePhone = digits;
-                    else user.WorkPhone = digits;
+                    else user.WorkPhone = deleted ? null : digits;
                 }
                 return Json(new CustomerPhoneNumbersResponse { HasCellPhone1Updated = cellular, HasHomePhoneUpdated = request.PhoneType == "Home", HasWorkPhoneUpdated = request.PhoneType == "Work", Rsa = new RsaResponse { Action = "ACCEPT", RsaRecommendation = "Allow" } });
             });
