@@ -54,7 +54,7 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task An_application_in_progress_is_cancelled_from_its_details()
+        public async Task An_application_in_progress_cancelled_from_its_details_lands_on_the_list_showing_it_cancelled()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -62,7 +62,7 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Everyday Savings",
                     "tap Everyday Savings", "until ViewApplicationButton", "tap ViewApplicationButton", "until CancelApplicationButton",
-                    "tap CancelApplicationButton", "wait 1500", "back", "wait 2000", "screen", "quit"
+                    "tap CancelApplicationButton", "wait 2000", "screen", "quit"
                 }));
                 var list = screens.Split("=== ").Last();
 

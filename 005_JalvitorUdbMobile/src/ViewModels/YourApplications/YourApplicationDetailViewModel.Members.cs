@@ -76,21 +76,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private async void Proceed() => await ShowStepPage();
 
         /// <summary>
-        /// Cancels the application (the back end's cancel, with the customer's reason) and goes back to the list.
+        /// Cancels the application (the back end's cancel, with the customer's reason) and goes back to the list,
+        /// past the application's status screen (the list loads again, the application cancelled).
         /// </summary>
         private async void Cancel()
         {
             await _yourApplicationApiHandler.InviteMoreGuestFriends(new[] { _applicationID }, (int)DecisionReasonEnum.cancelledbycustomer);
-            await _navigationService.NavigateBackAsync();
+            await _navigationService.GoToAsync("../..");
         }
 
         /// <summary>
-        /// Removes the application from the customer's list and goes back to it.
+        /// Removes the application from the customer's list and goes back to it, past its status screen.
         /// </summary>
         private async void Remove()
         {
             await _yourApplicationApiHandler.RemindGuestFriends(_applicationID);
-            await _navigationService.NavigateBackAsync();
+            await _navigationService.GoToAsync("../..");
         }
 
         /// <summary>The application's workflow, at the step it was left at: the workflow route is handed the application,
