@@ -156,6 +156,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     // The country by its name, as the step reads the citizenship back.
                     Citizenship = SelectedItemCitizenship?.DisplayMember,
                     MaritalStatus = SelectedMaritalStatus?.Value,
+                    // None answered: the applicant holds no trading affiliation (an empty list), read back as the step opens.
+                    Affiliations = checkBoxTrading.SelectedValues.Contains(EnvironmentConstants.TradingMemberShip.None) ? new List<TradingAffiliationSave>() : null,
                     Employment = new Employment
                     {
                         EmploymentType = SelectedItemEmploymentStatus?.Value,
@@ -316,6 +318,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             public string EmployerCity { get; set; }
             public string YearsEmployed { get; set; }
             public bool IsJointApplicant { get; set; }
+            /// <summary>The applicant answered None: no trading affiliation.</summary>
+            public bool NoAffiliation { get; set; }
         }
 
         /// <summary>A group of checks (the trading affiliations): the values selected and each check's state.</summary>
@@ -363,7 +367,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        public sealed class CheckItem
+        public sealed class CheckItem : Xamarin.CommunityToolkit.ObjectModel.ObservableObject
         {
             private bool _checked;
 
@@ -378,6 +382,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 set
                 {
                     _checked = value;
+                    OnPropertyChanged();
                     if (Group == null || value == Group.SelectedValues.Contains(ElementId))
                         return;
                     if (value)
@@ -663,6 +668,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 EmployerCity = employment?.Address?.City,
                 YearsEmployed = employment?.YearsEmployed?.ToString(),
                 IsJointApplicant = applicants.Count() > 1,
+                NoAffiliation = person.Affiliations != null && !person.Affiliations.Any(),
             };
         }
 

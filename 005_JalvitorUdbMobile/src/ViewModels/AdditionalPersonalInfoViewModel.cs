@@ -887,6 +887,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             if (applicantInfo != null)
             {
+                // None saved is ticked first: its check clears the employer, which is restored below.
+                if (NextButtonEnabled && applicantInfo.NoAffiliation)
+                    checkBoxTrading.Checks.First(check => check.ElementId == EnvironmentConstants.TradingMemberShip.None).Checked = true;
+
                 List<Occupation> occupationList = await ServiceManager.Instance.CatalogService.GetOccupationAsync();
 
                 // The list is copied so that the picker items and the description lookups are
