@@ -227,7 +227,7 @@ namespace UdbBackend
                     var order = new Order
                     {
                         Reference = $"ORD-{state.Users.Sum(u => u.Brokerage.Sum(b => b.Orders.Count)) + 1001}",
-                        OrderType = ((Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest.OrderType)(int)request.OrderType).ToString(),
+                        OrderType = request.OrderType.ToString(),
                         Symbol = equity.Symbol,
                         Category = new TranslatedValue { Code = request.Transaction.ToString(), Description = request.Transaction.ToString() },
                         Status = new TranslatedValue { Code = "Open", Description = "Open" },

@@ -42,7 +42,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public double Quantity { get => quantity; set => quantity = value; }
 		// The instrument and the quantity as the trade form reads them.
 		/// <summary>How long the order stays open (its good-until), the value of its shares at its price, the shares, and when it was placed.</summary>
-		public Jalvitor.Udb.Models.Enums.ValidityType TimeInForce { get; set; }
+		public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest.GoodUntilEnum TimeInForce { get; set; }
 		[Newtonsoft.Json.JsonIgnore] public decimal Amount => (decimal)quantity * expectedPrice;
 		[Newtonsoft.Json.JsonIgnore] public decimal Units => (decimal)quantity;
 		[Newtonsoft.Json.JsonIgnore] public string CreateTimeStamp => createdDate.ToString("o");

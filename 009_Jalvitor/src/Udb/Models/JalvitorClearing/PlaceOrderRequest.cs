@@ -2,6 +2,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 {
 	using Newtonsoft.Json;
 	using Jalvitor.Udb.Models.Enums;
+	using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
 
 	/// <summary>
 	/// Order details sent to place a trade; UserId stays server-side and is left out of the
@@ -21,8 +22,8 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public OrderType OrderType { get; set; }
 		public TradingTransactionType Transaction { get; set; }
 		public int Quantity { get; set; }
-		public FillOrderType FillType { get; set; }
-		public ValidityType GoodUntil { get; set; }
+		public TradingFillType FillType { get; set; }
+		public GoodUntilEnum GoodUntil { get; set; }
 		/// <summary>
 		/// Null when no limit price is given; decimal keeps cents exact.
 		/// </summary>

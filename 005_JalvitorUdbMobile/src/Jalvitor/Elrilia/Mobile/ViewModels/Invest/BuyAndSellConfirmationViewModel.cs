@@ -310,7 +310,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
             // FillTypeDescription is set from the request, not from the fetched order.
             FillTypeDescription = _orderRequest.FillType.FillTypeDescription();
 
-            OrderTypeProperties((OrderType)_orderRequest.OrderType, _orderRequest.OrderRequestType == OrderRequestType.Buy);
+            OrderTypeProperties(_orderRequest.OrderType, _orderRequest.OrderRequestType == OrderRequestType.Buy);
         }
 
         private void LoadAnimation()

@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
         Limit = 2,
 
         /// <summary>The order type sheet's fourth row (its ids follow its rows: 3 is Stop, 5 Trailing Stop).</summary>
+        [Description("Stop Limit")]
         StopLimit = 4,
 
         LimitOnClose,

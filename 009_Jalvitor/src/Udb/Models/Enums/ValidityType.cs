@@ -1,6 +1,0 @@
-namespace Jalvitor.Udb.Models.Enums
-{
-    public enum ValidityType
-    {
-    }
-}
