@@ -51,8 +51,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         #region Commands 
 
-        public ICommand OnReviewAgreementsCommand { set; private get; }
-        public ICommand BackButtonCommand { set; private get; }
+        public ICommand OnReviewAgreementsCommand { set; get; }
+        public ICommand BackButtonCommand { set; get; }
 
         #endregion
 

@@ -63,14 +63,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         #region Commands
 
         /// <summary>
-        /// Setter-only commands: the view model holds no getters, so the command instances come
-        /// from outside.
+        /// The commands of the settings' buttons: the profile's more and less and the statements;
+        /// nothing assigns the trading platform's.
         /// </summary>
-        public ICommand ShowMoreAndLessCommand { set; private get; }
+        public ICommand ShowMoreAndLessCommand { set; get; }
 
         public ICommand GoToOrbisCommand { set; private get; }
 
-        public ICommand GoToStatementsAndDocumentsCommand { set; private get; }
+        public ICommand GoToStatementsAndDocumentsCommand { set; get; }
         #endregion
 
         #region Constructor
@@ -98,7 +98,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         /// </summary>
         public sealed override void InitializeCommands()
         {
-            
+            ShowMoreAndLessCommand = new Command(ShowMoreInvestmentProfileInfo);
+            GoToStatementsAndDocumentsCommand = new Command(async () => await _navigationService.NavigateAsync(Core.Constants.CoreConstants.StatementsDocumentsListPageKey));
         }
 
         /// <summary>
