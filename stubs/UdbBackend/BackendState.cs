@@ -52,8 +52,8 @@ namespace UdbBackend
         public string TaxId { get; set; }
         /// <summary>The customer's number in the bank's core (its CIF), which the card service's path names.</summary>
         public string Cif { get; set; }
-        /// <summary>The user's employment: its status (Industry), occupation (Position), employer (Owner), since when and where.</summary>
-        public Jalvitor.Elrilia.Models.Profile.EmploymentInfo Employment { get; set; } = new Jalvitor.Elrilia.Models.Profile.EmploymentInfo();
+        /// <summary>The user's employment: its status (Industry), occupation (Position), employer (Owner), since when and where (none on file: 1900-01-01, as the bank sends it).</summary>
+        public Jalvitor.Elrilia.Models.Profile.EmploymentInfo Employment { get; set; } = new Jalvitor.Elrilia.Models.Profile.EmploymentInfo { EmployerSince = UdbRoutes.NoDate };
         /// <summary>The user's financial information as last saved (each range's id).</summary>
         [JsonIgnore] public Jalvitor.Elrilia.Models.Profile.CustomerFinancialData FinancialData { get; } = new Jalvitor.Elrilia.Models.Profile.CustomerFinancialData();
         /// <summary>The user's addresses by kind (primary, mailing), each under the user's address base id.</summary>

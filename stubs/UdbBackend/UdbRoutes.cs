@@ -756,10 +756,13 @@ namespace UdbBackend
 
         #region Model builders
 
+        /// <summary>The day the bank sends for a date not on file.</summary>
+        internal static readonly DateTime NoDate = new DateTime(1900, 1, 1);
+
         /// <summary>The whole years since the day (none for no day).</summary>
         internal static int? YearsSince(DateTime since)
         {
-            if (since == default) return null;
+            if (since == default || since == NoDate) return null;
             var years = DateTime.Today.Year - since.Year;
             return since.AddYears(years) > DateTime.Today ? years - 1 : years;
         }
