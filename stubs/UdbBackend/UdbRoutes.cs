@@ -849,7 +849,8 @@ namespace UdbBackend
                 if (from == to) throw new BackendException(400, "The two accounts must differ.");
                 if (amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
                 var id = state.NextId();
-                user.ScheduledTransfers.Add(new ScheduledRecord { Id = id, FromAccountId = from.Id, ToAccountId = to.Id, Amount = amount, Date = date.Date, Frequency = frequency, Until = until, Description = $"Transfer to {to.Name}" });
+                // Kept to the cent, as the bank keeps money: the app's 125 (sent as 125.0) is 125.00.
+                user.ScheduledTransfers.Add(new ScheduledRecord { Id = id, FromAccountId = from.Id, ToAccountId = to.Id, Amount = decimal.Round(amount, 2) + 0.00m, Date = date.Date, Frequency = frequency, Until = until, Description = $"Transfer to {to.Name}" });
                 return id.ToString();
             }
         }

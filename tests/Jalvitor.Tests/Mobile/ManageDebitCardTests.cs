@@ -59,15 +59,15 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
-                    "tap ManageDebitCardButton", "until ManageDebitCardLocked] Label \"False\"", "screen",
-                    "tap ToggleFreezeButton", "until ManageDebitCardLocked] Label \"True\"", "screen",
-                    "tap ToggleFreezeButton", "until ManageDebitCardLocked] Label \"False\"", "wait 500", "screen", "quit"
+                    "tap ManageDebitCardButton", "until ManageDebitCardLocked] Switch \"off\"", "screen",
+                    "tap ToggleFreezeButton", "until ManageDebitCardLocked] Switch \"on\"", "screen",
+                    "tap ToggleFreezeButton", "until ManageDebitCardLocked] Switch \"off\"", "wait 500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ").Where(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal)).ToList();
 
-                Assert.Contains(parts, p => p.Contains("[ManageDebitCardNumber] Label \"****4821\"") && p.Contains("[ManageDebitCardLocked] Label \"False\""));
-                Assert.Contains(parts, p => p.Contains("[ManageDebitCardLocked] Label \"True\""));
-                Assert.Contains("[ManageDebitCardLocked] Label \"False\"", parts.Last());
+                Assert.Contains(parts, p => p.Contains("[ManageDebitCardNumber] Label \"****4821\"") && p.Contains("[ManageDebitCardLocked] Switch \"off\""));
+                Assert.Contains(parts, p => p.Contains("[ManageDebitCardLocked] Switch \"on\""));
+                Assert.Contains("[ManageDebitCardLocked] Switch \"off\"", parts.Last());
             });
         }
 
@@ -178,7 +178,7 @@ namespace Jalvitor.Tests.Mobile
         private static readonly string[] OpenCardScreen =
         {
             "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
-            "tap ManageDebitCardButton", "until ManageDebitCardLocked] Label \"False\"",
+            "tap ManageDebitCardButton", "until ManageDebitCardLocked] Switch \"off\"",
         };
 
         /// <summary>
