@@ -226,6 +226,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ScheduledViewModel, Pages.Invest.ScheduledPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestAccountSettingsViewModel, Pages.Invest.InvestAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Invest.CompanyDetailsViewModel, Pages.Invest.CompanyDetailsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.PriceDataViewModel, Pages.Invest.PriceDataPage>();
             RegisterViewModelMapping<ViewModels.General.ReferAFriendViewModel, Pages.General.ReferAFriendPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionsViewModel, Pages.Invest.InvestActivitiesPage>();
             RegisterViewModelMapping<ViewModels.Invest.SearchStocksViewModel, Pages.Invest.SearchStocksPage>();

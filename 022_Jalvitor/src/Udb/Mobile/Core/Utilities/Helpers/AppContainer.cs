@@ -369,6 +369,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.CompanyDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PriceDataViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.AccountDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.DetailsAccountTabViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.ProductAccountDetailViewModel>();
