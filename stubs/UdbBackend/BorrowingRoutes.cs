@@ -34,7 +34,7 @@ namespace UdbBackend
             });
         }
 
-        private const string LoanPaymentCategory = "Loan Payment";
+        internal const string LoanPaymentCategory = "Loan Payment";
 
         private static string Digits(string number) => new string((number ?? string.Empty).Where(char.IsDigit).ToArray());
 

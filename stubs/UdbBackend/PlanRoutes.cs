@@ -5,7 +5,8 @@
 // accounts asked for (all when none is named) over the dates asked for, of the categories asked for (by
 // their ids; all when none is named), each by its seed category (its id and name), and the money out by
 // category (TransactionData: each category's split, the sum spent in it);
-// the net worth's transactions (UdbPfmService.GetTransactions) are all of the user's over the dates.
+// the net worth's transactions (UdbPfmService.GetTransactions) are the user's over the dates, of the accounts
+// named by number (AccountIds: the borrowing page's loans, whose are the payments made to them; all when none is named).
 // The saving and investing tile's accounts (AccountAggregator/Aggregations, ManagedPortfolio) are the
 // user's savings, brokerage and advisor firms' accounts, and the managed portfolios the seed keeps (none).
 using System;
@@ -45,7 +46,11 @@ namespace UdbBackend
                 {
                     if (filters.Items != null)
                         return Json(BorrowingRoutes.Transactions(user, filters));
+                    // The accounts asked for by number (all when none is named); a loan's are the payments made to it.
+                    var named = filters.AccountIds ?? new System.Collections.Generic.List<string>();
                     var transactions = user.Transactions
+                        .Where(t => named.Count == 0 || user.Accounts.Any(a => a.Id == t.AccountId && named.Contains(a.AccountNumber))
+                            || user.Loans.Any(l => named.Contains(l.AccountNumber) && t.Category == BorrowingRoutes.LoanPaymentCategory && t.Description.EndsWith(l.Name, StringComparison.Ordinal)))
                         .Where(t => (filters.StartDate == null || t.Date >= filters.StartDate) && (filters.EndDate == null || t.Date <= filters.EndDate))
                         .OrderByDescending(t => t.Date)
                         .Select(t => new PfmTransaction

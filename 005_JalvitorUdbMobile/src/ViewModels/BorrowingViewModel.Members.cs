@@ -72,7 +72,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 AccountIds = BorrowingUberTileViewModelList?.BorrowingAccountTileViewModelList.Select(tile => tile.Account.AccountNumber).ToList() ?? new List<string>(),
                 StartDate = startDate,
-                EndDate = timePeriod == TimePeriod.LastMonth ? new DateTime(today.Year, today.Month, 1).AddDays(-1) : today,
+                EndDate = timePeriod == TimePeriod.LastMonth ? new DateTime(today.Year, today.Month, 1).AddTicks(-1) : today.AddDays(1).AddTicks(-1),
                 DescendingOrder = true
             };
         }
