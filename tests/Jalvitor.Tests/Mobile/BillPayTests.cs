@@ -139,7 +139,7 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task A_searched_biller_is_added_through_its_billing_details_and_listed_and_an_account_the_biller_refuses_adds_nothing()
+        public async Task A_searched_biller_is_added_through_its_billing_details_confirmed_and_listed_and_an_account_the_biller_refuses_adds_nothing()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -149,12 +149,17 @@ namespace Jalvitor.Tests.Mobile
                     "until Northwind Wireless", "wait 500", "tap Northwind Wireless", "until BillingDetailsPage", "wait 500",
                     "type BillingDetailsAccountInputAutomationId 12AB", "tap BillingDetailsNextButton", "until not valid", "wait 500", "screen",
                     "type BillingDetailsAccountInputAutomationId 445566", "type BillingDetailsNicknameInputAutomationId Phone", "tap BillingDetailsNextButton",
-                    "until RecipientsPage", "until Northwind Wireless", "wait 500", "screen", "quit"
+                    "until AddRecipientConfirmationPage", "wait 500", "screen", "tap SetUpPaymentButton", "until RecipientsPage", "until Northwind Wireless", "wait 500", "screen", "quit"
                 }));
                 var refused = screens.Split("=== ").Last(p => p.StartsWith("BillingDetailsPage"));
+                var confirmation = screens.Split("=== ").Last(p => p.StartsWith("AddRecipientConfirmationPage"));
 
                 Assert.Contains("[BillingDetailsApiErrorLabel] Label \"The account number is not valid for this biller.\"", refused);
-                Assert.Contains("Button \"Northwind Wireless\"", screens.Split("=== ").Last(p => p.StartsWith("RecipientsPage")));
+                Assert.Contains("Label \"Northwind Wireless\"", confirmation);
+                Assert.Contains("Label \"Phone\"", confirmation);
+                Assert.Contains("Label \"****5566\"", confirmation);
+                Assert.StartsWith("RecipientsPage", screens.Split("=== ").Last());
+                Assert.Contains("Button \"Northwind Wireless\"", screens.Split("=== ").Last());
             });
         }
     }

@@ -132,6 +132,40 @@ namespace Jalvitor.Tests.Mobile
             }
         }
 
+        /// <summary>
+        /// Two transfers scheduled (125 and 60): the list's search on 125 keeps the one of that amount, on a text that
+        /// matches none shows no row; its back button goes back to the account.
+        /// </summary>
+        [Fact]
+        public async Task The_scheduled_transfers_search_narrows_the_list_and_its_back_button_goes_back()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[] { "125", "60" }.SelectMany(amount => new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "type TransferAmountEntry " + amount, "type TransferDateEntry " + NextWeek,
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500", "tap CloseButtonAutomationId", "wait 2000"
+                }).Concat(new[]
+                {
+                    "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
+                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "until $60.00", "wait 1000",
+                    "type #7 125", "tap #18", "wait 500", "screen", "type #7 zzz", "tap #14", "until ScheduledTransfersEmptyState", "wait 500", "screen",
+                    "tap #10", "until AccountNameLabel", "wait 500", "screen", "quit"
+                })));
+
+                var parts = screens.Split("=== ");
+                var narrowed = parts.Last(p => p.StartsWith("ScheduledTransfersPage") && p.Contains("Entry \"125\""));
+                Assert.Contains("Label \"$125.00\"", narrowed);
+                Assert.DoesNotContain("$60.00", narrowed);
+                var none = parts.Last(p => p.StartsWith("ScheduledTransfersPage"));
+                Assert.Contains("[ScheduledTransfersEmptyState]", none);
+                Assert.DoesNotContain("High Yield Savings", none);
+                Assert.StartsWith("BankProductDetailPage", parts.Last());
+            });
+        }
+
         [Fact]
         public async Task The_transfer_forms_learn_more_link_opens_the_transfer_FAQ()
         {

@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
             return page;
         }
 
-        internal static BindableProperty Create<TPage>(string name, Type type) => BindableProperty.Create(name, type, typeof(TPage));
+        internal static BindableProperty Create<TPage>(string name, Type type, BindableProperty.BindingPropertyChangedDelegate propertyChanged = null) => BindableProperty.Create(name, type, typeof(TPage), propertyChanged: propertyChanged);
     }
 
     /// <summary>
@@ -74,14 +74,23 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
     }
 
     /// <summary>
-    /// The e-bill details page's properties: whether its reactivate and remove actions apply, and their commands.
+    /// The e-bill details page's properties: whether its reactivate and remove actions apply, and their commands,
+    /// each action a button under the rows while its flag is on.
     /// </summary>
     public sealed partial class ManageEBillsDetailsPage
     {
-        public static readonly BindableProperty ReactivateEBillsVisibilityProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("ReactivateEBillsVisibility", typeof(bool));
-        public static readonly BindableProperty RemoveEBillsVisibilityProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("RemoveEBillsVisibility", typeof(bool));
-        public static readonly BindableProperty RemoveEbillsCommandProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("RemoveEbillsCommand", typeof(ICommand));
-        public static readonly BindableProperty ReactivateEbillsCommandProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("ReactivateEbillsCommand", typeof(ICommand));
+        public static readonly BindableProperty ReactivateEBillsVisibilityProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("ReactivateEBillsVisibility", typeof(bool), ShowItems);
+        public static readonly BindableProperty RemoveEBillsVisibilityProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("RemoveEBillsVisibility", typeof(bool), ShowItems);
+        public static readonly BindableProperty RemoveEbillsCommandProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("RemoveEbillsCommand", typeof(ICommand), ShowItems);
+        public static readonly BindableProperty ReactivateEbillsCommandProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("ReactivateEbillsCommand", typeof(ICommand), ShowItems);
+
+        protected override void AddActions(StackLayout list)
+        {
+            if ((bool)GetValue(RemoveEBillsVisibilityProperty))
+                list.Children.Add(new Button { AutomationId = "RemoveEBillsButton", Command = (ICommand)GetValue(RemoveEbillsCommandProperty) });
+            if ((bool)GetValue(ReactivateEBillsVisibilityProperty))
+                list.Children.Add(new Button { AutomationId = "ReactivateEBillsButton", Command = (ICommand)GetValue(ReactivateEbillsCommandProperty) });
+        }
     }
 
     /// <summary>

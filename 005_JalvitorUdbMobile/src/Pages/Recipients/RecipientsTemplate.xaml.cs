@@ -101,7 +101,10 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         public ICommand AddRecipientCommand { get => (ICommand)GetValue(AddRecipientCommandProperty); set => SetValue(AddRecipientCommandProperty, value); }
         public ICommand MakeAPaymentCommand { get => (ICommand)GetValue(MakeAPaymentCommandProperty); set => SetValue(MakeAPaymentCommandProperty, value); }
 
-        private static void ShowItems(BindableObject bindable, object oldValue, object newValue)
+        /// <summary>A page's own buttons under the rows (none here).</summary>
+        protected virtual void AddActions(StackLayout list) { }
+
+        protected static void ShowItems(BindableObject bindable, object oldValue, object newValue)
         {
             var template = (RecipientsTemplate)bindable;
             var list = new StackLayout { Spacing = 0 };
@@ -116,6 +119,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
                 if (template.MakeAPaymentCommand != null)
                     list.Children.Add(new Button { AutomationId = "Pay" + item.AutomationID, Command = template.MakeAPaymentCommand, CommandParameter = item });
             }
+            template.AddActions(list);
             template.BodyContent = new ScrollView { Content = list };
         }
 

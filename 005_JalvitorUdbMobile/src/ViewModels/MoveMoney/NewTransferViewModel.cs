@@ -989,6 +989,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                         AccountName = name,
                         AccountNumber = ele.AccountNumber,
                         AccountTypeInternal = ele.AccountTypeInternal,
+                        UdbAccountType = UdbAccountType.Brokerage,
                     };
 
                     var accountBankExtended = new BankAccountExtended(bankAccount)

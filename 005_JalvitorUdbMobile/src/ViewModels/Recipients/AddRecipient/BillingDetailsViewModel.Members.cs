@@ -74,18 +74,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
             return Task.CompletedTask;
         }
 
-        private Task NavigateToRecipientAdded(string origin, AddPayeeResponse response, Biller biller) => NavigateToRecipientAdded();
-
         /// <summary>
-        /// The payee added: back to the payees, which are read again and list it.
+        /// The payee added: back to the payees, which are read again and list it, and on them its
+        /// confirmation (Routes.AddRecipientsCN, as the payee edit's), whose buttons close it onto the payees.
         /// </summary>
-        private Task NavigateToRecipientAdded() => Device.InvokeOnMainThreadAsync(async () =>
+        private Task NavigateToRecipientAdded(string origin, AddPayeeResponse response, Biller biller) => Device.InvokeOnMainThreadAsync(async () =>
         {
             Loading = false;
             var list = Navigation.NavigationStack.LastOrDefault(page => page is Pages.Recipients.RecipientsPage);
             while (list != null && Navigation.NavigationStack.Count > 1 && Navigation.NavigationStack.Last() != list)
                 await Navigation.PopAsync();
             (list?.BindingContext as RecipientsViewModel)?.RefreshCardCommand?.Execute(null);
+            await _navigationService.NavigateToWithNavBar(Utilities.Constants.Routes.AddRecipientsCN, new Dictionary<string, object> { { Utilities.Constants.Routes.Payee, response.Payee } });
         });
     }
 }

@@ -481,7 +481,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                 }
                 else
                 {
-                    await NavigateToRecipientAdded();
+                    await NavigateToRecipientAdded(AddRecipientFromDashboradViewModel.QuickPayFromBill.Bill.ToString(), response, Biller);
                 }
                 return;
             }

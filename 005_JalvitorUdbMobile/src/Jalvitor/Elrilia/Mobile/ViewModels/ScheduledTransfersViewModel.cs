@@ -48,8 +48,8 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private readonly IToastService _toastService;
         int _maxElements;
         bool _isBorrow;
-        public ICommand BackAndUpdateCommand { set; private get; }
-        public ICommand SearchCommand { set; private get; }
+        public ICommand BackAndUpdateCommand { set; get; }
+        public ICommand SearchCommand { set; get; }
         public ObservableRangeCollection<TransactionWrapper> ScheduledTransfersProductTileVM { set; get; } = new ObservableRangeCollection<TransactionWrapper>();
         public ObservableRangeCollection<TransactionWrapper> OriginalScheduledTransferHistory { set; get; } = new ObservableRangeCollection<TransactionWrapper>();
 
@@ -80,6 +80,9 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
             _localStorageKeyHandler = localStorageKeyHandler;
             _accountApiHandler = accountApiHandler;
             _preferencesService = preferencesService;
+            // The back button leaves the list; the search shows the rows that match the typed text.
+            BackAndUpdateCommand = new Xamarin.Forms.Command(async () => await _navigationService.GoBackAsync());
+            SearchCommand = new Xamarin.Forms.Command(() => { ShowProductSearch = true; SearchAction(); });
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)
@@ -680,17 +683,17 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
             if (ShowProductSearch)
             {
                 // Matching is substring and case-sensitive for SearchText. The date is matched
-                // against its M/d/yyyy form, e.g. "3/5/2024". A tile whose payee NickName or Name
-                // is null throws NullReferenceException.
+                // against its M/d/yyyy form, e.g. "3/5/2024". A payee with no NickName or Name
+                // matches on neither.
                 OriginalScheduledTransferHistory.ReplaceRange(string.IsNullOrEmpty(SearchText)
                     ? ScheduledTransfersProductTileVM
                     : ScheduledTransfersProductTileVM.Where(_ =>
                         _.Transaction.Amount.ToString().Contains(SearchText) ||
                         _.Transaction.TransactionDate.ToString("M/d/yyyy").Contains(SearchText) ||
-                        _.Transaction.ToPayee.NickName.ToLower().Contains(SearchText) ||
-                        _.Transaction.ToPayee.NickName.Contains(SearchText) ||
-                        _.Transaction.ToPayee.Name.Contains(SearchText) ||
-                        _.Transaction.ToPayee.Name.Contains(SearchText)).ToList());
+                        _.Transaction.ToPayee.NickName?.ToLower().Contains(SearchText) == true ||
+                        _.Transaction.ToPayee.NickName?.Contains(SearchText) == true ||
+                        _.Transaction.ToPayee.Name?.Contains(SearchText) == true ||
+                        _.Transaction.ToPayee.Name?.Contains(SearchText) == true).ToList());
                 ShowEmptyState = OriginalScheduledTransferHistory.Count == 0;
 
             }
