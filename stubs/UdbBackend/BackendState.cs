@@ -14,6 +14,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
         public List<Jalvitor.Udb.Models.Configuration.Settings> Settings { get; set; } = new List<Jalvitor.Udb.Models.Configuration.Settings>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
+        public List<Jalvitor.Udb.Models.JalvitorClearing.Company> Companies { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Company>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
         public List<Jalvitor.Udb.Models.Transfers.ContributionYear> ContributionYears { get; set; } = new List<Jalvitor.Udb.Models.Transfers.ContributionYear>();
         public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
@@ -250,6 +251,7 @@ namespace UdbBackend
             FeatureFlags = seed.FeatureFlags;
             Settings = seed.Settings;
             Equities = seed.Equities;
+            Companies = seed.Companies;
             Firms = seed.Firms;
             Holidays = seed.Holidays;
             ContributionYears = seed.ContributionYears;
@@ -302,6 +304,9 @@ namespace UdbBackend
 
         /// <summary>The quotes of the instruments the brokerage accounts trade (the seed's).</summary>
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; }
+
+        /// <summary>The companies of those instruments, each with its symbols on the exchanges (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.JalvitorClearing.Company> Companies { get; }
 
         /// <summary>The PFM categories a transaction can be moved to (the seed's groups and their categories).</summary>
         public List<CategoryRecord> Categories { get; }

@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
 // (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
 // account, an order placed (a buy is refused past the account's cash and takes the cost from it), a mutual fund order,
-// a transfer into a brokerage account (its cash), the quote of an instrument and its prices of days past, the accounts' values (past performance), the instruments a search narrows, and each account's orders as its invest activity (Transactions, in the
+// a transfer into a brokerage account (its cash), the quote of an instrument and its prices of days past, the accounts' values (past performance), the instruments a search narrows, an instrument's company, the trading platform's sign-on token and its page, and each account's orders as its invest activity (Transactions, in the
 // transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them, and the transfers scheduled into them (the trading schedule).
 // Every route needs the Bearer token.
@@ -315,6 +315,23 @@ namespace UdbBackend
                     .Select((e, index) => new SearchEquitiesResponse { Symbol = e.Symbol, CompanyName = e.StockName, InstrumentId = index + 1, UpdateTime = e.UpdateTime })
                     .ToList());
             });
+
+            // UdbOrbisService.GetCompany: the company listed under the symbol on any exchange.
+            app.MapGet("/api/companies/{symbol}", (HttpContext context, string symbol) =>
+            {
+                User(context, state);
+                return Json(state.Companies.FirstOrDefault(c => new[] { c.Symbols?.Nyse, c.Symbols?.Nasdaq, c.Symbols?.Amex }.Contains(symbol, StringComparer.OrdinalIgnoreCase))
+                    ?? throw new BackendException(StatusCodes.Status404NotFound, "The company was not found."));
+            });
+
+            // UdbJalvitorInvestService.GetSsoToken: the trading platform's single sign-on, a fresh
+            // token of the signed-in member (the platform's address takes it).
+            app.MapGet("/udb/JalvitorInvest/GetSsoToken", (HttpContext context) => Json(state.IssueToken(User(context, state))));
+
+            // The trading platform's page the sign-on opens (OrbisSSOHelper: orbis/{route}?token=): a plain
+            // page of the route for the member the token names; a token not issued is refused.
+            app.MapGet("/orbis/{**route}", (string route, string token) => Results.Content(
+                $"<html><body><h1>{route}</h1><p>{(state.UserOfToken(token) ?? throw new BackendException(StatusCodes.Status401Unauthorized, "The sign-on token is not valid.")).UserName}</p></body></html>", "text/html"));
 
             // UdbOrbisService.GetEquityHistory: the instrument's prices of the days asked, as its quote
             // gives them (the close before today, today's last price).

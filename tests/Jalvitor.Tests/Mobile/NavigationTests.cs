@@ -78,8 +78,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// A holding's page: its details button (OnGoToDetailsCommand, through the investment item
-        /// details helper) opens the company's details page; it threw while the view model was mapped
-        /// to no page.
+        /// details helper) opens the details page of the symbol's company, as the back end gives it (its
+        /// name, founding year and address); it threw while the view model was mapped to no page.
         /// </summary>
         [Fact]
         public async Task Individual_stock_details_button_opens_the_company_details()
@@ -93,7 +93,8 @@ namespace Jalvitor.Tests.Mobile
                 }));
 
                 Assert.DoesNotContain("KeyNotFoundException", screens);
-                Assert.StartsWith("CompanyDetailsPage in AppShell", screens.Split("=== ").Last());
+                Assert.StartsWith("CompanyDetailsPage \"Jalvitor Example Holdings, Inc.\" in AppShell", screens.Split("=== ").Last());
+                Assert.Contains("Label \"1998\"", screens.Split("=== ").Last());
             });
         }
 

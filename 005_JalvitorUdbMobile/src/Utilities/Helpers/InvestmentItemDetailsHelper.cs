@@ -42,8 +42,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             });
         }
 
-        public void GoToDetailsPageByInstrumentType()
-            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().GoTo<Jalvitor.Udb.Mobile.ViewModels.Invest.CompanyDetailsViewModel>();
+        public void GoToDetailsPageByInstrumentType(object symbol)
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().GoTo<Jalvitor.Udb.Mobile.ViewModels.Invest.CompanyDetailsViewModel>(new System.Collections.Generic.Dictionary<string, object> { [Jalvitor.Udb.Mobile.Core.AppConstants.NavigationKeys.Symbol] = symbol });
 
         public void GoToExchangeAgreements()
             => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().GoTo<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>(new System.Collections.Generic.Dictionary<string, object> { [nameof(Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount)] = _account });

@@ -40,8 +40,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
 
         #region QueryAttributable
-        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        /// <summary>The company of the symbol the stock page hands on, as the brokerage gives it.</summary>
+        public async void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            if (query != null && query.TryGetValue(NavigationKeys.Symbol, out var symbol) && !string.IsNullOrEmpty(symbol))
+                Company = await _orbisServiceApiHandler.GetCompanyFunction(symbol, System.Threading.CancellationToken.None)();
         }
         #endregion QueryAttributable
 

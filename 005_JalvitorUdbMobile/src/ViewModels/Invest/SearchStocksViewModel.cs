@@ -493,12 +493,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 {
                     await CloseErrorPopup();
 
-                    // The stock's page in the account, as a holding of the portfolio opens it (a position of no shares).
+                    // The stock's page in the account, as a holding of the portfolio opens it: the account's
+                    // position of the symbol (its shares, value, day change and cost), of no shares where it holds none.
                     var symbol = ((SearchEquitiesResponse)((FullScreenListItem)item).Metadata).Symbol;
+                    var positions = new TaskCompletionSource<IEnumerable<PortfolioPositionsResponse>>();
+                    _orbisServiceApiHandler.GetPortfolioPositions(new PortfolioPositionsRequest { AccountId = _account?.AccountId ?? 0 }, positions.SetResult);
+                    var held = (await positions.Task).SelectMany(response => response.Positions).FirstOrDefault(position => position.Symbol == symbol);
+                    var count = held == null ? 0 : held.Side == "S" ? -held.Qty : held.Qty;
                     await _navigationService.NavigateToAsync<IndividualStockViewModel>(new Dictionary<string, object>
                     {
                         [NavigationKeys.Equity] = symbol,
-                        [NavigationKeys.AccountModel] = Newtonsoft.Json.JsonConvert.SerializeObject(new { _account?.AccountNumber, Position = new PortfolioPositionModel { Symbol = symbol } })
+                        [NavigationKeys.AccountModel] = Newtonsoft.Json.JsonConvert.SerializeObject(new { _account?.AccountNumber, Position = new PortfolioPositionModel
+                        {
+                            Symbol = symbol, SharesOwned = count, CurrentMarketValue = held?.MarketValue ?? 0, AverageCost = held?.AverageCost ?? 0, TotalCost = (held?.AverageCost ?? 0) * count,
+                            Change = held?.Equity?.DayChange ?? 0, PercentageChange = held?.Equity?.DayChangePercent ?? 0
+                        } })
                     });
                 }
             });

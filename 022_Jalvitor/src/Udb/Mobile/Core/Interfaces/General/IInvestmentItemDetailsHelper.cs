@@ -24,8 +24,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             return Account(account).GoToDetailsAsync(item);
         }
 
-        /// <summary>The instrument's details (the company's page) and the exchange agreements.</summary>
-        void GoToDetailsPageByInstrumentType();
+        /// <summary>The instrument's details (the company's page, of the symbol given) and the exchange agreements.</summary>
+        void GoToDetailsPageByInstrumentType(object symbol);
         void GoToExchangeAgreements();
 
         /// <summary>An instrument may be bought on margin unless it is a mutual fund.</summary>
