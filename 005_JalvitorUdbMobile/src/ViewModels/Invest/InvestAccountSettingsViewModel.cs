@@ -63,12 +63,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         #region Commands
 
         /// <summary>
-        /// The commands of the settings' buttons: the profile's more and less and the statements;
-        /// nothing assigns the trading platform's.
+        /// The commands of the settings' buttons: the profile's more and less, the trading platform
+        /// (signed on) and the statements.
         /// </summary>
         public ICommand ShowMoreAndLessCommand { set; get; }
 
-        public ICommand GoToOrbisCommand { set; private get; }
+        public ICommand GoToOrbisCommand { set; get; }
 
         public ICommand GoToStatementsAndDocumentsCommand { set; get; }
         #endregion
@@ -99,6 +99,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         public sealed override void InitializeCommands()
         {
             ShowMoreAndLessCommand = new Command(ShowMoreInvestmentProfileInfo);
+            GoToOrbisCommand = new Command(() => _orbisSSOHelper.GoToOrbis(null));
             GoToStatementsAndDocumentsCommand = new Command(async () => await _navigationService.NavigateAsync(Core.Constants.CoreConstants.StatementsDocumentsListPageKey));
         }
 
