@@ -97,7 +97,8 @@ namespace UdbBackend
         [JsonIgnore] public List<ScheduledRecord> ScheduledPayments { get; } = new List<ScheduledRecord>();
         [JsonIgnore] public Dictionary<string, string> NotificationPreferences { get; } = new Dictionary<string, string> { ["Email"] = "true", ["Sms"] = "false" };
         [JsonIgnore] public bool PreferenceSaved { get; set; }
-        [JsonIgnore] public bool CreditScoreUnenrolled { get; set; }
+        /// <summary>The member's scores are kept but he is not enrolled (the seed's flag, or his unenrolment), until his enrolment is confirmed.</summary>
+        public bool CreditScoreUnenrolled { get; set; }
         [JsonIgnore] public string WorkPhone { get; set; }
         [JsonIgnore] public string HomePhone { get; set; }
         [JsonIgnore] public string MaritalStatus { get; set; }

@@ -425,8 +425,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public sealed override void OnAppearing()
         {
             NavBarHandler(true);
-            _userId = string.Empty;
-            _password = string.Empty;
+            UserId = string.Empty;
+            Password = string.Empty;
             _isPasswordEntry = false;
             _isPasswordToggleEnableEntry = false;
             SignInEnable = false;

@@ -48,8 +48,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: a checking account's details open its settings, whose card button opens
-        /// the card screen with the account's card; its lock button locks the card on the back end and
-        /// unlocks it again.
+        /// the card screen with the account's card; its lock button locks the card on the back end;
+        /// opened again, the screen shows the locked card, and its lock button unlocks it.
         /// </summary>
         [Fact]
         public async Task The_account_settings_open_the_card_screen_whose_lock_button_locks_and_unlocks_the_card()
@@ -60,12 +60,16 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
                     "tap ManageDebitCardButton", "until ManageDebitCardLocked] Switch \"off\"", "screen",
-                    "tap ToggleFreezeButton", "until ManageDebitCardLocked] Switch \"on\"", "screen",
+                    "tap ToggleFreezeButton", "until ManageDebitCardLocked] Switch \"on\"", "wait 500", "back", "until AccountSettingsNicknameLabel",
+                    "tap ManageDebitCardButton", "until ManageDebitCardLocked] Switch \"on\"", "wait 500", "screen",
                     "tap ToggleFreezeButton", "until ManageDebitCardLocked] Switch \"off\"", "wait 500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ").Where(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal)).ToList();
+                var reopened = screens.Substring(screens.LastIndexOf("AccountSettingsNicknameLabel", StringComparison.Ordinal)).Split("=== ").First(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal));
 
                 Assert.Contains(parts, p => p.Contains("[ManageDebitCardNumber] Label \"****4821\"") && p.Contains("[ManageDebitCardLocked] Switch \"off\""));
+                Assert.Contains("[ManageDebitCardNumber] Label \"****4821\"", reopened);
+                Assert.Contains("[ManageDebitCardLocked] Switch \"on\"", reopened);
                 Assert.Contains(parts, p => p.Contains("[ManageDebitCardLocked] Switch \"on\""));
                 Assert.Contains("[ManageDebitCardLocked] Switch \"off\"", parts.Last());
             });

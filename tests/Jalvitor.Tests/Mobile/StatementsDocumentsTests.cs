@@ -59,7 +59,8 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the filter screen's accounts row lists the accounts, all chosen; without the
         /// checking account, See results shows the list without its statement (the documents are asked
-        /// for again for the accounts chosen, no other filter needed).
+        /// for again for the accounts chosen, no other filter needed); back on the filter screen, a tab
+        /// leaves it a second time and opens.
         /// </summary>
         [Fact]
         public async Task The_accounts_filter_leaves_out_the_documents_of_an_account_not_chosen()
@@ -70,12 +71,15 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until Statement November 2026",
                     "tap StatementsDocumentsFilters", "until StatementsDocumentsFiltersPage", "tap Accounts", "until High Yield Savings", "tap 1000000001",
-                    "tap StatementsDocumentsFiltersSeeResults", "until StatementsDocumentsPage in AppShell", "wait 2000", "screen", "quit"
+                    "tap StatementsDocumentsFiltersSeeResults", "until StatementsDocumentsPage in AppShell", "wait 2000", "screen",
+                    "back", "until StatementsDocumentsFiltersPage", "tap planItemKey", "until PlanPage", "wait 500", "screen", "quit"
                 }));
 
                 var parts = screens.Split("=== ");
                 Assert.Contains("[1000000001] CheckBox \"unchecked\"", parts.Last(part => part.StartsWith("StatementsDocumentsAccountsFilterPage")));
-                var list = parts.Last();
+                Assert.StartsWith("PlanPage", parts.Last());
+                Assert.DoesNotContain("NullReferenceException", screens);
+                var list = parts.Last(part => part.StartsWith("StatementsDocumentsPage"));
                 Assert.StartsWith("StatementsDocumentsPage", list);
                 Assert.DoesNotContain("Statement November 2026", list);
             });

@@ -512,9 +512,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             // accountDebitCards throws here, because FirstOrDefault() returns null.
             _accountDebitCardsSorted = _accountDebitCardsSorted.GetBusinessDebitCardSortedByLocation(this.accountDebitCards?.FirstOrDefault().IsSmallBusinessAccount);
 
-            // The first active card wins. If none is active, the first closed card is used. Cards
-            // that are neither active nor closed are never picked by default.
-            var firstActiveCard = _accountDebitCardsSorted.FirstOrDefault(debitCard => debitCard.IsActive) ?? _accountDebitCardsSorted.FirstOrDefault(debitCard => debitCard.IsClosed);
+            // The first active card wins. If none is active, the first locked card, then the first
+            // closed card is used. Cards that are none of these are never picked by default.
+            var firstActiveCard = _accountDebitCardsSorted.FirstOrDefault(debitCard => debitCard.IsActive) ?? _accountDebitCardsSorted.FirstOrDefault(debitCard => debitCard.IsTemporaryFrozen) ?? _accountDebitCardsSorted.FirstOrDefault(debitCard => debitCard.IsClosed);
 
             // When no card qualifies, the previous selection is kept.
             SelectedDebitCard = firstActiveCard ?? SelectedDebitCard;

@@ -437,9 +437,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 
         public sealed override void OnDisappearing()
         {
-            // This assumes exactly one checkmarked row. With none checked, FirstOrDefault returns
-            // null and the call throws.
-            SortList.Where(f => f.RightIconStatus == (int)RightIconStatus.Chechmark).FirstOrDefault().RightIconStatus = (int)RightIconStatus.Empty;
+            // The checkmarked row, if any is left, is cleared.
+            SortList.Where(f => f.RightIconStatus == (int)RightIconStatus.Chechmark).FirstOrDefault()?.RightIconStatus = (int)RightIconStatus.Empty;
         }
     }
 }
