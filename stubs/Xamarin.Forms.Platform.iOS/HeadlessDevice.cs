@@ -33,7 +33,7 @@ namespace Xamarin.Forms.Platform.iOS
 		static readonly ConcurrentQueue<string> shows = new ConcurrentQueue<string>();
 		static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
 		static readonly object subscriber = new object();
-		static Page shownPage, shownPopup;
+		static Page shownPage, shownPopup, shownSheet;
 		static bool busy;
 
 		/// <summary>Where the screens and replies go (standard output unless set).</summary>
@@ -159,7 +159,11 @@ namespace Xamarin.Forms.Platform.iOS
 			var top = PopupNavigation.Instance.PopupStack.LastOrDefault();
 			Show(ref shownPopup, top, top);
 			var root = main?.Navigation.ModalStack.LastOrDefault() ?? main;
-			Show(ref shownPage, root == null ? null : Leaf(root), root);
+			// So does a modal page presented over the one beneath as a sheet (not full screen): the page beneath stays shown.
+			var sheet = root != main && (PlatformConfiguration.iOSSpecific.UIModalPresentationStyle)root.GetValue(PlatformConfiguration.iOSSpecific.Page.ModalPresentationStyleProperty) != PlatformConfiguration.iOSSpecific.UIModalPresentationStyle.FullScreen ? root : null;
+			Show(ref shownSheet, sheet, sheet);
+			if (sheet == null)
+				Show(ref shownPage, root == null ? null : Leaf(root), root);
 		}
 
 		static void Show(ref Page shown, Page page, Page root)

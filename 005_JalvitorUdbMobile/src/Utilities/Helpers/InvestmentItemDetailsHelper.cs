@@ -17,8 +17,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 
         /// <summary>
         /// Opens the transaction's details page with the row's texts (InvestActivity); an order's
-        /// row gives its side, shares, price, type and reference, and the instrument is looked up
-        /// by its symbol.
+        /// row gives its side, shares, price, type and reference (an activity's row its transaction's
+        /// id, the order's reference), and the instrument is looked up by its symbol.
         /// </summary>
         public System.Threading.Tasks.Task GoToDetailsAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem investActivityItem)
         {
@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                     Shares = order?.Quantity.ToString(),
                     PricePerShare = order?.ExpectedPrice.ToString("C"),
                     OrderType = order?.OrderType,
-                    OrderReference = order?.Reference,
+                    OrderReference = order?.Reference ?? investActivityItem.TransactionId,
                     Amount = (order == null ? investActivityItem.TransactionAmount : (decimal)order.Quantity * order.ExpectedPrice).ToString("C"),
                     Date = (order == null ? investActivityItem.FilterDates : order.CreatedDate.DateTime).ToString("MM/dd/yyyy"),
                     Account = _account

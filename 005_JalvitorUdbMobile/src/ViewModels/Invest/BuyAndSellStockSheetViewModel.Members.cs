@@ -100,8 +100,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         /// <summary>
         /// As the sheet closes, the choice goes to the form that opened it, through the holder the
-        /// form set its handler in: the row's id (its place plus one), the value of the form's enum;
-        /// it goes once the form shows again, as the form's appearing rebuilds it first.
+        /// form set its handler in: the row's id (its place plus one), the value of the form's enum
+        /// (the sheet shows over the form, which does not appear again as it closes).
         /// </summary>
         public sealed override void OnDisappearing()
         {
@@ -110,14 +110,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 && int.TryParse(value.Split(new[] { Constants.Common.COLON }, System.StringSplitOptions.None).Last(), out var index))
             {
                 _queryAttributes.Clear();
-                var selectedItem = BuySellDropdownItems.Instance.SelectedItem;
-                var form = Shell.Current.Navigation.NavigationStack.Last();
-                void Choose(object sender, System.EventArgs e)
-                {
-                    form.Appearing -= Choose;
-                    selectedItem?.Execute(index + 1);
-                }
-                form.Appearing += Choose;
+                BuySellDropdownItems.Instance.SelectedItem?.Execute(index + 1);
             }
         }
     }
