@@ -134,6 +134,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             // it navigates to the selected item.
             this.OnGoToDetailsCommand = this._commandManager.OnInvestmentActivityItemCommand((investActivityItem) => this._investmentItemDetailsHelper.Account(this.Account).GoToDetailsAsync(investActivityItem));
         }
+        /// <summary>Shown again (back from an order's details, its cancel): the activity is read again.</summary>
+        public override void OnAppearing()
+        {
+            if (this.IsPageUp)
+                this.Initialize();
+            base.OnAppearing();
+        }
         public override void Initialize()
         {
             // A stock's page hands only its account's number, in the query applied once the page is made:
