@@ -161,10 +161,13 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
 
         /// <summary>
         /// Shows the error (an exception, or a platform error by its text) to the user on the
-        /// current page, and reports it when asked to.
+        /// current page, and reports it when asked to; with neither error nor message (a refusal that
+        /// gives no error) there is nothing to show.
         /// </summary>
         public Task ShowAsync(object error, string message = null, bool trackError = false)
         {
+            if (error == null && message == null)
+                return Task.CompletedTask;
             var exception = error as Exception ?? new Exception(error?.ToString() ?? message);
             if (trackError)
                 TrackError(exception, false, message);
