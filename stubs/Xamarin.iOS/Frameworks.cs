@@ -385,6 +385,18 @@ namespace AudioToolbox
 		MPEG4AAC = 0x61616320,
 		AppleLossless = 0x616c6163,
 	}
+
+	/// <summary>A system sound the device plays; the vibration (Xamarin.Essentials' Vibration) shows VIBRATE.</summary>
+	public class SystemSound
+	{
+		public static readonly SystemSound Vibrate = new SystemSound(0xFFF);
+
+		public SystemSound(uint soundId) => SoundId = soundId;
+
+		public uint SoundId { get; }
+
+		public void PlaySystemSound() => UIApplication.Shows?.Invoke(SoundId == 0xFFF ? "VIBRATE" : "SOUND " + SoundId);
+	}
 }
 
 namespace DeviceCheck
