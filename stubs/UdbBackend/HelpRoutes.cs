@@ -8,7 +8,8 @@
 // subject the request's (else its category), answered as { Results: [{ CustomerCaseId }] }; its first message follows
 // (one with no message is refused, no case made).
 // customer-cases/{id}/attachments/{docId}/share records the share of a file the case holds. api/questions lists the
-// message centre's topics from the seed (supportQuestions), or those under a topic (?parentId=).
+// message centre's topics from the seed (supportQuestions), or those under a topic (?parentId=); a title's address is
+// its page here (active/SecureMessages/SecureMessages.aspx?topic=, a plain page).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,11 +26,20 @@ namespace UdbBackend
         {
             app.MapGet("/BankSiteUrl/{**path}", (string path) => Results.Content($"<html><body><h1>{path}</h1></body></html>", "text/html"));
 
-            // The message centre's topics: the titles, or the subtitles (else the questions) under the title or subtitle given.
-            app.MapGet("/api/questions", (int? parentId) =>
+            // A topic's secure messages page (the title's address): a plain page.
+            app.MapGet("/active/SecureMessages/SecureMessages.aspx", (string topic) => Results.Content($"<html><body><h1>Secure Messages</h1><p>{topic}</p></body></html>", "text/html"));
+
+            // The message centre's topics: the titles (each with its page's full address on this host), or the subtitles
+            // (else the questions) under the title or subtitle given.
+            app.MapGet("/api/questions", (HttpContext context, int? parentId) =>
             {
                 if (parentId == null)
-                    return Json(state.SupportQuestions);
+                    return Json(state.SupportQuestions.Select(q =>
+                    {
+                        var title = ModelJson.Deserialize<Question>(ModelJson.Serialize(q));
+                        title.Url = q.Url == null ? null : $"{context.Request.Scheme}://{context.Request.Host}{q.Url}";
+                        return title;
+                    }).ToList());
                 var parent = state.SupportQuestions.FirstOrDefault(q => q.Id == parentId)
                     ?? state.SupportQuestions.SelectMany(q => q.Subtitles).FirstOrDefault(q => q.Id == parentId);
                 return parent == null ? Results.NotFound() : Json(parent.Subtitles.Count > 0 ? parent.Subtitles : parent.Questions ?? new List<Question>());
