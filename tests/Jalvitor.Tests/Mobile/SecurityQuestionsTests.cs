@@ -43,5 +43,22 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("In what city were you born?", saved);
             });
         }
+
+        /// <summary>The screen's Close presents the login page (the shell's root, under no route of its own).</summary>
+        [Fact]
+        public async Task Closing_the_security_questions_presents_the_login_page()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Settings", "tap Settings", "until SettingsLandingPage",
+                    "tap SecurityQuestions", "until In what city were you born?", "tap CloseButtonAutomationId", "until LoginPage", "wait 500", "screen", "quit"
+                }));
+
+                Assert.StartsWith("LoginPage", screens.Split("=== ").Last());
+                Assert.DoesNotContain("ErrorMessage", screens);
+            });
+        }
     }
 }

@@ -6,10 +6,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public static class NavigationServiceSecurityExtensions
     {
         /// <summary>
-        /// Opens the page registered under the route as a modal.
+        /// Opens the page registered under the route as a modal; the login view (the shell's root,
+        /// under no route) starts the sign-in again.
         /// </summary>
         public static Task PushModalAsync(this INavigationService navigationService, string route)
-            => navigationService.PushModalAsync((Page)Xamarin.Forms.Routing.GetOrCreateContent(route));
+            => route == Jalvitor.Udb.Mobile.Views.ViewNames.UdbLoginView ? navigationService.ReInitializeLoginFlowAsync()
+                : navigationService.PushModalAsync((Page)Xamarin.Forms.Routing.GetOrCreateContent(route));
 
         /// <summary>
         /// Opens the page of the route as a modal with the values as its query (a value that is not
