@@ -90,7 +90,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
                     "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until LargeCredit", "wait 500",
                     "tap LargeCredit", "wait 500", "tap #17", "until LargeDepositAlertsPage", "wait 1500", "screen",
-                    "type LargeDepositAmount 2500", "tap #8", "wait 300", "tap SaveAlertButton", "until ManageAlertsPage", "until Button \"LargeDeposit\"",
+                    "type LargeDepositAmount 2500", "tap #9", "wait 300", "tap SaveAlertButton", "until ManageAlertsPage", "until Button \"LargeDeposit\"",
                     "tap CloseButtonAutomationId", "until === AlertsPage", "until Label \"LargeDeposit\"", "quit"
                 }));
 

@@ -512,6 +512,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                     }
                 }
 
+                // The state's dropdown starts on the primary address's state on file.
+                AddressSelectedItem = new DropDownObservableModel<object> { Selected = States.FirstOrDefault(state => state.StateNameAbbreviation == (UserPrimaryAddressNew?.Address?.State ?? UserPrimaryAddressNew?.Address?.StateCode)) };
+
                 BusyStatus(false);
 
                 IsDataLoaded = true;

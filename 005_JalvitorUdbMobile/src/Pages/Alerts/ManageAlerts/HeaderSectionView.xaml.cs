@@ -19,6 +19,16 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 			InitializeComponent();
 		}
 
+		/// <summary>
+		/// The chooser's command and account as the alert pages bind them, each handed to its
+		/// property below.
+		/// </summary>
+		public static readonly BindableProperty OpenAccountSheetCommandProperty = BindableProperty.Create(nameof(OpenAccountSheetCommand), typeof(ICommand), typeof(HeaderSectionView),
+			propertyChanged: (view, oldValue, newValue) => ((HeaderSectionView)view).OpenAccountSheetCommand = (ICommand)newValue);
+
+		public static readonly BindableProperty SelectedAccountProperty = BindableProperty.Create(nameof(SelectedAccount), typeof(BankAccount), typeof(HeaderSectionView),
+			propertyChanged: (view, oldValue, newValue) => ((HeaderSectionView)view).SelectedAccount = (BankAccount)newValue);
+
 		public string Title
 		{
 			set { TitleLabel.Text = value; }

@@ -31,6 +31,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
         string _title;
         bool _hasFooterSeperator;
         int _listClickCounter;
+        SelectAccountSheetParams _sheetParams;
         #endregion
 
         #region Commands 
@@ -53,6 +54,20 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
         #region Overrides
 
+        /// <summary>
+        /// A row's tap: its account becomes the sheet's account, and the sheet closes, handing it to
+        /// the screen that opened it (its OnSheetClosedCommand).
+        /// </summary>
+        public override void InitializeCommands()
+        {
+            base.InitializeCommands();
+            AccountSelectedCommand = new Command<SheetListItemObservableModel>(row =>
+            {
+                _sheetParams.Account = (BankAccount)row.ObjectReference;
+                CloseSheet();
+            });
+        }
+
         public override sealed void OnInitialize(params object[] args)
         {
             // The first argument is expected to be a List of BankAccount; any other type becomes
@@ -72,6 +87,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                 && parameters.TryGetValue(nameof(SelectAccountSheetParams), out var value)
                 && value is SelectAccountSheetParams sheetParams)
             {
+                _sheetParams = sheetParams;
+                OnSheetClosedCommand = parameters.TryGetValue(nameof(OnSheetClosedCommand), out var closed) ? closed as ICommand : null;
                 Title = sheetParams.Title;
                 HasFooterSeperator = sheetParams.HasFooterSeperator;
                 OnInitialize(sheetParams.Accounts);

@@ -40,12 +40,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         #region Commands
 
         /// <summary>
-        /// Commands are set here and bound from the view, so the getters are private and other code
-        /// cannot invoke them directly.
+        /// Commands are set here and bound from the view; the getters of those no view binds are
+        /// private, so other code cannot invoke them directly.
         /// </summary>
         public ICommand SaveCommand { set; get; }
         public ICommand DeleteAlertCommand { set; private get; }
-        public ICommand OpenAccountSheetCommand { set; private get; }
+        public ICommand OpenAccountSheetCommand { set; get; }
         public ICommand CloseCommand { set; private get; }
         public ICommand ThresholdCommand { set; get; }
 
@@ -420,6 +420,16 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                     {
                         nameof(SelectAccountSheetParams),
                         param
+                    },
+                    // The sheet shows over the page, which does not appear again as it closes: the
+                    // account it hands back is marked and shown as it closes.
+                    {
+                        nameof(BaseSheetViewModel.OnSheetClosedCommand),
+                        new Command(() =>
+                        {
+                            AlertsAccounts.ForEach(f => f.IsSelected = f.Account == param.Account);
+                            SelectedAccount = AlertsAccounts.FirstOrDefault(f => f.IsSelected)?.Account;
+                        })
                     }
                 });
         }
