@@ -65,7 +65,7 @@ namespace Jalvitor.Tests.Mobile
                 viewModel.AddAlert();
                 var added = Assert.Single(await scheduled(a => a.Count == 1));
                 Assert.Equal("1000000001", (string)added["AccountNumber"]);
-            });
+            }, Recorder.Of<IToastService>());
         }
 
         [Fact]
