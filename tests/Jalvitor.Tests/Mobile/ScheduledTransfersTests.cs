@@ -15,6 +15,7 @@ namespace Jalvitor.Tests.Mobile
     public sealed class ScheduledTransfersTests
     {
         private static readonly string NextWeek = DateTime.Today.AddDays(7).ToString("MM/dd/yyyy");
+        private static readonly string EighteenDaysAhead = DateTime.Today.AddDays(18).ToString("MM/dd/yyyy");
 
         [Fact]
         public async Task A_transfer_dated_later_with_a_frequency_is_scheduled_and_listed_on_the_accounts_details()
@@ -47,7 +48,7 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task The_scheduled_transfers_tiles_footer_lists_the_accounts_scheduled_transfers()
+        public async Task A_transfer_scheduled_18_days_ahead_is_listed_on_its_account_whose_footer_lists_it()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -55,7 +56,7 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
                     "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
-                    "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
+                    "type TransferAmountEntry 125", "type TransferDateEntry " + EighteenDaysAhead, "tap TransferFrequencyButton", "tap monthly",
                     "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500", "tap CloseButtonAutomationId", "wait 2000",
                     "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
                     "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
@@ -65,7 +66,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("ScheduledTransfersPage", list);
                 Assert.Contains("Label \"High Yield Savings\"", list);
                 Assert.Single(list.Split('\n'), line => line.Contains("Label \"$125.00\""));
-                Assert.Contains("Label \"" + NextWeek + "\"", list);
+                Assert.Contains("Label \"" + EighteenDaysAhead + "\"", list);
             });
         }
 

@@ -10,8 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>Files a dispute of an account's transactions (the account by its key; the session carries the user).</summary>
         Task<System.Tuple<DisputeTransactionResponse, string>> DisputeTransaction(string userToken, string accountKey, Jalvitor.Udb.Models.Transactions.DisputeTransactionsRequest dispute, bool isPermanentDispute, string attachment);
 
-        /// <summary>An account's scheduled transfers (by its resource id): those of the next fortnight, and those of the next 30 days.</summary>
-        async Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersAsync(string accountId, int timeFrameDays = 15) =>
+        /// <summary>An account's scheduled transfers (by its resource id): those of the next year, and those of the next 30 days.</summary>
+        async Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersAsync(string accountId, int timeFrameDays = 365) =>
             new Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse { ScheduledTransactions = (await GetScheduledTransfers(int.Parse(accountId), CancellationToken.None, timeFrameDays))?.ScheduledTransfers };
         /// <summary>A brokerage account's scheduled transfers (by its number), of the trading accounts' schedule.</summary>
         Task<System.Collections.Generic.IEnumerable<ScheduledTransferResponse>> GetScheduledTransfersAsync(string accountNumber);
