@@ -901,6 +901,7 @@ namespace UdbBackend
                 AccountNumberFrom = from.AccountNumber,
                 AccountNumberTo = to.AccountNumber,
                 ToAccountId = to.Id,
+                Nickname = to.Name,
                 ScheduledTransferStatus = ScheduledTransferStatus.Scheduled,
                 ScheduledTransferTypeDescription = "Transfer",
                 FrequencyLabel = s.Frequency.ToString()
