@@ -40,7 +40,12 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         public bool IsTaxExempted => TaxExempted;
         public decimal ToAccountAvailable => TransferTo?.bankAccount?.AvailableBalance ?? 0;
 
-        public int SelectedDividendType { get; set; }
+        /// <summary>
+        /// The dividend type (UdbDividendPayTypes) of a transfer to a trading account, None until one is chosen; a
+        /// transfer to a bank account has none (a value naming no member), so its review names the account itself.
+        /// </summary>
+        public int SelectedDividendType { get => selectedDividendType ?? (TransferTo?.isSdtAccount == true ? (int)Jalvitor.Udb.Models.JalvitorInvest.UdbDividendPayTypes.None : -1); set => selectedDividendType = value; }
+        private int? selectedDividendType;
 
         public InvestTransferModel InvestTransferModel { get; set; } = new InvestTransferModel();
 

@@ -257,8 +257,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
                     var amount = loopBack.SelectedTransferAmount.FormatNullableDecimal();
                     var frequency = loopBack.SelectedTransferFrequency;
-                    // Gives null if SelectedDividendType is not a defined member, so the Trim and
-                    // Length calls below would throw into the catch.
+                    // Gives null if SelectedDividendType is not a defined member (a transfer to a bank
+                    // account), which names the destination by its own name below.
                     string dividendType = Enum.GetName(typeof(UdbDividendPayTypes), loopBack.SelectedDividendType);
                     string accountType = Enum.GetName(typeof(UdbAccountType), transferTo.UdbAccountType);
                     string sdatOptions = "";
@@ -313,7 +313,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                     TransferFrom = $"{transferFrom.Alias} *{transferFrom.AccountNumber.Substring(transferFrom.AccountNumber.Length - 4)}";
                     // Any dividend type name, even for non-SDT/IRA accounts, switches to the
                     // "Jalvitor Invest" alias form.
-                    TransferTo = dividendType.Length > 0 ? accountAlias : $"{transferTo.Alias} *{transferTo.AccountNumber.Substring(transferTo.AccountNumber.Length - 4)}";
+                    TransferTo = dividendType?.Length > 0 ? accountAlias : $"{transferTo.Alias} *{transferTo.AccountNumber.Substring(transferTo.AccountNumber.Length - 4)}";
                     DateTransfer = loopBack.SelectedTransferDate.ToFormattedString();
                     // Must be set before InitSDTIRAProperties, which reads this model to decide
                     // visibility.
