@@ -1481,10 +1481,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                     }
 
                     PaymentSetupDescription = _resourceManager.GetResource(ResourceNames.LoanNowPaymentScheduleDescription);
-                    // A payment is dated from today to the loan's maturity.
+                    // A payment is dated from today to the loan's maturity (the picker takes its latest date
+                    // first: an earliest date past the latest is refused).
                     _dateTransfer = DateTime.Now;
-                    MinDateTransfer = _dateTransfer;
                     MaxDateTransfer = _editBorrowAccount.MatureDate;
+                    MinDateTransfer = _dateTransfer;
                     // The label is taken from the resource list by the enum's position.
                     FrequencySelectedName = paymentFrequency?[(int) _paymentFrecuencies.First()];
                     _selectedPaymentFrequency = _paymentFrecuencies.First();
