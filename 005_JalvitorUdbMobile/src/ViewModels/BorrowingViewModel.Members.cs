@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
@@ -47,14 +49,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         .Concat((accounts?.CreditCard ?? Enumerable.Empty<BorrowAccount>()).Select(card => new BorrowingAccountTileViewModel(card, BorrowingTabOption.Credit)))
                         .ToList()
                 };
-                InitBorrowingAccountTileViewModel(tabOption);
             }
 
+            // A layout cleared again (the page's query applied again as the page shows again after its filter,
+            // its refresh) lays out the accounts, and the chart and the transactions made before, once more.
+            if (!_layoutManager.GridViewModels.Any())
+                InitBorrowingAccountTileViewModel(tabOption);
             InitBorrowingLineChartViewModel(tabOption);
             InitBorrowingTransactionViewModel(tabOption);
+            foreach (object tile in new object[] { _borrowingLineChartTileViewModel, _borrowingTransactionViewModel }.Where(tile => !_layoutManager.GridViewModels.Contains(tile)))
+                _layoutManager.OnCreateSingleGridView(tile);
             SubscribeEvents();
             Tiles = _layoutManager.GridViewModels.ToList();
         }
+
+        /// <summary>The page's own data as it shows again or is refreshed: the transactions of its filters.</summary>
+        Task ILayoutManagerSupport.LoadPageData() => _borrowingTransactionViewModel?.LoadApiDataAsync(BuildFilters()) ?? Task.CompletedTask;
 
         /// <summary>
         /// The transactions' filters: the borrowing accounts' transactions, newest first, over the time period
@@ -63,6 +73,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private PfmTransactionsFilters BuildFilters(TimePeriod timePeriod = TimePeriod.ThisMonth)
         {
             DateTime today = DateTime.Today;
+            // The accounts ticked in the filter the user applied last (kept by the filter page); none of the
+            // user's ticked: all of them.
+            string applied = AppContainer.Instance.Resolve<ILocalStorageManager>().Get<string>(nameof(BorrowingFilterModel));
+            List<int> ticked = (applied == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<List<BorrowingFilterModel>>(applied))?
+                .SelectMany(section => section.Accounts ?? new List<AccountWrapper>()).SelectMany(entry => entry.Accounts ?? new List<AccountInfoWrapper>())
+                .Where(account => account.IsChecked).Select(account => account.AccountId).ToList() ?? new List<int>();
+            List<BorrowingAccountTileViewModel> tiles = BorrowingUberTileViewModelList?.BorrowingAccountTileViewModelList ?? new List<BorrowingAccountTileViewModel>();
+            if (tiles.Any(tile => ticked.Contains(tile.Account.AccountId)))
+                tiles = tiles.Where(tile => ticked.Contains(tile.Account.AccountId)).ToList();
             DateTime startDate = timePeriod switch
             {
                 TimePeriod.LastMonth => new DateTime(today.Year, today.Month, 1).AddMonths(-1),
@@ -70,7 +89,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             };
             return new PfmTransactionsFilters
             {
-                AccountIds = BorrowingUberTileViewModelList?.BorrowingAccountTileViewModelList.Select(tile => tile.Account.AccountNumber).ToList() ?? new List<string>(),
+                AccountIds = tiles.Select(tile => tile.Account.AccountNumber).ToList(),
                 StartDate = startDate,
                 EndDate = timePeriod == TimePeriod.LastMonth ? new DateTime(today.Year, today.Month, 1).AddTicks(-1) : today.AddDays(1).AddTicks(-1),
                 DescendingOrder = true

@@ -214,6 +214,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             TapCommand = new Command(UpdateCategory);
             FocusedCommand = new Command(FocusedAction);
             UnfocusedCommand = new Command(UnfocusedAction);
+            RefreshDataCommand = new Command(async () => await RefreshData());
         }
 
         /// <summary>

@@ -158,7 +158,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
         public override sealed void Initialize()
         {
             _accounts = new ObservableCollection<AccountWrapper>();
-            _filterParameter = new List<BorrowingFilterModel>();
+            // The filter applied last, kept under the cached key, gives the accounts shown their ticks again.
+            _cachedKey = nameof(BorrowingFilterModel);
+            _filterParameter = _localStorageManager.Get<string>(_cachedKey) is string applied ? Newtonsoft.Json.JsonConvert.DeserializeObject<List<BorrowingFilterModel>>(applied) : new List<BorrowingFilterModel>();
         }
 
         public override sealed void InitializeCommands()
@@ -167,6 +169,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
             _selectUnselectCommand = new Command(SelectUnselectCommandMethod);
             _seeResultsCommand = new Command(async () =>
             {
+                // The sections shown are the filter kept: each entry one account (once), with its tick.
+                var kept = new HashSet<int>();
+                _filterParameter = _accounts.Select(section => new BorrowingFilterModel { Title = section.Title, IsChecked = section.IsChecked, Accounts = section.Accounts
+                    .Where(account => kept.Add(account.AccountId)).Select(account => new AccountWrapper { Title = account.Description, IsChecked = account.IsChecked, Accounts = new List<AccountInfoWrapper> { account } }).ToList() }).ToList();
                 // Each saved section is normalised before storing. If no entry is checked, the
                 // whole section and all its children are unchecked. If every entry is checked, the
                 // whole section and all its children are checked.
