@@ -59,7 +59,7 @@ namespace Jalvitor.Udb.Mobile.Session
         /// <summary>
         /// The session is over: no longer active, its popups and pages closed, the shell shows the
         /// login page, told that it comes from a sign-out, and the user's data goes: the tabs' pages
-        /// (made anew for the next user as a tab is shown), the app's cache and the plan filters kept.
+        /// (made anew for the next user as a tab is shown), the app's cache, the plan filters and the statements kept.
         /// </summary>
         public async System.Threading.Tasks.Task FlushCache()
         {
@@ -90,6 +90,10 @@ namespace Jalvitor.Udb.Mobile.Session
             });
             await Core.Utilities.Helpers.AppContainer.Instance.Resolve<Core.Interfaces.General.ICacheService>().ClearAsync();
             Core.Utilities.Helpers.AppContainer.Instance.CleanAppInstanceOnLogout();
+            Core.Utilities.DataController.SetDocumentsForStatementsDocuments(null);
+            Core.Utilities.DataController.PersonalAccounts = null;
+            Core.Utilities.DataController.BusinessAccounts = null;
+            ViewModels.StatementsDocuments.StatementsDocumentsViewModel.Filters = null;
         }
 
         public void EndTrackSession(bool isForced)

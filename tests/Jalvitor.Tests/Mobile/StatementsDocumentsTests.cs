@@ -84,5 +84,26 @@ namespace Jalvitor.Tests.Mobile
                 Assert.DoesNotContain("Statement November 2026", list);
             });
         }
+
+        /// <summary>
+        /// From the start: jsmith opens his statements (none) and signs out; jdoe, signed in next, sees
+        /// her own statements, not the list held for him.
+        /// </summary>
+        [Fact]
+        public async Task After_a_sign_out_the_next_user_sees_her_own_statements()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend, "jsmith", "Secret123!", "Basic Checking").TakeWhile(line => line != "screen")
+                    .Concat(new[] { "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until StatementsDocumentsPage", "wait 2000", "back", "until HomePage",
+                        "tap LeftIconHamburgerAutomationId", "until Log Out", "tap Log Out", "until Logout", "tap Logout", "until LoginPage" })
+                    .Concat(StartTests.SignInWithCode(backend, "jdoe", "Passw0rd!", "Everyday Checking").TakeWhile(line => line != "screen"))
+                    .Concat(new[] { "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until StatementsDocumentsPage", "wait 3000", "screen", "quit" }));
+
+                var list = screens.Split("=== ").Last();
+                Assert.StartsWith("StatementsDocumentsPage", list);
+                Assert.Contains("Statement November 2026", list);
+            });
+        }
     }
 }
