@@ -52,7 +52,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public sealed override void InitializeCommands()
         {
-
+            // The rows open their pages as the message support's legal rows do; the security row as on initialize.
+            SecurityCommand = new Command(Initialize);
+            DisclosuresCommand = new Command(async () => await _navigationService.OpenWebview($"Disclosures-{Resources.TextResources.ResourceManager.GetString("LEGAL_DISCLOSURES_TITLE", Resources.TextResources.Culture)}"));
+            PrivacyPolicyCommand = new Command(async () => await _navigationService.OpenWebview($"Privacy-{Resources.TextResources.ResourceManager.GetString("LEGAL_PRIVACY_POLICY_TITLE", Resources.TextResources.Culture)}"));
         }
 
         public sealed override void Initialize()
