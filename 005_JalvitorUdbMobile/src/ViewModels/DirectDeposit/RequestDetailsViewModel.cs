@@ -134,6 +134,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public bool IsVisibleButton
         {
+            get => _isVisibleButton;
             set
             {
                 _isVisibleButton = value;
