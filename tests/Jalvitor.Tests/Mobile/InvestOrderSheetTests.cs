@@ -15,11 +15,12 @@ namespace Jalvitor.Tests.Mobile
         /// The holding's stock page's buy button opens the form, a market order (no limit price shown);
         /// its order type button opens the order type sheet, which lists a buy's two rows (market and
         /// limit), whose second row (limit) closes the sheet and turns the form into a limit order (its
-        /// limit price shown). A sell's sheet lists the five rows, and its fourth (stop limit) shows the
-        /// limit price too.
+        /// limit price shown). A sell's sheet lists only the types the form takes (market, limit, stop
+        /// limit: no stop or trailing stop), and its third (stop limit) shows the limit price too; the
+        /// sell is placed at its limit (its details).
         /// </summary>
         [Fact]
-        public async Task The_order_type_sheet_lists_a_buys_or_a_sells_order_types_and_its_limit_and_stop_limit_rows_show_the_limit_price()
+        public async Task The_order_type_sheet_lists_the_order_types_the_form_takes_and_a_stop_limit_sell_is_placed_at_its_limit()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -33,8 +34,10 @@ namespace Jalvitor.Tests.Mobile
                     "tap 2", "until LimitPriceLabel", "wait 1000", "screen",
                     "back", "until IndividualStockName", "wait 1000",
                     "tap SellStockButton", "until BuyAndSellStockPage", "wait 2000",
-                    "tap OrderTypeButton", "until [5] Button", "screen",
-                    "tap 4", "until StopLimit", "wait 1000", "screen", "quit"
+                    "tap OrderTypeButton", "until [3] Button", "screen",
+                    "tap 3", "until StopLimit", "wait 1000", "type LimitPriceEntry 50", "type NumberOfSharesEntry 2", "screen",
+                    "tap GoToReviewButton", "until BuyAndSellReviewPage", "wait 1000", "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000",
+                    "tap StockOrderDetailsButton", "until InvestTransactionDetailsPage", "wait 1000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
@@ -45,10 +48,15 @@ namespace Jalvitor.Tests.Mobile
                 Assert.DoesNotContain("[3] Button", sheets.First());
                 var limit = parts.Last(p => p.StartsWith("BuyAndSellStockPage", StringComparison.Ordinal) && p.Contains("Label \"Limit\""));
                 Assert.Contains("[LimitPriceLabel] Label \"$0.00\"", limit);
-                Assert.Contains("[5] Button", sheets.Last());
+                Assert.Contains("[3] Button", sheets.Last());
+                Assert.DoesNotContain("[4] Button", sheets.Last());
                 var stopLimit = parts.Last(p => p.StartsWith("BuyAndSellStockPage", StringComparison.Ordinal));
                 Assert.Contains("Label \"StopLimit\"", stopLimit);
-                Assert.Contains("[LimitPriceLabel] Label \"$0.00\"", stopLimit);
+                Assert.Contains("[LimitPriceLabel] Label \"$50.00\"", stopLimit);
+                var details = parts.Last(p => p.StartsWith("InvestTransactionDetailsPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"StopLimit\"", details);
+                Assert.Contains("Label \"$50.00\"", details);
+                Assert.Contains("Label \"$100.00\"", details);
             });
         }
 

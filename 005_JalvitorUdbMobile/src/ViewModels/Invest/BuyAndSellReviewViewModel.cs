@@ -31,8 +31,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             Symbol = Value<string>(RouteConstants.Symbol);
             IsJalvitorElite = Value<bool>(RouteConstants.JalvitorEliteKey);
             MarketLimitValue = orderType == OrderType.Market ? Value<decimal>(RouteConstants.MarketPriceKey) : Value<decimal>(RouteConstants.LimitPriceKey);
-            // The form estimates a market order only; another costs its shares at its limit.
-            EstimatedCostValue = orderType == OrderType.Market ? Value<decimal?>(RouteConstants.EstimatedCostKey) ?? shares * MarketLimitValue : shares * MarketLimitValue;
+            // The form estimates a market order only (0 before its quote came); another, or one not
+            // estimated, costs its shares at its limit or quote. Fill type and good until in the
+            // confirmation's words.
+            EstimatedCostValue = orderType == OrderType.Market && Value<decimal?>(RouteConstants.EstimatedCostKey) is decimal estimate and not 0 ? estimate : shares * MarketLimitValue;
+            FillTypeValue = fillType.FillTypeDescription();
+            GoodUntilValue = Jalvitor.Udb.Login.Core.Enums.EnumExtensions.GetDescription(Value<GoodUntilEnum?>(RouteConstants.GoodUntilKey) ?? GoodUntilEnum.GoodForDay);
             return new OrderRequest
             {
                 AccountNumber = Value<string>(RouteConstants.AccountIdKey),

@@ -48,9 +48,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                     public static string MOCK_TRADE_GOOD_UNTIL_LABEL => Text(nameof(MOCK_TRADE_GOOD_UNTIL_LABEL));
                     public static string ORDER_TYPE_MARKET_CAPTION => Text(nameof(ORDER_TYPE_MARKET_CAPTION));
                     public static string ORDER_TYPE_LIMIT_CAPTION => Text(nameof(ORDER_TYPE_LIMIT_CAPTION));
-                    public static string ORDER_TYPE_STOP_CAPTION => Text(nameof(ORDER_TYPE_STOP_CAPTION));
                     public static string ORDER_TYPE_STOP_LIMIT_CAPTION => Text(nameof(ORDER_TYPE_STOP_LIMIT_CAPTION));
-                    public static string ORDER_TYPE_TRAILING_STOP_CAPTION => Text(nameof(ORDER_TYPE_TRAILING_STOP_CAPTION));
                     public static string MOCK_MODIFY_GOOD_UNTIL_ITEM_ONE => Text(nameof(MOCK_MODIFY_GOOD_UNTIL_ITEM_ONE));
                     public static string MOCK_MODIFY_GOOD_UNTIL_ITEM_TWO => Text(nameof(MOCK_MODIFY_GOOD_UNTIL_ITEM_TWO));
                     public static string FILL_TYPE_FILL_OR_KILL => Text(nameof(FILL_TYPE_FILL_OR_KILL));

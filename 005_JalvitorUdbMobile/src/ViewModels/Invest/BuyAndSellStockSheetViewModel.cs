@@ -8,9 +8,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         #region Populators
 
         /// <summary>
-        /// Buy sheets offer only market and limit orders; sell sheets add stop, stop limit and
-        /// trailing stop. Item ids start at 1 and follow list position, which ReturnValues relies
-        /// on.
+        /// Buy sheets offer only market and limit orders; sell sheets add stop limit (the types the
+        /// form's OrderTypeItemChangeAction takes). Item ids start at 1 and follow list position,
+        /// which ReturnValues relies on.
         /// </summary>
         private void PopulateOrderType(int selectedOrderTypeItem, bool isBuyStock)
         {
@@ -25,9 +25,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 {
                     new ActionSheetItem("1", SQ.V1.Large.ORDER_TYPE_MARKET_CAPTION, string.Empty, false,default,LeftSheetIconClickedCommand,showRadioButtons: true, isSelected: selectedOrderTypeItem == 1),
                     new ActionSheetItem("2", SQ.V1.Large.ORDER_TYPE_LIMIT_CAPTION, string.Empty, false,default,LeftSheetIconClickedCommand, showRadioButtons: true, isSelected: selectedOrderTypeItem == 2),
-                    new ActionSheetItem("3", SQ.V1.Large.ORDER_TYPE_STOP_CAPTION, string.Empty, false,default,LeftSheetIconClickedCommand,showRadioButtons: true, isSelected: selectedOrderTypeItem == 3),
-                    new ActionSheetItem("4", SQ.V1.Large.ORDER_TYPE_STOP_LIMIT_CAPTION, string.Empty, false,default,LeftSheetIconClickedCommand, showRadioButtons: true, isSelected: selectedOrderTypeItem == 4),
-                    new ActionSheetItem("5", SQ.V1.Large.ORDER_TYPE_TRAILING_STOP_CAPTION, string.Empty, false,default,LeftSheetIconClickedCommand, showRadioButtons: true, isSelected: selectedOrderTypeItem == 5),
+                    new ActionSheetItem("3", SQ.V1.Large.ORDER_TYPE_STOP_LIMIT_CAPTION, string.Empty, false,default,LeftSheetIconClickedCommand, showRadioButtons: true, isSelected: selectedOrderTypeItem == 3),
                 }
             };
         }

@@ -13,9 +13,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
         [Description("Limit")]
         Limit = 2,
 
-        /// <summary>The order type sheet's fourth row (its ids follow its rows: 3 is Stop, 5 Trailing Stop).</summary>
+        /// <summary>A sell's order type sheet's third row (its ids follow its rows).</summary>
         [Description("Stop Limit")]
-        StopLimit = 4,
+        StopLimit = 3,
 
         LimitOnClose,
 
