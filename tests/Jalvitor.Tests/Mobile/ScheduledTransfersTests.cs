@@ -66,7 +66,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("ScheduledTransfersPage", list);
                 Assert.Contains("Label \"High Yield Savings\"", list);
                 Assert.Single(list.Split('\n'), line => line.Contains("Label \"$125.00\""));
-                Assert.Contains("Label \"" + EighteenDaysAhead + "\"", list);
+                Assert.Contains("Label \"" + DateTime.Today.AddDays(18).ToString("M/d/yyyy") + "\"", list);
             });
         }
 
@@ -250,14 +250,14 @@ namespace Jalvitor.Tests.Mobile
                     "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "until SCHEDULED", "wait 500",
                     "tap ScheduledTransferManageButton", "until TransferDeleteRecurringMenu", "tap TransferDeleteRecurringMenu",
                     "until ScheduledDetailsDeleteOccurrenceFuture", "tap ScheduledDetailsDeleteOccurrence", "until DialogOk", "tap DialogOk", "until [Ok] Button",
-                    "back", "until " + DateTime.Today.AddDays(7).AddMonths(1).ToString("MM/dd/yyyy"), "wait 500", "screen", "quit"
+                    "back", "until " + DateTime.Today.AddDays(7).AddMonths(1).ToString("M/d/yyyy"), "wait 500", "screen", "quit"
                 }));
 
                 var list = screens.Split("=== ").Last();
                 Assert.StartsWith("ScheduledTransfersPage", list);
                 Assert.Contains("Label \"Monthly\"", list);
-                Assert.Contains("Label \"" + DateTime.Today.AddDays(7).AddMonths(1).ToString("MM/dd/yyyy") + "\"", list);
-                Assert.DoesNotContain("Label \"" + NextWeek + "\"", list);
+                Assert.Contains("Label \"" + DateTime.Today.AddDays(7).AddMonths(1).ToString("M/d/yyyy") + "\"", list);
+                Assert.DoesNotContain("Label \"" + DateTime.Today.AddDays(7).ToString("M/d/yyyy") + "\"", list);
             });
         }
 
