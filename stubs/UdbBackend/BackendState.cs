@@ -25,6 +25,7 @@ namespace UdbBackend
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; set; } = new List<Jalvitor.Udb.Models.DirectDeposit.LocationResult>();
         public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; set; } = new List<Jalvitor.Udb.Models.Payees.BillerGroup>();
+        public List<Jalvitor.Udb.Models.Payees.ZipCodeShort> ZipCodes { get; set; } = new List<Jalvitor.Udb.Models.Payees.ZipCodeShort>();
         public List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> Firms { get; set; } = new List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization>();
         public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoals InvestmentGoals { get; set; }
         public List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow> WorkflowSteps { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.EnrollWorkflow>();
@@ -264,6 +265,7 @@ namespace UdbBackend
             Offers = seed.Offers;
             Employers = seed.Employers;
             BillerGroups = seed.BillerGroups;
+            ZipCodes = seed.ZipCodes;
             InvestmentGoals = seed.InvestmentGoals;
             WorkflowSteps = seed.WorkflowSteps;
             VestingTypes = seed.VestingTypes;
@@ -354,6 +356,8 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; }
         /// <summary>The billers a payee can be added for, by group (the seed's).</summary>
         public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; }
+        /// <summary>The places the ZIP look-up knows: each five-digit code's city and state (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.Payees.ZipCodeShort> ZipCodes { get; }
         /// <summary>The managed portfolio goals question's options (the seed's).</summary>
         public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.InvestmentGoals InvestmentGoals { get; }
 

@@ -2,7 +2,8 @@
 // reads (GET udb/payees/biller-group: the seed's biller groups, "TopPopular" the most used;
 // GET udb/payees/billers?search=: the billers of every group whose name holds the text), a customer's
 // account with a biller validated (POST udb/payees/validate-biller-account) and a payee added for a
-// biller (POST udb/payees/electronic).
+// biller (POST udb/payees/electronic); the city and state of a ZIP code (GET udb/zipcode/{zip}: the seed's ZIP
+// codes, 404 for another).
 using System;
 using System.Linq;
 using Jalvitor.Udb.Models.Payees;
@@ -28,6 +29,12 @@ namespace UdbBackend
                 return Json(state.BillerGroups.SelectMany(group => group.Billers)
                     .Where(biller => biller.Name.Contains(search ?? string.Empty, StringComparison.OrdinalIgnoreCase))
                     .GroupBy(biller => biller.BillerId).Select(same => same.First()).ToList());
+            });
+
+            app.MapGet("/udb/zipcode/{zip:int}", (HttpContext context, int zip) =>
+            {
+                User(context, state);
+                return Json(state.ZipCodes.FirstOrDefault(place => place.ZipCode == zip) ?? throw new BackendException(404, "The ZIP code is not known."));
             });
 
             // Validates the customer's account with a biller: accepted (selection 102, with the biller's

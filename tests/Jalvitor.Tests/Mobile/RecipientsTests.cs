@@ -229,6 +229,32 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task A_check_payee_with_a_ZIP_plus_4_is_saved_with_the_city_and_state_the_ZIP_look_up_gives()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var page = new AddCheckRecipientPage();
+                navigation.BindViewModel(page);
+                await root.PushAsync(page);
+                var viewModel = (AddCheckRecipientViewModel)page.BindingContext;
+
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["Name"] = "Harbor Water" });
+                viewModel.Address1.Text = "1 Harbor Drive";
+                viewModel.City.Text = "SD";
+                viewModel.ZipCode.Text = "92101-1234";
+                viewModel.NextCommand.Execute(null);
+                await Until(() => root.CurrentPage != page);
+                var added = Assert.Single(await container.Resolve<IRecipientsApiHandler>().GetRecipientsFunction()(), p => p.DisplayName == "Harbor Water");
+                Assert.Equal(("San Diego", "CA", "92101-1234"), (added.BillingAddress.City, added.BillingAddress.StateCode, added.BillingAddress.ZipCode));
+            });
+        }
+
+        [Fact]
         public async Task A_billers_payee_is_added_with_the_address_typed_once_its_account_is_validated_and_a_refused_account_shows_the_address_not_found()
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>

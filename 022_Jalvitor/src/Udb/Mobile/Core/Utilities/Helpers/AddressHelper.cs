@@ -37,10 +37,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         }
 
         /// <summary>
-        /// The state a ZIP+4 code is in needs the postal service's table, which the app does not hold:
-        /// no details (the typed city and state stand).
+        /// The city and state of a ZIP code (a ZIP+4 by its first five digits), from the back end's ZIP
+        /// look-up, waited for; null when it is not known.
         /// </summary>
-        public ZipCodeDetails GetZipCodeData(string zipCode) => null;
+        public ZipCodeDetails GetZipCodeData(string zipCode) => Task.Run(() => FindZipCode(zipCode)).GetAwaiter().GetResult();
+
+        public async Task<ZipCodeDetails> FindZipCode(string zipCode)
+        {
+            var place = (await DependencyInjection.ViewModelLocator.Resolve<Interfaces.Helpers.Api.IRecipientsApiHandler>().GetZipCodeDetails(zipCode))?.ZipCodes?.FirstOrDefault();
+            var details = place == null ? null : await GetZipCodeDataByCityAndState(place.StateName);
+            if (details != null) details.City = place.LocationName;
+            return details;
+        }
 
         /// <summary>
         /// The state the text names (by name or code), in the US; null for an unknown one.
