@@ -44,6 +44,36 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// A large deposit alert (150) on savings, fired by a transfer of 200 to it (on the back
+        /// end for the test): its details read the amount that reached the account, not $0.00.
+        /// </summary>
+        [Fact]
+        public async Task A_fired_large_deposit_alerts_details_read_its_amount()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                IEnumerable<string> FireAlert()
+                {
+                    http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", CustomerDetailsChangeTests.SignInAsync(address).GetAwaiter().GetResult());
+                    http.PostAsync("api/alerts/AddLargeDepositAlert", new StringContent("{\"AccountNumber\":\"2000000002\",\"Threshold\":150}", Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
+                    http.PostAsync("udb/transfer/bank", new StringContent("{\"AccountIdFrom\":1,\"AccountIdTo\":2,\"Amount\":200}", Encoding.UTF8, "application/json")).GetAwaiter().GetResult().EnsureSuccessStatusCode();
+                    yield return "wait 100";
+                }
+
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, FireAlert()).Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until LargeDeposit alert on High Yield Savings",
+                    "tap LargeDeposit alert on High Yield Savings", "until AlertsDetailsPage", "wait 500", "screen", "quit"
+                }));
+
+                var details = screens.Split("=== ").Last();
+                Assert.StartsWith("AlertsDetailsPage", details);
+                Assert.EndsWith("Label \"$200.00\"", details.Split('\n').Last(l => l.Contains("Label")));
+            });
+        }
+
+        /// <summary>
         /// From the alerts list: the manage page lists jdoe's low-balance alert (added on the back
         /// end for the test), which opens on its details and is turned off there.
         /// </summary>

@@ -138,7 +138,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                         AccountSubTitle = history.Account,
                         AlertCreatedAt = created,
                         CreatedAt = created?.ToString("MMM dd, yyyy", System.Globalization.CultureInfo.InvariantCulture),
-                        Inactive = false
+                        Inactive = false,
+                        // The amount the alert tells of, what left its source and reached its account (the kind of neither given).
+                        AlertTransactions = { new AlertTransactionModel { FunctionType = Tuple.Create<string, string>(null, null), FromAmount = new AlertAmountModel { Value = Math.Abs(history.Amount) }, ToAmount = new AlertAmountModel { Value = Math.Abs(history.Amount) } } }
                     });
                 }
             }
