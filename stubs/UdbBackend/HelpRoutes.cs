@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the help centre's pages and the message centre. BankSiteUrl/<path>
 // is the bank site's guide page the help centre's guides open (LandingGuidesViewModel.OpenBank): a plain
 // page each. api/customer-cases/by-status/new (UdbMessageCenterService.GetUnreadMessages) lists the
-// signed-in customer's message threads whose status is New, as { Results: [...] }. api/customer-cases/{id} is a
+// signed-in customer's message threads whose status is New, as { Results: [...] }, each with their count (MetaData.Count). api/customer-cases/{id} is a
 // thread's case (by its id or number) with its messages, the first the thread's summary; a reply is added to it
 // (customer-cases/{id}/messages, the message's JSON payload, or messages-with-attachment, a form with the file), and
 // customer-cases-status/{id}/{status} sets its status. A new case (POST api/customer-cases) is a new thread, its
@@ -16,6 +16,7 @@ using System.Linq;
 using Jalvitor.Udb.Models.MessageCenter;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json.Linq;
 using static UdbBackend.Program;
 
 namespace UdbBackend
@@ -49,7 +50,11 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 lock (state.Sync)
-                    return Json(new { Results = user.Messages.Where(m => string.Equals(m.Status, status, StringComparison.OrdinalIgnoreCase)).ToList() });
+                {
+                    var found = user.Messages.Where(m => string.Equals(m.Status, status, StringComparison.OrdinalIgnoreCase)).ToList();
+                    // Each result carries the count too (MetaData.Count, which GetExternalMessageCount reads); none: no content.
+                    return found.Count == 0 ? Results.NoContent() : Json(new { Results = found.Select(m => { var item = JObject.Parse(ModelJson.Serialize(m)); item["MetaData"] = new JObject { ["Count"] = found.Count }; return item; }) });
+                }
             });
 
             app.MapGet("/api/customer-cases/{caseId}", (HttpContext context, string caseId) =>

@@ -119,6 +119,45 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// A new message sent from the new message screen counts the customer's new threads again
+        /// (the two of the seed and the new one), and no failed count reaches the handler of
+        /// unobserved task errors.
+        /// </summary>
+        [Fact]
+        public async Task A_new_message_counts_the_new_threads_with_no_error()
+        {
+            var errors = new System.Collections.Concurrent.ConcurrentQueue<Exception>();
+            EventHandler<UnobservedTaskExceptionEventArgs> unobserved = (_, e) => { if (e.Exception.ToString().Contains(nameof(UdbMessageCenterService))) errors.Enqueue(e.Exception); };
+            TaskScheduler.UnobservedTaskException += unobserved;
+            try
+            {
+                await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+                {
+                    container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.IToastService>());
+                    container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>());
+                    container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IImageCompressionService>());
+                    var screen = container.Resolve<HelpCenterNewMessagePageViewModel>();
+                    screen.InitializeCommands();
+                    screen.Message = "Please send me a new checkbook.";
+
+                    screen.SendCommand.Execute(null);
+
+                    var service = container.Resolve<IUdbMessageCenterService>();
+                    for (var i = 0; i < 50 && service.UnreadCount != 3; i++)
+                        await Task.Delay(200);
+                    Assert.Equal(3, service.UnreadCount);
+                });
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Assert.Empty(errors);
+            }
+            finally
+            {
+                TaskScheduler.UnobservedTaskException -= unobserved;
+            }
+        }
+
+        /// <summary>
         /// The new message screen as the container makes it sends its attachment with the message:
         /// the case the back end creates holds both.
         /// </summary>
