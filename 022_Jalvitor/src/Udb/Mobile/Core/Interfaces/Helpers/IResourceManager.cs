@@ -129,12 +129,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>
         /// A scheduled alert's two tags: the texts of its kind's tag keys
-        /// (ManageAlertsPage_AlertTag_{kind}_W1 and _W2), with the alert's account in place of {0}.
+        /// (ManageAlertsPage_AlertTag_{kind}_W1 and _W2), with the alert's account (****0002) in place of {0};
+        /// with no text for the first, the account itself.
         /// </summary>
         (string, string) GetFormatAndSubstitueLocalizedTextFromResource(Models.Alerts.AlertScheduledModel item)
         {
-            string Tag(string key) => GetResourceValue(key) is string text ? string.Format(text, item.AccountNumber) : null;
-            return (Tag($"ManageAlertsPage_AlertTag_{item.EventTypeModel}_W1"), Tag($"ManageAlertsPage_AlertTag_{item.EventTypeModel}_W2"));
+            var account = Utilities.CultureHelpers.FormatObscuredAccountNumber(item.AccountNumber);
+            string Tag(string key, string none) => GetResourceValue(key) is string text ? string.Format(text, account) : none;
+            return (Tag($"ManageAlertsPage_AlertTag_{item.EventTypeModel}_W1", account), Tag($"ManageAlertsPage_AlertTag_{item.EventTypeModel}_W2", null));
         }
         string FindResourceOrDefault(string key);
         /// <summary>The key's text, else the default text given (the FAQ's texts, with a format's or a span's text).</summary>
