@@ -9,7 +9,7 @@
 // (one with no message is refused, no case made).
 // customer-cases/{id}/attachments/{docId}/share records the share of a file the case holds. api/questions lists the
 // message centre's topics from the seed (supportQuestions), or those under a topic (?parentId=); a title's address is
-// its page here (active/SecureMessages/SecureMessages.aspx?topic=, a plain page).
+// its page here (active/SecureMessages/SecureMessages.aspx?topic=, a plain page; ?account= an account row's).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,8 +27,8 @@ namespace UdbBackend
         {
             app.MapGet("/BankSiteUrl/{**path}", (string path) => Results.Content($"<html><body><h1>{path}</h1></body></html>", "text/html"));
 
-            // A topic's secure messages page (the title's address): a plain page.
-            app.MapGet("/active/SecureMessages/SecureMessages.aspx", (string topic) => Results.Content($"<html><body><h1>Secure Messages</h1><p>{topic}</p></body></html>", "text/html"));
+            // A topic's (the title's address) or an account's (the message support's account row) secure messages page: a plain page.
+            app.MapGet("/active/SecureMessages/SecureMessages.aspx", (string topic, string account) => Results.Content($"<html><body><h1>Secure Messages</h1><p>{topic ?? account}</p></body></html>", "text/html"));
 
             // The message centre's topics: the titles (each with its page's full address on this host), or the subtitles
             // (else the questions) under the title or subtitle given.

@@ -363,11 +363,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         claims.Add(_cacheService.GetSingleSignOnRequestClaim("AccountNumber",option.Title,false,false));
                     }
 
-                    // The entry's relative Url is appended to a fixed host, so the Url must start
+                    // The entry's relative Url is appended to the back end's address, so the Url must start
                     // with "/".
                     accountItem.model = new
                     {
-                        url = "https://stage2.bank.example" + option.Url,
+                        url = Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL.TrimEnd('/') + option.Url,
                         ssoClaims = claims
                     };
                     await _navigationService.PushTo<Jalvitor.Udb.Mobile.Core.Interfaces.Views.HamburgerMenu.IWebView>(accountItem);
