@@ -578,11 +578,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             await loading.Hide();
         }
         /// <summary>
-        /// The bank site's page named by the key, opened in the browser; the chat, which no page of
+        /// The bank site's page named by the key (a full address: that address), opened in the browser; the chat, which no page of
         /// the tree holds (the help centre's button); a page by the type it is bound as, and a deep
         /// link's route.
         /// </summary>
-        Task OpenWebview(string key) => Jalvitor.Udb.Mobile.Core.SL.Get<IBrowserURLHelper>().OpenURL(Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL + "BankSiteUrl/" + System.Uri.EscapeDataString(key));
+        Task OpenWebview(string key) => Jalvitor.Udb.Mobile.Core.SL.Get<IBrowserURLHelper>().OpenURL(System.Uri.IsWellFormedUriString(key, System.UriKind.Absolute) ? key
+            : Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL + "BankSiteUrl/" + System.Uri.EscapeDataString(key));
         Task OpenEvoChat() => Task.CompletedTask;
         /// <summary>
         /// A link opened under a title (the refer-a-friend page's links): no web view page stands in
