@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the help centre's pages and the message centre. BankSiteUrl/<path>
 // is the bank site's guide page the help centre's guides open (LandingGuidesViewModel.OpenBank): a plain
 // page each. api/customer-cases/by-status/new (UdbMessageCenterService.GetUnreadMessages) lists the
-// signed-in customer's message threads whose status is New, as { Results: [...] }. api/customer-cases/{id} is a
+// signed-in customer's message threads whose status is New, as { Results: [...] }, each with their count (MetaData.Count). api/customer-cases/{id} is a
 // thread's case (by its id or number) with its messages, the first the thread's summary; a reply is added to it
 // (customer-cases/{id}/messages, the message's JSON payload, or messages-with-attachment, a form with the file), and
 // customer-cases-status/{id}/{status} sets its status. A new case (POST api/customer-cases) is a new thread, its
@@ -9,13 +9,14 @@
 // (one with no message is refused, no case made).
 // customer-cases/{id}/attachments/{docId}/share records the share of a file the case holds. api/questions lists the
 // message centre's topics from the seed (supportQuestions), or those under a topic (?parentId=); a title's address is
-// its page here (active/SecureMessages/SecureMessages.aspx?topic=, a plain page).
+// its page here (active/SecureMessages/SecureMessages.aspx?topic=, a plain page; ?account= an account row's).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalvitor.Udb.Models.MessageCenter;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json.Linq;
 using static UdbBackend.Program;
 
 namespace UdbBackend
@@ -26,8 +27,8 @@ namespace UdbBackend
         {
             app.MapGet("/BankSiteUrl/{**path}", (string path) => Results.Content($"<html><body><h1>{path}</h1></body></html>", "text/html"));
 
-            // A topic's secure messages page (the title's address): a plain page.
-            app.MapGet("/active/SecureMessages/SecureMessages.aspx", (string topic) => Results.Content($"<html><body><h1>Secure Messages</h1><p>{topic}</p></body></html>", "text/html"));
+            // A topic's (the title's address) or an account's (the message support's account row) secure messages page: a plain page.
+            app.MapGet("/active/SecureMessages/SecureMessages.aspx", (string topic, string account) => Results.Content($"<html><body><h1>Secure Messages</h1><p>{topic ?? account}</p></body></html>", "text/html"));
 
             // The message centre's topics: the titles (each with its page's full address on this host), or the subtitles
             // (else the questions) under the title or subtitle given.
@@ -49,7 +50,11 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 lock (state.Sync)
-                    return Json(new { Results = user.Messages.Where(m => string.Equals(m.Status, status, StringComparison.OrdinalIgnoreCase)).ToList() });
+                {
+                    var found = user.Messages.Where(m => string.Equals(m.Status, status, StringComparison.OrdinalIgnoreCase)).ToList();
+                    // Each result carries the count too (MetaData.Count, which GetExternalMessageCount reads); none: no content.
+                    return found.Count == 0 ? Results.NoContent() : Json(new { Results = found.Select(m => { var item = JObject.Parse(ModelJson.Serialize(m)); item["MetaData"] = new JObject { ["Count"] = found.Count }; return item; }) });
+                }
             });
 
             app.MapGet("/api/customer-cases/{caseId}", (HttpContext context, string caseId) =>
