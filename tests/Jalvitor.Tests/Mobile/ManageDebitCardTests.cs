@@ -76,6 +76,30 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: on the savings account's card screen, the lost card picked in the list, the view more
+        /// cards button opens another card screen with the account's cards, on that card; its back lands on the first.
+        /// </summary>
+        [Fact]
+        public async Task The_view_more_cards_button_opens_the_card_screen_with_the_account_s_cards_on_the_selected_card()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "until High Yield Savings", "tap High Yield Savings", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
+                    "tap ManageDebitCardButton", "until ManageDebitCardLocked", "tap ****7702", "until ManageDebitCardNumber] Label \"****7702\"", "wait 300",
+                    "tap ViewMoreCardsButton", "wait 1000", "screen", "back", "wait 500", "screen", "quit"
+                }));
+                var after = screens.Substring(screens.IndexOf("[ManageDebitCardNumber] Label \"****7702\"", StringComparison.Ordinal)).Split("=== ");
+
+                Assert.DoesNotContain(after, p => p.Contains("ALERT"));
+                Assert.Contains("[ManageDebitCardNumber] Label \"****7702\"", after[1]);
+                Assert.Contains("Label \"****5530\"", after[1]);
+                Assert.StartsWith("ManageDebitCardPage", after[^1]);
+            });
+        }
+
+        /// <summary>
         /// From the start: the card screen's travel button opens the travel form for the card; a
         /// destination and a trip starting later than tomorrow typed and submitted are kept by the back end,
         /// and the confirmation shows; its Close lands on the card screen, which lists the notice, which opens its details.

@@ -290,6 +290,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     {
                         { "DebitCard", SelectedDebitCard },
                         { "BankAccount", _bankAccount },
+                        { "DebitCardItems", accountDebitCards },
                     });
             });
 
@@ -417,6 +418,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             // The default card must be chosen before FillDebitCardInfo, because every field that
             // method fills comes from SelectedDebitCard.
             SetDefaultSelectedDebitCards(query["DebitCardItems"].DeserializeString<List<AccountDebitCard>>());
+            // A card handed on (view more cards) is the one the screen opens on.
+            if (query.TryGetValue("DebitCard", out var card))
+                SelectedDebitCard = _accountDebitCardsSorted.FirstOrDefault(c => c.DebitCardId == card.DeserializeString<DebitCard>().DebitCardId) ?? SelectedDebitCard;
             FillDebitCardInfo();
 
             if (DebitCardsApplicationHelper.ShowFeatures)
