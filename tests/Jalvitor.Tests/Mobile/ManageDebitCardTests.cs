@@ -112,7 +112,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
                 {
                     "tap ScheduleTravelButton", "until TravelDestinationEntry", "type TravelDestinationEntry Lisbon, Portugal",
-                    "type TravelEndDateEntry " + DateTime.Today.AddDays(9).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "type TravelStartDateEntry " + DateTime.Today.AddDays(5).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "wait 300",
+                    "type TravelEndDatePicker " + DateTime.Today.AddDays(9).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "type TravelStartDatePicker " + DateTime.Today.AddDays(5).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), "wait 300",
                     "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "tap CloseButtonAutomationId",
                     "until === ManageDebitCardPage", "until ManageDebitCardLocked", "tap ScheduledTravelListButton", "until Lisbon, Portugal", "wait 300",
                     "tap Lisbon, Portugal", "until ScheduledTravelDestination", "wait 300", "screen", "quit"
@@ -170,7 +170,8 @@ namespace Jalvitor.Tests.Mobile
                 var viewModel = Assert.IsType<ScheduleNewTravelViewModel>(new ScheduleNewTravelPage().BindingContext);
                 viewModel.OnAppearing();
 
-                viewModel.SelectedEndDate = DateTime.Today.AddDays(-1);
+                viewModel.SelectedStartDate = DateTime.Today.AddDays(2);
+                viewModel.SelectedEndDate = DateTime.Today.AddDays(1);
                 viewModel.Destination.Value = "Rome, Italy";
                 await ((Xamarin.CommunityToolkit.ObjectModel.AsyncCommand)viewModel.SubmitCommand).ExecuteAsync();
 

@@ -47,11 +47,8 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
                 // Reset
                 PickerControl.SelectedItem = null;
 
-                // Reset DateEntry entered value
+                // Reset the entered value (the dates are picked, within the form's limits)
                 viewModel.EnteredDate = null;
-                // Both the view model value and the entry text are cleared, so neither can restore
-                // the other.
-                DateEntry.Text = null;
 
                 viewModel.SelectedCountryInfoLabelVisibility = false;
 

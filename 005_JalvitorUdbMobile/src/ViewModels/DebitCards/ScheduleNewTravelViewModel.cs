@@ -71,6 +71,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             {
                 _selectedStartDate = value;
                 OnPropertyChanged();
+                // The latest end follows the start picked (its picker takes that limit).
+                if (value != null)
+                    UpdateDateRanges();
             }
         }
 
