@@ -73,12 +73,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private PfmTransactionsFilters BuildFilters(TimePeriod timePeriod = TimePeriod.ThisMonth)
         {
             DateTime today = DateTime.Today;
-            // The accounts ticked in the filter the user applied last (kept by the filter page); none of the
-            // user's ticked: all of them.
+            // The accounts of the entries ticked in the filter the user applied last (kept by the filter page: an
+            // entry's own tick is the user's); none of the user's ticked: all of them.
             string applied = AppContainer.Instance.Resolve<ILocalStorageManager>().Get<string>(nameof(BorrowingFilterModel));
             List<int> ticked = (applied == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<List<BorrowingFilterModel>>(applied))?
-                .SelectMany(section => section.Accounts ?? new List<AccountWrapper>()).SelectMany(entry => entry.Accounts ?? new List<AccountInfoWrapper>())
-                .Where(account => account.IsChecked).Select(account => account.AccountId).ToList() ?? new List<int>();
+                .SelectMany(section => section.Accounts ?? new List<AccountWrapper>()).Where(entry => entry.IsChecked)
+                .SelectMany(entry => entry.Accounts ?? new List<AccountInfoWrapper>()).Select(account => account.AccountId).ToList() ?? new List<int>();
             List<BorrowingAccountTileViewModel> tiles = BorrowingUberTileViewModelList?.BorrowingAccountTileViewModelList ?? new List<BorrowingAccountTileViewModel>();
             if (tiles.Any(tile => ticked.Contains(tile.Account.AccountId)))
                 tiles = tiles.Where(tile => ticked.Contains(tile.Account.AccountId)).ToList();

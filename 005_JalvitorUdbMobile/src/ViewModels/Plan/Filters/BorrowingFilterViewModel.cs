@@ -399,7 +399,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
                             {
                                 if (accountInfo.Description == savedAccounts.Description && accountInfo.AccountId == savedAccounts.AccountId)
                                 {
-                                    accountInfo.IsChecked = savedAccounts.IsChecked;
+                                    accountInfo.IsChecked = savedAccountInfo.IsChecked;
                                 }
                             });
                         });
