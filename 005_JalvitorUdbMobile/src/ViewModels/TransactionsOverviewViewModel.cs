@@ -312,6 +312,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 {
                     { NavigationParameterKeys.SELECTED_TRANSACTION, transactionSelected },
                     { NavigationParameterKeys.SELECTED_ACCOUNT, Account },
+                    { Constants.AccountNumberRequestKey, Account?.AccountNumber },
                 };
 
             if (transactionSelected is SummaryTransactionWrapper summaryTransaction)

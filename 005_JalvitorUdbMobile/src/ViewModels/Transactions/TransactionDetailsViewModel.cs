@@ -250,7 +250,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
             }
             try
             {
-                _accountNumber = query.GetNavigationParam<string>(Constants.AccountNumberRequestKey);
+                AccountNumber = query.GetNavigationParam<string>(Constants.AccountNumberRequestKey);
                 _accountType = query.GetNavigationParam<string>(Constants.AccountTypeRequestKey);
                 _transaction = query.GetNavigationParam<string>(Constants.SelectedTransaction);
                 _transactionsFromMP = query.GetNavigationParam<bool>(Constants.TransactionsFromMP);

@@ -44,8 +44,8 @@ namespace Jalvitor.Udb.Mobile.Core
     }
 
     /// <summary>
-    /// A value of a navigation query, by its key: the text as it came, or the value it holds as
-    /// JSON; the type's default when the query has no such key.
+    /// A value of a navigation query, by its key: the text as it came (a JSON text: its value), or the
+    /// value it holds as JSON; the type's default when the query has no such key.
     /// </summary>
     public static class NavigationQueryExtensions
     {
@@ -54,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core
             if (query == null || key == null || !query.TryGetValue(key, out var value) || value == null)
                 return default;
             value = value.StartsWith("%") ? Uri.UnescapeDataString(value) : value;
-            return typeof(T) == typeof(string) ? (T)(object)value : JsonConvert.DeserializeObject<T>(value);
+            return typeof(T) == typeof(string) && !value.StartsWith("\"") ? (T)(object)value : JsonConvert.DeserializeObject<T>(value);
         }
     }
 
