@@ -834,6 +834,7 @@ namespace UdbBackend
             Description = t.Description,
             SimpleDescription = t.Description,
             OriginalDescription = t.Description,
+            Type = t.Amount < 0 ? "DEBIT" : "CREDIT",
             IsIncome = t.Amount > 0,
             SequenceNumber = t.Id,
             TransactionId = t.Id,

@@ -170,12 +170,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
             TransactionsList = new ObservableCollection<TransactionWrapper>
             {
                 TransactionDataPresentationFactory.NewTransactionWrapperPresentation(
-                    this._transaction,_resourceManager.GetResourceValue<string>(ResourceConstants.DATE),false, false),
+                    _resourceManager.GetResourceValue<string>(ResourceConstants.DATE), this._transaction.PostingDate.ToString(StringFormats.TRANSACTIONS_DETAIL_DATE_FORMAT),false, false),
                 TransactionDataPresentationFactory.NewTransactionWrapperPresentation(
                 _resourceManager.GetResourceValue<string>(ResourceConstants.DESCRIPTION_TRANSACTION),
                 this._transaction.Description,false, false),
                 TransactionDataPresentationFactory.NewTransactionWrapperPresentation(
-                    this._transaction,_resourceManager.GetResourceValue<string>(ResourceConstants.TRANSACTION_TYPE),false, false),
+                    _resourceManager.GetResourceValue<string>(ResourceConstants.TRANSACTION_TYPE), this._transaction.Type,false, false),
             };
         }
 
