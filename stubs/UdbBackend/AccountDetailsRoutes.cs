@@ -6,9 +6,13 @@
 // it, one marked MustDelete is removed, and each is answered by its GUID ("200" when saved, else its place
 // in the request and the message); and the customer's scheduled transfers as
 // UdbTransferService.GetScheduledTransfersAsync asks them (POST api/ScheduledTransfers), which the rename
-// screen reads: those between their own accounts.
+// screen reads: those between their own accounts; and the address of the check-ordering page of the
+// user's account (GET udb/order-checks/{accountId}, UdbOrderChecksService.GetHarlandClarkeUrl), which
+// it serves (OrderChecks: the account's name, masked number and owner the address carries).
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Models.Transfers.Responses;
@@ -63,6 +67,18 @@ namespace UdbBackend
                     }).ToList());
                 }
             });
+
+            app.MapGet("/udb/order-checks/{accountId:int}", (HttpContext context, int accountId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var account = user.Accounts.Find(a => a.Id == accountId) ?? throw new BackendException(404, "The account was not found.");
+                    return Json($"{context.Request.Scheme}://{context.Request.Host}/OrderChecks?name={Uri.EscapeDataString(account.Name)}&account={account.AccountNumber[^4..]}&owner={Uri.EscapeDataString($"{user.FirstName} {user.LastName}")}");
+                }
+            });
+            app.MapGet("/OrderChecks", (string name, string account, string owner) => Results.Content(
+                $"<html><body><h1>Order checks</h1><p>{WebUtility.HtmlEncode(name)} ****{WebUtility.HtmlEncode(account)}</p><p>{WebUtility.HtmlEncode(owner)}</p></body></html>", "text/html"));
 
             app.MapPost("/api/ScheduledTransfers", (HttpContext context) =>
             {

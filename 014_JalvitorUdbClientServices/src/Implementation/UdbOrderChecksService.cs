@@ -57,9 +57,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return SendRequest(request, cancellationToken, redirected);
         }
 
+        /// <summary>
+        /// The address of the check-ordering page for the account, as the back end answers it.
+        /// </summary>
         public Task<string> GetHarlandClarkeUrl(int accountId, CancellationToken cancellationToken)
         {
-            return DownloadFile(accountId, cancellationToken);
+            return GetAsync<string>($"{BaseAuth}order-checks/{accountId}", cancellationToken);
         }
     }
 }

@@ -77,7 +77,7 @@ namespace Jalvitor.Tests.Clients
             using var server = new LocalHttpServer(r => (200, "%PDF-1"));
             var service = new UdbOrderChecksService(Manager(server));
 
-            var path = await service.GetHarlandClarkeUrl(7, CancellationToken.None);
+            var path = await service.DownloadFile(7, CancellationToken.None);
 
             try
             {

@@ -38,5 +38,39 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"Jane Roe\"", listed);
             });
         }
+
+        /// <summary>
+        /// From the start, with Ada Lovelace (100%) on file: the settings' button opens her in the form (not blank
+        /// slots); her share changed to 50 and Alan Turing added at 50 are saved, and the settings and the form
+        /// opened again list both.
+        /// </summary>
+        [Fact]
+        public async Task A_beneficiary_on_file_opens_in_the_form_and_a_change_to_her_with_one_added_is_saved()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, output) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until Label \"Ada Lovelace\"",
+                    "tap AddBeneficiaryButton", "until BeneficiaryNameEntry", "wait 500", "type BeneficiaryShareEntry 50", "tap BeneficiariesAddButton",
+                    "type #10 Alan Turing", "type #11 50", "tap BeneficiariesSaveButton", "until Label \"Alan Turing\"", "wait 500", "screen",
+                    "tap AddBeneficiaryButton", "until BeneficiaryNameEntry", "wait 500", "screen", "quit"
+                }));
+                var parts = output.Split("=== ");
+
+                var onFile = parts.First(p => p.StartsWith("BeneficiariesPage", StringComparison.Ordinal) && p.Contains("BeneficiaryNameEntry"));
+                Assert.Contains("[BeneficiaryNameEntry] Entry \"Ada Lovelace\"", onFile);
+                Assert.Contains("[BeneficiaryShareEntry] Entry \"100\"", onFile);
+                Assert.Single(onFile.Split("BeneficiaryNameEntry]").Skip(1));
+                var settings = parts.Last(p => p.StartsWith("AccountSettingsPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"Ada Lovelace\"", settings);
+                Assert.Contains("Label \"Alan Turing\"", settings);
+                var saved = parts.Last();
+                Assert.StartsWith("BeneficiariesPage", saved);
+                Assert.Equal(new[] { "Ada Lovelace", "50", "Alan Turing", "50" },
+                    saved.Split('\n').Where(l => l.Contains("Entry \"")).Select(l => l.Split('"')[1]));
+            }, seed => ((Newtonsoft.Json.Linq.JObject)seed.SelectToken("users[0].accounts[0]")).Add("beneficiaries", Newtonsoft.Json.Linq.JArray.Parse(
+                "[{\"beneficiaryNumber\":1,\"bankAccountId\":1,\"name\":\"Ada Lovelace\",\"beneficiaryName\":\"Ada Lovelace\",\"percent\":100,\"beneficiaryRatioPercent\":100}]")));
+        }
     }
 }

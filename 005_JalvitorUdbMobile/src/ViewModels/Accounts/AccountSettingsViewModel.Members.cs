@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Pages.Accounts;
 using Jalvitor.Udb.Models.Accounts;
@@ -43,18 +44,31 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         private Task<List<Beneficiary>> UpdateBeneficiariesList() => Task.FromResult(new List<Beneficiary>(_accountDetails.Beneficiaries ?? new List<Beneficiary>()));
 
         /// <summary>
-        /// The add-beneficiary button opens the beneficiaries screen for this account, to add them.
+        /// The add-beneficiary button opens the beneficiaries screen for this account, to add them, or
+        /// to change those on file when the section shows them (Edit).
         /// </summary>
         private Task OpenAddBeneficiariesAsync()
-            => _navigationService.NavigateToAsync(nameof(Pages.Beneficiaries.BeneficiariesPage), new Dictionary<string, string> { { "IsAddBeneficiaryAccount", "true" }, { "BankAccountId", _bankAccount.Id.ToString() } });
+            => _navigationService.NavigateToAsync(nameof(Pages.Beneficiaries.BeneficiariesPage), new Dictionary<string, string> { { "IsAddBeneficiaryAccount", (BeneficiariesType != AddEditListType.Edit).ToString() }, { "BankAccountId", _bankAccount.Id.ToString() } });
 
         /// <summary>
-        /// The rename screen reads the account it renames from the device's store.
+        /// The rename screen reads the account it renames from the device's store, under the name now on
+        /// file (the one the settings show, read again after a rename).
         /// </summary>
         private async Task OpenUpdateAccountNicknameAsync()
         {
+            _bankAccount.AccountNickName = AccountNickname ?? _bankAccount.AccountNickName;
             _localStorageManager.SetValue(_localStorageKeyHandler.BankAccount, _bankAccount);
             await _navigationService.NavigateTo(nameof(UpdateAccountNicknamePage));
+        }
+
+        /// <summary>
+        /// The order checks button opens, in the browser, the check-ordering page at the address the order
+        /// checks service gives for the account.
+        /// </summary>
+        private async Task OpenOrderChecksAsync()
+        {
+            _udbOrderChecksService.IsOrderChecksFlow = true;
+            await _browserURLHelper.OpenURL(await _udbOrderChecksService.GetHarlandClarkeUrl(_bankAccount.Id, default));
         }
 
         /// <summary>

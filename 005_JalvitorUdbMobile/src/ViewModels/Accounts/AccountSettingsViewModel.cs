@@ -239,6 +239,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
             FindATMCommand = new Command(async () => await _fastLinkHelper.OpenPersonnalUrlAsync(Jalvitor.Elrilia.Models.AccountAggregation.Enums.FastlinkFlow.FindATM));
             RestoreConnectionCommand = new Command(async () => await RestoreConnectionAsync());
             OpenAccounPoliciesCommand = new Command(async () => await _navigationService.NavigateToAsync<LegalLandingPageViewModel>());
+            OrderChecksCommand = new Command(async () => await OpenOrderChecksAsync());
         }
         #endregion
 

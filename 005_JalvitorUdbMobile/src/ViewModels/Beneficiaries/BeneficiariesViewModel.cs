@@ -263,6 +263,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
                 i++;
             }
             OnPropertyChanged(nameof(BeneficiaryList));
+            SaveButtonCommand = new Command(SaveCommand);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -436,11 +437,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddBeneficiary()
         {
-            _beneficiaryList = new ObservableCollection<BeneficiaryItem>();
+            _beneficiaryList = new ObservableCollection<BeneficiaryItem>(_beneficiaryList ?? new ObservableCollection<BeneficiaryItem>());
             
-            // Always five slots, matching the five titles. Each gets a fresh GUID string as its
-            // number.
-            for (int i = 0; i < 5; i++)
+            // The entries on file and blank slots after them make five, matching the five titles.
+            // Each slot gets a fresh GUID string as its number.
+            for (int i = _beneficiaryList.Count; i < 5; i++)
             {
                 var beneficiaryItem = new BeneficiaryItem
                 {
@@ -453,7 +454,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
             }
             OnPropertyChanged(nameof(BeneficiaryList));
 
-            // The save command is assigned only here, when the blank slots are created.
+            // The save command is assigned here, when the blank slots are created, and with the entries on file.
             SaveButtonCommand = new Command(SaveCommand);
         }        
 

@@ -119,10 +119,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);
 
         /// <summary>
-        /// An account's beneficiaries as a list of their own (no client service reads one: the account's
-        /// details hold them), and their save through the account service.
+        /// An account's beneficiaries as a list of their own (read from the account's details; null when
+        /// it holds none), and their save through the account service.
         /// </summary>
-        Task<System.Collections.ObjectModel.ObservableCollection<Beneficiary>> GetAccountBeneficiary(int bankAccountId) => throw new System.NotSupportedException(nameof(GetAccountBeneficiary));
+        Task<System.Collections.ObjectModel.ObservableCollection<Beneficiary>> GetAccountBeneficiary(int bankAccountId);
         Task<List<SaveBeneficiaryResponse>> SetAccountBeneficiaries(List<BeneficiaryRequest> beneficiaries);
         /// <summary>
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.

@@ -408,6 +408,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public Task<List<SaveBeneficiaryResponse>> SetAccountBeneficiaries(List<BeneficiaryRequest> beneficiaries)
             => _udbAccountService.SaveBeneficiaries(beneficiaries, beneficiaries.Count > 0 ? beneficiaries[0].BankAccountId : 0, CancellationToken.None);
 
+        public async Task<System.Collections.ObjectModel.ObservableCollection<Beneficiary>> GetAccountBeneficiary(int bankAccountId)
+        {
+            var beneficiaries = (await GetAccountDetailsAsync(bankAccountId, CancellationToken.None, null)).Beneficiaries;
+            return beneficiaries?.Count > 0 ? new System.Collections.ObjectModel.ObservableCollection<Beneficiary>(beneficiaries) : null;
+        }
+
         public async Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken,
             IErrorNotificationManager onErrorNotification)
         {
