@@ -93,7 +93,7 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// From the start: the account's move-money button, the form's accounts, an empty amount refused (the form stays),
+        /// From the start: the account's move-money button, the form's accounts (the to sheet leaves out the from account), an empty amount refused (the form stays),
         /// then 125 reviewed, submitted and confirmed; each account's details show its balance changed and the transfer in its activity.
         /// </summary>
         [Fact]
@@ -117,6 +117,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.True(typed > 0, screens);
                 var picked = parts.First(p => p.StartsWith("NewTransferPage") && p.Contains("[TransferToButton] Button \"High Yield Savings"));
                 Assert.Contains("[TransferFromButton] Button \"Everyday Checking", picked);
+                Assert.DoesNotContain("[Everyday Checking] Button", parts.First(p => p.Contains("[Self-Directed Trading] Button")));
                 Assert.DoesNotContain(parts.Take(typed), p => p.StartsWith("TransferDetailsPage"));
                 Assert.Contains("Entry \"$125.00\"", parts.Last(p => p.StartsWith("ConfirmationTransPage")));
                 var checking = parts.Last(p => p.Contains("Label \"TRANSFER TO High Yield Savings"));

@@ -62,7 +62,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         {
             ClosePageCommand = new Command(async () => await navigationService.NavigateBack());
             OpenFromSheet = new Command(async () => await OpenAccountSheetAsync(AccountlistSheet, true));
-            OpenToSheet = new Command(async () => await OpenAccountSheetAsync(AccountTolistSheet, false));
+            OpenToSheet = new Command(async () => await OpenAccountSheetAsync(AccountTolistSheet?.Where(a => a.bankAccount?.AccountNumber != SelectedFrom?.bankAccount?.AccountNumber).ToList(), false));
             EditFrequencyCommand = new Command(async () => await OpenFrequencySheetAsync());
             // The form's learn more link: the transfer FAQ.
             GoToAboutCommand = new Command(async () => await navigationService.NavigateToAsync<AboutTransferingViewModel>());
