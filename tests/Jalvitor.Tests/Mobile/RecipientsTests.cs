@@ -199,15 +199,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
-                ViewModelLocator.Initialize(container);
-                var root = new NavigationPage(new ContentPage());
-                Application.Current = new Application { MainPage = root };
-                var navigation = (NavigationService)container.Resolve<INavigationService>();
-                navigation.Init();
-                var page = new AddCheckRecipientPage();
-                navigation.BindViewModel(page);
-                await root.PushAsync(page);
-                var viewModel = (AddCheckRecipientViewModel)page.BindingContext;
+                var (root, page, viewModel) = await OpenAddCheckRecipientPageAsync(container);
                 var payees = container.Resolve<IRecipientsApiHandler>().GetRecipientsFunction();
 
                 viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["Name"] = "" });
@@ -233,15 +225,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
-                ViewModelLocator.Initialize(container);
-                var root = new NavigationPage(new ContentPage());
-                Application.Current = new Application { MainPage = root };
-                var navigation = (NavigationService)container.Resolve<INavigationService>();
-                navigation.Init();
-                var page = new AddCheckRecipientPage();
-                navigation.BindViewModel(page);
-                await root.PushAsync(page);
-                var viewModel = (AddCheckRecipientViewModel)page.BindingContext;
+                var (root, page, viewModel) = await OpenAddCheckRecipientPageAsync(container);
 
                 viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["Name"] = "Harbor Water" });
                 viewModel.Address1.Text = "1 Harbor Drive";
@@ -252,6 +236,21 @@ namespace Jalvitor.Tests.Mobile
                 var added = Assert.Single(await container.Resolve<IRecipientsApiHandler>().GetRecipientsFunction()(), p => p.DisplayName == "Harbor Water");
                 Assert.Equal(("San Diego", "CA", "92101-1234"), (added.BillingAddress.City, added.BillingAddress.StateCode, added.BillingAddress.ZipCode));
             });
+        }
+
+        /// <summary>The add-by-hand payee page, pushed in a navigation page as the app opens it.</summary>
+        private static async Task<(NavigationPage, AddCheckRecipientPage, AddCheckRecipientViewModel)> OpenAddCheckRecipientPageAsync(IAppContainer container)
+        {
+            ViewModelLocator.Initialize(container);
+            var root = new NavigationPage(new ContentPage());
+            Application.Current = new Application { MainPage = root };
+            var navigation = (NavigationService)container.Resolve<INavigationService>();
+            navigation.Init();
+            var page = new AddCheckRecipientPage();
+            navigation.BindViewModel(page);
+            await root.PushAsync(page);
+            var viewModel = (AddCheckRecipientViewModel)page.BindingContext;
+            return (root, page, viewModel);
         }
 
         [Fact]
