@@ -31,7 +31,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
 
         /// <summary>
-        /// The selected value is 1-based; any other number leaves every item unselected.
+        /// The selected value is 1-based; any other number leaves every item unselected. The rows are
+        /// the fill types the form has (partial fill, all or none): no fill or kill.
         /// </summary>
         private void PopulateFillType(int selectedFillTypeItem)
         {
@@ -39,7 +40,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             {
                 new ActionSheetItem("1", SQ.V1.Large.MOCK_MODIFY_GOOD_UNTIL_ITEM_ONE, string.Empty, false,default,LeftSheetIconClickedCommand,showRadioButtons: true, isSelected: selectedFillTypeItem == 1),
                 new ActionSheetItem("2", SQ.V1.Large.MOCK_MODIFY_GOOD_UNTIL_ITEM_TWO, string.Empty, false,default,LeftSheetIconClickedCommand, showRadioButtons: true, isSelected: selectedFillTypeItem == 2),
-                new ActionSheetItem("3", SQ.V1.Large.FILL_TYPE_FILL_OR_KILL, string.Empty, false,default,LeftSheetIconClickedCommand,showRadioButtons: true, isSelected: selectedFillTypeItem == 3),
             };
         }
 

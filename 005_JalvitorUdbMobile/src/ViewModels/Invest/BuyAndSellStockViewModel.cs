@@ -256,7 +256,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         public TradingFillType? SelectedFillTypeItem
         {
             get => _selectedFillTypeItem;
-            set => SetValue(ref _selectedFillTypeItem, value);
+            set { SetValue(ref _selectedFillTypeItem, value); SelectedFillTypeItemText = value?.FillTypeDescription(); }
         }
         public string LimitPriceErrorMessage { get => _limitPriceErrorMessage; set => SetValue(ref _limitPriceErrorMessage, value); }
 
@@ -1101,9 +1101,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public void GoodUntilItemChangeAction(int id)
         {
-            // This writes the field directly and does not update the SelectedGoodUntil text that
-            // the fee calculation reads.
             _goodUntil = (GoodUntilEnum)id;
+            SelectedGoodUntil = Jalvitor.Udb.Login.Core.Enums.EnumExtensions.GetDescription(_goodUntil.Value);
 
             #region Animations
             var estimated = _tradingMarketHoursHelper.IsJalvitorEliteFee(Equity, SelectedOrderType, SelectedFillTypeItemText, LimitPrice
@@ -1125,8 +1124,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             if (query.Count == 0)
                 return;
 
-            // The same sheet type twice in a row is ignored until a different sheet is opened,
-            // which stops duplicate calls from stacking popups.
+            // The same sheet type twice in a row is ignored until its sheet is up, which stops
+            // duplicate calls from stacking popups.
             var type = query[Core.Constants.ActionSheetConstants.ActionSheetTypeKey];
 
             // Avoid multiples call of this method
@@ -1203,6 +1202,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             };
 
             await _navigationService.ShowPopupAsync(route, navigationParams);
+            _prevInputType = null;
             // This runs after the popup closes. The countdown restarts only for buys with the
             // limit field focused, a Limit or StopLimit type, and no return from the review.
             if (!(bool)await _preferencesService.GetValueAsync(PreferenceKeys.FlowFromReview) && IsBuyStock && LimitPriceFocused)

@@ -81,7 +81,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand OnCancelOrderCommand { set; get; }
 
-        public ICommand AdvancedTradingCommand { set; private get; }
+        public ICommand AdvancedTradingCommand { set; get; }
         #endregion
 
         public InvestTransactionDetailsViewModel(
@@ -112,6 +112,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         public sealed override void InitializeCommands()
         {
             OnCancelOrderCommand = new Command(async () => await CancelOrderAsync());
+            // The brokerage's own trading platform, signed on.
+            AdvancedTradingCommand = new Command(() => _orbisSSOHelper.GoToOrbis(null));
         }
 
         /// <summary>
