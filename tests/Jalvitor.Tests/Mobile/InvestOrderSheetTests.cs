@@ -62,8 +62,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// The sheet shows over the form, which does not appear again as it closes: a limit buy's good
-        /// until sheet, a row chosen, leaves the form on its limit (45.00) and shares (10), and the order
-        /// is placed as a limit order at that limit (its details).
+        /// until sheet, its second row chosen, leaves the form on its limit (45.00) and shares (10) and shows
+        /// the row (Cancelled), and the order is placed as a limit order at that limit (its details).
         /// </summary>
         [Fact]
         public async Task A_sheet_closing_leaves_the_forms_limit_order_which_is_placed_at_its_limit()
@@ -78,7 +78,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap BuyStockButton", "until BuyAndSellStockPage", "wait 2000",
                     "tap OrderTypeButton", "until [2] Button", "tap 2", "until LimitPriceEntry", "wait 1000",
                     "type LimitPriceEntry 45", "type NumberOfSharesEntry 1", "type NumberOfSharesEntry 10",
-                    "tap GoodUntilButton", "until BuyAndSellStockSheet", "until [1] Button", "tap 1", "until BuyAndSellStockPage", "wait 1000", "screen",
+                    "tap GoodUntilButton", "until BuyAndSellStockSheet", "until [2] Button", "tap 2", "until BuyAndSellStockPage", "wait 1000", "screen",
                     "tap GoToReviewButton", "until BuyAndSellReviewPage", "wait 1000", "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000",
                     "tap StockOrderDetailsButton", "until InvestTransactionDetailsPage", "wait 1000", "screen", "quit"
                 }));
@@ -88,6 +88,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"Limit\"", form);
                 Assert.Contains("[LimitPriceLabel] Label \"$45.00\"", form);
                 Assert.Contains("[NumberOfSharesEntry] Entry \"10\"", form);
+                Assert.Contains("Label \"Cancelled\"", form);
                 var details = parts.Last(p => p.StartsWith("InvestTransactionDetailsPage", StringComparison.Ordinal));
                 Assert.Contains("Label \"Limit\"", details);
                 Assert.Contains("Label \"$450.00\"", details);
