@@ -42,6 +42,15 @@ namespace Jalvitor.Tests.Mobile
                 var screen = Assert.IsType<GoalProjectionViewModel>(Assert.IsType<GoalProjectionPage>(shell.Navigation.NavigationStack.Last()).BindingContext);
                 for (var i = 0; i < 100 && (screen.GoalProjectionData?.Entries == null || screen.FrequencyList == null || screen.IsBusy); i++)
                     await Task.Delay(100);
+                // The forecast is published on the main thread as the screen's other sections load: the chart
+                // drawn last, once it stays for a second.
+                var last = screen.GoalProjectionData;
+                for (int i = 0, still = 0; i < 100 && still < 10; i++)
+                {
+                    await Task.Delay(100);
+                    still = ReferenceEquals(last, screen.GoalProjectionData) ? still + 1 : 0;
+                    last = screen.GoalProjectionData;
+                }
 
                 Assert.Equal("Retirement", screen.TitleText);
                 Assert.Equal("04/12/2047", screen.ProjectionDate);
