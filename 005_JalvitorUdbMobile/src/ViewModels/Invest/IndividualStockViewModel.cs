@@ -469,7 +469,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             this._buyStockCommand = new BuyCommand(this._navigationService, this._resourceManager, _accountApiHandler, this._preferencesService);
             this._sellStockCommand = new SellCommand(this._navigationService, this._resourceManager, _accountApiHandler, this._preferencesService);
             this._companyDetailsCommand = new Command(async () => await this._navigationService.DisplayModalAsync(PageKeys.CompanyDetailsPage, NavigationKeys.Symbol, this._equity.Symbol));
-            this._timeFilterOptions = new ObservableCollection<SegmentedControlItem>();
+            this.TimeFilterOptions = new ObservableCollection<SegmentedControlItem>();
             this._refreshCommand = new Command(this.OnMyPositionCommand);
             this._filterOptionSelectedCommand = new RelayCommand<SelectionChangedModel>(async o => await OnSelectedTimeFilter(o));
             _localValueIndicatorDescriptors.Add(ValueMovementType.NotChanged, CreateValueIndicatorDescriptor(Colors.GrayChart, AppColorKeys.JalvitorNeutralIndicatorColor, AppStringKeys.JalvitorNeutralIndicatorLabel));
@@ -574,6 +574,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 {
                     option.IsSelected = true;
                 }
+                option.Command = this._filterOptionSelectedCommand;
+                option.CommandParameter = new SelectionChangedModel { Text = option.Text };
                 this._timeFilterOptions.Add(option);
             });
         }
