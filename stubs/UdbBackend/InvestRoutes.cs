@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
 // (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
 // account, an order placed (a buy is refused past the account's cash and takes the cost from it), a mutual fund order,
-// a transfer into a brokerage account (its cash), the quote of an instrument and its prices of days past, the accounts' values (past performance), the instruments a search narrows, an instrument's company, the trading platform's sign-on token and its page, and each account's orders as its invest activity (Transactions, in the
+// a transfer into a brokerage account (its cash), the quote of an instrument and its prices of days past, an account's balance on those days, the accounts' values (past performance), the instruments a search narrows, an instrument's company, the trading platform's sign-on token and its page, and each account's orders as its invest activity (Transactions, in the
 // transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them, and the transfers scheduled into them (the trading schedule).
 // Every route needs the Bearer token.
@@ -140,6 +140,10 @@ namespace UdbBackend
             var held = (decimal)order.Quantity * equity.LastPrice;
             account.Balance += order.Category?.Code == TradingTransactionType.Buy.ToString() ? held - order.Amount : order.Amount - held;
         }
+
+        /// <summary>The instrument's prices of days past as its quote gives them: the close before today, today's last price.</summary>
+        static EquityHistory[] Prices(Equity equity)
+            => new[] { new EquityHistory { Date = DateTime.Today.AddDays(-1), Price = equity.PreviousClose }, new EquityHistory { Date = DateTime.Today, Price = equity.LastPrice } };
 
         public static void Map(WebApplication app, BackendState state)
         {
@@ -340,8 +344,39 @@ namespace UdbBackend
                 User(context, state);
                 var equity = state.Equities.FirstOrDefault(e => string.Equals(e.Symbol, symbol, StringComparison.OrdinalIgnoreCase))
                     ?? throw new BackendException(StatusCodes.Status404NotFound, "The instrument was not found.");
-                return Json(new[] { new EquityHistory { Date = DateTime.Today.AddDays(-1), Price = equity.PreviousClose }, new EquityHistory { Date = DateTime.Today, Price = equity.LastPrice } }
-                    .Where(h => h.Date >= from.Date && h.Date <= to.Date).ToList());
+                return Json(Prices(equity).Where(h => h.Date >= from.Date && h.Date <= to.Date).ToList());
+            });
+
+            // UdbOrbisService.GetPortfolioBalanceHistory: the balance of each brokerage account the body names
+            // on each day of its range that the holdings have prices for (as the equity history gives them),
+            // newest first: the account's value today, and on a day before it, its holdings (the filled
+            // orders' shares) at that day's price in place of today's.
+            app.MapPost("/api/accounts/{accountNumber}/balancehistory", async (HttpContext context, string accountNumber) =>
+            {
+                var user = User(context, state);
+                var request = await Body<BalanceHistoryRequest>(context.Request)
+                    ?? throw new BackendException(StatusCodes.Status400BadRequest, "A request is required.");
+                lock (state.Sync)
+                {
+                    return Json(user.Brokerage.Where(b => (request.AccountNumber ?? new[] { accountNumber }).Contains(b.AccountNumber)).Select(b =>
+                    {
+                        var held = b.Orders.Where(o => o.Status?.Code == "Filled").GroupBy(o => o.Symbol)
+                            .Select(g => (Equity: state.Equities.First(e => e.Symbol == g.Key), Shares: (decimal)g.Sum(o => o.Category?.Code == TradingTransactionType.Sell.ToString() ? -o.Quantity : o.Quantity)))
+                            .Where(h => h.Shares != 0).ToList();
+                        var days = held.SelectMany(h => Prices(h.Equity)).Select(p => p.Date).Distinct()
+                            .Where(d => d >= request.OpenDate.Date && d <= request.CloseDate.Date).OrderByDescending(d => d);
+                        return new PortfolioBalanceHistoryResponse
+                        {
+                            AccountNumber = b.AccountNumber,
+                            BalanceHistory = days.Select(d =>
+                            {
+                                var positions = held.Select(h => new PortfolioPosition { Symbol = h.Equity.Symbol, Shares = (int)h.Shares, Equity = h.Equity, Price = Prices(h.Equity).FirstOrDefault(p => p.Date == d)?.Price ?? h.Equity.LastPrice }).ToList();
+                                var value = b.Balance + held.Sum(h => h.Shares * (positions.First(p => p.Symbol == h.Equity.Symbol).Price - h.Equity.LastPrice));
+                                return new PortfolioBalanceHistory { Date = d, Balance = value, AccountValue = value, Positions = positions };
+                            }).ToList()
+                        };
+                    }).ToList());
+                }
             });
 
             // UdbJalvitorInvestService.GetPastPerformance: the accounts asked (brokerage and managed

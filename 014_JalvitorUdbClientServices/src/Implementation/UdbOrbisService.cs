@@ -146,7 +146,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // The account number is taken from the request object and also sent again inside the
             // posted body. Both need to stay consistent.
-            var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}accounts/{balanceHistoryRequest.AccountNumber}/balancehistory");
+            var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}accounts/{string.Join(",", balanceHistoryRequest.AccountNumber)}/balancehistory");
             return await PostAsync<IEnumerable<PortfolioBalanceHistoryResponse>>(url, balanceHistoryRequest, cancellationToken).ConfigureAwait(false);
         }
 

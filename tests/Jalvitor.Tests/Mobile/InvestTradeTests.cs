@@ -84,6 +84,28 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: a range chosen on the portfolio (1 W) fills its balance chart from the back end's
+        /// balance history: the day before (the holdings at that day's close, JLV 47.90 and JVGFX 24.90), then
+        /// today, the account's value.
+        /// </summary>
+        [Fact]
+        public async Task A_range_chosen_on_the_portfolio_fills_its_chart_from_the_accounts_balance_history()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"",
+                    "tap Self-Directed Trading", "until Button \"JLV\"", "tap 1 W", "until Label \"$5,221.75\"", "screen", "quit"
+                }));
+                var lines = screens.Split("=== ").Last(p => p.StartsWith("PortfolioPage", StringComparison.Ordinal)).Split('\n');
+                var ranges = Array.FindIndex(lines, l => l.EndsWith("Button \"All\"", StringComparison.Ordinal));
+                Assert.EndsWith("Label \"$5,221.75\"", lines[ranges + 1]);
+                Assert.EndsWith("Label \"$5,230.25\"", lines[ranges + 2]);
+            });
+        }
+
+        /// <summary>
         /// From the start: the Invest tab's account opens its portfolio, which lists the holding its
         /// filled order bought (JLV, 10 shares at the quote's 48.35), not the open order's KVX, and whose
         /// activity button opens the account's activity; the holding opens its stock's page, whose buy button

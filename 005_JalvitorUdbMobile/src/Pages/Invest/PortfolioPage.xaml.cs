@@ -4,7 +4,8 @@ using Xamarin.Forms.Xaml;
 namespace Jalvitor.Udb.Mobile.Pages.Invest
 {
     /// <summary>
-    /// The portfolio of a brokerage account (PortfolioViewModel; the screen no file holds): its
+    /// The portfolio of a brokerage account (PortfolioViewModel; the screen no file holds): the time
+    /// ranges of its balance chart, each loading the chart, and the chart's values; its
     /// holdings, each opening its stock's page, its open orders, and the buttons to all its orders
     /// and its activity.
     /// </summary>
