@@ -94,6 +94,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // The filter selection is restored before the reload here, the reverse of the bank
             // page's order.
             _borrowAccounts = await GetCachedAccount();
+            // No loan: the placeholder shows, its button opens the offers.
+            if (DisplayDefaultState = _borrowAccounts.Accounts.Count == 0)
+                CreateDefaultPlaceholderItems();
 
             DisplayExistingFilterSelection();
 

@@ -42,6 +42,21 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// jsmith holds no loan: the Borrow tab shows its placeholder, whose button opens the offers.
+        /// </summary>
+        [Fact]
+        public async Task With_no_loan_the_borrow_tab_offers_the_loans()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend, "jsmith", "Secret123!", "Basic Checking").TakeWhile(line => line != "screen")
+                    .Concat(new[] { "tap borrowItemKey", "until Button \"See more\"", "tap See more", "until OffersPage", "quit" }));
+
+                Assert.Contains(screens.Split("=== "), p => p.StartsWith("OffersPage", StringComparison.Ordinal));
+            });
+        }
+
+        /// <summary>
         /// A transfer from an account the Bank tab opened: back on the tab, and on Home, the accounts show the balances the
         /// transfer left.
         /// </summary>
