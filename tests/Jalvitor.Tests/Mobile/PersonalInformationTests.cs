@@ -14,7 +14,7 @@ namespace Jalvitor.Tests.Mobile
     /// its submit off until the dependents are given; the annual income row's picker saves the range
     /// picked, shown when it opens again; the alternate phone row's screen refuses a short number, saves a
     /// full one and deletes the alternate phone; the add phone row's form stays for a malformed number and
-    /// a valid one fills the first empty slot (mobile, home, work), none left being told; the alternate e-mail row's
+    /// a valid one fills the first empty slot (mobile, home, work), none left being told; the add e-mail row, with a primary on file, saves the alternate; the alternate e-mail row's
     /// screen tells a malformed address and saves a valid one after the risk prompt; the work phone row's
     /// screen keeps its submit off for a short number and saves a full one; the employment rows open the
     /// employment screen with the member's employment, whose submit saves the occupation and employer
@@ -67,6 +67,25 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("PrimaryEmailPage", parts[typed + 1]);
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
                 Assert.Contains("[PrimaryEmailValue] Label \"jane.new@example.com\"", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task The_add_email_row_with_a_primary_on_file_saves_the_alternate_and_keeps_the_primary()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap #77", "until PrimaryEmailPage", "type PrimaryEmailEntry jane.alt@example.com", "tap PrimaryEmailSubmitButton",
+                    "until mobile.wrappertxt.acceptrisknstart", "tap mobile.wrappertxt.acceptrisknstart",
+                    "until [AlternateEmailValue] Label \"jane.alt@example.com\"", "screen", "quit"
+                }));
+                var last = screens.Split("=== ").Last();
+
+                Assert.Contains("[AlternateEmailValue] Label \"jane.alt@example.com\"", last);
+                Assert.Contains("[PrimaryEmailValue] Label \"jane.doe@example.com\"", last);
             });
         }
 

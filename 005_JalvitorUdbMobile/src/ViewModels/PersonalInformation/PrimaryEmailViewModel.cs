@@ -36,6 +36,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public CustomerDetailsResponse ClientDetailsResponse { get; set; }
         public bool IsEmailValid { get; set; }
         public int BackButtonClickCounter { get; set; }
+        string _emailTypeCode = AppConstants.PrimaryEmailTypeCode;
 
         #endregion
 
@@ -57,6 +58,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             PrimaryEmailEntryValue = string.Empty;
             BackButtonClickCounter = 0;
         }
+
+        /// <summary>
+        /// The slot the address is saved in: the add e-mail button hands the alternate one (1) when a
+        /// primary is on file.
+        /// </summary>
+        public override void OnNavigating<TParam>(TParam parameter)
+            => _emailTypeCode = (parameter as Tuple<Tuple<string, int>, System.Collections.Generic.List<Tuple<int, string>>>)?.Item1.Item2 == 1 ? AppConstants.AlternateEmailTypeCode : AppConstants.PrimaryEmailTypeCode;
 
         public override void InitializeCommands()
         {
@@ -93,7 +101,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 // The entry is sent as typed; this method itself does not recheck IsEmailValid, so
                 // the submit button binding is what keeps invalid text out.
                 UpdateEmailRequest.EmailAddress = PrimaryEmailEntryValue;
-                UpdateEmailRequest.EmailTypeCode = AppConstants.PrimaryEmailTypeCode;
+                UpdateEmailRequest.EmailTypeCode = _emailTypeCode;
                 // Store old email value to verify whether changed or not
                 Preferences.Set("profileOldEmail", PrimaryEmailValue);
                 
