@@ -18,7 +18,7 @@ namespace Jalvitor.Tests.Mobile
     /// A managed portfolio goal's projection opened through the app's navigation with the goal (jdoe's
     /// retirement goal on account 6000000006, as the back end's stand-in holds it): its title, date and
     /// value, the monthly deposit recommended and the forecast chart; a deposit simulated redraws the chart
-    /// higher, and a deposit of nothing is refused. No file opens the screen, so the test hands it its goal.
+    /// higher, and a deposit of nothing is refused. The test hands it its goal as the goal page's projection button does.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class GoalProjectionTests : HeadlessDeviceTests

@@ -209,6 +209,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
         public ICommand GoToViewGoalProjection
         {
+            get => _goToViewGoalProjection;
             set => _goToViewGoalProjection = value;
         }
         #endregion
@@ -280,6 +281,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 ["EditGoalGoalName"] = _goal?.GoalName,
                 ["EditGoalScheduledTransferResponse"] = await _transferApiHandler.GetScheduledTransfersAsync(_goal?.Milestone?.Accounts?.FirstOrDefault()?.AccountNumber) ?? new List<ScheduledTransferResponse>(),
                 ["EditGoalNumberOfGoals"] = string.Empty
+            }));
+            // The goal's projection screen takes the goal (its account's number) as JSON under the account number key.
+            GoToViewGoalProjection = new AsyncCommand(async () => await _navigationService.GoTo<ManagedPortfolios.GoalProjectionViewModel>(new Dictionary<string, object>
+            {
+                [AmplitudeConstants.AmplitudeParameters.ACCOUNT_NUMBER_PARAM] = new MPAccountOverviewModel { AccountNumber = _goal?.Milestone?.Accounts?.FirstOrDefault()?.AccountNumber }.ToJson()
             }));
         }
 

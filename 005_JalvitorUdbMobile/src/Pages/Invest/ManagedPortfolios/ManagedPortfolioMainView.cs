@@ -5,7 +5,7 @@ using Xamarin.Forms;
 namespace Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios
 {
     /// <summary>
-    /// The managed portfolio's main page, plain: the goal's title, portfolio type, projection and date, its activity, its orders and edit goal buttons.
+    /// The managed portfolio's main page, plain: the goal's title, portfolio type, projection and date, its projection tile's button, its activity, its orders and edit goal buttons.
     /// </summary>
     public sealed class ManagedPortfolioMainView : ContentPage
     {
@@ -31,7 +31,10 @@ namespace Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios
             orders.SetBinding(Button.CommandProperty, nameof(ManagedPortfolioMainViewModel.ViewAllOrdersCommand));
             var editGoal = new Button { AutomationId = "ManagedPortfolioEditGoal" };
             editGoal.SetBinding(Button.CommandProperty, nameof(ManagedPortfolioMainViewModel.EditGoalCommand));
-            Content = new ScrollView { Content = new StackLayout { Padding = 20, Children = { title, type, projection, date, activity, orders, editGoal } } };
+            // The goal's projection tile: its button opens the goal's projection.
+            var projectionTile = new UIControls.Controls.MPGoalProjectionTile { ButtonText = Mobile.Resources.TextResources.ViewGoalProjectionText, ButtonTextAutomationId = nameof(Mobile.Resources.AutomationIdResources.ViewGoalProjectionButtonAutomationId) };
+            BindingContextChanged += (sender, args) => projectionTile.ViewGoalProjectionCommand = (BindingContext as ManagedPortfolioMainViewModel)?.GoToViewGoalProjection;
+            Content = new ScrollView { Content = new StackLayout { Padding = 20, Children = { title, type, projection, date, projectionTile, activity, orders, editGoal } } };
         }
     }
 
