@@ -242,8 +242,9 @@ namespace UdbBackend
             throw new BackendException(StatusCodes.Status404NotFound, "The goal's account was not found.");
         }
 
+        /// <summary>The goal's date as the app's goal model dates it: an emergency fund's runs its months past it.</summary>
         private static DateTime GoalDate(GoalRecord goal) =>
-            (goal.Milestone.TargetDate ?? goal.ProjectedDateOfRetirement ?? DateTime.Today.AddYears(1)).Date;
+            (goal.Milestone.TargetDate ?? goal.ProjectedDateOfRetirement ?? DateTime.Today.AddYears(1)).Date.AddMonths(goal.EmergencyFundMonths ?? 0);
 
         /// <summary>The goal's model's yearly return (alpha, else beta) as a fraction.</summary>
         private static decimal YearlyReturn(Account account) =>
