@@ -314,7 +314,7 @@ namespace UdbBackend
         /// <summary>The PFM categories a transaction can be moved to (the seed's groups and their categories).</summary>
         public List<CategoryRecord> Categories { get; }
 
-        /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
+        /// <summary>The bank's holidays, on which no transfer is sent (the seed's; each falls on its month and day every year).</summary>
         public List<DateTime> Holidays { get; }
 
         /// <summary>The tax years an IRA takes contributions for, each open from its start to its end day, with its limits (the seed's).</summary>

@@ -1,5 +1,6 @@
 // Stands in for the bank's back end: the transfer form's calendar, UdbTransferService.GetHolidayDates
-// (014, GET api/Transfers/HolidayDates): the bank's holidays, as the seed lists them; the tax years open
+// (014, GET api/Transfers/HolidayDates): the bank's holidays, each of the seed's (its month and day) in this year
+// and the next, so that the days ahead of today always have them; the tax years open
 // for IRA contributions (the seed's contributionYears); and the day a
 // repeating scheduled transfer is sent next, at its frequency; a scheduled transfer's details (the details screen's,
 // and the rename warning's: the accounts it leaves from and goes to).
@@ -21,7 +22,8 @@ namespace UdbBackend
             app.MapGet("/api/Transfers/HolidayDates", (HttpContext context) =>
             {
                 User(context, state);
-                return Json(new HolidayDates { Dates = state.Holidays });
+                var years = new[] { DateTime.Today.Year, DateTime.Today.Year + 1 };
+                return Json(new HolidayDates { Dates = years.SelectMany(year => state.Holidays.Select(day => new DateTime(year, day.Month, day.Day))).Distinct().OrderBy(day => day).ToList() });
             });
 
             // UdbTransferService.GetContributionYears: the tax years open for IRA contributions today.
