@@ -335,6 +335,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public BaseProductTileViewModel ScheduledPaymentsTileVM
         {
+            get => _scheduledPaymentsTileVM;
             set => SetProperty(ref _scheduledPaymentsTileVM, value);
         }
         public ICommand GoToAccountSettings
@@ -481,6 +482,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
 
             RequestInformation(_borrowAccount);
+            // A payment made from this screen and held for a later day shows on its return.
+            InitilizeScheduledPaymentSection(_borrowAccount);
         }
 
         public override void InitializeCommands()

@@ -104,11 +104,14 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the make-payment screen's sheets choose the amount (the minimum, the loan's amount due),
         /// the account it comes from and its frequency, its breakdown shows over the screen; the review sends it, and
-        /// the confirmation's close ends the payment on the loan's details, whose balance has fallen by it.
+        /// the confirmation's close ends the payment on the loan's details, whose balance has fallen by it; on a weekend
+        /// or a holiday the payment is dated the next business day and the details list it as scheduled instead.
         /// </summary>
         [Fact]
         public async Task A_loan_is_paid_with_the_amount_account_and_frequency_its_sheets_choose_and_its_close_shows_the_new_balance()
         {
+            var (day, posted) = PaymentDay();
+            var (balance, shown) = posted ? ("11650.00", "11,650.00") : ("12000.00", "12,000.00");
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
@@ -118,24 +121,29 @@ namespace Jalvitor.Tests.Mobile
                     "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
                     "tap PaymentFrequencyButton", "until [OneTimeTransaction]", "tap OneTimeTransaction", "wait 1000",
                     "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",
-                    "tap CloseButtonAutomationId", "until 11650.00", "screen", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
+                    "tap CloseButtonAutomationId", "until " + (posted ? balance : "Payment to Auto Loan"), "screen", "tap MakePaymentButton", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
+                var details = parts.Last(p => p.StartsWith("BorrowProductDetailPage"));
 
+                Assert.Contains("Label \"" + day.ToString("MMMM d", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + "\"", parts.Last(p => p.StartsWith("BorrowPaymentConfirmPage")));
                 Assert.StartsWith("BorrowProductDetailPage", parts.Skip(Array.FindIndex(parts, p => p.StartsWith("BorrowPaymentConfirmPage"))).First(p => !p.StartsWith("BorrowPaymentConfirmPage")));
-                Assert.Contains("\"11650.00\"", parts.Last(p => p.StartsWith("BorrowProductDetailPage")));
-                Assert.Contains("Label \"Auto Loan ($11,650.00)\"", parts.Last());
+                Assert.Contains("\"" + balance + "\"", details);
+                Assert.Equal(!posted, System.Text.RegularExpressions.Regex.IsMatch(details, "Label \"Payment to Auto Loan\"\n.*Label \"\\$350\\.00\"\n.*Label \"" + day.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "\""));
+                Assert.Contains("Label \"Auto Loan ($" + shown + ")\"", parts.Last());
             });
         }
 
         /// <summary>
         /// From the start: the regular payment with an additional principal typed, monthly: the breakdown's rows list
         /// the principal, the additional principal and the total, the total and the review carry both, the recurring
-        /// payment is sent and the loan's balance falls by the total.
+        /// payment is sent and the loan's balance falls by the total (on a weekend or a holiday, it is held for the next
+        /// business day, and the balance stays).
         /// </summary>
         [Fact]
         public async Task A_regular_loan_payment_with_additional_principal_is_sent_monthly_for_its_total()
         {
+            var (_, posted) = PaymentDay();
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
@@ -146,15 +154,27 @@ namespace Jalvitor.Tests.Mobile
                     "type AdditionalPrincipalEntry 150", "until \"$500.00\"",
                     "tap PaymentFrequencyButton", "until [Monthly]", "tap Monthly", "wait 1000",
                     "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "screen", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",
-                    "back", "back", "back", "until 11500.00", "screen", "quit"
+                    "back", "back", "back", "until " + (posted ? "11500.00" : "Payment to Auto Loan"), "screen", "quit"
                 }));
                 var review = screens.Split("=== ").Last(s => s.StartsWith("BorrowPaymentDetailPage"));
 
                 Assert.Contains(screens.Split("=== "), s => s.StartsWith("BorrowMakePaymentPage") && s.Contains("Label \"$350.00\"\n") && s.Contains("Label \"$150.00\"\n") && s.Contains("Label \"$500.00\"\n"));
                 Assert.True(review.Contains("$500.00"), screens);
                 Assert.True(review.Contains("Final Payment Date"), screens);
-                Assert.Contains("\"11500.00\"", screens.Split("=== ").Last());
+                Assert.Contains(posted ? "\"11500.00\"" : "Label \"$500.00\"", screens.Split("=== ").Last());
             });
+        }
+
+        /// <summary>
+        /// The day a payment made today is dated, by the bank's rule: today, or on a weekend or one of the bank's
+        /// holidays (the seed's) the next business day; and whether that is today, when the payment posts at once.
+        /// </summary>
+        private static (DateTime Day, bool Posted) PaymentDay()
+        {
+            var day = DateTime.Today;
+            while (day.DayOfWeek is DayOfWeek.Saturday or DayOfWeek.Sunday || (day.Month == 12 && day.Day == 25) || (day.Month == 1 && day.Day == 1))
+                day = day.AddDays(1);
+            return (day, day == DateTime.Today);
         }
 
         /// <summary>
