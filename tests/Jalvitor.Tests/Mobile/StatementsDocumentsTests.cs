@@ -34,19 +34,20 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the filter screen's document type row opens the type filter, then the year filter; the
-        /// list then shows the tax documents of the current year alone (a form older than the eight
-        /// months shown at first, no statement).
+        /// list then shows the tax documents of the year chosen alone, the year of the form (of 320 days ago: the
+        /// current year, or early in a year the one before; older than the eight months shown at first), no statement.
         /// </summary>
         [Fact]
         public async Task The_filters_show_the_documents_of_the_chosen_type_and_year()
         {
+            var formYear = DateTime.Today.AddDays(-320).Year;
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until Statement November 2026",
                     "tap StatementsDocumentsFilters", "until StatementsDocumentsFiltersPage", "tap DocumentType", "until Tax Documents", "tap Tax Documents", "tap StatementsDocumentsFiltersSeeResults",
-                    "until Current year", "tap StatementsDocumentsFiltersSeeResults", "until Form 1099-INT 2025", "wait 500", "screen", "quit"
+                    "until Current year", "tap " + (formYear == DateTime.Today.Year ? "Current year" : formYear.ToString()), "tap StatementsDocumentsFiltersSeeResults", "until Form 1099-INT 2025", "wait 500", "screen", "quit"
                 }));
 
                 var list = screens.Split("=== ").Last();
