@@ -171,10 +171,16 @@ namespace Jalvitor.Tests.Mobile
         /// </summary>
         private static (DateTime Day, bool Posted) PaymentDay()
         {
-            var day = DateTime.Today;
+            var day = BusinessDayFrom(DateTime.Today);
+            return (day, day == DateTime.Today);
+        }
+
+        /// <summary>The day given, or past a weekend or one of the bank's holidays (the seed's) the next business day.</summary>
+        internal static DateTime BusinessDayFrom(DateTime day)
+        {
             while (day.DayOfWeek is DayOfWeek.Saturday or DayOfWeek.Sunday || (day.Month == 12 && day.Day == 25) || (day.Month == 1 && day.Day == 1))
                 day = day.AddDays(1);
-            return (day, day == DateTime.Today);
+            return day;
         }
 
         /// <summary>

@@ -97,9 +97,7 @@ namespace Jalvitor.Tests.Mobile
             Application.Current = new Application { MainPage = root };
             var navigation = (NavigationService)container.Resolve<INavigationService>();
             navigation.Init();
-            var day = DateTime.Today.AddDays(10);
-            while (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday || (day.Month == 12 && day.Day == 25) || (day.Month == 1 && day.Day == 1))
-                day = day.AddDays(1);
+            var day = LoanPaymentTests.BusinessDayFrom(DateTime.Today.AddDays(10));
             await container.Resolve<IPaymentApiHandler>().ScheduleAPayment(new Payment { PayeeId = 501, AccountCode = "1000000001", Amount = 40m, ProcessingDate = day });
             var checking = (await container.Resolve<IAccountApiHandler>().GetUserAccounts()).Accounts.Single(a => a.AccountNumber == "1000000001");
             var payee = (await container.Resolve<IRecipientsApiHandler>().GetPayees()).Single();
