@@ -40,11 +40,10 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 
         public async Task<BrivodorUser> AuthenticateAsync(AuthRequestViewModel request, CancellationToken cancellationToken = new CancellationToken())
         {
-            // The username goes into the path exactly as given. The response body is deserialized
+            // The username is escaped before it goes into the path. The response body is deserialized
             // whatever the status code is.
-            var requestUrl = $"{BaseAuth}v2/Authenticate/Users/{request.Username}";
-            var responseHandler = new WebResponseUrlResolver(requestUrl);
-            var response = await PostAsync(responseHandler.Url, request, SerializationFormat.Json, cancellationToken).ConfigureAwait(false);
+            var requestUrl = $"{BaseAuth}v2/Authenticate/Users/{Uri.EscapeDataString(request.Username ?? string.Empty)}";
+            var response = await PostAsync(requestUrl, request, SerializationFormat.Json, cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
             var auth = JsonConvert.DeserializeObject<BrivodorUser>(responseContent);
             return auth;
@@ -53,9 +52,8 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         public async Task<UdbAuthenticationInfo> AuthenticateV3Async(AuthRequestViewModel request, CancellationToken cancellationToken = new CancellationToken())
         {
             // Unlike v2, this route ends with a trailing slash.
-            var requestUrl = $"{BaseAuth}v3/Authenticate/Users/{request.Username}/";
-            var responseHandler = new WebResponseUrlResolver(requestUrl);
-            var response = await PostAsync(responseHandler.Url, request, SerializationFormat.Json, cancellationToken).ConfigureAwait(false);
+            var requestUrl = $"{BaseAuth}v3/Authenticate/Users/{Uri.EscapeDataString(request.Username ?? string.Empty)}/";
+            var response = await PostAsync(requestUrl, request, SerializationFormat.Json, cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
             var authInfo = JsonConvert.DeserializeObject<UdbAuthenticationInfo>(responseContent);
             return authInfo;
@@ -146,11 +144,10 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 
         public async Task<UdbValidateUserViewModel> ValidateUsername(string username, CancellationToken cancellationToken = default(CancellationToken))
         {
-            // This uses the identity base (BaseUrl), not BaseAuth. The username is placed in the
-            // path unescaped.
-            var requestUrl = $"{BaseUrl}UYnI/V3/user/validate/Username/{username}";
-            var responseHandler = new WebResponseUrlResolver(requestUrl);
-            var response = await GetAsync(responseHandler.Url, cancellationToken).ConfigureAwait(false);
+            // This uses the identity base (BaseUrl), not BaseAuth. The username is escaped before
+            // it is placed in the path.
+            var requestUrl = $"{BaseUrl}UYnI/V3/user/validate/Username/{Uri.EscapeDataString(username ?? string.Empty)}";
+            var response = await GetAsync(requestUrl, cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
             var auth = JsonConvert.DeserializeObject<UdbValidateUserViewModel>(responseContent);
             return auth;
