@@ -56,7 +56,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             {
                 // The search starts at index 2, so a '.' within the first two characters of the
                 // part before ATCHAR is never recorded.
-                var index = eMail[0].IndexOf(".", 2);
+                var index = eMail[0].Length > 2 ? eMail[0].IndexOf(".", 2) : -1;
                 if (index > 0)
                 {
                     while (index > -1)
@@ -76,7 +76,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
                 for (int idx = 0; idx < email.Length; ++idx)
                 {
                     if ($"{email[idx]}".Equals(Constants.ATCHAR)) continue;
-                    if (skipFields.Contains(email.Substring(0, idx++)) == false)
+                    if (skipFields.Contains(email.Substring(0, idx)) == false)
                     {
                         encodedEmail[idx] = '-';
                     }
