@@ -296,10 +296,14 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
 
             CompleteDeviceInfo(authInfo, deviceInfo);
 
-            // FirstOrDefault returns null when no BRIVODOR brand matches vm.BrandBrivodorCode, and reading
-            // token.AppDomain then throws.
+            // FirstOrDefault returns null when no BRIVODOR brand matches vm.BrandBrivodorCode, which is
+            // rejected as an invalid brand.
             var token = _scopedProperties.BrivodorBrands.FirstOrDefault(x =>
                 string.Equals(x.BrivodorCode, vm.BrandBrivodorCode, StringComparison.InvariantCultureIgnoreCase));
+            if (token == null)
+            {
+                throw new UnauthorizedException(ErrorCodes.Udb.INVALID_BRAND);
+            }
 
             BrivodorDomain userAppDomain = new BrivodorDomain
             {
