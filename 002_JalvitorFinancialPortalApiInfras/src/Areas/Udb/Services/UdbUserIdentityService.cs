@@ -30,7 +30,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
         private readonly ILogger<UdbUserIdentityService> _logger;
         private readonly IMapper _mapper;
         private readonly HttpClient _httpClient;
-        private IIdentityService _identityClientProfile;
+        private Jalvitor.Identity.Client.Contracts.IIdentityService _identityClientProfile;
         private IHistoricService? _historicService;
         private ICryptographyService _cryptographyService;
         private ISecurityService _identityClientSecurity;
@@ -160,7 +160,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
             var identityRegisterResponse = await _identityClientProfile.EnrolledUserCreate(userRegisterRequest);
 
             //Log response
-            if (identityRegisterResponse == null)
+            if (identityRegisterResponse?.Data?.UdbRegistrationResult == null)
             {
                 _logger.LogError("Identity was not created on the identity service");
                 throw new ServiceException(_appProperties.IdentityFailedCode, ResponseMessages.Identity.Fail.UserIdentityCreationFailed, "c30859b4-4b63-4b32-9234-7b30954ced3e", "Identity was not created on the identity service");
@@ -171,9 +171,24 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
             registrationResult.UserName = udbCreateUserIdentity.Username;
             await _identityClientProfile.EnrolledUserUsernameUpdate(new UpdateCurrentRegisteredUserNameRequest(registrationResult.UserId, registrationResult.UserToken, registrationResult.DeviceToken, registrationResult.UserName));
 
-            var jsonSerialize = Newtonsoft.Json.JsonConvert.SerializeObject(udbCreateUserIdentity);
-            if (!string.IsNullOrEmpty(udbCreateUserIdentity.Password))
-                jsonSerialize = jsonSerialize.Replace(udbCreateUserIdentity.Password, "sensitive information");
+            var taxIdNumber = udbCreateUserIdentity.TaxIdNumber;
+            var dateOfBirth = udbCreateUserIdentity.DateOfBirth;
+            var password = udbCreateUserIdentity.Password;
+            string jsonSerialize;
+            try
+            {
+                udbCreateUserIdentity.TaxIdNumber = default!;
+                udbCreateUserIdentity.DateOfBirth = default!;
+                if (!string.IsNullOrEmpty(password))
+                    udbCreateUserIdentity.Password = "sensitive information";
+                jsonSerialize = Newtonsoft.Json.JsonConvert.SerializeObject(udbCreateUserIdentity);
+            }
+            finally
+            {
+                udbCreateUserIdentity.TaxIdNumber = taxIdNumber;
+                udbCreateUserIdentity.DateOfBirth = dateOfBirth;
+                udbCreateUserIdentity.Password = password;
+            }
             await _historicService.CreateHistoricData(new Api.Core.Areas.Udb.Models.HistoricObject (udbCreateUserIdentity.Username!, jsonSerialize, ResponseMessages.Portal.Success.RegistrationCompletedJson));
 
             udbCreateUserIdentityResponse.UsernameCreated = identityRegisterResponse?.Data?.UdbRegistrationResult?.UserName;
@@ -251,10 +266,18 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
                     // Update Account in UDB
                     var udbEnrollmentRequest = _mapper.Map<AddUdbEnrollmentRequest>(userProfileInfo.User);
                     var udbEnrollResponse = await _IUdbEnrollmentService.UpdateUdbUserFacingEnrollment(udbEnrollmentRequest);
+                    if (udbEnrollResponse == null || udbEnrollResponse.IsError == true)
+                    {
+                        throw new ServiceException(_appProperties.PreloadedUserCompleteProcessFailCode, "Failed to Complete Process for requested Account.", "de7aa8f0-b8a2-498c-b610-51d2174ed590", $"Failed to update enrollment for Account ID '{userCredentialsRequest.UdbUserId}'");
+                    }
 
 
                     responseResult.AuthInfo= result.Data.UdbRegistrationResult;
                     
+                }
+                else
+                {
+                    throw new ServiceException(_appProperties.PreloadedUserCompleteProcessFailCode, "Failed to Complete Process for requested Account.", "de7aa8f0-b8a2-498c-b610-51d2174ed590", $"Failed to get profile for Account ID '{userCredentialsRequest.UdbUserId}'");
                 }
             }
             else
@@ -452,6 +475,12 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
 
             string tsnParams = "";
 
+            if (user == null)
+            {
+                _logger.LogInformation($"No user identity found base on the username");
+                throw new ServiceException(_appProperties.IdentityNotFoundCode, ResponseMessages.Portal.Fail.IdentityNotFound, "283360b0-7e79-4643-aadd-a89d07ff3224", $"No user identity found base on the username");
+            }
+
             //Check if antiFraud
             var udbProfileCustomer = _mapper.Map<UdbCustomerProfileResponseViewModel>(user.UdbUser);
             UdbSsnDobMatchWithUiResponse result = new UdbSsnDobMatchWithUiResponse();
@@ -504,6 +533,12 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
 
         private async Task<UdbUpdateSsnDobResponse> UpdateSsnDob(User user, UdbUpdateSsnDobRequest udbUpdateSsnDobRequest)
         {
+            if (user == null)
+            {
+                _logger.LogInformation($"No user identity found for ssn/dob update");
+                throw new ServiceException(_appProperties.IdentityNotFoundCode, ResponseMessages.Portal.Fail.IdentityNotFound, "283360b0-7e79-4643-aadd-a89d07ff3224", $"No user identity found for ssn/dob update");
+            }
+
             //Perform update UDB customer and add log
             var userProfileInfoRequest = new UserProfileInfoRequest(userId: user.UserId, userToken: user.UserToken, deviceToken: user.DeviceToken);
             var userResultInfo = await _identityClientProfile.UserProfileInfo(userProfileInfoRequest);
@@ -528,7 +563,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
             }
 
             //Perform logji to add log
-            var jsonSerialize = Newtonsoft.Json.JsonConvert.SerializeObject(new { ssn = udbUpdateSsnDobRequest.TaxIdNumber, dob = udbUpdateSsnDobRequest.DateOfBirth });
+            var jsonSerialize = Newtonsoft.Json.JsonConvert.SerializeObject(new { ssn = "sensitive information", dob = "sensitive information" });
 
             await _historicService.CreateHistoricData(new Api.Core.Areas.Udb.Models.HistoricObject(udbUpdateSsnDobRequest.Username, jsonSerialize, ResponseMessages.Portal.Success.SsnDobUpdateJson));
 
