@@ -85,12 +85,12 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Helpers
                 Console.WriteLine("Cookiee {0}", cookie.Key);
             }
             int forbidden = 403;
-            // A missing header gives an empty StringValues, which equals String.Empty.
+            // A missing header gives an empty StringValues, which converts to a null string.
             var Api_Url = httpContextAccesor.HttpContext.Request.Headers["Api_Url"];
             // Null when the user has no Request_id claim, and then no check is made.
             var claimString = httpContextAccesor.HttpContext?.User?.Claims?.FirstOrDefault(f => f.Type == CustomClaimTypes.Request_id)?.Value;
             // The check runs only when the header is present and the claim exists.
-            if (Api_Url != String.Empty && claimString != null)
+            if (!String.IsNullOrEmpty(Api_Url) && claimString != null)
             {
                 string originSite = "null";
                 string api1 = claimString;
