@@ -314,10 +314,9 @@ namespace Jalvitor.Udb.Mobile
             // decides which branch runs.
             string currentLocation = UriPathHelper.GetLocation(this.MainPage);
 
-            // "closecheckdeposit" also contains "checkdeposit", so such a location takes this
-            // first branch and continues into the sleep handling below. Of the two "close"
-            // locations, only "closewiretransfer" reaches the early return.
-            if (currentLocation.Contains("checkdeposit"))
+            // "closecheckdeposit" also contains "checkdeposit", so it is excluded from this
+            // first branch. Both "close" locations reach the early return below.
+            if (currentLocation.Contains("checkdeposit") && !currentLocation.Contains("closecheckdeposit"))
             {
                 _analyticService.TrackError(new Exception("class -> CheckDepositCheckGuidelinesViewModel - method -> OnBackButtonPressed - message -> Is Sleep"));
             }
