@@ -237,13 +237,13 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
             "com.microsoft.word.doc",
             "org.openxmlformats.wordprocessingml.document",
              //Wordprocessing File Types - Microsoft Word Macro-Enabled (.docm)
-            "com.microsoft.word.doc",
+            "org.openxmlformats.wordprocessingml.document.macroenabled",
              //Spreadsheet File Types - Microsoft Excel (.xls)
             "com.microsoft.excel.xls",
              //Spreadsheet File Types - Microsoft Excel (.xlsx)
             "org.openxmlformats.spreadsheetml.sheet",
               //Spreadsheet File Types - Microsoft Excel (.xlsm)
-            "com.microsoft.excel.xls",
+            "org.openxmlformats.spreadsheetml.sheet.macroenabled",
              //Presentation File Types - Microsoft PowerPoint (.ppt)
             "com.microsoft.powerpoint.ppt",
              //Text File Types - Comma-Separated Values (.csv)
