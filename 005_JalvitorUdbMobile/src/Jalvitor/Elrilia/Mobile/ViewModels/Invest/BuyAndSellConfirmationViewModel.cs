@@ -153,12 +153,12 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
                         // The branches are checked in order and the first match wins, so the
                         // constants' sizes decide which message shows; spans beyond all three fall
                         // through to days.
-                        if (span < PageConstant.HoursSpan)
-                            TimeFilledMessage = String.Format(_resourceManager.GetResource<string>(LocalText.Invest_OrderConfirm_ExecutedHourMessage), (int)span.Value.TotalHours);
+                        if (span < PageConstant.SecondsSpan)
+                            TimeFilledMessage = _resourceManager.GetResource<string>(LocalText.Invest_OrderConfirm_ExecutedSecondsMessage);
                         else if (span < PageConstant.MinutesSpan)
                             TimeFilledMessage = String.Format(_resourceManager.GetResource<string>(LocalText.Invest_OrderConfirm_ExecutedMinutesMessage), (int)span.Value.TotalMinutes);
-                        else if (span < PageConstant.SecondsSpan)
-                            TimeFilledMessage = _resourceManager.GetResource<string>(LocalText.Invest_OrderConfirm_ExecutedSecondsMessage);
+                        else if (span < PageConstant.HoursSpan)
+                            TimeFilledMessage = String.Format(_resourceManager.GetResource<string>(LocalText.Invest_OrderConfirm_ExecutedHourMessage), (int)span.Value.TotalHours);
                         else
                             TimeFilledMessage = String.Format(_resourceManager.GetResource<string>(LocalText.Invest_OrderConfirm_ExecutedDaysMessage), (int)span.Value.TotalDays);
                     }
