@@ -250,9 +250,8 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                         {
 
                             // The Android path assumes a fixed-width formatted number of at least
-                            // 19 characters. Substring(5, 14) throws ArgumentOutOfRangeException
-                            // on anything shorter.
-                            if (Device.RuntimePlatform == Device.Android)
+                            // 19 characters. Shorter numbers are split as on iOS.
+                            if (Device.RuntimePlatform == Device.Android && mobileNumber.Length >= 19)
                             {
                                 // Characters 1 to 3 are taken as the area code. Index 0 is skipped
                                 // as an opening bracket.
@@ -296,15 +295,12 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                         // If it fails, Submit and Resend stay disabled.
                         if (emailResponse != null && registerationResult == true)
                         {
-                            var takeOffLast4digitsofUserId = emailResponse.UserId.ToString().Remove(emailResponse.UserId.ToString().Length - 4).Length;
-                            var takeOffLast4digitsofToken = emailResponse.Token.ToString().Remove(emailResponse.Token.ToString().Length - 4).Length;
-
                             userId = emailResponse.UserId;
                             authToken = emailResponse.Token;
                             // Storage is written before the fingerprint check, because later steps
                             // read Constants.UserId and Constants.Token back.
-                            await SecureStorage.SetAsync(Constants.UserId, userId.ToString().Remove(userId.ToString().Length - takeOffLast4digitsofUserId - 4));
-                            await SecureStorage.SetAsync(Constants.Token, authToken.ToString().Remove(authToken.ToString().Length - takeOffLast4digitsofToken - 4));
+                            await SecureStorage.SetAsync(Constants.UserId, userId.ToString());
+                            await SecureStorage.SetAsync(Constants.Token, authToken.ToString());
                             SubmitButtonEnabled = true;
                             ResendCodeEnabled = true;
 
@@ -330,13 +326,12 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                     else if (emailResponse?.Status == "SUCCESS" && IsDeviceAlreadyRegister == true)
                     {
                         // This branch relies on _deviceRegistrationUserId and
-                        // _deviceRegistrationToken already holding values. Remove throws if either
-                        // is shorter than 4 characters.
-                        var takeOffLast4digitsofUserId1 = _deviceRegistrationUserId.ToString().Remove(_deviceRegistrationUserId.ToString().Length - 4).Length;
-                        var takeOffLast4digitsofToken1 = _deviceRegistrationToken.ToString().Remove(_deviceRegistrationToken.ToString().Length - 4).Length;
+                        // _deviceRegistrationToken already holding values.
+                        userId = emailResponse.UserId;
+                        authToken = emailResponse.Token;
 
-                        await SecureStorage.SetAsync(Constants.UserId, _deviceRegistrationUserId.Remove(_deviceRegistrationUserId.Length - takeOffLast4digitsofUserId1 - 4));
-                        await SecureStorage.SetAsync(Constants.Token, _deviceRegistrationToken.Remove(_deviceRegistrationToken.Length - takeOffLast4digitsofToken1 - 4));
+                        await SecureStorage.SetAsync(Constants.UserId, _deviceRegistrationUserId);
+                        await SecureStorage.SetAsync(Constants.Token, _deviceRegistrationToken);
 
                         SubmitButtonEnabled = true;
                         ResendCodeEnabled = true;
@@ -353,7 +348,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                             var _elrilia_pin = SecureStorage.GetAsync(PrefsConstants.ELRILIA_PIN).Result;
                             var _elrilia_userId = SecureStorage.GetAsync(Constants.UserId).Result;
                             var _elrilia_token = SecureStorage.GetAsync(Constants.Token).Result;
-                            if ((_elrilia_pin != null || _elrilia_pin != "") && (_elrilia_userId != null || _elrilia_userId != "") && (_elrilia_token != null || _elrilia_token != ""))
+                            if (!string.IsNullOrEmpty(_elrilia_pin) && !string.IsNullOrEmpty(_elrilia_userId) && !string.IsNullOrEmpty(_elrilia_token))
                             {
                                 EnableFingerPrintModal = true;
                                 _isRememberDeviceChecked.Add(emailResponse.UserId.ToString());
@@ -372,12 +367,11 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                     {
                         // This branch covers a known device whose code response was not SUCCESS.
                         // It uses the response's own id and token instead of stored ones.
-                        var takeOffLast4digitsofUserId1 = emailResponse.UserId.ToString().Remove(emailResponse.UserId.ToString().Length - 4).Length;
-                        var takeOffLast4digitsofToken1 = emailResponse.Token.ToString().Remove(emailResponse.Token.ToString().Length - 4).Length;
+                        userId = emailResponse.UserId;
+                        authToken = emailResponse.Token;
 
-
-                        await SecureStorage.SetAsync(Constants.UserId, emailResponse.UserId.ToString().Remove(emailResponse.UserId.ToString().Length - takeOffLast4digitsofUserId1 - 4));
-                        await SecureStorage.SetAsync(Constants.Token, emailResponse.Token.ToString().Remove(emailResponse.Token.ToString().Length - takeOffLast4digitsofToken1 - 4));
+                        await SecureStorage.SetAsync(Constants.UserId, emailResponse.UserId.ToString());
+                        await SecureStorage.SetAsync(Constants.Token, emailResponse.Token.ToString());
 
                         SubmitButtonEnabled = true;
                         ResendCodeEnabled = true;
@@ -392,7 +386,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                             var _elrilia_pin = SecureStorage.GetAsync(PrefsConstants.ELRILIA_PIN).Result;
                             var _elrilia_userId = SecureStorage.GetAsync(Constants.UserId).Result;
                             var _elrilia_token = SecureStorage.GetAsync(Constants.Token).Result;
-                            if ((_elrilia_pin != null || _elrilia_pin != "") && (_elrilia_userId != null || _elrilia_userId != "") && (_elrilia_token != null || _elrilia_token != ""))
+                            if (!string.IsNullOrEmpty(_elrilia_pin) && !string.IsNullOrEmpty(_elrilia_userId) && !string.IsNullOrEmpty(_elrilia_token))
                             {
                                 EnableFingerPrintModal = true;
                                 _isRememberDeviceChecked.Add(emailResponse.UserId.ToString());
@@ -448,9 +442,9 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
                     if (phoneResponse != null && IsDeviceAlreadyRegister == false)
                     {
-                        // The Android branch needs a non-null number. When it is null on Android,
-                        // control falls into the iOS branch, which checks for null again.
-                        if (Device.RuntimePlatform == Device.Android && mobileNumber != null)
+                        // The Android branch needs a non-null number of at least 19 characters.
+                        // Otherwise control falls into the iOS branch, which checks for null again.
+                        if (Device.RuntimePlatform == Device.Android && mobileNumber != null && mobileNumber.Length >= 19)
                         {
 
                             _deviceRegistrationAreaCode = mobileNumber.Substring(1, 3);
@@ -486,10 +480,6 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                         if (phoneResponse != null && registerationResult == true)
                         {
 
-                            var takeOffLast4digitsofUserId = phoneResponse.UserId.ToString().Remove(phoneResponse.UserId.ToString().Length - 4).Length;
-                            var takeOffLast4digitsofToken = phoneResponse.Token.ToString().Remove(phoneResponse.Token.ToString().Length - 4).Length;
-
-
                             userId = phoneResponse.UserId;
                             // Only the phone flow updates IsDeviceAlreadyRegister from the
                             // response after registering.
@@ -497,8 +487,8 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
                             authToken = phoneResponse.Token;
 
-                            await SecureStorage.SetAsync(Constants.UserId, userId.ToString().Remove(userId.ToString().Length - takeOffLast4digitsofUserId - 4));
-                            await SecureStorage.SetAsync(Constants.Token, authToken.ToString().Remove(authToken.ToString().Length - takeOffLast4digitsofToken - 4));
+                            await SecureStorage.SetAsync(Constants.UserId, userId.ToString());
+                            await SecureStorage.SetAsync(Constants.Token, authToken.ToString());
 
                             SubmitButtonEnabled = true;
                             ResendCodeEnabled = true;
@@ -520,13 +510,12 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                     }
                     else if (phoneResponse?.Status == "SUCCESS" && IsDeviceAlreadyRegister == true)
                     {
-                        // As in the email flow, this reuses stored registration values and needs
-                        // each to be at least 4 characters long.
-                        var takeOffLast4digitsofUserId = _deviceRegistrationUserId.ToString().Remove(_deviceRegistrationUserId.ToString().Length - 4).Length;
-                        var takeOffLast4digitsofToken = _deviceRegistrationToken.ToString().Remove(_deviceRegistrationToken.ToString().Length - 4).Length;
+                        // As in the email flow, this reuses stored registration values.
+                        userId = phoneResponse.UserId;
+                        authToken = phoneResponse.Token;
 
-                        await SecureStorage.SetAsync(Constants.UserId, _deviceRegistrationUserId.Remove(_deviceRegistrationUserId.Length - takeOffLast4digitsofUserId - 4));
-                        await SecureStorage.SetAsync(Constants.Token, _deviceRegistrationToken.Remove(_deviceRegistrationToken.Length - takeOffLast4digitsofToken - 4));
+                        await SecureStorage.SetAsync(Constants.UserId, _deviceRegistrationUserId);
+                        await SecureStorage.SetAsync(Constants.Token, _deviceRegistrationToken);
 
                         SubmitButtonEnabled = true;
                         ResendCodeEnabled = true;
@@ -539,7 +528,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                             var _elrilia_pin = SecureStorage.GetAsync(PrefsConstants.ELRILIA_PIN).Result;
                             var _elrilia_userId = SecureStorage.GetAsync(Constants.UserId).Result;
                             var _elrilia_token = SecureStorage.GetAsync(Constants.Token).Result;
-                            if ((_elrilia_pin != null || _elrilia_pin != "") && (_elrilia_userId != null || _elrilia_userId != "") && (_elrilia_token != null || _elrilia_token != ""))
+                            if (!string.IsNullOrEmpty(_elrilia_pin) && !string.IsNullOrEmpty(_elrilia_userId) && !string.IsNullOrEmpty(_elrilia_token))
                             {
                                 EnableFingerPrintModal = true;
                                 _isRememberDeviceChecked.Add(phoneResponse.UserId.ToString());
@@ -557,11 +546,11 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
                     else if (phoneResponse != null && IsDeviceAlreadyRegister == true)
                     {
-                        var takeOffLast4digitsofUserId = phoneResponse.UserId.ToString().Remove(phoneResponse.UserId.ToString().Length - 4).Length;
-                        var takeOffLast4digitsofToken = phoneResponse.Token.ToString().Remove(phoneResponse.Token.ToString().Length - 4).Length;
+                        userId = phoneResponse.UserId;
+                        authToken = phoneResponse.Token;
 
-                        await SecureStorage.SetAsync(Constants.UserId, phoneResponse.UserId.ToString().Remove(phoneResponse.UserId.ToString().Length - takeOffLast4digitsofUserId - 4));
-                        await SecureStorage.SetAsync(Constants.Token, phoneResponse.Token.ToString().Remove(phoneResponse.Token.ToString().Length - takeOffLast4digitsofToken - 4));
+                        await SecureStorage.SetAsync(Constants.UserId, phoneResponse.UserId.ToString());
+                        await SecureStorage.SetAsync(Constants.Token, phoneResponse.Token.ToString());
 
                         SubmitButtonEnabled = true;
                         ResendCodeEnabled = true;
@@ -574,7 +563,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                             var _elrilia_pin = SecureStorage.GetAsync(PrefsConstants.ELRILIA_PIN).Result;
                             var _elrilia_userId = SecureStorage.GetAsync(Constants.UserId).Result;
                             var _elrilia_token = SecureStorage.GetAsync(Constants.Token).Result;
-                            if ((_elrilia_pin != null || _elrilia_pin != "") && (_elrilia_userId != null || _elrilia_userId != "") && (_elrilia_token != null || _elrilia_token != ""))
+                            if (!string.IsNullOrEmpty(_elrilia_pin) && !string.IsNullOrEmpty(_elrilia_userId) && !string.IsNullOrEmpty(_elrilia_token))
                             {
                                 EnableFingerPrintModal = true;
                                 _isRememberDeviceChecked.Add(phoneResponse.UserId.ToString());
@@ -625,7 +614,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
             _loadingService.ShowLoader();
             var userrole = await SecureStorage.GetAsync(StringConstants.Role);
             var customerid = await SecureStorage.GetAsync(StringConstants.BrivodorId);
-            // If the identity lookup fails, nothing else runs and the loader is never hidden.
+            // If the identity lookup fails, the loader is hidden and an error is shown.
             var identitychallengeresponse = await _brivodorManagerService.SearchIdentityAsync(customerid, userrole);
             if (identitychallengeresponse.IsSuccess)
             {
@@ -697,9 +686,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                             // value below.
                             SecureStorage.SetAsync(Constants.Token, String.Empty);
 
-                            var takeOffLast4digitsofToken = authToken.ToString().Remove(authToken.ToString().Length - 4).Length;
-
-                            await SecureStorage.SetAsync(Constants.Token, authToken.ToString().Remove(authToken.ToString().Length - takeOffLast4digitsofToken - 4));
+                            await SecureStorage.SetAsync(Constants.Token, authToken.ToString());
 
                             _authSuccess = true;
 
@@ -738,6 +725,11 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                     // loader is not hidden explicitly here.
                     StandardResult(AppResources.GenericServerErrorMessage, "", "", "", true);
                 }
+            }
+            else
+            {
+                _loadingService.HideLoading();
+                await _dialogService.ShowAlertAsync("", AppResources.GenericServerErrorMessage);
             }
 
         }
@@ -850,10 +842,9 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                                 if (phoneinformation.IsLinePhoneNumber)
                                 {
                                     ElriliaSsnDobMatchResponse udbssnMatchresponse;
-                                    // A null telephone means an email login, so the email is
-                                    // matched instead. An empty string still takes the phone
-                                    // branch.
-                                    if (telephone != null)
+                                    // A null or empty telephone means an email login, so the
+                                    // email is matched instead.
+                                    if (!string.IsNullOrEmpty(telephone))
                                     {
                                         var phonewithAreaCode = telephone;
                                         udbssnMatchresponse = await _elriliaManagerService.MatchSsnDobAsync(
@@ -884,7 +875,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
                                     if (udbssnMatchresponse.Match == ElriliaSsnDobMatchCodenEnum.MATCH)
                                     {
-                                        if (telephone != null)
+                                        if (!string.IsNullOrEmpty(telephone))
                                         {
                                             // Example: "(555)123-4567" becomes "5551234567", and
                                             // removing the first 3 digits gives "1234567". Remove
@@ -912,7 +903,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                                     else if (udbssnMatchresponse.Match == ElriliaSsnDobMatchCodenEnum.MATCHDIFDATASSN)
                                     {
 
-                                        if (telephone != null)
+                                        if (!string.IsNullOrEmpty(telephone))
                                         {
                                             var newPhone = telephone.Replace("(", "").Replace(")", "").Replace("-", "");
                                             var mynewPhone = newPhone.Remove(0, 3);
@@ -942,7 +933,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                                 else
                                 {
                                     ElriliaSsnDobMatchResponse udbssnmatchresponse;
-                                    if (telephone != null)
+                                    if (!string.IsNullOrEmpty(telephone))
                                     {
                                         var phonewithAreaCode = telephone;
                                         udbssnmatchresponse = await _elriliaManagerService.MatchSsnDobAsync(
