@@ -41,11 +41,11 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         ObservableRangeCollection<SelectorCardObservableModel> _selectedItems;
         bool _isEnableButton;
         string CellPhoneNumberFormated;
-        public ObservableRangeCollection<SelectorCardObservableModel> SelectorCardObservableModels { set { selectorCardObservableModels = value; OnPropertyChanged(); } private get => selectorCardObservableModels; }
+        public ObservableRangeCollection<SelectorCardObservableModel> SelectorCardObservableModels { set { selectorCardObservableModels = value; OnPropertyChanged(); } get => selectorCardObservableModels; }
         public ObservableRangeCollection<SelectorCardObservableModel> SelectedItems { set => SetProperty(ref _selectedItems, value, OnPropertyChanged); get => _selectedItems; }
         public bool IsEnableButton { set { _isEnableButton = value; OnPropertyChanged(); } get => _isEnableButton; }
-        public ICommand NextCommand { set; private get; }
-        public ICommand GoToLoginCommand { set; private get; }
+        public ICommand NextCommand { set; get; }
+        public ICommand GoToLoginCommand { set; get; }
 
         public SelectOTPMethodViewModel(INavigationService navigationService,                                   
                                         ILoadingService loadingService,
@@ -252,7 +252,21 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                 }
                 else
                 {
-                    elriliaAuthenticateUsernameResponse = await _securityService.PrepareEmailOtp(forgotPasswordOtpRequest);
+                    try
+                    {
+                        elriliaAuthenticateUsernameResponse = await _securityService.PrepareEmailOtp(forgotPasswordOtpRequest);
+                    }
+                    catch (Exception e)
+                    {
+                        // As on the text path, a bad request is read as too many OTP requests;
+                        // any other error falls to the validation alert below.
+                        if (e.Message.Equals(ExceptionMessageConstants.BadRequest))
+                        {
+                            await _navigationService.NavigateToAsync(Routes.ResetPasswordTooManyRequest, NavigationType.Deep);
+                            return;
+                        }
+                        elriliaAuthenticateUsernameResponse = null;
+                    }
                 }
             }
 
@@ -290,8 +304,8 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                 return;
             }
 
-            // Reached only when the OTP service returned null; a generic validation alert is shown
-            // and the page stays open.
+            // Reached when the OTP service returned null or failed; a generic validation alert is
+            // shown and the page stays open.
             _errorService.ChangeMessage(ErrorConstants.DefaultValidationError);
             _errorService.DisplayAlertForTransitionPages(ErrorConstants.ValidationTitle, _errorService.PopulateMessage());
             return;
