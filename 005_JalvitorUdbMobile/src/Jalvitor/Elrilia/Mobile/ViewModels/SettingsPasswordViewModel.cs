@@ -6,6 +6,7 @@ using Jalvitor.Elrilia.Mobile.Resources;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using System;
+using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
@@ -715,17 +716,17 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                     // The shown message is the text after the first colon of the first error, e.g.
                     // "E12:Wrong password" gives "Wrong password". Text after a second colon is
                     // dropped.
-                    var messageArray = elriliaObj?.Errors[0].Split(':');
-                    ErrorMessageCurrentPassword = messageArray[1];
+                    var messageArray = elriliaObj?.Errors?.FirstOrDefault()?.Split(':');
+                    ErrorMessageCurrentPassword = messageArray?.Length > 1 ? messageArray[1] : (messageArray?[0] ?? _resourceManager.GetString("SubmitPwd_Error_NotValidCurrent"));
                 }
             }
             else
             {
                 // The user record is fetched before authenticating. On failure its RetryCount and
                 // LockoutWaitTimeMinutes fill the counters, not values from the failed response.
-                BrivodorUser response = await _authService.GetBrivodorUserByUserReferenceAsync(cancelToken, userReference);
                 try
                 {
+                    BrivodorUser response = await _authService.GetBrivodorUserByUserReferenceAsync(cancelToken, userReference);
                     AuthenticateRequest request = new AuthenticateRequest()
                     {
                         UserId = userID,
