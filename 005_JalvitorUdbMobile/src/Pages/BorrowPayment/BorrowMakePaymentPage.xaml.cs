@@ -28,6 +28,8 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
         {
             base.OnAppearing();
             OnPagePushed();
+            MessengerHub.Unsubscribe<BadPasswordMessenger>(this);
+            MessengerHub.Subscribe<BadPasswordMessenger>(this, OnBadPasswordReceived);
             PendoManager.TrackScreen("Loan Details", "loan details screen appeared", this);
             // Runs after the screen is tracked and the base has finished appearing, so the view
             // model starts on a visible page.
@@ -38,8 +40,8 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
         {
             base.OnDisappearing();
             PendoManager.TrackScreen("Borrow Payment Details", "Borrow Payment Details screen disappeared", this);
-            // The subscription is made only in the constructor, so a page shown again after
-            // disappearing no longer gets these notices.
+            // OnAppearing subscribes again, so a page shown again after disappearing still
+            // gets these notices.
             MessengerHub.Unsubscribe<BadPasswordMessenger>(this);
         }
 
