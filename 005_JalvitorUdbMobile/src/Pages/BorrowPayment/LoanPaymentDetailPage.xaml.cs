@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 	{
 		/// <summary>
 		/// The view model is set before the XAML loads; the notice subscription lasts until the
-		/// page disappears.
+		/// page disappears and is renewed each time the page appears.
 		/// </summary>
 		public LoanPaymentDetailPage()
 		{
@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
             base.OnAppearing();
             // Tracked under the same name and text as the make-payment page's appearance.
             PendoManager.TrackScreen("Loan Details", "loan details screen appeared", this);
+            MessengerHub.Unsubscribe<BadPasswordMessenger>(this);
+            MessengerHub.Subscribe<BadPasswordMessenger>(this, OnBadPasswordReceived);
         }
         protected sealed override void OnDisappearing()
         {
@@ -30,7 +32,7 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 
             PendoManager.TrackScreen("Loan Details", "Loan Details screen disappeared", this);
 
-            // Removes the constructor's subscription; a later reappearance does not restore it.
+            // Removes the subscription; a later reappearance restores it.
             MessengerHub.Unsubscribe<BadPasswordMessenger>(this);
         }
     }
