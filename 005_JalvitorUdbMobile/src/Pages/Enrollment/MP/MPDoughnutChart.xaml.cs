@@ -124,9 +124,9 @@ namespace Jalvitor.Udb.Mobile.Pages.Enrollment.MP
                         // The text color follows the app's light or dark theme and switches when
                         // the theme changes.
                         chartCenterLabel.SetAppThemeColor(Label.TextColorProperty, ColorConstants.LightModeTextColor, ColorConstants.DarkModeTextColor);
-                        // The centre text comes from a binding on the path named LabelChartText,
-                        // which is resolved against the inherited binding context.
-                        chartCenterLabel.SetBinding(Label.TextProperty, nameof(LabelChartText));
+                        // The centre text comes from a binding to the inherited binding context
+                        // itself, which holds the LabelChartText string.
+                        chartCenterLabel.SetBinding(Label.TextProperty, ".");
                         chartCenterLabel.VerticalOptions = LayoutOptions.Center;
                         chartCenterLabel.HorizontalOptions = LayoutOptions.Center;
 
