@@ -35,11 +35,17 @@ namespace Jalvitor.Udb.Mobile.Pages.MicroDeposit
                     ETimeoutService.TimeoutStatus.Reinstated
                 };
 
-                if (res.Contains(rent))
+                try
                 {
-                    // The spinner is cleared after the pop; with any other status it stays
-                    // visible.
-                    await Navigation.PopAsync();
+                    if (res.Contains(rent))
+                    {
+                        // The spinner is cleared after the pop; with any other status it is
+                        // cleared straight away.
+                        await Navigation.PopAsync();
+                    }
+                }
+                finally
+                {
                     UIControls.Popup.Loading.RemoveSpinner();
                 }
             });
