@@ -24,9 +24,9 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
             // before scrolling; scrolling earlier finds no element to reach.
             if(this.BindingContext is NetWorthViewModel vm && vm.DipToAccountOnLaunchWhereRouteSequenceId is (int routeSequenceId, int accountId))
             {
-                // ContinueWith runs off the UI thread by default, so ScrollToAccountTile is called
-                // from a background thread.
-                _ = Task.Delay(750).ContinueWith(_ => this.ScrollToAccountTile(accountId));
+                // ContinueWith runs off the UI thread by default, so ScrollToAccountTile is marshalled
+                // back to the main thread.
+                _ = Task.Delay(750).ContinueWith(_ => Device.BeginInvokeOnMainThread(() => this.ScrollToAccountTile(accountId)));
             }
         }
 
