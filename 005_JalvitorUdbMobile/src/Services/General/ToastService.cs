@@ -35,13 +35,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
         }
 
         /// <summary>
-        /// Only one toast is shown at a time: an open toast is popped before the new one is pushed.
+        /// Only one toast is shown at a time: an open toast is removed before the new one is pushed.
         /// </summary>
         public async Task InitShowToast(string message, bool isSuccesfull)
         {
-            if (_popupNavigation.PopupStack.Any(p => p.GetType() == typeof(ToastDialog)))
+            var openToast = _popupNavigation.PopupStack.FirstOrDefault(p => p.GetType() == typeof(ToastDialog));
+            if (openToast != null)
             {
-                await _popupNavigation.PopAsync();
+                await _popupNavigation.RemovePageAsync(openToast);
             }
 
             await _popupNavigation.PushAsync(new ToastDialog(message, isSuccesfull));
@@ -53,25 +54,27 @@ namespace Jalvitor.Udb.Mobile.Services.General
         /// </summary>
         public void InitShowToastNow(string message, bool isSuccesfull)
         {
-            if (_popupNavigation.PopupStack.Any(p => p.GetType() == typeof(ToastDialog)))
+            var openToast = _popupNavigation.PopupStack.FirstOrDefault(p => p.GetType() == typeof(ToastDialog));
+            if (openToast != null)
             {
-                _popupNavigation.PopAsync();
+                _popupNavigation.RemovePageAsync(openToast);
             }
 
             _popupNavigation.PushAsync(new ToastDialog(message, isSuccesfull));
         }
 
         /// <summary>
-        /// Does nothing when no toast is open; otherwise pops the top popup.
+        /// Does nothing when no toast is open; otherwise removes the toast.
         /// </summary>
         public async Task InitCloseToast()
         {
-            if (!_popupNavigation.PopupStack.Any(p => p.GetType() == typeof(ToastDialog)))
+            var openToast = _popupNavigation.PopupStack.FirstOrDefault(p => p.GetType() == typeof(ToastDialog));
+            if (openToast == null)
             {
                 return;
             }
 
-            await _popupNavigation.PopAsync();
+            await _popupNavigation.RemovePageAsync(openToast);
         }
 
         public Task ShowToastMessage(string message) => ShowToast(message);
