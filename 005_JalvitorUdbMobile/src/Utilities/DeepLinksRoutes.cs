@@ -24,7 +24,7 @@ public static class DeepLinksRoutes
     },
     new DeepLinkDataModel() {Name = "Money Market Fund", NavigateRoute=AppScreens.OPENACCOUNTS_KEY, ModuleType=ModuleType.AcctTypeShow.AcctOpnAccountTypeID3
     },
-    new DeepLinkDataModel() {Name = "Explore Our Accounts", NavigateRoute = AppScreens.OPENACCOUNTS_KEY, ModuleType = ModuleType.AcctTypeShow.AcctOpnAccountTypeID3
+    new DeepLinkDataModel() {Name = "Explore Our Accounts", NavigateRoute = AppScreens.OPENACCOUNTS_KEY
     },
     new DeepLinkDataModel() {Name = "Certificates", NavigateRoute = AppScreens.OPENACCOUNTS_KEY, ModuleType = ModuleType.AcctTypeShow.AcctOpnAccountTypeID4
     } };
