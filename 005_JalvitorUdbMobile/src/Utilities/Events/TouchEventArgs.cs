@@ -19,6 +19,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Events
         public T EventData
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return this.eventData;
+			}
+            [MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				this.eventData = value;
