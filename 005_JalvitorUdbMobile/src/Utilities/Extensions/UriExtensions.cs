@@ -53,7 +53,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Extensions
                     }
                 }
                 else
-                    deepLinkUrl += $"?{k}={ query[k]}";
+                    deepLinkUrl += $"{(deepLinkUrl.Contains("?") ? "&" : "?")}{HttpUtility.UrlEncode(k)}={HttpUtility.UrlEncode(query[k])}";
             }
 
             return deepLinkUrl;
