@@ -39,7 +39,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// <summary>
         /// Error action to perform
         /// </summary>
-        public static Func<Exception, Task> ExceptionActionAsync { get; }
+        public static Func<Exception, Task> ExceptionActionAsync { get; set; }
 
         /// <summary>
         /// Handle and capture Unhandled Exceptions
@@ -66,16 +66,21 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                         break;
                 }
 
-                // ExceptionActionAsync has only a getter and no initialiser here, so it stays null
-                // and this call does nothing; the returned task is not awaited.
+                // ExceptionActionAsync runs only when a caller has set it; the returned task is not awaited.
                 ExceptionActionAsync?.Invoke(e.Exception);
             }
             catch (Exception exception)
             {
-                // The fallback tries the same alert once more and is not guarded, so a second
-                // failure escapes the async void method.
-                var errorService = DependencyService.Get<IErrorService>();
-                await errorService.ShowErrorAlertAsync(new AlertData(_errorTitle, _errorMessage, _defaultErrorOkButton));
+                // The fallback tries the same alert once more; a second failure is swallowed so
+                // nothing escapes the async void method.
+                try
+                {
+                    var errorService = DependencyService.Get<IErrorService>();
+                    await errorService.ShowErrorAlertAsync(new AlertData(_errorTitle, _errorMessage, _defaultErrorOkButton));
+                }
+                catch
+                {
+                }
             }
         }
 
@@ -91,8 +96,14 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             }
             catch (Exception exception)
             {
-                var errorService = DependencyService.Get<IErrorService>();
-                await errorService.ShowErrorAlertAsync(new AlertData(_errorTitle, _errorMessage, _defaultErrorOkButton));
+                try
+                {
+                    var errorService = DependencyService.Get<IErrorService>();
+                    await errorService.ShowErrorAlertAsync(new AlertData(_errorTitle, _errorMessage, _defaultErrorOkButton));
+                }
+                catch
+                {
+                }
             }
         }
 
@@ -112,8 +123,14 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             }
             catch (Exception exception)
             {
-                var errorService = DependencyService.Get<IErrorService>();
-                await errorService.ShowErrorAlertAsync(new AlertData(_errorTitle, _errorMessage, _defaultErrorOkButton));
+                try
+                {
+                    var errorService = DependencyService.Get<IErrorService>();
+                    await errorService.ShowErrorAlertAsync(new AlertData(_errorTitle, _errorMessage, _defaultErrorOkButton));
+                }
+                catch
+                {
+                }
             }
         }
     }
