@@ -192,13 +192,12 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             if (!_isStarted)
             {
 
-                // Compares time of day only, so a sleep before midnight and a check after it gives
-                // a negative difference, e.g. 23:50 to 00:10 is about -85800 seconds.
-                double valueTime = DateTime.UtcNow.TimeOfDay.TotalSeconds - _preferencesService.OnSleepTime.TimeOfDay.TotalSeconds;
+                // Compares full date and time, so a sleep across midnight or longer than a day is
+                // measured in full.
+                double valueTime = (DateTime.UtcNow - _preferencesService.OnSleepTime).TotalSeconds;
 
-                // Here the timeout is used in minutes with no 15-minute fallback, unlike Start; a
-                // timeout of 0 makes any non-negative gap end the session.
-                if (valueTime >= _environmentsService.InMacilenteTimeOut * 60)
+                // Here the timeout is used in minutes with the same 15-minute fallback as Start.
+                if (valueTime >= (_environmentsService.InMacilenteTimeOut == 0 ? 15 * 60 : _environmentsService.InMacilenteTimeOut * 60))
                 {
                     System.Diagnostics.Debug.WriteLine("TIMER Returing User to Login Page");
                     Stop();
