@@ -12,9 +12,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers {
         /// Shows the credit card wrapper pop up.
         /// </summary>
         public async Task ShowCCWrapperPopup(string alertType) {
-            // No popup is pushed when the alert type is the credit card wrapper route constant;
-            // any other value, null included, shows it.
-            if(alertType==Core.Utilities.Constants.Navigation.ALERTS_CC_WRAPPER)
+            // The popup is pushed only when the alert type is the credit card wrapper route constant;
+            // any other value, null included, does not show it.
+            if(alertType!=Core.Utilities.Constants.Navigation.ALERTS_CC_WRAPPER)
             {
                 return;
             }
