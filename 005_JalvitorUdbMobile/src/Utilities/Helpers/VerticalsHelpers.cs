@@ -239,9 +239,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                 _visitorData.Add("MemberSegment", _memberDetails.MemberInfo.MemberSegment);
                 _visitorData.Add("DigitalAccountOpenerFlag", _memberDetails.MemberInfo.DigitalAccountOpenerFlag);
 
-                // Only the first address is reported. A non-null but empty list would throw here,
-                // and the outer catch swallows it.
-                if (_memberDetails.Address.IsNotNull())
+                // Only the first address is reported, and nothing is reported when the list is
+                // null or empty.
+                if (_memberDetails.Address.IsNotNull() && _memberDetails.Address.Any())
                 {
                     _visitorData.Add("City", _memberDetails.Address[0].City);
                     _visitorData.Add("Zip", _memberDetails.Address[0].ZipCode);
