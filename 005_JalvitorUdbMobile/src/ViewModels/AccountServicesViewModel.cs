@@ -138,6 +138,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
       NextCommand = _commandManager.CreateCommand(actionWithoutParameter: async () =>
       {
         _loadingService.IsLoading = true;
+        try
+        {
         // The workflow step is recorded and cached before navigating, so the disclosures page can
         // read the updated enrollment process.
         _cacheService.UpdateValueCache<Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowBackResponse>(CacheKeys.UPDATE_ENROLLMENT_PROCESS, await _enrollWorkflowService.StartEnrollWorkflow(new Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowStartRequest()
@@ -146,7 +148,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
           ApplicationStep = Constants.STEP_PRODUCT_OPTIONS,
           DisplayName = $"Access Equity - {_contentPageTitle}"
         }));
-        _loadingService.IsLoading = false;
+        }
+        finally
+        {
+          _loadingService.IsLoading = false;
+        }
         // The back flag is stored so that the next page can tell whether this page was left by
         // going back.
         CacheService.AddValueCache(CacheKeys.IS_BACK_NAVIGATION, _isBackNavigation);
@@ -246,7 +252,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _myFirstOrder = ApplicationInformation.MainApplicant.ApplicantOrders.SelectMany(applicantOrder => applicantOrder.OrderDetails).FirstOrDefault(order => order.PrimaryProduct);
 
             ProductOrder productOrderThatCanBeOrdered = BusinessApplicationDetail.RequestDetails.Order.ProductOrders.FirstOrDefault(productOrder => productOrder.PrimaryProduct);
-            ProductOrder checkingProductCanBeOrdered = productOrderThatCanBeOrdered.ProductCode.Equals(Constants.CheckingProductCode) || productOrderThatCanBeOrdered.ProductCode.Equals(Constants.CheckingFinalProductCode) ? productOrderThatCanBeOrdered : productOrderThatCanBeOrdered;
+            ProductOrder checkingProductCanBeOrdered = productOrderThatCanBeOrdered != null && (productOrderThatCanBeOrdered.ProductCode.Equals(Constants.CheckingProductCode) || productOrderThatCanBeOrdered.ProductCode.Equals(Constants.CheckingFinalProductCode)) ? productOrderThatCanBeOrdered : productOrderThatCanBeOrdered;
             ProductOrder secondaryProductCanBeOrdered = BusinessApplicationDetail.RequestDetails.Order.ProductOrders.FirstOrDefault(productOrder => !productOrder.PrimaryProduct);
 
             _firstProductThatCanBeOrdered = checkingProductCanBeOrdered;
@@ -261,9 +267,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             else if (cdProductDetails.ProductName.Equals(Constants.DDPProductTitle))
             {
-              // This reads ProductDetail from the first secondary relationship. It throws
-              // NullReferenceException if none exists.
-              DetailProduct cdSecondaryProduct = BusinessApplicationDetail.ProdRelationships.FirstOrDefault(prodRel => prodRel.ProductOption.Equals(Constants.ProductOption.Secondary)).ProductDetail;
+              // This reads ProductDetail from the first secondary relationship, or null if none
+              // exists.
+              DetailProduct cdSecondaryProduct = BusinessApplicationDetail.ProdRelationships.FirstOrDefault(prodRel => prodRel.ProductOption.Equals(Constants.ProductOption.Secondary))?.ProductDetail;
 
               _mySecondOrder = ApplicationInformation.MainApplicant.ApplicantOrders.SelectMany(applicantOrder => applicantOrder.OrderDetails).FirstOrDefault(order => !order.PrimaryProduct);
               AccountServicesItemSelected = cdSecondaryProduct != null && !string.IsNullOrWhiteSpace(cdSecondaryProduct.ProductCode) && cdSecondaryProduct.ProductCode.Equals(Constants.DDPSecondaryProductCode)
@@ -272,7 +278,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
           }
         }
-        else if (cdPrimaryProductCode.Equals(Constants.PrimaryProductCode) || cdPrimaryProductCode.Equals(Constants.CheckingProductCode))
+        else if (string.Equals(cdPrimaryProductCode, Constants.PrimaryProductCode) || string.Equals(cdPrimaryProductCode, Constants.CheckingProductCode))
           SetPageViewForDebitCardOrCheckBook();
         else
           SetPageViewForDebitCardOrCheckBook();
@@ -316,7 +322,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                           !string.IsNullOrWhiteSpace(QueryProperty[Constants.ProdNameKey]) &&
                           QueryProperty[Constants.ProdNameKey].Equals(Constants.ChekingProdName);
 
-      SimpleProductOrderDetail enrollmentSummaryProduct = ApplicationInformation.MainApplicant.ApplicantOrders.SelectMany(order => order.OrderDetails)
+      SimpleProductOrderDetail enrollmentSummaryProduct = ApplicationInformation.MainApplicant?.ApplicantOrders.SelectMany(order => order.OrderDetails)
                                                                 .Select(order => order.ToProduct())
                                                                 .FirstOrDefault();
 
@@ -337,9 +343,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
               if (!_allowsMultipleCardSelection && _cardSelectionStep > 1)
               {
                 // With a single-card selection past step 1, an added card makes the handler remove
-                // the item taken from OldItems. For an Add, ObservableCollection fills NewItems
-                // and leaves OldItems null.
-                _accountServicesItemSelected.Remove((JalvitorSelectorCardItem)args.OldItems[0]);
+                // a previously selected card that is not among the new items.
+                _accountServicesItemSelected.Remove(_accountServicesItemSelected.FirstOrDefault(cardItem => !args.NewItems.Contains(cardItem)));
               }
               break;
           }
@@ -392,12 +397,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
           _cardSelectionStep = 1;
         }
 
-        else if (string.Compare(Constants.CalnezoDebitCard, nameofQueryProperty, true) != 0 && string.Compare(Constants.CheckBookOrdering, query[Constants.ViewTitleKey]) != 0)
+        else if (string.Compare(Constants.CalnezoDebitCard, nameofQueryProperty, true) != 0 && string.Compare(Constants.CheckBookOrdering, query[Constants.ViewTitleKey], true) != 0)
         {
           _isCheckBookView = false;
           // For any other product and title, the existing selection is dropped and the flow starts
           // over.
-          _accountServicesItemSelected.Clear();
+          _accountServicesItemSelected?.Clear();
           _cardSelectionStep = 0;
         }
 
