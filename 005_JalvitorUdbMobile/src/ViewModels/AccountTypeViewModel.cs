@@ -193,10 +193,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                 var aa = await _enrollWorkflowService.GetAllStepsAsync();
                 var vestingTypes = await _enrollWorkflowService.GetEnrollVestingTypeAsync(enrollVestingTypeRequest);
-                // The vesting method is matched against the first card in the list. When bundled,
-                // UpdateAccountType has narrowed the list to the preselected card, so index 0 is
-                // that choice. If no vesting type matches, myVestingType is null.
-                var myVestingType = vestingTypes.FirstOrDefault(x => x.VestingMethod == _accountTypeList[0].AccoutChoice.Text);
+                // The vesting method is matched against the selected card, or the first card in
+                // the list when none is held. When bundled, UpdateAccountType has narrowed the list
+                // to the preselected card, so index 0 is that choice. If no vesting type matches,
+                // myVestingType is null.
+                var chosenCard = _accountTypeSelected?.FirstOrDefault() ?? _accountTypeList[0];
+                var myVestingType = vestingTypes.FirstOrDefault(x => x.VestingMethod == chosenCard.AccoutChoice.Text);
                 var workflow = await _enrollWorkflowService.GetCurrentStepAsync();
 
                 #region Remove Duplicate Applicant Entry
@@ -227,12 +229,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             && p.AccountApplicant.LastName == applcantPerson.AccountApplicant.LastName
                             && p.AccountApplicant.Dob == applcantPerson.AccountApplicant.Dob).FirstOrDefault();
 
-                            await _enrollWorkflowService.RemoveApplicantAsync(duplicate.AccountApplicant.AppId);
+                            if (duplicate != null)
+                                await _enrollWorkflowService.RemoveApplicantAsync(duplicate.AccountApplicant.AppId);
                         }
                     }
                 }
 
                 #endregion
+                if (myVestingType == null)
+                {
+                    IsEnableNextButton = true;
+                    await CompleteActionAsync();
+                    return;
+                }
                 // For an Insured vesting type, an eligibility step is appended last unless the
                 // selected item text equals the full-enrollment item text. In every other case, a
                 // step-removal request is sent instead.
