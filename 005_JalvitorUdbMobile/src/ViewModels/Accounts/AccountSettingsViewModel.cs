@@ -313,7 +313,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
 
                 if (IsInternal)
                 {
-                    if (IsBorrowAccount)
+                    if (IsBorrowAccount && _borrowAccount != null)
                     {
                         LoadBorrowSettings();
                     }
