@@ -143,7 +143,7 @@ public sealed class UpdateAccountNicknameViewModel : BaseViewModel, IQueryAttrib
             // even if SetAccountNumber replaces it.
             string maskedAccountNumber = _bankAccount.AccountNumber.ToMaskedString();
             // With no match, account balances are reloaded and the account number may be taken
-            // from the account whose nickname equals the new one, then the search is repeated
+            // from the account whose nickname equals the current one, then the search is repeated
             // once.
             if (scheduledTransferDetails == null)
             {
@@ -213,13 +213,13 @@ public sealed class UpdateAccountNicknameViewModel : BaseViewModel, IQueryAttrib
     }
 
     /// <summary>
-    /// Matches on the new nickname ignoring case; with no match or an empty number the stored
+    /// Matches on the current nickname ignoring case; with no match or an empty number the stored
     /// account number is kept.
     /// </summary>
     private void SetAccountNumber(BankAccountsResponse bankAccounts)
     {
         var accountNumber = bankAccounts.AccountBalances.FirstOrDefault(x =>
-            string.Equals(x.Nickname, Nickname.Trim(), StringComparison.OrdinalIgnoreCase)
+            string.Equals(x.Nickname, _initialNickname, StringComparison.OrdinalIgnoreCase)
         )?.AccountNumber;
         
         if (accountNumber.IsNotEmpty())
