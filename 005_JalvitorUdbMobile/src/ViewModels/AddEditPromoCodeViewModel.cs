@@ -293,12 +293,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private async void OnPromoCodeUnFocusedCommand(object obj)
         {
-            // Only the backing fields are set here, so no change notification is raised for
-            // PromoCodeActivated, ValidPromoCode or HasRightIcon; the bound view sees these values
-            // only when a later property set raises its own notification.
-            _promoCodeActivated = (PromoCode != string.Empty && PromoCode != null); ;
-            _validPromoCode = _promoCodeActivated;
-            _hasRightIcon = (PromoCode != string.Empty && PromoCode != null);
+            // The properties are set here, so a change notification is raised for
+            // PromoCodeActivated, ValidPromoCode and HasRightIcon and the bound view shows the
+            // current values.
+            PromoCodeActivated = (PromoCode != string.Empty && PromoCode != null); ;
+            ValidPromoCode = PromoCodeActivated;
+            HasRightIcon = (PromoCode != string.Empty && PromoCode != null);
             await MergePromocodeValidation();
 
 
@@ -346,7 +346,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // AddPromoCode Id, so saving relies on this validation having run with the current
             // code.
             _promoCodeOrganizationId = orgResult.Result.PromoCodeDetails.OrganizationId;
-            SharedData.OrganizationDataInstance.ActiveOrganization = orgResult.Result;
 
             if(orgResult.Result.Products.Any())
             {
@@ -363,6 +362,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 _promoCodeOrganizationId = orgResult.Result.PromoCodeDetails.OrganizationId;
               
             }
+
+            SharedData.OrganizationDataInstance.ActiveOrganization = orgResult.Result;
 
             // Execution gets here only after the success check above has returned on failure, so
             // ValidPromoCode is set to true, and the error branch below does not run.
