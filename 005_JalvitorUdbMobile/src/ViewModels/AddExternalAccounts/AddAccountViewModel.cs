@@ -270,7 +270,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts
                 {
                     resetSearchResets = false;
 
-                    _searchedBanks = new ObservableCollection<FullScreenListItem>();
+                    _searchedBanks.Clear();
 
                     DefaultBanks = (await _aggregatedAccountApiHandler.GetDefaultBanks()).ConvertToObservableCollection();
                 }
