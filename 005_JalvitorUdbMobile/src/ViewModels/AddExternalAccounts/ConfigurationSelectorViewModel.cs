@@ -133,7 +133,7 @@ public sealed partial class ConfigurationSelectorViewModel : BaseAddExternalAcco
         NextCommand = new Command(async () => {
             LoadingService.ShowLoading();
             await Task.Delay(TimeSpan.FromSeconds(1));
-            // Passes whichever selector was last chosen; it defaults to the single-account
+            // Passes whichever selector was last chosen; it defaults to the preselected card's
             // selector after the cards load.
             NavigationService.NavigateToAsync<IFastLinkTokenLoader, object>(param: _selector);
         });
@@ -182,6 +182,7 @@ public sealed partial class ConfigurationSelectorViewModel : BaseAddExternalAcco
         // the customer flag and chooses its default card by the CIP result.
         if (_isCustomer) {
             Task.Run(async () => {
+                try {
                 LoadingService.ShowLoading();
 
                 // Preload fills currentSelector, so it must finish before the cards are built from
@@ -210,15 +211,20 @@ public sealed partial class ConfigurationSelectorViewModel : BaseAddExternalAcco
                     s => s.Value == (isCustomer == SCREEN_ERROR.IS_SINGLE_ACCOUNT_TERTIARY_ID
                         ? StringConstants.FASTLINK_SELECTOR_2_NAME
                         : StringConstants.FASTLINK_SELECTOR_1_NAME)));
-                // The default selection stays single-account even when the second card is
-                // preselected, until ValidateButtonNextStatus runs.
-                _selector = Selector.SINGLE_ACCOUNT;
+                // The default selection follows the preselected card.
+                _selector = isCustomer == SCREEN_ERROR.IS_SINGLE_ACCOUNT_TERTIARY_ID
+                    ? StringConstants.FASTLINK_SELECTOR_2_NAME
+                    : Selector.SINGLE_ACCOUNT;
 
                 IsNextEnabled = true;
                 LoadingService.HideLoading();
+                } catch (Exception) {
+                    LoadingService.HideLoading();
+                }
             });
         } else {
             Task.Run(async () => {
+                try {
                 LoadingService.ShowLoading();
 
                 await _fastLinkHelper.Preload(_bank, localStorageKeys, currentSelector);
@@ -245,6 +251,9 @@ public sealed partial class ConfigurationSelectorViewModel : BaseAddExternalAcco
 
                 IsNextEnabled = true;
                 LoadingService.HideLoading();
+                } catch (Exception) {
+                    LoadingService.HideLoading();
+                }
             });
         }
     }
