@@ -163,6 +163,7 @@ public sealed class SuccessAddExternalAccountViewModel : BaseViewModel, IViewMod
 
                 var accountsResp = await _accountApiHandler.GetExternalMasterAccounts(true);
                 List<Jalvitor.Udb.Models.Accounts.Account> accountDetails = new();
+                List<FastLinkProcessResponse> matchedResponses = new();
 
                 // Only successful or duplicate results are looked up; accounts with no server
                 // match are dropped silently.
@@ -181,7 +182,10 @@ public sealed class SuccessAddExternalAccountViewModel : BaseViewModel, IViewMod
                                 x.BankExternalTransferAccountId == account.TargetResourceId &&
                                 x.MaskedAccountNumber.Contains(account.AccountNumber));
 
-                        if (extAccount is not null) accountDetails.Add(extAccount);
+                        if (extAccount is not null) {
+                            accountDetails.Add(extAccount);
+                            matchedResponses.Add(account);
+                        }
                     }
                 }
 
@@ -193,16 +197,15 @@ public sealed class SuccessAddExternalAccountViewModel : BaseViewModel, IViewMod
                     Image = ImageConstants.AddedIcon
                 }).ToList();
 
-                // Both lists are split by comparing the secondary label with the state constants,
-                // so an account shows up only when its label equals one of them.
+                // Both lists are split by the link state of the matched response for each account.
                 AddedAccounts = new ObservableCollection<FullScreenListItem>(
-                    fullScreenList.Where(x => x.ItemType is
+                    fullScreenList.Where((x, i) => matchedResponses[i].State is
                         FastLinkProcessResponse.STATE_SUCCESS or FastLinkProcessResponse.STATE_DUPLICATE)
                 );
 
                 UpdatedAccounts = new ObservableCollection<FullScreenListItem>(
-                    fullScreenList.Where(x =>
-                        x.ItemType.Equals(FastLinkProcessResponse.STATE_STALE)));
+                    fullScreenList.Where((x, i) =>
+                        matchedResponses[i].State is FastLinkProcessResponse.STATE_STALE));
 
                 // Each section shows only when it has at least one account.
                 IsAddedVisible = _addedAccounts.Count > 0;
