@@ -1889,7 +1889,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             if (!string.IsNullOrWhiteSpace(this.EmployerAdress2) && this.ValidCityEmployer && this.ValidEmployerZipCode)
             {
-                this.ValidAddress1 = this.IsRuleAddressCity(this.EmployerAdress1);
+                this.ValidAddress1 = this.IsRuleAddressCity(this.EmployerAdress2);
             }
             else
             {
@@ -2895,10 +2895,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             // the company and the employer is filled in.
                             if (IsVisibleJointSection && AnyMemberShipChecked(base.checkBoxTrading.SelectedValues))
                             {
-                                // SelectedItemCompanyName is dereferenced here, so this branch
-                                // assumes a company has been selected once any membership is
-                                // checked.
-                                if (string.IsNullOrWhiteSpace(this.SelectedItemCompanyName.Value.ToString()) && !string.IsNullOrWhiteSpace(this.Employer))
+                                // SelectedItemCompanyName may be null here, which counts as no
+                                // company chosen.
+                                if (string.IsNullOrWhiteSpace(this.SelectedItemCompanyName?.Value?.ToString()) && !string.IsNullOrWhiteSpace(this.Employer))
                                 {
                                     isValidAffiliationWhenEmployeed = false;
                                     this._errorMethod = ErrorMethod.NextCommand;
@@ -2906,7 +2905,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                     return (false, string.Empty);
                                 }
 
-                                if (!string.IsNullOrWhiteSpace(this.SelectedItemCompanyName.Value.ToString()) && string.IsNullOrWhiteSpace(this.Employer))
+                                if (!string.IsNullOrWhiteSpace(this.SelectedItemCompanyName?.Value?.ToString()) && string.IsNullOrWhiteSpace(this.Employer))
                                 {
                                     isValidAffiliationWhenEmployeed = false;
                                     this._errorMethod = ErrorMethod.NextCommand;
@@ -3030,7 +3029,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             resultZipvalidationBillingAddress = !string.IsNullOrWhiteSpace(this.EmployerZipCode) && this.EmployerZipCode.Length == EnvironmentConstants.Numbers.PostalCodeLengthFinal
                                                                 && !string.IsNullOrWhiteSpace(this.EmployerAdress1)
                                                                 && this.EmployerAdress1.Length < EnvironmentConstants.Numbers.MaxLengthFourtyCharAddress
-                                                                && !this._isUpdatedState && this.SelectedItemEmployerState.Value.ToString().ToUpper() == EnvironmentConstants.Brasil.StateNameCode;
+                                                                && !this._isUpdatedState && this.SelectedItemEmployerState?.Value?.ToString().ToUpper() == EnvironmentConstants.Brasil.StateNameCode;
                         }
                         else if (this.IsSelfEmployed)
                         {
@@ -3198,8 +3197,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
             }
 
-            // A failed update only changes the error message and the icons; navigation to the
-            // signature step still follows.
+            // A failed update sets the error message and the icons and keeps the user on this
+            // screen.
             bool request = await UpdateECPerson();
 
             if (!request)
@@ -3224,6 +3223,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     this.ZipIcon = CustomIcon.GetCustomImageIconImageSource(CustomIcon.AssetSource.MediaData, EnvironmentConstants.PersonalInformationAssets.CircleCheckOut);
                     this.CityIcon = CustomIcon.GetCustomImageIconImageSource(CustomIcon.AssetSource.MediaData, EnvironmentConstants.PersonalInformationAssets.RightIconcheck);
                 }
+
+                return (false, string.Empty);
             }
 
             await NavigationService.PushAsync<SignatureDateViewModel>(EnrollmentBaseViewModel.NextStepTypes.EnrollmentServices);
@@ -3715,7 +3716,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                 }
                                 else
                                 {
-                                    AppContainer.EnrollmentState.LocalAdditionalInformationData.Instance.DeleteCheckBoxState(this.checkBoxTrading.SelectedValues[Index]);
+                                    AppContainer.EnrollmentState.LocalAdditionalInformationData.Instance.DeleteCheckBoxState(this.checkBoxTrading.SelectedValues?.ElementAtOrDefault(Index));
                                 }
                             }
                             else
@@ -3741,7 +3742,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             }
                             else
                             {
-                                AppContainer.EnrollmentState.LocalAdditionalInformationData.Instance.DeleteCheckBoxState(this.checkBoxTrading.SelectedValues[Index]);
+                                AppContainer.EnrollmentState.LocalAdditionalInformationData.Instance.DeleteCheckBoxState(this.checkBoxTrading.SelectedValues?.ElementAtOrDefault(Index));
                             }
                         }
                         else
