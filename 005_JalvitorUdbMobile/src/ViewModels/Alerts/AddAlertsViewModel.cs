@@ -98,6 +98,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         {
             await this._commandManager.RetryMethodExecutionAsync(async () =>
             {
+                if (AddAlertsList == null)
+                {
+                    return;
+                }
+
                 AddAlertsList.Clear();
 
                 // The service list is fetched from the API only while the cached field is null, so
@@ -146,9 +151,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
                 await InitializeAlertsAvailables();
             }
 
-            // If the API returned null, InitializeAlertsAvailables leaves the field null and this
-            // line throws.
-            var orderedAddAlertsList = _alertsSeviceList.OrderByDescending(x => x.UdbAlertType).ToList();
+            // If the API returned null, InitializeAlertsAvailables leaves the field null and an
+            // empty list is used.
+            var orderedAddAlertsList = (_alertsSeviceList ?? Enumerable.Empty<AddAlertsModel>()).OrderByDescending(x => x.UdbAlertType).ToList();
 
             addAlertsList = new ObservableCollection<AddAlertsModel>(orderedAddAlertsList);
 
@@ -185,10 +190,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
                                                                     ? " (Enabled)"
                                                                     : (alert.IsEnabled && !alert.IsModificationEnabled ? " (Already Configured)" : null);
 
+                    // An alert type text that matches no UdbAlertType member is skipped, so one
+                    // unknown type does not stop the whole load.
+                    if (!Enum.TryParse(alert.AlertType, out UdbAlertType parsedAlertType))
+                    {
+                        continue;
+                    }
+
                     var _newAlert = new AddAlertsModel();
-                    // Enum.Parse throws when the alert type text matches no UdbAlertType member,
-                    // so one unknown type stops the whole load.
-                    _newAlert.UdbAlertType = (int)Enum.Parse(typeof(UdbAlertType), alert.AlertType);
+                    _newAlert.UdbAlertType = (int)parsedAlertType;
                     _newAlert.Title = TitleRemoveUnderscore(alert.AlertType) + alertTitlePing;
                     _newAlert.ImagePath = AlertNameImage(alert.AlertType);
                     _newAlert.Enabled = alert.IsEnabled;
