@@ -171,15 +171,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
             }
             else
             {
-                //The Unselect unselect is always active at this time
-                SeeResultsEnabled = true;
-
                 AccountsCollection.SelectMany(x => x.AlertsAccountsModelProperty)
                                         .Where(w => w.DataSource == nameof(VerticalAccount) || w.DataSource == nameof(LoanAccount))
                                             .ForEach((f) =>
                                             {
                                                 f.IsChecked = false;
                                             });
+
+                //If any account is still selected, the button 'Show Results' stays active
+                SeeResultsEnabled = AccountsCollection.Any(c => c.AlertsAccountsModelProperty.Where(check => check.IsChecked).Count() > 0);
             }
         }
 
