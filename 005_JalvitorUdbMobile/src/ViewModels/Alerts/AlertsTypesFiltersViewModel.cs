@@ -229,6 +229,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
             // checked to be non-empty.
             _alertTypesList.LastOrDefault().IsLastItemFlag = true;
             SelectUnselectAllAlerts = true;
+            SeeResultsEnabled = true;
 
             ApplyFilterLabelText();
             DisplayData();
