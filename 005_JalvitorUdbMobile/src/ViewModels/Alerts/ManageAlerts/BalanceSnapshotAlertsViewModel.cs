@@ -29,7 +29,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
         {
         }
 
-        public ICommand SelectFrequencyCommand { private get; set; }
+        public ICommand SelectFrequencyCommand { get; set; }
         public bool OpenFrequencyEnable { private get; set; }
         public List<AlertsFrequencyModel> AlertsFrequencyList { private get; set; }
 
@@ -78,6 +78,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                 // The setup runs off the UI thread, and Initialize returns before it finishes.
                 _ = Task.Run(async () =>
                 {
+                  try
+                  {
                     IsBusy = true;
                     SavedAccountOperators = new List<AccountOperator>();
                     ShowIcon = true;
@@ -128,6 +130,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 
                     SaveButtonEnabled = SaveBtnState();
                     IsBusy = false;
+                  }
+                  catch (Exception x) { IsBusy = false; _ = OnException(x); }
                 });
             }
             catch (Exception x) { _ = OnException(x); }
