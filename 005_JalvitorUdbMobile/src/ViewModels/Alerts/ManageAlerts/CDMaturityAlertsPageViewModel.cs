@@ -61,7 +61,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                     if (AlertAdvancedModel != null && AlertAdvancedModel.AccountOperator.Any())
                     {
                         SavedAccountOperators.AddRange(AlertAdvancedModel?.AccountOperator);
-                        AlertsSetupImage = AccountOperators.FirstOrDefault().CheckingAccount is true ? "bank" : "creditcard";
+                        AlertsSetupImage = AlertAdvancedModel.AccountOperator.FirstOrDefault().CheckingAccount is true ? "bank" : "creditcard";
                         ShowIcon = false;
                     }
 
@@ -134,12 +134,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                             ShowActivationCodeSheet(UpdateSheetHelper.UpdateConfirmationArgument(alertUpdate));
                         }
 
-                        // Busy is cleared only when AlertAdvancedModel exists; with a null model
-                        // it stays set.
-                        IsBusy = false;
                     }
+
+                    // Busy is cleared whether or not AlertAdvancedModel exists.
+                    IsBusy = false;
                 }
-                catch (Exception x) { OnException(x); }
+                catch (Exception x) { OnException(x); IsBusy = false; }
             });
         }
 
@@ -173,7 +173,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                         IsBusy = false;
                     }
                 }
-                catch (Exception x) { OnException(x); }
+                catch (Exception x) { OnException(x); IsBusy = false; }
             });
         }
 
