@@ -142,7 +142,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                 }
                 else
                 {
-                    if (value.MatchesDoubleRegex())
+                    if (value.All(char.IsDigit))
                     {
                         IsCheckNumberError = false;
                         IsValidCheckNo = true;
