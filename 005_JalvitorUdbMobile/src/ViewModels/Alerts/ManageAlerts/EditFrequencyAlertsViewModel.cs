@@ -187,6 +187,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                 IsCloseButtonVisible = true,
                 Items = _frequencyItems?
                     .Select(s => _mainThreadService.ExecuteOnPlatformThread(() => new TitleSheetListItemMultilineObservableModel(s, ImageHandler))).ToList()
+                    ?? new List<TitleSheetListItemMultilineObservableModel>()
             };
 
             var cu = CultureDataResource.Culture;
