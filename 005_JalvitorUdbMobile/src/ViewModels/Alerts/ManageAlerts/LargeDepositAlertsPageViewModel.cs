@@ -65,12 +65,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
             }
             else
             {
-                // The pattern is checked before Convert.ToDecimal so text that would not convert
-                // never reaches it.
+                // The pattern is checked before decimal.TryParse so text that is no number never
+                // reaches it.
                 if (DepositAmountExceeds.MatchesDoubleRegex())
                 {
                     // Zero or a negative value keeps save off even when the text is numeric.
-                    if (Convert.ToDecimal(DepositAmountExceeds) > 0)
+                    if (decimal.TryParse(DepositAmountExceeds, out var amount) && amount > 0)
                         EnableSave();
                     else
                         EnableSave(false);
@@ -108,8 +108,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
             }
             else if (newValue.MatchesDoubleRegex())
             {
-                // A matching string that is too large for decimal throws OverflowException here.
-                if (Convert.ToDecimal(newValue) > 0)
+                // A matching string that is too large for decimal is treated as invalid here.
+                if (decimal.TryParse(newValue, out var amount) && amount > 0)
                 {
                     IsValidateError = false;
                 }
