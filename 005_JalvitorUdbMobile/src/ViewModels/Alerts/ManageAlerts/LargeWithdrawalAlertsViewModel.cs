@@ -66,12 +66,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
             }
             else
             {
-                // Checks the text against the pattern first so Convert.ToDecimal only sees numeric
+                // Checks the text against the pattern first so decimal.TryParse only sees numeric
                 // text.
                 if (WithdrawalAmountExceeds.MatchesDoubleRegex())
                 {
                     // Zero is rejected, so a withdrawal threshold must be strictly above 0.
-                    if (Convert.ToDecimal(WithdrawalAmountExceeds) > 0)
+                    if (decimal.TryParse(WithdrawalAmountExceeds, out var amount) && amount > 0)
                         EnableSave();
                     else
                         EnableSave(false);
@@ -108,9 +108,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
             }
             else if (newValue.MatchesDoubleRegex())
             {
-                // Text that matches the pattern but is outside the decimal range throws
-                // OverflowException here.
-                if (Convert.ToDecimal(newValue) > 0)
+                // Text that matches the pattern but is outside the decimal range is treated as
+                // invalid here.
+                if (decimal.TryParse(newValue, out var amount) && amount > 0)
                 {
                     IsValidateError = false;
                 }
