@@ -209,9 +209,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
             SubmitCommand = new AsyncCommand(async (obj) =>
             {
                 // Clearing the stored result first means an earlier verification result is never
-                // read for this attempt. This line dereferences _authResponse on both branches, so
-                // Submit needs Initialize to have loaded it.
-                _authResponse.Result = null;
+                // read for this attempt. It is cleared only when Initialize has loaded the
+                // authentication response.
+                if (_authResponse != null)
+                    _authResponse.Result = null;
                 // Only a code of exactly six characters after trimming is sent; a null, empty or
                 // other-length code goes straight to the wrong-code state.
                 if (OTPCode?.Trim().Length == 6)
@@ -221,7 +222,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 
                     if (Constants.IsUserVerificationEnable)
                     {
-                        var authResponse = await VerifyOTP(new VerifyOTPViewModel { otp = OTPCode, tokenKey = _authResponse.TokenKey });
+                        var authResponse = await VerifyOTP(new VerifyOTPViewModel { otp = OTPCode.Trim(), tokenKey = _authResponse?.TokenKey });
                         // Results other than the valid and invalid constants fall through the
                         // switch and leave the page unchanged.
                         if (authResponse.IsValidBool())
