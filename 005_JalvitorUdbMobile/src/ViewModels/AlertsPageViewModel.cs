@@ -715,7 +715,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 string[] emailHash = _localStorageKeyHandler.GetCachedKey(CacheChallengeType.EmailHash.ToLowerString());
 
-                if (emailHash != null)
+                if (emailHash != null && emailHash.Length > 0)
                 {
                     // All user GUID parts are joined with spaces, then "_" and only the first
                     // email hash part are appended. For example, parts "a" and "b" with hash "h"
@@ -761,7 +761,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             while (!requestSuccessful);
             //All then Ac/Sa/Cd Accounts are now checked and showing the data via the  BankAccount
-            var bankAccounts = response.Item1.Where(w => w.VendorAccountType != null && (w.VendorAccountType.Equals(AccountType.Checking, StringComparison.CurrentCultureIgnoreCase) || w.VendorAccountType.Equals(AccountType.Certificate, StringComparison.CurrentCultureIgnoreCase))).Cast<BankAccount>().ToList();
+            var bankAccounts = response.Item1.Where(w => w.VendorAccountType != null && (w.VendorAccountType.Equals(AccountType.Checking, StringComparison.CurrentCultureIgnoreCase) || "savings".Equals(w.VendorAccountType, StringComparison.CurrentCultureIgnoreCase) || w.VendorAccountType.Equals(AccountType.Certificate, StringComparison.CurrentCultureIgnoreCase))).Cast<BankAccount>().ToList();
             // Loans are copied through the BorrowAccount copy constructor, so changes made here do
             // not touch the helper's result objects.
             var borrowAccounts = response.Item2.Where(w => "mortgage".Equals(w.VendorAccountType, StringComparison.CurrentCultureIgnoreCase) || "consumerloan".Equals(w.VendorAccountType, StringComparison.CurrentCultureIgnoreCase))
@@ -1009,7 +1009,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
 
             //All then Ac/Sa/Cd Accounts are now checked and showing the data via the  BankAccount
-            var bankAccounts = response.Item1.Where(w => w.VendorAccountType != null && (w.VendorAccountType.Equals(AccountType.Checking, StringComparison.CurrentCultureIgnoreCase) || w.VendorAccountType.Equals(AccountType.Certificate, StringComparison.CurrentCultureIgnoreCase))).Cast<BankAccount>().ToList();
+            var bankAccounts = response.Item1.Where(w => w.VendorAccountType != null && (w.VendorAccountType.Equals(AccountType.Checking, StringComparison.CurrentCultureIgnoreCase) || "savings".Equals(w.VendorAccountType, StringComparison.CurrentCultureIgnoreCase) || w.VendorAccountType.Equals(AccountType.Certificate, StringComparison.CurrentCultureIgnoreCase))).Cast<BankAccount>().ToList();
             var borrowAccounts = response.Item2.Where(w => "mortgage".Equals(w.VendorAccountType, StringComparison.CurrentCultureIgnoreCase) || "consumerloan".Equals(w.VendorAccountType, StringComparison.CurrentCultureIgnoreCase))
                 .Cast<BorrowAccount>()
                 .Select(s => new BorrowAccount(s)).ToList();
