@@ -386,12 +386,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 subtitle = "Unable to load Second Line";                
             }
 
-            // TryAdd leaves an existing key untouched, so a value already stored under Titles or
-            // Subtitle in Parameters is kept. The popup gets this same dictionary instance, not a
-            // copy.
+            // The indexer replaces any value already stored under Titles or Subtitle in
+            // Parameters. The popup gets this same dictionary instance, not a copy.
             await Navigation.PushModalAsync<ApplicationDetailsInvestmentPopupViewModel>((vm) => {
-                Parameters.TryAdd("Titles", titlesList);
-                Parameters.TryAdd("Subtitle", subtitle);
+                Parameters["Titles"] = Newtonsoft.Json.JsonConvert.SerializeObject(titlesList);
+                Parameters["Subtitle"] = subtitle;
                 vm.Parameters = Parameters;
                 // Initialize is called by hand after Parameters is set, so the popup reads the
                 // values added just above.
@@ -560,28 +559,29 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     if (response != null)
                     {
                         // The cache is rebuilt from the values just sent, with Status set to NEW.
-                        // DateModified is taken from DateCreated.
+                        // Id, membership and creation data are kept from the cached profile.
+                        var cached = UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData;
                         UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData = new TradingInvestmentProfile
                         {
-                            Id = dataPrefernce.Id,
+                            Id = cached.Id,
                             MemberId = dataPrefernce.MemberId,
-                            MembershipId = dataPrefernce.MembershipId,
-                            MembershipNumber = dataPrefernce.MembershipNumber,
+                            MembershipId = cached.MembershipId,
+                            MembershipNumber = cached.MembershipNumber,
                             TimeHorizon = dataPrefernce.TimeHorizon,
                             RiskTolerance = dataPrefernce.RiskTolerance,
                             DividendInstruction = dataPrefernce.DividendInstruction,
                             Status = Enum_INVESTMENT_PROFILE_STATUS.NEW.ToString(),
-                            IsActive = dataPrefernce.IsActive,
-                            CreatedBy = dataPrefernce.CreatedBy,
-                            DateCreated = dataPrefernce.DateCreated,
-                            ModifiedBy = dataPrefernce.ModifiedBy,
-                            DateModified = dataPrefernce.DateCreated
+                            IsActive = response.IsActive,
+                            CreatedBy = cached.CreatedBy,
+                            DateCreated = cached.DateCreated,
+                            ModifiedBy = cached.ModifiedBy,
+                            DateModified = response.DateModified
                         };
                         result = true;
                     }
 
 
-                    result = true;
+                    result = response != null;
                 }
                 catch(Exception)
                 {
@@ -618,8 +618,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     DividendInstruction = model.DividendInstruction,
                     Id = id,
                     Status = Enum_INVESTMENT_PROFILE_STATUS.NEW.ToString(),
-                    IsActive = model.IsActive,
-                    DateModified = model.DateModified
+                    IsActive = UdbSdk.ApplicationCacheModel.TradingInvestmentProfileData.IsActive,
+                    DateModified = DateTime.Now
                 };
 
                 var saveResponse = await UdbSdk.SaveTradingInvestmentProfileAsync(data);
