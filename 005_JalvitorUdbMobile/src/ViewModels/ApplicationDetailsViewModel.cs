@@ -170,8 +170,8 @@ public sealed partial class ApplicationDetailsViewModel : EnrollmentBaseViewMode
             profile = userInvestmentProfileResponse is not null && userInvestmentProfileResponse.data is not null
                 ? userInvestmentProfileResponse.data : profile;
 
-            // Catalog failures are shown as an alert and not rethrown, so the screen still
-            // finishes loading with an empty list and navigation enabled.
+            // Catalog failures are shown as an alert and rethrown, so the outer handler offers
+            // a retry instead of finishing with a stale or missing catalog.
             try
             {
                 var investmentProfileResponse = await StorageUtility.GetInvestmentProfileCatalog();
@@ -184,6 +184,7 @@ public sealed partial class ApplicationDetailsViewModel : EnrollmentBaseViewMode
             catch (Exception exception)
             {
                 await Application.Current.MainPage.DisplayAlert("Investment Profile Error",exception.Message, "Try Again");
+                throw;
             }
 
             if (catalog is not null)
