@@ -175,7 +175,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             AddEditListType addEditType;
             // When no amount was entered, the callback gets an empty string and the transfer page
             // is opened with the extra flag set.
-            if (_amount != null)
+            if (!string.IsNullOrWhiteSpace(_amount))
             {
                 // Unparsable input ends the save silently, without setting an error message or
                 // navigating.
