@@ -113,7 +113,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                     }
                 }
             }
-            catch (Exception x) { await OnExceptionAsync(x); }
+            catch (Exception x) { IsNavigating = false; await OnExceptionAsync(x); }
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)
