@@ -41,10 +41,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region - Properties
 
         /// <summary>
-        /// Never assigned in this class, so it stays null here; internal code goes through
-        /// _layoutManager instead.
+        /// Exposes the injected layout manager; internal code goes through _layoutManager.
         /// </summary>
-        public ILayoutManager LayoutManager { get; }
+        public ILayoutManager LayoutManager => _layoutManager;
 
         #region Properties
 
