@@ -164,7 +164,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool IsCDPageActive
         {
             private get => _isCDPageActive;
-            set { SetProperty(ref _isCDPageActive, value); }
+            set
+            {
+                SetProperty(ref _isCDPageActive, value);
+                OnPropertyChanged(nameof(IsCDPageIsInActive));
+            }
         }
 
         /// <summary>
@@ -174,7 +178,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool IsCDPageIsInActive
         {
             private get => !_isCDPageActive;
-            set { SetProperty(ref _isCDPageActive, !value); }
+            set
+            {
+                SetProperty(ref _isCDPageActive, !value);
+                OnPropertyChanged(nameof(IsCDPageActive));
+            }
         }
 
         private bool _isEnableNextButton;
@@ -474,12 +482,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 {
                     InitialError = null;
                 }
-                // For the middle initial, validity is true only when the field is blank. A
-                // non-blank initial leaves ValidInitialName false.
+                // For the middle initial, validity is true only when the field is not blank. A
+                // blank initial leaves ValidInitialName false.
                 if (string.IsNullOrWhiteSpace(InitialName))
-                    ValidInitialName = true;
-                else
                     ValidInitialName = false;
+                else
+                    ValidInitialName = true;
 
                 InitialName = sanitizedText;
             }
@@ -526,7 +534,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 var sanitizedText = Validator.SanitizeEmail(Email);
                 if (!Validator.IsEmailValid(Email))
                 {
-                    EmailError = _resourceManager.GetResourceText(AppResources.EnterEmail);
+                    EmailError = _resourceManager.GetResourceText(AppResources.EmailValidErrorMessage);
                     ValidEmail = false;
                 }
                 else
