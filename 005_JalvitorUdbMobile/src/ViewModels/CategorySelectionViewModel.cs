@@ -29,6 +29,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private bool _isAllTransaction;
         private bool _isBusy;
         private bool _isTransactionCategoryVisible;
+        private bool _deferNavigateBack;
 
         public ICommand UpdateCategoryCommand { get; set; }
         public TransactionDetailNavigationParameters Parameters
@@ -146,18 +147,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 _layoutManager.ToggleLoadingSpinner(true);
 
-                // In all-transaction mode, one request and one back-navigation are made for each
-                // selected index, in order. Each index points into AllTransaction.
+                // In all-transaction mode, one request is made for each selected index, in order,
+                // and one back-navigation after the last. Each index points into AllTransaction.
                 if (IsAllTransaction) // After "Save" the new category selected
                     for (int i = 0; i < Parameters.SelectedIndexTransaction.Count; i++)
+                    {
+                        _deferNavigateBack = i < Parameters.SelectedIndexTransaction.Count - 1;
                         await SelectCategory(isAllTransaction: true, transactionSelected: Parameters.AllTransaction[Parameters.SelectedIndexTransaction[i]]);
+                    }
                 else
                     await SelectCategory(transactionSelected: null);
             });
         }
 
         /// <summary>
-        /// The spinner is always cleared in finally, so the call in catch only repeats it. Failures
+        /// The spinner is cleared in finally unless more transactions follow. Failures
         /// are logged and never shown to the user.
         /// </summary>
         private async Task SelectCategory(bool isAllTransaction = false, Transaction transactionSelected = null)
@@ -175,12 +179,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             catch (Exception e)
             {
-                _layoutManager.ToggleLoadingSpinner(false);
+                if (!_deferNavigateBack) _layoutManager.ToggleLoadingSpinner(false);
                 _ = SPCAPP.Common.SPCLogger.LogErrorAsync(this.GetType().Namespace, "CategorySelectionViewModel", $"Error#69.{e}");
             }
             finally
             {
-                _layoutManager.ToggleLoadingSpinner(false);
+                if (!_deferNavigateBack) _layoutManager.ToggleLoadingSpinner(false);
             }
         }
 
@@ -224,7 +228,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             returnParameters.SelectedCategoryId = requestData.SubCategoryId;
             // The cast throws if Amount is a nullable with no value.
             returnParameters.NewBalanceValue = (decimal)transaction.Amount;
-            await _navigationService.NavigateBackAsync(returnParameters);
+            if (!_deferNavigateBack)
+                await _navigationService.NavigateBackAsync(returnParameters);
         }
 
         private void OnReadProperties_Event(object sender, EventArgs e)
