@@ -364,6 +364,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
                                         FooterInvestmentText = $"+{groupByDay.SelectMany(x => x)?.Count()} {_resourceManager.GetString("miscellaneous_more").ToLower()}";
                                     }
                                 }
+                                _mainThreadService.BeginInvokeOnMainThread(() => OnPropertyChanged(nameof(InvestmentAccountTransactions)));
                             }
                             else
                             {
@@ -451,6 +452,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
 
                                 //initializing this variable because when we scroll down this repeats the model
                                 _statementModelList = new List<TradingStatementModel>();
+
+                                FillStatementsAndDocuments(statementListAux);
+                                _mainThreadService.BeginInvokeOnMainThread(() => OnPropertyChanged(nameof(StatementsTileViewModel)));
 
                                 if (statementListAux.Any())
                                 {
@@ -682,11 +686,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
                 }
 
 
-                // The section is created in the loading state. No lines here clear IsLoading.
+                // The section is created with the built items and leaves the loading state.
                 AccountDetailsSection = new ProductDetailListViewModel(_sessionData)
                 {
+                    ProductDetailItems = items,
                     AccountDate = dates,
-                    IsLoading = true
+                    IsLoading = false
                 };
 
                 //here we hide and we deactivate some labels in account_Details
@@ -1023,7 +1028,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
             if (labelsDate.Count <= 0) return;
             
             var minDate = labelsDate.Min();
-            var actualDate = minDate; 
+            var actualDate = minDate.Date; 
             var maxDate = labelsDate.Max();
 
             // Every calendar day from the earliest to the latest post date gets a key, including
@@ -1080,7 +1085,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
             var isValid3 = isValid2.ToDictionary(group => group.Key, group => group.Value.OrderByDescending(x => x.Description == "Goal Is Closed" || x.MilestoneName == text2 || x.MilestoneName == text1).ToList());
             
             // Days are ordered by their newest post date, newest first.
-            var sorted = isValid3.OrderByDescending(group => group.Value.Max(x => x.PostDate)).Select(x => x.Value);
+            var sorted = isValid3.OrderByDescending(group => group.Value.Select(x => x.PostDate).DefaultIfEmpty(DateTime.MinValue).Max()).Select(x => x.Value);
             
             var temp = new List<Milestone>();
             
@@ -1502,7 +1507,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
                                     // value is never turned back to true here.
                                     if (this.EmptyStatementDocuments)
                                     {
-                                        this.EmptyStatementDocuments = _statementModelList.Any();
+                                        this.EmptyStatementDocuments = !_statementModelList.Any();
                                     }
 
                                     IsLoadingAccountDetailsSection = false;
