@@ -203,12 +203,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         private async void UserNameUnfocusedAction()
         {
-            // Submit is enabled as soon as a non-empty user name loses focus, before the format
-            // check and the availability call below; later password edits recompute the state
-            // through EnableDisableSubmitButton.
-            if (!string.IsNullOrEmpty(UserName))
+            // When a non-empty user name loses focus, the submit state is recomputed through
+            // EnableDisableSubmitButton; later password edits recompute it the same way.
+            if (!string.IsNullOrEmpty(UserName) && _helperTextFlags != null)
             {
-                SubmitButtonEnable = true;
+                EnableDisableSubmitButton();
             }
 
             // A name that fails the local format check returns without calling the service, so
@@ -235,6 +234,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                 IsUserExists = response.UserExists;
                 UserNameError = response.FailureReason;
+                if (IsUserExists)
+                    SubmitButtonEnable = false;
             }
             catch (Exception ex)
             {
