@@ -169,8 +169,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     var response = await _debitCardsApiHandler.UpdateDebitCardDeliveryAddressAsync(cardDeliveryAddress);
                     if (response.IsSucceeded == true)
                     {
-                        // Hands back _currentAddress, the address received on entry, not the
-                        // edited values.
+                        // Hands back _currentAddress, updated with the saved street, city, state and ZIP.
+                        _currentAddress ??= new Address();
+                        _currentAddress.AddrAdr1 = _streetAddress.Input;
+                        _currentAddress.City = _city.Input;
+                        _currentAddress.State = cardDeliveryAddress.State;
+                        _currentAddress.ZipCode = _zipCode.Input;
                         await _navigationService.GoBackAsync(new Dictionary<string, string>
                         {
                             { NavigationKeys.Address, _currentAddress.ConvertToModelString()}
