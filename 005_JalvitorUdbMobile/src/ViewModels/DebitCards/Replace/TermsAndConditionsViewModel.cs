@@ -55,12 +55,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace
         public override void Initialize()
         {
             // Runs on a background task so Initialize returns immediately; Fee is set from that
-            // task, and an exception there leaves loading switched on and is never observed.
+            // task, and if loading the fee fails Fee stays null and loading is switched off.
             Task.Run(async () =>
             {
-                await _loadingService.TriggerLoading(true);
-                Fee = await _debitCardsApiHandler.GetRushFeeAmountAsync();
-                await _loadingService.TriggerLoading(false);
+                try
+                {
+                    await _loadingService.TriggerLoading(true);
+                    Fee = await _debitCardsApiHandler.GetRushFeeAmountAsync();
+                }
+                catch
+                {
+                    // Fee stays null when the rush fee could not be loaded.
+                }
+                finally
+                {
+                    await _loadingService.TriggerLoading(false);
+                }
             });
         }
 
