@@ -348,7 +348,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     {
                         // The replacement option is shown for any status except Unknown, NotActive
                         // and Unactivated. Managed cards always see it. If _debitCard is null,
-                        // this predicate throws when evaluated.
+                        // it is hidden.
+                        if (_debitCard is null)
+                            return false;
                         if ((_debitCard.Status != DebitCardStatus.Unknown && 
                             _debitCard.Status != DebitCardStatus.NotActive && 
                             _debitCard.Status != DebitCardStatus.Unactivated)
@@ -372,8 +374,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                         SubmitEnabled = true;
 
                         // The shipping-date and wallet items are added only on the first launch of
-                        // this app version. They go into the local list after CardWithIconsList
-                        // has already copied it, so they show only if the list is rebuilt later.
+                        // this app version. They go into the bound CardWithIconsList so they are
+                        // shown.
                         if (VersionTracking.IsFirstLaunchForEverything)
                         {
                             string currentMin = "1d";
@@ -393,18 +395,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
                             }
 
-                            cardWithIconsList.Add(new JalvitorSelectorCardItem(AppResource.ReportLostCardShippingDate, $"{AppResource.ReportLostCardDialogDateOne} {currentMin}")
+                            CardWithIconsList.Add(new JalvitorSelectorCardItem(AppResource.ReportLostCardShippingDate, $"{AppResource.ReportLostCardDialogDateOne} {currentMin}")
                             {
                                 IsVisible = () => tempCard.IsMobileWallet == false
                             });
 
-                            cardWithIconsList.Add(new JalvitorSelectorCardItem(AppResource.ReportLostCardDialogSame, AppResource.ReportLostCardDialogSameTwo)
+                            CardWithIconsList.Add(new JalvitorSelectorCardItem(AppResource.ReportLostCardDialogSame, AppResource.ReportLostCardDialogSameTwo)
                             {
                                 IsVisible = () => tempCard.IsMobileWallet == true
                             });
 
 
-                            cardWithIconsList.Add(new JalvitorSelectorCardItem(AppResource.ReportLostCardDialogWalletZero, AppResource.ReportLostCardDialogWalletOne)
+                            CardWithIconsList.Add(new JalvitorSelectorCardItem(AppResource.ReportLostCardDialogWalletZero, AppResource.ReportLostCardDialogWalletOne)
                             {
                                 IsVisible = () => tempCard.IsMobileWallet == true
                             });
@@ -645,10 +647,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                             param.TryAdd("ReplacementRequested", YesSelected);
                             param.TryAdd("DeliverySpeed", deliverySpeed);
 
-                            // Not awaited, so failures from the virtual-card update are not caught
+                            // Awaited, so failures from the virtual-card update are caught
                             // by the surrounding try. Virtual cards skip the lost/stolen API, and
                             // card stays null.
-                            _ = HandleVirtualCardStatus(_debitCard);
+                            await HandleVirtualCardStatus(_debitCard);
                             var card = _debitCard.IsVirtual == false ? await _udbDebitCardService.ReportLostStolenCard(param) : null;
 
                             if (debitCardStatus == DebitCardStatus.Lost)
@@ -732,7 +734,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
                 // Cards that override the customer address get no delivery-speed options, and
                 // DeliveryDetails stays unset.
-                if (_debitCard.CardAttributes.OverrideCustomerAddress)
+                if (_debitCard?.CardAttributes.OverrideCustomerAddress == true)
                 {
                     return;
                 }
