@@ -107,9 +107,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                             ReportLostSubmittedMessagePartOne = AppResource.DebitCardsSubmittedNewCard;
                             ReportLostSubmittedMessagePartTwo = string.Empty;
 
-                            // Unlike the check above, this one is case-sensitive. If DeliverySpeed
+                            // Like the check above, this one ignores case. If DeliverySpeed
                             // is null and no key was passed, it throws.
-                            if (DeliverySpeed.Contains(AppResource.Standard))
+                            if (DeliverySpeed.ToLower().Contains(AppResource.Standard.ToLower()))
                                 ReportLostSubmittedMessageThree = AppResource.DebitCardsSubmittedNewCardStandard;
                             else
                                 ReportLostSubmittedMessageThree = AppResource.DebitCardsSubmittedNewCardExpedited;
