@@ -121,6 +121,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                 // Saving only moves the baseline; nothing is persisted here. A later edit is then
                 // compared with this value.
                 _commentAux = Comment;
+                SaveEnabled = false;
                 return Task.CompletedTask;
             });
         }
@@ -148,11 +149,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             }
 
             // The setter runs before the baseline is copied, so the comparison in it still uses
-            // the old _commentAux. The line after then resets the baseline to the incoming value.
+            // the old _commentAux. The lines after then reset the baseline to the incoming value
+            // and disable Save.
             if (query.ContainsKey(nameof(Comment)))
             {
                 Comment = query[nameof(Comment)];
                 _commentAux = query[nameof(Comment)];
+                SaveEnabled = false;
             }
         }
     }
