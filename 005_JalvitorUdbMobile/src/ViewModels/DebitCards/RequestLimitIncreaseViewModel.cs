@@ -32,7 +32,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
     /// <summary>
     /// View model for the temporary limit-increase request form: amount, start and end dates, a
     /// reason picked from a list, and a comment. Submit is enabled only while the amount parses to
-    /// a positive number.
+    /// a positive number and an end date is chosen.
     /// </summary>
     public sealed partial class RequestLimitIncreaseViewModel : BaseViewModel, IQueryAttributable
     {
@@ -338,6 +338,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             {
                 Value = string.Empty
             };
+            Amount.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == nameof(Amount.Value))
+                {
+                    OnValuesChanges(s);
+                }
+            };
         }
 
         private void InitializeDates()
@@ -350,10 +357,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         /// </summary>
         private void UpdateDateRanges()
         {
-            _minEndDate = _selectedStartDate;
-            _maxEndDate = _selectedStartDate + TimeSpan.FromDays(29);
-            _minStartDate = DateTime.Now;
-            _maxStartDate = _selectedEndDate;
+            MinEndDate = _selectedStartDate;
+            MaxEndDate = _selectedStartDate + TimeSpan.FromDays(29);
+            MinStartDate = DateTime.Now;
+            MaxStartDate = _selectedEndDate;
 
             // Assigning through the property re-enters UpdateDateRanges. The recursion stops
             // because the second pass finds the end date inside the window.
@@ -378,7 +385,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             Amount.IsValid = !string.IsNullOrWhiteSpace(Amount.Value) && double.TryParse(Amount.Value, out double amtRaw) && amtRaw > 0;
 
             //Validate Start and End Date Combination
-            ValidEndDate = true;
+            ValidEndDate = SelectedEndDate.HasValue;
 
             //Validate IsValid status for whole model
             SubmitEnabled = Amount.IsValid && ValidEndDate;
@@ -440,9 +447,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     LimitTypeSelectedItems = new ObservableCollection<FullScreenListItem> { LimitTypeList.ElementAt(3) };
                 }
 
-                // Only the "Other" reason reaches the API. Every other reason falls through to the
+                // A request with a comment reaches the API. Otherwise it falls through to the
                 // no-comment dialog below.
-                if (SelectedReasonItemName == LocalizationResourceManager["Other"] && Comment.Count > 0)
+                if (Comment.Count > 0)
                 {
                     var bookedTravel = Comment.First().Text;
                     var newLine = "\n";
@@ -480,11 +487,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     //Calling from the API
                     RequestLimitChangeResponse response;
                     // The API dates use the dd/MM/yyyy format, unlike the MM/dd/yyyy format in the
-                    // justification text. The "/" here is replaced by the current culture's date
+                    // justification text. The invariant culture keeps the "/" as the date
                     // separator.
-                    string requestDate = DateTime.Now.ToString("dd/MM/yyyy");
-                    string requestStartDateRange = SelectedStartDate.Value.ToString("dd/MM/yyyy");
-                    string requestEndDateRange = SelectedEndDate.Value.ToString("dd/MM/yyyy");
+                    string requestDate = DateTime.Now.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                    string requestStartDateRange = SelectedStartDate.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                    string requestEndDateRange = SelectedEndDate.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                     string requestAmount = Amount.Value.ToString();
                     string requestReason = justification;
                     listAOR.Add(purchaseLimitAOR);
