@@ -61,10 +61,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         {
             try
             {
-                // The message is assigned to the field, not the property, so no change
-                // notification is raised. A view bound before this runs does not see the new text.
+                // The message is assigned through the property, so a change notification is
+                // raised and a view bound before this runs sees the new text.
                 // No query values are read.
-                _message = LocalizationResourceManager["ScheduleNewTravelSubmittedDescription"];
+                Message = LocalizationResourceManager["ScheduleNewTravelSubmittedDescription"];
             }
             catch (Exception ex)
             {
