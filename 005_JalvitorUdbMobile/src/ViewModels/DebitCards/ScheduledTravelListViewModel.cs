@@ -91,21 +91,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         {
             try
             {
-                // The loading toast is shown before parsing. FillModelsItems clears it, so if an
-                // exception is thrown first, the toast stays until something else replaces it.
+                // The loading toast is shown before parsing. FillModelsItems clears it, and the
+                // catch below clears it if an exception is thrown first.
                 _toastService.DisplayToast(GeneralResources.ScheduledTravelListLoading, ToastMessage.Loading);
                 query.TryGetValue(NavigationParameterConstants.SelectedDebitCard, out string cardAccount);
                 query.TryGetValue(NavigationParameterConstants.SelectedBankAccount, out string bankAccount);
                 _selectedDebitCard = cardAccount.ToObject<DebitCard>();
                 _bankAccount = bankAccount.ToObject<BankAccount>();
-                // A card without travel notifications leaves this null. The foreach in
-                // FillModelsItems then throws, and the catch here only logs the exception.
-                _travelNotifications = _selectedDebitCard.TravelNotifications;
+                // A card without travel notifications gets an empty list.
+                _travelNotifications = _selectedDebitCard.TravelNotifications ?? new List<TravelNotification>();
                 FillModelsItems();
             }
             catch (Exception ex)
             {
                 _errorService.LogException(ex);
+                _toastService.DisplayToast("", ToastMessage.None);
             }
         }
         #endregion
