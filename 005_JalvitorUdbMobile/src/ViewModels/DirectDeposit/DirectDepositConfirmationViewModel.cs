@@ -307,9 +307,10 @@ public sealed partial class DirectDepositConfirmationViewModel : BaseViewModel, 
         {
             foreach (var title in titles)
             {
-                // The description index is the heading's index plus one. Newline-only nodes and
+                // The description index is that of the first text node after the heading. Newline-only nodes and
                 // arrow nodes are skipped. Running past the end gives "/".
-                var descriptionItem = titles.IndexOf(title) + 1;
+                var nextText = title.SelectSingleNode("following::text()");
+                var descriptionItem = nextText != null ? stepDescriptions.IndexOf(nextText) : stepDescriptions.Count;
 
                 // When the only text node is blank, every step gets "/" as its description.
                 if (stepDescriptions.Count == 1 && stepDescriptions.FirstOrDefault()?.InnerText.Replace("\r\n", "").Replace(" ", "") == "")
@@ -329,17 +330,15 @@ public sealed partial class DirectDepositConfirmationViewModel : BaseViewModel, 
                     }
                 }
 
-                // An XPath starting with // searches from the document root. This returns the
-                // first link of the whole document for each heading, not a link inside the
-                // heading.
-                if (title.SelectSingleNode("//a") != null)
+                // The relative XPath .//a returns the first link inside the heading.
+                if (title.SelectSingleNode(".//a") != null)
                 {
                     try
                     {
                         // If the link has no href, Attributes["href"] is null and the exception is
                         // caught, giving an empty link. A null link means no anchor was found at
                         // all.
-                        stepLink = WebUtility.HtmlDecode(title.SelectSingleNode("//a").Attributes["href"].Value);
+                        stepLink = WebUtility.HtmlDecode(title.SelectSingleNode(".//a").Attributes["href"].Value);
                     }
                     catch (Exception) { stepLink = string.Empty; }
                 }
