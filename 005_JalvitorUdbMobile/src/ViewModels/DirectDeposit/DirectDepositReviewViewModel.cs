@@ -233,7 +233,7 @@ public sealed partial class DirectDepositReviewViewModel : BaseViewModel, IQuery
                 // type shows all linked bank accounts.
                 if (accountType == "G")
                 {
-                    BankAccountList = StaticData.BankAccountList.Values.Where(ba => ba.IsExternallyLinkedNonBusinessAccount == false).ToList();
+                    BankAccountList = StaticData.BankAccountList.Values.Where(ba => !(ba.IsExternalAccount == true && ba.IsExternallyLinkedNonBusinessAccount == false)).ToList();
                 }
                 else
                 {
@@ -430,9 +430,9 @@ public sealed partial class DirectDepositReviewViewModel : BaseViewModel, IQuery
                     has_open_heloc = _switchDetails.has_open_heloc,
                     sec_earn_tip_tax = _switchDetails.sec_earn_tip_tax,
                     loan_program = _switchDetails.loan_program,
-                    mortgage_availability_certainty_value = _switchDetails.mhoi,
-                    primary_owner_earnest_money_value = _switchDetails.prime_rate,
-                    do_you_have_down_payment_value = _switchDetails.mhoi,
+                    mortgage_availability_certainty_value = _switchDetails.mortgage_availability_certainty_value,
+                    primary_owner_earnest_money_value = _switchDetails.primary_owner_earnest_money_value,
+                    do_you_have_down_payment_value = _switchDetails.do_you_have_down_payment_value,
                     has_explored_cash_during_app_process = _switchDetails.certain_loan_types,
                     does_partner_orig_exist = _switchDetails.does_partner_orig_exist,
                     reg_ten_documents = _switchDetails.reg_ten_documents
@@ -463,7 +463,14 @@ public sealed partial class DirectDepositReviewViewModel : BaseViewModel, IQuery
                 // account's TypeCode.
                 if (_isFromUnknown)
                 {
-                    await _directDepositServiceApiHandler.SubmitDirectDepositSwitchAsync(_switchDetails, true, _accountList.FirstOrDefault().TypeCode);
+                    var firstAccount = _accountList.FirstOrDefault();
+                    if (firstAccount == null)
+                    {
+                        await _dialogService.ShowAlertAsync(AppResource.Error, AppResource.LocationUpdateFail, AppResource.OK);
+                        _loadingService.StopLoading();
+                        return;
+                    }
+                    await _directDepositServiceApiHandler.SubmitDirectDepositSwitchAsync(_switchDetails, true, firstAccount.TypeCode);
                 }
                 else
                 {
@@ -483,6 +490,12 @@ public sealed partial class DirectDepositReviewViewModel : BaseViewModel, IQuery
                     await _dialogService.ShowAlertAsync(AppResource.Error, jsonString.ReadAsStringAsync().Result.Replace("\"",""), AppResource.OK);
                     _loadingService.StopLoading();                    
                     // Count is reset to zero after a failed switch.
+                    this.Count = 0;
+                }
+                else
+                {
+                    await _dialogService.ShowAlertAsync(AppResource.Error, AppResource.LocationUpdateFail, AppResource.OK);
+                    _loadingService.StopLoading();
                     this.Count = 0;
                 }
             }
