@@ -328,11 +328,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         private void SSNTextAction(string value)
         {
-            if (string.IsNullOrEmpty(value)) { _dialogService.AlertAsync(_resourceManager["SSN_required"]); return; }
+            if (string.IsNullOrEmpty(value)) { SSNIsValid = false; _dialogService.AlertAsync(_resourceManager["SSN_required"]); return; }
             // Dashes are removed before validation, so "123-45-6789" is checked as "123456789".
-            if (!_regexValidationHelper.SSNIsValid(value.Replace("-", ""))) { _dialogService.AlertAsync(_resourceManager["SSN_invalid"]); return; }
-            // This only ever sets SSN validity to true. An empty or invalid entry shows an alert
-            // and leaves the earlier value in place.
+            if (!_regexValidationHelper.SSNIsValid(value.Replace("-", ""))) { SSNIsValid = false; _dialogService.AlertAsync(_resourceManager["SSN_invalid"]); return; }
+            // An empty or invalid entry shows an alert and marks the SSN invalid.
             SSNIsValid = true;
         }
 
@@ -483,9 +482,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                             break;
                         // Poll the switch provider until it reports a final status. COMPLETED ends
                         // the wait with success. FAILED, VALIDATION_FAILED and ERROR end it with
-                        // failure. Any other status keeps the loop running, and there is no delay
-                        // between checks.
-                        if (_directDepositServiceApiHandler.GetSwitchDetails().ProcessStatus.StatusType ==
+                        // failure. Any other status keeps the loop running, and the loop waits
+                        // half a second between checks, leaving the UI free.
+                        await Task.Delay(500);
+                        if (_directDepositServiceApiHandler.GetSwitchDetails()?.ProcessStatus?.StatusType ==
                             ProcessStatusType.COMPLETED.ToString())
                         {
                             _switchDetails = _directDepositServiceApiHandler.GetSwitchDetails();
@@ -505,11 +505,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                             break;
                         }
 
-                        if (_directDepositServiceApiHandler.GetSwitchDetails().ProcessStatus.StatusType ==
+                        if (_directDepositServiceApiHandler.GetSwitchDetails()?.ProcessStatus?.StatusType ==
                             ProcessStatusType.FAILED.ToString()
-                            ||_directDepositServiceApiHandler.GetSwitchDetails().ProcessStatus.StatusType ==
+                            ||_directDepositServiceApiHandler.GetSwitchDetails()?.ProcessStatus?.StatusType ==
                             ProcessStatusType.VALIDATION_FAILED.ToString()
-                            ||_directDepositServiceApiHandler.GetSwitchDetails().ProcessStatus.StatusType ==
+                            ||_directDepositServiceApiHandler.GetSwitchDetails()?.ProcessStatus?.StatusType ==
                             ProcessStatusType.ERROR.ToString())
                         {
                             // IsBusy is cleared on the UI context, just as on the success path.
@@ -517,10 +517,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                                 .ContinueWith(loading => IsBusy = false,TaskScheduler.FromCurrentSynchronizationContext());
                             stopFlag = 1;
 
-                            // This uses the _switchDetails field, which holds the value read at
-                            // the start of Initialize or by ApplyQueryAttributes, not the status
-                            // read inside this loop. When the field is null, no failure page is
-                            // shown.
+                            // The _switchDetails field is refreshed with the details read inside
+                            // this loop. When they are null, no failure page is shown.
+                            _switchDetails = _directDepositServiceApiHandler.GetSwitchDetails();
                             if (_switchDetails != null)
                                 _errorService.ShowFailurePageErrorAsync(_switchDetails.ProcessStatus);
                             break;
