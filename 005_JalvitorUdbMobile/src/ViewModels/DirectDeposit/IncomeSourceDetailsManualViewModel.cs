@@ -276,9 +276,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
 
         var states = Regions.NorthAmerica.Where(reg => reg.Name.Equals("United States")).SelectMany(reg => reg.CountryRegions.Select(c => c.sLabel)).ToArray();
-        // Narrows the picker to a single entry: only the state whose label equals "California" is
-        // offered, so the list holds at most that one item.
-        states = states.Where(c => c.Equals("California")).ToArray();
 
         StateList = LoadLists(states);
         IsNextButtonEnabled = false;
