@@ -179,6 +179,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                     // request. Without this, a slower earlier response could still run against the
                     // new search.
                     CancelTokenIfNeedIt(); // Cancel the search solicitude
+                    CancellationToken token = _cancellationToken;
 
                     // Shows the loading indicator
                     IsBusySearch = true;
@@ -233,16 +234,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                         } else // Add location search results
                         {
                             // This runs only when there are no target results. Each location
-                            // becomes its own top-level item with an empty, non-null SubItems, so
-                            // selecting it reopens an empty list instead of reaching the location
-                            // handler.
+                            // becomes its own top-level item carrying its LocationResult, so
+                            // selecting it reaches the location handler.
                             response.searchResults.locationSearchResults.ForEach(l =>
                             {
                                 FullScreenListItem listItem = new FullScreenListItem()
                                 {
                                     IsVisible = true,
                                     Title = l.targetName,
-                                    SubItems = new ObservableRangeCollection<FullScreenListItem>()
+                                    ExtendedObject = l
                                 };
 
                                 searchResults.Add(listItem);
@@ -254,6 +254,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                         SearchResults.ReplaceRange(searchResults); // Replace search results with the new ones
                     } catch (Exception ex)
                     {
+                        if (token.IsCancellationRequested) return; // A newer search owns the list now
+
                         SearchResults.Clear(); // Clears all the search results
 
                         InitializeButtonsAndEmptyState(); // Initialize showing the right buttons
@@ -265,10 +267,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
                     } finally
                     {
-                        // The finally block runs on success and on failure, so Count always
-                        // matches the list and the search spinner always stops.
-                        Count = SearchResults.Count;
-                        IsBusySearch = false;
+                        // Unless a newer search has cancelled this one, Count is set to match
+                        // the list and the search spinner stops.
+                        if (!token.IsCancellationRequested)
+                        {
+                            Count = SearchResults.Count;
+                            IsBusySearch = false;
+                        }
                     }
                 }
             });
@@ -479,12 +484,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         {
             // Waits half a second before reading _searchValue.
             await Task.Delay(500); // Waits some time in case the user is still writing and the text is wrong
-            // Unless the current value is exactly the button text, the value is reset to "". That
-            // makes the length check below fail for "See more results", so the list only opens
-            // when _searchValue already equals the button text.
+            // For Add Manually, unless the current value is exactly the button text, the value is
+            // reset to "". For "See more results" the typed value is kept for the length check
+            // below.
             if (!_searchValue.Equals(buttonText)) // Changes the search value to "" 
             {
-                _searchValue = "";
+                _searchValue = buttonText.Equals(_resourceManager.GetFromDictionary(Sources.ADD_MANUALLY)) ? "" : _searchValue;
             } else 
             {
                 _searchValue = buttonText;
