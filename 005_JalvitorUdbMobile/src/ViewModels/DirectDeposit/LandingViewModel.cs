@@ -418,6 +418,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                 }
                 finally
                 {
+                    IsBusy = false;
                     _loadingService.CloseLoading();
                 }
 
