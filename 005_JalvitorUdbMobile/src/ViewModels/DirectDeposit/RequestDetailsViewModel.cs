@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
@@ -289,7 +290,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         /// On submit filled
         /// </summary>
         /// <param name="method">Method</param>
-        private async void OnSubmitFiledAsync(string method)
+        private async Task OnSubmitFiledAsync(string method)
         {
             if (method?.Equals(SwitchMethod.Resubmit) == true ||
                 method?.Equals(SwitchMethod.Restart) == true)
@@ -306,12 +307,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
                     var urlDownload = _dialogService.GetResourceByKey<string>("UrlDownloadSwitch");
                     urlDownload = urlDownload.Replace("{id}", _switchDetails.Id.ToString());
-                    // The remote fetch sits outside the try, so only a failed save is logged and
-                    // swallowed here.
-                    var document = await _documentsHandler
-                        .GetRemoteDocumentAsync(urlDownload).ConfigureAwait(true);
+                    // A failed fetch or save is logged and swallowed here.
                     try
                     {
+                        var document = await _documentsHandler
+                            .GetRemoteDocumentAsync(urlDownload).ConfigureAwait(true);
                         await _documentsHandler.SaveDocumentAsync(document)
                             .ConfigureAwait(true);
                     }
@@ -344,8 +344,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                 {
                     AccountId = _switchDetails.Id
                 };
-                // IsBusy stays true when this call fails, because it is cleared only in the
-                // success branch.
+                // IsBusy is cleared in both the success and the failure branch.
                 var response = await _directDepositApiHandler.PostSwitchESAsync(payload);
                 if (response.IsSucceeded)
                 {
@@ -363,6 +362,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                             MessagingCenter.Unsubscribe<App>(this, "OnResume");
                         });
                     }
+                }
+                else
+                {
+                    IsBusy = false;
+                    await _dialogService.DisplayAlertAsync(
+                        "Error",
+                        "The e-signature could not be started. Please try again.",
+                        "Close");
                 }
             }
             else
@@ -493,9 +500,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             {
                 await _loadingService.ExecuteActionAsync(this, async () =>
                 {
-                    // The call is not awaited, so the audit entry below and the end of the loading
-                    // action can come before the action itself finishes.
-                    OnSubmitFiledAsync(_method);
+                    // The call is awaited, so the audit entry below and the end of the loading
+                    // action come after the action itself finishes.
+                    await OnSubmitFiledAsync(_method);
 
                     //AuditLog
                     var auditLog = new AuditLogInput()
