@@ -242,10 +242,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 
                     string jsonData = string.Empty;
 
-                    // This is a case-sensitive substring test. "photo.Jpg" fails it, and so does
+                    // This is a case-insensitive substring test. "photo.Jpg" passes it, and so does
                     // any name that merely contains ".pdf" somewhere. On failure jsonData stays
                     // empty and the dispute is still submitted.
-                    if (fileName.Contains(".jpg") || fileName.Contains(".jpeg") || fileName.Contains(".pdf") || fileName.Contains(".png") || fileName.Contains(".JPG") || fileName.Contains(".PNG") || fileName.Contains(".JPEG") || fileName.Contains(".PDF"))
+                    if (fileName.ToLowerInvariant().Contains(".jpg") || fileName.ToLowerInvariant().Contains(".jpeg") || fileName.ToLowerInvariant().Contains(".pdf") || fileName.ToLowerInvariant().Contains(".png"))
                     {
                         using (var fs = new FileStream(attached.Path, FileMode.Open, FileAccess.Read))
                             using (var sr = new StreamReader(fs))
@@ -281,10 +281,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 
                         if (disputeTransactionResponse.Context.Equals(ContextTypeConstants.SUCCESSFUL_DISPUTE))
                         {
-                            // The stack is cleared before the refresh calls below. An exception
-                            // after this point therefore leaves the customer on an emptied stack
-                            // with only the error shown.
-                            this._navigationService.ClearNavStack();
+                            // The stack is cleared after the refresh calls below, just before
+                            // navigating to the confirmation page.
 
                             // HasCardFlow is derived from whether a card was present, not from any
                             // WithCardFlow value passed in.
@@ -295,6 +293,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
                             // post-dispute state. The dispute list is tried first and the checking
                             // list second. Note that the two lists use different id properties,
                             // TransactionId and TransactionID.
+                            try
+                            {
                             var transactions = await this._transactionsApiHandler.GetDisputeTransactions(userToken, this._bankAccount);
                             
                             if(transactions != null)
@@ -305,16 +305,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
                                     transactions = await this._transactionsApiHandler.GetCheckingTransactions(userToken, this._bankAccount);
                                     if(transactions != null)
                                     {
-                                        // When no match is found in the checking list,
-                                        // _transactionDetails becomes null and is forwarded as
-                                        // null.
-                                        this._transactionDetails = transactions.Where(x => x.TransactionID == this._transactionDetails.TransactionID).FirstOrDefault();
+                                        // When no match is found in the checking list, the
+                                        // current _transactionDetails are kept.
+                                        var checkingTransaction = transactions.Where(x => x.TransactionID == this._transactionDetails.TransactionID).FirstOrDefault();
+                                        if (checkingTransaction != null) this._transactionDetails = checkingTransaction;
                                     }
                                 }
                                 else
                                 {
                                     this._transactionDetails = transaction;
                                 }
+                            }
+                            }
+                            catch (Exception)
+                            {
+                                // The current details are kept when the refresh fails.
                             }
 
                             ParametersStorage.Add(new KeyValuePair<string, object>(NavigationConstants.DisputeSubmitted, disputeTransactionResponse));
@@ -324,6 +329,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
                             // The loader is hidden before navigating. The finally block hides it
                             // again, so HideLoadingAsync must tolerate repeated calls.
                             await this._loadingService.HideLoadingAsync();
+                            this._navigationService.ClearNavStack();
                             await this._navigationService.NavigateAsync(PageOffsetConstants.G_DISPUTE_SUBMITTED, ParametersStorage);
                         }
                         else
