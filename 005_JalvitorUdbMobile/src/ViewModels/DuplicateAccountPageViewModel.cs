@@ -90,9 +90,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _testLabel = "infoemail";
             _infoEmailLabel = _resourceManager.GetResource(_testLabel);
 
-            // The subject is passed as this literal key string, not looked up through the resource
-            // manager, and the body starts empty.
-            string subject = "Subject_Udb_Feedback";
+            // The subject is looked up through the resource manager, and the body starts empty.
+            string subject = _resourceManager.GetResource("Subject_Udb_Feedback");
             string body = "";
 
             await ComposeEmail.ComposeAnEmail(_infoEmailLabel, subject, body);
