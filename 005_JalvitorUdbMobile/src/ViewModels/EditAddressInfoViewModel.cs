@@ -525,15 +525,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         }
 
                         // If the returned state name is not in the list, SelectedStateItem becomes
-                        // null while ValidState is still set to true below.
+                        // null and ValidState is set to false below.
                         SelectedStateItem = StateItemsList.FirstOrDefault(x => x.ItemValue?.ToString() == stateName);
-                        // Save is enabled here without checking line 1, city or ZIP validity.
-                        SaveButtonEnabled = true;
-                        // City validity is copied from the special-character error flag, so
-                        // ValidCity becomes true only when the city check failed.
-                        ValidCity = _isCityError;
+                        // City validity requires a non-empty city that passed the special-character check.
+                        ValidCity = City != null && !City.Trim().Equals(String.Empty) && !_isCityError;
 
-                        ValidState = true;
+                        ValidState = SelectedStateItem != null && SelectedStateItem.ItemValue != null;
+                        // Save needs line 1, city, state and ZIP to all be valid.
+                        SaveButtonEnabled = ValidAddressLine1 && ValidCity && ValidState && ValidZipCode;
                     }
                 }
                 else
