@@ -200,9 +200,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     CashSweepOptions = new ObservableCollection<JalvitorSelectorCardItem>(CashSweepOptions.Where(x => x.JalvitorSelectorCardItemGroup.Title.Equals("Select")));
                     // The cash card is forced on for external accounts whatever was stored, which
                     // is why saving is always enabled on this branch. FirstOrDefault returns null
-                    // when the list is empty, for example with no enrollment profile, and the
-                    // resulting exception is caught below and shown as an alert.
-                    CashSweepOptions.FirstOrDefault().IsSelected = true;
+                    // when the list is empty, for example with no enrollment profile, and then no
+                    // card is marked.
+                    var firstOption = CashSweepOptions.FirstOrDefault();
+                    if (firstOption != null)
+                    {
+                        firstOption.IsSelected = true;
+                    }
                     SaveButtonEnabled = true;
                 }
                 else
