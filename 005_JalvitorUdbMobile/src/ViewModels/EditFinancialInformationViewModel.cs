@@ -526,7 +526,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             var financialInfo = await _tradingApiClient.GetTradingFinancialInformationAsync(Constants.StorageString.TradingGuidTradingAccountTypeKeyName.GetPreference(""));
 
             // Check if we have errors
-            if (HasErrors(error, data: result, out var errorModel2))
+            if (HasErrors(financialInfo.error, data: financialInfo.result, out var errorModel2))
             {
                 CheckErrorAndShow(errorModel2, ErrorMethod.InitializeAsync.ToString());
                 return;
@@ -553,22 +553,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         // This is also referred to as Source Of Funds by name, but corresponds to the Primary Source of Funds
                         case ReviewInfoType.PrimarySourceOfFunds:
                             // Matching is by DisplayName, not by ID, so the saved Value must equal
-                            // a catalog entry's text exactly. First() throws when nothing matches,
-                            // so a saved value missing from the catalog stops initialization
-                            // before the defaults are recorded.
-                            SelectedPrimaryFoundingItem = PrimaryFoundingItems.Where(x => x.DisplayName == financialInfoObject.SourceofFunds.Value).First();
+                            // a catalog entry's text exactly. When nothing matches, no item is
+                            // selected.
+                            SelectedPrimaryFoundingItem = PrimaryFoundingItems.Where(x => x.DisplayName == financialInfoObject.SourceofFunds?.Value).FirstOrDefault();
                             break;
                         case ReviewInfoType.AnnualIncome:
-                            SelectedAnnnualIncomeItem = AnnualIncomeItems.Where(x => x.DisplayName == financialInfoObject.AnnualIncome.Value).First();
+                            SelectedAnnnualIncomeItem = AnnualIncomeItems.Where(x => x.DisplayName == financialInfoObject.AnnualIncome?.Value).FirstOrDefault();
                             break;
                         case ReviewInfoType.TotalNetWorth:
-                            SelectedTotalNetWorthItem = TotalNetWorthItems.Where(x => x.DisplayName == financialInfoObject.TotalNetWorth.Value).First();
+                            SelectedTotalNetWorthItem = TotalNetWorthItems.Where(x => x.DisplayName == financialInfoObject.TotalNetWorth?.Value).FirstOrDefault();
                             break;
                         case ReviewInfoType.LiquidNetWorth:
-                            SelectedLiquidNetWorthItem = LiquidNetWorthItems.Where(x => x.DisplayName == financialInfoObject.LiquidNetWorth.Value).First();
+                            SelectedLiquidNetWorthItem = LiquidNetWorthItems.Where(x => x.DisplayName == financialInfoObject.LiquidNetWorth?.Value).FirstOrDefault();
                             break;
                         case ReviewInfoType.TaxBracket:
-                            SelectedTaxBracketItem = TaxBracketItems.Where(x => x.DisplayName == financialInfoObject.TaxBracket.Value).First();
+                            SelectedTaxBracketItem = TaxBracketItems.Where(x => x.DisplayName == financialInfoObject.TaxBracket?.Value).FirstOrDefault();
                             break;
                     }
                     FieldEdited = financialInfoObject.FieldEdited;
@@ -595,7 +594,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         /// <summary>
         /// Runs the Save check first. On failure it alerts with a message specific to EditType and
-        /// leaves the page. On success it saves the field and description and then leaves.
+        /// stays on the page. On success it saves the field and description and then leaves.
         /// </summary>
         private async void OnSaveFinancialInformationCommand()
         {
@@ -624,9 +623,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             UserDialogs.Alert(message: AppResources.PleaseSelectATaxBracket, onOkayed: null);
                             break;
                     }
-                    // The alert is not awaited, so the page is popped while the message is still
-                    // showing.
-                    CurrentNavigation.PopAsync();
+                    // The alert is not awaited, and the page stays open so a value can be
+                    // selected.
                     break;
                 case (false):
                     // The back icon is disabled for the length of the save call so the page cannot
