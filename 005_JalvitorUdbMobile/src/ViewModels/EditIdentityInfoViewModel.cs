@@ -142,8 +142,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Runs as an async void shell callback; exceptions thrown by the service calls here are
-        /// not caught and no loading indicator is shown.
+        /// Runs as an async void shell callback; exceptions thrown by the identification fetch are
+        /// logged and no loading indicator is shown.
         /// </summary>
         public async void ApplyQueryAttributes(IDictionary<string, string> query)
         {
@@ -166,13 +166,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             VerifyGovernmentIDLabel = CommonStrings.LblVerifyGovernmentID?.Replace("[BankingMembershipLabel]", membershipLabel);
             ApplicantIdentification applicantIdentification;
-            if (IsPrimaryApplicant)
+            try
             {
-                applicantIdentification = await _enrollCommonApiHandler.GetPrimaryIdentification();
+                if (IsPrimaryApplicant)
+                {
+                    applicantIdentification = await _enrollCommonApiHandler.GetPrimaryIdentification();
+                }
+                else
+                {
+                    applicantIdentification = await _enrollCommonApiHandler.GetCoAppIdentification(Settings.CoApplicantSelected);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                applicantIdentification = await _enrollCommonApiHandler.GetCoAppIdentification(Settings.CoApplicantSelected);
+                _errorService.LogError(ex);
+                return;
             }
 
             // Copies the loaded fields into a fresh object, so a null response gives an object
@@ -230,7 +238,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             
             // Only the primary applicant path writes Settings.IdentificationType; the co-borrower
-            // save still reads whatever value that setting already holds.
+            // save takes the ID type kept on the co-borrower's records.
             if (applicantIdentification1?.IDType != null && !applicantIdentification1.IDType.Equals(string.Empty) && IsPrimaryApplicant)
             {
                 // Only the first space-separated word of the ID type is kept for the primary
@@ -315,12 +323,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
                 else
                 {
-                    // The co-borrower PIP is read back first so the document images and country
-                    // code already on file are carried into the save instead of being overwritten
-                    // with empty values.
+                    // The co-borrower PIP is read back first so the names, ID type, document images
+                    // and country code already on file are carried into the save instead of being
+                    // overwritten with the primary member's or empty values.
                     var coAppIdentificationPip =
                         await _enrollCommonApiHandler.GetCoAppIdentificationPip(Settings.CoApplicantSelected);
                     applicantIdentificationPip.Back = coAppIdentificationPip.Back;
+                    applicantIdentificationPip.FirstName = coAppIdentificationPip.FirstName;
+                    applicantIdentificationPip.LastName = coAppIdentificationPip.LastName;
+                    applicantIdentificationPip.IdType = coAppIdentificationPip.IdType;
                     applicantIdentificationPip.CountryCode = coAppIdentificationPip.CountryCode;
                     applicantIdentificationPip.Front = coAppIdentificationPip.Front;
                     applicantIdentificationPip.Selfie = coAppIdentificationPip.Selfie;
@@ -350,13 +361,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
                 else
                 {
-                    // The current co-borrower record is fetched so OFAC and previous ID fields,
-                    // which this screen does not edit, are kept on save.
+                    // The current co-borrower record is fetched so the ID type, OFAC and previous
+                    // ID fields, which this screen does not edit, are kept on save.
                     applicantIdentification = await _enrollCommonApiHandler.GetCoAppIdentification(Settings.CoApplicantSelected);
 
                     primaryApplicantIdentification.OFACVerified = applicantIdentification.OFACVerified;
                     primaryApplicantIdentification.PreviousId = applicantIdentification.PreviousId;
                     primaryApplicantIdentification.PreviousIdType = applicantIdentification.PreviousIdType;
+                    primaryApplicantIdentification.IDType = applicantIdentification.IDType;
 
                     var coAppIdentification =
                         await _enrollCommonApiHandler.SaveCoAppIdentification(
