@@ -129,9 +129,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ObservableRangeCollection<SelectorCardObservableModel> _cardSelection;
 
         /// <summary>
-        /// Static, so it is shared by every instance and keeps its value from one visit of this
-        /// screen to the next. Each text handler overwrites it with the result for its own field
-        /// only, so the field checked last decides its value.
+        /// Static, so it is shared by every instance. It is cleared when the query attributes are
+        /// applied. A text handler sets it when its own field changed, and otherwise to whether
+        /// any name field still differs.
         /// </summary>
         private static bool NameChageFlag;
 
@@ -233,7 +233,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         if (_editViewSelection == EditApplicationInfo.Edit)
                         {
                             var userState = ResourceLocator.CacheService.FindItem<UserStateModel>(JalvitorStatic.UserStateModel);
-                            var _editViewSelection = _navigationService.CachedNavigateBackToTemplateAsync<EnrollmentStateDataModel, Applicant>(EnrollmentTemplateTypes.Applicant, userState.SelectedStateDataModel.CreatedApplicantID.ToString());
+                            await _navigationService.CachedNavigateBackToTemplateAsync<EnrollmentStateDataModel, Applicant>(EnrollmentTemplateTypes.Applicant, userState.SelectedStateDataModel.CreatedApplicantID.ToString());
                             var toastMsg = _resourceManager.GetResource<string>("BbToast_NameEditingSuccess", JalvitorStatic.ResourceDictionaryName);
                             await _navigationService.NavigateBackAsync();
                             await _dialogService.DisplayToastAsync(toastMsg);
@@ -294,6 +294,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 individual = true;
             }
 
+            NameChageFlag = false;
+
             // In Edit mode Save is enabled from the start. In Add mode it stays disabled until a
             // field handler finds a change.
             if (_editViewSelection == EditApplicationInfo.Edit)
@@ -332,7 +334,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // Case-insensitive comparison of each field against the login person's names, with the
             // three results added together. It is zero when all three match ignoring case, for
             // example "ann" against "Ann".
-            var valuescompare = string.Compare(LegalFirstName, ResourceLocator.LoginService.LoginData.Person.FirstName, true) +string.Compare(LegalInitialName, ResourceLocator.LoginService.LoginData.Person.MiddleName, true) +string.Compare(LegalLastName, ResourceLocator.LoginService.LoginData.Person.LastName, true);
+            var valuescompare = (string.Compare(LegalFirstName, ResourceLocator.LoginService.LoginData.Person.FirstName, true) != 0 ? 1 : 0) + (string.Compare(LegalInitialName, ResourceLocator.LoginService.LoginData.Person.MiddleName, true) != 0 ? 1 : 0) + (string.Compare(LegalLastName, ResourceLocator.LoginService.LoginData.Person.LastName, true) != 0 ? 1 : 0);
 
             var editNamePopupTitle = ConvertResourceToString("EditNamePopupTitle");
             var editERBackConfirmationContent = ConvertResourceToString("EditERBackConfirmationContent");
@@ -428,7 +430,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         ConvertResourceToString(JalvitorStatic.BbConfirmationConstantMessage),
                        ConvertResourceToString(JalvitorStatic.Cancel), ConvertResourceToString(JalvitorStatic.Save));
 
-                        if (!ReceivedValue)
+                        if (ReceivedValue)
                         {
                             ResourceLocator.LoginService.LoginData.Person.FirstName = LegalFirstName = ResourceLocator.LoginService.LoginData.Person.FirstName;
                             this.LegalInitialName = LegalInitialName = ResourceLocator.LoginService.LoginData.Person.MiddleName;
@@ -475,6 +477,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             LegalInitialName = ResourceLocator.LoginService.LoginData.Person.MiddleName;
             LegalLastName = ResourceLocator.LoginService.LoginData.Person.LastName;
         }
+
+        private bool IsAnyNameChanged()
+        {
+            return string.Compare(LegalFirstName, ResourceLocator.LoginService.LoginData.Person.FirstName, StringComparison.OrdinalIgnoreCase) != 0 ||
+                string.Compare(LegalInitialName, ResourceLocator.LoginService.LoginData.Person.MiddleName, StringComparison.OrdinalIgnoreCase) != 0 ||
+                string.Compare(LegalLastName, ResourceLocator.LoginService.LoginData.Person.LastName, StringComparison.OrdinalIgnoreCase) != 0;
+        }
         /// <summary>
         /// Call-back event handler for First Name Text Change
         /// </summary>
@@ -493,7 +502,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // value.
             if (valuescompare == 0)
             {
-                NameChageFlag = false;
+                NameChageFlag = IsAnyNameChanged();
                 LegalFirstNameErrorLabel = string.Empty;
                 FirstNameRighIconEnable = false;
                 ValidLegalFirstName = false;
@@ -526,8 +535,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             await PageDependency.prisatixService.EnterAction("Edit Legal Name -Save" + (NameChageFlag ? "- Flag = True" : "- Flag = False"));
 
             // Error condition for the first name: RegexFormatMatches returns true for
-            // LettersNameFormat, or the value is empty. A null LegalFirstName that reaches this
-            // check throws on .Length.
+            // LettersNameFormat (a character other than a letter), or the value is empty. A null
+            // LegalFirstName that reaches this check throws on .Length.
             bool IsNotNameValid() => Jalvitor.Udb.Mobile.Utilities.JalvitorUdbHelpers.RegexFormatMatches(RegexFormats.LettersNameFormat, LegalFirstName) || LegalFirstName.Length == 0;
         }
 
@@ -545,7 +554,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             if (valuescompare == 0)
             {
-                NameChageFlag = false;
+                NameChageFlag = IsAnyNameChanged();
                 LegalInitialNameErrorLabel = string.Empty;
                 InitialRighIconEnable = false;
                 ValidLegalInitialName = false;
@@ -565,13 +574,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
 
             await PageDependency.prisatixService.LeaveAction(EditLegalNameFlag.EditMiddleEntry + (NameChageFlag ? EditLegalNameFlag.FlagTrue : EditLegalNameFlag.FlagFalse));
-            await PageDependency.prisatixService.EnterAction(EditLegalNameFlag.EditMiddleEnable + (LegalInitialName == ResourceLocator.LoginService.LoginData.Person.FirstName ? EditLegalNameFlag.FlagTrue : EditLegalNameFlag.FlagFalse));
+            await PageDependency.prisatixService.EnterAction(EditLegalNameFlag.EditMiddleEnable + (LegalInitialName == ResourceLocator.LoginService.LoginData.Person.MiddleName ? EditLegalNameFlag.FlagTrue : EditLegalNameFlag.FlagFalse));
 
 
 
             InitialRighIconEnable = ((valuescompare != 0) && !string.IsNullOrEmpty(LegalInitialName)) ? true : false;
 
-            await PageDependency.prisatixService.LeaveAction(EditLegalNameFlag.EditMiddleEnable + (LegalInitialName == ResourceLocator.LoginService.LoginData.Person.FirstName ? EditLegalNameFlag.FlagTrue : EditLegalNameFlag.FlagFalse));
+            await PageDependency.prisatixService.LeaveAction(EditLegalNameFlag.EditMiddleEnable + (LegalInitialName == ResourceLocator.LoginService.LoginData.Person.MiddleName ? EditLegalNameFlag.FlagTrue : EditLegalNameFlag.FlagFalse));
 
 
             // The middle entry is an initial. It fails when it does not match
@@ -591,7 +600,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             if (valuescompare == 0)
             {
-                NameChageFlag = false;
+                NameChageFlag = IsAnyNameChanged();
 				LegalLastNameErrorLabel = string.Empty;
                 LastNameRighIconEnable = false;
                 ValidLegalLastName = false;
