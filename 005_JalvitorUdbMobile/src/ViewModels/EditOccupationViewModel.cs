@@ -220,7 +220,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             try
             {
-                var occupationDetails = _udbProfileService.GetUdbUserLocal().Profile.Enrollment.OccupationDetails;
+                var occupationDetails = Enrollment.OccupationDetails;
                 // This is read from the Enrollment held before the reload that follows.
                 IsSecondaryApplicant = ((Enrollment.ApplicationDetails.ApplicationTypeId == ApplicationResourceExtensions.Secondary || Enrollment.ApplicationDetails.ApplicationTypeId == ApplicationResourceExtensions.ArchiveSecondaryId));
                 // Enrollment is replaced with the local profile here, but the occupation details
