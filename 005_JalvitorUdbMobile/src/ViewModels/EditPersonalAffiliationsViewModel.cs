@@ -79,7 +79,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #region Commands
         public ICommand ButtonSaveCommand { get; private set; }
-        public ICommand HeaderLeftIconCommand { set; private get; }
+        public ICommand HeaderLeftIconCommand { set; get; }
         public ICommand CheckboxLabelTapCommand { set; get; }
         public ICommand NameOfEntityTextCommand { set; get; }
         public ICommand NameOfEntityfocusCommand { set; get; }
@@ -94,7 +94,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool SaveButtonEnabled
         {
             get => _saveEnabled;
-            set => SetValue(ref _saveEnabled, value);
+            set
+            {
+                SetValue(ref _saveEnabled, value);
+                (ButtonSaveCommand as Command)?.ChangeCanExecute();
+            }
         }
         public bool IsKeyboardVisible
         {
@@ -260,8 +264,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public sealed override void InitializeCommands()
         {
-            // CanExecute reads SaveButtonEnabled only when asked. Nothing shown raises
-            // CanExecuteChanged, so the button's enabled state depends on the view re-querying it.
+            // CanExecute reads SaveButtonEnabled only when asked. Setting SaveButtonEnabled raises
+            // CanExecuteChanged, so the button re-queries it.
             ButtonSaveCommand = new Command(async () => await OnButtonSave(), () =>
             {                
                 return SaveButtonEnabled;
@@ -301,13 +305,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public void SelectedCheckboxesChanged(object obj, EventArgs e)
         {
             // The list is rebuilt from SelectedCheckboxes on every change. It therefore holds
-            // every checkbox id, checked or not, and any duplicate ids in SelectedCheckboxes would
+            // the id of each checked checkbox, and any duplicate ids in SelectedCheckboxes would
             // appear twice.
             SelectedChecksValue.Clear();
             foreach (var checkbox in SelectedCheckboxes)
             {
                 // Save Default and selected checkboxes
-                SelectedChecksValue.Add(checkbox.CheckboxId);
+                if (checkbox.IsChecked)
+                    SelectedChecksValue.Add(checkbox.CheckboxId);
                 //show and hide Inputs
                 switch (checkbox.CheckboxId)
                 {
@@ -353,7 +358,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         private void OnNameOfEntityTextCommand(object obj)
         {
-            _ = ValidateYourAffiliation();
+            if (AffiliatedInputsVisible == false || SelectedItemYourAffiliation != ItemsYourAffiliation.First())
+                _ = ValidateYourAffiliation();
         }
         private void OnNameOfEntityfocusCommand(object obj)
         {
@@ -363,6 +369,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         private void OnNameOfEntityUnfocusCommand(object obj)
         {
+            _ = ValidateYourAffiliation();
         }
         private void OnNameOfCompanyAndSymbolCompletedCommand(object obj)
         {
@@ -392,7 +399,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     TrackClick(checkboxId);
 
                 // Save Default and selected checkboxes
-                SelectedChecksValue.Add(checkbox.CheckboxId);
+                if (checkbox.IsChecked)
+                    SelectedChecksValue.Add(checkbox.CheckboxId);
 
                 //show and hide Inputs
                 switch (checkbox.CheckboxId)
@@ -526,7 +534,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             else
             {
                 // The symbol text is judged only after a title is chosen. An empty text sets the
-                // flag false, but that result is later overwritten to true if a company is chosen.
+                // flag false, and it stays false when a company is chosen.
                 if (string.IsNullOrEmpty(NameOfCompanyAndSymbol))
                 {
                     ValidNameOfCompanyAndSymbol = false;
@@ -548,9 +556,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             else
             {
-                // Reaching here means title, country and company are all chosen, and this sets the
-                // flag true even when NameOfCompanyAndSymbol is empty.
-                ValidNameOfCompanyAndSymbol = true;
+                // Reaching here means title, country and company are all chosen, and the flag is
+                // true only when NameOfCompanyAndSymbol is not empty.
+                ValidNameOfCompanyAndSymbol = !string.IsNullOrEmpty(NameOfCompanyAndSymbol);
             }
             ValidateSaveButton();
         }
@@ -704,6 +712,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 				}
 				// The save always waits DelayMs first (1000 ms by default) while the loading
 				// overlay is up. Any view bound to DelayMs changes that wait.
+				try
+				{
 				await Task.Delay(DelayMs);
 				ApplicationSaveAboutResponse result =
 						await App.AppEnrollmentClient.EnrollmentService.SavePersonalAffiliationsAsync(_applicantPerson.ApplicationId, personBasicInformation, submitTradingAffiliation);
@@ -717,6 +727,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 				// A failed save with no errors on result shows nothing. Control then falls through
 				// to the analytics leave call below, and the button stays usable for another try.
 				if (result != null &&
+						result.isSuccessStatus == true &&
 						result_full != null &&
 						result_full.isSuccessStatus == true)
 				{
@@ -727,6 +738,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 						TrustedDeviceService.ApplicantPerson = _applicantPerson;
 						SaveApplicationId(_applicantPerson.ApplicationId);
 					UserSession.ApplicantPerson = _applicantPerson;
+                        IsBusy = false;
                         HideLoading();
 						Toast.ShortAlert(toastMsg);
 
@@ -746,6 +758,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 							await DisplayAlert(AppResources.ErrorTitle, $"{string.Join(",", result.messages)}");
 							return;
 						}
+				}
+				}
+				finally
+				{
+					if (IsBusy)
+					{
+						IsBusy = false;
+						HideLoading();
+					}
 				}
 
 				if (Device.RuntimePlatform != Device.Android)
