@@ -92,7 +92,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             set
             {
                 SetProperty(ref _sliderValue, value);
-                // The setter stores the value first and then starts a background recalculation.
+                // The setter stores the value first and then starts a recalculation on the main thread.
                 // That task updates the target goal, the risk level and the bond/stock split, and
                 // it turns the save flag on.
                 SliderValueChanged(value);
@@ -285,7 +285,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private void SliderValueChanged(double sliderValue)
         {
-            Task.Run(() =>
+            MainThread.BeginInvokeOnMainThread(() =>
             {
                 // sliderValue is the bond percentage. The risk level is sliderValue / 10 rounded
                 // with Math.Round's default to-even rule: 47 gives 4.7, so 5, while 45 gives 4.5,
@@ -322,12 +322,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         /// <summary>
         /// The argument is treated as the bond percentage. Example: 30 sets bonds to 30 and stocks
-        /// to 70. The work runs on a thread-pool thread, so the property setters raise their
-        /// changes off the main thread.
+        /// to 70. The work runs on the main thread, so the property setters raise their
+        /// changes in call order.
         /// </summary>
         private void GetActualPortfolioValues(double cashValue)
         {
-            Task.Run(() =>
+            MainThread.BeginInvokeOnMainThread(() =>
             {
                 _selectedPortfolio
                     .AssetAllocations
@@ -376,6 +376,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                         if (_isEnableSaveButton)
                         {
+                            if (assetAllocation?.BondAllocation.HasData() ?? false)
+                                assetAllocation.BondAllocation.Amount = BondsAmount;
+                            if (assetAllocation?.StockAllocation.HasData() ?? false)
+                                assetAllocation.StockAllocation.Amount = StocksAmount;
                             var _resultAsset = await _investApiHandler.UpdatePortfolioAndStrategy(assetAllocation);
                             _cacheService.Add(StorageCreatePortfolioResultKey, _resultAsset, GeneralSettings.OneWeekCacheExpiration, true);
                             // The same result is cached under two keys: the create result and the
@@ -391,9 +395,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             catch (Exception ex)
             {
-                // Rethrowing with "throw ex" resets the stack trace. The method is async void, so
-                // the exception surfaces on the synchronization context.
-                throw ex;
+                // The method is async void, so the exception is logged and tracked here.
+                System.Diagnostics.Debug.WriteLine($"{nameof(SavePortfolio)}{ex.Message}");
+                ex.Track();
             }
         }
         #endregion
