@@ -280,6 +280,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 			catch (Exception Ex)
 			{
 				Debug.WriteLine(Ex.StackTrace);
+				_dialogService.HideLoading();
+				if (udbUser == null)
+					SSNErrorMessage = _resourceManager["GenericError"];
 			}
 		}
 		public sealed override void OnDisappearing()
@@ -398,6 +401,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 		private async Task PerformButtonSaveCommand()
 		{
             _navigationService.SendAnalyticsEvent(EventTitles.SAVE_BUTTON_PRESSED, EventTitles.EDITSSN_SCREEN_NAME);
+			try
+			{
 			_dialogService.ShowLoading("Loading...");
 			UdbUpdateSsnDobRequest request = new UdbUpdateSsnDobRequest();
 
@@ -465,6 +470,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 				await _navigationService.PushModalAsync<WrongProductCodeErrorViewModel>();
 			}
 				}
+				else
+				{
+					_dialogService.HideLoading();
+					SSNErrorMessage = _resourceManager["GenericError"];
+				}
+				// A number the server answered is not sent again unchanged; after a blank answer it may be.
+				if (!string.IsNullOrWhiteSpace(response.UdbApplicationStatus))
+					_previousSSNNumber = SSNNumber;
 			}
 			else
 			{
@@ -473,11 +486,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 				SaveButtonEnabled = false;
 				ValidSSNInput = false;
 			}
+			}
+			catch (Exception Ex)
+			{
+				Debug.WriteLine(Ex.StackTrace);
+				_dialogService.HideLoading();
+				SSNErrorMessage = _resourceManager["GenericError"];
+			}
 		}
 
         /// <summary>
         /// Shows why the product is unavailable; if neither reason array has items, no popup is
-        /// shown and loading stays visible.
+        /// shown and loading is hidden.
         /// </summary>
         void ShowPopUpAccountDisclosuresView(UdbUpdateSsnDobResponse response)
         {
@@ -507,6 +527,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     }
                 }
                 _ = Navigation.ShowSingleButtonPopupAsync($"{StringHelpers.ShowData(_resourceManager["TransferExceptionsLabelText"])}", $"{StringHelpers.ShowData(_resourceManager["WithdrawButtonText"])}", $"{StringHelpers.ShowData(_resourceManager["CloseBtnText"])}");
+                _dialogService.HideLoading();
+            }
+            else
+            {
                 _dialogService.HideLoading();
             }
         }
