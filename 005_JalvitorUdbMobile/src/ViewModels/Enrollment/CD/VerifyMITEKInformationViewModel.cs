@@ -594,13 +594,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
 
         /// <summary>
         /// This looks up the ZIP code and fills in the city, state and street. The ID type options
-        /// are replaced with an empty collection before the result is checked, so they are cleared
-        /// on both success and failure.
+        /// are given an empty collection only when none exists yet, so loaded options are kept on
+        /// both success and failure.
         /// </summary>
         async void ZipAddressResponseMethod()
         {
             var data = await EnrollCommonApiHandler.GetSuffixAddressData(ZipCode);
-            OptionsSelected=new ObservableRangeCollection<SelectorCardObservableModel>();
+            if (OptionsSelected == null)
+                OptionsSelected=new ObservableRangeCollection<SelectorCardObservableModel>();
            
             if (data.HasErrorResponse)
             {
@@ -788,7 +789,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
             };
             SuffixItemsList = new ObservableCollection<Core.Models.ItemPicker<object>>(items.Concat(_selectorDialogService.Load_NameSuffix_Data().ToList()));
             // This preselects the first state of the current state list.
-            SelectedStateItem = _stateItemsList.FirstOrDefault();
+            SelectedStateItem = _stateItemsList?.FirstOrDefault();
         }
 
         /// <summary>
@@ -1160,11 +1161,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
                 ContentTitle = _resourceManager.GetString("tell_us_about_yourself");
             }
             // The cache-change handler is attached only in enrollment when cached data is not
-            // being served. Each such appearance adds another subscription.
+            // being served. Any earlier subscription is removed first, so there is only ever one.
             if (_applicationProperties.IsEnrollment && !CachedDataNeedsToBeSetToCachedAndServeData)
             {
+                _localStorageManager.SecondaryCacheChanged -= LocalStorageManager_SecondaryCacheChanged;
                 _localStorageManager.SecondaryCacheChanged += LocalStorageManager_SecondaryCacheChanged;
             }
+            _keyboardService.KeyboardChanged -= KeyboardService_KeyboardChanged;
             _keyboardService.KeyboardChanged += KeyboardService_KeyboardChanged;
             // Each label is put together from resource words joined by single spaces. It is
             // assigned only when the result is not empty, so the previous label stays otherwise.
@@ -1268,9 +1271,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
                     SelectedStateItem = null;
                 }
             }
-            // The birth date is refreshed from the profile only when one is already set; an empty
-            // date stays empty.
-            if (DateOfBirth.HasValue)
+            // The birth date is filled from the profile only when none is set; a date already
+            // entered is kept.
+            if (!DateOfBirth.HasValue)
             {
                 DateOfBirth = data.BasicPersonalInformation.BirthDate;
             }
@@ -1283,6 +1286,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
         public sealed override void OnDisappearing()
         {
             base.OnDisappearing();
+            _localStorageManager.SecondaryCacheChanged -= LocalStorageManager_SecondaryCacheChanged;
+            if (_keyboardService != null)
+                _keyboardService.KeyboardChanged -= KeyboardService_KeyboardChanged;
         }
     }
 }
