@@ -228,6 +228,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
                 }
             }
+            catch (Exception ex)
+            {
+                await _dialogService.ShowErrorAsync(ex);
+            }
             finally
             {
                 UIBusy = false;
@@ -244,7 +248,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
             ConsumerDepositProductList = Data?.ConsumerDepositProductList?.Clone();
 
             // Counts every debit card order across all products, both saved ones and new ones.
-            int orderCount = _consumerDepositProductList.SelectMany(x => x.Debit?.DebitCardOrderList ?? default)?.Count() ?? default;
+            int orderCount = _consumerDepositProductList.SelectMany(x => x.Debit?.DebitCardOrderList ?? Enumerable.Empty<DetailProduct>())?.Count() ?? default;
             var getQuestion = new EditDebitActionSheetContent().InitialPasses;
             // With two or more orders the first option is dropped, which shifts the remaining
             // indexes down by one.
@@ -252,7 +256,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
             // An order with a null Id has not yet been saved to the server and counts as an
             // additional card.
-            IEnumerable<DetailProduct> additionalDebitCardOrders = _consumerDepositProductList?.SelectMany(x => x.Debit?.DebitCardOrderList?.Where(y => y.Id is null && y != default)).EmptyIfNull();
+            IEnumerable<DetailProduct> additionalDebitCardOrders = _consumerDepositProductList?.SelectMany(x => x.Debit?.DebitCardOrderList?.Where(y => y.Id is null && y != default) ?? Enumerable.Empty<DetailProduct>()).EmptyIfNull();
             bool IsTeenDebitCard;
 
             // The teen label applies only when some product is in the teen checking range and no
@@ -380,7 +384,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
         private async Task AddDebitCardProductInApplication()
         {
             OrderDebitFlag = false;
-            int orderCount = Data?.ConsumerDepositProductList?.SelectMany(x => x.Debit?.DebitCardOrderList?.Where(y => y.Id is null && y != default)).Count() ?? default;
+            int orderCount = Data?.ConsumerDepositProductList?.SelectMany(x => x.Debit?.DebitCardOrderList?.Where(y => y.Id is null && y != default) ?? Enumerable.Empty<DetailProduct>()).Count() ?? default;
 
             bool additionalDebitCardOrdered = Data?.ConsumerDepositProductList?.Any(x => x.Debit?.DebitCardOrderList?.Any(y => y.Id is null) ?? false) ?? default;
 
@@ -405,14 +409,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                     {
                         // Products without applicants are skipped, since the matching below reads
                         // the first applicant's name.
-                        if (consumerDepositProduct.ApplicantList == null)
+                        if (consumerDepositProduct.ApplicantList == null || !consumerDepositProduct.ApplicantList.Any())
                         {
                             continue;
                         }
 
                         foreach (ApplicantOrder applicantOrder in enrollmentApplication.ApplicantOrders)
                         {
-                            foreach (var applicant in enrollmentApplication.Applicants)
+                            foreach (var applicant in enrollmentApplication.Applicants.Where(a => enrollmentApplication.ApplicantOrders.FirstOrDefault(x => a.Id == x.ApplicantId) == applicantOrder))
                             {
                                 var returnedData = enrollmentApplication?.ApplicantOrders?.FirstOrDefault(x => applicant.Id == x.ApplicantId);
                                 // Applicants are matched to the product by first name only; every
@@ -461,8 +465,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
                             }
                         }
+                    }
 
-                        foreach (ConsumerDepositProduct consumerDepositProduct1 in Data?.ConsumerDepositProductList)
+                    foreach (ConsumerDepositProduct consumerDepositProduct1 in Data?.ConsumerDepositProductList.Take(1))
                         {
                             List<DetailProduct> detailProductlist = new List<DetailProduct>();
                             if (IsOnlyDebitCardRequest)
@@ -563,9 +568,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
 
                         }
-
-
-                    }
 
 
 
