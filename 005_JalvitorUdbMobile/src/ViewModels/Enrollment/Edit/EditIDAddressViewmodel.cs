@@ -98,6 +98,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
             set
             {
                 _stateItemsList = value;
+                OnPropertyChanged();
             }
         }
 
@@ -600,6 +601,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                     {
                         PrimaryApplicant = true;
                         HomeAddressContentTitle = _applicationProperties.IsEligibleForDoPlatform ? _resourceManager.Resource.PrimaryApplicantAddressTitleDoP : _resourceManager.Resource.EnrollmentFlow6IdAddress6Title;
+                        ContentTitle = _homeAddressContentTitle;
                         AddressInfoContentLabel = _applicationProperties.IsEligibleForDoPlatform ? _resourceManager.Resource.PrimaryApplicantAddressPadTitleDoP : _resourceManager.Resource.EnrollmentFlow6IdAddress6Subtitle;
                     }
 
@@ -616,6 +618,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                     {
                         SecondaryApplicant = true;
                         HomeAddressContentTitle = _applicationProperties.IsEligibleForDoPlatform ? _resourceManager.Resource.Sapplicant6idAddress61b : _resourceManager.Resource.EnrollmentFlow6IdAddress6Title;
+                        ContentTitle = _homeAddressContentTitle;
                         AddressInfoContentLabel = _applicationProperties.IsEligibleForDoPlatform ? _resourceManager.Resource.SecondaryApplicantAddressDop : _resourceManager.Resource.EnrollmentFlow6IdAddress6Subtitle;
                     }
 
@@ -879,12 +882,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
         {
             bool _checkformatch;
             // The loader is hidden right after the call, before any dialog. An exception from
-            // CheckAddressAsync skips HideAsync.
+            // CheckAddressAsync also hides it and ends the method.
             await _loadingService.ShowAsync();
 
             Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel store = _localStorageManager.GetStoreData(StoreConstants.ApplySignInStore);
             Jalvitor.Udb.Client.PersonAPIsClient clientObj = new Jalvitor.Udb.Client.PersonAPIsClient(_applicationProperties.APIHost, store.HttpClient);
-            var obj = await clientObj.CheckAddressAsync(addressObj);
+            Jalvitor.Udb.Client.AddressCheckResponse obj;
+            try
+            {
+                obj = await clientObj.CheckAddressAsync(addressObj);
+            }
+            catch (Exception)
+            {
+                await _loadingService.HideAsync();
+                return;
+            }
             await _loadingService.HideAsync();
             // Any code other than "SUCCESS" ends the method with no message to the user.
             if (obj.Code == "SUCCESS")
@@ -1077,9 +1089,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
             Jalvitor.Udb.Mobile.Core.Models.Cache.AddApplicantAddressResponseDataModel store = _localStorageManager.GetStoreData(StoreConstants.ApplySignInStore);
             Jalvitor.Udb.Client.PersonAPIsClient clientObj = new Jalvitor.Udb.Client.PersonAPIsClient(_applicationProperties.APIHost, store.HttpClient);
-            var obj = await clientObj.CheckAddressAsync(accobj);
-            // The check response is not read in this method.
-            await _loadingService.HideAsync();
+            try
+            {
+                // The check response is not read in this method.
+                await clientObj.CheckAddressAsync(accobj);
+            }
+            finally
+            {
+                await _loadingService.HideAsync();
+            }
 
             return accobj;
         }
@@ -1094,9 +1112,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
         /// </summary>
         private async Task SelectedStateFromPicker(Address _addressInfo)
         {
-            // StartNew with an async delegate returns a Task<Task>. Unwrap makes the await wait
-            // for the whole body, not just its start.
-            await Task.Factory.StartNew(async delegate () 
+            // Runs on the main thread, as it sets bound properties; the await waits for the whole
+            // body.
+            await Device.InvokeOnMainThreadAsync(async delegate () 
             {
 
                 if (StateItemsList != null)
@@ -1113,7 +1131,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                     ValidateAddressInfoFields(searchStateData);
                 }
 
-            }).Unwrap();
+            });
         }
 
         /// <summary>
@@ -1123,7 +1141,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
         /// </summary>
         private async Task PreFetchDataAsync()
         {
-            await Task.Factory.StartNew(async delegate ()
+            await Device.InvokeOnMainThreadAsync(async delegate ()
             {
                 IList<Address> listValues = new List<Address>()
                 {
@@ -1149,7 +1167,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                         else
                             StreetAddress = "";
 
-                        if (_addressInfo.ApartmentOrSuite.Equals($"{_resourceManager.Resource.EnrollmentFlow6IdAddress6Title} {_resourceManager.Resource.OptionalLabel}") == false)
+                        if (string.Equals(_addressInfo.ApartmentOrSuite, $"{_resourceManager.Resource.EnrollmentFlow6IdAddress6Title} {_resourceManager.Resource.OptionalLabel}") == false)
                             ApartmentOrSuite = !string.IsNullOrEmpty(_addressInfo.ApartmentOrSuite) ? _addressInfo.ApartmentOrSuite.Substring(0, 1).ToUpper() + _addressInfo.ApartmentOrSuite.Substring(1) : "";
                         else
                             ApartmentOrSuite = "";
@@ -1171,7 +1189,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                     }
 
                 }
-            }).Unwrap();
+            });
         }
 
         /// <summary>
@@ -1180,7 +1198,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
         /// <returns></returns>
         private async Task PreFetchApplicantInfoAsync()
         {
-            await Task.Factory.StartNew(async delegate ()
+            await Device.InvokeOnMainThreadAsync(async delegate ()
             {
                  switch (_editViewSelection)
                 {
@@ -1200,7 +1218,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                     case EditApplicationInfo.IDAddressPrimaryApplicant:
                         if (_applicationProperties.ApplicationGroupData != null){
 
-                            if (_editViewSelection == EditApplicationInfo.IDTaxInformationMain && _applicationProperties.IsJointAccount == false)
+                            if (_applicationProperties.IsJointAccount == false)
                             {
                                 if (_isEditHomeAddress == false)
                                     _addressInfo = _applicationProperties.ApplicationGroupData.JointApplicantMainInfo.AddressInfo;
@@ -1315,14 +1333,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
                 }
 
-            }).Unwrap();
+            });
         }
         #endregion
 
         #region States
         private async Task PopulateStateItemsList()
         {
-            await Task.Factory.StartNew(async delegate ()
+            await Device.InvokeOnMainThreadAsync(async delegate ()
             {
                     StatesListDataModel statesData = null;
                     // A failed state fetch is swallowed and replaced by an empty model, so the
@@ -1339,9 +1357,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                     {
                         if (statesData != null)
                         {
-                            // A new collection replaces the old one. StateItemsList raises no
-                            // property change, so bindings see the change only if they read it
-                            // again.
+                            // A new collection replaces the old one. StateItemsList raises a
+                            // property change, so bindings read the new collection.
                             StateItemsList = new ObservableCollection<ItemPicker<object>>();
                             foreach (var item in statesData.States)
                             {
@@ -1350,7 +1367,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                         }
                     }
 
-            }).Unwrap();
+            });
         }
         #endregion
 
@@ -1407,7 +1424,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
                             if (value != null && value.Result == _resourceManager.Resource.Yes)
                             {
                                 StreetAddress = ApartmentOrSuite = City = null;
-                                ZipCode = StateItemsList.Where(g => g.HiddenValue == addressResponse.SuggestedAddresses.FirstOrDefault().StateCode).FirstOrDefault().DisplayValue;
+                                SelectedStateItem = StateItemsList.Where(g => g.HiddenValue == addressResponse.SuggestedAddresses.FirstOrDefault().StateCode).FirstOrDefault();
                             }
 
                         }
@@ -1464,9 +1481,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
             ValidApartmentOrSuite = ApartmentOrSuiteValidator.IsValid(ApartmentOrSuite);
             City = City ?? string.Empty;
             ValidCity = CityValidator.IsValid(City);
-            // The argument must be an ItemPicker<object>. A null or another type makes the
-            // HiddenValue access throw.
-            ValidState = StateValidator.IsValid((_selectStateItem as ItemPicker<object>).HiddenValue);
+            // The argument should be an ItemPicker<object>. A null or another type counts as no
+            // valid state.
+            ValidState = _selectStateItem is ItemPicker<object> stateItem && StateValidator.IsValid(stateItem.HiddenValue);
             ValidZipCode = ZipCodeValidator.IsValid(ZipCode);
 
         }
