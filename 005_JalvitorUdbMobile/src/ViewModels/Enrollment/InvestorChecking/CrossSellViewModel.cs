@@ -121,10 +121,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.InvestorChecking
                             KeyPrefixEnum.Common, CommonLocalStorageKeys.applicationRoutingUrl)))?.Value);
                     _url = $"{stringURL}/{ExperienceType.Enrollment.ToStringWithValue().ToLower()}/{actionID}/complete";
 
-                    // Guid.Parse throws on a missing or malformed cached id, and the exception
-                    // escapes the async lambda.
-                    UdbGuid applicationId = Guid.Parse(((await _localStorageManager.TryGetCachedValueAsync<string>(LocalStorageKeysProvider.ToStringWithValue(KeyPrefixEnum.Common,
-                        CommonLocalStorageKeys.createInvestorCheckingApplicationID)))?.Value));
+                    // A missing or malformed cached id ends the action and clears the busy state.
+                    if (!Guid.TryParse((await _localStorageManager.TryGetCachedValueAsync<string>(LocalStorageKeysProvider.ToStringWithValue(KeyPrefixEnum.Common,
+                        CommonLocalStorageKeys.createInvestorCheckingApplicationID)))?.Value, out var parsedApplicationId))
+                    {
+                        UIBusy = false;
+                        return;
+                    }
+                    UdbGuid applicationId = parsedApplicationId;
 
                     // Navigation happens only when the completion call reports success; on failure
                     // the screen stays where it is.
