@@ -120,7 +120,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
                 IsLoading = true;
                 UserAccountModel userAccountModel = _enrollmentInfoHelper.GetEntireUserAccountModel();
                 // With no stored account model the method returns quietly: no error popup, and
-                // IsLoading stays true.
+                // IsLoading is cleared on the way out.
                 if (userAccountModel == null)
                     return;
                 ProductCode = userAccountModel.AccountData.ProductCode;
@@ -180,6 +180,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
                 System.Diagnostics.Debug.WriteLine(ex.StackTrace);
                 await _navigationService.PopPopupAsync();
                 _errorService.TriggerErrorPopupWithMsg(EnrollErrorHandlingService.EnrollStringsConst.LaunchApplicationErrorTitle, EnrollErrorHandlingService.EnrollStringsConst.LaunchApplicationErrorBody, CloseCommand, CrossButtonCommand);
+            }
+            finally
+            {
+                IsLoading = false;
             }
         }
 
