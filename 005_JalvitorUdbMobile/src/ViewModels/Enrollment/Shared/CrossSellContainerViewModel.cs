@@ -400,7 +400,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
                     EnrollmentSelectorType.PreviousMember, _resourceManager.GetResource<string>(Labels.EN_MelleTro)),
                 Checked =
                     IsAppSelectionDefault(EnrollmentSelectorType.PreviousMember, defaultSelection),
-                TagIconColor = GetTagIconColor(EnrollmentSelectorType.ActiveMember),
+                TagIconColor = GetTagIconColor(EnrollmentSelectorType.PreviousMember),
                 TagIcon = StyleConstants.Icons.ICON_DIAMOND_MINUS
             });
         }
