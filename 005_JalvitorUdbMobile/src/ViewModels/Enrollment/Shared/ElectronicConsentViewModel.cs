@@ -300,9 +300,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
                 #region URL,PROFILE AND IDENTITY
                 var url = Device.RuntimePlatform == Device.iOS ? AppConstants.EDisclosureIosUrl : AppConstants.EDisclosureAndroidUrl;
                 var identity = await _identityService.GetIdentityInfoAsync();
-                // Contains throws on a null UtmSource. That exception lands in the catch below,
-                // which leaves the consent controls disabled.
-                if(identity.PersonUtm.UtmSource.Contains(value: Constants.CalnezoApp))
+                // A missing UtmSource means the customer is not treated as coming from the mobile app.
+                if(identity.PersonUtm?.UtmSource?.Contains(value: Constants.CalnezoApp) == true)
                 {
                     _utmCodeService.IsCustomerComingFromMobileApp = true;
                 } else
@@ -360,7 +359,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
                 : $"{AppConstants.EAccessAndroidUrl}{eAccessRegisterInfo.AccessId}";
 
                 string eAccessOpenAccountUrl = Device.RuntimePlatform == Device.iOS
-                    ? $"{AppConstants.EAccessAndroidUrl}{eAccessRegisterInfo.AccessId}{AppConstants.OpenAccountIosUrl}{AppConstants.EAccessWorkflowId}"
+                    ? $"{AppConstants.EAccessIosUrl}{eAccessRegisterInfo.AccessId}{AppConstants.OpenAccountIosUrl}{AppConstants.EAccessWorkflowId}"
                     : $"{AppConstants.EAccessAndroidUrl}{eAccessRegisterInfo.AccessId}{AppConstants.OpenAccountAndroidUrl}{AppConstants.EAccessWorkflowId}";
 
                 string grammarUrl = Constants.GrammarUrl;
