@@ -563,10 +563,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             {
                                 _appCenterAnalyticsService.TrackEvent(AppCenterConstants.ResumeApplicationWorkFlow, AppCenterConstants.ProductName, applicationProduct.ProductType, AppCenterConstants.ApplicationName, applicationProduct.ApplicationName);
                             }
-                            // The continuation lambda is async, so this await only waits until the
-                            // lambda reaches its first await. The last known step and the loading
-                            // and continue flags may be set after the lines below have run. A
-                            // faulted check is rethrown inside the continuation.
+                            // The continuation lambda is async, and its inner task is unwrapped so
+                            // this await waits for the whole lambda. A faulted check is rethrown
+                            // inside the continuation.
                             await CheckMoveToWorkflowAsync(_selectedApplication)
                                 .ContinueWith(async task =>
                                 {
@@ -581,7 +580,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                     IsLoading = true;
                                     IsRefresh = true;
                                     _applicationProperties.IsContinueEnrollment = true;
-                                });
+                                }).Unwrap();
 
                             // Applications past the deposit step open on the resume-enrollment
                             // page.
@@ -589,6 +588,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             {
                                 _applicationProperties.InitialPageParam = AppCenterConstants.ResumeEnrollment;
                             }
+                            var selectedApplication = _selectedApplication;
                             _selectedApplication = null;
                             // This work runs fire-and-forget on a thread-pool thread. It removes
                             // the per-application stored property and the last Mitek step, so a
@@ -611,7 +611,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                 Navigate = false;
 
 
-                                if (_selectedApplication.Products[0].CurrentProgress
+                                if (selectedApplication.Products[0].CurrentProgress
                                     < (int)WorkflowManager.AccountApplicationTransferCDWorkflow.WorkFlows[1].Id)
                                 {
                                     if (WorkFlowResult != AppCenterConstants.AccountApplicationTransferCD)
@@ -849,7 +849,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                      }
                  }, cancelCommand: async () =>
                   {
-                      await alertService.DisplayAlert("Cancel", "Cancel was pressed!!!");
+                      await Task.CompletedTask;
                   }, AlertType.SaveLater.GetDescription(), names?.ToList());
                 IsPermitAllowed = true;
             });
@@ -1033,11 +1033,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                             break;
                     }
-                    // Exceptions are logged after the user has answered the dialog. The
-                    // business-rule branch also reaches this point, carrying its code and
-                    // description.
-                    _applicationInfoHelper.AddExceptionLog(ex, classMethodName, errorMessage);
                 }
+                // Exceptions are logged after the user has answered the dialog. The
+                // business-rule branch also reaches this point, carrying its code and
+                // description.
+                _applicationInfoHelper.AddExceptionLog(ex, classMethodName, errorMessage);
             }
             catch (Exception e)
             {
@@ -1126,10 +1126,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             primaryButtonMitek = _resourceManager.GetResourceByName("OkayAndBack");
                         }
 
-                        if (MitekFailureOption.ApplicationStatus?.Status == "ApplicationLocked" || _applicationInfoHelper.HasDesktopApplicationProceeded)
-                        {
-                            MitekFailureOption = null;
-                        }
                         popupResult = await _alertService.DisplayErrorResultAsyncMitek(titleDescription, messageDescriptionMitek, tryAgainMitek, primaryButtonMitek, secondaryButtonMitek);
 
                         // Managed portfolio applications report against the id from the
@@ -1236,6 +1232,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                 }
                             }
                         }
+                        if (MitekFailureOption?.ApplicationStatus?.Status == "ApplicationLocked" || _applicationInfoHelper.HasDesktopApplicationProceeded)
+                        {
+                            MitekFailureOption = null;
+                        }
                     }
                     else
                     {
@@ -1307,7 +1307,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                                            // A locked application, or one already moved on from
                                                            // desktop, is sent back to the workflow page with
                                                            // flags marking desktop progress and tab switching.
-                                                           if (MitekFailureOption.ApplicationStatus?.Status == "ApplicationLocked" || _applicationInfoHelper.HasDesktopApplicationProceeded)
+                                                           if (MitekFailureOption?.ApplicationStatus?.Status == "ApplicationLocked" || _applicationInfoHelper.HasDesktopApplicationProceeded)
                                                            {
                                                                MitekFailureOption = null;
                                                                await _navigationService.NavigateAsync(Constant.EnrollmentWorkflowUri, new NavigationParameters
