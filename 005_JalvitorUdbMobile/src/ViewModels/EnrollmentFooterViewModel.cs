@@ -81,6 +81,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _xamarinEssentialsService = xamarinEssentialsService;
             _resourceManager = resourceManager;
             _applicationProperties = applicationProperties;
+            Year = DateTime.Now.Year.ToString();
         }
         #endregion
 
