@@ -163,7 +163,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.FastLink
                 await Task.Delay(2000);
 
                 // With no member guids nothing is fetched or navigated, and the loading indicator
-                // started above is never stopped.
+                // started above is stopped.
                 if (_memberGuids.Count > 0)
                 {
                     // The fetch takes every member guid, and its second argument is false.
@@ -212,8 +212,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.FastLink
                             _memberGuids.FirstOrDefault(), _bankInstitution.IdentityGuid, false);
                             if (statusResponse.IsSuccess.Equals(true))
                             {
-                                // If the status is still processing after this one check, nothing
-                                // else happens: loading stays on and the modal remains open.
+                                // If the status is still processing after this one check, loading
+                                // is stopped and the modal remains open.
                                 if (statusResponse.IsProcessing.Equals(false))
                                 {
                                     _loadingService.StopLoading();
@@ -240,6 +240,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.FastLink
                                         });
                                     }
                                 }
+                                else
+                                {
+                                    _loadingService.StopLoading();
+                                }
                             }
                             else
                             {
@@ -265,6 +269,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.FastLink
                         // popping the modal.
                         await _navigationService.NavigateFromAsync<MyAccountsViewModel>();
                     }
+                }
+                else
+                {
+                    _loadingService.StopLoading();
                 }
             }
         }
