@@ -240,9 +240,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
 
             AccountsCollection = _accountsCollection;
-            totalAccounts = accounts.Sum(x => x.AccountInfo.Count());
-            // The total is widened to include not-added accounts; they are already in accounts, so
-            // they are counted twice here.
+            totalAccounts = accounts.Where(x => !x.AddedAccountAType.Equals("Accounts not added")).Sum(x => x.AccountInfo.Count());
+            // The total is widened to include not-added accounts, which the line above leaves out.
             totalAccounts += accountMissing.Sum(x => x.AccountInfo.Count());
             NotifyPropertyChanged();
         }
@@ -303,7 +302,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         public sealed override void OnDisappearing()
         {
-            if ((AccountsCollection.SelectMany(x => x).SelectMany(x => x.AccountInfo).Where(x => x.IsSelect).Count() == totalAccounts))
+            if (AccountsCollection is not null && (AccountsCollection.SelectMany(x => x).SelectMany(x => x.AccountInfo).Where(x => x.IsSelect).Count() == totalAccounts))
                 if (_appContainer.FilterManager != null)
                 {
                     _appContainer.FilterManager.ClearAccountsFilter();
