@@ -128,9 +128,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 category.Selected = !category.Selected;
                 var unselected = Categories.Where(x => !x.Selected).Count();
-                // The select-all toggle shows true when nothing is selected; it mirrors the count
-                // of unselected items, not selected ones.
-                SelectUnselectAllCategories = unselected == Categories.Count();
+                // The select-all toggle shows true only when every item is selected.
+                SelectUnselectAllCategories = unselected == 0;
             }
         }
 
