@@ -342,6 +342,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     }
                     SeeResultsVisibility = false;
                     CloseEnabled = true;
+                    AggregatedAccountsIds = new System.Collections.Generic.List<long>();
                 }
             }
         }
@@ -366,9 +367,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
                 else
                 {
-                    // When some accounts remain unselected, See Results shows only if this tap
-                    // checked an Account box.
-                    SeeResultsVisibility = x.BindingContext is Account && x.IsChecked;
+                    // When some accounts remain unselected, See Results shows while any selection
+                    // remains.
+                    SeeResultsVisibility = GetSelectedCount() > 0;
                     CloseEnabled = GetSelectedCount() == 0;
                 }
             }
