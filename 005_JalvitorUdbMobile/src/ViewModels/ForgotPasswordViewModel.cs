@@ -78,7 +78,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 // Leading and trailing whitespace is trimmed first, so the length checks below
                 // count only what the user meant to type; inner spaces stay in the stored text.
-                _UsernameText = _UsernameText.TrimEnd().TrimStart();
+                _UsernameText = (_UsernameText ?? string.Empty).TrimEnd().TrimStart();
                 // Spaces inside the name are removed only for the service calls, so "jane doe" is
                 // looked up as "janedoe" while the length checks use the text with its inner
                 // spaces.
@@ -280,7 +280,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             UnfocusedCommand = new Command(() =>
             {
 
-                var data = _UsernameText.Replace(" ", "");
+                var data = (_UsernameText ?? string.Empty).Replace(" ", "");
                 var isValid = _securityService.ValidateUserName(data);
 
                 if (!isValid)
