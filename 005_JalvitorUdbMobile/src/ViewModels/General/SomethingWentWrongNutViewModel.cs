@@ -19,6 +19,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
         private NavigationBarType _navigationBarType;
         private readonly INavigationService _navigationService;
         private ICommand _tryAgainCommand;
+        private bool _isClosing;
 
         #endregion
 
@@ -61,7 +62,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
         private void TryAgainAction(object obj)
         {
             // The 500 ms wait gives the current tap or animation time to finish before the popup
-            // closes. Tapping again inside that window schedules another close.
+            // closes. Tapping again before that close has finished is ignored.
+            if (_isClosing)
+                return;
+            _isClosing = true;
             this.Wait(500, _ =>
             {
                 // The disappearing logic is forced before the pop, so cleanup runs even though the
@@ -69,7 +73,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
                 ForceOnDisappearingAction();
                 // The returned task is not awaited, so the close runs in the background and any
                 // failure from it is not seen here.
-                _navigationService.PopPopupPageAsync();
+                _navigationService.PopPopupPageAsync().ContinueWith(t => _isClosing = false);
             });
         }
 
