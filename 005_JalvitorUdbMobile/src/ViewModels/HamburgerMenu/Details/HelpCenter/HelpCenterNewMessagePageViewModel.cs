@@ -293,7 +293,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
                     // Item2 tells whether a file was actually chosen; only then is Item1 read.
                     if (fileResultExtension.Item2)
                     {
-                        AddFileToMediaList(fileResultExtension.Item1.FileResult.FileName);
+                        await UploadFileInternal(fileResultExtension.Item1.FileResult.FileName);
                     }
                 }
             }
@@ -449,11 +449,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
         
         private async void SubmitHelpMessage(object parameters)
         {
+            var streamsToDispose = new List<FileStream>();
             try
             {
                 await _loadingService.ShowAsync();
                 var attachments = new List<IFormFile>();
-                var streamsToDispose = new List<FileStream>();
                 
                 CreateCaseRequest createCaseRequest = new CreateCaseRequest();
 
@@ -553,6 +553,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
             {
                 // The loader is hidden in finally so that every path, including the early return
                 // and each caught exception, takes it down.
+                streamsToDispose.ForEach(t => t.Dispose());
                 await _loadingService.HideAsync();
             }
         }
