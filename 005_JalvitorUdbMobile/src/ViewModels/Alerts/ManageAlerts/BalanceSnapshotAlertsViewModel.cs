@@ -85,11 +85,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                     ShowIcon = true;
 
                     // The alert's saved accounts seed the working list. The header icon comes from
-                    // the first available account, not the first saved one.
+                    // the first saved account.
                     if (AlertAdvancedModel != null && AlertAdvancedModel.AccountOperator.Any())
                     {
                         SavedAccountOperators.AddRange(AlertAdvancedModel?.AccountOperator);
-                        AlertsSetupImage = AccountOperators.FirstOrDefault().CheckingAccount is true ? "bank" : "creditcard";
+                        AlertsSetupImage = AlertAdvancedModel.AccountOperator.FirstOrDefault().CheckingAccount is true ? "bank" : "creditcard";
                         ShowIcon = false;
                     }
 
