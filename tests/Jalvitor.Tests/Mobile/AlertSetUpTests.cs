@@ -132,6 +132,28 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// A large-deposit amount with more digits than a number holds is refused by the save, the screen going on.
+        /// </summary>
+        [Fact]
+        public async Task A_large_deposit_amount_too_large_for_a_number_is_refused()
+        {
+            var toasts = Recorder.Of<IToastService>();
+            await WithSignedInAppAsync(async (container, scheduled) =>
+            {
+                var viewModel = container.Resolve<LargeDepositAlertsPageViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+                await viewModel.InitializeAsync(UdbAlertType.LargeCredit);
+
+                Command(viewModel, "ThresholdCommand").Execute("99999999999999999999999999999999");
+                Command(viewModel, "SaveCommand").Execute(null);
+
+                Assert.Contains(Recorder.CallsOf(toasts), c => c.Name == nameof(IToastService.ShowToast));
+                Assert.Empty(await scheduled(a => a.Count > 0));
+            }, toasts, Recorder.Of<INavigationService>());
+        }
+
+        /// <summary>
         /// The check-cleared screen takes a check number as its threshold: text that is no number is
         /// refused by the save, a number is stored as the account's check-cleared alert.
         /// </summary>
