@@ -64,5 +64,37 @@ namespace Jalvitor.Tests.Mobile
             Assert.Equal("/api/alerts/GetAvailableAlerts", server.Requests.Single().Path);
             Assert.Empty(Recorder.CallsOf(errors));
         }
+
+        [Fact]
+        public async Task A_kind_the_app_does_not_know_is_left_out_and_the_others_listed()
+        {
+            using var server = new LocalHttpServer(r => (200,
+                "[{\"AlertType\":\"PaperlessNotice\",\"IsAvailable\":true,\"IsEnabled\":false,\"IsModificationEnabled\":true}," +
+                "{\"AlertType\":\"WireTransfer\",\"IsAvailable\":true,\"IsEnabled\":true,\"IsModificationEnabled\":true}]"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            var errors = Recorder.Of<IErrorService>();
+            var container = (AppContainer)AppContainer.Create();
+            container.RegisterSingleton<IUdbManagerService>(() => manager);
+            container.RegisterSingleton(() => errors);
+            container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+            container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+            ViewModelLocator.Initialize(container);
+            var navigation = new NavigationService(Recorder.Of<IPopupNavigation>(), errors);
+            navigation.Init();
+            var page = new AddAlertsPage();
+
+            navigation.BindViewModel(page);
+            ((IPageController)page).SendAppearing();
+            var list = page.FindByName<CollectionView>("ItemsList");
+            for (var i = 0; i < 100 && (list.ItemsSource as IEnumerable<AddAlertsModel>)?.Any() != true; i++)
+                await Task.Delay(50);
+
+            var shown = Assert.IsAssignableFrom<IEnumerable<AddAlertsModel>>(list.ItemsSource).Select(a => a.Title).ToList();
+            Assert.Equal(new[] { "WireTransfer (Enabled)" }, shown);
+        }
     }
 }
