@@ -213,7 +213,8 @@ namespace Jalvitor.Tests.Mobile
                 manual.City = "Sacramento";
                 manual.ZipCode = "95814";
                 manual.SSN = "123456789";
-                manual.StateSelected = manual.StateList.Single();
+                Assert.Contains(manual.StateList, s => s.Name == "Oregon");
+                manual.StateSelected = manual.StateList.Single(s => s.Name == "California");
                 manual.NextCommand.Execute(null);
                 await Task.Delay(1500);
                 Assert.Empty(await handler.GetSwitchesSummary());
