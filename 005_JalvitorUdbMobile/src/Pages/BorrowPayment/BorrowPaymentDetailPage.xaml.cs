@@ -27,6 +27,8 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 
             // The appearing and disappearing events are tracked under different screen names.
             PendoManager.TrackScreen("Borrow Payment Details", "Borrow Payment Details screen appeared", this);
+            MessengerHub.Unsubscribe<BadPasswordMessenger>(this);
+            MessengerHub.Subscribe<BadPasswordMessenger>(this, OnBadPasswordReceived);
         }
 
         protected sealed override void OnDisappearing()
@@ -34,8 +36,7 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
             base.OnDisappearing();
 
             PendoManager.TrackScreen("Borrow Details", "Borrow Details screen disappeared", this);
-            // Matches the subscribe in the constructor; after this the page stops reacting to
-            // notices even if shown again.
+            // OnAppearing subscribes again, so a page shown again still gets these notices.
             MessengerHub.Unsubscribe<BadPasswordMessenger>(this);
         }
     }
