@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
     {
         /// <summary>
         /// The view model is set before InitializeComponent so XAML bindings see it;
-        /// expiring-password notices are handled until the page disappears.
+        /// expiring-password notices are handled while the page is shown.
         /// </summary>
         public LoanPayoffPage()
         {
@@ -24,6 +24,8 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
         {
             base.OnAppearing();
             PendoManager.TrackScreen("Loan Details", "loan payoff screen appeared", this);
+            MessengerHub.Unsubscribe<BadPasswordMessenger>(this);
+            MessengerHub.Subscribe<BadPasswordMessenger>(this, OnBadPasswordReceived);
         }
 
         protected sealed override void OnDisappearing()
