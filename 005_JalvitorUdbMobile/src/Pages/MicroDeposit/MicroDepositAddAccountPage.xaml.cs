@@ -33,11 +33,17 @@ namespace Jalvitor.Udb.Mobile.Pages.MicroDeposit
                     ETimeoutService.TimeoutStatus.Reinstated
                 };
 
-                if (res.Contains(rent))
+                try
                 {
-                    // The spinner is removed only after the pop and only on this path; any other
-                    // timeout status leaves it showing.
-                    await Navigation.PopAsync();
+                    if (res.Contains(rent))
+                    {
+                        // The spinner is removed after the pop; with any other timeout status it
+                        // is removed straight away.
+                        await Navigation.PopAsync();
+                    }
+                }
+                finally
+                {
                     UIControls.Popup.Loading.RemoveSpinner();
                 }
             });
