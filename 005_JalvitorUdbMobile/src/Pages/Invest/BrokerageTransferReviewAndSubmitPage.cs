@@ -34,11 +34,17 @@ namespace Jalvitor.Udb.Mobile.Pages.Invest
                     ETimeoutService.TimeoutStatus.Reinstated
                 };
 
-                if (res.Contains(rent))
+                try
                 {
-                    // The spinner is removed only after a successful pop; any other status leaves
-                    // it up.
-                    await Navigation.PopAsync();
+                    if (res.Contains(rent))
+                    {
+                        // The spinner is removed after the pop; with any other status it is
+                        // removed straight away.
+                        await Navigation.PopAsync();
+                    }
+                }
+                finally
+                {
                     UIControls.Popup.Loading.RemoveSpinner();
                 }
             });
