@@ -37,6 +37,23 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task A_new_toast_replaces_the_old_toast_and_leaves_the_dialog_shown_above_it()
+        {
+            var toastService = AppContainer.Create().Resolve<IToastService>();
+            var popups = PopupNavigation.Instance;
+            await popups.PopAllAsync();
+            var dialog = new Rg.Plugins.Popup.Pages.PopupPage();
+
+            await toastService.ShowToast("saved");
+            await popups.PushAsync(dialog);
+            await toastService.ShowErrorToast("refused");
+
+            Assert.Contains(dialog, popups.PopupStack);
+            Assert.Equal(2, popups.PopupStack.Count);
+            await popups.PopAllAsync();
+        }
+
+        [Fact]
         public async Task The_progress_dialog_stays_until_every_work_shown_with_it_is_done()
         {
             var progressDialogService = AppContainer.Create().Resolve<IProgressDialogService>();
