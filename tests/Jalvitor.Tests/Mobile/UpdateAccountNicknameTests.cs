@@ -55,6 +55,28 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// From the start: the checking account renamed to the savings account's nickname is the one renamed;
+        /// Home lists no account by the old name.
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task A_nickname_another_account_holds_renames_this_account_and_not_the_other()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, rename) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel] Label \"Everyday Checking\"",
+                    "tap UpdateAccountNicknameButton", "until [UpdateNicknameEntry] Entry \"Everyday Checking\"", "type UpdateNicknameEntry High Yield Savings", "tap UpdateNicknameSaveButton",
+                    "until [Yes] Button", "tap Yes", "until ToastDialog", "until UpdateAccountNicknamePage", "back", "wait 1000", "back", "wait 1000", "back", "until HomePage", "wait 1000", "screen", "quit"
+                }));
+
+                var home = rename.Split("=== ").Last();
+                Assert.StartsWith("HomePage", home);
+                Assert.DoesNotContain("Label \"Everyday Checking\"", home);
+            });
+        }
+
         [Fact]
         public void A_nickname_with_special_characters_is_refused_and_nothing_is_sent()
         {
