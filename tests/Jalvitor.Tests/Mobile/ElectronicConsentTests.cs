@@ -79,6 +79,38 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task The_agreement_is_shown_to_an_applicant_without_a_campaign_source()
+        {
+            await RetirementGoalAccountTests.WithEnrolmentAppAsync(async (container, navigation, errors) =>
+            {
+                container.RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments, Jalvitor.Udb.Mobile.iOS.Services.HandleDocuments>();
+                container.Resolve<IEnrollmentInfoHelper>().ApplicationInformation = new ApplicationInformation { ApplicationId = InProgress, ProductCodes = new[] { "SAV" } };
+                container.Resolve<IUtmCodeService>().SaveUTMCodes(new UTMCodeExtension());
+                var cache = container.Resolve<ICacheService>();
+                await cache.SetAsync(nameof(EnrollmentStorageData), new EnrollmentStorageData { WorkflowStepEnum = WorkflowStepEnum.ReviewAndSubmit });
+                await cache.SetAsync(nameof(ApplicationProperties), new ApplicationProperties());
+                var subscriber = new object();
+                MessagingCenter.Subscribe<Page, Xamarin.Forms.Internals.AlertArguments>(subscriber, Page.AlertSignalName, (page, alert) => alert.SetResult(true));
+                try
+                {
+                    await navigation.NavigateToAsync<ElectronicConsentViewModel>();
+                    Application.Current.MainPage.IsPlatformEnabled = true;
+                    var stack = Application.Current.MainPage.Navigation.NavigationStack;
+                    var consent = Assert.IsType<ElectronicConsentViewModel>(Assert.IsType<ElectronicConsentPage>(stack.Last()).BindingContext);
+                    for (var i = 0; i < 100 && !consent.IsOnlineAccessAgreementCheckboxEnabled && consent.ErrorMessage == null; i++)
+                        await Task.Delay(50);
+
+                    Assert.Null(consent.ErrorMessage);
+                    Assert.True(consent.IsOnlineAccessAgreementCheckboxEnabled);
+                }
+                finally
+                {
+                    MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.AlertArguments>(subscriber, Page.AlertSignalName);
+                }
+            });
+        }
+
+        [Fact]
         public async Task A_consent_saved_with_another_hash_than_its_pdfs_is_refused()
         {
             await RetirementGoalAccountTests.WithEnrolmentAppAsync(async (container, navigation, errors) =>
