@@ -52,5 +52,30 @@ namespace Jalvitor.Tests.Mobile
                 Assert.False(viewModel.EmptyStatementDocuments);
             });
         }
+
+        [Fact]
+        public async Task The_statement_tile_of_a_closed_account_leaves_its_loading_state_with_the_final_statement()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                container.RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments, Jalvitor.Udb.Mobile.iOS.Services.HandleDocuments>();
+                var accounts = container.Resolve<IAccountApiHandler>();
+                await accounts.GetClosedBankAccountsAsync();
+                var closed = accounts.ClosedBankAccounts.AccountsAll.Single();
+                var viewModel = container.Resolve<ClosedAccountDetailsViewModel>();
+
+                viewModel.Initialize(new ClosedAccountsParameters
+                {
+                    AccountId = closed.Id,
+                    BankAccount = closed,
+                    ClosedAccount = new UdbMpAccount { Id = closed.Id, ProductName = CalnezoProductLabel.MyBrickAccount.ToString(), AccountNumber = closed.AccountNumber, Code = closed.AccountNumber }
+                });
+                for (var waited = 0; waited < 100 && (viewModel.StatementsTileViewModel == null || viewModel.IsLoadingAccountDetailsSection); waited++)
+                    await Task.Delay(100);
+
+                Assert.False(viewModel.StatementsTileViewModel.IsLoading);
+                Assert.Equal("stmt-closed-5", viewModel.StatementsTileViewModel.StatementItems.Single().Id);
+            });
+        }
     }
 }
