@@ -69,7 +69,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         public async Task<bool> SaveSecurityQuestions(string username, QuestionRequestViewModel request,
            CancellationToken cancellationToken)
         {
-            var response = await PostAsync(request, $"{BaseUrl}SaveSecurityQuestion/{username}", cancellationToken);
+            var response = await PostAsync(request, $"{BaseUrl}SaveSecurityQuestion/{Uri.EscapeDataString(username ?? string.Empty)}", cancellationToken);
             var results = await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
             return results;
         }
@@ -85,7 +85,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 
             // The username and the unlock request token both travel in the route, and the token
             // ties this call to an earlier security-question step.
-            var response = await PostAsync(passwordChangeViewModel, $"{BaseUrl}UnlockUser/Using/{username}/and/SecurityQuestion/{unlockAccountRequestToken}", cancellationToken);
+            var response = await PostAsync(passwordChangeViewModel, $"{BaseUrl}UnlockUser/Using/{Uri.EscapeDataString(username ?? string.Empty)}/and/SecurityQuestion/{unlockAccountRequestToken}", cancellationToken);
             var results = await ResponseHelper.GetDataResponseAsync<UdbUser>(response, cancellationToken);
             return results;
         }
@@ -103,9 +103,9 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         {
             const string appName = Core.Helper.AuthenticationConstants.ApplicationName;
             // The application name is a compile-time constant placed in the path, and the query
-            // string fixes the reset type to the question-based flow. The username goes into the
-            // route unescaped, so it must be valid as a path segment.
-            var response = await PostAsync(null, $"{BaseUrl}users/{username}/{appName}/ForgotPassword?type=QuestionsId", cancellationToken);
+            // string fixes the reset type to the question-based flow. The username is escaped into
+            // the route.
+            var response = await PostAsync(null, $"{BaseUrl}users/{Uri.EscapeDataString(username ?? string.Empty)}/{appName}/ForgotPassword?type=QuestionsId", cancellationToken);
             var results = await ResponseHelper.GetDataResponseAsync<ForgotPasswordResponse>(response, cancellationToken);
             return results;
         }
@@ -258,9 +258,9 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 
         public async Task<bool> AccountExistsAsync(string username, CancellationToken cancellationToken)
         {
-            // The username is placed directly in the path; the reply is read as a bool saying
+            // The username is escaped into the path; the reply is read as a bool saying
             // whether the account exists.
-            var response = await GetAsync($"{BaseUrl}users/exists/{username}", cancellationToken);
+            var response = await GetAsync($"{BaseUrl}users/exists/{Uri.EscapeDataString(username ?? string.Empty)}", cancellationToken);
 
             var results = await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
 
@@ -275,7 +275,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // matching the one used by ForgotPassword. The request body is sent as given, with no
             // encryption applied here.
             var response = await PostAsync(validateQuestionRequest,
-                $"{BaseUrl}{username}/ValidateSecurityQuestion?type=QuestionsId", cancellationToken);
+                $"{BaseUrl}{Uri.EscapeDataString(username ?? string.Empty)}/ValidateSecurityQuestion?type=QuestionsId", cancellationToken);
 
             var results = await ResponseHelper.GetDataResponseAsync<QuestionResponseViewModel>(response, cancellationToken);
             return results;
@@ -391,7 +391,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         public async Task<UdbSaveSecurityQuestionsResponse> SaveForgotPasswordSecurityQuestions(string username, Guid userSecurityQuestionRequestToken, QuestionRequestViewModel request, CancellationToken cancellationToken)
         {
             // The token of the forgot-password question step stands in for a sign-in.
-            var response = await PostAsync(request, $"{BaseUrl}SaveSecurityQuestion/{username}/{userSecurityQuestionRequestToken}", cancellationToken);
+            var response = await PostAsync(request, $"{BaseUrl}SaveSecurityQuestion/{Uri.EscapeDataString(username ?? string.Empty)}/{userSecurityQuestionRequestToken}", cancellationToken);
             return await ResponseHelper.GetDataResponseAsync<UdbSaveSecurityQuestionsResponse>(response, cancellationToken);
         }
 
@@ -403,14 +403,14 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         public async Task<IEnumerable<string>> UserSecurityQuestions(string username, CancellationToken cancellationToken)
         {
             // The texts of the questions the user has answered.
-            var response = await GetAsync($"{BaseUrl}users/{username}/SecurityQuestions", cancellationToken);
+            var response = await GetAsync($"{BaseUrl}users/{Uri.EscapeDataString(username ?? string.Empty)}/SecurityQuestions", cancellationToken);
             return await ResponseHelper.GetDataResponseAsync<IEnumerable<string>>(response, cancellationToken);
         }
 
         public async Task<bool> UserSecurityQuestionsIntercept(string username, CancellationToken cancellationToken)
         {
             // True when the user must set up security questions before going on.
-            var response = await GetAsync($"{BaseUrl}users/{username}/SecurityQuestionsIntercept", cancellationToken);
+            var response = await GetAsync($"{BaseUrl}users/{Uri.EscapeDataString(username ?? string.Empty)}/SecurityQuestionsIntercept", cancellationToken);
             return await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
         }
 
