@@ -51,7 +51,7 @@ namespace Jalvitor.Elrilia.Login.Client.Services
             CancellationToken cancellationToken)
         {
             return await GetAsync<GetSecurityQuestionsResponse>(
-                $"{BaseUrl}username/{username}/security-questions", cancellationToken);
+                $"{BaseUrl}username/{System.Uri.EscapeDataString(username ?? string.Empty)}/security-questions", cancellationToken);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Jalvitor.Elrilia.Login.Client.Services
             CancellationToken cancellationToken)
         {
             return await GetAsync<GetSecurityQuestionsInterceptResponse>(
-                $"{BaseUrl}username/{username}/security-questions/intercept", cancellationToken);
+                $"{BaseUrl}username/{System.Uri.EscapeDataString(username ?? string.Empty)}/security-questions/intercept", cancellationToken);
         }
 
         public async Task<SaveSecurityQuestionsResponse> SaveSecurityQuestionsAsync(SaveSecurityQuestionsRequest request,
