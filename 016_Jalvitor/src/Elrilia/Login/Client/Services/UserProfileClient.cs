@@ -55,14 +55,14 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         }
         
         /// <summary>
-        /// The username is placed directly into the path, for example
+        /// The username is escaped and placed into the path, for example
         /// "api/userProfile/username/{username}/validate".
         /// </summary>
         public async Task<ValidateUsernameResponseDto> ValidateUsernameResponseAsync(string username,
             CancellationToken cancellationToken)
         {
             return await GetAsync<ValidateUsernameResponseDto>(
-                $"{BaseUrl}username/{username}/validate", cancellationToken);
+                $"{BaseUrl}username/{System.Uri.EscapeDataString(username ?? string.Empty)}/validate", cancellationToken);
         }
         
         /// <summary>
