@@ -64,6 +64,17 @@ namespace Jalvitor.Tests.Clients
         }
 
         [Fact]
+        public async Task Personalized_content_is_read_for_a_one_letter_or_odd_length_email()
+        {
+            using var server = new LocalHttpServer(r => (200, "{}"));
+            var service = new InteractionStudioService(Manager(server));
+
+            Assert.NotNull(await service.GetPersonalizedContent("offers", "a@example.com", CancellationToken.None));
+            Assert.NotNull(await service.GetPersonalizedContent("offers", "jon.doe@example.com", CancellationToken.None));
+            Assert.Equal(2, server.Requests.Count);
+        }
+
+        [Fact]
         public async Task Audit_hands_back_a_failed_answer_instead_of_throwing()
         {
             using var server = new LocalHttpServer(r => (500, null));
