@@ -1,14 +1,20 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Mobile.Core.Constants;
 using Jalvitor.Elrilia.Mobile.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Helpers;
 using Jalvitor.FinancialPortal.Client.Enums;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.FinancialPortal.Client.Services.Implementation;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.DependencyInjection;
+using Xamarin.Essentials;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -16,6 +22,7 @@ namespace Jalvitor.Tests.Mobile
     /// The Elrilia sign-in's code step (MobileAuthenticateViewModel, which no screen of the start opens):
     /// opened for a customer's own e-mail, it asks the back end's stand-in for a code, registers the device
     /// and tells where the code went; an e-mail that is not the customer's gets no code.
+    /// A device registered before signs in with the code sent.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class MobileAuthenticateTests : HeadlessDeviceTests
@@ -41,6 +48,42 @@ namespace Jalvitor.Tests.Mobile
                 await Task.Delay(500);
                 Assert.Null(stranger.OTPSendText);
                 Assert.False(stranger.ResendCodeEnabled);
+            });
+        }
+
+        [Fact]
+        public async Task A_device_registered_before_signs_in_with_the_code_sent()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                BrivodorManagerUrl.Addresses[BrivodorClientEnvironment.Local] = address;
+                var manager = new BrivodorManagerService();
+                manager.SetEnvironment(BrivodorClientEnvironment.Local);
+                var container = (AppContainer)AppContainer.Create();
+                container.RegisterSingleton<IBrivodorManagerService>(() => manager);
+                container.RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.General.IEnvironmentsService>(() => new Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService());
+                container.RegisterSingleton(() => Recorder.Of<INavigationService>());
+                container.RegisterSingleton(() => Recorder.Of<IDialogService>());
+                ViewModelLocator.Initialize(container);
+                await SecureStorage.SetAsync(BaseViewModel.Constants.UserId, "1001");
+                await SecureStorage.SetAsync(BaseViewModel.Constants.Token, Guid.NewGuid().ToString());
+                await SecureStorage.SetAsync(StringConstants.BrivodorId, "jdoe");
+                try
+                {
+                    var viewModel = Opened(container, "jane.doe@example.com");
+                    string line;
+                    while (!(line = backend.StandardOutput.ReadLine()).StartsWith("OTP for jdoe: ", StringComparison.Ordinal)) { }
+                    await Until(() => viewModel.OTPSendText != null);
+                    viewModel.OTPCode = line.Substring("OTP for jdoe: ".Length);
+                    viewModel.SubmitButtonCommand.Execute(null);
+
+                    var navigation = container.Resolve<INavigationService>();
+                    await Until(() => Recorder.CallsOf(navigation).Any(c => Equals(c.Args.FirstOrDefault(), "//MobileDeviceAccessPage")));
+                }
+                finally
+                {
+                    SecureStorage.RemoveAll();
+                }
             });
         }
 
