@@ -29,7 +29,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
         {
         }
 
-        public ICommand SelectFrequencyCommand { private get; set; }
+        public ICommand SelectFrequencyCommand { get; set; }
         public bool OpenFrequencyEnable { private get; set; }
         public List<AlertsFrequencyModel> AlertsFrequencyList { private get; set; }
 
@@ -78,16 +78,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
                 // The setup runs off the UI thread, and Initialize returns before it finishes.
                 _ = Task.Run(async () =>
                 {
+                  try
+                  {
                     IsBusy = true;
                     SavedAccountOperators = new List<AccountOperator>();
                     ShowIcon = true;
 
                     // The alert's saved accounts seed the working list. The header icon comes from
-                    // the first available account, not the first saved one.
+                    // the first saved account.
                     if (AlertAdvancedModel != null && AlertAdvancedModel.AccountOperator.Any())
                     {
                         SavedAccountOperators.AddRange(AlertAdvancedModel?.AccountOperator);
-                        AlertsSetupImage = AccountOperators.FirstOrDefault().CheckingAccount is true ? "bank" : "creditcard";
+                        AlertsSetupImage = AlertAdvancedModel.AccountOperator.FirstOrDefault().CheckingAccount is true ? "bank" : "creditcard";
                         ShowIcon = false;
                     }
 
@@ -128,6 +130,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 
                     SaveButtonEnabled = SaveBtnState();
                     IsBusy = false;
+                  }
+                  catch (Exception x) { IsBusy = false; _ = OnException(x); }
                 });
             }
             catch (Exception x) { _ = OnException(x); }
