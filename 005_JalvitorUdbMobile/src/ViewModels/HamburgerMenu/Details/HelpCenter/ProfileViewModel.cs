@@ -180,9 +180,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
                     _email = Email;
                     _phone = Phone;
                     Stream value = await _imageSourceHelper.BankLogo(logo);
-                    // The factory hands back the stream that was already awaited above rather than
+                    byte[] logoBytes = null;
+                    if (value != null)
+                    {
+                        using var buffer = new MemoryStream();
+                        await value.CopyToAsync(buffer);
+                        logoBytes = buffer.ToArray();
+                    }
+                    // The factory opens a new stream over the logo bytes read above rather than
                     // fetching the logo again.
-                    IconSource = ImageSource.FromStream(() => value);
+                    IconSource = ImageSource.FromStream(() => logoBytes == null ? null : new MemoryStream(logoBytes));
                 }
                 else
                 {
