@@ -619,6 +619,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // The id is recorded only after the rebuild, so an appearance that returns early never
             // marks a new id as handled.
             applicationId = preferenceApplicationId;
+
+            _loadingService.Hide();
         }
 
         public void AddProfileItems(bool isApplicationVisible)
@@ -846,12 +848,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             if (isYourProfileItemVisible == false)
             {
-                // This searches each group's item list for the "Your Name" text. When nothing
+                // This searches each group's item template for the "Your Name" text. When nothing
                 // matches, the result is null and no profile row is inserted.
                 var yourProfileItem = ProfileItems
-                    ?.Where(p => p.ListItemTemplateList?.Any(r => r?.Text1 == "Your Name") == true)
-                    ?.Select(p => p.ListItemTemplateList?.Where(r => r?.Text1 == "Your Name")?.Select(r => r))
-                    ?.FirstOrDefault()?.FirstOrDefault();
+                    ?.Where(p => p.ListItemTemplate?.Text1 == "Your Name")
+                    ?.Select(p => p.ListItemTemplate)
+                    ?.FirstOrDefault();
 
                 if (yourProfileItem != null)
                 {
@@ -954,7 +956,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // The alert is not awaited, so this method returns without waiting for the user to
                 // dismiss it.
                 _ = Application.Current.MainPage.DisplayAlert(
-                StringConstants.ErrorMessage, $"ShowErrorView is hitting: {classMethodName} - {ex}", StringConstants.Ok);
+                StringConstants.ErrorMessage, StringConstants.CommonErrorMessage, StringConstants.Ok);
                 Debug.WriteLine($"AppDebug: ShowErrorView hiting classMethodName: {classMethodName}_ex: {ex}");
             }
         }
