@@ -82,18 +82,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Async void: an exception from ApprovedButtons goes unobserved and the list is never set.
+        /// Async void: if ApprovedButtons fails, the list is set without the approved buttons.
         /// </summary>
         public sealed override async void Initialize()
         {
-            var messages = await _verticalsHelpers.ApprovedButtons(null);
-
             // This local shadows the field; the field is set only through HelpcenterItems at the
             // end, so the page gets one property change.
             ObservableCollection<FullScreenListItem> _helpCenterItems = new ObservableCollection<FullScreenListItem>();
 
-            foreach (var message in messages)
-                _helpCenterItems.Add(message);
+            try
+            {
+                var messages = await _verticalsHelpers.ApprovedButtons(null);
+
+                foreach (var message in messages)
+                    _helpCenterItems.Add(message);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
+            }
 
             if (_RIAHelper.GetRiaClient())
             {
