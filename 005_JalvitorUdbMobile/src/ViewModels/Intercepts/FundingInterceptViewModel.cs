@@ -134,12 +134,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                             // that null is passed on to the details page.
                             var bankAccount = bankAccountsResponse.Accounts.Find(b => b.AccountId.ToString() == _fundingAccount.AccountId);
 
-                            // Not awaited, so the storage flag below may be set while navigation
-                            // is still running.
-                            _navigationService.NavigateToAsync<BillPayDetailsViewModel>(bankAccount, bankAccountsResponse);
                                 // The flag is stored locally so the bill-pay screens can tell they
                                 // were opened from this intercept.
                                 _localStorageKeyHandler.SetValue(nameof(GlobalConstants.LocalStorageKeys.BILLPAY_INTERCEPT_FUNDING), true);
+                            // The storage flag is set before navigation starts.
+                            await _navigationService.NavigateToAsync<BillPayDetailsViewModel>(bankAccount, bankAccountsResponse);
                             break;
                             }
                         default:
@@ -187,9 +186,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     var bankAccounts = await _investApiHandler.GetBankAccountsAsync();
                     if(_fundingAccount.AccountType == "ManagedTradingAccount")
                     {
-                        // FirstOrDefault may return null, and the mask read on the next line would
-                        // then throw.
+                        // FirstOrDefault may return null, in which case nothing further happens.
                         var investAccount = managedTradingAccounts.FirstOrDefault(t => t.AccountId == _fundingAccount.AccountId);
+                        if (investAccount == null)
+                        {
+                            return;
+                        }
                         _RIAHelper.TradingAccountMask = _resourceManager.ParseAccountNumber(investAccount.AccountNumberMask);
 
                         // Managed accounts are passed in the Account argument with an empty
@@ -202,6 +204,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     if (_fundingAccount.AccountType == "UnManagedTradingAccount")
                     {
                         var investAccount = unManagedTradingAccounts.FirstOrDefault(t => t.AccountId == _fundingAccount.AccountId);
+                        if (investAccount == null)
+                        {
+                            return;
+                        }
 
                         _RIAHelper.TradingAccountMask = _resourceManager.ParseAccountNumber(investAccount.AccountNumberMask);
 
