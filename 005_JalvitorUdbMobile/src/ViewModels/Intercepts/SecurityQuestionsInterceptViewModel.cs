@@ -70,7 +70,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     string timeConsent;
 
                     TimeSpan utcDiff = _preferencesService.DayLightSavingTime.GetValueOrDefault() ? TimeSpan.FromHours(_preferencesService.UtcOffset.GetValueOrDefault() + 1) : TimeSpan.FromHours(_preferencesService.UtcOffset.GetValueOrDefault());
-                    DateTimeOffset localDate = new DateTimeOffset(DateTime.Now, utcDiff);
+                    DateTimeOffset localDate = DateTimeOffset.UtcNow.ToOffset(utcDiff);
 
                     timeConsent = localDate.ToString(format);
 
