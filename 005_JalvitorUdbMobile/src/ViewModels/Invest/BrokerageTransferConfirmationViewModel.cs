@@ -50,7 +50,7 @@ public sealed class BrokerageTransferConfirmationViewModel : BaseViewModel, IQue
         set => SetProperty(ref _email, value);
     }
 
-    public ObservableCollection<FullScreenListItem> TransferDetailList { get; set; }
+    public ObservableCollection<FullScreenListItem> TransferDetailList { get; set; } = new ObservableCollection<FullScreenListItem>();
     public ICommand CloseCommand { get; set; }
 
     public BrokerageTransferConfirmationViewModel(ICacheService cacheService,
@@ -90,14 +90,14 @@ public sealed class BrokerageTransferConfirmationViewModel : BaseViewModel, IQue
         var customerDetails = await _investApiHandler.GetCustomerDetails();
 
         // _investAccounts is never set in this file, so accounts are always loaded here;
-        // LoadInvestingAccounts can return null, and then ToList throws.
+        // a null result from LoadInvestingAccounts is treated as no accounts.
         var investAccounts = _investAccounts is null
-            ? (await LoadInvestingAccounts()).ToList()
+            ? (await LoadInvestingAccounts() ?? Enumerable.Empty<SelfDirectedTradingAccount>()).ToList()
             : _investAccounts.ToList();
 
-        // Only accounts whose number equals InvestAccountNumber remain, so the First below also
-        // needs that number to equal TradingAccountNumber, or it throws.
-        investAccounts = investAccounts.Where(x => x.AccountNumber.Equals(_transferFormModel.InvestAccountNumber)).ToList();
+        // Only accounts whose number equals InvestAccountNumber or TradingAccountNumber remain.
+        investAccounts = investAccounts.Where(x => x.AccountNumber.Equals(_transferFormModel.InvestAccountNumber)
+            || x.AccountNumber.Equals(_transferFormModel.TradingAccountNumber)).ToList();
 
         Animation = AppTheme.SuccessVerificaitonCodeAnimation;
         TransferDetailList.Clear();
@@ -197,9 +197,8 @@ public sealed class BrokerageTransferConfirmationViewModel : BaseViewModel, IQue
     private async Task<IEnumerable<SelfDirectedTradingAccount>> GetGroupedData(IEnumerable<EportalAccountResponse> accounts)
     {
         var selfDirectedTradingAccounts = new List<SelfDirectedTradingAccount>();
-        // Sub-accounts collect across loop passes and are only flushed by a dashboard-enabled
-        // account, so sub-accounts of a non-dashboard account carry over to the next
-        // dashboard-enabled one.
+        // Sub-accounts of the current account are collected here and discarded when the account
+        // is not dashboard-enabled.
         var selfDirectedTradingAccount = new List<SelfDirectedTradingAccount>();
 
         foreach (var item in accounts)
@@ -256,6 +255,7 @@ public sealed class BrokerageTransferConfirmationViewModel : BaseViewModel, IQue
             else
             {
                 selfDirectedTradingAccounts.Add(selfDirectedTradingAccountData);
+                selfDirectedTradingAccount.Clear();
             }
         }
 
