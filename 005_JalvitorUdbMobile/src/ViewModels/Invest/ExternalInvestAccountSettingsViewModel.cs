@@ -162,7 +162,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 _loadingService.OnLoading(true);
                 await Task.Delay(1500); // Due to content update closing loading comes back so another isLoading true occurs and displays loading for a couple seconds
 
-                Uri serviceUri = new Uri(_selfDirectedTradingAccount.DirectAggregationServicesUri);
+                Uri.TryCreate(_selfDirectedTradingAccount.DirectAggregationServicesUri, UriKind.Absolute, out Uri serviceUri);
                 if (serviceUri != null)
                 {
                     try
@@ -175,7 +175,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                         if (_accountDetails != null)
                         {
                             HttpResponseMessage deleteSuccessful = await _udbAccountAggregationService.DeleteExternalServicesUriAsync(serviceUri, _accountDetails);
-                            // A non-success status returns without showing a toast. The finally
+                            // A non-success status shows the failure toast. The finally
                             // block still turns the loading indicator off.
                             if (deleteSuccessful.IsSuccessStatusCode)
                             {
@@ -186,6 +186,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
                                 await _navigationService.BackToAsync(PageNames.ExternalInvestmentsAccountsPage, false);
                             }
+                            else
+                                _toastService.ShowToast(_resourceManager.GetStringNoTokens("selfDirectedTrading_confirmationMessages_removedAccountFailed"));
                             return;
                         }
 
@@ -202,6 +204,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                         // return, so the loading indicator is always cleared.
                         _loadingService.OnLoading(false);
                     }
+                }
+                else
+                {
+                    _toastService.ShowToast(_resourceManager.GetStringNoTokens("selfDirectedTrading_confirmationMessages_removedAccountFailed"));
+                    _loadingService.OnLoading(false);
                 }
             }
         }
