@@ -141,7 +141,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             await _loadingService.StopLoadingIndicatorsAsync();
             // Raised with no property name, so bindings refresh every property after the model is
             // replaced.
-            RaisePropertyChanged();
+            RaisePropertyChanged(string.Empty);
         }
 
         private void ShowMoreInvestmentProfileInfo()
