@@ -84,7 +84,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 }).OrderByDescending(f => f.FilterDates).ToList();
                 // The current collection goes to the caption builder along with the new items, and
                 // the rebuilt list with month captions replaces it as a new collection.
-                this.Transactions = new ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem>(Resources.AxoPullToRefreshItemBuilder.BuildCaptions<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem>(this.Transactions, listActivities, nameof(this.Transactions), Resources.DateTypeCaption.Month, isInvestmentsTypeCaptions: true));
+                Device.BeginInvokeOnMainThread(() => this.Transactions = new ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem>(Resources.AxoPullToRefreshItemBuilder.BuildCaptions<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem>(this.Transactions, listActivities, nameof(this.Transactions), Resources.DateTypeCaption.Month, isInvestmentsTypeCaptions: true)));
             }
         }
         public InvestTransactionsViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILayoutManagerDetails layoutManagerDetails, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.IOrbisServiceApiHandler orbisServiceApiHandler, Jalvitor.Udb.Mobile.Core.Interfaces.General.ILoadingService loadingService, Jalvitor.Udb.Mobile.Core.Interfaces.General.IErrorService errorService, Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService navigationService, Jalvitor.Udb.Mobile.Core.Interfaces.General.IInvestmentItemDetailsHelper investmentItemDetailsHelper, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.ITransactionsApiHandler transactionsApiHandler, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalStorageKeyHandler localStorageKeyHandler, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ICommandManager commandManager)
@@ -148,8 +148,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             if (this.Account == null)
                 return;
             this._loadingService.ShowLoadingIndicatorAsync(System.Threading.CancellationToken.None);
-            // Fetching and filtering run on a background thread, so the Transactions collection is
-            // replaced from that thread.
+            // Fetching and filtering run on a background thread, and the Transactions collection is
+            // replaced on the main thread.
             System.Threading.Tasks.Task.Run(async() =>
             {
                 var request = new Jalvitor.Udb.Models.Transactions.UdbTransactionRequest()
@@ -220,8 +220,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                         });
                     }
                 }
-            });
-            this._loadingService.DismissLoadingIndicatorAsync();
+            }).ContinueWith(t => Device.BeginInvokeOnMainThread(() => this._loadingService.DismissLoadingIndicatorAsync()));
         }
     }
 }
