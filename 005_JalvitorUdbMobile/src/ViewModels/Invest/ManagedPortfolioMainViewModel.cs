@@ -497,12 +497,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         private void LoadMilestoneForecastGraphInfo(MilestoneForecastGraphInfo milestoneForecastGraph)
         {
 
-            // Missing forecast data only sets the empty-state flag; the next lines still read
-            // ForecastGraph, so a null graph throws there.
+            // Missing forecast data sets the empty-state flag; a null graph stops here, while an
+            // empty graph still goes through the lines below.
             if (milestoneForecastGraph == null || milestoneForecastGraph.ForecastGraph == null
                 || !milestoneForecastGraph.ForecastGraph.Any())
             {
                 _isEmptyStateActive = true;
+                if (milestoneForecastGraph?.ForecastGraph == null) return;
             }
             // A fresh color list is passed to the mapper, which receives it alongside the data
             // items and the empty-state flag.
