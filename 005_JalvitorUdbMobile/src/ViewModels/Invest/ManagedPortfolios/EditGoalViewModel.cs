@@ -292,17 +292,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                             // InputAmount may change after the save below has started.
                             LoadRecurringDeposits(scheduledTransferResponse);
                             _goalProjectionData = new GoalProjectionModel(_goal, _months, _date, _retirementAge, _spendPerYear, _resourceManager);
-                            // Both BirthDate and ProjectedDateOfRetirement get _date. This call
-                            // goes straight to RestService, outside GetGoalsDetailErrorHandler, so
-                            // its exceptions leave the command.
-                            await RestService.UpdateMilestoneInfoAsync(_goal.Milestone.ItemId, new RetirementGoal()
+                            // ProjectedDateOfRetirement gets _date and BirthDate keeps the stored
+                            // value. The call runs inside GetGoalsDetailErrorHandler.
+                            await GetGoalsDetailErrorHandler(async () => await RestService.UpdateMilestoneInfoAsync(_goal.Milestone.ItemId, new RetirementGoal()
                             {
-                                BirthDate = _date,
+                                BirthDate = (_goal.Milestone as RetirementGoal).BirthDate,
                                 ProjectedDateOfRetirement = _date,
                                 RetirementAge = _retirementAge,
                                 IncomeNeeded = _spendPerYear,
                                 Name = _goal.Milestone.Name
-                            });
+                            }));
                             break;
                         case (int)GoalsTypesEnums.Custom:
                             _goalProjectionData = new GoalProjectionModel(_goal, _months, _date, _retirementAge, _spendPerYear, _resourceManager);
@@ -431,8 +430,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         }
 
         /// <summary>
-        /// Every exception is swallowed. A failure after ShowChartLoading is set to true leaves the
-        /// loading indicator on.
+        /// Every exception is swallowed. A failure turns the loading indicator off.
         /// </summary>
         private async void InitCustomProperties(Milestone milestone)
         {
@@ -481,6 +479,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             }
             catch (Exception)
             {
+                ShowChartLoading = false;
             }
         }
 
