@@ -162,7 +162,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                         // Search always starts from the full TransactionsFilter list, so each new
                         // search text replaces the previous result rather than narrowing it
                         // further.
-                        var sortedList = new List<InvestActivityItem>(TransactionsFilter);
+                        var sortedList = new List<InvestActivityItem>(TransactionsFilter ?? new List<InvestActivityItem>());
 
                         if (!string.IsNullOrWhiteSpace(searchText))
                         {
@@ -196,6 +196,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             {
                 // Clearing rebuilds the list from the last raw transactions, restoring the first
                 // page without the search filter.
+                IsNoResultsLabelVisible = false;
+                _lastItemIndex = 0;
                 LoadTransactions(TransactionInvest);
             });
 
@@ -308,6 +310,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             // set once TransactionsFilter has been filled.
             var pageCount = _showAllTransactions ? TransactionsFilter.Count : 20;
             GoalTransactions = new ObservableCollection<InvestActivityItem>(TransactionsFilter.Take(pageCount));
+            OnPropertyChanged(nameof(GoalTransactions));
             TransactionsLoaded = true;
         }
     }
