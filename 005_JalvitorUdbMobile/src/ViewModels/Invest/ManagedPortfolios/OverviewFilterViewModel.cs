@@ -115,9 +115,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             }
             else
             {
-                // Writing the field directly clears the flag without deselecting every goal, as
-                // the property setter would.
-                _isSelectedAllGoals = false;
+                // Updating the field with notification clears the flag without deselecting every
+                // goal, as the property setter would.
+                SetExistingPropertyWithNotification(ref _isSelectedAllGoals, false, nameof(IsSelectedAllGoals));
             }
             IsEnabledFilterButton = false;
             IsEnabledFilterButton = GoalList.Any(x => x.IsSelected);
