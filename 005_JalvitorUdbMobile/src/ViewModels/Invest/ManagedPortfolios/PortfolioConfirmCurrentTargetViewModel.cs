@@ -363,8 +363,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         }
         
         /// <summary>
-        /// This is async void, so an exception from GetMilestone is not observed by the caller and
-        /// is not routed through _errorService.
+        /// This is async void, so an exception from GetMilestone is caught here and routed through
+        /// _errorService.
         /// </summary>
         private async void LoadChartData()
         {
@@ -372,7 +372,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             // the latest target rather than the JSON passed in.
             if (_isEditCurrentTarget || _isFromSetUpEndTargetButton)
             {
-                Goal = await _investApiHandler.GetMilestone(_goal.GoalSettings.ID);
+                try
+                {
+                    Goal = await _investApiHandler.GetMilestone(_goal.GoalSettings.ID);
+                }
+                catch (Exception e)
+                {
+                    _errorService.Show(e);
+                    return;
+                }
             }
 
             decimal stockAmount = _goal.GetTarget()?.GetTargetOverView().GetMilestoneStockPercentage() ?? 0;
