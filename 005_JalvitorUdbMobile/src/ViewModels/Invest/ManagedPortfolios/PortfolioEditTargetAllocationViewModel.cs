@@ -237,7 +237,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             // The alert text replaces newlines with spaces and substitutes the placeholder before
             // display. The delete only runs from the dialog's confirm action, using the token
             // created in GetGoalTarget.
-            DeleteCurrentTargetCommand = new Command(() => _dialogService.ShowAlertAsync(AppResources.ReviewTargets_DeleteCurrentTargetTitlePopup.Replace("\n", " ").Replace("{US.Investments.PortfolioManagement.CurrentTarget1.Date}", $"{_isFromSetUpEndTargetButton}"), SetUpConstants.Cancel, AppResources.ReviewTargets_DeleteCurrentTargetButton, async () => await ExecuteDeleteCurrentTargetAsync(_cancellationTokenSource.Token)));
+            DeleteCurrentTargetCommand = new Command(() => _dialogService.ShowAlertAsync(AppResources.ReviewTargets_DeleteCurrentTargetTitlePopup.Replace("\n", " ").Replace("{US.Investments.PortfolioManagement.CurrentTarget1.Date}", $"{_milestoneSchedule?.GlidePath?.TargetDate:MM/dd/yyyy}"), SetUpConstants.Cancel, AppResources.ReviewTargets_DeleteCurrentTargetButton, async () => await ExecuteDeleteCurrentTargetAsync(_cancellationTokenSource.Token)));
             GoBackCommand = new Command(() => _navigationService.PopAsync());
         }
 
@@ -275,7 +275,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                 // fails, TryParse leaves cashValue at 0, and the text is reset to the zero
                 // constant so text and amount stay in step.
                 var hasValidValue = decimal.TryParse(value.Remove(value.Length - 2), out cashValue);
-                value = hasValidValue ? value : Constants.Invest.ZeroPercentageConstant;
+                value = hasValidValue ? value.Remove(value.Length - 2) : Constants.Invest.ZeroPercentageConstant;
             }
             OnCashValueChanged(value);
             GetActualPortfolioValues(cashValue);
