@@ -198,16 +198,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             // strings from the query.
             SelectFormulaCommand = new Command(async () => await _navigationService.NavigateAsync(nameof(ManagedPortfolioEditView),new Dictionary<string,object>{{"MilestonePositionsResponse",_goalPositions},{"SelectedGoal",_goal}}));
             EndTargetCommand = new Command(
-                execute: () =>
+                execute: async () =>
                 {
-                    // NavigateAsync is not awaited, so IsBusy is cleared straight away, without
-                    // waiting for the navigation to finish.
+                    // IsBusy stays set until the navigation finishes, and taps while busy are ignored.
+                    if (IsBusy)
+                        return;
                     IsBusy = true;
-                    _navigationService.NavigateAsync(nameof(EndTargetEditView), new Dictionary<string, object> {
-                        { "Goal", _goal },
-                        { "MilestonePositionsResponse", _goalPositions }
-                    });
-                    IsBusy = false;
+                    try
+                    {
+                        await _navigationService.NavigateAsync(nameof(EndTargetEditView), new Dictionary<string, object> {
+                            { "Goal", _goal },
+                            { "MilestonePositionsResponse", _goalPositions }
+                        });
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                    }
                 });
             
         }
@@ -217,15 +224,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             var assetClasses = details.StocksBondsCash.AssetClasses;
             var assets = details.AssetClasses;
 
-            // This total is the divisor for every percentage below. If it is zero, decimal
-            // division throws DivideByZeroException before the zero-target helper is ever called.
+            // This total is the divisor for every percentage below. If it is zero, every
+            // percentage is taken as zero.
             var positionsTotal = assets.Sum(r=>r.TotalBalance);
 
             // Shares are fractions of the total balance, not of the stocks/bonds/cash sum. For
             // example, stock values of 600 and 200 over a total of 1000 give 0.8. A null
             // AssetClasses list gives 0 here, but the Where calls below would still throw on it.
-            StockAmount = _validateTargetAllocationHelper.ValidateIfTargetIsZero((assetClasses?.Where(a => a.AssetType == "Stock").Sum(r => r.Value) ?? 0) / positionsTotal);
-            BondsAmount = _validateTargetAllocationHelper.ValidateIfTargetIsZero((assetClasses?.Where(a => a.AssetType == "Bond").Sum(r => r.Value) ?? 0) / positionsTotal);
+            StockAmount = _validateTargetAllocationHelper.ValidateIfTargetIsZero(positionsTotal == 0 ? 0 : (assetClasses?.Where(a => a.AssetType == "Stock").Sum(r => r.Value) ?? 0) / positionsTotal);
+            BondsAmount = _validateTargetAllocationHelper.ValidateIfTargetIsZero(positionsTotal == 0 ? 0 : (assetClasses?.Where(a => a.AssetType == "Bond").Sum(r => r.Value) ?? 0) / positionsTotal);
 
 
             // An asset counts as stock only when some stock entry's AssetClassId matches its
@@ -235,7 +242,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                 .Select(a => new PortfolioAssets
                 {
                     AssetName = a.AssetClassTarget,
-                    AssetPercentage =  _validateTargetAllocationHelper.ValidateIfTargetIsZero(a.TotalBalance / positionsTotal),
+                    AssetPercentage =  _validateTargetAllocationHelper.ValidateIfTargetIsZero(positionsTotal == 0 ? 0 : a.TotalBalance / positionsTotal),
                     AssetTarget = assetClasses.FirstOrDefault(r => r.AssetType == "Stock" && r.AssetClassId == a.AssetClassTargetId)?.Amount ?? 0
                 }));
 
@@ -246,7 +253,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                .Select(a => new PortfolioAssets
                {
                    AssetName = a.AssetClassTarget,
-                   AssetPercentage =  _validateTargetAllocationHelper.ValidateIfTargetIsZero(a.TotalBalance / positionsTotal),
+                   AssetPercentage =  _validateTargetAllocationHelper.ValidateIfTargetIsZero(positionsTotal == 0 ? 0 : a.TotalBalance / positionsTotal),
                    AssetTarget = assetClasses.FirstOrDefault(r => r.AssetType == "Bond" && r.AssetClassId == a.AssetClassTargetId)?.Amount ?? 0
                }));
 
@@ -257,7 +264,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                .Select(a => new PortfolioAssets
                {
                    AssetName = a.AssetClassTarget,
-                   AssetPercentage =  _validateTargetAllocationHelper.ValidateIfTargetIsZero(a.TotalBalance / positionsTotal),
+                   AssetPercentage =  _validateTargetAllocationHelper.ValidateIfTargetIsZero(positionsTotal == 0 ? 0 : a.TotalBalance / positionsTotal),
                    AssetTarget = assetClasses.FirstOrDefault(r => r.AssetType == "Cash" && r.AssetClassId == a.AssetClassTargetId)?.Amount ?? 0
                }));
         }
