@@ -217,7 +217,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                           (decimal)assetAllocationCollection.FullIInternationalGrowthAllocation.CalculatedAssets +
                           (decimal)assetAllocationCollection.FullIEmergingMarketAllocation.CalculatedAssets +
                           (decimal)assetAllocationCollection.FullIRealEstateAllocation.CalculatedAssets +
-                          (decimal)assetAllocationCollection.FullIHealthcareAllocation.CalculatedAssets) /
+                          (decimal)assetAllocationCollection.FullIHealthcareAllocation.CalculatedAssets +
+                          (decimal)assetAllocationCollection.FullIValueAllocation.CalculatedAssets +
+                          (decimal)assetAllocationCollection.FullIGrowthAllocation.CalculatedAssets) /
                          fullSdvalue) * 100;
                     
                     // The short-term bond allocation is reported as cash. For example, 8 out of 80
@@ -271,8 +273,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                 {
                     _loadingService.ShowLoading();
                     // _goal must be set, with ProductId, MilestoneType and both policy GUIDs,
-                    // before this point, or the call throws. There is no catch here, so any
-                    // exception escapes the async void method.
+                    // before this point, or the call throws. Any exception is reported through
+                    // the error service below.
                     var milestonePositions = await _investApiHandler.GetMilestonePositions(
                         (int)_goal.ProductId,
                         AccountTypeEnum.Individual, 
@@ -291,6 +293,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                     _investApiHandler.SetAccountDetailToStorage(
                         Models.General.InvestConstants.MPOverviewStorageName,
                         _goal);
+                }
+                catch (JalvitorException jalvitorException)
+                {
+                    await _errorService.HandleAPIError(jalvitorException);
+                }
+                catch (Exception ex)
+                {
+                    await _errorService.LogError(ex);
                 }
                 finally
                 {
