@@ -835,9 +835,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             try
             {
                 this.IsRefreshing = true;
-                // Clearing the account here means margin and wallet flags read as false until the
-                // account is set again.
-                this._invesmentAccount = null;
+                // Re-reading the account here keeps margin and wallet flags in line with the
+                // cached investment accounts.
+                this._invesmentAccount = this._applicationProperties.GetIvestmentAccounts().Where(x => x.Account.AccountId == this._accountId).FirstOrDefault();
                 await this.ExecuteBuildPortfolioAsyncCommand();
             }
             catch (Exception ex)
@@ -856,16 +856,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             // activity list once loading has finished.
             var viewAllTransactionsFilters = this._layoutManagerDetails.Parameters.FirstOrDefault(parameter => parameter.ParameterTypeName.Equals(NavigationParametersKeys.ViewAllTransactionsFilters))?.Value;
 
-            // Started before the awaits below so the transfers request overlaps them, and awaited
-            // together with the rest later on.
-            var scheduledTransfersItemsTask = GetPortfolioScheduledTransfersAsyncTask();
-
             this._applicationProperties.GetIvestmentAccounts();
 
             var selfDirectedTradingDetails = this._applicationProperties.GetSelfDirectedTradingDetails(this._accountId) ?? null;
             // Keeps details already set on the view model; the freshly read details are used only
             // when none are present.
             this._selfDirectedTradingDetails ??= selfDirectedTradingDetails;
+
+            // Started before the awaits below so the transfers request overlaps them, and awaited
+            // together with the rest later on.
+            var scheduledTransfersItemsTask = GetPortfolioScheduledTransfersAsyncTask();
 
             this._holidays = this._applicationProperties.GetItem<HolidayDates>(ApplicationPropertyKeys.MarketHolidays);
 
@@ -955,10 +955,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                             });
                         }
 
-                        // Clears only the backing field, without change notification; the
-                        // main-thread assignment just above may run after this line and set the
-                        // tile again.
-                        _optionsLinkOutResourceModel = default;
+                        else
+                        {
+                            // Clears only the backing field, without change notification.
+                            _optionsLinkOutResourceModel = default;
+                        }
                     }
                     else
                     {
@@ -1159,12 +1160,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                         daysChange = daysChange + (item.DayChange * item.ShareOrContractCount);
                     });
 
-                    // The summed change is negated before classifying, so a positive sum of
-                    // DayChange times quantity shows as Decrease. Example: two positions with
-                    // DayChange 1.5 and counts 10 and 4 sum to 21, become -21, and the indicator
-                    // is Decrease.
-                    daysChange = daysChange * (-1);
-
+                    // A positive sum of DayChange times quantity shows as Increase. Example: two
+                    // positions with DayChange 1.5 and counts 10 and 4 sum to 21, and the indicator
+                    // is Increase.
                     this.ValueIndicator = daysChange == 0 ? ValueMovementType.UnChanged
                         : daysChange > 0
                             ? ValueMovementType.Increase
