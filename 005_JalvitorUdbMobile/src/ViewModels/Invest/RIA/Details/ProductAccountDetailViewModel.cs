@@ -199,8 +199,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details
                 };
 
                 //Check if the experience is set to manual.
-                preferenceSetting = organizationSettingList.Where(o => o.Value == OrganizationExperienceEnum.Manual.ToString()
-                                                                    || o.Value == true.ToString());
+                preferenceSetting = organizationSettingList.Where(o => o?.Value == OrganizationExperienceEnum.Manual.ToString()
+                                                                    || o?.Value == true.ToString());
 
                 // When the experience is not manual, the SRI portfolio summary setting is dropped
                 // and only the three base settings remain.
@@ -215,9 +215,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details
                     };
                 }
 
-                // The fetched organization's settings are replaced with only the selected subset,
-                // and that subset is what gets cached.
-                thisOrg.OrganizationSettings = organizationSettingList;
+                // The fetched organization's settings are replaced with only the selected subset
+                // that it has, and that subset is what gets cached.
+                thisOrg.OrganizationSettings = organizationSettingList.Where(o => o != null).ToList();
 
                 Organization = thisOrg;
 
