@@ -168,18 +168,30 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States
             _account = account;
             _organization = organization;
 
-            // Initialize section
-            if (_isBrandBarVisible)
+            try
             {
-                // Fields are assigned first because SetContext puts _account and _organization
-                // into the navigation data.
-                BrandBarModel = await _rIAOrganizationHelper.GetBrandBarModelAsync(account, organization);
-                SetContext(_brandBarModel.Mode);
+                // Initialize section
+                if (_isBrandBarVisible)
+                {
+                    // Fields are assigned first because SetContext puts _account and _organization
+                    // into the navigation data.
+                    BrandBarModel = await _rIAOrganizationHelper.GetBrandBarModelAsync(account, organization);
+                    if (_brandBarModel != null)
+                    {
+                        SetContext(_brandBarModel.Mode);
+                    }
+                }
             }
-
-            // Runs on both paths. Being async void, exceptions thrown above cannot be caught by
-            // the caller, and loading would not be stopped.
-            await _loadingService.StopLoadingAsync();
+            catch (Exception ex)
+            {
+                // Being async void, exceptions thrown above cannot be caught by the caller.
+                _ = _errorService.LogExceptionAsync(ex, $"Unable to load in tile region.");
+            }
+            finally
+            {
+                // Runs on every path, so loading is always stopped.
+                await _loadingService.StopLoadingAsync();
+            }
         }
         #endregion
 
