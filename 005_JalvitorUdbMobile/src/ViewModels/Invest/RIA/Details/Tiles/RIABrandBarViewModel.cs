@@ -99,8 +99,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 
             var thisTile = new RIABrandBarTileModel()
             {
-                LinkBrokerWebsiteParameterName = $"&{NavigationConstants.Shared.RIAOrganizationWebsite.SignInPageDetailSource}={ViewModelParameterConstant.LinkBrokerWebsite}&{NavigationConstants.Shared.RIAOrganizationWebsite.SignInPageDetailModel}=" + JsonConvert.SerializeObject(brandBarModel),
-                MarketPlaceParameterName = $"&{NavigationConstants.Shared.RIAOrganizationWebsite.SignInPageDetailSource}={ViewModelParameterConstant.MarketPlace}&{NavigationConstants.Shared.RIAOrganizationWebsite.SignInPageDetailModel}=" + JsonConvert.SerializeObject(brandBarModel),
+                LinkBrokerWebsiteParameterName = $"&{NavigationConstants.Shared.RIAOrganizationWebsite.SignInPageDetailSource}={ViewModelParameterConstant.LinkBrokerWebsite}&{NavigationConstants.Shared.RIAOrganizationWebsite.SignInPageDetailModel}=" + Uri.EscapeDataString(JsonConvert.SerializeObject(brandBarModel)),
+                MarketPlaceParameterName = $"&{NavigationConstants.Shared.RIAOrganizationWebsite.SignInPageDetailSource}={ViewModelParameterConstant.MarketPlace}&{NavigationConstants.Shared.RIAOrganizationWebsite.SignInPageDetailModel}=" + Uri.EscapeDataString(JsonConvert.SerializeObject(brandBarModel)),
 
                 LinkBrokerWebsiteImage = brandBarModel.LinkBrokerWebsiteImage,
                 MarketPlaceImage = brandBarModel.MarketPlaceImage,
