@@ -42,7 +42,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         #endregion Private Fields
 
         #region Public Properties
-        public ICommand GoToMoveMoneyCommand { set => _goToMoveMoneyCommand = value; }
+        public ICommand GoToMoveMoneyCommand { get => _goToMoveMoneyCommand; set => _goToMoveMoneyCommand = value; }
         public ILayoutManagerDetailsItem LayoutManagerDetailsItem { get => _layoutManagerDetailItem; }
         public ListItemPositionEnum Position { get => _position; set => SetProperty(ref _position, value); }
         public bool IsUpdating { get => _isUpdating; set => SetProperty(ref _isUpdating, value); }
@@ -69,8 +69,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 
         public sealed override void InitializeCommands()
         {
-            // This is set here and exposed only through a setter, so views can assign it but
-            // cannot read it back.
+            // This is set here and exposed through a getter and setter, so views can bind to it
+            // and assign it.
             _goToMoveMoneyCommand = new Command(async () =>
             {
                 await ShellNavigateIfNotBusyAsync(NavigationConstants.Invest.RIA.Details.ProductAccountDetail.ProductAccountDetailPathRouteGoToReviewTransfer,
@@ -151,7 +151,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 
                 AvailableCash = Helper.StringFormatHelper.AmountFormatterRIA(availableCash),
                 StockImageRIA = Helper.StockImageHelper.GetRIAAvailableCash(availableCash),
-                StockColorRIA = Helper.StockImageHelper.GetRIAAvailableCashColor(availableCash)
+                StockColorRIA = Helper.StockImageHelper.GetRIAAvailableCashColor(availableCash),
+                ButtonCommand = _goToMoveMoneyCommand
             };
 
             await WhileNotBusyBindingContextAsync(thisTile);
