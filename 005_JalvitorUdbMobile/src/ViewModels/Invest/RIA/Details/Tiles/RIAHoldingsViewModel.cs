@@ -56,9 +56,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         /// </summary>
         public object Context { set => LoadHoldings((value as ModelsAndHoldingsTileModel).HoldingList.OrderByDescending(o => o.MarketValue).ToList()); }
         public bool IsDownloading { get => _isDownloading; set => _isDownloading = value; }
-        public ObservableCollection<Holdings> HoldingListFilter { get => _holdingListFilter; set => _holdingListFilter = value; }
-        public bool IsExpandedHoldingButton { get => _isExpandedHoldingButton; set => _isExpandedHoldingButton = value; }
-        public ObservableCollection<Holdings> HoldingList { get => _holdingList; set => _holdingList = value; }
+        public ObservableCollection<Holdings> HoldingListFilter { get => _holdingListFilter; set => SetProperty(ref _holdingListFilter, value); }
+        public bool IsExpandedHoldingButton { get => _isExpandedHoldingButton; set => SetProperty(ref _isExpandedHoldingButton, value); }
+        public ObservableCollection<Holdings> HoldingList { get => _holdingList; set => SetProperty(ref _holdingList, value); }
         public ICommand ExpandCommand { get; set; }
         public string HoldingOptionSelected { get => _holdingOptionSelected; set => _holdingOptionSelected = value; }
         public Style SortedButtonStyle { get => _sortedButtonStyle; set => _sortedButtonStyle = value; }
@@ -118,7 +118,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         /// </summary>
         private void LoadHoldings(IEnumerable<Holdings> holdings)
         {
-            OnPropertyChanged();
             // Not awaited, so the stored preference is applied after this method has run. When it
             // says expanded it calls LoadHoldings again with _context.HoldingList.
             GetUserPreferencies();
@@ -133,11 +132,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
                 FilteredHoldingList = new ObservableCollection<Holdings>(_modelAndHoldingsFilterHelper.LimitedHoldingsFilter(holdings))
             };
             // Every holding fits within the limit, so there is nothing to collapse. The sort
-            // button shows unselected and HoldingList and HoldingListFilter stay empty here.
+            // button shows unselected and HoldingListFilter takes the sorted filtered set.
             if (_context.FilteredHoldingList.Count == holdings.Count())
             {
                 SortedButtonStyle = Application.Current.Resources["SortedButtonUnSelectedStyle"] as Style;
                 _context.FilteredHoldingList = new ObservableCollection<Holdings>(_modelAndHoldingsFilterHelper.LimitedHoldingSortedFilter(holdings));
+                foreach (var item in holdings)
+                    HoldingList.Add(item);
+                foreach (var item in _context.FilteredHoldingList)
+                    HoldingListFilter.Add(item);
             }
             else if (_account.AccountCenter != AccountCenterEnum.IRA)
             {
@@ -201,16 +204,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
             // A missing preference defaults to "true", so a tile with no stored choice asks to
             // expand.
             IsExpandedHoldingButton = JsonConvert.DeserializeObject<bool>(await _cacheService.GetUserPreferencies(AnalyticsConstants.AccountsHoldingsTile, "true"), new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
-            // Only the first load may honour an expanded preference. Otherwise the flag is forced
-            // to false, so a reload resets the tile to collapsed.
+            // Only the first load reloads for an expanded preference; later loads keep the stored
+            // value.
             if (IsExpandedHoldingButton && !_firstloadExpanded)
             {
                 // Reloads from _context, which holds the list passed to the LoadHoldings call that
                 // triggered this.
-                LoadHoldings(_context.HoldingList);
                 _firstloadExpanded = true;
+                LoadHoldings(_context.HoldingList);
             }
-            else
+            else if (!_firstloadExpanded)
                 IsExpandedHoldingButton = false;
 
         }
