@@ -98,9 +98,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         public void ReceiveParameters(Dictionary<string, object> parameters)
         {
             _account = parameters.FirstOrDefault(o => o.Key.Equals(Paramaters.ACCOUNT)).Value as Account;
-            // The parameters path never sets _context, so LoadModels reads a null _context unless
-            // Context was set earlier.
-            LoadModels((parameters.FirstOrDefault(o => o.Key.Equals(Paramaters.AUM)).Value as ModelsAndHoldingsTileModel).AUMList);
+            // The parameters path stores the tile model in _context before LoadModels writes into it.
+            _context = parameters.FirstOrDefault(o => o.Key.Equals(Paramaters.AUM)).Value as ModelsAndHoldingsTileModel;
+            LoadModels(_context.AUMList);
         }
         
         public override void InitializeCommands()
@@ -124,6 +124,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
                 IsDownloading = true;
                 LoadModels(_context.AUMList);
                 _firstloadExpanded = true;
+                IsExpandedModelButton = true;
             }
             else
                 IsExpandedModelButton = !IsExpandedModelButton;
@@ -136,15 +137,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 
         private async void GetUserPreferencies()
         {
-            // A missing preference defaults to "true". Only the first load honours it; after that
-            // the tile is forced collapsed.
+            // A missing preference defaults to "true". Only the first load reloads for it; later
+            // loads keep the stored value.
             IsExpandedModelButton = JsonConvert.DeserializeObject<bool>(await _cacheService.GetUserPreferencies(AnalyticsConstants.AccountsModelsTile, "true"), new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
             if (IsExpandedModelButton && !_firstloadExpanded)
             {
-                LoadModels(_context.AUMList);
                 _firstloadExpanded = true;
+                LoadModels(_context.AUMList);
             }
-           else
+           else if (!_firstloadExpanded)
                 IsExpandedModelButton = false;
 
 
@@ -155,7 +156,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
             // Not awaited. An expanded preference causes LoadModels to run again, reentrantly,
             // with _context.AUMList.
             GetUserPreferencies();
-            if (SortedButtonStyle == null || _account.AccountCenter == AccountCenterEnum.IRA)
+            if (SortedButtonStyle == null || _account?.AccountCenter == AccountCenterEnum.IRA)
                 SortedButtonStyle = Application.Current.Resources["SortedButtonUnSelectedStyle"] as Style;
             ModelList = new ObservableCollection<Models>();
             ModelListFilter = new ObservableCollection<Models>();
@@ -176,13 +177,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
             // while ModelList and ModelListFilter stay empty.
             if (filteredmodels.Count() == models.Count())
             {
-                if (_account.AccountCenter == AccountCenterEnum.IRA)
+                if (_account?.AccountCenter == AccountCenterEnum.IRA)
                     SortedButtonStyle = Application.Current.Resources["SortedButtonUnSelectedStyle"] as Style;
                 _context.FilteredAUMList = new ObservableCollection<Models>(_modelAndHoldingsFilterHelper.LimitedAggregatePercentaSortedFilter(models));
             }
             else
             {
-                if (_account.AccountCenter != AccountCenterEnum.IRA)
+                if (_account?.AccountCenter != AccountCenterEnum.IRA)
                     SortedButtonStyle = Application.Current.Resources["SortedButtonSelectedStyle"] as Style;
                 // Models are matched by AggregateType, ignoring case, and the top entries are
                 // flagged as not sorted and placed first.
