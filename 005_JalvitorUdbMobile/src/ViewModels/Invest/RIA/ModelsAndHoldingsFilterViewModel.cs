@@ -131,10 +131,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 
             if (_selectedFilterItems.Count == 0)
             {
-                // FirstOrDefault returns null when no option has this text, and that null is added
-                // as a selection.
+                // FirstOrDefault returns null when no option has this text, and that null is not
+                // added as a selection.
                 var selectedItem = _filterItems.FirstOrDefault(x => x.Text == _itemSelected);
-                _selectedFilterItems.Add(selectedItem);
+                if (selectedItem != null)
+                    _selectedFilterItems.Add(selectedItem);
             }
             else
             {
@@ -147,7 +148,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
                 }
 
                 var selectedItem = _filterItems.FirstOrDefault(x => x.Text == _itemSelected);
-                _selectedFilterItems.Add(selectedItem);
+                if (selectedItem != null)
+                    _selectedFilterItems.Add(selectedItem);
             }
 
             ValidateButton();
