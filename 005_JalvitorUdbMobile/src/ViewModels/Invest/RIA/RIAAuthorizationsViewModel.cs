@@ -62,7 +62,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 
         #region -- ILayoutManagerDetailsSupport implementation --
 
-        public ILayoutManagerDetails LayoutManagerDetails { get; }
+        public ILayoutManagerDetails LayoutManagerDetails => _layoutManagerDetails;
 
         #endregion
 
