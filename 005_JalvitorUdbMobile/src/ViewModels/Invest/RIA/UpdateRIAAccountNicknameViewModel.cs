@@ -158,6 +158,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
                     Nickname = string.IsNullOrWhiteSpace(Nickname) ? string.Empty : Nickname.Trim();
                     // The clone is taken before the nickname changes, so PatchAccount receives the
                     // unchanged account to compare against.
+                    Account.UpdateExternalAccountNickname(_oldNickname);
                     var oldAccountModel = Account.Clone();
                     // This changes the bound Account itself; if the patch fails, the account keeps
                     // the new nickname.
