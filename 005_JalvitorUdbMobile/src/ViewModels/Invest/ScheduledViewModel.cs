@@ -247,9 +247,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 var daysofPending = (DateTime)(item.EndDate.HasValue ? item.EndDate : item.NextOccurrence);
                 // Adding the current time of day lines the target up with now. A date that is
                 // today then gives a zero span rather than a negative one.
-                daysofPending += DateTime.Now.TimeOfDay;
+                var now = DateTime.Now;
+                daysofPending += now.TimeOfDay;
 
-                var ts = daysofPending - DateTime.Now;
+                var ts = daysofPending - now;
                 // Days that have already passed leave PendingDays unset. A date today gives one
                 // pending day, and a date three days ahead gives four.
                 if (ts.TotalDays >= 0)
@@ -268,6 +269,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         private void OnSearchScheduledCommand()
         {
+            if (ScheduledTransfersSearch == null)
+                return;
+
             // An empty search restores the full list from the unfiltered copy.
             if (string.IsNullOrEmpty(SearchText))
             {
