@@ -40,6 +40,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         private string _searchText;
         private string _accountNumber;
         private string _noResultsText;
+        private string _equitiesQuery;
         private bool _isSearchResultsListVisible;
         private bool _isMutualFundTextVisible;
         private bool _isNoResultsLabelVisible;
@@ -515,10 +516,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             OnSearchStocksCommand = new Command<string>(OnSearchStocksCommandExecute);
             OnClearSearchTextCommand = new Command(OnClearSearchTextCommandExcecute);
             OnGoBackCommand = new Command(async () => await OnGoBackCommandExecutedAsync());
-            // Paging runs on a background task, so the list can ask for more items without
-            // blocking the UI.
+            // Paging runs on the UI thread, because it adds items to the bound list.
             ItemThresholdReachedCommand =
-                new Command(() => Task.Run(async () => await ShowMoreResultsOnItemThresholdReachedCommandExecutedAsync()));
+                new Command(async () => await ShowMoreResultsOnItemThresholdReachedCommandExecutedAsync());
             OpenUrlCommand = new Command(OpenUrlCommandExecuted);
 
         }
@@ -568,6 +568,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                         .DeserializeParameter(equities);
 
                 Equities = convertedObj;
+                _equitiesQuery = null;
             }
 
             if (query.TryGetValue(Constants.Navigation.Parameters.IS_FROM_SECONDARY_NAV, out var isFromSecondaryNav))
@@ -636,7 +637,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
             // The next start index is derived from the page number. With a threshold of 20, page 2
             // starts at item 40, because the first search already showed 20 items.
-            _lastItemIndex = ItemsThreshold * CurrentPage;
+            _lastItemIndex = ItemsThreshold * (CurrentPage + 1);
 
             IsLoadingMoreResults = false;
         }
@@ -656,10 +657,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                     return;
                 }
 
-                // Equities are fetched only once. After that, each search filters the cached list
-                // locally, and results passed in by navigation are used as given.
-                if (Equities == null)
+                // Equities are fetched again when the search text differs from the one that filled
+                // the cache, and results passed in by navigation are used as given.
+                if (Equities == null || (_equitiesQuery != null && _equitiesQuery != searchText))
                 {
+                    Equities = null;
+                    _equitiesQuery = searchText;
                     var result = await _orbisServiceApiHandler.SearchStocksAsync(
                                 Constants.DispatcherApis.DefaultInvestmentApiClient,
                                 Constants.DefaultEntities.JALVITOR_CLEARING_PARTY_ENTITY_ID,
@@ -741,8 +744,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 SearchResults = new ObservableCollection<FullScreenListItem>(items);
                 SearchResultsShowed = new ObservableCollection<FullScreenListItem>();
 
-                // CurrentPage and _noMoreResult are not reset here, so a new search continues to
-                // use the earlier paging state.
+                // CurrentPage and _noMoreResult are reset here, so a new search starts paging
+                // afresh.
+                CurrentPage = 0;
+                _noMoreResult = false;
                 _lastItemIndex = ItemsThreshold;
 
                 var skippedItems = SearchResults.Take(_lastItemIndex);
