@@ -258,7 +258,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool NextButtonEnabled
         {
             get => _isEnableNextButton;
-            set => SetProperty(ref _isEnableNextButton, value);
+            set
+            {
+                SetProperty(ref _isEnableNextButton, value);
+                (ButtonNextCommand as Command)?.ChangeCanExecute();
+            }
         }
 
         public string BackPage
@@ -284,9 +288,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     ValidFirstName = false;
                     return;
                 }
-                // The length error text is only refreshed for names longer than 2 characters. Each
+                // The length error text is only refreshed for names of 2 or more characters. Each
                 // such change also rebuilds the suffix list without the selected suffix.
-                if (FirstName.Length > 2)
+                if (FirstName.Length >= 2)
                 {
                     FirstNameError = ((FirstName.Length) > 32) ? Constants.ValidNameLength : string.Empty;
                     PopulateFilteredData();
@@ -305,7 +309,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // flips.
                 if (_validFirstName != value)
                 {
-                    _validFirstName = value;
+                    SetProperty(ref _validFirstName, value);
                     NextButtonEnabled = ValidateForm();
                 }
 
@@ -344,7 +348,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     ValidLastName = false;
                     return;
                 }
-                if (LastName.Length > 2)
+                if (LastName.Length >= 2)
                 {
                     LastNameError = ((LastName.Length) > 32) ? Constants.ValidNameLength : string.Empty;
                 }
@@ -360,7 +364,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // next-button state uses the new last-name validity.
                 if (_validLastName != value)
                 {
-                    _validLastName = value;
+                    SetProperty(ref _validLastName, value);
                     NextButtonEnabled = ValidateForm();
                 }
 
@@ -523,10 +527,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     case "BackPage": if (value != "IntroPage") BackPage = "///" + value; break;
                 }
             }
-            // Unless BackPage is exactly "Amend", the stored joint applicant data is loaded into
+            // Unless BackPage is the stored amend route "///Amend", the stored joint applicant data is loaded into
             // the form. This call is not awaited, so this method returns before the titles and
             // fields finish loading.
-            if (BackPage != "Amend")
+            if (BackPage != "///Amend")
             {
                 LoadPrimaryJointApplicantInfo();
             }
@@ -559,7 +563,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             EmailfocusedCommand = new Command(OnEmailfocusedCommand);
             PhoneUnfocusedCommand = new Command(OnPhoneUnfocusedCommand);
             CheckboxLabelTapCommand = new Command(OnCheckboxLabelTapCommand);
-            SuffixDropdownUnfocusedCommand = new Command(OnSuffixDropdownUnfocusedCommand, (obj) => NextButtonEnabled = true);
+            SuffixDropdownUnfocusedCommand = new Command(OnSuffixDropdownUnfocusedCommand, (obj) => true);
             // The next button is enabled through CanExecute, which reads NextButtonEnabled.
             ButtonNextCommand = new Command(async (obj) => await OnButtonNextCommand(), (obj) => NextButtonEnabled);
         }
@@ -839,7 +843,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // Confirming sends an amend request with the location "DetailsForAmendment". The
                 // response is not inspected.
                 var request = new WorkflowBackResponse() { CurrentLocation = "DetailsForAmendment" };
-                var response = await _applicantDetailsApiHandler.AmendApplicantAsync(_applicantId, request);
+                try
+                {
+                    var response = await _applicantDetailsApiHandler.AmendApplicantAsync(_applicantId, request);
+                }
+                catch (Exception ex)
+                {
+                    var title = await _resourceManager.GetResourceValueAsync<string>(@"Application.HttpApiHandler.Alert.Title");
+                    await _errorService.HandleError(ex, title);
+                }
             }
             else if (!isConfirmAlert)
             {
