@@ -490,7 +490,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _loadingService.EndLoader();
 
             // Client info is not fetched while a biometric attempt is in progress. When it is
-            // fetched, the call blocks until the response arrives.
+            // fetched, the call returns before the response arrives.
             if (!_isBiometricLoginaAttempt)
                 GetNugetClientInfo();
 
@@ -576,18 +576,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _sessionSettings.ClientHeaders = _defaultHeaders;
         }
 
-        private void GetNugetClientInfo()
+        private async void GetNugetClientInfo()
         {
             // If no Udb environment is configured, no request is made and the stored client
             // version keeps its previous value.
             var uri = _environmentsService.GetEnvironment<ExternalEnvironment>(BaseViewModel.Constants.Environment.Udb)?.FullUri;
             if (uri != null)
             {
-                var jsonResult = _clientHandlerNativeService.GetUdbClientInfo(uri).Result;
-                // If the response deserializes to null, the saved version preference is null.
-                var udbClientInfo = Newtonsoft.Json.JsonConvert.DeserializeObject<UdbClientInfo>(jsonResult);
+                try
+                {
+                    var jsonResult = await _clientHandlerNativeService.GetUdbClientInfo(uri);
+                    // If the response deserializes to null, the saved version preference is null.
+                    var udbClientInfo = Newtonsoft.Json.JsonConvert.DeserializeObject<UdbClientInfo>(jsonResult);
 
-                _preferencesService.SavePreference(BaseViewModel.Constants.Common.UdbVersionClient, udbClientInfo?.Version);
+                    _preferencesService.SavePreference(BaseViewModel.Constants.Common.UdbVersionClient, udbClientInfo?.Version);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex);
+                }
             }
         }
 
