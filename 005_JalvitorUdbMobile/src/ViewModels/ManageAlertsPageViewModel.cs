@@ -225,9 +225,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         private async Task LoadAlertsWithAccountApiAsync(CancellationToken cancellationToken = default)
         {
-            // Both tasks start together, so LoadAlertsAsync reads AccountsResponse before
-            // LoadAccountsAsync has necessarily set it; accountNumberOrSSN may then be null.
+            // Accounts are awaited before the alerts load starts, so LoadAlertsAsync reads the
+            // AccountsResponse set by LoadAccountsAsync.
             var accountTask = LoadAccountsAsync(cancellationToken);
+            await accountTask;
             var alertsTask = LoadAlertsAsync();
 
             await Task.WhenAll(accountTask, alertsTask);
@@ -241,6 +242,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             // Loading
             _loadingService.Show();
+            try
+            {
 
 
             string resourceKeyPrefix = "ManageAlertsPage_AlertType_";
@@ -271,9 +274,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
 
                 var items = _manageAlertsHandler.TransformToAlertScheduledModels(apiResponses);
-                // OrderBy returns a new sequence that is discarded here; items keep their original
-                // order.
-                items.OrderBy(x => x.AccountNumber);
+                // Items are ordered by account number for the collection assigned below.
+                var orderedItems = items.OrderBy(x => x.AccountNumber);
 
                 foreach (var item in items)
                 {
@@ -308,7 +310,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
 
                 // Assigning a new collection raises the property change once instead of per item.
-                AlertItems = new ObservableCollection<AlertScheduledModel>(items);
+                AlertItems = new ObservableCollection<AlertScheduledModel>(orderedItems);
             }
 
             // Keeps alerts with no account number or whose account number equals
@@ -320,10 +322,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             var sortedAlertItems = new ObservableCollection<AlertScheduledModel>(alertItems.OrderByDescending(e => e.ModifiedDate));
             OnAlertsLoaded();
 
-            // Loading
-            _loadingService.Hide();
-
             return sortedAlertItems;
+            }
+            finally
+            {
+                // Loading
+                _loadingService.Hide();
+            }
         }
 
         private void OnAlertsLoaded()
