@@ -242,7 +242,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         /// <summary>
         /// Builds the bound attachment list, count, case number and subject from the query data.
-        /// The loading indicator is hidden only inside the non-null branch or in the catch.
+        /// The loading indicator is hidden in both branches or in the catch.
         /// </summary>
         private void GetAttachments()
         {
@@ -258,7 +258,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         Id = result.i+1,
                         Icon = GetIconForType(result.e.DocumentTitle),
                         AttachmentType = result.e.DocumentTitle.Split('.').Last(),
-                        DocumentFile = new Document(),
+                        DocumentFile = SaveToCache(result.e, result.i + 1),
                         ParentCaseId = result.e.DocId,
                         CaseIdParent = result.e.CaseId,
                         MessageToken = result.e.SecureMessageToken,
@@ -278,6 +278,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     Subject = SelectedMessage.Subject;
                     _loadingService.HideLoading();
                 }
+                else
+                {
+                    _loadingService.HideLoading();
+                }
             }
             catch (Exception e)
             {
@@ -287,6 +291,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 _dialogService.ShowAlertAsync(e.Message);
             }
             
+        }
+
+        private static Document SaveToCache(MessageAttachment attachment, int id)
+        {
+            if (attachment.AttachmentBytes == null)
+                return new Document();
+            var path = System.IO.Path.Combine(FileSystem.CacheDirectory, id + "_" + System.IO.Path.GetFileName(attachment.DocumentTitle));
+            System.IO.File.WriteAllBytes(path, attachment.AttachmentBytes);
+            return new Document
+            {
+                DocumentTitle = attachment.DocumentTitle,
+                DocumentPath = path,
+                DocId = attachment.DocId.ToString()
+            };
         }
         #endregion
 
