@@ -203,7 +203,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
         {
 
             // The presence of this key alone triggers deletion of every attached file from disk;
-            // its value is ignored. The MediaItems entries themselves stay in the list.
+            // its value is ignored. The MediaItems entries are removed from the list as well.
             var isToastupdated = query.TryGetValue(Constants.NavigationParams.IsToastupdated, out string updated);
             if (isToastupdated)
             {
@@ -211,6 +211,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
                 {
                     File.Delete(item.FilePath);
                 }
+                MediaItems.Clear();
             }
 
             var caseNumber = query.TryGetValue(nameof(SelectedMessage.CaseNumber), out string caseNumberParameterValue);
@@ -270,7 +271,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
             }
             else if (result == attachmentOption)
             {
-                SendCommandFunction();
+                var pickedFile = await FilePicker.PickAsync();
+                if (pickedFile != null)
+                {
+                    UploadFile(pickedFile.FullPath);
+                }
             }
         }
 
@@ -285,11 +290,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
         public async void SendCommandFunction()
         {
             _loadingService.Show();
+            var fileStream = new List<FileStream>();
             try
             {
                 var totalFileUploadSize = MessageReplyViewModel.AllowedFileSize;
                 var formFile = new List<IFormFile>();
-                var fileStream = new List<FileStream>();
                 MessageReply messageReply = new();
                 messageReply.CaseNumber = SelectedMessage.CaseNumber;
                 messageReply.Message = Message;
@@ -340,6 +345,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
                 // error is reported, so the screen never stays blocked.
                 _loadingService.Hide();
                 await _errorService.ShowErrorAsync(exception);
+            }
+            finally
+            {
+                foreach (var item in fileStream)
+                {
+                    item.Close();
+                }
             }
         }
 
