@@ -102,6 +102,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             try
             {
+                _loadingService.ShowLoadingSpinner();
+
                 // The three message-center calls run one after another; a failure in any of them
                 // skips the whole rebuild.
                 var messages = await _messageCenterApiHandler.GetMessageCenter();
@@ -153,8 +155,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 await MainThread.InvokeOnMainThreadAsync(async () =>
                 {
 
-                    _loadingService.ShowLoadingSpinner();
-
                     foreach (var item in collections)
                     {
                         var reloadMessageSupportItems = new List<MessageSupportModel>();
@@ -204,7 +204,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                     accountNames.Select(x => new MessageSupportModel()
                                     {
                                         Title = x,
-                                        Url = $"/active/SecureMessages/SecureMessages.aspx?account={x}",
+                                        Url = $"/active/SecureMessages/SecureMessages.aspx?account={Uri.EscapeDataString(x)}",
                                         Tag = "JalvitorAccount"
                                     }));
                             }
@@ -338,8 +338,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     var guidesItem = new Jalvitor.Udb.Mobile.Core.Models.Helpers.VerticalItemModel();
                     guidesItem.seeAll = true;
 
-                    string msg = await
-                        _messageCenterApiHandler.GetEducationHTML();
+                    string msg;
+                    try
+                    {
+                        msg = await
+                            _messageCenterApiHandler.GetEducationHTML();
+                    }
+                    catch (Exception)
+                    {
+                        break;
+                    }
 
                     guidesItem.model = msg;
                     await _navigationService.PushTo<Jalvitor.Udb.Mobile.Core.Interfaces.Views.HamburgerMenu.IWebView>(guidesItem);
@@ -442,8 +450,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         continue;
                     }
 
-                    // Entries missing from the new data are removed by position; the loop does not
-                    // step back after RemoveAt.
+                    // Entries missing from the new data are removed by position; the loop steps
+                    // back after RemoveAt, so the entry shifted into that place is checked too.
                     for (int x = 0; x < item.GetMessageSupportItems().Count(); x++)
                     {
                         var match = item.GetMessageSupportItems().Skip(x).Take(1).First();
@@ -453,6 +461,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             continue;
 
                         item.GetMessageSupportItems().RemoveAt(x);
+                        x--;
                     }
 
                     index = index + 1;
