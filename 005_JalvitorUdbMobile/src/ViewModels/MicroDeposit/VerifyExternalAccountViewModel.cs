@@ -320,7 +320,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
                 // The progress dialog is shown through the main thread dispatcher. Every path
                 // below hides it again, including the failed-parse branch, before showing any
                 // alert.
-                Device.BeginInvokeOnMainThread(() =>
+                MainThread.BeginInvokeOnMainThread(() =>
                 {
                     _progressDialogService.Show(ProgressDialogType.DefaultProgress);
                 });
