@@ -160,9 +160,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             set
             {
                 SetProperty(ref _hasValidAmount, value);
-                // Same rule as HasFrontImage: recomputed only when set to true.
-                if (value)
-                    HasReviewButtonEnable = HasFrontImage && HasBackImage && HasValidAmount;
+                // Recomputed on every change, including when set to false.
+                HasReviewButtonEnable = HasFrontImage && HasBackImage && HasValidAmount;
             }
         }
 
@@ -588,9 +587,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 return;
             }
 
-            // TryParse uses the current culture, while the value is stored below with the
-            // invariant culture.
-            if (!double.TryParse(value, out double amount))
+            // TryParse tries the invariant culture first and then the current culture. The value
+            // is stored below with the invariant culture.
+            if (!double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out double amount) && !double.TryParse(value, out amount))
             {
                 HasValidAmount = false;
                 return;
@@ -682,7 +681,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             channelInfo.TerminalIdentification = Guid.NewGuid().ToString();
             channelInfo.TransactionOrigin = "MB";
 
-            requestInfo.TransactionDate = "2022-03-02";
+            requestInfo.TransactionDate = DateTime.Now.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             requestInfo.CheckAmount = amount;
             requestInfo.ItemCount = 1;
             requestInfo.PrimaryAccount = false;
