@@ -454,9 +454,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                 // is refreshed on every call.
                 if (!_initialized)
                 {
-                    // This is async void and is not awaited, so the lines below run before
-                    // accounts and limits arrive.
-                    LoadApiDataAsync();
+                    // Loading is awaited, so the lines below run after accounts and limits arrive.
+                    await LoadApiDataTaskAsync();
 
                     SetAccountsValues(null);
                 }
@@ -635,6 +634,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async void LoadApiDataAsync()
         {
+            await LoadApiDataTaskAsync();
+        }
+
+        private async Task LoadApiDataTaskAsync()
+        {
             IsRunning = true;
             //filling lists for the from and to bottom sheets
             AccountlistSheet = new List<BankAccountExtended>();
@@ -703,9 +707,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             }
             
 
-            // The first entry of each sheet list is dropped after all accounts are added. An empty
-            // list makes RemoveAt(0) throw ArgumentOutOfRangeException, and nothing here catches
-            // it.
+            // The first entry of each sheet list, the blank row LoadDataAsync puts there, is
+            // dropped after all accounts are added.
             AccountTolistSheet.RemoveAt(0);
             AccountlistSheet.RemoveAt(0);
 
@@ -736,11 +739,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                 IsValidToList = false;
             }
 
-            IsRunning = false;
-
-            // Cut-off is evaluated after IsRunning is cleared, so it reads DateTransfer and throws
-            // if no date is set; the exception is logged.
+            // Cut-off is evaluated while IsRunning is still set, so it uses the current Eastern
+            // time.
             CutOff();
+
+            IsRunning = false;
+        }
+
+        private static TimeZoneInfo GetEasternTimeZone()
+        {
+            try
+            {
+                return TimeZoneInfo.FindSystemTimeZoneById("Eastern Standard Time");
+            }
+            catch (TimeZoneNotFoundException)
+            {
+                return TimeZoneInfo.FindSystemTimeZoneById("America/New_York");
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -749,10 +764,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             try
             {
                 string bodyText = AppResources.RiaCutOffRestriction;
-                // "Eastern Standard Time" is a Windows time zone id. Where the platform does not
-                // know it, the lookup throws, the exception is logged, and the cut-off values keep
-                // their previous state.
-                var timeZone = TimeZoneInfo.FindSystemTimeZoneById("Eastern Standard Time");
+                // The Windows time zone id is tried first; where the platform does not know it,
+                // the IANA id is used.
+                var timeZone = GetEasternTimeZone();
                 var estimatedTransferDateTime = TimeZoneInfo.ConvertTime(_estTime, timeZone);
                 IsCutOffTimeApplied = estimatedTransferDateTime.IsAfterCutoffTime();
                 // A transfer falls under cut-off when it is past the cut-off hour, on a weekend or
@@ -774,21 +788,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             {
                 bool isCutOffTimeAppliedLocal;
 
+                if (!IsRunning)
+                {
+                    _estTime = Time.GetNowESTTime();
+                }
+
                 DateTime yesterday = _estTime.AddDays(-1);
 
                 string bodyText = AppResources.TransferCutOffRestriction;
 
-                // While the screen is still loading, the current Eastern time is kept. Otherwise
-                // the time becomes the chosen transfer date at midnight, and the cast throws if
-                // DateTransfer is null.
-                _estTime = IsRunning ? _estTime : ((DateTime)DateTransfer).Date;
+                // While the screen is still loading, or when the chosen date is today, the current
+                // Eastern time is used. Otherwise the time is the chosen transfer date at midnight,
+                // and the cast throws if DateTransfer is null.
+                var transferTime = IsRunning || ((DateTime)DateTransfer).Date == _estTime.Date ? _estTime : ((DateTime)DateTransfer).Date;
 
-                // yesterday was taken before _estTime was replaced, so a transfer date earlier
-                // than one day before that time clears the cut-off text.
-                if (_estTime.CompareTo(yesterday) >= 0)
+                // A transfer date earlier than one day before the current time clears the cut-off
+                // text.
+                if (transferTime.CompareTo(yesterday) >= 0)
                 {
-                    var timeZone = TimeZoneInfo.FindSystemTimeZoneById("Eastern Standard Time");
-                    var estimatedTransferDateTime = TimeZoneInfo.ConvertTime(_estTime, timeZone);
+                    var timeZone = GetEasternTimeZone();
+                    var estimatedTransferDateTime = TimeZoneInfo.ConvertTime(transferTime, timeZone);
                     isCutOffTimeAppliedLocal = estimatedTransferDateTime.IsAfterCutoffTime();
                     IsCutOffTimeApplied = estimatedTransferDateTime.IsAfterCutoffTime();
                     IsCutOff = isCutOffTimeAppliedLocal || estimatedTransferDateTime.IsWeekend() || estimatedTransferDateTime.IsHoliday();
@@ -831,14 +850,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                 if (IsFromRIAAccount)
                 {
                     // The default RIA account is chosen as the source. Its name is empty when none
-                    // is flagged, but the range check below then dereferences a null SelectedFrom.
+                    // is flagged.
                     SelectedFrom = AccountlistSheet.FirstOrDefault(acnt => acnt.isRIAAccountByDefault);
                     SelectFromItemName = SelectedFrom == null ? string.Empty : SelectedFrom.bankAccount.AccountName;
 
                     // The From list counts as valid only when the account number is in the range
-                    // 400000000 to 499999999. Int32.Parse throws on an empty or non-numeric
-                    // number, and a null SelectedFrom throws before the parse.
-                    IsValidFromList = Int32.Parse(SelectedFrom.bankAccount.AccountNumber) >= 400000000 && Int32.Parse(SelectedFrom.bankAccount.AccountNumber) < 500000000;
+                    // 400000000 to 499999999. A missing source or a non-numeric number is not
+                    // valid.
+                    IsValidFromList = SelectedFrom != null && long.TryParse(SelectedFrom.bankAccount.AccountNumber, out long fromNumber) && fromNumber >= 400000000 && fromNumber < 500000000;
 
                     SetTransferToValues();
                 }
@@ -849,12 +868,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         private void SetTransferToValues()
         {
             // Candidates for the To side exclude external, inactive and closed accounts, and the
-            // account already chosen as the source. The account number comparison throws if
-            // SelectedFrom is null.
+            // account already chosen as the source, if any.
             var onusAccounts = AccountTolistSheet
                                         .Where((accnt) => accnt.isExternalAccount == false &&
                                         accnt.isBalanceActive == true &&
-                                        SelectedFrom.bankAccount.AccountNumber != accnt.bankAccount.AccountNumber && accnt.isClosed == false).ToList();
+                                        SelectedFrom?.bankAccount.AccountNumber != accnt.bankAccount.AccountNumber && accnt.isClosed == false).ToList();
 
             var defaultTo = onusAccounts.FirstOrDefault(accnt => accnt.isOnusAccount);
 
@@ -1125,13 +1143,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                        .OrderByDescending(x => x.ContributionDate)
                        .ToList();
 
-            // A contribution year matching the transfer date's year takes precedence over the year
-            // the user chose. SingleOrDefault throws if two entries share a year.
-            var found = contributionYearList.SingleOrDefault(kvp => kvp.ContributionDate.Year == dateTransfer.Year);
+            // CurrentYearText means the transfer date's year, a year set by an earlier check stays
+            // that year, and any other selection means the year before it.
+            var selectedYear = ContributionYearSelected == AppResources.CurrentYearText  ? dateTransfer.Year : int.TryParse(ContributionYearSelected, out int checkedYear) ? checkedYear : dateTransfer.Year - 1;
 
-            // CurrentYearText means the transfer date's year; any other selection means the year
-            // before it.
-            var selectedYear = ContributionYearSelected == AppResources.CurrentYearText  ? dateTransfer.Year : dateTransfer.Year - 1;
+            // The contribution year matching the user's choice is used. SingleOrDefault throws if
+            // two entries share a year.
+            var found = contributionYearList.SingleOrDefault(kvp => kvp.ContributionDate.Year == selectedYear);
 
             if (found == null)
             {
@@ -1165,12 +1183,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
             var iraLimits = (await paymentApiHandler.GetIRALimits(_userAge));
 
-            // For a past contribution year, only the amount already contributed is compared,
-            // strictly below the maximum. For example, a maximum of 7000 with 7000 contributed is
-            // invalid.
+            // For a past contribution year, the amount already contributed must be strictly below
+            // the maximum, and with the typed amount it may not exceed it. For example, a maximum
+            // of 7000 with 7000 contributed is invalid.
             if (found.ContributionDate.Year < DateTime.Now.Year)
             {
-                IsValidIRADeposit = valueCurrentYear < iraLimits.MaxIraContribution;
+                decimal.TryParse(Amount, out decimal typedAmount);
+
+                IsValidIRADeposit = valueCurrentYear < iraLimits.MaxIraContribution && (valueCurrentYear + typedAmount) <= iraLimits.MaxIraContribution;
                 
                 ShowRemainingContribution = IsValidIRADeposit;
                 if (IsValidIRADeposit)
@@ -1212,7 +1232,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DateCommandAction(DateChangedEventArgs dateTimeEvent)
+        private async void DateCommandAction(DateChangedEventArgs dateTimeEvent)
         {
             var dateTransfer = dateTimeEvent.NewDate;
 
@@ -1221,11 +1241,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             if (_selectedFrom == null)
                 return;
 
-            // Contribution years are reloaded when the list is empty. The call is not awaited, so
-            // the validation below can still see the empty list.
+            // Contribution years are reloaded when the list is empty, and the reload is awaited
+            // so the validation below sees the loaded list.
             if (!ContributionYears.Any())
             {
-                LoadContributionYears();
+                await LoadContributionYears();
             }
 
             ValidateMaxIRADeposit();
