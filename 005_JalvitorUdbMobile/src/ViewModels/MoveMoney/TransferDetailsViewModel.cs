@@ -330,6 +330,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                     // the exception.
                     _preferencesService.LogBreadCrumb($"Transfer details Error- line: 208 {ex.Message}", "docTrail");
                     _preferencesService.LogException(ex);
+                    // The details could not be built, so the screen is closed rather than left
+                    // open for submission.
+                    Cancel();
 
                 }
             }
