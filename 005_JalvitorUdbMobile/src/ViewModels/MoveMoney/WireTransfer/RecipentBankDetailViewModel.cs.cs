@@ -147,8 +147,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
         #region CommandsExecution
 
         /// <summary>
-        /// Passes a new, empty WireTransferBankDetails to the amount page, not the values typed on
-        /// this screen, along with the selected account. Any exception is only written to debug
+        /// Passes a WireTransferBankDetails holding the recipient bank values typed on this screen
+        /// to the amount page, along with the selected account. Any exception is only written to debug
         /// output, so a failure leaves the user on this page with no message.
         /// </summary>
         private async void GoToTransferDetailsCommandExecute(object obj)
@@ -160,7 +160,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 if (WireTransfer.Recipient == null)
                     WireTransfer.Recipient = new WireTransferDetails();
 
-                WireTransferBankDetails bankInfo = new WireTransferBankDetails();
+                WireTransferBankDetails bankInfo = new WireTransferBankDetails
+                {
+                    InstitutionName = BankFinantialInstitute.Value,
+                    RoutingCode = RoutingNumber.Value,
+                    RecipientBankAccountNumber = AccountNumber.Value
+                };
                 var param = new Dictionary<string, object>
                 {
                     {nameof(WireTransferBankDetails), bankInfo },
@@ -184,12 +189,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
         {
             if (IsIntermediaryBank)
             {
-                // Permits 1 to 34 characters, but the pattern below repeats runs of at most 20
-                // alphanumerics. CheckEnableNextButton sets a digits-only pattern for this same
-                // field, so whichever of the two methods ran last decides the rule.
+                // Permits 1 to 34 digits, the same digits-only pattern CheckEnableNextButton sets
+                // for this field.
                 _intermediaryAccountNumber.Validator = Validations.NullorWhitespace()
                                            .And(Validations.MinMax(minChars: 1, maxChars: 34))
-                                          .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^([a-zA-Z0-9]{1,20}|(\s\s+)|\r|\n)+$"))
+                                          .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^(\d{1,34}|(\s\s+)|\r|\n)+$"))
                                           .Or(Validations.Flag(false));
 
                 _intermediaryBankInstitution.Validator = Validations.NullorWhitespace()
@@ -239,7 +243,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 Value = WireTransfer?.RecipientBank?.InstitutionName,
                 Validator = Validations.NullorWhitespace()
                     .And(Validations.MinMax(minChars: 5, maxChars: 25))
-                    .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^([a-zA-Z0-9]{1,20}|(\s\s+)|\r|\n)+$"))
+                    .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^[a-zA-Z0-9\s]+$"))
             })
             {
                 TitleValue = _resourceManager.GetResource("AccountInstitution"),
@@ -361,7 +365,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
             {
                 Value = WireTransfer?.IntermediaryBank?.City,
                 Validator = Validations.NullorWhitespace()
-                            .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^([a-zA-Z0-9]{1,20}|(\s\s+)|\r|\n)+$"))
+                            .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^[a-zA-Z0-9\s]+$"))
             }) { TitleValue = _resourceManager.GetResource("City"), PlaceholderValue = _resourceManager.GetResource("City") };
             CityTown.PropertyChanged += OnValuesChanges;
 
@@ -405,11 +409,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                                        .And(Validations.MinMax(minChars: 1, maxChars: 35))
                                       .Must(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Outgoing, @"^([a-zA-Z0-9]{1,20}|(\s\s+)|\r|\n)+$"))
                                       .Or(Validations.Flag(false));
-
-                // While the toggle is on, both intermediary values must be non-blank for it to
-                // stay on. Clearing either one switches IsIntermediaryBank off, and the next check
-                // then takes the else branch.
-                IsIntermediaryBank = (!string.IsNullOrWhiteSpace(IntermediaryBankInstitution.Value) && !string.IsNullOrWhiteSpace(IntermediaryAccountNumber.Value));
             }
             else
             {
