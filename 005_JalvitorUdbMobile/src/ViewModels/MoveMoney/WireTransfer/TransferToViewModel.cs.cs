@@ -186,7 +186,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
             {
                 Value = WireTransfer.Recipient.Description,
                 Validator = Validations.NullorWhitespace()
-                    .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Incoming, @"^([a-zA-Z ]+|(\s\s+)|\r|\n)+$"))
+                    .And(Validations.Symbols(Core.Models.Enums.DLSBookBalance.Incoming, @"^[a-zA-Z\s]+$"))
             })
             { TitleValue = _resourceManager.GetResource("Name"), PlaceholderValue = _resourceManager.GetResource("EnterName") };
             Name.PropertyChanged += OnValuesChanges;
