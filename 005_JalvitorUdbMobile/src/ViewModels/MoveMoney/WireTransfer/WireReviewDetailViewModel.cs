@@ -120,11 +120,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
             ExitWiresCommand = new Command(async () =>
             {
-                // The alert is awaited only after the stack has been popped back to the root page.
-                await _navigationService.PopToRootContentPage();
-                await _dialogService.DisplayAlert(_resourceManager.GetContent("GoBackTitle"),
+                // The stack is popped back to the root page only when the user confirms the alert.
+                var goBack = await _dialogService.DisplayAlert(_resourceManager.GetContent("GoBackTitle"),
                     _resourceManager.GetContent("WireGoBackDesc2"), _resourceManager.GetContent("YesLabel"),
                     _resourceManager.GetContent("NoLabel"));
+                if (goBack == _resourceManager.GetContent("YesLabel"))
+                {
+                    await _navigationService.PopToRootContentPage();
+                }
             });
         }
         /// <summary>
