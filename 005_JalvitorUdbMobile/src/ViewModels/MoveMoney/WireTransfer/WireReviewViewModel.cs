@@ -75,10 +75,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
             ExitWiresCommand = new Command(async () =>
             {
-                await _navigationService.PopToRootContentPage();
-                await _dialogService.DisplayAlert(_resourceManager.GetContent("GoBackTitle"),
+                var goBack = await _dialogService.DisplayAlert(_resourceManager.GetContent("GoBackTitle"),
                     _resourceManager.GetContent("WireGoBackDesc2"), _resourceManager.GetContent("YesLabel"),
                     _resourceManager.GetContent("NoLabel"));
+                if (goBack == _resourceManager.GetContent("YesLabel"))
+                    await _navigationService.PopToRootContentPage();
             });
         }
         public void ApplyQueryAttributes(IDictionary<string, string> query)
