@@ -472,7 +472,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 {
                     IsCurrentAmount = false;
                     IsCustomAmount = false;
-                    CustomAmount = null;
+                    _customAmount.value = string.Empty;
                     SubtotalCustomAmount = null;
                     ErrorCustomAmountText = null;
                 }
@@ -567,7 +567,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 // && binds tighter than ||, so validation runs when the subject is blank, or when
                 // the custom amount parses to zero or less. Otherwise the amount is treated as
                 // valid here. If parsing fails, amount stays 0.
-                IsValidTransferAmount = string.IsNullOrWhiteSpace(_subject) || decimal.TryParse(_customAmount.value, out amount) && amount <= customAmountMinLimit ?
+                IsValidTransferAmount = decimal.TryParse(_customAmount.value, out amount) && amount <= customAmountMinLimit || string.IsNullOrWhiteSpace(_subject) ?
                                                 ValidationResult("wire_custom_amount_invalid", true, enforceLimit: true, setAlert: false, fetchCustomMsg: false) :
                                                 true;
 
@@ -597,9 +597,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                     // match.
                     decimal.TryParse(_customAmount.value, out decimal convertedAmount);
                     // This return sits inside the try, so it also skips the IsFieldsFilled call
-                    // after the try block. RequiredFieldsFilled then keeps its previous value.
+                    // after the try block. The amount is marked invalid and the required-field
+                    // state is recomputed before it.
                     if ((_subject != _domesticType.ToString()) && (decimal.TryParse(_customAmount.value, out amount) && amount <= customAmountMinLimit))
                     {
+                        IsValidTransferAmount = false;
+                        IsFieldsFilled();
                         return;
                     }
 
@@ -670,12 +673,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
             }
 
             // The source account and the amount item name must both be set. _isValidTransferAmount
-            // and _invalidBalance must both be false, and funds must be sufficient. The custom
+            // must be true and _invalidBalance false, and funds must be sufficient. The custom
             // mode also needs a non-empty trimmed amount. The last clause makes the purpose
             // required only for domestic transfers, since an international transfer with an empty
             // purpose still passes.
             RequiredFieldsFilled = ((_selectedFrom != null && _selectAmountItemName != null)
-                                        && (_isValidTransferAmount == false && _invalidBalance == false) && isInsuficentsFounds == false
+                                        && (_isValidTransferAmount && _invalidBalance == false) && isInsuficentsFounds == false
                                         && (_isCurrentAmount || (_isCustomAmount && !new string[] { String.Empty, string.Empty }.Contains(_customAmount.ValueTrimmed))))
                                         && (_domesticType==false && string.IsNullOrWhiteSpace(purposeOfTransferText) || !string.IsNullOrWhiteSpace(purposeOfTransferText));
 
