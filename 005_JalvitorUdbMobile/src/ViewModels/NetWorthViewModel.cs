@@ -75,6 +75,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private bool _isFocused;
         private bool _isUnfocused;
         private bool _isLoadMoreVisible;
+        private bool _filterReturnHandlerAdded;
 
         #region - Commands -
 
@@ -191,19 +192,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #endregion
 
         /// <summary>
-        /// Adds a new anonymous handler on each filter return and never removes it, so the handlers
-        /// add up over repeated returns.
+        /// Adds the handler on the first filter return only; later returns reuse it.
         /// </summary>
         public sealed override void OnNavigatingBack<TParam>(TParam parameter)
         {
             if (parameter is NavigationFilterParameters navigationFilterParameters)
             {
                 IsLoadingProgressBarEnabled = true;
-                LoadApiDataAsyncHasFinished += (ss, args) =>
+                if (!_filterReturnHandlerAdded)
                 {
-                    IsLoadingProgressBarEnabled = false;
-                    IsBusy = false;
-                };
+                    _filterReturnHandlerAdded = true;
+                    LoadApiDataAsyncHasFinished += (ss, args) =>
+                    {
+                        IsLoadingProgressBarEnabled = false;
+                        IsBusy = false;
+                    };
+                }
             }
             base.OnNavigatingBack(parameter);
         }
