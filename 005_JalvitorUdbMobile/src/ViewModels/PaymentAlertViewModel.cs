@@ -131,16 +131,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         
         /// <summary>
         /// When nothing is selected, every alert that was selected at load time is removed from the
-        /// payment. Otherwise selected tags are set to "Y" and unselected ones are kept, so this
-        /// branch never clears an alert.
+        /// payment. Otherwise selected tags are set to "Y" and unselected ones are removed.
         /// </summary>
         private void SelectedItemCommandExecute()
         {
             if (_alertOptions == null || !_alertOptions.Any(x => x.IsSelected))
             {
-                // Throws if data was never loaded, because _selectedAlertOptions is only set when
-                // opened as a modal.
-                foreach (var item in _selectedAlertOptions)
+                // Nothing is removed if data was never loaded, because _selectedAlertOptions is only
+                // set when opened as a modal.
+                foreach (var item in _selectedAlertOptions ?? new ObservableCollection<FullScreenListItem>())
                 {
                     _paymentInformation.PaymentAlerts.Remove(item.Tag);
                 }
@@ -151,6 +150,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             foreach (var item in _alertOptions.Where(x => x.IsSelected))
             {
                 _paymentInformation.PaymentAlerts[item.Tag] = "Y";
+            }
+
+            foreach (var item in _alertOptions.Where(x => !x.IsSelected))
+            {
+                _paymentInformation.PaymentAlerts.Remove(item.Tag);
             }
         }
 
