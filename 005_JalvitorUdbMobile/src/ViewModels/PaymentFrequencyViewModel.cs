@@ -145,8 +145,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             
         }
         /// <summary>
-        /// Choosing "on" (Forever) clears the typed count and unselects every stop option,
-        /// including the one just picked. Save is then enabled for Forever or for a non-blank
+        /// Choosing "on" (Forever) clears the typed count and unselects every other stop option,
+        /// keeping the one just picked. Save is then enabled for Forever or for a non-blank
         /// count.
         /// </summary>
         private void StopSelectionChangedCommandExecute()
@@ -162,6 +162,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 if (_stopNumberOfPayments)
                 {
                     ResetStopOptions();
+                    stopOption.IsSelected = true;
                     _numberOfPayments = "";
                 }
             }
@@ -242,9 +243,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             if (_isValidNumberOfPayments)
             {
-                // A valid number unselects both stop options. After that only a selected option
-                // can enable Save, so Save stays off until the user picks one again.
-                ResetStopOptions();
+                // A valid number selects the limited option and unselects Forever, so Save
+                // follows the limited option.
+                _stopOptions?.ToList().ForEach(so => so.IsSelected = so.Tag == "off");
                 _stopNumberOfPayments = false;
 
                 if (numberOfPayments > _maxPaymentNumber)
@@ -260,7 +261,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 {
                     _numberOfPaymentsError = AppResources.numberOfPaymentMustAddUpMessage;
                 }
-                else if (numberOfPayments == 0)
+                else if (numberOfPayments <= 0)
                 {
                     _numberOfPaymentsError = "Enter 1 to 999 occurrences";
                 }
@@ -288,10 +289,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _paymentInformation.PaymentFrequencySummary =
                 PaymentFrequencyHelper.GetFrequencyDescription(_paymentFrequency);
 
-            // Throws when _stopOptions is null, which happens when stored data already had a
-            // remaining count. Forever clears the count; otherwise the count is appended to the
+            // When _stopOptions is null, which happens when stored data already had a
+            // remaining count, the count is kept. Forever clears the count; otherwise the count is appended to the
             // summary after two spaces and stored.
-            var stopNumberOfPayments = _stopOptions.FirstOrDefault(a => a.Tag == "on")?.IsSelected == true;
+            var stopNumberOfPayments = _stopOptions?.FirstOrDefault(a => a.Tag == "on")?.IsSelected == true;
             if (stopNumberOfPayments)
             {
                 _paymentInformation.OriginalRemainingPaymentNumber = null;
