@@ -22,13 +22,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 {
     public partial class PersonalInfoViewModel
     {
-        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        public async void ApplyQueryAttributes(IDictionary<string, string> query)
         {
             if (query != null)
             {
                 query.TryGetValue(nameof(IsSecondaryApplicant), out string isSecondaryApplicant);
                 bool.TryParse(isSecondaryApplicant, out bool isSecondary);
-                OnNavigatingTo(query, isSecondary);
+                await OnNavigatingTo(query, isSecondary);
                 IsDataLoading = false;
             }
         }
@@ -76,11 +76,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     }
                     SettingsRequestHandler.SetValue(SettingConstants.OnBoardingPersonalInfoSettings.PersonalInfoSSN, ssnNumber);
                     SettingsRequestHandler.SetValue(SettingConstants.OnBoardingPersonalInfoSettings.PersonalInfoDOB, this._dateOfBirth.Value.ToString("yyyy-MM-dd"));
-                    result = await UpdateCallAsync(this.applicationProduct).ConfigureAwait(false);
+                    result = await UpdateCallAsync(this.applicationProduct).ConfigureAwait(true);
                     if (result)
                     {
                         errorMethod = ErrorMethod.UpdateOccupation;
-                        UpdateOccupation();
+                        await UpdateOccupation();
                         if (response.Checking != null && response.Checking == true)
                         {
                             var NavigationRequest = new NavigationRequest()
@@ -229,7 +229,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                         SettingsRequestHandler.SetValue(SettingConstants.EnrollSettings.CredentialId,
                                             request.CredentialIdRef?.ToString());
                                         SettingsRequestHandler.SetValue(SettingConstants.EnrollSettings.ProfileUserName,
-                                            udbUser.UserProfileGuid?.ToString());
+                                            udbUser?.UserProfileGuid?.ToString());
 
                                         result = true;
                                     }
@@ -272,7 +272,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
             }
         }
-        private async void UpdateOccupation()
+        private async Task UpdateOccupation()
         {
             if (this._selectedItemOccupation != null)
             {

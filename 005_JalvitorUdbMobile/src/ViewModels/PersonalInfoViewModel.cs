@@ -365,7 +365,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             if (_selectedItemOccupation != null)
             {
                 ValidOccupation = true;
-                UpdateOccupation();
+                await UpdateOccupation();
             }
         }
         private void OnSSNCommand(object obj)
