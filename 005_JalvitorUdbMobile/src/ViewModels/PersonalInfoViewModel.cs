@@ -65,6 +65,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private string _isDebitCard;
         private string _isDebitCard2;
         private bool _isCDPageActive;
+        private bool _isCDPageIsInActive;
         private bool _isHavingJalvitorDebitCard;
         private bool _isHavingJalvitorDebitCard2;
         private bool _isHaveMultiAccounts;
@@ -257,7 +258,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool IsCDPageIsInActive
         {
-            set => this.SetProperty(ref this._isCDPageActive, value);
+            set => this.SetProperty(ref this._isCDPageIsInActive, value);
         }
         public string SSNRightIcon
         {
@@ -467,7 +468,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     subtitle = this._resourceManager.GetString(Constants.ResourceKeys.JalvitorPersonalChecking);
                     titlesList.Add(subtitle);
                 }
-                if (this.applicationProduct.Savings.Value)
+                if (this.applicationProduct.Savings == true)
                 {
                     subtitle = this._resourceManager.GetString(Constants.ResourceKeys.JalvitorPersonalSaving);
                     titlesList.Add(subtitle);
