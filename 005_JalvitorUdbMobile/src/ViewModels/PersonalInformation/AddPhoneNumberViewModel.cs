@@ -92,7 +92,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 				// The payload always ends with a comma. For example, "555 1234" with extension
 				// "12" gives "555 1234, ext. 12,", and with no extension gives "555 1234,".
 				// Receivers parse this format.
-				MessagingCenter.Send(this, "UpdatePhoneNumber", this.ExtensionNumberValue == null ? PhoneEntryValue + "," : PhoneEntryValue + ", ext. " + this.ExtensionNumberValue + ",");
+				MessagingCenter.Send(this, "UpdatePhoneNumber", string.IsNullOrEmpty(this.ExtensionNumberValue) ? PhoneEntryValue + "," : PhoneEntryValue + ", ext. " + this.ExtensionNumberValue + ",");
 			}
 		}
 
