@@ -360,7 +360,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             IsDataLoaded = false;
 
             // Spins a pool thread until IsBusy turns false, so this wait only ends when something
-            // clears the busy flag; BusyStatus(true) just above sets it.
+            // clears the busy flag; BusyStatus(true) just above shows the loading dialog and leaves
+            // the flag as it is.
             _ = await Task.Run(() => { while (IsBusy) ;
             
             return false;
@@ -378,10 +379,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 // select view model from bindingContext in code-behind                
                 base.Initialize();
 
-                // With no stored profile the load stops here, leaving busy on and IsDataLoaded
+                // With no stored profile the load stops here, clearing busy and leaving IsDataLoaded
                 // false.
                 if(ClientDetailsResponse == null)
                 {
+                    BusyStatus(false);
                     return;
                 }
                 
@@ -433,9 +435,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                     }
                 }
 
-                // Reads UserPrimaryAddressNew.Address without a null check, so a mailing
-                // association present with no primary one throws here.
-                if(UserMailingAddressNew != null)
+                // Compares only when both a mailing and a primary association are present.
+                if(UserMailingAddressNew != null && UserPrimaryAddressNew != null)
                 {
                     bool isSameMailingAddress = false;
 
@@ -491,7 +492,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                         {
                             // Failure paths clear busy and leave IsDataLoaded false so the screen
                             // shows no loaded data.
-                            await PopupService.DisplayAlertAsync("Error", response.ResponseResult.Message);
+                            await PopupService.DisplayAlertAsync("Error", response.ResponseResult?.Message ?? General.GENERAL_ERROR_MESSAGE_1);
 
                             BusyStatus(false);
 
@@ -553,9 +554,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 {
                     if (!string.IsNullOrWhiteSpace(ZipCode))
                     {
-                        // Dereferences UserMailingAddressNew, so a ZipCode edit throws when the
-                        // profile had no mailing association.
-                        if(UserMailingAddressNew.Address.ZipCode == ZipCodeMailing &&
+                        // Skipped when the profile had no mailing association.
+                        if(UserMailingAddressNew != null &&
+                            UserMailingAddressNew.Address.ZipCode == ZipCodeMailing &&
                             UserMailingAddressNew.Address.ZipCodeExtension == ZipCode)
                         {
                             ZipCodeValidMessage = General.VALID_ZIPCODE_MESSAGE;
@@ -577,7 +578,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 {
                     if (!string.IsNullOrWhiteSpace(ZipCodeMailing))
                     {
-                        if(UserMailingAddressNew.Address.ZipCode == ZipCodeMailing &&
+                        if(UserMailingAddressNew != null &&
+                            UserMailingAddressNew.Address.ZipCode == ZipCodeMailing &&
                             UserMailingAddressNew.Address.ZipCodeExtension == ZipCode)
                         {
                             ZipCodeValidMessage = General.VALID_ZIPCODE_MESSAGE;
@@ -636,10 +638,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 UserPrimaryAddressNew.Address.State = null;
             }
             
-            // ZipCode and ZipCodeMailing must be non-null here. "12345-6789" gives ZipCode "12345"
-            // and extension "6789"; text after a second dash is dropped.
+            // "12345-6789" gives ZipCode "12345" and extension "6789"; text after a second dash
+            // is dropped.
             string primaryZipCode = ZipCode;
-            if (primaryZipCode.Contains("-"))
+            if (primaryZipCode != null && primaryZipCode.Contains("-"))
             {
                 UserPrimaryAddressNew.Address.ZipCode = primaryZipCode.Split('-')[0];
                 UserPrimaryAddressNew.Address.ZipCodeExtension = primaryZipCode.Split('-')[1];
@@ -682,7 +684,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 }
 
                 string zipCodeMailing = ZipCodeMailing;
-                if (zipCodeMailing.Contains("-"))
+                if (zipCodeMailing != null && zipCodeMailing.Contains("-"))
                 {
                     UserMailingAddressNew.Address.ZipCode = zipCodeMailing.Split('-')[0];
                     UserMailingAddressNew.Address.ZipCodeExtension = zipCodeMailing.Split('-')[1];
@@ -722,7 +724,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 else
                 {
                     // update profile helper class object for customer details
-                    viewModel.ClientDetailsResponse.Customer
+                    viewModel.ClientDetailsResponse?.Customer
                     .PopulateObjectFrom(customerDetailsRequest.Customer);
 
                     if(viewModel.ClientDetailsResponse == null ||
