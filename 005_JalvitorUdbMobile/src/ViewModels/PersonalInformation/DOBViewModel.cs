@@ -121,7 +121,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             if (ConnectionProfile.Current.IsActive)
             {
                 StartBusy(truewhensaving: true);
-                var response = await UpdateUDBPersonalInformationAsync();
+                HttpResponseMessage response;
+                try
+                {
+                    response = await UpdateUDBPersonalInformationAsync();
+                }
+                catch (HttpRequestException)
+                {
+                    StopBusy();
+                    return;
+                }
                 StopBusy();
                 if (response.IsSuccessStatusCode)
                 {
@@ -151,9 +160,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             }
             DateTime myDate;
             string dateOfBirth;
-            if (ClientDetailsResponse.DateOfBirth == null)
+            if (DateOfBirth == null)
             {
-                // With no stored date, a date kept in preferences is used. The fallback is now
+                // With no chosen date, a date kept in preferences is used. The fallback is now
                 // minus 18 years plus 365 days; on 10 Jun 2024 that gives about 10 Jun 2007,
                 // roughly 17 years ago.
                 var selectedDate = Preferences.Get(UIConstants.SelectedDOB, (DateTime.Now.AddYears(-18)).AddDays(365).ToString());
@@ -164,7 +173,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             {
                 // The date is sent in the URL as "MM/dd/yyyy", for example 05/03/1990, so its
                 // slashes form extra path segments.
-                dateOfBirth = ClientDetailsResponse.DateOfBirth?.ToString("MM/dd/yyyy");
+                dateOfBirth = DateOfBirth?.ToString("MM/dd/yyyy");
             }
             var uri = new Uri($"{Config.ProfileUrl}/{Config.DateOfBirth}/{dateOfBirth}");
 
