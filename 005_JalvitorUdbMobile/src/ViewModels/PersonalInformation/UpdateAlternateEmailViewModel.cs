@@ -120,8 +120,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                         }
                         return;
                     }
-                    // A null response hides the spinner without showing any failure message.
+                    // A null response hides the spinner and shows a failure message.
                     DIPSActivityIndicator.Hide();
+                    ShowGenericError();
                 }
                 catch(Exception exp)
                 {
@@ -188,10 +189,28 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                     // block.
                     if (UpdateEmailRequest == null) { UpdateEmailRequest = new CustomerEmailsRequest(); }
                     // An empty address with the alternate type code is how deletion is sent; the
-                    // service result is not inspected, so the toast shows even if the call failed.
+                    // toast shows only when the service accepts the deletion.
                     UpdateEmailRequest.EmailAddress = "";
                     UpdateEmailRequest.EmailTypeCode = AppConstants.AlternateEmailTypeCode;
-                    await _profileService.UpdateEmail(UpdateEmailRequest);
+                    try
+                    {
+                        var deleteResponse = await _profileService.UpdateEmail(UpdateEmailRequest);
+                        if (deleteResponse == null
+                            || !deleteResponse.Rsa.Action.Equals("ACCEPT")
+                            || !deleteResponse.Rsa.RsaRecommendation.Equals("Allow"))
+                        {
+                            DIPSActivityIndicator.Hide();
+                            ShowGenericError();
+                            return;
+                        }
+                    }
+                    catch (Exception exp)
+                    {
+                        Jalvitor.Extensions.ExceptionExtensions.Log(exp);
+                        DIPSActivityIndicator.Hide();
+                        ShowGenericError();
+                        return;
+                    }
                     AlternateEmailValue = "";
 
                     //Hide the loader
