@@ -152,43 +152,58 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             {
                 // The choice comes from the shared GlobalConstants.ModalPopupResult rather than
                 // the event argument.
-                if (GlobalConstants.ModalPopupResult)
+                try
                 {
-                    FillModelForPhone(true);
-                    // The delete result is not inspected, so the success toast and navigation run
-                    // whatever the service returned.
-                    await _profileService.UpdatePhoneNumbers(UpdatePhoneRequest);
-                    WorkPhoneValue = "";
-
-                    //Hide the loader
-                    DIPSActivityIndicator.Hide();
-
-                    // Show Toast message after successful deletion
-                    var toastOptions = new ToastOptions
+                    if (GlobalConstants.ModalPopupResult)
                     {
-                        BackgroundColor = Color.Black,
-                        IsRtl = false,
-                        MessageOptions = new MessageOptions
+                        FillModelForPhone(true);
+                        // A null delete result or one without Rsa shows the failure message
+                        // instead of the success toast and navigation.
+                        var deleteResponse = await _profileService.UpdatePhoneNumbers(UpdatePhoneRequest);
+                        if (deleteResponse?.Rsa == null)
                         {
-                            Message = "Phone was deleted successfully",
-                            Foreground = Color.White
+                            DIPSActivityIndicator.Hide();
+                            await ShowFailureAsync();
+                            return;
                         }
-                    };
+                        WorkPhoneValue = "";
 
-                    await Shell.Current.ShowToastAsync(toastOptions);
-                    await Task.Delay(200);
+                        //Hide the loader
+                        DIPSActivityIndicator.Hide();
 
-                    DIPSActivityIndicator.Show();
-                    // The six-second spinner wait comes before the delete flags and profile
-                    // refresh.
-                    await Task.Delay(6000);
-                    // These flags tell the personal information screen that the work phone was
-                    // deleted rather than updated.
-                    GlobalConstants.UpdateWorkPhone = false;
-                    GlobalConstants.DeleteWorkPhone = true;
-                    await RefreshProfileAsync();
-                    //Move back to personal information
-                    await Shell.Current.GoToAsync($"{AppConstants.BackRoute}");
+                        // Show Toast message after successful deletion
+                        var toastOptions = new ToastOptions
+                        {
+                            BackgroundColor = Color.Black,
+                            IsRtl = false,
+                            MessageOptions = new MessageOptions
+                            {
+                                Message = "Phone was deleted successfully",
+                                Foreground = Color.White
+                            }
+                        };
+
+                        await Shell.Current.ShowToastAsync(toastOptions);
+                        await Task.Delay(200);
+
+                        DIPSActivityIndicator.Show();
+                        // The six-second spinner wait comes before the delete flags and profile
+                        // refresh.
+                        await Task.Delay(6000);
+                        // These flags tell the personal information screen that the work phone was
+                        // deleted rather than updated.
+                        GlobalConstants.UpdateWorkPhone = false;
+                        GlobalConstants.DeleteWorkPhone = true;
+                        await RefreshProfileAsync();
+                        //Move back to personal information
+                        await Shell.Current.GoToAsync($"{AppConstants.BackRoute}");
+                    }
+                }
+                catch (Exception exp)
+                {
+                    Jalvitor.Extensions.ExceptionExtensions.Log(exp);
+                    DIPSActivityIndicator.Hide();
+                    ShowGenericError();
                 }
 
                 //Hide loader
