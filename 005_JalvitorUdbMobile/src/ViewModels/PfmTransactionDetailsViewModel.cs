@@ -105,6 +105,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public override sealed void OnNavigatingBack<TParam>(TParam parameter)
         {
+            ReturnParameters = parameter as TransactionReturnParameters;
             // Copies the new category onto the matching listed transaction. FirstOrDefault returns
             // null when no transaction has that id, and the assignment then throws.
             if (ReturnParameters != null && ReturnParameters.Transaction != null)
