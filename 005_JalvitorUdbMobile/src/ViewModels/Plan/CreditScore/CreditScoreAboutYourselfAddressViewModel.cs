@@ -22,22 +22,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
     public sealed class CreditScoreAboutYourselfAddressViewModel : BaseViewModel
     {
         private bool _validState;
-        public bool ValidState { set { SetProperty(ref _validState, value); } }
+        public bool ValidState { set { SetProperty(ref _validState, value); NextButtonEnabled = NextButtonEnabled; } }
 
         private bool _validZipCode;
-        public bool ValidZipCode { set { SetProperty(ref _validZipCode, value); } }
+        public bool ValidZipCode { set { SetProperty(ref _validZipCode, value); NextButtonEnabled = NextButtonEnabled; } }
 
         private bool _validCity;
-        public bool ValidCity { set { SetProperty(ref _validCity, value); } }
+        public bool ValidCity { set { SetProperty(ref _validCity, value); NextButtonEnabled = NextButtonEnabled; } }
 
         private bool _validApartmentOrSuite;
-        public bool ValidApartmentOrSuite { set { SetProperty(ref _validApartmentOrSuite, value); } }
+        public bool ValidApartmentOrSuite { set { SetProperty(ref _validApartmentOrSuite, value); NextButtonEnabled = NextButtonEnabled; } }
 
         private string _apartmentOrSuite;
         public string ApartmentOrSuite { get => _apartmentOrSuite; set { SetProperty(ref _apartmentOrSuite, value); } }
 
         private bool _validStreetAddress;
-        public bool ValidStreetAddress { set { SetProperty(ref _validStreetAddress, value); } }
+        public bool ValidStreetAddress { set { SetProperty(ref _validStreetAddress, value); NextButtonEnabled = NextButtonEnabled; } }
 
         private string _streetAddressErrorPlaceholder;
         public string StreetAddressErrorPlaceholder { get => _streetAddressErrorPlaceholder; set { SetProperty(ref _streetAddressErrorPlaceholder, value); } }
@@ -70,7 +70,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         /// True only when all five flags are set; each flag changes only when its own command runs,
         /// so a field the user never touched keeps its default false.
         /// </summary>
-        public bool NextButtonEnabled => (_validStreetAddress && _validCity && _validState && _validZipCode && _validApartmentOrSuite);
+        public bool NextButtonEnabled
+        {
+            get => (_validStreetAddress && _validCity && _validState && _validZipCode && _validApartmentOrSuite);
+            private set => SetProperty(ref _nextButtonEnabled, value);
+        }
 
         public ICommand StateDorpdownUnfocusedCommand { set; get; }
         public ICommand ZipCodeTextCommand { set; get; }
@@ -282,7 +286,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         /// </summary>
         private void OnStateDorpdownUnfocusedCommand(object obj)
         {
-            if (_stateItemsList.Any(x => x.IsSelected == true))
+            if (_stateItemsList != null && _stateItemsList.Any(x => x.IsSelected == true))
                 SelectedStateItem = _stateItemsList.First(x => x.IsSelected == true);
             else
                 SelectedStateItem = null;
