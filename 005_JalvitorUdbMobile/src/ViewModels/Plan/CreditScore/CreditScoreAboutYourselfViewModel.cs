@@ -99,9 +99,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                 {
                     case PageKeys.CreditScoreAboutYourselfPage:
                     {
-                        // This runs before the HasValue check, so a missing date throws here
-                        // instead of skipping the step.
-                        DateOfBirth = _dateOfBirth.Value.ToDateTime(CultureInfo.CurrentCulture);
+                        // This runs only when a date is present, so a missing date skips the step.
+                        if (_dateOfBirth.HasValue)
+                            DateOfBirth = _dateOfBirth.Value.ToDateTime(CultureInfo.CurrentCulture);
 
                             if (_dateOfBirth.HasValue)
                         {
@@ -144,11 +144,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 
         private void OnSSNFocusedCommand()
         {
-            // Inserts at 5 before 3 so the first insert does not shift the second position:
-            // "123456789" becomes "12345-6789", then "123-45-6789". The field is changed directly,
-            // so no change notification is raised.
-            if (!string.IsNullOrEmpty(_ssnNumber) && _ssnNumber.Length == 9)
-                _ssnNumber = _ssnNumber.Insert(5, "-").Insert(3, "-");
+            // Removes the dashes so the raw digits are edited: "123-45-6789" becomes "123456789".
+            // The value is set through the property, so a change notification is raised.
+            if (!string.IsNullOrEmpty(_ssnNumber))
+                SSNNumber = _ssnNumber.Replace("-", string.Empty);
         }
 
         private void onSSNUnFocusedCommand()
