@@ -374,6 +374,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                 // second tap cannot resend while loading.
                 if (listQuestionsModel != null && actualNumberQuestion + 1 == listQuestionsModel.Count)
                 {
+                    cancellation?.Cancel();
                     _loadingService.StartLoading(async () =>
                     {
                         await UpdateNumberRequestCreditScoreQuestions();
