@@ -142,7 +142,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
             // The doubled braces are string.Format escapes for literal CSS braces, and {0}
             // receives the terms text. Any CSS brace added here must also be doubled, or Format
             // throws a FormatException.
-            TermsConditionsHTML = string.Format("<html <style type=\"text / css\"> body {{ color: #787878; background - color: #FFFFFF; font-family: sans-serif; font-size: 13; margin: 5; padding: 0; }} </ style >  <body> {0} </ body > <html ", Strings.CreditScoreTermsDescription);
+            TermsConditionsHTML = string.Format("<html><style type=\"text/css\"> body {{ color: #787878; background-color: #FFFFFF; font-family: sans-serif; font-size: 13; margin: 5; padding: 0; }} </style>  <body> {0} </body> </html>", Strings.CreditScoreTermsDescription);
 
             _loadingService.Hide();
         }
@@ -166,7 +166,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 
         /// <summary>
         /// Handles the terms acceptance. Without internet the user only sees an alert and no
-        /// request is sent. Any exception is logged as a failure and then rethrown.
+        /// request is sent. Any exception is logged as a failure and the progress indicator is hidden.
         /// </summary>
         private async Task ExecuteAgreeCommand()
         {
@@ -250,14 +250,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                     await _dialogService.AlertAsync(Strings.CheckInternetConnection, Strings.Ok);
                 }
 
-                // Not reached when an exception occurs, so the progress indicator stays visible
-                // after a throw.
+                // Not reached when an exception occurs; the catch block hides the progress
+                // indicator in that case.
                 IsVisibleProgress = false;
             }
             catch (Exception ex)
             {
                 await ExecuteSendHistoricAsync(false, ex.Message);
-                throw;
+                IsVisibleProgress = false;
             }
         }
 
