@@ -100,6 +100,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 
             });
             BackButtonCommand = new Command(async () => { await _navigationService.GoBackAsync(); });
+            RefreshDataCommand = new Command(RefreshDataAction);
         }
 
 
