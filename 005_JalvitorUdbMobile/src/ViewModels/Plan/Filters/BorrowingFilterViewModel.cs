@@ -194,7 +194,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
                     }
                     else if (totalAccounts > checkedAccounts)
                     {
-                        section.Accounts.ForEach(account => { account.Accounts.ForEach(accountInfo => { accountInfo.IsChecked = true; }); });
+                        section.Accounts.ForEach(account => { account.Accounts.ForEach(accountInfo => { accountInfo.IsChecked = account.IsChecked; }); });
                         section.IsChecked = false;
                     }
                     else
@@ -228,8 +228,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
             _loadAccountsCommand = new Command(async () =>
             {
                 await LoadAccounts();
-                PopulateAccounts(_loanProductTypeText, BorrowingAccountUberTileViewModel.LoanProductAccounts);
-                PopulateAccounts(_creditProductTypeText, BorrowingAccountUberTileViewModel.CreditProductAccounts);
                 // After sections are added, the saved checks are applied onto the new entries.
                 CheckFilteredAccounts();
             });
@@ -312,30 +310,29 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
 
         private void SelectUnselectCommandMethod(object obj)
         {
-            // Both branches invert every section and child rather than setting them to one value.
-            // A partly checked list therefore comes out inverted, and only the flag is flipped to
-            // a fixed value.
+            // Each branch sets every section and child to one value, and the flag follows that
+            // value.
             switch (_selectUnselectAllAccounts)
             {
                 case true:
                     _accounts.ForEach(account =>
                     {
-                        account.IsChecked = !account.IsChecked;
-                        account.Accounts.ForEach(accountInfo => { accountInfo.IsChecked = !accountInfo.IsChecked; });
+                        account.IsChecked = false;
+                        account.Accounts.ForEach(accountInfo => { accountInfo.IsChecked = false; });
                     });
                     SelectUnselectAllAccounts = false;
                     break;
                 case false:
                     _accounts.ForEach(account =>
                     {
-                        account.IsChecked = !account.IsChecked;
-                        account.Accounts.ForEach(accountInfo => { accountInfo.IsChecked = !accountInfo.IsChecked; });
+                        account.IsChecked = true;
+                        account.Accounts.ForEach(accountInfo => { accountInfo.IsChecked = true; });
                     });
                     SelectUnselectAllAccounts = true;
                     break;
             }
 
-            // The button state follows the section checks after the inversion, using the same rule
+            // The button state follows the section checks after the change, using the same rule
             // as in the single toggle.
             if (_accounts.Count(x => x.IsChecked) > 0)
             {
@@ -357,13 +354,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
         {
             SortContainers();
 
-            foreach (var section in _filterParameter)
+            foreach (var section in _filterParameter ?? new List<BorrowingFilterModel>())
             {
                 // `?.` lets null children sort first instead of throwing during ordering.
                 section.Accounts.ForEach(account => { account.Accounts = new List<AccountInfoWrapper>(account.Accounts.OrderBy(x => x?.Description).ToList()); });
             }
 
-            _filterParameter.ForEach(section => { section.Accounts = new List<AccountWrapper>(section.Accounts.OrderBy(x => x?.Title)); });
+            _filterParameter?.ForEach(section => { section.Accounts = new List<AccountWrapper>(section.Accounts.OrderBy(x => x?.Title)); });
 
             CheckFilteredAccounts();
         }
