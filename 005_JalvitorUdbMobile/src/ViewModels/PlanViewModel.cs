@@ -218,10 +218,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // The list sheet is popped first so the detail sheet replaces it rather than stacking
             // on top.
             await NavigationService.PopSheetViewAsync(true);
-            // FirstOrDefault returns null when no disclosure has the tapped type, and reading
-            // Description then throws. The 700 and the camel-cased type name are passed through to
+            // FirstOrDefault returns null when no disclosure has the tapped type, and no detail
+            // sheet is shown then. The 700 and the camel-cased type name are passed through to
             // the detail sheet.
-            await NavigationService!.PushSheetAsync(Texts.FromHtml(planDiscloseData.Disclosures.FirstOrDefault(x => x.Type == fromTap).Description).ToDetailMobileSheetPage(out _, 700, fromTap.ToString().ToCamelCase()));
+            var disclosure = planDiscloseData.Disclosures.FirstOrDefault(x => x.Type == fromTap);
+            if (disclosure is null)
+                return;
+            await NavigationService!.PushSheetAsync(Texts.FromHtml(disclosure.Description).ToDetailMobileSheetPage(out _, 700, fromTap.ToString().ToCamelCase()));
         }
     }
 }
