@@ -126,7 +126,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                     ObservableCollection<ProductServicesVerticalGroupDisplayModel> i = new ObservableCollection<ProductServicesVerticalGroupDisplayModel>();
 
                     //If group label is empty then by default, the group name should be blank
-                    var blankList = groupedProductDetails.FirstOrDefault(f => string.IsNullOrEmpty(f.Key))?.ToList();
+                    var blankList = groupedProductDetails.Any(f => string.IsNullOrWhiteSpace(f.Key)) ? productDetails.ProductItemsMap.Where(m => string.IsNullOrWhiteSpace(m.GroupLabel)).ToList() : null;
                     // The ungrouped items always form the first section with an empty heading.
                     // When there are none, a first section headed with the default Borrow text and
                     // no rows takes its place, so the list always starts with a section.
