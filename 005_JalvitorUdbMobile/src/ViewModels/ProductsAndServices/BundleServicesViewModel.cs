@@ -207,7 +207,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                 /// </summary>
                 public void UpdateUI(ProductDetail productDetail)
                 {
-                        PageTitle = productDetail.Name.ToUpperInvariant().WhenNotNullOrEmpty() ?? string.Empty;
+                        PageTitle = productDetail.Name?.ToUpperInvariant().WhenNotNullOrEmpty() ?? string.Empty;
                         PageSubTitle = productDetail.Description.WhenNotNullOrEmpty() ?? string.Empty;
                         PageFooter = productDetail.Disclosure.WhenNotNullOrEmpty() ?? string.Empty;
                 }
@@ -375,6 +375,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                         }
                         catch (Exception e)
                         {
+                                _loadingService.HideLoading();
                                 _errorService.ShowGeneralError(CommonResources.Get(CommonResources.GenericErrorMessageKey)!);
                         }
                 }
