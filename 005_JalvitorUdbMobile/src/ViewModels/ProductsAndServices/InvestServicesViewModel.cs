@@ -286,17 +286,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
             // grouping below then dereferences AgreementDisplayInfo without a check and throws.
             PageTitle = productDetail?.Agreement.AgreementDisplayInfo?.DisplayAppName;
 
-            // Grouping by Value and then flattening with SelectMany undoes the grouping, so this
-            // produces one group model per row, not one per category. Each group's Items are the
-            // rows whose Value equals that group's resolved DisplayName, so rows whose Value is a
-            // Name rather than a DisplayName land under a group with no items.
+            // Grouping by Value produces one group model per category. Each group's Items are the
+            // rows whose Value equals that group's Value.
             ProductServices = new ObservableCollection<ProductServicesVerticalGroupDisplayModel>(productDetail.Agreement.AgreementDisplayInfo.AgreementInformationDisplayInformations
                 .Select(i => new ProductServicesVerticalDisplayModel(i))
                 .GroupBy(i => i.Value)
                 .Where(i => i.Count() > 0)
                 .Select(g => g.ToList())
-                                .SelectMany(list => list)
-                .Select(i => new ProductServicesVerticalGroupDisplayModel { Group = productDetail.Agreement.AgreementDisplayInfo.AgreementDisplayInformations.FirstOrDefault(k => !string.IsNullOrWhiteSpace(k.Name) && k.Name.Equals(i.Value))?.DisplayName, Items = new ObservableCollection<ProductServicesVerticalDisplayModel>(productDetail.Agreement.AgreementDisplayInfo.AgreementInformationDisplayInformations.Select(i => new ProductServicesVerticalDisplayModel(i)).GroupBy(i => i.Value).Where(i => i.Count() > 0).Select(g => g.ToList()).SelectMany(list => list).Where(h => h.Value == productDetail.Agreement.AgreementDisplayInfo.AgreementDisplayInformations.FirstOrDefault(k => !string.IsNullOrWhiteSpace(k.Name) && k.Name.Equals(i.Value))?.DisplayName)) }));
+                                .Select(list => list.First())
+                .Select(i => new ProductServicesVerticalGroupDisplayModel { Group = productDetail.Agreement.AgreementDisplayInfo.AgreementDisplayInformations.FirstOrDefault(k => !string.IsNullOrWhiteSpace(k.Name) && k.Name.Equals(i.Value))?.DisplayName, Items = new ObservableCollection<ProductServicesVerticalDisplayModel>(productDetail.Agreement.AgreementDisplayInfo.AgreementInformationDisplayInformations.Select(i => new ProductServicesVerticalDisplayModel(i)).GroupBy(i => i.Value).Where(i => i.Count() > 0).Select(g => g.ToList()).SelectMany(list => list).Where(h => h.Value == i.Value)) }));
 
             // The analytics label falls back to a "not available" value when any part of the chain
             // is null.
@@ -326,7 +324,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
             // This throws NullReferenceException when model is null, before the null-conditional
             // on model below is reached. The match is a case-insensitive substring check on the
             // displayed title, for example "Apply for Stock Loan" counts as a stock loan.
-            bool isStockLoan = model.RowButtonTitle.ToLower().Contains("stock loan");
+            bool isStockLoan = model.RowButtonTitle?.ToLower().Contains("stock loan") ?? false;
             string designation = isStockLoan ? ProductConstants.StockLoan : ProductConstants.Close,
                 designation2 = isStockLoan ? ProductConstants.StockLoanDetails : ProductConstants.CloseDetails,
                 designation3 = isStockLoan ? ProductConstants.StockLoans : ProductConstants.CloseOut;
