@@ -90,8 +90,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         public ICommand CrossButtonCommand { get; set; }
         public Command<ProductServicesVerticalDisplayModel> RowTappedCommand { get; set; }
 
-        public string PageTitle { get => _pageTitle; set => _pageTitle = value; }
-        public string PageSubTitle { get => _pageSubTitle; set => _pageSubTitle = value; }
+        public string PageTitle { get => _pageTitle; set => Set(ref _pageTitle, value); }
+        public string PageSubTitle { get => _pageSubTitle; set => Set(ref _pageSubTitle, value); }
 
         public ObservableCollection<ProductServicesVerticalGroupDisplayModel> ProductServices
         {
@@ -309,10 +309,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                                 break;
                             case NavigateToType.VirtualBank:
                                 // AutoPay returns before the shared tail runs, so the loader shown
-                                // at the top is never hidden on this path.
+                                // at the top is hidden here before returning.
                                 if (currentLabel == AutoPay)
                                 {
                                     await _navigationService.NavigateToAsync(PageUrlConstants.PaymentsView);
+                                    _loadingService.Hide();
+                                    IsBusy = false;
                                     return;
                                 }
                                 else if (currentLabel == ShareScheduledTransfers)
@@ -451,9 +453,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
             if (tileData is not null)
             {
                 PageTitle = tileData.TileHeader;
-                // This formats the unread count as a currency amount with two decimals. For
-                // example, a count of 3 shows as "$3.00".
-                PageSubTitle = $"${tileData.TileUnreadCount:N2}";
+                // This shows the unread count as a plain number. For
+                // example, a count of 3 shows as "3".
+                PageSubTitle = $"{tileData.TileUnreadCount}";
             }
             // With no data loaded yet, the generic error is shown instead of an empty list.
             if (ProductServices is null)
