@@ -119,18 +119,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
             if (Bankcontent != null)
             {
-                // A content entry without a DataModel closes the loading modal and returns early.
-                // This skips the command wiring, the alert counter update and IsVerticalCompleted
-                // below.
+                // A content entry without a DataModel closes the loading modal and skips the
+                // product list.
                 if (Bankcontent.DataModel == null)
                 {
                     await _loadingService.CloseModalAsync();
-                    return;
                 }
+                else
+                {
                 var udbUser = await _profileServiceApiHandler.GetUdbUserFromUdbClientAsync();
                 // The stored detail path is used only when the display flag is set and the path is
-                // non-empty. In that case the screen opens that product's modal instead of
-                // building the list, unless the filtered data holds no match.
+                // non-empty. In that case the screen builds the list and also opens that product's
+                // modal when the filtered data holds a match.
                 if (isProductServiceDetailIdDisplay && !string.IsNullOrEmpty(productServiceDetailIDPath))
                 {
                     var data = JsonConvert.DeserializeObject<ProductsAndServicesSiteCoreModel>(Bankcontent.DataModel).ProductsAndServices;
@@ -156,12 +156,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                             }
                         }
                     }
-                    // When a matching product opens as a modal, ProductServices is left unset. The
-                    // disclosure footer details below are then never filled, because that block
-                    // needs a non-null ProductServices.
+                    // When a matching product opens as a modal, ProductServices is still built, so
+                    // the disclosure footer details below are filled.
                     var productDetail = data.Where(a => a.Path == productServiceDetailIDPath)?.FirstOrDefault();
                     if (productDetail != null)
                     {
+                        this.ProductServices = FilterProductsAndServicesDataModel(Bankcontent);
                         ProductServiceTappedAsync(productDetail);
                     }
                     else
@@ -176,6 +176,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                 else
                 {
                     this.ProductServices = FilterProductsAndServicesDataModel(Bankcontent);
+                }
                 }
             }
 
