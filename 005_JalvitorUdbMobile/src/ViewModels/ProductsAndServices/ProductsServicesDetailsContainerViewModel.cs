@@ -678,8 +678,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                 {
                     // The spinner is hidden first so it does not sit on top of the error view.
                     // Both steps run on the UI thread because they change bound properties.
-                    await _mainThreadService.RunOnUIThreadAsync(() => HideSpinner());
-                    await _mainThreadService.RunOnUIThreadAsync(() => ShowErrorView(ex, nameof(ProductsServicesDetailsContainerViewModel), true));
+                    await Device.InvokeOnMainThreadAsync(() => HideSpinner());
+                    await Device.InvokeOnMainThreadAsync(() => ShowErrorView(ex, nameof(ProductsServicesDetailsContainerViewModel), true));
                     return;
                 }
 
