@@ -473,8 +473,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                 else
                 {
                     var restResult = await retryIxPolicy.ExecuteAsync(async st => await _interactionStudioApiHandler.CreateInteractionStat((int)InteractionTypeEnum.Clicks, CampaignPlacementEnum.NOCAMPAIGNPLACEMENT), CancellationToken.None);
-                    // udbUser and productDetailFieldsOutput must be non-null here; if either is
-                    // null, the exception is caught and the analytics event is lost.
+                    // udbUser must be non-null here; if it is null, the exception is caught and
+                    // the analytics event is lost.
                     var udbUser = await LocalStorageKeyHandler.Instance.GetCurrentLoggedInUserAsync();
 
                     Dictionary<string, string> attributes = new Dictionary<string, string>();
@@ -482,7 +482,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                     attributes.Add("EmailAddress", CurrentCustomer.EmailAddress);
                     attributes.Add("userId", udbUser.UserId);
                     attributes.Add("MembershipId", udbUser.MembershipId);
-                    AnalyticsUtils.TrackEvent("IX Clicked, " + productDetailFieldsOutput.CampaignPlacement.ToString(), attributes);
+                    AnalyticsUtils.TrackEvent("IX Clicked, " + productDetailFieldsOutput?.CampaignPlacement.ToString(), attributes);
                 }
             }
             catch (Exception e)
