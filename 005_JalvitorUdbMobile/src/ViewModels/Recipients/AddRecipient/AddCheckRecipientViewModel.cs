@@ -172,8 +172,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                 Name.Text = query[_nameParam];
             }
 
-            // State is left out of this list, so the dropdown keeps the disabled state set during
-            // initialization.
+            // State is a dropdown rather than a text input, so it is enabled separately below.
             InputValidatableObservableModel<string>[] validableObjects =
             {
                 _name,
@@ -187,6 +186,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
             {
                 validableObject.IsEnabled = true;
             }
+
+            _state.IsEnabled = true;
         }
 
         /// <summary>
@@ -365,24 +366,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                 : FieldRequirement.Optional;
             // The compliance help text names the recipient, so it reads the name text as it is at
             // this point.
-            if (Address1.IsEnabled && Address1.FieldRequirement == FieldRequirement.Required)
+            if (Address1.FieldRequirement == FieldRequirement.Required)
             {
                 Address1.HelpTextRequired =
-                    ComplianceContent.ContentAccurateAddress.Replace(Constants.VariableName, _name.Text);
+                    ComplianceContent.ContentAccurateAddress?.Replace(Constants.VariableName, _name.Text);
             }
 
-            if (Address2.IsEnabled && Address2.FieldRequirement == FieldRequirement.Required)
+            if (Address2.FieldRequirement == FieldRequirement.Required)
             {
                 Address2.HelpTextRequired =
-                    ComplianceContent.ContentAccurateAddress.Replace(Constants.VariableName, _name.Text);
+                    ComplianceContent.ContentAccurateAddress?.Replace(Constants.VariableName, _name.Text);
             }
 
             Parallel.ForEach(new[] { City, ZipCode }, (item) =>
             {
-                if (item.IsEnabled && item.FieldRequirement == FieldRequirement.Required)
+                if (item.FieldRequirement == FieldRequirement.Required)
                 {
                     item.HelpTextRequired =
-                        ComplianceContent.ContentAccurateAddress.Replace(Constants.VariableName, _name.Text);
+                        ComplianceContent.ContentAccurateAddress?.Replace(Constants.VariableName, _name.Text);
                 }
             });
 
