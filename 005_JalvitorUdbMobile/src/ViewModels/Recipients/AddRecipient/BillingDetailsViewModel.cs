@@ -412,6 +412,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
         {
             var validation = await GetValidation();
 
+            if (validation.Item2 != null)
+            {
+                Loading = false;
+                DisplayExceptionErrorTray(validation.Item2);
+                return;
+            }
+
             // Assumes validation succeeded: a null result or address here would throw.
             validation.Item1.Biller = validation.Item1.Biller ?? new Biller();
             // E-bill flags come from the validation status: Allows sets IsEBill, OnlyEBillPlus
