@@ -84,7 +84,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                                     PreferedIconFontSize = App.IconSize,
                                     PreferedIconPath = "M"
                                 };
-                                newFullScreenListItem.IconAutomationID = bodyAutomationID;
+                                newFullScreenListItem.IconAutomationID = iconAutomationID;
                                 items.Add(newFullScreenListItem);
                                 newFullScreenListItem = new FullScreenListItem()
                                 {
@@ -138,7 +138,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                             if (this.HandleErrorsV2(response) == Utils.Error.ErrorHandlerV2.PopupSentStatus.Continue)
                             {
                                 adressExists = true;
-                                description = model.Line1 + " " + model.Line2 + ", " + model.City + ", " + model.StateDescription + ", " + model.Zip;
                             }
                             else
                             {
@@ -191,7 +190,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                                             PreferedIconFontSize = App.IconSize,
                                             PreferedIconPath = "M"
                                         };
-                                        newFullScreenListItem.IconAutomationID = bodyAutomationID;
+                                        newFullScreenListItem.IconAutomationID = iconAutomationID;
                                         items.Add(newFullScreenListItem);
                                         newFullScreenListItem = new FullScreenListItem()
                                         {
@@ -259,6 +258,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 #endif
                             };
                             viewModel.ManualAddressReentered += selectNewAddressCallback;
+                            return;
                         }
 #if ENABLE_DETAILED_CONTEXT
                         this.RequestContext.Push<AddRecipientContext>(ContextFactory.CreateAddRecipientContext().SetMethod(PageConstants.CompleteYourFirstBillPaymentFormClicked));
@@ -351,7 +351,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                                     PreferedIconFontSize = App.IconSize,
                                     PreferedIconPath = "M"
                                 };
-                                newFullScreenListItem.IconAutomationID = bodyAutomationID;
+                                newFullScreenListItem.IconAutomationID = iconAutomationID;
                                 items.Add(newFullScreenListItem);
                                 newFullScreenListItem = new FullScreenListItem()
                                 {
@@ -405,7 +405,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                             if (this.HandleErrorsV2(response) == Utils.Error.ErrorHandlerV2.PopupSentStatus.Continue)
                             {
                                 adressExists = true;
-                                description = param.Line1 + " " + param.Line2 + ", " + param.City + ", " + param.StateDescription + ", " + param.Zip;
                             }
                             else
                             {
@@ -458,7 +457,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                                             PreferedIconFontSize = App.IconSize,
                                             PreferedIconPath = "M"
                                         };
-                                        newFullScreenListItem.IconAutomationID = bodyAutomationID;
+                                        newFullScreenListItem.IconAutomationID = iconAutomationID;
                                         items.Add(newFullScreenListItem);
                                         newFullScreenListItem = new FullScreenListItem()
                                         {
@@ -526,6 +525,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 #endif
                             };
                             viewModel.ManualAddressReentered += selectNewCallback;
+                            return;
                         }
 #if ENABLE_DETAILED_CONTEXT
                         this.RequestContext.Push<AddRecipientContext>(ContextFactory.CreateAddRecipientContext().SetMethod(PageConstants.CompleteYourFirstBillPaymentFormClicked));
