@@ -79,8 +79,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
             // Binds to the shared session object itself, so edits change it directly even before
-            // Save; the backing field is set, so no property change is raised.
-            _dataObject = UserSession.all;
+            // Save; the property setter is used, so a property change is raised.
+            DataObject = UserSession.all;
         }
         #endregion
     }
