@@ -87,7 +87,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                 list.Add(new FullScreenListItem { Title = "<value>ID:</value>", Subtitle = payment.TransactionKey,IsCopy = true });
 
             list.Add(new FullScreenListItem { Title = "<value>Amount:</value>", Subtitle = payment.TransactionAmount.ToString("C",_culture) });
-                if (!string.IsNullOrEmpty(payment.Type))
+                if (!string.IsNullOrEmpty(payment.TransactionType))
                     list.Add(new FullScreenListItem { Title = "<value>Type:</value>", Subtitle = payment.TransactionType});
             
             list.Add(new FullScreenListItem { Title = "<value>Status:</value>", Subtitle = payment.TransactionStatus  });
