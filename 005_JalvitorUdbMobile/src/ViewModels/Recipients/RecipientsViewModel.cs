@@ -153,10 +153,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             FavoriteRecipients = new ObservableCollection<FullScreenListItem>();
             DefaultMessage = ResourceManager.GetResource<string>(CoreConstants.DefaultMessagingMessage);
 
-            // Blocks on the async call with .Result, so Initialize waits on the calling thread
-            // until payees arrive.
-            List<Payee> recipients = TryGetRecipients().Result;
-            InitialiceRecipientsAsync(recipients);
+            // Loads payees asynchronously on the main thread, so Initialize returns without
+            // waiting for them.
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                List<Payee> recipients = await TryGetRecipients();
+                InitialiceRecipientsAsync(recipients);
+            });
         }
         public sealed override void OnAppearing()
         {
@@ -338,9 +341,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                         if (amountDue > 0)
                         {
                             fullScreenListItem.AmountDue = amountDue.ToCurrencyFormat();
-                            // DateTime.Parse throws on an empty or malformed statement date when
-                            // the balance is positive.
-                            fullScreenListItem.Subtitle = DateTime.Parse(eBillResult.StatementDate).ToShortDateString();
+                            // An empty or malformed statement date leaves the subtitle empty.
+                            fullScreenListItem.Subtitle = DateTime.TryParse(eBillResult.StatementDate, out var statementDate) ? statementDate.ToShortDateString() : string.Empty;
                         }
                         else
                         {
@@ -354,7 +356,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 
                         if (!dueDate.IsNullOrEmpty())
                         {
-                            fullScreenListItem.DueDate = DateTime.Parse(dueDate).ToShortDateString();
+                            fullScreenListItem.DueDate = DateTime.TryParse(dueDate, out var parsedDueDate) ? parsedDueDate.ToShortDateString() : string.Empty;
 
                             if (DateTime.TryParse(eBillResult.DueDate, out var paymentDueDate))
                             {
