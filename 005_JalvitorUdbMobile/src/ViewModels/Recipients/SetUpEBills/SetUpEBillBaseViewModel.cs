@@ -22,12 +22,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
     /// </summary>
     public partial class SetUpEBillBaseViewModel : RecipientsBaseViewModel
     {
-        private ICommand CloseCommand { get; set; }
-        private ICommand TryAgainCommand { get; set; }
-        private ICommand SkipForNowCommand { get; set; }
+        public ICommand CloseCommand { get; set; }
+        public ICommand TryAgainCommand { get; set; }
+        public ICommand SkipForNowCommand { get; set; }
 
         protected IFullScreenModalService _fullScreenModalService;
         private bool _removeFullScreenError;
+        private bool _isRefreshingPayeeInfo;
 
         public SetUpEBillBaseViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
             : base(navigationService, xamarinEssentialsService)
@@ -182,13 +183,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
             var status = _SetUpEBillModel.EBillingStatus;
             var isProcessFinish = false;
             // The flow is only complete when the service reports success and the status is
-            // PayeeSetupComplete; that path fetches the payee again, which runs this check once
-            // more.
+            // PayeeSetupComplete; that path fetches the payee again once, which runs this check
+            // one more time without fetching again.
             if (payee.EBillsInfo.IsSucceeded && status == EBillsStatus.PayeeSetupComplete)
             {
                 isProcessFinish = true;
                 GetEBillLoginStatus();
-                await GetPayeeInfo();
+                if (!_isRefreshingPayeeInfo)
+                {
+                    _isRefreshingPayeeInfo = true;
+                    try
+                    {
+                        await GetPayeeInfo();
+                    }
+                    finally
+                    {
+                        _isRefreshingPayeeInfo = false;
+                    }
+                }
             }
             else
             {
