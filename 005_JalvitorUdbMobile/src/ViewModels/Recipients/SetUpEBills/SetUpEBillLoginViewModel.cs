@@ -202,8 +202,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                         if (args.PropertyName is not nameof(InputValidatableObservableModel<string>.Content))
                             return;
                         
-                        _helperCommand.ChangeCanExecute();
-                        _helperCommand.ChangeCanExecute();
+                        _helperCommand?.ChangeCanExecute();
+                        _nextCommand?.ChangeCanExecute();
                     });
             }
         }
@@ -252,9 +252,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                     
                     if (responseEBillLoginStatus.Item1.StatusResponse == StatusResponses.InformationRequired)
                     {
-                        // A further challenge is handled again, but without awaiting, so this call
-                        // can finish before the next prompt has been answered.
-                        _ = _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
+                        // A further challenge is handled again and awaited, so this call finishes
+                        // only after the next prompt has been handled.
+                        await _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
                         break;
                     }
                     
@@ -280,7 +280,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                     
                     if (responseEBillLoginStatus.Item1.StatusResponse == StatusResponses.InformationRequired)
                     {
-                        _ = _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
+                        await _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
                         break;
                     }
                     
