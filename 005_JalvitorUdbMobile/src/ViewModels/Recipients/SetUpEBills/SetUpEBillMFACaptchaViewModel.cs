@@ -198,9 +198,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                     
                     if (responseEBillLoginStatus.Item1.StatusResponse == StatusResponses.InformationRequired)
                     {
-                        // Not awaited, so a further challenge is handled while this call has
-                        // already returned.
-                        _ = _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
+                        // Awaited, so a further challenge is handled before this call
+                        // returns.
+                        await _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
                         break;
                     }
                     
