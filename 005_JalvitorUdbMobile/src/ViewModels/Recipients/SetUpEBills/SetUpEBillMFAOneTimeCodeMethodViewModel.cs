@@ -144,7 +144,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         {
             // Card Name holds the method code that is sent to the biller, and Title holds the name
             // the user sees.
-            _itemList = new ObservableCollection<JalvitorSelectorCardItem>(
+            var items = new ObservableCollection<JalvitorSelectorCardItem>(
                 Merchant.OtpMethods.Select(x => new JalvitorSelectorCardItem
                     {
                         Name = x.Code,
@@ -153,9 +153,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                     }
                 ));
             
-            // Setting the property after the field is already assigned raises the change notice,
-            // since the view binds to ItemList.
-            ItemList = _itemList;
+            // Setting the property raises the change notice, since the view binds to ItemList.
+            ItemList = items;
         }
         #endregion
         #region Private Core Methods
@@ -195,7 +194,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                     
                     if (responseEBillLoginStatus.Item1.StatusResponse == StatusResponses.InformationRequired)
                     {
-                        _ = _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
+                        await _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
                         break;
                     }
                     
