@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ICommand TitleLeftIconCommand { private get => _titleLeftIconCommand; set => _titleLeftIconCommand = value; }
 
-        public string HeaderTitle { private get => _headerTitle; set => _headerTitle = value; }
+        public string HeaderTitle { get => _headerTitle; set => _headerTitle = value; }
 
         public override void Initialize()
         {
