@@ -296,8 +296,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         AssetName = Constants.MPPortfolio.AssetChartCash,
                         AssetValueAmount = xDifferenceAmount.ToCurrencyLarge(),
                         AssetValueLegend = xDifferenceAmount.ToString(),
-                        AssetValuePercentage = this.SetRoundOff((double)(xDifferenceAmount/_goalAmount)),
-                        AssetValuePercentageLegend = this.SetRoundOff((double)(xDifferenceAmount/_goalAmount)) + "%"
+                        AssetValuePercentage = this.SetRoundOff((double)(xDifferenceAmount/_goalAmount * 100)),
+                        AssetValuePercentageLegend = this.SetRoundOff((double)(xDifferenceAmount/_goalAmount * 100)) + "%"
                     };
                     _items.Add(_temp);
                 }
@@ -460,8 +460,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private async void OnAboutInfoTappedCommand(object obj)
         {
-            // The guard blocks double taps and taps while busy. The flag is not cleared in this
-            // method, so a second tap is ignored until something else resets it.
+            // The guard blocks double taps and taps while busy. The flag is cleared once the
+            // popup has been pushed.
             if (IsBusy || _isBackpressEnables) return;
             _isBackpressEnables = true;
 
@@ -472,6 +472,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             nameof(PageView).SendEventAnalytics(PrisatixEvents.ManagePortfolio.MpInvestingPortfolioViewed);
             var _nextPage = new InformationPopup(_infoDetails.AssetClass,_infoDetails.ShortDescription, isShowFooter: false);
             await ApplicationDI.PopupNavigation.PushAsync(_nextPage);
+            _isBackpressEnables = false;
         }
 
         private async void OnButtonNextCommand(object obj)
@@ -524,9 +525,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             var newAsset = new AssetAllocationCollection();
             newAsset.SubTypes = assetAllocations;
             var selectedCashPercentage = ChartItems.Where(x => x.AssetName == MPPortfolio.AssetCash).FirstOrDefault()?.AssetValuePercentage ?? 0;
-            // Both sides of this test are the same list, so the counts are always equal. The cash
-            // row is never appended through this branch.
-            if (assetAllocations.Count != newAsset.SubTypes.Count && selectedCashPercentage > 0)
+            // The cash row is appended once when the chart holds a positive cash share.
+            if (!assetAllocations.Any(x => x.AssetClassKey == MPPortfolio.AssetCash) && selectedCashPercentage > 0)
             {
                 assetAllocations.Add(new AssetAllocations { AssetClassKey = MPPortfolio.AssetCash, OptimalRiskWeight = selectedCashPercentage });
                 newAsset.SubTypes = assetAllocations;
@@ -555,14 +555,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             var investRepsonse = new JalvitorResult();
             investRepsonse = await _enrollApiHandler.SaveInvestingDetails(_applicationPortfolio);
 
-            // A null response leaves the page without an error popup and without clearing the busy
-            // guard.
+            // A null response leaves the page without an error popup.
             if (investRepsonse == null)
+            {
+                _isBackpressEnables = false;
                 return;
+            }
 
             if (investRepsonse.ErrorOccured || investRepsonse.RequestValidationFailed || investRepsonse.RequestProcessedStatus == false)
             {
                 _progressDialogService.HideLoadingDialog();
+                _isBackpressEnables = false;
                 AppDialog.CommonPopupButtonOne(GlobalResourceHelper.GetResourceValue(AppResources.ErrorTitleResource),
                     GlobalResourceHelper.GetResourceValue(AppResources.ErrorOccurWhileCreateResource), GlobalResourceHelper.GetResourceValue(AppResources.OkResource));
                 return;
@@ -666,8 +669,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 var stockAllocation = newDonutPortfolioAssets.Where(x => x.AssetClassKey == AssetClassTypeEnum.Stock.Value).FirstOrDefault();
                 if (stockAllocation != null)
                 {
-                    // Stock's percentage is read from the stock chart item. In the
-                    // non-build-wealth case, bonds reuse that same legend on line 632.
+                    // Stock's percentage is read from the stock chart item. Bonds read their
+                    // own chart item below.
                     stockPortfolioAssest.PercentageFormatted = getChartItem.AssetValuePercentageLegend ?? ("0" + "%");
                     stockPortfolioAssest.LabelText = GlobalResourceHelper.GetResourceValue(AppResources.AssetStock);
                     var stockCategory = _identity.GetPendoConversionCategory(GlobalResourceHelper.GetResourceValue(AppResources.AssetStock));
@@ -685,7 +688,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 var bondAllocation = newDonutPortfolioAssets.Where(x => x.AssetClassKey == AssetClassTypeEnum.Bond.Value).FirstOrDefault();
                 if (bondAllocation != null)
                 {
-                    bondPortfolioAssest.PercentageFormatted = SessionManager.IsOptedToBuildWealth ? GetBAssetValuePercentageLegend() : getChartItem.AssetValuePercentageLegend;
+                    bondPortfolioAssest.PercentageFormatted = SessionManager.IsOptedToBuildWealth ? GetBAssetValuePercentageLegend() : (ChartItems.FirstOrDefault(x => x.AssetName == Validation.BondAssetClass)?.AssetValuePercentageLegend ?? ("0" + "%"));
                     bondPortfolioAssest.LabelText = GlobalResourceHelper.GetResourceValue(AppResources.AssetBonds);
                     var bondCategory = _identity.GetPendoConversionCategory(GlobalResourceHelper.GetResourceValue(AppResources.AssetBonds));
                     bondPortfolioAssest.LabelCategory = bondCategory ?? string.Empty;
@@ -709,9 +712,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                 var goalValue = results.FirstOrDefault();
                 // A zero add value gives a 0 cash share and avoids dividing by zero. The ratio is
-                // rounded to a whole number before it is multiplied by 100 for display, so it
-                // shows as 0% or a multiple of 100%.
-                var _CashPercentage = Math.Round((double)SessionManager.NewMilestonePosition.AddValue == 0 ? 0 : goalValue.ProductValue / (double)SessionManager.NewMilestonePosition.AddValue, 0);
+                // kept to two decimals, so it shows as a whole percent once multiplied by 100 for
+                // display.
+                var _CashPercentage = Math.Round((double)SessionManager.NewMilestonePosition.AddValue == 0 ? 0 : goalValue.ProductValue / (double)SessionManager.NewMilestonePosition.AddValue, 2);
                 var _cashValue = (double)SessionManager.NewMilestonePosition.AddValue * (_CashPercentage);
                 cashPortfolioAssest.LabelText = GlobalResourceHelper.GetResourceValue(AppResources.Cash);
                 var cashCategory = _identity.GetPendoConversionCategory(cashPortfolioAssest.LabelText);
@@ -783,9 +786,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
 
                 var _getChashPercentage = (from percentage in StockAssets where percentage.Value == Constants.Variables.StockPercentageNeeded select percentage?.Value ?? 0).FirstOrDefault();
-                var _notCash = cashPortfolioAssest.PercentageFormatted == "0%";
+                var _notCash = cashPortfolioAssest.PercentageFormatted != "0%";
 
-                // Cash rows are only built when the legend reads exactly "0%" and the stock share
+                // Cash rows are only built when the legend does not read "0%" and the stock share
                 // is not 100.
                 if (_getChashPercentage != 100 && _notCash)
                 {
@@ -871,6 +874,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             catch (Exception ex)
             {
+                Device.InvokeOnMainThreadAsync(() =>
+                {
+                    AppDialog.CommonPopupButtonOne(GlobalResourceHelper.GetResourceValue(AppResources.ErrorTitleResource),
+                        GlobalResourceHelper.GetResourceValue(AppResources.ErrorOccurWhileCreateResource), GlobalResourceHelper.GetResourceValue(AppResources.OkResource));
+                });
             }
         }
         #endregion
