@@ -288,12 +288,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool IsUserEmailFocused
         {
             get => _isUserEmailFocused;
-            set => _isUserEmailFocused = value;
+            set
+            {
+                _isUserEmailFocused = value;
+                OnPropertyChanged();
+            }
         }
         public bool IsUserPhoneFocused
         {
             get => _isUserPhoneFocused;
-            set => _isUserPhoneFocused = value;
+            set
+            {
+                _isUserPhoneFocused = value;
+                OnPropertyChanged();
+            }
         }
         public ObservableCollection<string> SelectedChecksValue
         {
@@ -342,7 +350,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     if (value != null)
                     {
                         SkipURLsRetrieving = _selectedEnvironment.IsProd();
-                        _getUrlsResponse = _loginManagerService.ExecuteGetMobileAsync(Guid.NewGuid(), _selectedEnvironment.Name).Result;
+                        GetLoginUrlsAsync(_selectedEnvironment.Name);
                     }                    
                 }
             }
@@ -416,12 +424,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             NextButtonCommand = new Command(NextButtonCommandAction);            
         }
 
-        async void GetLoginUrlsAsync()
+        async void GetLoginUrlsAsync(string environmentName)
 
         {
             try
             {
-                _getUrlsResponse = await _loginManagerService.ExecuteGetMobileAsync(Guid.NewGuid(), "Prod");
+                _getUrlsResponse = await _loginManagerService.ExecuteGetMobileAsync(Guid.NewGuid(), environmentName);
             }
             catch (Exception ex)
             {
@@ -509,10 +517,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             if (agreementEnum == PdfAgreementEnum.EconsentOnlyAgreement)
             {
-                this._firstName = Preferences.Get(Constants.LOCAL_DB_FIRST_NAME_KEY, "");
-                this._lastName = Preferences.Get(Constants.LOCAL_DB_LAST_NAME_KEY, "");
-                this._emailId = Preferences.Get(Constants.LOCAL_DB_EMAIL_KEY, "");
-                this._mobileNumber = Preferences.Get(Constants.LOCAL_DB_PHONE_KEY, "");
+                this.FirstName = Preferences.Get(Constants.LOCAL_DB_FIRST_NAME_KEY, "");
+                this.LastName = Preferences.Get(Constants.LOCAL_DB_LAST_NAME_KEY, "");
+                this.EmailId = Preferences.Get(Constants.LOCAL_DB_EMAIL_KEY, "");
+                this.MobileNumber = Preferences.Get(Constants.LOCAL_DB_PHONE_KEY, "");
                 this.IsOnlineAccessAgreementCheckboxEnabled = true;
                 this.ItWasOnlineAccessAgreeded = false;
                 Preferences.Set(Constants.WAS_ONLINE_ACCESS_REVIEWED_KEY, false);
@@ -604,7 +612,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             if (selectedValue.FirstOrDefault() != null)
             {
-                bool isCheckBoxSelected = selectedValue.FirstOrDefault() != null ? true : false;
+                bool isCheckBoxSelected = !SelectedChecksValue.Contains(selectedValue.FirstOrDefault().ToString());
 
                 var item = selectedValue.FirstOrDefault();
 
