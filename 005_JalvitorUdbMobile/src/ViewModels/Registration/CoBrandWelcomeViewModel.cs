@@ -120,7 +120,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Registration
                         // URL and the person's email address as query values on the route.
                         var errorResponse = await _agreementService.ReadAgreementDisclosure(AgreementResponseType.Welcome, false);
                         await _navigationService.NavigateTo(
-                            $"{nameof(AgreementWebViewModel)}?{nameof(AgreementWebViewModel.AgreementId)}={errorResponse.AgreementData.Id}&{nameof(AgreementWebViewModel.AgreementTag)}={errorResponse.AgreementData.Tag}&{nameof(AgreementWebViewModel.AgreementType)}={errorResponse.AgreementData.Type}&{nameof(AgreementWebViewModel.Data)}={errorResponse.Url}&{nameof(AgreementWebViewModel.IsFromWelcome)}=true&{nameof(AgreementWebViewModel.EmailAddress)}={AppSettings.PersonSettings.EmailAddress}");
+                            $"{nameof(AgreementWebViewModel)}?{nameof(AgreementWebViewModel.AgreementId)}={errorResponse.AgreementData.Id}&{nameof(AgreementWebViewModel.AgreementTag)}={errorResponse.AgreementData.Tag}&{nameof(AgreementWebViewModel.AgreementType)}={errorResponse.AgreementData.Type}&{nameof(AgreementWebViewModel.Data)}={Uri.EscapeDataString(errorResponse.Url?.ToString() ?? string.Empty)}&{nameof(AgreementWebViewModel.IsFromWelcome)}=true&{nameof(AgreementWebViewModel.EmailAddress)}={Uri.EscapeDataString(AppSettings.PersonSettings.EmailAddress ?? string.Empty)}");
 
                     }
                 }
