@@ -55,10 +55,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Registration
 
 
         /// <summary>
-        /// The getter is private; the view binds to it while other code can only replace the
+        /// The view binds to the getter, while other code can also replace the
         /// command.
         /// </summary>
-        public ICommand NextButtonCommand { private get; set; }
+        public ICommand NextButtonCommand { get; set; }
 
         public ICommand HeaderLeftIconCommand { set; private get; }
 
