@@ -104,6 +104,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             set
             {
+                _progressValue = value;
                 RaisePropertyChanged(nameof(ProgressValue));
                 if (value == 0)
                 {
@@ -322,7 +323,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     RaisePropertyChanged(nameof(ArePasswordsMatching));
                     RaisePropertyChanged(nameof(IsPasswordValid));
                     RaisePropertyChanged(nameof(ErrorPasswordMessage));
-                    RaisePropertyChanged(nameof(ProgressValue));
+                    ProgressValue = (has_lowercase ? 1 : 0) + (has_uppercase ? 1 : 0) + (has_symbol ? 1 : 0)
+                        + (has_number ? 1 : 0) + (has_length ? 1 : 0);
                 }
             }
         }
@@ -405,8 +407,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         /// <summary>
         /// Works out the five rule flags from _password and then updates each rule's tick, cross
-        /// and colour. Only _password is tested, and the confirmation text is never compared with
-        /// it here.
+        /// and colour. Only _password is tested against the rules; the confirmation text is compared
+        /// with it only to enable continue.
         /// </summary>
         public void ValidatePassword()
         {
@@ -417,6 +419,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             has_symbol = DataValidationHelpers.ValidatePasswordSymbol(_password);
             has_number = DataValidationHelpers.ValidatePasswordNumber(_password);
             has_length = DataValidationHelpers.ValidatePasswordLength(_password);
+            ContinueEnable = _password != null && _password == _passwordConfirm && has_lowercase && has_uppercase
+                && has_symbol && has_number && has_length;
 
             try
             {
@@ -585,7 +589,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             Device.BeginInvokeOnMainThread(() =>
             {
-                ProgressBarVisibility = false;
+                Device.BeginInvokeOnMainThread(() => ProgressBarVisibility = false);
             });
 
             ValidatePassword();
