@@ -286,15 +286,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>  
         public sealed override void InitializeCommands()
         {
-            // The flag is read once here and captured by value, so the upload command's CanExecute
-            // keeps the selection state from this moment; later changes to ResultItemList or its
-            // selections do not change it.
-            var isEnabled = SubmitButtonEnabled;
-
-            // Must run after ResultItemList is set, because SubmitButtonEnabled is evaluated above
-            // and dereferences that list.
+            // The upload command's CanExecute re-reads SubmitButtonEnabled on each query, so later
+            // selection changes are reflected; ResultItemList must be set before it is queried.
             UploadCommand =
-                _commandManager.Create(UploadDocumentCommand, (obj) => isEnabled);
+                _commandManager.Create(UploadDocumentCommand, (obj) => SubmitButtonEnabled);
 
             // Deletion has no CanExecute predicate, so the delete command is always executable
             // regardless of what is selected.
