@@ -920,7 +920,7 @@ DecisionStatusModel DecisionStatusModel;
                                                                        .OrderByDescending(account => account.StatementDate)
                                                                        .FirstOrDefault();
 
-                                    var total = individualAccount.CurrentValue;
+                                    var total = individualAccount?.CurrentValue;
                                     // A missing current value is shown as "$0", not as an empty
                                     // text.
                                     productsModel.PrimaryInfo = total.HasValue ? total.Value.ToDollarLocalizedFormatWithoutDecimal() : "$0";
@@ -954,7 +954,7 @@ DecisionStatusModel DecisionStatusModel;
                                                                        .OrderByDescending(account => account.StatementDate)
                                                                        .FirstOrDefault();
 
-                                    var total = individualAccount.CurrentValue;
+                                    var total = individualAccount?.CurrentValue;
                                     productsModel.PrimaryInfo = total.HasValue ? total.Value.ToDollarLocalizedFormatWithoutDecimal() : "$0";
 
                                 }
@@ -976,7 +976,7 @@ DecisionStatusModel DecisionStatusModel;
                                     // match.
                                     var individualAccount = allAccounts.FirstOrDefault(account => account.IraInternalType == 0);
 
-                                    var total = individualAccount.CurrentValue;
+                                    var total = individualAccount?.CurrentValue;
                                     productsModel.PrimaryInfo = total.HasValue ? total.Value.ToDollarLocalizedFormatWithoutDecimal() : "$0";
                                 }
                             });
@@ -993,7 +993,7 @@ DecisionStatusModel DecisionStatusModel;
                                     var allAccounts = userInvestmentAccountsTask.Result.Accounts;
                                     var individualAccount = allAccounts.FirstOrDefault(account => account.IraInternalType == 0);
 
-                                    var total = individualAccount.CurrentValue;
+                                    var total = individualAccount?.CurrentValue;
                                     productsModel.PrimaryInfo = total.HasValue ? total.Value.ToDollarLocalizedFormatWithoutDecimal() : "$0";
                                 }
                             });
@@ -1842,7 +1842,7 @@ DecisionStatusModel DecisionStatusModel;
                 {
                     ApplicationStatus = ApplicationStatus,
                     ApplicationStatusTitle = ApplicationStatusTitle,
-                    Detail = "detail"
+                    Detail = detail
                 };
                 await _localStorageManager.SaveObject(StringConstants.MP_STATUS_DETAIL_KEY, mpStatusDetail);
                 await InitEndSDT();
@@ -2020,7 +2020,7 @@ DecisionStatusModel DecisionStatusModel;
                     await _localStorageManager.SaveObject(KnownKeys.DocumentSubmissionStatus, docSubmittedAfterReject);
                 }
 
-                Params.Add(CommonNavigationParams.Email, _email);
+                Params[CommonNavigationParams.Email] = _email;
 
                 NavigationSource = NavigationSource.NewAccountRouter;
 
@@ -2291,11 +2291,13 @@ DecisionStatusModel DecisionStatusModel;
                 });
                 await _loadingService.FinishLoading();
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                await _errorService.ShowError(exception.Message, exception.Message);
+                await _loadingService.FinishLoading();
+                return;
             }
-            // The back stack is cleared even when navigation failed, because the catch above
-            // ignores errors.
+            // The back stack is cleared only after navigation succeeded.
             await _navigationService.RemoveBackStackAfterRoot();
         }
 
@@ -2463,7 +2465,7 @@ DecisionStatusModel DecisionStatusModel;
 
                 if (Security.CurrentToken == null) await _security.RefreshToken();
 
-                string accountId = currentBundlingApplication.IswebLinking ? null : ApplicationInformationResponse.AccountId;
+                string accountId = currentBundlingApplication?.IswebLinking == true ? null : ApplicationInformationResponse.AccountId;
 
                 var (productOrder, bundleApplication) = applicantInfo.GetBundleApplication(currentBundlingApplication);
 
@@ -2513,7 +2515,7 @@ DecisionStatusModel DecisionStatusModel;
                         : applicantInfo.Application.GetApplicationRecover() &&
                           applicantInfo.Person.CurrentPrimary &&
                           CurrentApplicantV2.CurrentPerson.GetCurrentPersonResult().HasSomethingInHand().Value ?
-                          currentBundlingApplication : currentBundlingApplication.StepBack();
+                          currentBundlingApplication : currentBundlingApplication?.StepBack();
                 }
 
                 // A secondary applicant failing on a message condition while the primary passes
@@ -2525,9 +2527,9 @@ DecisionStatusModel DecisionStatusModel;
                 }
 
                 // Logic increase the step if the winning condition is any of the initial ones.
-                if ((hadOFACIssues || hasChexSystems || hasComesFromPreviousS1IneligibleDecision) && product == currentBundlingApplication.FindStepBy(DecisionReason))
+                if ((hadOFACIssues || hasChexSystems || hasComesFromPreviousS1IneligibleDecision) && product == currentBundlingApplication?.FindStepBy(DecisionReason))
                 {
-                    currentBundlingApplication = currentBundlingApplication.GetNextStep();
+                    currentBundlingApplication = currentBundlingApplication?.GetNextStep();
                 }
 
                 if (product != null && product != ProductType.JalvitorInvest && product.IsInBundle(currentBundlingApplication) && !isFormNotPdfAvailable)
@@ -2804,7 +2806,7 @@ DecisionStatusModel DecisionStatusModel;
 
                                         TryAgainVisible = false;
 
-                                        TextAccount = applicantInfo.FirstPerson()?.GetPrimaryResult() == "PASS" ? accountName : Regex.Replace(Localize.GetValue(ResourceConstants.CHECAKING_AND_SAVING_ACCOUNT_NAME), @"\([^()]*\)", nameof(applicantInfo.Person.Age));
+                                        TextAccount = applicantInfo.FirstPerson()?.GetPrimaryResult() == "PASS" ? accountName : Regex.Replace(Localize.GetValue(ResourceConstants.CHECAKING_AND_SAVING_ACCOUNT_NAME), @"\([^()]*\)", applicantInfo.Person.Age.ToString());
 
                                         if (IsChexsystemError)
                                         {
@@ -2852,7 +2854,7 @@ DecisionStatusModel DecisionStatusModel;
 
                                     TryAgainVisible = false;
 
-                                    TextAccount = applicantInfo.FirstPerson()?.GetPrimaryResult() == "PASS" ? accountName : Regex.Replace(Localize.GetValue(ResourceConstants.CHECAKING_AND_SAVING_ACCOUNT_NAME), @"\([^()]*\)", nameof(applicantInfo.Person.Age));
+                                    TextAccount = applicantInfo.FirstPerson()?.GetPrimaryResult() == "PASS" ? accountName : Regex.Replace(Localize.GetValue(ResourceConstants.CHECAKING_AND_SAVING_ACCOUNT_NAME), @"\([^()]*\)", applicantInfo.Person.Age.ToString());
 
                                     // Adults get the minimum-age text inserted into the
                                     // placeholder; minors keep "{0}".
@@ -2899,7 +2901,7 @@ DecisionStatusModel DecisionStatusModel;
                         IsBundleErrorLayoutVisible = true;
                         TryAgainVisible = false;
 
-                        TextAccount = applicantInfo.FirstPerson()?.GetPrimaryResult() == "PASS" ? accountName : Regex.Replace(Localize.GetValue(ResourceConstants.CHECAKING_AND_SAVING_ACCOUNT_NAME), @"\([^()]*\)", nameof(applicantInfo.Person.Age));
+                        TextAccount = applicantInfo.FirstPerson()?.GetPrimaryResult() == "PASS" ? accountName : Regex.Replace(Localize.GetValue(ResourceConstants.CHECAKING_AND_SAVING_ACCOUNT_NAME), @"\([^()]*\)", applicantInfo.Person.Age.ToString());
                         
                         if (applicantInfo.Person.Age >= 18)
                             ErrorPageContent = ErrorPageContent.Replace("{0}", StringConstants.MIN_18);
