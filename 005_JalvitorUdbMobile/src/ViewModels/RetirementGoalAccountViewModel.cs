@@ -169,7 +169,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // Milestones always come from the first goal workflow.
                 var availableMilestonesList = _goalWorkflows.First().AvailableMilestones.ToList();
 
-                if (availableMilestonesList == null)
+                if (availableMilestonesList == null || !availableMilestonesList.Any())
                 {
                     await _alertService.ShowAlertAsync(AlertOptionFactory.CreateErrorAlertOption(
                                         title: _resourceManager.GetResource<string>(ResourceConstants.ErrorTitle),
