@@ -155,6 +155,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _isRetirementValues = false;
             _retriementAgeErrorPlaceholder = _resourceManager.GetString("Enrollment.ErrorPlaceholderRetirementAge");
             _spendYeaRGoalErrorPlaceholder = _resourceManager.GetString("Enrollment.RetirmentGoalTimeHorizon.ErrorPlaceholderSpendYearIncome");
+            // Both flags start false so the next button stays disabled until each field is
+            // validated again, even when saved values are reloaded.
+            IsRetirementAgeValid = false;
+            IsSpendYearValid = false;
             // Loading runs on a background task whose result is discarded, so the exception below
             // is never observed by the caller and the fields simply stay unset.
             _ = Task.Factory.StartNew(async () =>
@@ -164,11 +168,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 _applicationPortfolio =
                     await _localStorageManager.GetItem<ApplicationPortfolio>(AppStrings.JalvitorApplicationPortfolioGoals) ?? _applicationProperties?.ApplicationPortfolioGoal;
 
-                // Both flags start false so the next button stays disabled until each field is
-                // validated again, even when saved values are reloaded.
-                IsRetirementAgeValid = false;
-                IsSpendYearValid = false;
-
                 if (_applicationPortfolio.IsNull())
                     throw new Exception("No Application Portfolio");
 
@@ -176,10 +175,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // storage next time.
                 _localStorageManager.SaveItem(AppStrings.JalvitorApplicationPortfolioGoals, _applicationPortfolio);
  
-                // These setters raise property changes from the background task, not the main
-                // thread.
-                AgeRetirement = _applicationPortfolio.Goal.AgeRetirement;
-                SpendYear = _applicationPortfolio.Goal.AnnualIncome;
+                // These setters raise property changes, so they are run on the main thread.
+                var goal = _applicationPortfolio.Goal;
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    AgeRetirement = goal.AgeRetirement;
+                    SpendYear = goal.AnnualIncome;
+                });
             });
             // Cache is assigned right away, before the portfolio load above has finished.
             Cache = CacheManager.GetCache(CachePage.EnrollmentGoalTimeHorizonPage);
@@ -249,9 +251,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private void OnRetirementAgeFocusedCommand(object value)
         {
-            // Validated against ContactAddress rather than NumbersOnly, so focusing the field can
-            // set a different validity than typing does.
-            IsRetirementAgeValid = ValidationUtilities.ValidateValue(AgeRetirement, ValidationConstants.ContactAddress, ValidationState.OnEndEditing);
+            // Validated against NumbersOnly, the same rule used when typing.
+            IsRetirementAgeValid = ValidationUtilities.ValidateValue(AgeRetirement, ValidationConstants.NumbersOnly, ValidationState.OnEndEditing);
             RetriementAgeErrorPlaceholder = _resourceManager.GetString("Enrollment.ErrorPlaceholderRetirementAge");
         }
         
