@@ -183,7 +183,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                     lstECMDisclosure = ECMDisclosure.ECMDisclosureList();
 
-                    _detailOrdersList = new List<DetailOrder>();
+                    _detailOrdersList = StaticMockData.EnrollmentData?.SelectMany(s => s.DetailOrders).ToList() ?? new List<DetailOrder>();
                     _disclosureDocumentsCount = 0;
                     _loaderService?.Show();
                     PersonBasicInformation personBasicInformation = await _enrollPersonApiHandler.PersonalInformationGetBasicInformationAsync(ApplicationPropertiesHelper.ApplicationId);
@@ -523,7 +523,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     // type is passed to the request below and may be null.
                     var productDisclosure = _lstECMDisclosure.FirstOrDefault(a => a.ECMDocType == fiSupportTraderDocType || a.ECMDocType == fiSupportEliteSubscriptionDocType || a.ECMDocType == fiSupportTraderEquityMarginDocType);
 
-                    if (_detailDisclosuresList.Any(a => a.DisclosureDocument.MetaInfo.ECMDocType == fiSupportTraderDocType || a.DisclosureDocument.MetaInfo.ECMDocType == fiSupportEliteSubscriptionDocType || a.DisclosureDocument.MetaInfo.ECMDocType == fiSupportTraderEquityMarginDocType))
+                    if (productDisclosure is not null)
                     {
                         // All three chosen types may equal the investment agreement type. In that
                         // case the lookups below collapse to a single type.
@@ -600,13 +600,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 _errorMethod = ErrorMethod.Next;
                 IsProgressBarVisible = true;
                 // Continue and Confirm act only on a usable connection. Otherwise a snackbar is
-                // shown, and the progress bar flag set above is not cleared here.
+                // shown, and the progress bar flag set above is cleared again.
                 if (GetConnectionQuality())
                 {
                     NextGesturePressed();
                 }
                 else
                 {
+                    IsProgressBarVisible = false;
                     _snackbarService.ShowNoConnectionSnackBar();
                 }
             });
@@ -626,6 +627,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
                 else
                 {
+                    IsProgressBarVisible = false;
                     _snackbarService.ShowNoConnectionSnackBar();
                 }
             });
@@ -892,10 +894,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                 foreach (var item in _detailDisclosuresList)
                 {
-                    // Second pass: each item first gets the running counter. The counter is then
-                    // reset from the document's own id plus one. With ids 1, 2, 3 this gives 4, 2,
-                    // 3 and ends at 4.
-                    item.OrderDetailId = orderDetailCounter;
+                    // Second pass: each item gets its document's own id. The counter is then
+                    // reset from that id plus one. With ids 1, 2, 3 this gives 1, 2, 3 and ends
+                    // at 4.
+                    item.OrderDetailId = item.DisclosureDocument.OrderDetailId;
                     if (AppHelper.IsMLCDAEnabled())
                     {
                         //order detail is null for ml app
@@ -954,28 +956,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         advisoryTitle = $"{advisoryTitle}{item.ButtonTitle}";
                     }
 
-                    // These suffix steps run inside the loop, once per disclosure, not once after
-                    // it.
-                    if (!mpButtonTitle.IsNullOrEmpty())
-                    {
-                        mpButtonTitle = (advisoryButtonVisible ? $"{mpButtonTitle}{separators}" : $"{mpButtonTitle}{hyperlinkText}");
-                    }
+                }
 
-                    if (!tradButtonTitle.IsNullOrEmpty())
-                    {
-                        tradButtonTitle = (advisoryButtonVisible ? $"{tradButtonTitle}{separators}" : $"{tradButtonTitle}{hyperlinkText}");
-                    }
+                // These suffix steps run once, after the loop.
+                if (!mpButtonTitle.IsNullOrEmpty())
+                {
+                    mpButtonTitle = (advisoryButtonVisible ? $"{mpButtonTitle}{separators}" : $"{mpButtonTitle}{hyperlinkText}");
+                }
 
-                    if (!cdButtonTitle.IsNullOrEmpty())
-                    {
-                        cdButtonTitle = (advisoryButtonVisible ? $"{cdButtonTitle}{separators}" : $"{cdButtonTitle}{hyperlinkText}");
-                    }
+                if (!tradButtonTitle.IsNullOrEmpty())
+                {
+                    tradButtonTitle = (advisoryButtonVisible ? $"{tradButtonTitle}{separators}" : $"{tradButtonTitle}{hyperlinkText}");
+                }
 
-                    if (!advisoryTitle.IsNullOrEmpty())
-                    {
-                        advisoryTitle = $"{advisoryTitle}{hyperlinkText}";
-                    }
+                if (!cdButtonTitle.IsNullOrEmpty())
+                {
+                    cdButtonTitle = (advisoryButtonVisible ? $"{cdButtonTitle}{separators}" : $"{cdButtonTitle}{hyperlinkText}");
+                }
 
+                if (!advisoryTitle.IsNullOrEmpty())
+                {
+                    advisoryTitle = $"{advisoryTitle}{hyperlinkText}";
                 }
 
                 // The `false` case covers non-invest applications with no margin answer. The
