@@ -313,12 +313,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     return;
                 }
 
-                // Begins with any answers saved earlier, and new ones are added after them. Each
-                // tap that reaches here keeps the earlier entries and adds more.
+                // Begins with any answers saved earlier, and new ones are added after them. An
+                // earlier entry with the same response key is replaced rather than repeated.
                 var _localStorageManager_ResponseAnswerList = new List<ApplicationPortfolioAnswer>();
 
                 if (!string.IsNullOrWhiteSpace(_localStorageManager.ResponseAnswerList))
                     _localStorageManager_ResponseAnswerList = JsonConvert.DeserializeObject<List<ApplicationPortfolioAnswer>>(_localStorageManager.ResponseAnswerList);
+                var _previousAnswers = _localStorageManager_ResponseAnswerList.ToList();
 
                 string levels = string.Empty;
                 // Produces one answer record per returning entry. The response key comes from lvl
@@ -346,6 +347,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     _applicationPortfolioAnswer.ApplicationPortfolioAnswerResponse.ApplicationPortfolioAnswerResponseGuid = Guid.NewGuid();
                     _applicationPortfolioAnswer.ApplicationPortfolioAnswerResponse.ResponseKey = levels;
 
+                    _localStorageManager_ResponseAnswerList.RemoveAll(a => _previousAnswers.Contains(a) && a.ApplicationPortfolioAnswerResponse?.ResponseKey == levels);
                     _localStorageManager_ResponseAnswerList.Add(_applicationPortfolioAnswer);
                 }
 
