@@ -223,6 +223,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                         PickerArray = _recipients.Where(recipient => recipient.Status == PayeeTypeStatus.Active).OrderBy(recipient => recipient.Nickname).Select(recipient => recipient.Nickname).ToArray(),
                         ResultCallback = pickerResult => {
                             Debug.WriteLine("test " + pickerResult);
+                            if (string.IsNullOrWhiteSpace(pickerResult)) {
+                                return;
+                            }
                             SelectedRecipient = _recipients.Where(recipient => recipient.Nickname == pickerResult).FirstOrDefault();
                             IsValidPayment = false;
                             IsRecipientPrepopulated = true;
@@ -309,7 +312,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
 
         /// <summary>
         /// Any change to the frequency list opens the add/edit page. _isNewFrequency blocks
-        /// re-entry while that page is open. The callback replaces the collection with a copy of
+        /// re-entry while that page is open. The callback refills the collection from a copy of
         /// the returned items and releases the flag.
         /// </summary>
         private async void PaymentFrequencyBody_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
@@ -326,9 +329,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     foreach (BodyItemModel bodyItem in addEditListModel.Body) {
                         items.Add(bodyItem);
                     }
-                    // Assigning a new collection leaves the old handler on the old instance, so
-                    // the new collection raises no further events.
-                    PaymentFrequencyBody = items;
+                    // The existing collection is refilled in place, so its handler stays attached
+                    // and the bound list is updated.
+                    PaymentFrequencyBody.Clear();
+                    foreach (BodyItemModel bodyItem in items) {
+                        PaymentFrequencyBody.Add(bodyItem);
+                    }
                     _isNewFrequency = false;
                 }
             };
@@ -355,7 +361,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     foreach (BodyItemModel bodyItem in addEditListModel.Body) {
                         items.Add(bodyItem);
                     }
-                    PaymentAlertBody = items;
+                    PaymentAlertBody.Clear();
+                    foreach (BodyItemModel bodyItem in items) {
+                        PaymentAlertBody.Add(bodyItem);
+                    }
                     _isNewAlert = false;
                 }
             };
@@ -383,7 +392,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     foreach (BodyItemModel bodyItem in addEditListModel.Body) {
                         items.Add(bodyItem);
                     }
-                    PaymentMemoBody = items;
+                    PaymentMemoBody.Clear();
+                    foreach (BodyItemModel bodyItem in items) {
+                        PaymentMemoBody.Add(bodyItem);
+                    }
                     _isNewMemo = false;
                 }
             };
@@ -440,7 +452,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
             }
 
             // The parameter is copied field by field, so later edits do not touch the caller's
-            // PaymentInformation. WithdrawalDate is not among the copied fields.
+            // PaymentInformation.
             BillPayPaymentInformation navigationModel = new BillPayPaymentInformation {
                 PaymentInformation = new PaymentInformation {
                     AccountFromId = navigationModelAux.AccountFromId,
@@ -448,6 +460,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     Amount = navigationModelAux.Amount,
                     TransferType = navigationModelAux.TransferType,
                     SelectedDate = navigationModelAux.SelectedDate,
+                    WithdrawalDate = navigationModelAux.WithdrawalDate,
                     IsSuccess = navigationModelAux.IsSuccess,
                     Frequency = navigationModelAux.Frequency,
                     EndDate = navigationModelAux.EndDate,
@@ -455,6 +468,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     CalendarAlert = navigationModelAux.CalendarAlert,
                     CalendarAlertDescription = navigationModelAux.CalendarAlertDescription,
                     Memo = navigationModelAux.Memo,
+                    EarlyReminderEnabled = navigationModelAux.EarlyReminderEnabled,
                     BillerAccountNumber = navigationModelAux.BillerAccountNumber
                 },
                 AccountFrom = navigationModelAux.AccountFrom,
@@ -545,13 +559,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     _isCutOffApplied = false;
                 }
 
+                if (_recipients == null) {
+                    _recipients = recipientsData;
+                }
+
                 // A stored date in the past is dropped, which forces the user to choose a new one.
                 if (_paymentInformation.PaymentInformation.SelectedDate < DateTime.Today) {
                     SelectedDate = null;
                 }
 
                 // This compares against the copied WithdrawalDate, which the copy at the start of
-                // this method never sets.
+                // this method sets.
                 if (_paymentInformation.PaymentInformation.WithdrawalDate == DateTime.Today) {
                     WithdrawalDate = null;
                     IsValidPayment = false;
@@ -639,7 +657,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
         /// </summary>
         private void ValidateAmount() {
             decimal amount = Amount.GetDecimalFromPrettyCurrencyRequired() ?? 0.00M;
-            AmountIsValid = AmountValidation.IsValid(amount, 9999999.99M, SelectedAccount.AvailableBalance, out _amountError);
+            AmountIsValid = AmountValidation.IsValid(amount, 9999999.99M, SelectedAccount.AvailableBalance, out string amountError);
+            AmountError = amountError;
             _amountCurrent = amount;
             ValidatePayment();
         }
