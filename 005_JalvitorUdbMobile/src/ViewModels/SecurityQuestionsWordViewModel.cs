@@ -460,9 +460,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         var cmp1 = decodedSecurityWord?.SequenceEqual(kee) ?? false;
                         var cmp2 = decodedSecurityHint?.SequenceEqual(keee) ?? false;
 
-                        // Provisioning is skipped when either the word or the hint already matches
-                        // the stored one; only both differing triggers it.
-                        if (!cmp1 && !cmp2)
+                        // Provisioning runs when either the word or the hint differs from the
+                        // stored one; it is skipped only when both match.
+                        if (!cmp1 || !cmp2)
                         {
                             await _securityService.ProvisionSecurityWordAsync(new SecurityWord()
                             {
@@ -789,11 +789,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     }
                     else
                     {
+                        dropDownNumber = Math.Min(dropDownNumber, _questionTypeReferenceList.Count);
                         if (questionType == QuestionType.WhatCityOrTownWereYouBornIn2)
                         {
                             // Removes the base id if present and inserts the variant at the
-                            // dropdown's index; Insert throws if the index exceeds the list count,
-                            // for example picking dropdown 2 first into an empty list.
+                            // dropdown's index, or at the end of the list when it holds fewer
+                            // items than that index.
                             _questionTypeReferenceList.Remove(QuestionType.WhatCityOrTownWereYouBornIn);
                             _questionTypeReferenceList.Insert(dropDownNumber, QuestionType.WhatCityOrTownWereYouBornIn2);
                         }
@@ -956,6 +957,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             if (SecurityWord.IsNullOrEmpty())
             {
                 SecurityWordIsEmpty = true;
+                SecurityWordIsValid = false;
                 SecurityWordErrorMessage = _resourceManager.ResourceManager.GetString("SecurityWordHintEmptyText");
                 SecurityWordHintIsValid = true; // This is not needed, but we can assume that hint is not relavant since the Security word is empy (for now)
             }
