@@ -279,6 +279,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Settings
             #region 
             try
             {
+                _sheetItems.Clear();
                 List<string> questionList = null;
 
                 if (dropDownNumber == 1)
@@ -386,8 +387,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Settings
             finally
             {
                 // The sheet opens from the finally block, so it still shows whatever items were
-                // collected when fetching the list fails. Items are added to the shared collection
-                // and never cleared here, so each opening adds to what the previous one left.
+                // collected when fetching the list fails. The shared collection is cleared at the
+                // start of each opening, so only the items from this opening are shown.
                 DisplaySheetItemSelectedList(_sheetItems, listTitle, MultiLanguageResources.SecurityQuestion_Select_Option);
             }
             #endregion
