@@ -19,7 +19,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 {
     public sealed partial class SettingsLandingViewModel : BaseViewModel
     {
-        private ObservableCollection<FullScreenListItem> _resourceItems;
+        private ObservableCollection<FullScreenListItem> _resourceItems = new ObservableCollection<FullScreenListItem>();
         private readonly INavigationService _navigationService;
         private IPreferencesService _preferencesService;
         private string _userName;
@@ -83,10 +83,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             var settings = await _preferencesService.GetSettings();
 
-            // Writes the field rather than the ResourceItems property, so no change notification
-            // is raised here. A bound list may only see the new collection if something else
-            // refreshes it.
-            _resourceItems = SettingsListItem.GetListItems(_resourceManager, settings);
+            // Fills the existing bound collection, so its collection change notifications reach
+            // the bound list.
+            _resourceItems.Clear();
+            foreach (var item in SettingsListItem.GetListItems(_resourceManager, settings))
+                _resourceItems.Add(item);
 
             // Written to the field directly, so bindings to UserName are not notified of this
             // value.
