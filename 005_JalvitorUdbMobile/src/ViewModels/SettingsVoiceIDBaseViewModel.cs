@@ -43,16 +43,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 		#endregion
 
 		#region Public Properties
-		public ICommand LongPressCommand { protected get; set; }
-		public ICommand RemoveLongPressCommand { protected get; set; }
-		public ICommand CloseButton { protected get; set; }
-		public int ProgressValue { protected get => _progressValue; set => _progressValue = value; }
-		public string RecordString { protected get => _recordString; set => _recordString = value; }
-		public bool WaveVisibility { protected get => _waveVisiblity; set => _waveVisiblity = value; }
-		public int AttemptCount { protected get => _attemptCount; set => _attemptCount = value; }
-		public string RepeatInstructions { protected get => _repeatIntructions; set => _repeatIntructions = value; }
-		public bool IsBusy { protected get => _isBusy; set => _isBusy = value; }
-		public List<string> AttemptsRecord { protected get => _attemptsRecord; set => _attemptsRecord = value; }
+		public ICommand LongPressCommand { get; set; }
+		public ICommand RemoveLongPressCommand { get; set; }
+		public ICommand CloseButton { get; set; }
+		public int ProgressValue { get => _progressValue; set => _progressValue = value; }
+		public string RecordString { get => _recordString; set => _recordString = value; }
+		public bool WaveVisibility { get => _waveVisiblity; set => _waveVisiblity = value; }
+		public int AttemptCount { get => _attemptCount; set => _attemptCount = value; }
+		public string RepeatInstructions { get => _repeatIntructions; set => _repeatIntructions = value; }
+		public bool IsBusy { get => _isBusy; set => _isBusy = value; }
+		public List<string> AttemptsRecord { get => _attemptsRecord; set => _attemptsRecord = value; }
 
 		#endregion
 		public SettingsVoiceIDBaseViewModel(IVoiceIdIntegrationHelper voiceIdIntegrationHelper,
