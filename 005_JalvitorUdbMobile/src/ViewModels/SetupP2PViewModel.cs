@@ -132,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     await accountsSelectionSheet.ShowAsync();
 
                     _selectedAccount = accountsSelectionSheet.SelectedOption;
+                    _p2PTransferInformation.FromAccount = _selectedAccount;
                     // The balance is stored as a string and parsed back below, so parsing relies
                     // on ToString and decimal.Parse using the same culture.
                     _availableBalance = accountsSelectionSheet.SelectedOption.AvailableBalance.ToString();
@@ -270,13 +271,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             Loading();
 
-            var accounts = await _accountApiHandler.ReadBankAccountsAsync();
+            try
+            {
+                var accounts = await _accountApiHandler.ReadBankAccountsAsync();
 
-            StopLoading();
-
-            // The loading indicator is stopped before the accounts are assigned; if the read
-            // throws, StopLoading is skipped.
-            _accounts = accounts.Accounts;
+                // The loading indicator is stopped once the read ends, whether it succeeds or
+                // throws.
+                _accounts = accounts.Accounts;
+            }
+            finally
+            {
+                StopLoading();
+            }
         }
 
         private async Task _RetrieveCustomerLimitsAsync()
