@@ -124,10 +124,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 
                 AccountsCollection = new ObservableCollection<StatementsDocumentsAccountsDisplayModel>(OpenAccounts.Concat(ClosedAccounts));
 
-                // This only ever enables See Results. Disabling happens in the checkbox and select
-                // handlers.
+                // See Results follows the checked accounts on the shared list.
                 if (_onLoadSelectedAccounts.Count() > 0)
                     SeeResultsEnabled = true;
+                else
+                    SeeResultsEnabled = false;
             }
             catch(Exception e)
             {
@@ -160,9 +161,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             else
                 SeeResultsEnabled = false;
 
-            // Unlike LoadAccountList, this includes accounts with empty display names and has no
-            // Any guard. When there are no open accounts, 0 == 0 makes select-all true.
-            if (_onLoadSelectedAccounts.Intersect(StatementsDocumentsData.Instance.AccountList.Where(w => w.AccountDisplayFullDetails.IsOpenedInSBank).Select(f => f.AccountId)).Count() == StatementsDocumentsData.Instance.AccountList.Where(w => w.AccountDisplayFullDetails.IsOpenedInSBank).Count())
+            // Same rule as LoadAccountList: only accounts with a display name count, and with no
+            // checks at all select-all stays false.
+            var nonEmptyAccounts = StatementsDocumentsData.Instance.AccountList.Where(f => f.AccountDisplayFullDetails.ExpandedDisplayName != string.Empty).ToList();
+            var nonEmptySelected = nonEmptyAccounts.Where(f => f.IsAccountChecked).Select(s => s.AccountId);
+            if (nonEmptySelected.Any()
+                && nonEmptyAccounts.Where(w => w.AccountDisplayFullDetails.IsOpenedInSBank).Select(f => f.AccountId).Intersect(nonEmptySelected).Count() == nonEmptyAccounts.Where(w => w.AccountDisplayFullDetails.IsOpenedInSBank).Count())
             {
                 SelectUnselectAllAccounts = true;
             }
