@@ -47,5 +47,24 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("2000000002", (string)alert["AccountNumber"]);
             });
         }
+
+        /// <summary>An address sent with its ZIP code left empty is refused with the back end's message; the one on file stays.</summary>
+        [Fact]
+        public async Task An_address_sent_without_a_zip_code_is_refused_and_the_one_on_file_stays()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until [AddressValue] Label \"100 Main St\"",
+                    "tap AddressButton", "until [State] Picker \"Illinois\"",
+                    "type StreetAddress 200 Oak Ave", "type CityAutomationId Chicago", "tap AddressSubmitButton",
+                    "until ALERT", "screen", "back", "until [AddressValue] Label \"100 Main St\"", "screen", "quit"
+                }));
+
+                Assert.Contains("ZIP code must be five digits", screens);
+                Assert.Contains("[AddressValue] Label \"100 Main St\"", screens.Split("=== ").Last());
+            });
+        }
     }
 }

@@ -1,5 +1,9 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.ViewModels.Plan.Filters;
 using Xunit;
 
 namespace Jalvitor.Tests.Mobile
@@ -57,6 +61,27 @@ namespace Jalvitor.Tests.Mobile
                 foreach (var loan in new[] { "Auto Loan", "Boat Loan" })
                     ((Newtonsoft.Json.Linq.JArray)user["transactions"]).Add(Newtonsoft.Json.Linq.JObject.FromObject(
                         new { accountId = 1, daysAgo = 0, amount = -250.0, description = "LOAN PAYMENT " + loan, category = "Loan Payment" }));
+            });
+        }
+
+        /// <summary>Select all on a list with one of two sections ticked ticks every section and account.</summary>
+        [Fact]
+        public async Task Select_all_on_a_partly_ticked_list_ticks_every_account()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(container =>
+            {
+                var filter = container.Resolve<BorrowingFilterViewModel>();
+                filter.InitializeCommands();
+                filter.Accounts = new ObservableCollection<AccountWrapper>
+                {
+                    new AccountWrapper { Title = "Loans", IsChecked = true, Accounts = new List<AccountInfoWrapper> { new AccountInfoWrapper { Description = "Auto Loan", IsChecked = true } } },
+                    new AccountWrapper { Title = "Credits", Accounts = new List<AccountInfoWrapper> { new AccountInfoWrapper { Description = "Credit Line" } } }
+                };
+
+                filter.SelectUnselectCommand.Execute(null);
+
+                Assert.All(filter.Accounts, section => Assert.True(section.IsChecked && section.Accounts.All(account => account.IsChecked)));
+                return Task.CompletedTask;
             });
         }
     }
