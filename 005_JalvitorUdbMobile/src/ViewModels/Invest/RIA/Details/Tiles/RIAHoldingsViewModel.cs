@@ -93,8 +93,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 
         public void ReceiveParameters(Dictionary<string, object> parameters)
         {
-            // A missing account key leaves _account null, and LoadHoldings reads
-            // _account.AccountCenter without a check.
+            // A missing account key leaves _account null, which LoadHoldings reads as a non-IRA
+            // account.
             _account = parameters.FirstOrDefault(o => o.Key.Equals(Paramaters.ACCOUNT)).Value as Account;
             // The same descending market value sort as the Context setter, so both entry points
             // feed LoadHoldings identically ordered input.
@@ -123,7 +123,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
             GetUserPreferencies();
             HoldingList = new ObservableCollection<Holdings>();
             HoldingListFilter = new ObservableCollection<Holdings>();
-            if (SortedButtonStyle == null || _account.AccountCenter == AccountCenterEnum.IRA)
+            if (SortedButtonStyle == null || _account?.AccountCenter == AccountCenterEnum.IRA)
                 SortedButtonStyle = Application.Current.Resources["SortedButtonUnSelectedStyle"] as Style;
             _context = new ModelsAndHoldingsTileModel()
             {
@@ -142,7 +142,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
                 foreach (var item in _context.FilteredHoldingList)
                     HoldingListFilter.Add(item);
             }
-            else if (_account.AccountCenter != AccountCenterEnum.IRA)
+            else if (_account?.AccountCenter != AccountCenterEnum.IRA)
             {
                 SortedButtonStyle = Application.Current.Resources["SortedButtonSelectedStyle"] as Style;
                 // Holdings are matched to the filtered set by ticker, ignoring case. Two holdings
@@ -173,8 +173,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         }
 
         /// <summary>
-        /// Ignored while IsDownloading is set. The first tap reloads the full list instead of
-        /// toggling the flag; later taps toggle it.
+        /// Ignored while IsDownloading is set. The first tap reloads the full list and expands it;
+        /// later taps toggle it.
         /// </summary>
         private async void OnExpandedHoldingTileCommand()
         {
@@ -185,11 +185,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
             {
                 LoadHoldings(_context.HoldingList);
                 _firstloadExpanded = true;
+                IsExpandedHoldingButton = true;
             }
             else
                 IsExpandedHoldingButton = !IsExpandedHoldingButton;
 
-            if (SortedButtonStyle == null || _account.AccountCenter == AccountCenterEnum.IRA)
+            if (SortedButtonStyle == null || _account?.AccountCenter == AccountCenterEnum.IRA)
                 SortedButtonStyle = Application.Current.Resources["SortedButtonUnSelectedStyle"] as Style;
             // The preference is stored as the text "true" or "false" so GetUserPreferencies can
             // parse it back as a JSON bool.
