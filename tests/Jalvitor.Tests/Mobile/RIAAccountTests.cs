@@ -65,5 +65,22 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[ProductAccountDetailAvailableCash] Label \"$1,250.00\"", details);
             });
         }
+
+        /// <summary>
+        /// A firm that lacks one of the settings the details screen reads still opens with its name.
+        /// </summary>
+        [Fact]
+        public async Task An_RIA_account_whose_firm_lacks_a_setting_opens_its_details_with_its_advisor_firm()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Managed Growth\"", "tap Managed Growth", "until ProductAccountDetailPage", "until Label \"Example Advisors\"", "screen", "quit"
+                }));
+
+                Assert.Contains("[ProductAccountDetailFirm] Label \"Example Advisors\"", screens.Split("=== ").Last(p => p.StartsWith("ProductAccountDetailPage", StringComparison.Ordinal)));
+            }, seed => seed["firms"][0]["settings"].First(s => (string)s["name"] == "ShowSRIPortfolioSummarySetting").Remove());
+        }
     }
 }
