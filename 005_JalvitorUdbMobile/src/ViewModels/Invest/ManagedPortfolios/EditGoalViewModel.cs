@@ -795,14 +795,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                 case (int)GoalsTypesEnums.Retirement:
                     LoadRecurringDeposits(scheduledTransferResponse);
                     _goalProjectionData = new GoalProjectionModel(_goal, _months, _date, _retirementAge, _spendPerYear, _resourceManager);
-                    await RestService.UpdateMilestoneInfoAsync(_goal.Milestone.ItemId, new RetirementGoal()
+                    await GetGoalsDetailErrorHandler(async () => await RestService.UpdateMilestoneInfoAsync(_goal.Milestone.ItemId, new RetirementGoal()
                     {
-                        BirthDate = _date,
+                        BirthDate = (_goal.Milestone as RetirementGoal).BirthDate,
                         ProjectedDateOfRetirement = _date,
                         RetirementAge = _retirementAge,
                         IncomeNeeded = _spendPerYear,
                         Name = _goal.Milestone.Name
-                    });
+                    }));
                     break;
                 case (int)GoalsTypesEnums.Custom:
                     _goalProjectionData = new GoalProjectionModel(_goal, _months, _date, _retirementAge, _spendPerYear, _resourceManager);

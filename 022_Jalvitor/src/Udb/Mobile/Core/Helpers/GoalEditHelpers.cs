@@ -85,7 +85,7 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
     }
 
     /// <summary>
-    /// Back-end calls made outside a view model's error handling: they go through the invest handler and throw on failure.
+    /// Back-end calls of the goal edit: they go through the invest handler and throw on failure.
     /// </summary>
     public static class RestService
     {
