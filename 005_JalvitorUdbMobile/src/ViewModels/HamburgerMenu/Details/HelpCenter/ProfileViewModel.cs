@@ -217,7 +217,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
                         // this path, falling back to the resource or literal.
                         _phone = response.ManagedAccounts.GetNonEmptyPhoneNumberOrAffiliatedBankPhone(_resourceManager.TryGetResourceValue(ResourceConstants.UdbMobileApi_CC_PhoneNumber, out string defaultPhoneNumberValue) ? defaultPhoneNumberValue : "0800-555-0100");
                         var logoResponse = await _imageSourceHelper.BankLogo(response.ManagedAccounts.GetAffiliatedBankLogo());
-                        IconSource = ImageSource.FromStream(() => logoResponse);
+                        byte[] logoResponseBytes = null;
+                        if (logoResponse != null)
+                        {
+                            using var buffer = new MemoryStream();
+                            await logoResponse.CopyToAsync(buffer);
+                            logoResponseBytes = buffer.ToArray();
+                        }
+                        IconSource = ImageSource.FromStream(() => logoResponseBytes == null ? null : new MemoryStream(logoResponseBytes));
                     }
                     else
                     {
