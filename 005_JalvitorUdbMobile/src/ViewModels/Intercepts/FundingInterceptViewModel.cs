@@ -143,8 +143,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                             }
                         default:
                             {
-                                await _navigationService.NavigateToAsync<NewPayeeSearchCategoriesPageViewModel>();
                                 _localStorageKeyHandler.SetValue(nameof(GlobalConstants.LocalStorageKeys.BILLPAY_INTERCEPT_ADD_PAYE_FUNDING), true);
+                                await _navigationService.NavigateToAsync<NewPayeeSearchCategoriesPageViewModel>();
                                 break;
                             }
                     }
