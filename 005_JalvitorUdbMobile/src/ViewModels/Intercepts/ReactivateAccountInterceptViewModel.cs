@@ -157,9 +157,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     // Offset comes from stored preferences plus one hour in daylight time; an
                     // offset of -6 with daylight time gives -05:00. A missing offset becomes zero.
                     TimeSpan utcDiff = _preferencesService.DayLightSavingTime.GetValueOrDefault() ? TimeSpan.FromHours(_preferencesService.UtcOffset.GetValueOrDefault() + 1) : TimeSpan.FromHours(_preferencesService.UtcOffset.GetValueOrDefault());
-                    // DateTime.Now is paired with the stored offset, not the device zone; a
+                    // The current time is shown at the stored offset, not the device zone; a
                     // non-whole or out-of-range offset throws.
-                    DateTimeOffset localDate = new DateTimeOffset(DateTime.Now, utcDiff);
+                    DateTimeOffset localDate = DateTimeOffset.UtcNow.ToOffset(utcDiff);
 
                     timeConsent = localDate.ToString(format);
 
