@@ -47,5 +47,28 @@ namespace Jalvitor.Tests.Mobile
                 return Task.CompletedTask;
             });
         }
+
+        /// <summary>
+        /// The goal filter: with every goal picked through its all-goals box, taking one goal off
+        /// unticks the box.
+        /// </summary>
+        [Fact]
+        public async Task Taking_one_goal_off_the_filter_unticks_its_all_goals_box()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(container =>
+            {
+                var viewModel = container.Resolve<OverviewFilterViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.GoalList = new System.Collections.ObjectModel.ObservableCollection<Udb.Mobile.Models.ManagedPortfolios.OverviewFilterModel> { new() { GoalName = "House" }, new() { GoalName = "Emergency fund" } };
+                var allGoals = new Xamarin.Forms.CheckBox { BindingContext = viewModel };
+                allGoals.SetBinding(Xamarin.Forms.CheckBox.IsCheckedProperty, new Xamarin.Forms.Binding(nameof(OverviewFilterViewModel.IsSelectedAllGoals)));
+
+                allGoals.IsChecked = true;
+                viewModel.SelectedGoalCommand.Execute(viewModel.GoalList[0]);
+
+                Assert.False(allGoals.IsChecked);
+                return Task.CompletedTask;
+            });
+        }
     }
 }
