@@ -89,9 +89,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             foreach (var item in SettingsListItem.GetListItems(_resourceManager, settings))
                 _resourceItems.Add(item);
 
-            // Written to the field directly, so bindings to UserName are not notified of this
-            // value.
             _userName = "First Name";
+            RaisePropertyChanged(nameof(UserName));
 
             IsLoading = false;
         }
