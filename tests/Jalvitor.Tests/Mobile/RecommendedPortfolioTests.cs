@@ -95,6 +95,36 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// Weights short of the goal (60 and 30 of 10,000): the rest shows as a cash slice of 10%, and its continue
+        /// saves that cash share with the portfolio.
+        /// </summary>
+        [Fact]
+        public async Task Weights_short_of_the_goal_show_the_rest_as_cash_and_its_continue_saves_the_cash_share()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                CustomerDetailsChangeTests.RegisterEnrollManager(container);
+                Application.Current = new Application();
+                var navigation = Recorder.Of<INavigationService>();
+                container.RegisterSingleton(() => navigation);
+                var applicationId = Guid.NewGuid();
+                container.Resolve<IApplicationProperties>().ApplicationId = applicationId;
+                StartSession(60, 30);
+
+                var viewModel = container.Resolve<RecommendedPortfolioViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+                await WaitForAsync(() => viewModel.RiskLevelType);
+                Assert.Equal(new[] { "60%", "30%", "10%" }, viewModel.ChartItems.Select(i => i.AssetValuePercentageLegend));
+
+                viewModel.NextCommand.Execute(null);
+                await WaitForAsync(() => Recorder.CallsOf(navigation).Any(c => c.Name == nameof(INavigationService.NavigateAsync)) ? "" : null);
+                var saved = await container.Resolve<IEnrollApiHandler>().GetApplicationPortfolio(applicationId, CancellationToken.None)();
+                Assert.Equal(10d, saved.AssetAllocationSuggested);
+            });
+        }
+
         private static void StartSession(double stock, double bond)
         {
             var allocation = new AssetAllocationCollection
