@@ -222,7 +222,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                     
                     if (responseEBillLoginStatus.Item1.StatusResponse == StatusResponses.InformationRequired)
                     {
-                        _ = _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
+                        await _ReceivedStatusResponse(tokenPayee, responseEBillLoginStatus.Item1);
                         break;
                     }
                     
