@@ -268,26 +268,26 @@ namespace Jalvitor.Tests.Mobile
                 await root.PushAsync(page);
                 var viewModel = (VerifyAddressViewModel)page.BindingContext;
                 var payees = container.Resolve<IRecipientsApiHandler>().GetRecipientsFunction();
-                async Task EnterAddress()
+                async Task EnterAddress(Func<bool> shown)
                 {
                     viewModel.AddAddressManuallyCommand.Execute(null);
                     await Until(() => root.Navigation.ModalStack.LastOrDefault() is AddAddressManually);
                     var manual = (AddAddressManuallyViewModel)root.Navigation.ModalStack.Last().BindingContext;
                     (manual.Model.Line1, manual.Model.City, manual.Model.StateDescription, manual.Model.Zip, manual.Model.Nickname) = ("55 Elm Avenue", "Columbus", "OH", "43004", "Phone");
                     manual.SubmitCommand.Execute(null);
-                    await Until(() => root.CurrentPage is ValidatePayee);
+                    await Until(shown);
                 }
                 viewModel.UserContext.SelectedRecipientId = 9004;
 
                 viewModel.UserContext.BillAccountNumber = "88AB";
-                await EnterAddress();
+                await EnterAddress(() => viewModel.AddressItems?.Count == 2);
                 Assert.Equal("55 Elm Avenue", viewModel.AddressItems.First().PrimaryText);
-                Assert.Equal(2, viewModel.AddressItems.Count);
+                await Task.Delay(500);
+                Assert.Same(page, root.CurrentPage);
                 Assert.DoesNotContain(await payees(), p => p.DisplayName == "Northwind Wireless");
 
-                await root.PopAsync();
                 viewModel.UserContext.BillAccountNumber = "88001234";
-                await EnterAddress();
+                await EnterAddress(() => root.CurrentPage is ValidatePayee);
                 var added = Assert.Single(await payees(), p => p.DisplayName == "Northwind Wireless");
                 Assert.Equal(("88001234", "55 Elm Avenue", "Columbus", "43004"), (added.PaymentAccount, added.BillingAddress.AddressLine1, added.BillingAddress.City, added.BillingAddress.ZipCode));
             });
