@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -89,6 +90,38 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("$125.5", initiated.Amount);
                 var accounts = await container.Resolve<IAccountApiHandler>().GetBankAccountsAsync(default, null);
                 Assert.Equal(2625.50m, accounts.Internal.Single(a => a.Name == "Everyday Checking").AvailableBalance);
+            });
+        }
+
+        /// <summary>
+        /// On a device whose culture writes a comma, an amount typed with a dot is taken as typed, and
+        /// the review it allowed with the check's sides is refused again once the amount is cleared.
+        /// </summary>
+        [Fact]
+        public async Task A_dot_amount_is_taken_under_a_comma_culture_and_clearing_it_refuses_the_review()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                container.RegisterSingleton<IMiSnapService, MiSnapService>();
+                ViewModelLocator.Initialize(container);
+                Application.Current = new Application { MainPage = new Shell { Items = { new ShellContent { Content = new ContentPage() } } } };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var capture = new MobileCheckDepositePage();
+                navigation.BindViewModel(capture);
+                var deposit = (MobileCheckDepositViewModel)capture.BindingContext;
+                await deposit.LoadUpdatedAccountList();
+                deposit.HasFrontImage = deposit.HasBackImage = true;
+
+                var culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("de-DE");
+                try { deposit.AmountTextCommand.Execute("125.50"); }
+                finally { CultureInfo.CurrentCulture = culture; }
+                Assert.Equal("125.5", deposit.CheckAmount);
+                Assert.True(deposit.HasReviewButtonEnable);
+
+                deposit.AmountTextCommand.Execute("");
+                Assert.False(deposit.HasReviewButtonEnable);
             });
         }
 

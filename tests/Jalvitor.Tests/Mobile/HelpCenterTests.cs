@@ -81,7 +81,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Button \"Privacy Policy\"", landing);
                 var web = screens.Split("=== ").Last();
                 Assert.StartsWith("WebViewPage", web);
-                Assert.Contains("SecureMessages.aspx?account=Everyday Checking", web);
+                Assert.Contains("SecureMessages.aspx?account=Everyday%20Checking", web);
             });
         }
     }

@@ -435,7 +435,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.True(search.IsSearchResultsListVisible);
 
                 search.OnSearchStocksCommand.Execute("no such company");
-                Assert.True(search.IsNoResultsLabelVisible);
+                await WaitForAsync(() => search.IsNoResultsLabelVisible ? search : null);
                 Assert.False(search.IsSearchResultsListVisible);
             });
         }
