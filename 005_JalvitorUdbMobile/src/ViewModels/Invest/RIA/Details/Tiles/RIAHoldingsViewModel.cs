@@ -56,9 +56,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         /// </summary>
         public object Context { set => LoadHoldings((value as ModelsAndHoldingsTileModel).HoldingList.OrderByDescending(o => o.MarketValue).ToList()); }
         public bool IsDownloading { get => _isDownloading; set => _isDownloading = value; }
-        public ObservableCollection<Holdings> HoldingListFilter { get => _holdingListFilter; set => _holdingListFilter = value; }
-        public bool IsExpandedHoldingButton { get => _isExpandedHoldingButton; set => _isExpandedHoldingButton = value; }
-        public ObservableCollection<Holdings> HoldingList { get => _holdingList; set => _holdingList = value; }
+        public ObservableCollection<Holdings> HoldingListFilter { get => _holdingListFilter; set => SetProperty(ref _holdingListFilter, value); }
+        public bool IsExpandedHoldingButton { get => _isExpandedHoldingButton; set => SetProperty(ref _isExpandedHoldingButton, value); }
+        public ObservableCollection<Holdings> HoldingList { get => _holdingList; set => SetProperty(ref _holdingList, value); }
         public ICommand ExpandCommand { get; set; }
         public string HoldingOptionSelected { get => _holdingOptionSelected; set => _holdingOptionSelected = value; }
         public Style SortedButtonStyle { get => _sortedButtonStyle; set => _sortedButtonStyle = value; }
@@ -93,8 +93,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 
         public void ReceiveParameters(Dictionary<string, object> parameters)
         {
-            // A missing account key leaves _account null, and LoadHoldings reads
-            // _account.AccountCenter without a check.
+            // A missing account key leaves _account null, which LoadHoldings reads as a non-IRA
+            // account.
             _account = parameters.FirstOrDefault(o => o.Key.Equals(Paramaters.ACCOUNT)).Value as Account;
             // The same descending market value sort as the Context setter, so both entry points
             // feed LoadHoldings identically ordered input.
@@ -118,13 +118,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         /// </summary>
         private void LoadHoldings(IEnumerable<Holdings> holdings)
         {
-            OnPropertyChanged();
             // Not awaited, so the stored preference is applied after this method has run. When it
             // says expanded it calls LoadHoldings again with _context.HoldingList.
             GetUserPreferencies();
             HoldingList = new ObservableCollection<Holdings>();
             HoldingListFilter = new ObservableCollection<Holdings>();
-            if (SortedButtonStyle == null || _account.AccountCenter == AccountCenterEnum.IRA)
+            if (SortedButtonStyle == null || _account?.AccountCenter == AccountCenterEnum.IRA)
                 SortedButtonStyle = Application.Current.Resources["SortedButtonUnSelectedStyle"] as Style;
             _context = new ModelsAndHoldingsTileModel()
             {
@@ -133,13 +132,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
                 FilteredHoldingList = new ObservableCollection<Holdings>(_modelAndHoldingsFilterHelper.LimitedHoldingsFilter(holdings))
             };
             // Every holding fits within the limit, so there is nothing to collapse. The sort
-            // button shows unselected and HoldingList and HoldingListFilter stay empty here.
+            // button shows unselected and HoldingListFilter takes the sorted filtered set.
             if (_context.FilteredHoldingList.Count == holdings.Count())
             {
                 SortedButtonStyle = Application.Current.Resources["SortedButtonUnSelectedStyle"] as Style;
                 _context.FilteredHoldingList = new ObservableCollection<Holdings>(_modelAndHoldingsFilterHelper.LimitedHoldingSortedFilter(holdings));
+                foreach (var item in holdings)
+                    HoldingList.Add(item);
+                foreach (var item in _context.FilteredHoldingList)
+                    HoldingListFilter.Add(item);
             }
-            else if (_account.AccountCenter != AccountCenterEnum.IRA)
+            else if (_account?.AccountCenter != AccountCenterEnum.IRA)
             {
                 SortedButtonStyle = Application.Current.Resources["SortedButtonSelectedStyle"] as Style;
                 // Holdings are matched to the filtered set by ticker, ignoring case. Two holdings
@@ -170,8 +173,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         }
 
         /// <summary>
-        /// Ignored while IsDownloading is set. The first tap reloads the full list instead of
-        /// toggling the flag; later taps toggle it.
+        /// Ignored while IsDownloading is set. The first tap reloads the full list and expands it;
+        /// later taps toggle it.
         /// </summary>
         private async void OnExpandedHoldingTileCommand()
         {
@@ -182,11 +185,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
             {
                 LoadHoldings(_context.HoldingList);
                 _firstloadExpanded = true;
+                IsExpandedHoldingButton = true;
             }
             else
                 IsExpandedHoldingButton = !IsExpandedHoldingButton;
 
-            if (SortedButtonStyle == null || _account.AccountCenter == AccountCenterEnum.IRA)
+            if (SortedButtonStyle == null || _account?.AccountCenter == AccountCenterEnum.IRA)
                 SortedButtonStyle = Application.Current.Resources["SortedButtonUnSelectedStyle"] as Style;
             // The preference is stored as the text "true" or "false" so GetUserPreferencies can
             // parse it back as a JSON bool.
@@ -201,16 +205,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
             // A missing preference defaults to "true", so a tile with no stored choice asks to
             // expand.
             IsExpandedHoldingButton = JsonConvert.DeserializeObject<bool>(await _cacheService.GetUserPreferencies(AnalyticsConstants.AccountsHoldingsTile, "true"), new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
-            // Only the first load may honour an expanded preference. Otherwise the flag is forced
-            // to false, so a reload resets the tile to collapsed.
+            // Only the first load reloads for an expanded preference; later loads keep the stored
+            // value.
             if (IsExpandedHoldingButton && !_firstloadExpanded)
             {
                 // Reloads from _context, which holds the list passed to the LoadHoldings call that
                 // triggered this.
-                LoadHoldings(_context.HoldingList);
                 _firstloadExpanded = true;
+                LoadHoldings(_context.HoldingList);
             }
-            else
+            else if (!_firstloadExpanded)
                 IsExpandedHoldingButton = false;
 
         }
