@@ -179,17 +179,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
                     ButtonIcon = "ic_contact.png";
                     _email = Email;
                     _phone = Phone;
-                    Stream value = await _imageSourceHelper.BankLogo(logo);
-                    byte[] logoBytes = null;
-                    if (value != null)
-                    {
-                        using var buffer = new MemoryStream();
-                        await value.CopyToAsync(buffer);
-                        logoBytes = buffer.ToArray();
-                    }
-                    // The factory opens a new stream over the logo bytes read above rather than
-                    // fetching the logo again.
-                    IconSource = ImageSource.FromStream(() => logoBytes == null ? null : new MemoryStream(logoBytes));
+                    IconSource = await LogoSourceAsync(await _imageSourceHelper.BankLogo(logo));
                 }
                 else
                 {
@@ -216,15 +206,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
                         // The middle button calls _phone here, so a phone number is always set on
                         // this path, falling back to the resource or literal.
                         _phone = response.ManagedAccounts.GetNonEmptyPhoneNumberOrAffiliatedBankPhone(_resourceManager.TryGetResourceValue(ResourceConstants.UdbMobileApi_CC_PhoneNumber, out string defaultPhoneNumberValue) ? defaultPhoneNumberValue : "0800-555-0100");
-                        var logoResponse = await _imageSourceHelper.BankLogo(response.ManagedAccounts.GetAffiliatedBankLogo());
-                        byte[] logoResponseBytes = null;
-                        if (logoResponse != null)
-                        {
-                            using var buffer = new MemoryStream();
-                            await logoResponse.CopyToAsync(buffer);
-                            logoResponseBytes = buffer.ToArray();
-                        }
-                        IconSource = ImageSource.FromStream(() => logoResponseBytes == null ? null : new MemoryStream(logoResponseBytes));
+                        IconSource = await LogoSourceAsync(await _imageSourceHelper.BankLogo(response.ManagedAccounts.GetAffiliatedBankLogo()));
                     }
                     else
                     {
@@ -232,6 +214,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// The logo is read once; the factory opens a new stream over its bytes each time the image
+        /// loads, rather than handing back a stream already read or fetching the logo again.
+        /// </summary>
+        private static async System.Threading.Tasks.Task<ImageSource> LogoSourceAsync(Stream logo)
+        {
+            byte[] logoBytes = null;
+            if (logo != null)
+            {
+                using var buffer = new MemoryStream();
+                await logo.CopyToAsync(buffer);
+                logoBytes = buffer.ToArray();
+            }
+            return ImageSource.FromStream(() => logoBytes == null ? null : new MemoryStream(logoBytes));
         }
 
         private void FillAccountList(IEnumerable<ManagedAccounts> managedAccounts)
