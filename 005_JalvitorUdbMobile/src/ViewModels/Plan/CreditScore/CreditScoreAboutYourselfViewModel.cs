@@ -99,12 +99,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                 {
                     case PageKeys.CreditScoreAboutYourselfPage:
                     {
-                        // This runs only when a date is present, so a missing date skips the step.
-                        if (_dateOfBirth.HasValue)
-                            DateOfBirth = _dateOfBirth.Value.ToDateTime(CultureInfo.CurrentCulture);
-
+                        // A missing date skips the step.
                             if (_dateOfBirth.HasValue)
                         {
+                            DateOfBirth = _dateOfBirth.Value.ToDateTime(CultureInfo.CurrentCulture);
+
                             udbUserDataRequest = _historicServiceApiHandler.UdbUserData;
 
                             udbUserDataRequest.IdAndPII.DateOfBirth = _dateOfBirth;
