@@ -570,10 +570,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             get {
                 return this.anyField;
             }
-            // This setter is the only one in the class that does not raise PropertyChanged, so
-            // listeners are never told when Any is replaced.
+            // Like every other setter in the class, this one raises PropertyChanged, so
+            // listeners are told when Any is replaced.
             set {
                 this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
