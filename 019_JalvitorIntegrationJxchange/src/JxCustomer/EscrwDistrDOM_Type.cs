@@ -32,6 +32,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             set
             {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -46,6 +47,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             set
             {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -64,6 +66,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             set
             {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
