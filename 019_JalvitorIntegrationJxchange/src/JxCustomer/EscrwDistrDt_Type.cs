@@ -29,6 +29,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             set
             {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -43,6 +44,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             set
             {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -61,6 +63,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             set
             {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
