@@ -14,7 +14,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private string valueField;
 
         [XmlText]
-        public string Value { get; set; }
+        public string Value
+        {
+            get { return this.valueField; }
+            set
+            {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
