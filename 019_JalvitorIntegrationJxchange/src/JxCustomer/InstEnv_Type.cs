@@ -13,7 +13,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
     {
         private string valueField;
         [XmlText]
-        public string Value { get; set; }
+        public string Value
+        {
+            get { return valueField; }
+            set
+            {
+                valueField = value;
+                RaisePropertyChanged("Value");
+            }
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
