@@ -22,13 +22,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// Maps to the attribute of the same name. A null value means it is not emitted.
         /// </summary>
         [XmlAttribute]
-        public string JHANull { get; set; }
+        public string JHANull
+        {
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
+        }
 
         [XmlAttribute]
-        public string Rstr { get; set; }
+        public string Rstr
+        {
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
+        }
 
         [XmlText]
-        public string Value { get; set; }
+        public string Value
+        {
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
