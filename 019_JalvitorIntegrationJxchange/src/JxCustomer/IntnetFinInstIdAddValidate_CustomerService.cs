@@ -26,51 +26,51 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public MsgRqHdr_CType MsgRqHdr {
-            get;
-            set;
+            get { return this.msgRqHdrField; }
+            set { this.msgRqHdrField = value; this.RaisePropertyChanged("MsgRqHdr"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=1)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ErrOvrRd", IsNullable=false)]
         public ErrOvrRd_CType[] ErrOvrRdInfoArray {
-            get;
-            set;
+            get { return this.errOvrRdInfoArrayField; }
+            set { this.errOvrRdInfoArrayField = value; this.RaisePropertyChanged("ErrOvrRdInfoArray"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public CustId_Type CustId {
-            get;
-            set;
+            get { return this.custIdField; }
+            set { this.custIdField = value; this.RaisePropertyChanged("CustId"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public IntnetFinInstIdInfo_CType IntnetFinInstIdInfo {
-            get;
-            set;
+            get { return this.intnetFinInstIdInfoField; }
+            set { this.intnetFinInstIdInfoField = value; this.RaisePropertyChanged("IntnetFinInstIdInfo"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public Custom_CType Custom {
-            get;
-            set;
+            get { return this.customField; }
+            set { this.customField = value; this.RaisePropertyChanged("Custom"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_1_CType Ver_1 {
-            get;
-            set;
+            get { return this.ver_1Field; }
+            set { this.ver_1Field = value; this.RaisePropertyChanged("Ver_1"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
         public System.Xml.XmlElement[] Any {
-            get;
-            set;
+            get { return this.anyField; }
+            set { this.anyField = value; this.RaisePropertyChanged("Any"); }
         }
         
         /// <remarks/>
