@@ -18,17 +18,50 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		JxDateTime valueField;
 
 		[System.Xml.Serialization.XmlAttribute()]
-		public string JHANull { get; set; }
+		public string JHANull
+		{
+			get
+			{
+				return this.jHANullField;
+			}
+			set
+			{
+				this.jHANullField = value;
+				this.RaisePropertyChanged("JHANull");
+			}
+		}
 
 		[System.Xml.Serialization.XmlAttribute()]
-		public string Rstr { get; set; }
+		public string Rstr
+		{
+			get
+			{
+				return this.rstrField;
+			}
+			set
+			{
+				this.rstrField = value;
+				this.RaisePropertyChanged("Rstr");
+			}
+		}
 
 		/// <summary>
 		/// The "date" data type writes only yyyy-MM-dd, so any time of day set here is lost on the
 		/// wire.
 		/// </summary>
 		[System.Xml.Serialization.XmlText(DataType="date")]
-		public JxDateTime Value { get; set; }
+		public JxDateTime Value
+		{
+			get
+			{
+				return this.valueField;
+			}
+			set
+			{
+				this.valueField = value;
+				this.RaisePropertyChanged("Value");
+			}
+		}
 
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
