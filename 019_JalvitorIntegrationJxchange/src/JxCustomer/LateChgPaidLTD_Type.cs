@@ -28,6 +28,7 @@ public sealed class LateChgPaidLTD_Type : object, System.ComponentModel.INotifyP
         }
         set {
             this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
         }
     }
     
@@ -38,6 +39,7 @@ public sealed class LateChgPaidLTD_Type : object, System.ComponentModel.INotifyP
         }
         set {
             this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
         }
     }
     
@@ -51,6 +53,7 @@ public sealed class LateChgPaidLTD_Type : object, System.ComponentModel.INotifyP
         }
         set {
             this.valueField = value;
+            this.RaisePropertyChanged("Value");
         }
     }
     
