@@ -23,13 +23,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// When null, XmlSerializer leaves this attribute out.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { get; set; }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { get; set; }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { get; set; }
+        public string Value { get { return this.valueField; } set { this.valueField = value; this.RaisePropertyChanged("Value"); } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
