@@ -27,6 +27,7 @@ public sealed class RemResrvEarn_Type : object, System.ComponentModel.INotifyPro
         }
         set {
             this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
         }
     }
     
@@ -37,6 +38,7 @@ public sealed class RemResrvEarn_Type : object, System.ComponentModel.INotifyPro
         }
         set {
             this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
         }
     }
     
@@ -50,6 +52,7 @@ public sealed class RemResrvEarn_Type : object, System.ComponentModel.INotifyPro
         }
         set {
             this.valueField = value;
+            this.RaisePropertyChanged("Value");
         }
     }
     
