@@ -27,6 +27,7 @@ public sealed class RemResrvPct_Type : object, System.ComponentModel.INotifyProp
         }
         set {
             this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
         }
     }
     
@@ -37,6 +38,7 @@ public sealed class RemResrvPct_Type : object, System.ComponentModel.INotifyProp
         }
         set {
             this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
         }
     }
     
@@ -50,6 +52,7 @@ public sealed class RemResrvPct_Type : object, System.ComponentModel.INotifyProp
         }
         set {
             this.valueField = value;
+            this.RaisePropertyChanged("Value");
         }
     }
     
