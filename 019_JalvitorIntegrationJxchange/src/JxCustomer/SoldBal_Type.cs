@@ -23,17 +23,50 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// JHANull is written as an attribute only when it is non-null.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { get; set; }
+        public string JHANull
+        {
+            get
+            {
+                return this.jHANullField;
+            }
+            set
+            {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
+        }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { get; set; }
+        public string Rstr
+        {
+            get
+            {
+                return this.rstrField;
+            }
+            set
+            {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
+        }
 
         /// <summary>
         /// The decimal is written as element text. A new instance defaults to 0, so an unset value
         /// is sent as 0, not omitted.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal Value { get; set; }
+        public decimal Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
