@@ -27,6 +27,7 @@ public sealed class UpfrntPct_Type : object, System.ComponentModel.INotifyProper
         }
         set {
             this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
         }
     }
     
@@ -37,6 +38,7 @@ public sealed class UpfrntPct_Type : object, System.ComponentModel.INotifyProper
         }
         set {
             this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
         }
     }
     
@@ -50,6 +52,7 @@ public sealed class UpfrntPct_Type : object, System.ComponentModel.INotifyProper
         }
         set {
             this.valueField = value;
+            this.RaisePropertyChanged("Value");
         }
     }
     
