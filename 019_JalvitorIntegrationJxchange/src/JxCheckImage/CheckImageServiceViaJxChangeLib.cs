@@ -25,6 +25,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 // The field is stored before the event is raised, so handlers observe the new
@@ -37,6 +41,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -51,6 +59,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -97,6 +109,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -107,6 +123,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -117,6 +137,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -157,6 +181,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -167,6 +195,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -182,6 +214,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -218,6 +254,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -228,6 +268,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -242,6 +286,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -297,6 +345,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public StmtId_Type StmtId
         {
+            get
+            {
+                return this.stmtIdField;
+            }
             set
             {
                 this.stmtIdField = value;
@@ -307,6 +359,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public AccountId_CType AccountId
         {
+            get
+            {
+                return this.accountIdField;
+            }
             set
             {
                 this.accountIdField = value;
@@ -317,6 +373,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public StmtDt_Type StmtDt
         {
+            get
+            {
+                return this.stmtDtField;
+            }
             set
             {
                 this.stmtDtField = value;
@@ -327,6 +387,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public StmtPgCnt_Type StmtPgCnt
         {
+            get
+            {
+                return this.stmtPgCntField;
+            }
             set
             {
                 this.stmtPgCntField = value;
@@ -337,6 +401,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public StmtEnclCnt_Type StmtEnclCnt
         {
+            get
+            {
+                return this.stmtEnclCntField;
+            }
             set
             {
                 this.stmtEnclCntField = value;
@@ -347,6 +415,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             set
             {
                 this.customField = value;
@@ -357,6 +429,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
                 this.ver_1Field = value;
@@ -372,6 +448,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 7)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
                 this.anyField = value;
@@ -404,6 +484,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -435,6 +519,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -467,6 +555,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -498,6 +590,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -653,6 +749,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute(DataType = "anyURI")]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -698,6 +798,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public UsrName_Type UsrName
         {
+            get
+            {
+                return this.usrNameField;
+            }
             set
             {
                 this.usrNameField = value;
@@ -708,6 +812,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public UsrPswd_Type UsrPswd
         {
+            get
+            {
+                return this.usrPswdField;
+            }
             set
             {
                 this.usrPswdField = value;
@@ -718,6 +826,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public AuthenUsrCred_CType AuthenUsrCred
         {
+            get
+            {
+                return this.authenUsrCredField;
+            }
             set
             {
                 this.authenUsrCredField = value;
@@ -728,6 +840,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
                 this.ver_1Field = value;
@@ -742,6 +858,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 4)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
                 this.anyField = value;
@@ -775,6 +895,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal
         {
+            get
+            {
+                return this.maskValField;
+            }
             set
             {
                 this.maskValField = value;
@@ -785,6 +909,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -819,6 +947,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal
         {
+            get
+            {
+                return this.maskValField;
+            }
             set
             {
                 this.maskValField = value;
@@ -829,6 +961,10 @@ namespace Jalvitor.Integration.Jxchange.JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
