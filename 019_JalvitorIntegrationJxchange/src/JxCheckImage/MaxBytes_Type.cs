@@ -13,6 +13,10 @@ namespace JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
