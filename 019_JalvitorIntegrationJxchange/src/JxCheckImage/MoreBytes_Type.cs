@@ -12,6 +12,10 @@ namespace JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
