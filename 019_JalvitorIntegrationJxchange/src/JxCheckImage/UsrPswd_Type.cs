@@ -14,6 +14,10 @@ namespace JxCheckImage
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal
         {
+            get
+            {
+                return this.maskValField;
+            }
             set
             {
                 this.maskValField = value;
@@ -23,6 +27,10 @@ namespace JxCheckImage
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
