@@ -39,6 +39,11 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         public StmtSerChg_Type StmtSerChg
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this.stmtSerChgField;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.stmtSerChgField = value;
@@ -49,6 +54,11 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [XmlElement(IsNullable=true, Order=1)]
         public StmtCrInt_Type StmtCrInt
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this.stmtCrIntField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -61,6 +71,11 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         public IncEFTStmt_Type IncEFTStmt
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this.incEFTStmtField;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.incEFTStmtField = value;
@@ -71,6 +86,11 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [XmlElement(IsNullable=true, Order=3)]
         public ForceComb_Type ForceComb
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this.forceCombField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -86,6 +106,11 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         public Ver_1_CType Ver_1
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this.ver_1Field;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.ver_1Field = value;
@@ -96,6 +121,11 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public XmlElement[] Any
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
