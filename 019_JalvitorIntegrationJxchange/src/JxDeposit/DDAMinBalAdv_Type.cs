@@ -23,6 +23,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -34,6 +35,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -47,6 +49,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
                 // Value cannot be empty, so an unset amount goes out as 0. Invariant formatting
                 // keeps the scale, so 25.00m is written as "25.00" and read back as 25.00m.
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
