@@ -27,6 +27,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.jHANullField = value;
+        this.RaisePropertyChanged("JHANull");
       }
     }
     
@@ -37,6 +38,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.srchTypeField = value;
+        this.RaisePropertyChanged("SrchType");
       }
     }
     
@@ -47,6 +49,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.rstrField = value;
+        this.RaisePropertyChanged("Rstr");
       }
     }
     
@@ -61,6 +64,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.valueField = value;
+        this.RaisePropertyChanged("Value");
       }
     }
     
