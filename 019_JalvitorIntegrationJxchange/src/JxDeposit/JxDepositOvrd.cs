@@ -20,6 +20,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 // The name passed must match the property name exactly, or bound listeners will
@@ -30,6 +33,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -42,6 +48,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -206,6 +215,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public MsgRqHdr_CType MsgRqHdr {
+            get {
+                return this.msgRqHdrField;
+            }
             set {
                 this.msgRqHdrField = value;
                 this.RaisePropertyChanged("MsgRqHdr");
@@ -215,6 +227,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         [System.Xml.Serialization.XmlArrayAttribute(Order=1, IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ErrOvrRd", IsNullable=false)]
         public ErrOvrRd_CType[] ErrOvrRdInfoArray {
+            get {
+                return this.errOvrRdInfoArrayField;
+            }
             set {
                 this.errOvrRdInfoArrayField = value;
                 this.RaisePropertyChanged("ErrOvrRdInfoArray");
@@ -223,6 +238,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AccountId_CType AccountId {
+            get {
+                return this.accountIdField;
+            }
             set {
                 this.accountIdField = value;
                 this.RaisePropertyChanged("AccountId");
@@ -235,6 +253,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
         public DepAdd_CType DepAdd {
+            get {
+                return this.depAddField;
+            }
             set {
                 this.depAddField = value;
                 this.RaisePropertyChanged("DepAdd");
@@ -243,6 +264,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
         public TimeDepAdd_CType TimeDepAdd {
+            get {
+                return this.timeDepAddField;
+            }
             set {
                 this.timeDepAddField = value;
                 this.RaisePropertyChanged("TimeDepAdd");
@@ -251,6 +275,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 this.customField = value;
                 this.RaisePropertyChanged("Custom");
@@ -264,6 +291,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -276,6 +306,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
         public TrckAdd_CType TrckAdd {
+            get {
+                return this.trckAddField;
+            }
             set {
                 this.trckAddField = value;
                 this.RaisePropertyChanged("TrckAdd");
@@ -284,6 +317,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
                 this.RaisePropertyChanged("Ver_2");
@@ -292,6 +328,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9, IsNullable=true)]
         public LnAdd_CType LnAdd {
+            get {
+                return this.lnAddField;
+            }
             set {
                 this.lnAddField = value;
                 this.RaisePropertyChanged("LnAdd");
@@ -300,6 +339,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
                 this.RaisePropertyChanged("Ver_3");
@@ -308,6 +350,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11, IsNullable=true)]
         public SafeDepAdd_CType SafeDepAdd {
+            get {
+                return this.safeDepAddField;
+            }
             set {
                 this.safeDepAddField = value;
                 this.RaisePropertyChanged("SafeDepAdd");
@@ -316,6 +361,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
                 this.RaisePropertyChanged("Ver_4");
@@ -327,6 +375,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=13)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");
@@ -416,6 +467,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public MsgRqHdr_CType MsgRqHdr {
+            get {
+                return this.msgRqHdrField;
+            }
             set {
                 this.msgRqHdrField = value;
                 this.RaisePropertyChanged("MsgRqHdr");
@@ -425,6 +479,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         [System.Xml.Serialization.XmlArrayAttribute(Order=1, IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ErrOvrRd", IsNullable=false)]
         public ErrOvrRd_CType[] ErrOvrRdInfoArray {
+            get {
+                return this.errOvrRdInfoArrayField;
+            }
             set {
                 this.errOvrRdInfoArrayField = value;
                 this.RaisePropertyChanged("ErrOvrRdInfoArray");
@@ -433,6 +490,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
         public CustId_Type CustId {
+            get {
+                return this.custIdField;
+            }
             set {
                 this.custIdField = value;
                 this.RaisePropertyChanged("CustId");
@@ -441,6 +501,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
         public PlnType_Type PlnType {
+            get {
+                return this.plnTypeField;
+            }
             set {
                 this.plnTypeField = value;
                 this.RaisePropertyChanged("PlnType");
@@ -449,6 +512,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
         public PlnCode_Type PlnCode {
+            get {
+                return this.plnCodeField;
+            }
             set {
                 this.plnCodeField = value;
                 this.RaisePropertyChanged("PlnCode");
@@ -461,6 +527,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public PlnCust_CType PlnCust {
+            get {
+                return this.plnCustField;
+            }
             set {
                 this.plnCustField = value;
                 this.RaisePropertyChanged("PlnCust");
@@ -469,6 +538,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
         public TaxPlnDist_CType TaxPlnDist {
+            get {
+                return this.taxPlnDistField;
+            }
             set {
                 this.taxPlnDistField = value;
                 this.RaisePropertyChanged("TaxPlnDist");
@@ -477,6 +549,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
         public TaxPlnTaxInfo_CType TaxPlnTaxInfo {
+            get {
+                return this.taxPlnTaxInfoField;
+            }
             set {
                 this.taxPlnTaxInfoField = value;
                 this.RaisePropertyChanged("TaxPlnTaxInfo");
@@ -485,6 +560,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 this.customField = value;
                 this.RaisePropertyChanged("Custom");
@@ -493,6 +571,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -504,6 +585,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=10, IsNullable=true)]
         public AccountId_CType AccountId {
+            get {
+                return this.accountIdField;
+            }
             set {
                 this.accountIdField = value;
                 this.RaisePropertyChanged("AccountId");
@@ -512,6 +596,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
                 this.RaisePropertyChanged("Ver_2");
@@ -524,6 +611,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=12)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");
@@ -601,6 +691,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public MsgRqHdr_CType MsgRqHdr {
+            get {
+                return this.msgRqHdrField;
+            }
             set {
                 this.msgRqHdrField = value;
                 this.RaisePropertyChanged("MsgRqHdr");
@@ -610,6 +703,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         [System.Xml.Serialization.XmlArrayAttribute(Order=1, IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ErrOvrRd", IsNullable=false)]
         public ErrOvrRd_CType[] ErrOvrRdInfoArray {
+            get {
+                return this.errOvrRdInfoArrayField;
+            }
             set {
                 this.errOvrRdInfoArrayField = value;
                 this.RaisePropertyChanged("ErrOvrRdInfoArray");
@@ -618,6 +714,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
         public CustId_Type CustId {
+            get {
+                return this.custIdField;
+            }
             set {
                 this.custIdField = value;
                 this.RaisePropertyChanged("CustId");
@@ -626,6 +725,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
         public PlnType_Type PlnType {
+            get {
+                return this.plnTypeField;
+            }
             set {
                 this.plnTypeField = value;
                 this.RaisePropertyChanged("PlnType");
@@ -634,6 +736,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
         public PlnCode_Type PlnCode {
+            get {
+                return this.plnCodeField;
+            }
             set {
                 this.plnCodeField = value;
                 this.RaisePropertyChanged("PlnCode");
@@ -645,6 +750,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Benf_CType Benf {
+            get {
+                return this.benfField;
+            }
             set {
                 this.benfField = value;
                 this.RaisePropertyChanged("Benf");
@@ -653,6 +761,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 this.customField = value;
                 this.RaisePropertyChanged("Custom");
@@ -661,6 +772,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -669,6 +783,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
         public AccountId_CType AccountId {
+            get {
+                return this.accountIdField;
+            }
             set {
                 this.accountIdField = value;
                 this.RaisePropertyChanged("AccountId");
@@ -677,6 +794,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
                 this.RaisePropertyChanged("Ver_2");
@@ -688,6 +808,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=10)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");
@@ -747,6 +870,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
