@@ -23,6 +23,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -34,6 +35,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -47,6 +49,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
                 // When unset, Value goes out as 0 rather than being left off. Formatting is
                 // invariant and keeps the scale, so 0.10m is written as "0.10", not "0.1".
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
