@@ -24,6 +24,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return jHANullField;
+            }
             set
             {
                 jHANullField = value;
@@ -33,6 +37,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return rstrField;
+            }
             set
             {
                 rstrField = value;
@@ -46,6 +54,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return valueField;
+            }
             set
             {
                 valueField = value;
