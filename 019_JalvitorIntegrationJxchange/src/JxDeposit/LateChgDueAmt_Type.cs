@@ -20,16 +20,16 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         #region Public Properties
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { get; set; }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { get; set; }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); } }
 
         /// <summary>
         /// Value cannot express a missing amount; an unset instance serializes as "0".
         /// </summary>
         [System.Xml.Serialization.XmlText()]
-        public decimal Value { get; set; }
+        public decimal Value { get { return this.valueField; } set { this.valueField = value; this.RaisePropertyChanged("Value"); } }
         #endregion
 
         #region INotifyPropertyChanged Members
