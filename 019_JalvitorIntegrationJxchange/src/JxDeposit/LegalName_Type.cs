@@ -24,6 +24,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.jHANullField = value;
+        this.RaisePropertyChanged("JHANull");
       }
     }
     
@@ -34,6 +35,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.rstrField = value;
+        this.RaisePropertyChanged("Rstr");
       }
     }
     
@@ -47,6 +49,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.valueField = value;
+        this.RaisePropertyChanged("Value");
       }
     }
     
