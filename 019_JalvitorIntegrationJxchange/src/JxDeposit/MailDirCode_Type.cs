@@ -21,7 +21,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
 
         public MailDirCode_Type()
 		{
-			this.valueField = "NoRlse";
+			this.Value = "NoRlse";
 		}
 
 		#endregion
