@@ -23,16 +23,40 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         /// The attributes are omitted when null and carry no default.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { get; set; }
+        public string JHANull
+        {
+            get { return this.jHANullField; }
+            set
+            {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
+        }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { get; set; }
+        public string Rstr
+        {
+            get { return this.rstrField; }
+            set
+            {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
+        }
 
         /// <summary>
         /// Value is written unchanged as element text. No length or content limit is enforced here.
         /// </summary>
         [System.Xml.Serialization.XmlText()]
-        public string Value { get; set; }
+        public string Value
+        {
+            get { return this.valueField; }
+            set
+            {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
         #endregion
 
         #region INotifyPropertyChanged Members
