@@ -28,6 +28,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 jHANullField = value;
@@ -37,6 +41,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 rstrField = value;
@@ -46,6 +54,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 valueField = value;
