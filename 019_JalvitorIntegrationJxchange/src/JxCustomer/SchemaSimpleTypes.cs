@@ -10671,7 +10671,7 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         public MailDirCode_Type()
 		{
-			this.valueField = "NoRlse";
+			this.Value = "NoRlse";
 		}
 
 		#endregion
