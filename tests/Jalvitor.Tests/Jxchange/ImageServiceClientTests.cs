@@ -54,6 +54,24 @@ namespace Jalvitor.Tests.Jxchange
         }
 
         [Fact]
+        public void ChkImgSrch_sends_the_amount_range_and_check_number_it_is_given()
+        {
+            using var listener = SoapTestListener.Echo();
+            using var client = Client(listener);
+
+            client.ChkImgSrch(new ChkImgSrchRequest
+            {
+                LowAmt = new LowAmt_Type { Value = 10.50m },
+                HighAmt = new HighAmt_Type { Value = 99.99m },
+                ChkNumStart = new ChkNumStart_Type { Value = "00100" },
+            });
+
+            Assert.Equal("10.50", (string)listener.LastOperation.Element(SoapTestListener.Tpg + "LowAmt"));
+            Assert.Equal("99.99", (string)listener.LastOperation.Element(SoapTestListener.Tpg + "HighAmt"));
+            Assert.Equal("00100", (string)listener.LastOperation.Element(SoapTestListener.Tpg + "ChkNumStart"));
+        }
+
+        [Fact]
         public void A_soap_fault_from_the_service_surfaces_as_a_FaultException()
         {
             using var listener = new SoapTestListener(op => (500, SoapTestListener.Envelope(
