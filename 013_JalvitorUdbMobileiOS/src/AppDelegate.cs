@@ -251,8 +251,9 @@ namespace Jalvitor.Udb.Mobile.iOS
 
 					LivePersonSupport.ShowLivePersonChat();
 				}
-				catch
+				catch (Exception ex)
 				{
+					_ = ViewModelLocator.Resolve<IErrorService>().ShowAsync(ex, Jalvitor.Udb.Mobile.Resources.AppResources.GenericErrorMessage, true);
 				}
 				finally
 				{
