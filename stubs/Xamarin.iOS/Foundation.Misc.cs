@@ -227,10 +227,10 @@ namespace Foundation
 
 		public new NSUrl Url { get => base.Url; set => base.Url = value; }
 
-		public NSObject this[string key]
+		public string this[string key]
 		{
-			get => Headers[key];
-			set => Headers = new NSMutableDictionary(Headers) { [key] = value };
+			get => Headers[key]?.ToString();
+			set => Headers = new NSMutableDictionary(Headers) { [key] = new NSString(value) };
 		}
 	}
 

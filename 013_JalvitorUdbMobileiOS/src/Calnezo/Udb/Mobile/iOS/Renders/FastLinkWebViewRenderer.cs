@@ -122,7 +122,7 @@ namespace Calnezo.Udb.Mobile.iOS.Renders
                         break;
                     case string responseType when responseType.Contains("forgotusername"):
                         request = new NSMutableUrlRequest(new NSUrl(encodedResponse));
-                        request.SetValueForKey(NSObject.FromObject(true), (NSString)"Calnezo");
+                        request["Calnezo"] = "true";
 
                         // The short delay lets the web view settle before the Safari controller is
                         // presented over it.
@@ -151,7 +151,7 @@ namespace Calnezo.Udb.Mobile.iOS.Renders
                         break;
 
                     case string responseType when responseType.Contains("NAVIGATION"):
-                        if (fastLinkResponse.OptionData.ToString().Contains("AUTCMP"))
+                        if (decodedResponse.ToString().Contains("AUTCMP"))
                         {
                             messages = new List<string>() { "isvaild" };
                             FastLinkCmd.HandleCommand(NativeWebView, fastLinkResponse, userController, request);
@@ -165,7 +165,7 @@ namespace Calnezo.Udb.Mobile.iOS.Renders
 
                     case string responseType when responseType.Contains("CHANGE_ACCOUNT_CLEANUP"):
                         messages = new List<string>() { "isvaild" };
-                        if (fastLinkResponse.OptionData.ToString().Contains("_USERNAME"))
+                        if (decodedResponse.ToString().Contains("_USERNAME"))
                             FastLinkCmd.HandleCommand(NativeWebView, fastLinkResponse, userController, request);
                         break;
                 }
