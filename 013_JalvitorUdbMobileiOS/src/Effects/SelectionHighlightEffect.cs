@@ -15,6 +15,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Effects
     {
         private View _elementView;
         private Jalvitor.Udb.Mobile.UIControls.Effects.SelectionHighlightEffect libTouchEffect;
+        private EventHandler _transitionBackward, _touchDownHandler, _touchUpHandler;
 
         /// <summary>
         /// Wires native touch events on the control to the shared effect: a delayed highlight on
@@ -47,9 +48,9 @@ namespace Jalvitor.Udb.Mobile.iOS.Effects
                 var originalBgColor = _elementView?.BackgroundColor;
                 bool effectForText = _elementView.GetType() == typeof(Label);
                 // A label with the default background takes its parent's colour as the resting
-                // colour, so the fade returns to what is really shown; this assumes the parent is
-                // a View.
-                if (effectForText) originalBgColor = _elementView.BackgroundColor == Color.Default ? (_elementView.Parent as View).BackgroundColor : _elementView.BackgroundColor;
+                // colour, so the fade returns to what is really shown; when the parent is not a
+                // View the label's own colour is kept.
+                if (effectForText) originalBgColor = _elementView.BackgroundColor == Color.Default ? (_elementView.Parent as View)?.BackgroundColor ?? _elementView.BackgroundColor : _elementView.BackgroundColor;
                 var highlightBackgroundColor = ((UIColor)libTouchEffect.HighlightColor).ToColor();
 
                 // A clear highlight colour adds no transition handlers at all.
@@ -69,8 +70,9 @@ namespace Jalvitor.Udb.Mobile.iOS.Effects
                     uiView.TouchUpInside += transitionBackward;
                     uiView.TouchCancel += transitionBackward;
                     uiView.TouchDragExit += transitionBackward;
+                    _transitionBackward = transitionBackward;
 
-                    uiView.TouchDown += (s, e) =>
+                    _touchDownHandler = (s, e) =>
                     {
                         _ = CommonExtensions.CommonExtensions.DoInMainThread(async () =>
                         {
@@ -89,10 +91,11 @@ namespace Jalvitor.Udb.Mobile.iOS.Effects
                             catch { }
                         });
                     };
+                    uiView.TouchDown += _touchDownHandler;
                 }
                 if (libTouchEffect.EnableClick)
                 {
-                    uiView.TouchUpInside += async (s, e) =>
+                    _touchUpHandler = async (s, e) =>
                     {
                         try
                         {
@@ -102,6 +105,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Effects
                         }
                         catch { }
                     };
+                    uiView.TouchUpInside += _touchUpHandler;
                 }
             }
             catch(Exception ex) { AppConstants.Logger.WriteError(ex); }
@@ -111,6 +115,15 @@ namespace Jalvitor.Udb.Mobile.iOS.Effects
         {
             try
             {
+                if (Control is UIControl control)
+                {
+                    control.TouchUpInside -= _transitionBackward;
+                    control.TouchCancel -= _transitionBackward;
+                    control.TouchDragExit -= _transitionBackward;
+                    control.TouchDown -= _touchDownHandler;
+                    control.TouchUpInside -= _touchUpHandler;
+                }
+                _transitionBackward = _touchDownHandler = _touchUpHandler = null;
                 if (libTouchEffect == null || !(Control is UIView uiView))
                     return;
 
