@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
 using Jalvitor.Udb.Mobile.UIControls.Renderers;
@@ -79,7 +80,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                 // ScrollToRequested turns it back on.
                 DisableAndEnableScrollAction(false);
                 (ItemsView as ProCollectionView).CurrentItem = e.NexItem;
-                (ItemsView as ProCollectionView).CurrentItemIndex = e.CurrentPosition;
+                (ItemsView as ProCollectionView).CurrentItemIndex = (int)(e.CurrentPosition / this.Bounds.Width);
             }
             catch (Exception ex)
             {
@@ -138,8 +139,8 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
         public CollectionView CollectionView { set => this._collectionView = value; }
         public CGPoint Position
         {
-            // NexItem carries the whole ItemsSource, or null when there is no collection view.
-            set => NotifyChangedPosition?.Invoke(this, new CollectionViewEventArgs { CurrentPosition = (int)value.X, NexItem = _collectionView?.ItemsSource });
+            // NexItem carries the item at the page under the offset, or null when there is no collection view.
+            set => NotifyChangedPosition?.Invoke(this, new CollectionViewEventArgs { CurrentPosition = (int)value.X, NexItem = _collectionView?.ItemsSource?.Cast<object>().ElementAtOrDefault((int)(value.X / _collectionView.Width)) });
         }
 
         public CollectionViewDelegate(CollectionView collectionView)
