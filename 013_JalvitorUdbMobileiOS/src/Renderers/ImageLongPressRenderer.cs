@@ -26,7 +26,16 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 
             customButton = (ImageLongPress)Element;
 
-            // These handlers are never removed.
+            // Handlers are removed before being added so each is attached once per control.
+            thisButton.TouchDown -= ThisButton_TouchDown;
+            thisButton.TouchUpInside -= ThisButton_TouchUpInside;
+            thisButton.TouchUpOutside -= ThisButton_TouchUpOutside;
+
+            if (e.NewElement == null)
+            {
+                return;
+            }
+
             thisButton.TouchDown += ThisButton_TouchDown;
             thisButton.TouchUpInside += ThisButton_TouchUpInside;
             thisButton.TouchUpOutside += ThisButton_TouchUpOutside;
