@@ -42,6 +42,9 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 
                 SetProperties();
 
+                Control.TouchDown -= OnTouchDown;
+                Control.TouchUpInside -= OnTouchUpInside;
+                Control.TouchDragOutside -= Control_TouchDragOutside;
                 Control.TouchDown += OnTouchDown;
                 Control.TouchUpInside += OnTouchUpInside;
                 Control.TouchDragOutside += Control_TouchDragOutside;
@@ -73,10 +76,12 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 
         protected override void Dispose(bool disposing)
         {
-            // With no control or element the handlers are not removed and base.Dispose is not
-            // called.
+            // With no control or element the handlers are not removed.
             if (Control == null || Element == null)
+            {
+                base.Dispose(disposing);
                 return;
+            }
 
             Control.TouchDown -= OnTouchDown;
             Control.TouchUpInside -= OnTouchUpInside;
@@ -217,8 +222,8 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
             shadowLayer.FillColor = UIColor.White.CGColor;
             shadowLayer.ShadowColor = ((JalvitorShadowButton)Element).ShadowColor.ToCGColor();
             shadowLayer.MasksToBounds = false;
-            // The shadow path's corner radius reuses ShadowBlur, not CornerRadius.
-            shadowLayer.ShadowPath = UIBezierPath.FromRoundedRect(shadowLayer.Bounds, ((JalvitorShadowButton)Element).ShadowBlur).CGPath;
+            // The shadow path's corner radius follows the control's CornerRadius.
+            shadowLayer.ShadowPath = UIBezierPath.FromRoundedRect(shadowLayer.Bounds, Control.Layer.CornerRadius).CGPath;
             shadowLayer.ShadowOffset = new CGSize((nfloat)((JalvitorShadowButton)Element).ShadowOffset.Width, (nfloat)((JalvitorShadowButton)Element).ShadowOffset.Height);
             shadowLayer.ShadowOpacity = ((JalvitorShadowButton)Element).ShadowOpacity;
             shadowLayer.ShadowRadius = (nfloat)((JalvitorShadowButton)Element).ShadowBlur;
