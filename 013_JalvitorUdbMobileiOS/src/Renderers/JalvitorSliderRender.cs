@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
         CGColor _StartColor;
         CGColor _EndColor;
         UIColor defaultthumbcolor;
+        CADisplayLink _displayLink;
 
         CGColor StartColor
         {
@@ -163,10 +164,13 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                     Control.SetValue(val, animated: true);
                 }
 
-                // A new display link is added on each value change and never stopped, so links
-                // pile up and each recolours the gradient every frame.
+                // The previous display link is stopped before a new one recolours the gradient
+                // every frame.
+                _displayLink?.Invalidate();
                 var animation = CADisplayLink.Create(() =>
                 {
+                    if (Element == null || Control == null)
+                        return;
                     foreach (UIView layerView in Control.Subviews)
                     {
                         JalvitorSlider jalvitorSlider = (JalvitorSlider)Element;
@@ -180,6 +184,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                     }
                 });
                 animation.AddToRunLoop(NSRunLoop.Current, NSRunLoop.NSDefaultRunLoopMode);
+                _displayLink = animation;
             }
         }
 
@@ -189,6 +194,16 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
             this.InitGradientLayer(((JalvitorSlider)Element).LeftTrackColor.ToCGColor(), _EndColor, new CGRect(0f, rect.Y, base.Frame.Width, rect.Height));
             this.InitMinAndMaxValue();
             base.Draw(rect);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _displayLink?.Invalidate();
+                _displayLink = null;
+            }
+            base.Dispose(disposing);
         }
     }
 
