@@ -68,8 +68,8 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
         {
             base.OnElementPropertyChanged(sender, e);
 
-            if (e.PropertyName == JalvitorSwitch.OnColorProperty.PropertyName) { SetNeedsDisplay(); }
-            else if (e.PropertyName == JalvitorSwitch.OffColorProperty.PropertyName) { SetNeedsDisplay(); }
+            if (e.PropertyName == JalvitorSwitch.OnColorProperty.PropertyName) { UpdateSwitchControl(); }
+            else if (e.PropertyName == JalvitorSwitch.OffColorProperty.PropertyName) { UpdateSwitchControl(); }
             else if (e.PropertyName == JalvitorSwitch.OnTintColorProperty.PropertyName) { UpdateSwitchControl(); }
             else if (e.PropertyName == JalvitorSwitch.OffTintColorProperty.PropertyName) { UpdateSwitchControl(); }
             else if (e.PropertyName == JalvitorSwitch.ValueProperty.PropertyName) { UpdateSwitchControl(); }
