@@ -21,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
         protected override void OnElementChanged(ElementChangedEventArgs<Editor> e)
         {
             base.OnElementChanged(e);
-            if (Control != null)
+            if (Control != null && e.NewElement != null)
             {
                 Control.BackgroundColor = UIColor.Clear;
                 Control.Font = UIFont.SystemFontOfSize((float)JalvitorValidatableEditor.FontSize);
@@ -29,15 +29,17 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                 Control.TextContainerInset = new UIEdgeInsets((float)((JalvitorValidatableEditor)e.NewElement).Padding.Top, (float)((JalvitorValidatableEditor)e.NewElement).Padding.Left, (float)((JalvitorValidatableEditor)e.NewElement).Padding.Bottom, (float)((JalvitorValidatableEditor)e.NewElement).Padding.Right);
                 Control.Layer.BorderWidth = JalvitorValidatableEditor.BorderWidth;
                 Control.Layer.BorderColor = JalvitorValidatableEditor.BorderColor.ToCGColor();
-                // Added on every element change but removed only in Dispose.
+                // Removed before being added so a reused renderer keeps a single subscription.
+                Control.Started -= Control_Started;
                 Control.Started += Control_Started;
+                Control.Ended -= Control_Ended;
                 Control.Ended += Control_Ended;
                 if (JalvitorValidatableEditor.ClearOnFocus)
                     Control.Text = string.Empty;
             }
 
-            // Runs even when Control is null, and then fails.
-            if (JalvitorValidatableEditor.TextCasing is not EntryTextCasing.Default)
+            // Runs only while both a control and an element are present.
+            if (Control != null && e.NewElement != null && JalvitorValidatableEditor.TextCasing is not EntryTextCasing.Default)
             {
                 Control.AutoresizingMask = UIViewAutoresizing.FlexibleDimensions;
                 UpdateTextStyle();
