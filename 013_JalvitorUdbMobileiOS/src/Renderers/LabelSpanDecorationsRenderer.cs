@@ -18,6 +18,15 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 	/// </summary>
 	public sealed class LabelSpanDecorationsRenderer : LabelRenderer
 	{
+		protected override void OnElementChanged(ElementChangedEventArgs<Label> e)
+		{
+			base.OnElementChanged(e);
+			if (e.NewElement != null)
+			{
+				OnElementPropertyChanged(e.NewElement, new System.ComponentModel.PropertyChangedEventArgs(Label.FormattedTextProperty.PropertyName));
+			}
+		}
+
 		protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
 		{
 			base.OnElementPropertyChanged(sender, e);
@@ -40,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 					// The span's range in the full text is located from its offset among the spans
 					// before it.
 					NSRange Rang = RangeConversionUtil.ConvertCharacterRangeToNSRange(Control.Text, span.Text, RangeConversionUtil.FindOffSet(Element.FormattedText.Spans, span));
-					if (span.GetTextDecorations() == TextDecorations.Strikethrough)
+					if (span.GetTextDecorations().HasFlag(TextDecorations.Strikethrough))
 					{
 						nSTrikethroughAttribute = new UIStringAttributes
 						{
@@ -51,7 +60,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 						};
 						aux?.AddAttributes(nSTrikethroughAttribute, Rang);
 					}
-					else if (span.GetTextDecorations() == TextDecorations.Underline)
+					if (span.GetTextDecorations().HasFlag(TextDecorations.Underline))
 					{
 						nSUnderlineAttribute = new UIStringAttributes
 						{
