@@ -29,6 +29,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
             base.OnElementPropertyChanged(sender, e);
 
             if (e.PropertyName.Equals(Label.LineHeightProperty.PropertyName) ||
+                e.PropertyName.Equals(Label.TextProperty.PropertyName) ||
                 e.PropertyName.Equals(LineHeightLabel.HasClickableLinksProperty.PropertyName))
                 SetLineHeight();
         }
