@@ -20,6 +20,14 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
             if (NavigationController != null)
                 NavigationController.InteractivePopGestureRecognizer.Enabled = false;
         }
+
+        public override void ViewWillDisappear(bool animated)
+        {
+            base.ViewWillDisappear(animated);
+
+            if (NavigationController != null)
+                NavigationController.InteractivePopGestureRecognizer.Enabled = true;
+        }
         private bool hasEnableSwipeNavigation;
 
         protected override void OnElementChanged(VisualElementChangedEventArgs e)
