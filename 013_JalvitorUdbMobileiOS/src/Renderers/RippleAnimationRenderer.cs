@@ -42,9 +42,8 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 
         public override void TouchesBegan(NSSet touches, UIEvent evt)
         {
-            // This is the only place the flag is set, and it sets false, so the delayed release
-            // never runs the command.
-            _canExecuteCommand = false;
+            // Arm the flag so the delayed release runs the command once.
+            _canExecuteCommand = true;
             base.TouchesBegan(touches, evt);
         }
 
