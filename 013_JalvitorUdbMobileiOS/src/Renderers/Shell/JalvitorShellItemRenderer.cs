@@ -205,15 +205,15 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers.Shell
                         Font = changeFont,
                     }, UIControlState.Selected);   
                 }
-                // These run after the block above, so the Selected font set there is overwritten
-                // with selectedFont.
+                // These run after the block above; the Selected state keeps the bold font set
+                // there.
                 tabbarItem?.SetTitleTextAttributes(new UITextAttributes
                 {
                     Font = selectedFont,
                 }, UIControlState.Focused);
                 tabbarItem?.SetTitleTextAttributes(new UITextAttributes
                 {
-                    Font = selectedFont,
+                    Font = changeFont,
                 }, UIControlState.Selected);
                 tabbarItem?.SetTitleTextAttributes(new UITextAttributes
                 {
