@@ -63,7 +63,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers.Shell
 
                 try
                 {
-                    targetView.Subviews[0].AddSubview(navTitleLabel);
+                    targetView.Subviews[0].InsertSubview(navTitleLabel, 0);
                     navTitleLabel.Frame = new CGRect(0, 9, navigationBar.Frame.Width, 24);
                 }
                 catch
