@@ -18,14 +18,14 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
         protected override void OnElementChanged(Xamarin.Forms.Platform.iOS.ElementChangedEventArgs<Xamarin.Forms.View> e)
         {
             // Observers are registered for a new element and disposed for an old one.
-            if (e.NewElement != null)
-            {
-                RegisterForKeyboardNotifications();
-            }
-
             if (e.OldElement != null)
             {
                 UnregisterForKeyboardNotifications();
+            }
+
+            if (e.NewElement != null)
+            {
+                RegisterForKeyboardNotifications();
             }
         }
 
@@ -75,13 +75,22 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
 
         private void OnKeyboardHide(object sender, UIKeyboardEventArgs args)
         {
-            // Hiding resets only TranslationY; the scroll view insets set on show are left as they
-            // are.
+            // Hiding resets TranslationY and the scroll view insets set on show.
             Device.BeginInvokeOnMainThread(() =>
             {
                 if (Element != null)
                 {
                     Element.TranslationY = 0;
+                }
+
+                foreach (var subview in NativeView.Subviews)
+                {
+                    if (subview is UIScrollView scrollView)
+                    {
+                        scrollView.ContentInset = UIEdgeInsets.Zero;
+                        scrollView.ScrollIndicatorInsets = UIEdgeInsets.Zero;
+                        break;
+                    }
                 }
             });
         }
