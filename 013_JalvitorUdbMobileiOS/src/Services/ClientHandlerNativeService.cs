@@ -33,7 +33,8 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
                 {
                     response = new HttpResponseMessage
                     {
-                        StatusCode = System.Net.HttpStatusCode.NotImplemented
+                        StatusCode = System.Net.HttpStatusCode.NotImplemented,
+                        Content = new ByteArrayContent(new byte[0])
                     };
 
                     return await response.Content.ReadAsStreamAsync();
