@@ -64,8 +64,8 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
 
         private void OnKeyboardDidShow(object sender, UIKeyboardEventArgs e)
         {
-            // Stores the larger of the keyboard frame's top and bottom as the height, in points.
-            KeyboardHeight = (e.FrameEnd.Top > e.FrameEnd.Bottom) ? e.FrameEnd.Top : e.FrameEnd.Bottom;
+            // Stores the keyboard frame's height, in points.
+            KeyboardHeight = e.FrameEnd.Height;
 
             IsKeyboardVisible = true;
 
