@@ -13,9 +13,10 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
 		{
 			AppDelegate.appDelegateInstance.BeginInvokeOnMainThread(() =>
 			{
-				// The number is inserted as given, so characters that are not valid in a URL make
-				// FromString return null.
-				UIApplication.SharedApplication.OpenUrl(NSUrl.FromString($"tel://{number}"));
+				// Spaces and parentheses are removed from the number, as characters that are not valid
+				// in a URL make FromString return null.
+				var dialable = number.Replace(" ", string.Empty).Replace("(", string.Empty).Replace(")", string.Empty);
+				UIApplication.SharedApplication.OpenUrl(NSUrl.FromString($"tel://{dialable}"));
 			});
 		}
 	}
