@@ -39,7 +39,13 @@ namespace Jalvitor.Udb.Mobile.iOS.Utilities.DependencyServices
                 {
                     // On denial the error may be null, since a user refusal alone gives no
                     // NSError.
-                    _errorService.ShowAsync(error);
+                    if (error != null)
+                    {
+                        _mainThreadService.BeginInvokeOnMainThread(() =>
+                        {
+                            _errorService.ShowAsync(error);
+                        });
+                    }
                 }
             });
         }
