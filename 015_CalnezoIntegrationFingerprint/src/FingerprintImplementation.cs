@@ -174,9 +174,9 @@ namespace Calnezo.Integration.Fingerprint
                 _biometricsFactor.CreateKeys();
                 _biometricsFactor.Clear();
             }
-            catch (XAInvalidKeystoreException) { }
-            catch (XARequiredDataMissingException) { }
-            catch (XATimeoutException) { }
+            catch (XAInvalidKeystoreException) { _biometricsFactor = null; }
+            catch (XARequiredDataMissingException) { _biometricsFactor = null; }
+            catch (XATimeoutException) { _biometricsFactor = null; }
         }
     }
 }
