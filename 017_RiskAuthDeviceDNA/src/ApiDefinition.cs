@@ -71,7 +71,7 @@ namespace RiskAuthDeviceDNA
 		public virtual void DidFailWithError (NSError error) { }
 
 		[Export ("didFinishWithError:")]
-		public void DidFinishWithError (NSObject[] errorList) { }
+		public virtual void DidFinishWithError (NSObject[] errorList) { }
 
 	}
 
