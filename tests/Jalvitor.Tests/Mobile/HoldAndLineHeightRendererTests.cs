@@ -47,6 +47,9 @@ namespace Jalvitor.Tests.Mobile
 
             label.LineHeight = 2;
             Assert.Equal(renderer.Control.Font.LineHeight * 2, MaxLineHeight(), 3);
+
+            label.Text = "Other\ntext";
+            Assert.Equal(renderer.Control.Font.LineHeight * 2, MaxLineHeight(), 3);
         }
     }
 }

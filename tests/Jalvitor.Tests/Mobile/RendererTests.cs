@@ -48,5 +48,19 @@ namespace Jalvitor.Tests.Mobile
             Assert.Same(ended.Task, await Task.WhenAny(ended.Task, Task.Delay(5000)));
             Assert.Equal(1, effect.Progress);
         }
+
+        [Fact]
+        public async Task Tapped_ripple_view_runs_its_command_after_the_release()
+        {
+            var ran = new TaskCompletionSource<bool>();
+            var ripple = new Jalvitor.Udb.Mobile.Pages.Plan.IAV.Renderers.RippleAnimationRenderer { Command = new Command(() => ran.TrySetResult(true)) };
+            var renderer = new Jalvitor.Udb.Mobile.iOS.Renderers.RippleAnimationRenderer();
+            renderer.SetElement(ripple);
+
+            renderer.TouchesBegan(null, null);
+            renderer.TouchesEnded(null, null);
+
+            Assert.Same(ran.Task, await Task.WhenAny(ran.Task, Task.Delay(5000)));
+        }
     }
 }
