@@ -235,19 +235,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             // When the only selected period is the current year and no explicit range is set, that
             // year is deselected and both ends of the range are set to September 1 of the previous
             // year. With the current year 2024 the range becomes "09/01/2023" to "09/01/2023",
-            // which the lines below widen to the whole of September 2023. If no period named after
-            // the current year exists while exactly one other is selected, yearsSelected is null
-            // and this block throws.
-            if (Filters.FilterPeriods.Count(f => f.IsSelected) == 1 && Filters.FilterPeriods.Count != 1 && string.IsNullOrEmpty(Filters.FilterFromText) && string.IsNullOrEmpty(Filters.FilterToText)) // Si aplica solo el año actual
+            // which the lines below widen to the whole of September 2023. If the current year is
+            // not the selected period, or no period is named after it, the block is skipped.
+            if (yearsSelected != null && yearsSelected.IsSelected && Filters.FilterPeriods.Count(f => f.IsSelected) == 1 && Filters.FilterPeriods.Count != 1 && string.IsNullOrEmpty(Filters.FilterFromText) && string.IsNullOrEmpty(Filters.FilterToText)) // Si aplica solo el año actual
             {
                 yearsSelected.IsSelected = false;
 
                 var currentYear = int.Parse(yearsSelected.Name);
                 var date = new DateTime(currentYear - 1, 9, 1);
 
-                // ToShortDateString follows the current culture; the fixed-position parsing below
-                // needs it to produce "MM/dd/yyyy".
-                Filters.FilterFromText = Filters.FilterToText = date.ToShortDateString();
+                // The invariant culture keeps the "MM/dd/yyyy" layout that the fixed-position
+                // parsing below needs.
+                Filters.FilterFromText = Filters.FilterToText = date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
             }
 
             var selectedAccounts = Filters.FilterAccounts.Where(s => s.IsSelected).ToList();
@@ -259,10 +258,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             var lastDay = DateTime.DaysInMonth(int.Parse(Filters.FilterToText.Substring(6, 4)), int.Parse(Filters.FilterToText.Substring(0, 2)));
             // The range always starts on the first day of the "from" month, whatever day was
             // stored; "03/15/2024" becomes March 1, 2024.
-            var dateFrom = DateTime.Parse($"{int.Parse(Filters.FilterFromText.Substring(0, 2))}/01/{Filters.FilterFromText.Substring(6, 4)}");
+            var dateFrom = DateTime.Parse($"{int.Parse(Filters.FilterFromText.Substring(0, 2))}/01/{Filters.FilterFromText.Substring(6, 4)}", System.Globalization.CultureInfo.InvariantCulture);
             // The range always ends on the last day of the "to" month, so February 2024 ends on
             // the 29th.
-            var dateTo = DateTime.Parse($"{int.Parse(Filters.FilterToText.Substring(0, 2))}/{lastDay}/{int.Parse(Filters.FilterToText.Substring(6, 4))}");
+            var dateTo = DateTime.Parse($"{int.Parse(Filters.FilterToText.Substring(0, 2))}/{lastDay}/{int.Parse(Filters.FilterToText.Substring(6, 4))}", System.Globalization.CultureInfo.InvariantCulture);
 
             // Only documents whose OrderId matches a selected account survive (a new account is
             // selected). Documents without DocumentInfo are dropped here
@@ -559,8 +558,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                 }
                 else if (!string.IsNullOrEmpty(Filters.FilterFromText) && !string.IsNullOrEmpty(Filters.FilterToText))
                 { // "1/14/2023"
-                    string dateFrom = Convert.ToDateTime(Filters.FilterFromText).ToString("MM/dd/yyyy");
-                    string dateTo = Convert.ToDateTime(Filters.FilterToText).ToString("MM/dd/yyyy");
+                    string dateFrom = Convert.ToDateTime(Filters.FilterFromText, System.Globalization.CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    string dateTo = Convert.ToDateTime(Filters.FilterToText, System.Globalization.CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
                     Filters.FilterFromText = dateFrom;
                     Filters.FilterToText = dateTo;
@@ -1002,7 +1001,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
         {
             // Stops when the last type in the list is selected, which treats the list as already
             // set up.
-            if (documentsList == null || Filters == null || (Filters.FilterType != null && Filters.FilterType.Last().IsSelected))
+            if (documentsList == null || Filters == null || (Filters.FilterType != null && Filters.FilterType.Count > 0 && Filters.FilterType.Last().IsSelected))
             {
                 return;
             }
