@@ -47,6 +47,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         BankAccount _bankAccountLocal;
         AccountsToBeFundedResponse _fundingAccount;
+        bool _depositErrorShown;
 
         #region Bindings
         public string TermsAndConditionsHeadingText
@@ -178,7 +179,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     PageNavigationKeys.RemoteDepositSuccessPage, null);
 
             }
-            else
+            else if (!_depositErrorShown)
             {
                 await _errorService.BlockErrorAsync(AnalyticsServicePageNameConstants.REMOTE_DEPOSIT_TERMS_CONDITIONS);
             }
@@ -251,12 +252,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Returns null on failure after showing a block error, so the caller may show a second
-        /// block error for the same failure.
+        /// Returns null on failure after showing a block error, and records that the error was
+        /// shown so the caller does not show it again.
         /// </summary>
         private async Task<RemoteDepositResponse> RemoteDeposit(StartSessionResponse session)
         {
             RemoteDepositResponse remoteDepositResponse = null;
+            _depositErrorShown = false;
 
             try
             {
@@ -267,6 +269,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             catch (Exception ex)
             {
+                _depositErrorShown = true;
                 Log.Error($"message: {ex.Message} \r\n inner: {ex.InnerException} \r\n stack trace: {ex.StackTrace}");
                 await _errorService.BlockErrorAsync(AnalyticsServicePageNameConstants.REMOTE_DEPOSIT_TERMS_CONDITIONS);
             }
