@@ -80,8 +80,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _transactionsApiHandler = transactionsApiHandler;
             _errorService = errorService;
             // The handler reads _disputeTransactionResponse and udbInternalTransactionDisputed,
-            // which nothing in this class assigns, so firing it as things stand throws
-            // NullReferenceException.
+            // which nothing in this class assigns, so firing it as things stand does nothing.
             TransactionsChanged = async () => await UpdateTransactionsDisputes();
         }
 
@@ -256,6 +255,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         public async Task UpdateTransactionsDisputes()
         {
+            if (_disputeTransactionResponse == null || udbInternalTransactionDisputed == null || TransactionsList == null)
+            {
+                return;
+            }
+
             // The category argument is ignored by UpdateTransaction, so these three calls each
             // scan the same list.
             UpdateTransaction(TransactionCategory.Recent, _disputeTransactionResponse.OriginalTransactionId);
