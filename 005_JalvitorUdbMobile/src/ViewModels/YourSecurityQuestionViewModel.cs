@@ -202,7 +202,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 _answerViewModel = new Financial.Portal.Api.Core.Domain.AnswerViewModel()
                 {
-                    UserSecurityQuestionRequestToken = _token,
+                    UserSecurityQuestionRequestToken = _userSecurityQuestionRequestToken,
                     Answer = _answerSecurityQuestion,
                 };
 
@@ -277,11 +277,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // here.
                 var exist2 = TryGetParameter($"{Core.Resources.Constants.User.OTPFlowConstant}.{Core.Resources.Constants.User.OTPViewParamConstant}", out OTPViewParam OTPViewParam);
 
-                // Navigation to sign-in does not return, so execution continues and reads
+                // After navigating to sign-in, execution stops here instead of reading
                 // OTPParam2 below.
                 if (!exist2)
                 {
                     await this._navigationService.GoToAsync($"///{Core.Resources.Pages.Login.SignIn}", true, TransitionType.None);
+                    isNavigating = false;
+                    return;
                 }
 
                 var OTPParam = TryGetParameter($"{Core.Resources.Constants.User.OTPFlowConstant}.{Core.Resources.Constants.User.OTPParamConstant}", out OTPParam2 OTPParam2);
