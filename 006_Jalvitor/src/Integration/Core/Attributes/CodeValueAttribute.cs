@@ -22,10 +22,10 @@ namespace Jalvitor.Integration.Core.Attributes
         /// <summary>
         /// Gets the code associated to this entry.
         /// </summary>
-        public string Code { private get; set; }
+        public string Code { get; set; }
         /// <summary>
         /// Gets the display name associated to this entry.
         /// </summary>
-        public string DisplayName { private get; set; }
+        public string DisplayName { get; set; }
     }
 }
