@@ -258,7 +258,7 @@ namespace Jalvitor.Integration.Core
             get
             {
                 var stream = new MemoryStream();
-                var writer = new XmlTextWriter(stream, Encoding.Default);
+                var writer = new XmlTextWriter(stream, Encoding.UTF8);
                 writer.Formatting = Formatting.Indented;
 
                 this.request.WriteContentTo(writer);
