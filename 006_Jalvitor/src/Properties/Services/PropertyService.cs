@@ -55,21 +55,26 @@ namespace Jalvitor.Properties.Services
 
         public async Task<IList<Property>> GetProperties(string package, bool includeDeleted = false)
         {
-            // The per-environment map is created the first time an environment is read.
-            IDictionary<string, KeyValuePair<DateTime, IList<Property>>> packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
-
-            if (packagePropertyCache == null)
+            IDictionary<string, KeyValuePair<DateTime, IList<Property>>> packagePropertyCache;
+            KeyValuePair<DateTime, IList<Property>> dateProperties;
+            lock (environmentPackagePropertyCache)
             {
-                environmentPackagePropertyCache.Add(this._environment, packagePropertyCache = new Dictionary<string, KeyValuePair<DateTime, IList<Property>>>());
-            }
+                // The per-environment map is created the first time an environment is read.
+                packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
 
-            KeyValuePair<DateTime, IList<Property>> dateProperties = packagePropertyCache.ContainsKey(package) ? packagePropertyCache[package] : new KeyValuePair<DateTime, IList<Property>>();
+                if (packagePropertyCache == null)
+                {
+                    environmentPackagePropertyCache.Add(this._environment, packagePropertyCache = new Dictionary<string, KeyValuePair<DateTime, IList<Property>>>());
+                }
+
+                dateProperties = !includeDeleted && packagePropertyCache.ContainsKey(package) ? packagePropertyCache[package] : new KeyValuePair<DateTime, IList<Property>>();
+            }
             // A missing entry has a Key of DateTime.MinValue, which has always expired, so it
             // forces a fetch. Example: an entry fetched at 10:00:00 UTC with a 300 s life is
             // served from cache until 10:05:00.
             if (dateProperties.Key == null || dateProperties.Key.AddSeconds(cacheLifeInSeconds) < DateTime.UtcNow)
             {
-                using (HttpResponseMessage response = await this.httpTools.Client.GetAsync($"?environment={this._environment}&package={package}&includeDeleted={includeDeleted}"))
+                using (HttpResponseMessage response = await this.httpTools.Client.GetAsync($"?environment={this._environment}&package={Uri.EscapeDataString(package)}&includeDeleted={includeDeleted}"))
                 {
                     IList<Property> p;
                     if (response.IsSuccessStatusCode)
@@ -90,7 +95,13 @@ namespace Jalvitor.Properties.Services
                         // Stored sorted by PropertyName, so callers get a name-ordered list
                         // whether or not it came from cache.
                         dateProperties = new KeyValuePair<DateTime, IList<Property>>(DateTime.UtcNow, p.OrderBy(o => o.PropertyName).ToList());
-                        packagePropertyCache[package] = dateProperties;
+                        if (!includeDeleted)
+                        {
+                            lock (environmentPackagePropertyCache)
+                            {
+                                packagePropertyCache[package] = dateProperties;
+                            }
+                        }
                     }
                 }
             }
@@ -119,20 +130,29 @@ namespace Jalvitor.Properties.Services
             var guid = Guid.NewGuid();
             // The id is generated here and passed in the query string; the returned Guid is that
             // same id.
-            await this.httpTools.Client.PostAsync($"?environment={this._environment}&id={guid}", new StringContent(JsonConvert.SerializeObject(new Property
+            using (HttpResponseMessage response = await this.httpTools.Client.PostAsync($"?environment={this._environment}&id={guid}", new StringContent(JsonConvert.SerializeObject(new Property
             {
                 Package = package,
                 PropertyName = propertyName,
                 PropertyValue = propertyValue,
                 CreatedByUser = createdByUser
-            }), System.Text.Encoding.UTF8, "application/json"));
+            }), System.Text.Encoding.UTF8, "application/json")))
+            {
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new ApplicationException(await response.Content.ReadAsStringAsync());
+                }
+            }
 
             // Dropping the package from this environment's cache makes the next GetProperties
             // refetch it.
-            var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
-            if (packagePropertyCache != null)
+            lock (environmentPackagePropertyCache)
             {
-                packagePropertyCache.Remove(package);
+                var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
+                if (packagePropertyCache != null)
+                {
+                    packagePropertyCache.Remove(package);
+                }
             }
 
             return guid;
@@ -141,19 +161,28 @@ namespace Jalvitor.Properties.Services
         public async Task UpdateProperty(Guid id, string package, string propertyName, string propertyValue, string updatedByUser)
         {
             // The updating user is sent in CreatedByUser.
-            await this.httpTools.Client.PutAsync($"?environment={this._environment}&id={id}", new StringContent(JsonConvert.SerializeObject(new Property
+            using (HttpResponseMessage response = await this.httpTools.Client.PutAsync($"?environment={this._environment}&id={id}", new StringContent(JsonConvert.SerializeObject(new Property
             {
                 Id = id,
                 Package = package,
                 PropertyName = propertyName,
                 PropertyValue = propertyValue,
                 CreatedByUser = updatedByUser
-            }), System.Text.Encoding.UTF8, "application/json"));
-
-            var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
-            if (packagePropertyCache != null)
+            }), System.Text.Encoding.UTF8, "application/json")))
             {
-                packagePropertyCache.Remove(package);
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new ApplicationException(await response.Content.ReadAsStringAsync());
+                }
+            }
+
+            lock (environmentPackagePropertyCache)
+            {
+                var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
+                if (packagePropertyCache != null)
+                {
+                    packagePropertyCache.Remove(package);
+                }
             }
         }
 
