@@ -211,8 +211,8 @@ namespace Jalvitor.Udb.Models.Accounts
             this.BulletItems = new List<LoanStatusCardBulletItem>()
             {
                 new LoanStatusCardBulletItem(string.Format("Amount Paid ({0})", 
-                                             Math.Abs(decimal.Round(_loanBorrowDetails.LoanPayoff.PayoffAmount.Value - _loanBorrowDetails.CurrentBalance, 2))), 
-                                             _loanBorrowDetails.NextPaymentDue.HasValue ? _loanBorrowDetails.NextPaymentDue.Value.ToString("MM/dd/yyyy") : "n/a"),
+                                             _loanBorrowDetails.NextPaymentDue.HasValue ? _loanBorrowDetails.NextPaymentDue.Value.ToString("MM/dd/yyyy") : "n/a"), 
+                                             "$" + Math.Abs(decimal.Round(_loanBorrowDetails.LoanPayoff.PayoffAmount.Value - _loanBorrowDetails.CurrentBalance, 2))),
                 new LoanStatusCardBulletItem("Make a Payment",
                                              string.Format(
                                                  "Pay minimum amount online, in a branch, or by calling the number below")),
