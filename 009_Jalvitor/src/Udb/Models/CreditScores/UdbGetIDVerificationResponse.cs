@@ -4,8 +4,8 @@ namespace Jalvitor.Udb.Models.CreditScores
 {
     public sealed class UdbGetIDVerificationResponse : UdbBaseExperianResponse
     {
-        public string ApplicantChallengeId { private get; set; }
-        public List<UdbQuestionDataGetIDVerification> QuestionDataArray { private get; set; }
+        public string ApplicantChallengeId { get; set; }
+        public List<UdbQuestionDataGetIDVerification> QuestionDataArray { get; set; }
 
         /// <summary>
         /// QuestionDataArray must be set before this is read, or Count throws.
