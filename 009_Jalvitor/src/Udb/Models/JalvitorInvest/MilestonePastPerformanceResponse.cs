@@ -82,7 +82,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
             if (currentDay == null)
               return null;
             decimal? percentChange = (currentDay.TimeWeighted - previousDay.TimeWeighted) / previousDay.TimeWeighted * 100M;
-            return percentChange - (0.0M - percentChange);
+            return percentChange;
           })
           .Where(item => item.HasValue)
           .ToList();
