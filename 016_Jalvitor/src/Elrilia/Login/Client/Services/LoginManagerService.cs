@@ -35,15 +35,15 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         };
 
         /// <summary>
-        /// Each call replaces Client with a new HttpClient; httpNativeClientHandler is accepted but
-        /// not passed to it.
+        /// Each call replaces Client with a new HttpClient; httpNativeClientHandler, when given, is
+        /// passed to it.
         /// </summary>
         public void SetEnvironment(
             LoginClientEnvironment loginClientEnvironment,
             HttpClientHandler httpNativeClientHandler = null)
         {
             this.environment = loginClientEnvironment;
-            this.Client = new HttpClient();
+            this.Client = httpNativeClientHandler == null ? new HttpClient() : new HttpClient(httpNativeClientHandler);
             this.Client.BaseAddress = new Uri(EnvironmentUrls[loginClientEnvironment]);
         }
 
