@@ -1,3 +1,4 @@
+using System;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
@@ -29,8 +30,8 @@ namespace Jalvitor.Udb.Login.Client.Services
 
         public async Task<GetOrganizationResponse> GetOrganizationByName(string organizationName, bool settings, CancellationToken cancellationToken)
         {
-            // The name is placed into the path exactly as given, with no escaping.
-            string url = $"{BaseUrl}/{organizationName}?settings={settings}";
+            // The name is escaped as a single path segment before it is placed into the path.
+            string url = $"{BaseUrl}/{Uri.EscapeDataString(organizationName)}?settings={settings}";
 
             return await GetAsync<GetOrganizationResponse>(url, cancellationToken);
         }
