@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<ValidateOtpResponse> ValidateOtp(ValidateOtpRequest request, CancellationToken cancellationToken)
         {
             // Checks a passcode that came from GetOtp.
-            var response = await PostAsync<ValidateOtpResponse, ValidateOtpRequest>($"{BaseUrl}/validate", request, cancellationToken);
+            var response = await PostAsync<ValidateOtpResponse, ValidateOtpRequest>($"{BaseUrl}validate", request, cancellationToken);
 
             return response;
         }
@@ -43,7 +43,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<ValidationLoginOtpResponse> ValidateLoginOtp(ValidationLoginOtpRequest request, CancellationToken cancellationToken)
         {
             // Checks a sign-in passcode that came from GetOtpLogin.
-            ValidationLoginOtpResponse response = await PostAsync<ValidationLoginOtpResponse, ValidationLoginOtpRequest>($"{BaseUrl}/validateLoginOtp", request, cancellationToken);
+            ValidationLoginOtpResponse response = await PostAsync<ValidationLoginOtpResponse, ValidationLoginOtpRequest>($"{BaseUrl}validateLoginOtp", request, cancellationToken);
 
             return response;
         }
@@ -51,7 +51,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<GetForgotPasswordOtpResponse> GetForgotPasswordOtp(GetForgotPasswordOtpRequest request, CancellationToken cancellationToken)
         {
             // Asks for a passcode to start password recovery.
-            var response = await PostAsync<GetForgotPasswordOtpResponse, GetForgotPasswordOtpRequest>($"{BaseUrl}/getForgotPasswordOtp", request, cancellationToken);
+            var response = await PostAsync<GetForgotPasswordOtpResponse, GetForgotPasswordOtpRequest>($"{BaseUrl}getForgotPasswordOtp", request, cancellationToken);
 
             return response;
         }
@@ -60,7 +60,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         {
             // Checks a password-recovery passcode. Despite the method name, this call validates a
             // code rather than requesting one.
-            var response = await PostAsync<ValidateForgotPasswordOtpResponse, ValidateForgotPasswordOtpRequest>($"{BaseUrl}/validateforgotpasswordOtp", request, cancellationToken);
+            var response = await PostAsync<ValidateForgotPasswordOtpResponse, ValidateForgotPasswordOtpRequest>($"{BaseUrl}validateforgotpasswordOtp", request, cancellationToken);
 
             return response;
         }
@@ -68,7 +68,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<GetLoginOtpResponse> GetOtpLogin(GetLoginOtpRequest request, CancellationToken cancellationToken)
         {
             // Asks for a passcode used during sign-in.
-            GetLoginOtpResponse response = await PostAsync<GetLoginOtpResponse, GetLoginOtpRequest>($"{BaseUrl}/getOtpLogin", request, cancellationToken);
+            GetLoginOtpResponse response = await PostAsync<GetLoginOtpResponse, GetLoginOtpRequest>($"{BaseUrl}getOtpLogin", request, cancellationToken);
 
             return response;
         }
@@ -76,7 +76,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<GetRegistrationOtpResponse> GetRegistrationOtp(GetRegistrationOtpRequest getRegistrationOtpRequest, CancellationToken cancellationToken)
         {
             // Asks for a passcode used during registration.
-            var response = await PostAsync<GetRegistrationOtpResponse, GetRegistrationOtpRequest>($"{BaseUrl}/getRegistrationOtp", getRegistrationOtpRequest, cancellationToken);
+            var response = await PostAsync<GetRegistrationOtpResponse, GetRegistrationOtpRequest>($"{BaseUrl}getRegistrationOtp", getRegistrationOtpRequest, cancellationToken);
 
             return response;
         }
@@ -84,7 +84,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<ValidateRegistrationOtpResponse> ValidateRegistrationOtpRequest(ValidateRegistrationOtpRequest validateRegistrationOtpRequest, CancellationToken cancellationToken)
         {
             // Checks a registration passcode that came from GetRegistrationOtp.
-            var response = await PostAsync<ValidateRegistrationOtpResponse, ValidateRegistrationOtpRequest>($"{BaseUrl}/validateRegistrationOtp", validateRegistrationOtpRequest, cancellationToken);
+            var response = await PostAsync<ValidateRegistrationOtpResponse, ValidateRegistrationOtpRequest>($"{BaseUrl}validateRegistrationOtp", validateRegistrationOtpRequest, cancellationToken);
 
             return response;
         }
