@@ -324,6 +324,12 @@ namespace Jalvitor.Properties.Services
                 this._client.Dispose();
                 this._client = null;
             }
+
+            if (null != this.httpTools)
+            {
+                this.httpTools.Dispose();
+                this.httpTools = null;
+            }
         }
     }
 }
