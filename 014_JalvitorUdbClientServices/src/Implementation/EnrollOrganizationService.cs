@@ -51,13 +51,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </returns>
         public async Task<Organization> GetOrganization(string organizationName, bool settings, bool configState, CancellationToken cancellationToken)
         {
-            // The organization name goes into the path as given, with no escaping done here.
+            // The organization name is escaped as a single path segment.
             // bool.ToString() yields "True" or "False" with a capital letter, so the query reads,
             // for example, "?settings=True&configState=False".
             return await this.GetAsync<Organization>(
                         new[]
                             {
-                                BaseAuth, "by-name/", organizationName, "?settings=", settings.ToString(),
+                                BaseAuth, "by-name/", System.Uri.EscapeDataString(organizationName), "?settings=", settings.ToString(),
                                 "&configState=", configState.ToString()
                             },
                         cancellationToken);
