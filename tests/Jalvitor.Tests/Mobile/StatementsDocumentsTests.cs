@@ -33,6 +33,24 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start on a day-first device (en-GB): the list reads its month-first range whatever the
+        /// device's culture, and shows jdoe's statements.
+        /// </summary>
+        [Fact]
+        public async Task A_day_first_device_lists_the_statements()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, new System.Collections.Generic.Dictionary<string, string> { ["LANG"] = "en_GB.UTF-8", ["LC_ALL"] = "en_GB.UTF-8" }, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until Statement November 2026", "wait 500", "screen", "quit"
+                }));
+
+                Assert.Contains("Statement November 2026", screens.Split("=== ").Last(part => part.StartsWith("StatementsDocumentsPage")));
+            });
+        }
+
+        /// <summary>
         /// From the start: the filter screen's document type row opens the type filter, then the year filter; the
         /// list then shows the tax documents of the year chosen alone, the year of the form (of 320 days ago: the
         /// current year, or early in a year the one before; older than the eight months shown at first), no statement.

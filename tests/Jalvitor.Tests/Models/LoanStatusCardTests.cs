@@ -73,8 +73,8 @@ namespace UdbMobile.UnitTest
 
             Assert.Equal(LoanStatusCardState.InsideGracePeriod, card.State);
             Assert.EndsWith("grace period ends in " + daysLeft + ".", card.Description);
-            Assert.Equal("Amount Paid (12.34)", card.BulletItems[0].Label);
-            Assert.Equal("03/15/2024", card.BulletItems[0].Value);
+            Assert.Equal("Amount Paid (03/15/2024)", card.BulletItems[0].Label);
+            Assert.Equal("$12.34", card.BulletItems[0].Value);
         }
 
         [Theory]
