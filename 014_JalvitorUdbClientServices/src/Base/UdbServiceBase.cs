@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Client.Services.Base
         #region Private
         private readonly IUdbManagerService _udbManagerService;
 
-        private readonly object _headersLock = new object();
+        private static readonly object _headersLock = new object();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void EnsureHeaders()
@@ -51,9 +51,8 @@ namespace Jalvitor.Udb.Client.Services.Base
                     // caller sent.
                     var itemKey = item.Key.ToLower();
 
-                    // A header is kept when any definition contains its name as a substring, so a
-                    // short key such as "id" matches a longer definition too.
-                    if (!_udbManagerService.Services.Base.HeaderDefinitions().Exists(c => c.ToLower().Contains(itemKey))) continue;
+                    // A header is kept only when its name equals one of the definitions.
+                    if (!_udbManagerService.Services.Base.HeaderDefinitions().Exists(c => c.ToLower() == itemKey)) continue;
 
                     // TryAdd keeps the first value if two incoming keys lowercase to the same
                     // name.
