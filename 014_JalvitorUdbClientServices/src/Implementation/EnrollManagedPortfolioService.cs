@@ -4,6 +4,7 @@ using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Enrollment.Common;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Http.Formatting;
 using System.Net.Http;
 using Newtonsoft.Json;
@@ -93,9 +94,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // The fixed format keeps the path segment the same whatever the culture. For example,
             // 5 Mar 1990 14:00 becomes "1990-03-05".
             var dates = birthDate.Date.ToString("yyyy-MM-dd");
-            // Income is formatted through default float-to-string conversion before it is placed
+            // Income is formatted with the invariant culture before it is placed
             // in the path.
-            var getResult = await CallTo<IEnumerable<GoalWorkflow>>($"{BaseAuth}goalworkflow/{dates}/{income}",
+            var getResult = await CallTo<IEnumerable<GoalWorkflow>>($"{BaseAuth}goalworkflow/{dates}/{income.ToString(CultureInfo.InvariantCulture)}",
                 HttpMethod.Get, null, cancellationToken);
             return getResult;
         }
