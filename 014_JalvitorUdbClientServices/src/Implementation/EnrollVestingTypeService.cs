@@ -25,11 +25,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<IEnumerable<VestingTypeResponse>> Post(VestingTypeRequest request, CancellationToken cancellationToken = default(CancellationToken))
         {
-            // The values are concatenated unescaped, so a branch name containing '&' or '#' would
-            // split or cut the query. IsBundling is written as "True" or "False".
+            // The application type and branch name are escaped before being concatenated.
+            // IsBundling is written as "True" or "False".
             using (var response = await HttpClient.GetAsync("/api/VestingType/" + $"?organizationId={request.OrganizationId}" +
-                $"&ApplicationTypeName={request.ApplicationType}" +
-                $"&BranchName={request.BranchName}" + 
+                $"&ApplicationTypeName={Uri.EscapeDataString($"{request.ApplicationType}")}" +
+                $"&BranchName={Uri.EscapeDataString($"{request.BranchName}")}" + 
                 $"&IsBundling={request.IsBundling}",
                 cancellationToken))
             {
@@ -40,9 +40,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public async Task<IEnumerable<VestingType>> Get(int organizationId, string branchName, string applicationTypeName,bool isBundling, CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Only branchName is escaped here. organizationId, applicationTypeName and the bool
+            // branchName and applicationTypeName are escaped here. organizationId and the bool
             // ("True"/"False") go in as they are.
-            using (var response = await HttpClient.GetAsync($"api/VestingTypeList/?organizationId={organizationId}&branchName={Uri.EscapeDataString(branchName)}&applicationTypeName={applicationTypeName}&isBundling={isBundling}", cancellationToken))
+            using (var response = await HttpClient.GetAsync($"api/VestingTypeList/?organizationId={organizationId}&branchName={Uri.EscapeDataString(branchName)}&applicationTypeName={Uri.EscapeDataString(applicationTypeName ?? "")}&isBundling={isBundling}", cancellationToken))
             {
                 return await response.Content.ReadAsAsync<IEnumerable<VestingType>>();
             }
