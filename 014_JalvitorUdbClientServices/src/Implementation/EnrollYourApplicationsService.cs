@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<HttpResponseMessage> ViewedApplicationAsync(Guid applicationId, int applicationStateLogId, bool viewed, CancellationToken cancellationToken = default)
         {
-            using(var response = await HttpClient.PutAsync($"api/YourApplications/Viewed/{applicationId}?applicationStateLogId={applicationStateLogId}&viewed={viewed}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken))
+            var response = await HttpClient.PutAsync($"api/YourApplications/Viewed/{applicationId}?applicationStateLogId={applicationStateLogId}&viewed={viewed}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken);
             {
                 return response;
             }
@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // Same empty-body PUT pattern as ViewedApplicationAsync, keyed only by the application
             // id.
-            using (var response = await HttpClient.PutAsync($"api/YourApplications/Withdraw/{applicationId}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken))
+            var response = await HttpClient.PutAsync($"api/YourApplications/Withdraw/{applicationId}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken);
             {
                 return response;
             }
@@ -56,7 +56,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // JSON array. Null throws here.
             var jsonRequest = new ObjectContent(applicationsId.GetType(), applicationsId, JsonMediaType);
             // The reason code travels in the path while the ids travel in the body.
-            using (var response = await HttpClient.PostAsync($"api/YourApplications/CancelApplication/{cancelReason}", jsonRequest, cancellationToken))
+            var response = await HttpClient.PostAsync($"api/YourApplications/CancelApplication/{cancelReason}", jsonRequest, cancellationToken);
             {
                 return response;
             }
