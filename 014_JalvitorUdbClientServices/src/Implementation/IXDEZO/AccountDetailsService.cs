@@ -30,7 +30,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
                 ixdezoAccountData, null,
                 cancellationToken);
 
-            return response.Content.ReadAsStringAsync().Result;
+            return await response.Content.ReadAsStringAsync();
         }
         /// <summary>
         /// Uses the same GetAccountDetails route as two AccountService methods, each reading the
