@@ -67,7 +67,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         {
             var endpointBuilder = new UdbProviderRequestBuilder()
                 .WithHttpMethod(HttpMethod.Get)
-                .WithUrl($"{BaseAuth}organization-contacts");
+                .WithUrl($"{BaseAuth}welcome-screen");
 
             var response = await RunAsync(endpointBuilder, cancellationToken).ConfigureAwait(false);
             response.EnsureSuccessStatusCode();
