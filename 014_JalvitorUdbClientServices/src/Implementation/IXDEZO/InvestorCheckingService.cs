@@ -28,6 +28,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             // The request object is handed to the builder as the POST body.
             var endpointBuilder = new UdbProviderRequestBuilder().WithHttpMethod(HttpMethod.Post).WithUrl($"{cta}/investor-checking/new-application").WithContent(request);
             var response = await RunAsync(endpointBuilder, cancellationToken).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
 
             return await response.Content.ReadAsAsync<InvestorCheckingNewApplicationResponse>();
         }
