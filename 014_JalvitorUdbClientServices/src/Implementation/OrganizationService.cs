@@ -25,7 +25,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var jsonOrganizationRequest = new ObjectContent(organizationRequest.GetType(), organizationRequest, JsonMediaType);
             using (var response = await HttpClient.PostAsync("api/SalesPromotion/Manager/GetFeature", jsonOrganizationRequest, cancellationToken))
             {
-                // The body is deserialized as Organization without checking the status code.
+                // The status code is checked before the body is deserialized as Organization.
+                response.EnsureSuccessStatusCode();
                 var dataResult = await response.Content.ReadAsAsync<Organization>(cancellationToken);
                 return dataResult;
             }
