@@ -19,7 +19,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<HttpResponseMessage> GetOutDatedContactInfo(CancellationToken cancellationToken = default(CancellationToken))
         {
-            using (var response = await HttpClient.GetAsync("api/outdatedContactInfo/", cancellationToken))
+            var response = await HttpClient.GetAsync("api/outdatedContactInfo/", cancellationToken);
             {
                 return response;
             }
