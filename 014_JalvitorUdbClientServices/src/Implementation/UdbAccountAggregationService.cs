@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading;
@@ -167,9 +168,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public async Task<UdbBankSearchResponse> SearchBank(string bankName, CancellationToken cancellationToken = default(CancellationToken))
         {
-            // The bank name goes into a path segment unescaped, so a name containing spaces or '/'
-            // relies on the HTTP layer to encode or split it.
-            return await GetAsyncInternal<UdbBankSearchResponse>(BaseAuth + $"banksearch/{bankName}", cancellationToken);
+            // The bank name is escaped before it goes into a path segment, so spaces, '/', '?'
+            // and '#' stay part of the search term.
+            return await GetAsyncInternal<UdbBankSearchResponse>(BaseAuth + $"banksearch/{Uri.EscapeDataString(bankName)}", cancellationToken);
         }
 
         // Aggregation
