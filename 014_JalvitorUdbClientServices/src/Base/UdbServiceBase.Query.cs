@@ -25,17 +25,17 @@ namespace Jalvitor.Udb.Client.Services.Base
             return await GetResponseFromResponse(await SendQueryAsync(query, body).ConfigureAwait(false)).ConfigureAwait(false);
         }
 
-        protected async Task<T> SendAsync<T>(Action<HttpRequestMessage> shape)
+        protected async Task<T> SendAsync<T>(Action<HttpRequestMessage> shape, CancellationToken cancellationToken = default)
         {
-            return await ReadAsync<T>(await SendAsync(shape).ConfigureAwait(false)).ConfigureAwait(false);
+            return await ReadAsync<T>(await SendAsync(shape, cancellationToken).ConfigureAwait(false), cancellationToken).ConfigureAwait(false);
         }
 
-        protected async Task<HttpResponseMessage> SendAsync(Action<HttpRequestMessage> shape)
+        protected async Task<HttpResponseMessage> SendAsync(Action<HttpRequestMessage> shape, CancellationToken cancellationToken = default)
         {
             var request = new HttpRequestMessage(HttpMethod.Get, (Uri)null);
             shape(request);
             AddHeaders(request);
-            return await Client.SendAsync(request, CancellationToken.None).ConfigureAwait(false);
+            return await Client.SendAsync(request, cancellationToken).ConfigureAwait(false);
         }
 
         /// <summary>

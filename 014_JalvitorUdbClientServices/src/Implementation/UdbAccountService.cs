@@ -340,7 +340,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 // {...}}.
                 req.Content = new ObjectContent<object>( new { beneficiary = beneficiary }, new JsonMediaTypeFormatter(), "application/json" );
                 req.Method = HttpMethod.Put;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -356,7 +356,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 // The URI is relative, so the base address it resolves against is whatever the
                 // base class sets up for SendAsync.
                 req.RequestUri = new Uri( $"{ url }{ qs }", UriKind.Relative );
-            } );
+            }, cancellationToken );
 
             return response;
         }
