@@ -27,9 +27,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public async Task<byte[]> DownloadDocumentAsync(string documentId, string key, string filename, CancellationToken cancellationToken)
         {
-            // The query values are not URL-encoded; a key or filename containing "&" or "=" will
-            // split into extra parameters.
-            return await Get($"{BaseOlbUrl}digitaldocuments/documents/{documentId}/?key={key}&filename={filename}&inline=true", cancellationToken);
+            // The query values are URL-encoded, so a key or filename containing "&" or "=" stays
+            // a single parameter.
+            return await Get($"{BaseOlbUrl}digitaldocuments/documents/{documentId}/?key={System.Uri.EscapeDataString(key)}&filename={System.Uri.EscapeDataString(filename)}&inline=true", cancellationToken);
         }
 
         public async Task<List<Document>> GetDocumentsAsync(int accountId, CancellationToken cancellationToken)
@@ -43,7 +43,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // The docType enum appears by name and isTrading as "True" or "False", since
             // bool.ToString() capitalises.
-            return await Get($"{BaseAuth}document/{accountId}/{docType}/{documentId}/{fileName}?key={key}&inline=true&isTrading={isTrading}", cancellationToken);
+            return await Get($"{BaseAuth}document/{accountId}/{docType}/{documentId}/{System.Uri.EscapeDataString(fileName)}?key={System.Uri.EscapeDataString(key)}&inline=true&isTrading={isTrading}", cancellationToken);
         }
 
         public async Task<DocumentResponse> DownloadBookletV2Async(DocumentRequest request, CancellationToken cancellationToken)
