@@ -115,7 +115,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                     urlBuilder.AppendFormat("?beginDate={0}",
                         System.Uri.EscapeDataString(
                             Convert.ToDateTime(documentRequest.beginDate.Value).ToString(
-                                    "yyyy-MM-ddTHH:mm:ss.fffK"
+                                    "yyyy-MM-ddTHH:mm:ss.fffK", System.Globalization.CultureInfo.InvariantCulture
                                     )
                         )
                     );
@@ -128,7 +128,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                         urlBuilder.AppendFormat("&endDate={0}",
                        System.Uri.EscapeDataString(
                            Convert.ToDateTime(documentRequest.endDate.Value).ToString(
-                                   "yyyy-MM-ddTHH:mm:ss.fffK"
+                                   "yyyy-MM-ddTHH:mm:ss.fffK", System.Globalization.CultureInfo.InvariantCulture
                                    )
                        )
                    );
@@ -137,7 +137,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                         urlBuilder.AppendFormat("?endDate={0}",
                         System.Uri.EscapeDataString(
                             Convert.ToDateTime(documentRequest.endDate.Value).ToString(
-                                    "yyyy-MM-ddTHH:mm:ss.fffK"
+                                    "yyyy-MM-ddTHH:mm:ss.fffK", System.Globalization.CultureInfo.InvariantCulture
                                     )
                         )
                     );
