@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                 // The match is exact and case-sensitive; any value other than "maintenance",
                 // including null, is reported as NORMAL.
-                switch (result.Status)
+                switch (result?.Status)
                 {
                     case "normal":
                         return MaintenanceMode.NORMAL;
