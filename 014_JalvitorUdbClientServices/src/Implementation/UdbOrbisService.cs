@@ -250,9 +250,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// <returns>List of searches.</returns>
         public async Task<IEnumerable<Udb.Models.JalvitorClearing.SearchEquitiesResponse>> SearchGlobalEquities(string keyword, bool includeCryptos = false, bool loadQuotes = false, CancellationToken cancellationToken = default)
         {
-            // The keyword is interpolated without escaping. A keyword containing '&', '=' or '#'
-            // would change the query that is sent.
-            var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}companies/global?keyword={keyword}&includeCryptos={includeCryptos}&loadQuotes={loadQuotes}");
+            // The keyword is escaped before interpolation, so characters such as '&', '=' or '#'
+            // stay part of the keyword value.
+            var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}companies/global?keyword={Uri.EscapeDataString(keyword ?? string.Empty)}&includeCryptos={includeCryptos}&loadQuotes={loadQuotes}");
             return await GetAsync<IEnumerable<Udb.Models.JalvitorClearing.SearchEquitiesResponse>>(url, cancellationToken).ConfigureAwait(false);
         }
 
