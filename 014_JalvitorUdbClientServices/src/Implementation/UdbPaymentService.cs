@@ -209,8 +209,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var param = new
                         {
                             payeeId = payeeId.ToString(),
-                            startDate = startDate?.ToString("yyyy-MM-dd"),
-                            endDate = endDate?.ToString("yyyy-MM-dd"),
+                            startDate = startDate?.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+                            endDate = endDate?.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
                             recipient = recipient
                         };
             // The anonymous object's property names become the query keys, so renaming a property
