@@ -70,7 +70,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var url = $"{ BaseOlbUrl }{ nameof( GetAccountsSecuredAsync ) }";
             var response = await SendAsync<BankAccountsResponse>( req => {
                 req.RequestUri = new QueryStringBuilder( url, cancellationToken ).AddOptionalParameter( "includeExternal", includeExternal ).Uri;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -79,7 +79,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var url = $"{ BaseOlbUrl }{ nameof( GetBorrowAccountsSecuredAllAsync ) }";
             var response = await SendAsync<BorrowAccountResponse>( req => {
                 req.RequestUri = new QueryStringBuilder( url, cancellationToken ).AddOptionalParameter( "includeExternal", includeExternal ).Uri;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -88,7 +88,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var url = $"{ BaseOlbUrl }{ nameof( GetBorrowAccountsSecuredAllSortedAsync ) }";
             var response = await SendAsync<BorrowAccountResponse>( req => {
                 req.RequestUri = new QueryStringBuilder( url, cancellationToken ).AddOptionalParameter( "includeExternal", includeExternal ).Uri;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -121,7 +121,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var url = $"{ BaseOlbUrl }{ nameof( GetBankAccounts ) }";
             var response = await SendAsync<BankAccountsForLoanPaymentResponse>( req => {
                 req.RequestUri = new QueryStringBuilder( url, cancellationToken ).Uri;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -136,7 +136,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 req.RequestUri = new QueryStringBuilder( url, cancellationToken )
                     .AddOptionalParameter( "startDate", startDate )
                     .AddOptionalParameter( "endDate", endDate ).Uri;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -148,7 +148,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 // GET is set explicitly here, while the other lambda calls that only read leave
                 // Method as SendAsync's default.
                 req.Method = HttpMethod.Get;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -195,7 +195,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var url = $"{ BaseOlbUrl }{ nameof( GetExternalAccountsSecuredAsync ) }";
             var response = await SendAsync<IEnumerable<ExternalAccount>>( req => {
                 req.RequestUri = new QueryStringBuilder( url, cancellationToken ).Uri;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -217,7 +217,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 req.Content = new ObjectContent<object>( new { account }, new JsonMediaTypeFormatter(), "application/json" );
                 req.RequestUri = new QueryStringBuilder( url, cancellationToken ).Uri;
                 req.Method = HttpMethod.Post;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -282,7 +282,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 req.Content = new ObjectContent<object>( request, new JsonMediaTypeFormatter(), "application/json" );
                 // The request object is sent as the JSON body of a POST, not in the query string.
                 req.Method = HttpMethod.Post;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -290,7 +290,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var url = $"{ BaseOlbUrl }{ nameof( GetAccountDetailSecuredAsync ) }";
             var response = await SendAsync<IEnumerable<AggregatedAccounDetails>>( req => {
                 req.RequestUri = new QueryStringBuilder( url, cancellationToken ).AddOptionalParameter( "accountId", accountId ).Uri;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -315,7 +315,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                     .AddOptionalParameter( "accountName", request.AccountName )
                     .AddOptionalParameter( "nickName", newNicknameEncoded )
                     .AddOptionalParameter( "mask", request.AccountMask ).Uri;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -327,7 +327,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 req.RequestUri = new Uri( $"{ url }?accountNumber={ accountNumber }&accountId={ accountId }", UriKind.Relative );
                 req.Content = new ObjectContent<object>( new { accountNumber = accountNumber, accountId = accountId }, new JsonMediaTypeFormatter(), "application/json" );
                 req.Method = HttpMethod.Put;
-            } );
+            }, cancellationToken );
 
             return response;
         }
@@ -556,7 +556,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             return SendAsync<AccountSyncSummary>( req => {
                 req.RequestUri = new QueryStringBuilder( $"{ BaseAuth }SyncOLB", cancellationToken ).Uri;
                 req.Method = HttpMethod.Post;
-            } );
+            }, cancellationToken );
         }
 
         public async Task<string> AddBeneficiary(Beneficiary beneficiary, int olbAccountId, CancellationToken cancellationToken)
@@ -572,7 +572,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 req.RequestUri = new QueryStringBuilder( $"{ BaseAuth }UpdateBeneficiary", cancellationToken ).AddRequiredParameter( "accountId", olbAccountId ).Uri;
                 req.Content = new ObjectContent<object>( beneficiary, new JsonMediaTypeFormatter(), "application/json" );
                 req.Method = HttpMethod.Put;
-            } );
+            }, cancellationToken );
         }
 
         public Task<HttpResponseMessage> DeleteBeneficiary(int olbAccountId, DeleteBeneficiaryRequest beneficiary, CancellationToken cancellationToken)
@@ -581,7 +581,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                 req.RequestUri = new QueryStringBuilder( $"{ BaseAuth }DeleteBeneficiary", cancellationToken ).AddRequiredParameter( "accountId", olbAccountId ).Uri;
                 req.Content = new ObjectContent<object>( beneficiary, new JsonMediaTypeFormatter(), "application/json" );
                 req.Method = HttpMethod.Post;
-            } );
+            }, cancellationToken );
         }
 
         /// <summary>
@@ -610,7 +610,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
                     .AddOptionalParameter( "accountName", accountName )
                     .AddOptionalParameter( "nickName", HttpEscape( newNickname ) )
                     .AddOptionalParameter( "mask", accountMask ).Uri;
-            } );
+            }, cancellationToken );
             return await GetResponseFromResponse( response );
         }
     }
