@@ -91,9 +91,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<IEnumerable<GoalWorkflow>> GetGoalWorkflowAsync(DateTime birthDate, float income, CancellationToken cancellationToken)
         {
-            // The fixed format keeps the path segment the same whatever the culture. For example,
-            // 5 Mar 1990 14:00 becomes "1990-03-05".
-            var dates = birthDate.Date.ToString("yyyy-MM-dd");
+            // The fixed format and the invariant culture keep the path segment the same whatever
+            // the culture. For example, 5 Mar 1990 14:00 becomes "1990-03-05".
+            var dates = birthDate.Date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             // Income is formatted with the invariant culture before it is placed
             // in the path.
             var getResult = await CallTo<IEnumerable<GoalWorkflow>>($"{BaseAuth}goalworkflow/{dates}/{income.ToString(CultureInfo.InvariantCulture)}",
