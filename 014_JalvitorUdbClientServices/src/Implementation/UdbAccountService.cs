@@ -157,9 +157,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var qs = new QueryStringBuilder( $"{ BaseAuth }DoLoanPayoff", cancellationToken );
             qs.AddOptionalParameter( "accountNumber", accountNumber );
             qs.AddOptionalParameter( "accountNumberToDebit", fromBankAccountNumber );
-            // Formatted by hand as month-day-year with dashes, so the value sent does not depend
-            // on the current culture; a payment date of 7 March 2025 goes as "03-07-2025".
-            qs.AddOptionalParameter( "paymentDate", paymentDate.ToString( "MM-dd-yyyy" ) );
+            // Formatted by hand as month-day-year with dashes in the invariant culture, so the value
+            // sent does not depend on the current culture; 7 March 2025 goes as "03-07-2025".
+            qs.AddOptionalParameter( "paymentDate", paymentDate.ToString( "MM-dd-yyyy", System.Globalization.CultureInfo.InvariantCulture ) );
             qs.AddOptionalParameter( "paymentAmount", paymentAmount );
             var response = await SendAsync<SchedulePayoffResponse>( qs );
 
