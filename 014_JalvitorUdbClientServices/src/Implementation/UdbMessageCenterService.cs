@@ -550,7 +550,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<HttpResponseMessage> RequestLoanPayoffPayment(string accountNumber, System.DateTime PayoffDate, CancellationToken cancellationToken)
         {
-            var url = $"{BaseOlbUrl}payoff/request?accountId={accountNumber}&payOffDate={PayoffDate:yyyy-MM-dd}";
+            var url = FormattableString.Invariant($"{BaseOlbUrl}payoff/request?accountId={accountNumber}&payOffDate={PayoffDate:yyyy-MM-dd}");
 
             return await Client.PostAsync(url, null, cancellationToken);
         }
