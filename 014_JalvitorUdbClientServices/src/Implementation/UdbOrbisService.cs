@@ -75,7 +75,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // Dates go out as yyyy-MM-dd, so the time part and the DateTime kind are dropped. For
             // example, 2024-03-05T23:30 is sent as 2024-03-05. The range is sent as given, with no
             // check that from is before to.
-            var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}equities/{symbol}/history?from={from:yyyy-MM-dd}&to={to:yyyy-MM-dd}");
+            var url = CreateUrlWitQueryParameters(FormattableString.Invariant($"{BaseAuthOlb}equities/{symbol}/history?from={from:yyyy-MM-dd}&to={to:yyyy-MM-dd}"));
             return await GetAsync<IEnumerable<EquityHistory>>(url, cancellationToken).ConfigureAwait(false);
         }
 
@@ -120,7 +120,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // This shares its path with the POST overload below and differs only in the HTTP verb:
             // here the range travels in the query string, and there it travels in the request
             // body.
-            var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}accounts/{accountNumber}/balancehistory?from={from:yyyy-MM-dd}&to={to:yyyy-MM-dd}");
+            var url = CreateUrlWitQueryParameters(FormattableString.Invariant($"{BaseAuthOlb}accounts/{accountNumber}/balancehistory?from={from:yyyy-MM-dd}&to={to:yyyy-MM-dd}"));
             return await GetAsync<IEnumerable<PortfolioBalanceHistory>>(url, cancellationToken).ConfigureAwait(false);
         }
 
@@ -163,7 +163,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             string accountNumber,
             CancellationToken cancellationToken = default)
         {
-            var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}accounts/{accountNumber}/activities?from={from:yyyy-MM-dd}&to={to:yyyy-MM-dd}");
+            var url = CreateUrlWitQueryParameters(FormattableString.Invariant($"{BaseAuthOlb}accounts/{accountNumber}/activities?from={from:yyyy-MM-dd}&to={to:yyyy-MM-dd}"));
             return await GetAsync<IEnumerable<PortfolioActivity>>(url, cancellationToken).ConfigureAwait(false);
         }
 
@@ -182,7 +182,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // Paging is fixed at the first page, offset 0, with at most 100 rows. Activities
             // beyond the first 100 in the range are not returned by this call.
-            var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}equity/accounts/{accountNumber}/activities?limit=100&offset=0&startDate={startDate:yyyy-MM-dd}&endDate={endDate:yyyy-MM-dd}");
+            var url = CreateUrlWitQueryParameters(FormattableString.Invariant($"{BaseAuthOlb}equity/accounts/{accountNumber}/activities?limit=100&offset=0&startDate={startDate:yyyy-MM-dd}&endDate={endDate:yyyy-MM-dd}"));
             return await GetAsync<IEnumerable<Activity>>(url, cancellationToken).ConfigureAwait(false);
         }
 
