@@ -37,7 +37,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return new TransferResponse
             {
                 IsSuccessStatusCode = response.IsSuccessStatusCode,
-                Message = response.Content.ReadAsStringAsync().Result
+                Message = await response.Content.ReadAsStringAsync()
             };
         }
 
@@ -52,7 +52,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return new TransferResponse
             {
                 IsSuccessStatusCode = response.IsSuccessStatusCode,
-                Message = response.Content.ReadAsStringAsync().Result
+                Message = await response.Content.ReadAsStringAsync()
             };
         }
 
@@ -67,7 +67,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return new TransferResponse
             {
                 IsSuccessStatusCode = response.IsSuccessStatusCode,
-                Message = response.Content.ReadAsStringAsync().Result
+                Message = await response.Content.ReadAsStringAsync()
             };
         }
 
@@ -83,7 +83,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return new TransferResponse
             {
                 IsSuccessStatusCode = response.IsSuccessStatusCode,
-                Message = response.Content.ReadAsStringAsync().Result
+                Message = await response.Content.ReadAsStringAsync()
             };
         }
 
@@ -98,7 +98,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return new TransferResponse
             {
                 IsSuccessStatusCode = response.IsSuccessStatusCode,
-                Message = response.Content.ReadAsStringAsync().Result
+                Message = await response.Content.ReadAsStringAsync()
             };
         }
 
@@ -113,7 +113,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return new TransferResponse
             {
                 IsSuccessStatusCode = response.IsSuccessStatusCode,
-                Message = response.Content.ReadAsStringAsync().Result
+                Message = await response.Content.ReadAsStringAsync()
             };
         }
 
@@ -128,7 +128,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return new TransferResponse
             {
                 IsSuccessStatusCode = response.IsSuccessStatusCode,
-                Message = response.Content.ReadAsStringAsync().Result
+                Message = await response.Content.ReadAsStringAsync()
             };
         }
     
