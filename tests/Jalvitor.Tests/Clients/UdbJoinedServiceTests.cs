@@ -192,6 +192,19 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("\"ok\"", added);
             Assert.Contains("nickName=Bills%20%26%20more", server.Requests[2].Query);
         }
+
+        [Fact]
+        public async Task Rewards_request_is_cancelled_with_the_callers_token()
+        {
+            using var server = new LocalHttpServer(r => (200, "{}"));
+            var service = new UdbAccountService(Manager(server));
+            using var cancelled = new CancellationTokenSource();
+            cancelled.Cancel();
+
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(() => service.GetRewardsInfoByAccountNumber("1001", cancelled.Token));
+
+            Assert.Empty(server.Requests);
+        }
     
 
         [Fact]

@@ -137,5 +137,17 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("?symbol=BRK%20B", server.Requests[0].Query);
             Assert.True(string.IsNullOrEmpty(server.Requests[1].Query));
         }
+
+        [Fact]
+        public async Task Global_equities_search_keeps_an_ampersand_in_the_keyword()
+        {
+            using var server = new LocalHttpServer(r => (200, "[]"));
+            var service = new UdbOrbisService(Manager(server));
+
+            await service.SearchGlobalEquities("AT&T", cancellationToken: CancellationToken.None);
+
+            Assert.Equal("/api/companies/global", server.Requests.Single().Path);
+            Assert.Equal("?keyword=AT%26T&includeCryptos=False&loadQuotes=False", server.Requests.Single().Query);
+        }
     }
 }

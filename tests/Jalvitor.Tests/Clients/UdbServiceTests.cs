@@ -87,6 +87,18 @@ namespace Jalvitor.Tests.Clients
         }
 
         [Fact]
+        public async Task Welcome_screen_set_is_read_from_the_welcome_screen_route()
+        {
+            using var server = new LocalHttpServer(r => (200, "[{\"data\":{}}]"));
+            var service = new ContactsService(Manager(server));
+
+            var set = await service.GetWelcomeScreenSet(CancellationToken.None);
+
+            Assert.Equal("/api/ixdezo/contacts/welcome-screen", server.Requests.Single().Path);
+            Assert.NotNull(set.Single().Data);
+        }
+
+        [Fact]
         public async Task Services_that_check_the_status_themselves_throw_on_a_server_error()
         {
             using var server = new LocalHttpServer(r => (500, null));
