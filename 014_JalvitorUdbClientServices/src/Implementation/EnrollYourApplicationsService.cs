@@ -24,20 +24,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<HttpResponseMessage> ViewedApplicationAsync(Guid applicationId, int applicationStateLogId, bool viewed, CancellationToken cancellationToken = default)
         {
-            var response = await HttpClient.PutAsync($"api/YourApplications/Viewed/{applicationId}?applicationStateLogId={applicationStateLogId}&viewed={viewed}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken);
-            {
-                return response;
-            }
+            return await HttpClient.PutAsync($"api/YourApplications/Viewed/{applicationId}?applicationStateLogId={applicationStateLogId}&viewed={viewed}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken);
         }
 
         public async Task<HttpResponseMessage> WithdrawApplicationAsync(Guid applicationId, CancellationToken cancellationToken = default)
         {
             // Same empty-body PUT pattern as ViewedApplicationAsync, keyed only by the application
             // id.
-            var response = await HttpClient.PutAsync($"api/YourApplications/Withdraw/{applicationId}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken);
-            {
-                return response;
-            }
+            return await HttpClient.PutAsync($"api/YourApplications/Withdraw/{applicationId}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken);
         }
 
         public async Task<List<AllApplicationsResponse>> GetAllApplicationAsync(int userId, CancellationToken cancellationToken = default)
@@ -56,10 +50,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // JSON array. Null throws here.
             var jsonRequest = new ObjectContent(applicationsId.GetType(), applicationsId, JsonMediaType);
             // The reason code travels in the path while the ids travel in the body.
-            var response = await HttpClient.PostAsync($"api/YourApplications/CancelApplication/{cancelReason}", jsonRequest, cancellationToken);
-            {
-                return response;
-            }
+            return await HttpClient.PostAsync($"api/YourApplications/CancelApplication/{cancelReason}", jsonRequest, cancellationToken);
         }
     
 
