@@ -27,6 +27,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return jHANullField;
+            }
             set
             {
                 jHANullField = value;
@@ -36,6 +40,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return rstrField;
+            }
             set
             {
                 rstrField = value;
@@ -45,6 +53,10 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return valueField;
+            }
             set
             {
                 valueField = value;
