@@ -25,6 +25,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -35,6 +36,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -49,10 +51,15 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }
