@@ -26,13 +26,13 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
             get => this.jHANullField;
-            set => this.jHANullField = value;
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
             get => this.rstrField;
-            set => this.rstrField = value;
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
             get => this.valueField;
-            set => this.valueField = value;
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
