@@ -34,6 +34,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.titlePrefixField = value;
+        this.RaisePropertyChanged("TitlePrefix");
       }
     }
     
@@ -44,6 +45,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.nameSuffixField = value;
+        this.RaisePropertyChanged("NameSuffix");
       }
     }
     
@@ -54,6 +56,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.legalNameField = value;
+        this.RaisePropertyChanged("LegalName");
       }
     }
     
@@ -64,6 +67,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.salNameField = value;
+        this.RaisePropertyChanged("SalName");
       }
     }
     
@@ -77,6 +81,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.ver_1Field = value;
+        this.RaisePropertyChanged("Ver_1");
       }
     }
     
@@ -91,6 +96,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
       }
       set {
         this.anyField = value;
+        this.RaisePropertyChanged("Any");
       }
     }
     
