@@ -18,7 +18,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 		/// Written as element text, so a null value emits no text content.
 		/// </summary>
 		[XmlTextAttribute]
-		public string Value{[MethodImplAttribute(MethodImplOptions.NoInlining)] set { valueField = value; }}
+		public string Value{[MethodImplAttribute(MethodImplOptions.NoInlining)] get { return valueField; } [MethodImplAttribute(MethodImplOptions.NoInlining)] set { valueField = value; }}
 
 		/// <summary>
 		/// Excluded from serialization so handlers are not carried with the object.
