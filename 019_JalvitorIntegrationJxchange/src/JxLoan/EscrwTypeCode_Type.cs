@@ -18,7 +18,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 		/// Null writes no text; any string is accepted here.
 		/// </summary>
 		[XmlTextAttribute]
-		public string Value{[MethodImplAttribute(MethodImplOptions.NoInlining)] set { valueField = value; }}
+		public string Value{[MethodImplAttribute(MethodImplOptions.NoInlining)] get { return valueField; } [MethodImplAttribute(MethodImplOptions.NoInlining)] set { valueField = value; RaisePropertyChanged("Value"); }}
 
 		/// <summary>
 		/// Backing field excluded from serialization so subscribers are not serialized.
@@ -28,7 +28,13 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
-		{}
+		{
+			PropertyChangedEventHandler handler = PropertyChanged;
+			if (handler != null)
+			{
+				handler(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public EscrwTypeCode_Type()
