@@ -13,15 +13,30 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
     public sealed class ExclRealEstateRptCode_Type : System.ComponentModel.INotifyPropertyChanged
     {
         [XmlAttribute]
-        public string JHANull { get; set; }
+        public string JHANull
+        {
+            get { return jHANullField; }
+            set { jHANullField = value; RaisePropertyChanged("JHANull"); }
+        }
+        private string jHANullField;
         [XmlAttribute]
-        public string Rstr { get; set; }
+        public string Rstr
+        {
+            get { return rstrField; }
+            set { rstrField = value; RaisePropertyChanged("Rstr"); }
+        }
+        private string rstrField;
         /// <summary>
         /// Written as the element text. A null value emits an element with no text, and null
         /// JHANull or Rstr attributes are left out.
         /// </summary>
         [XmlText]
-        public string Value { get; set; }
+        public string Value
+        {
+            get { return valueField; }
+            set { valueField = value; RaisePropertyChanged("Value"); }
+        }
+        private string valueField;
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
