@@ -33,6 +33,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public QtrBegDt_Type QtrBegDt
         {
+            get
+            {
+                return this.qtrBegDtField;
+            }
             set
             {
                 this.qtrBegDtField = value;
@@ -43,6 +47,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public QtrEndDt_Type QtrEndDt
         {
+            get
+            {
+                return this.qtrEndDtField;
+            }
             set
             {
                 this.qtrEndDtField = value;
@@ -53,6 +61,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public QtrAvgBalAmt_Type QtrAvgBalAmt
         {
+            get
+            {
+                return this.qtrAvgBalAmtField;
+            }
             set
             {
                 this.qtrAvgBalAmtField = value;
@@ -63,6 +75,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public QtrAdvaAmt_Type QtrAdvaAmt
         {
+            get
+            {
+                return this.qtrAdvaAmtField;
+            }
             set
             {
                 this.qtrAdvaAmtField = value;
@@ -73,6 +89,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
                 this.ver_1Field = value;
@@ -88,6 +108,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 5)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
                 this.anyField = value;
