@@ -19,15 +19,15 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
     /// <remarks/>
     [XmlAttribute]
-    public string JHANull { set; private get; }
+    public string JHANull { get; set; }
 
     /// <remarks/>
     [XmlAttribute]
-    public string Rstr { set; private get; }
+    public string Rstr { get; set; }
 
     /// <remarks/>
     [XmlText]
-    public int Value { set; private get; }
+    public int Value { get; set; }
 
     /// <remarks/>
     public event PropertyChangedEventHandler PropertyChanged;
