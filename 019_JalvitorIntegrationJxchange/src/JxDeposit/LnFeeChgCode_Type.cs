@@ -19,15 +19,15 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
 
     /// <remarks/>
     [XmlAttribute]
-    public string JHANull { set; private get; }
+    public string JHANull { set; get; }
 
     /// <remarks/>
     [XmlAttribute]
-    public string Rstr { set; private get; }
+    public string Rstr { set; get; }
 
     /// <remarks/>
     [XmlText]
-    public string Value { set; private get; }
+    public string Value { set; get; }
 
     /// <remarks/>
     public event PropertyChangedEventHandler PropertyChanged;
