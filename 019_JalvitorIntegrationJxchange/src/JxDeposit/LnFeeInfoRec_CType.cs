@@ -40,71 +40,71 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
 
     /// <remarks/>
     [XmlElement(IsNullable = true, Order = 0)]
-    public LnFeeText_Type LnFeeText { set; private get; }
+    public LnFeeText_Type LnFeeText { set; get; }
 
     /// <remarks/>
     [XmlElement(IsNullable = true, Order = 1)]
-    public LnFeeCode_Type LnFeeCode { set; private get; }
+    public LnFeeCode_Type LnFeeCode { set; get; }
 
     /// <remarks/>
     [XmlElement(IsNullable = true, Order = 2)]
-    public LnFeeAmt_Type LnFeeAmt { set; private get; }
+    public LnFeeAmt_Type LnFeeAmt { set; get; }
 
     /// <remarks/>
     [XmlElement(IsNullable = true, Order = 3)]
-    public LnFeeAssmntDt_Type LnFeeAssmntDt { set; private get; }
+    public LnFeeAssmntDt_Type LnFeeAssmntDt { set; get; }
 
     /// <remarks/>
     [XmlElement(IsNullable = true, Order = 4)]
-    public LnFeeFreq_Type LnFeeFreq { set; private get; }
+    public LnFeeFreq_Type LnFeeFreq { set; get; }
 
     /// <remarks/>
     [XmlElement(IsNullable = true, Order = 5)]
-    public LnFeeFreqUnits_Type LnFeeFreqUnits { set; private get; }
+    public LnFeeFreqUnits_Type LnFeeFreqUnits { set; get; }
 
     /// <remarks/>
     [XmlElement(IsNullable = true, Order = 6)]
-    public LnFeeDayOfMonth_Type LnFeeDayOfMonth { set; private get; }
+    public LnFeeDayOfMonth_Type LnFeeDayOfMonth { set; get; }
 
     /// <remarks/>
     [XmlElement(IsNullable = true, Order = 7)]
-    public LnFeeChgCode_Type LnFeeChgCode { set; private get; }
+    public LnFeeChgCode_Type LnFeeChgCode { set; get; }
 
     /// <remarks/>
     [XmlElement(Order = 8)]
-    public Ver_1_CType Ver_1 { set; private get; }
+    public Ver_1_CType Ver_1 { set; get; }
 
     /// <remarks/>
     [XmlElement(Order = 9)]
-    public NxtPayDt_Type LnFeeNxtPayDt { set; private get; }
+    public NxtPayDt_Type LnFeeNxtPayDt { set; get; }
 
     /// <remarks/>
     [XmlElement(Order = 10)]
-    public LastPmtDt_Type LnFeeLastPmtDt { set; private get; }
+    public LastPmtDt_Type LnFeeLastPmtDt { set; get; }
 
     /// <remarks/>
     [XmlElement(Order = 11)]
-    public LnFeeRemAmt_Type LnFeeRemAmt { set; private get; }
+    public LnFeeRemAmt_Type LnFeeRemAmt { set; get; }
 
     /// <remarks/>
     [XmlElement(Order = 12)]
-    public LnFeeCaplze_Type LnFeeCaplze { set; private get; }
+    public LnFeeCaplze_Type LnFeeCaplze { set; get; }
 
     /// <remarks/>
     [XmlElement(Order = 13)]
-    public LnFeeId_Type LnFeeId { set; private get; }
+    public LnFeeId_Type LnFeeId { set; get; }
 
     /// <remarks/>
     [XmlElement(Order = 14)]
-    public LnFeeStat_Type LnFeeStat { set; private get; }
+    public LnFeeStat_Type LnFeeStat { set; get; }
 
     /// <remarks/>
     [XmlElement(Order = 15)]
-    public Ver_2_CType Ver_2 { set; private get; }
+    public Ver_2_CType Ver_2 { set; get; }
 
     /// <remarks/>
     [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 16)]
-    public XmlElement[] Any { set; private get; }
+    public XmlElement[] Any { set; get; }
 
     /// <remarks/>
     public event PropertyChangedEventHandler PropertyChanged;
