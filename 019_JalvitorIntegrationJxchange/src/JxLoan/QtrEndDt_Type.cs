@@ -21,6 +21,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
