@@ -21,6 +21,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -31,6 +35,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -45,6 +53,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
