@@ -19,16 +19,28 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         #region Public Properties
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { get; set; }
+        public string JHANull
+        {
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
+        }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { get; set; }
+        public string Rstr
+        {
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
+        }
 
         /// <summary>
         /// Value is an unchecked string, so any purpose code passes through as is.
         /// </summary>
         [System.Xml.Serialization.XmlText()]
-        public string Value { get; set; }
+        public string Value
+        {
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
+        }
         #endregion
 
         #region INotifyPropertyChanged Members
