@@ -17,14 +17,24 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            get;
-            set;
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            get;
-            set;
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -32,8 +42,13 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            get;
-            set;
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
