@@ -19,6 +19,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -26,6 +27,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -36,6 +38,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA {
+            get { return this.jHANAField; }
             set {
                 this.jHANAField = value;
             }
@@ -48,6 +51,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
