@@ -21,6 +21,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.jHANullField;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.jHANullField = value;
             }
@@ -28,6 +32,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.rstrField = value;
@@ -41,6 +49,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.jHANAField;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.jHANAField = value;
             }
@@ -52,6 +64,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.valueField = value;
