@@ -22,12 +22,16 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         public string JHANull
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this.jHANullField;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set => this.jHANullField = value;
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this.rstrField;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => this.rstrField = value;
         }
@@ -39,6 +43,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlText]
         public decimal Value
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this.valueField;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => this.valueField = value;
         }
