@@ -23,12 +23,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
@@ -39,6 +41,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -60,18 +63,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -114,48 +120,56 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public EscrwAnlysInfoRec_CType EscrwAnlysInfoRec
         {
+            get => escrwAnlysInfoRecField;
             set => escrwAnlysInfoRecField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public EscrwARMNotDesc_Type EscrwARMNotDesc
         {
+            get => escrwARMNotDescField;
             set => escrwARMNotDescField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public EscrwDefcGEPmtDesc_Type EscrwDefcGEPmtDesc
         {
+            get => escrwDefcGEPmtDescField;
             set => escrwDefcGEPmtDescField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public EscrwDefcLTPmtDesc_Type EscrwDefcLTPmtDesc
         {
+            get => escrwDefcLTPmtDescField;
             set => escrwDefcLTPmtDescField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public EscrwShtGEPmtDesc_Type EscrwShtGEPmtDesc
         {
+            get => escrwShtGEPmtDescField;
             set => escrwShtGEPmtDescField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
         public EscrwShtLTPmtDesc_Type EscrwShtLTPmtDesc
         {
+            get => escrwShtLTPmtDescField;
             set => escrwShtLTPmtDescField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
         public EscrwNonAccrDesc_Type EscrwNonAccrDesc
         {
+            get => escrwNonAccrDescField;
             set => escrwNonAccrDescField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
         public EscrwAnlysCusDesc_Type EscrwAnlysCusDesc
         {
+            get => escrwAnlysCusDescField;
             set => escrwAnlysCusDescField = value;
         }
 
@@ -165,12 +179,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
         public Custom_CType Custom
         {
+            get => customField;
             set => customField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
         public Ver_1_CType Ver_1
         {
+            get => ver_1Field;
             set => ver_1Field = value;
         }
 
@@ -181,6 +197,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 10)]
         public System.Xml.XmlElement[] Any
         {
+            get => anyField;
             set => anyField = value;
         }
     }
@@ -240,90 +257,105 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayItemAttribute("EscrwAnlysInfo")]
         public EscrwAnlysInfo_CType[] EscrwAnlysArray
         {
+            get => escrwAnlysArrayField;
             set => escrwAnlysArrayField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
         public EscrwARMNotCode_Type EscrwARMNotCode
         {
+            get => escrwARMNotCodeField;
             set => escrwARMNotCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
         public EscrwChgPmtAmt_Type EscrwChgPmtAmt
         {
+            get => escrwChgPmtAmtField;
             set => escrwChgPmtAmtField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
         public EscrwDefcGEPmtCode_Type EscrwDefcGEPmtCode
         {
+            get => escrwDefcGEPmtCodeField;
             set => escrwDefcGEPmtCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
         public EscrwDefcLTPmtCode_Type EscrwDefcLTPmtCode
         {
+            get => escrwDefcLTPmtCodeField;
             set => escrwDefcLTPmtCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
         public EscrwBegStmtTerm_Type EscrwBegStmtTerm
         {
+            get => escrwBegStmtTermField;
             set => escrwBegStmtTermField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 6)]
         public EscrwBegStmtTermUnit_Type EscrwBegStmtTermUnit
         {
+            get => escrwBegStmtTermUnitField;
             set => escrwBegStmtTermUnitField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 7)]
         public EscrwPrtChkAmt_Type EscrwPrtChkAmt
         {
+            get => escrwPrtChkAmtField;
             set => escrwPrtChkAmtField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 8)]
         public EscrwPrtChkPct_Type EscrwPrtChkPct
         {
+            get => escrwPrtChkPctField;
             set => escrwPrtChkPctField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 9)]
         public EscrwRoundMthd_Type EscrwRoundMthd
         {
+            get => escrwRoundMthdField;
             set => escrwRoundMthdField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 10)]
         public EscrwShtGEPmtCode_Type EscrwShtGEPmtCode
         {
+            get => escrwShtGEPmtCodeField;
             set => escrwShtGEPmtCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 11)]
         public EscrwShtLTPmtCode_Type EscrwShtLTPmtCode
         {
+            get => escrwShtLTPmtCodeField;
             set => escrwShtLTPmtCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 12)]
         public EscrwNonAccrCode_Type EscrwNonAccrCode
         {
+            get => escrwNonAccrCodeField;
             set => escrwNonAccrCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 13)]
         public EscrwAnlysCusCode_Type EscrwAnlysCusCode
         {
+            get => escrwAnlysCusCodeField;
             set => escrwAnlysCusCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 14)]
         public EscrwNxtAnlysDt_Type EscrwNxtAnlysDt
         {
+            get => escrwNxtAnlysDtField;
             set => escrwNxtAnlysDtField = value;
         }
 
@@ -334,6 +366,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order = 15)]
         public Ver_1_CType Ver_1
         {
+            get => ver_1Field;
             set => ver_1Field = value;
         }
 
@@ -344,12 +377,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 16)]
         public EscrwCushMos_Type EscrwCushMos
         {
+            get => escrwCushMosField;
             set => escrwCushMosField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 17)]
         public Ver_2_CType Ver_2
         {
+            get => ver_2Field;
             set => ver_2Field = value;
         }
 
@@ -360,6 +395,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 18)]
         public System.Xml.XmlElement[] Any
         {
+            get => anyField;
             set => anyField = value;
         }
     }
@@ -408,72 +444,84 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 0)]
         public EscrwDefcGEPmtTerm_Type EscrwDefcGEPmtTerm
         {
+            get => escrwDefcGEPmtTermField;
             set => escrwDefcGEPmtTermField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
         public EscrwDefcGEPmtTermUnit_Type EscrwDefcGEPmtTermUnit
         {
+            get => escrwDefcGEPmtTermUnitField;
             set => escrwDefcGEPmtTermUnitField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
         public EscrwDefcGEPmtAmt_Type EscrwDefcGEPmtAmt
         {
+            get => escrwDefcGEPmtAmtField;
             set => escrwDefcGEPmtAmtField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
         public EscrwDefcLTPmtTerm_Type EscrwDefcLTPmtTerm
         {
+            get => escrwDefcLTPmtTermField;
             set => escrwDefcLTPmtTermField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
         public EscrwDefcLTPmtTermUnit_Type EscrwDefcLTPmtTermUnit
         {
+            get => escrwDefcLTPmtTermUnitField;
             set => escrwDefcLTPmtTermUnitField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
         public EscrwDefcLTPmtAmt_Type EscrwDefcLTPmtAmt
         {
+            get => escrwDefcLTPmtAmtField;
             set => escrwDefcLTPmtAmtField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 6)]
         public EscrwShtGEPmtTerm_Type EscrwShtGEPmtTerm
         {
+            get => escrwShtGEPmtTermField;
             set => escrwShtGEPmtTermField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 7)]
         public EscrwShtGEPmtTermUnit_Type EscrwShtGEPmtTermUnit
         {
+            get => escrwShtGEPmtTermUnitField;
             set => escrwShtGEPmtTermUnitField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 8)]
         public EscrwShtGEPmtAmt_Type EscrwShtGEPmtAmt
         {
+            get => escrwShtGEPmtAmtField;
             set => escrwShtGEPmtAmtField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 9)]
         public EscrwShtLTPmtTerm_Type EscrwShtLTPmtTerm
         {
+            get => escrwShtLTPmtTermField;
             set => escrwShtLTPmtTermField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 10)]
         public EscrwShtLTPmtTermUnit_Type EscrwShtLTPmtTermUnit
         {
+            get => escrwShtLTPmtTermUnitField;
             set => escrwShtLTPmtTermUnitField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 11)]
         public EscrwShtLTPmtAmt_Type EscrwShtLTPmtAmt
         {
+            get => escrwShtLTPmtAmtField;
             set => escrwShtLTPmtAmtField = value;
         }
 
@@ -483,6 +531,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
         public Ver_1_CType Ver_1
         {
+            get => ver_1Field;
             set => ver_1Field = value;
         }
 
@@ -493,6 +542,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 13)]
         public System.Xml.XmlElement[] Any
         {
+            get => anyField;
             set => anyField = value;
         }
     }
@@ -514,12 +564,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
@@ -530,6 +582,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -550,18 +603,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -582,18 +638,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -614,18 +673,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -646,18 +708,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -678,18 +743,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -710,18 +778,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -742,18 +813,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -774,18 +848,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
@@ -806,18 +883,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get => jHANullField;
             set => jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get => rstrField;
             set => rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get => valueField;
             set => valueField = value;
         }
     }
