@@ -35,6 +35,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         public string JHANull {
             // The attribute appears only when this is non-null. It pairs with an empty Value to
             // show a deliberate null.
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -51,6 +54,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
             // Set this alongside a truncated Value. When null, the attribute is omitted.
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -62,6 +68,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
