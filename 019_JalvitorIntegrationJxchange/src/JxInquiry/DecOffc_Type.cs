@@ -19,6 +19,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -26,6 +29,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -36,6 +42,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
