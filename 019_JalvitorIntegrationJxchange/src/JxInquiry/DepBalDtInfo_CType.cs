@@ -15,6 +15,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlAttribute]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
@@ -22,6 +23,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlAttribute]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -29,6 +31,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlText]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -43,6 +46,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlAttribute]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
@@ -50,6 +54,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlAttribute]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -57,6 +62,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlText]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -77,6 +83,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 0)]
         public HldAmt_Type HldAmt
         {
+            get { return hldAmtField; }
             set { hldAmtField = value; }
         }
 
@@ -84,6 +91,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 1)]
         public FltAmt_Type FltAmt
         {
+            get { return fltAmtField; }
             set { fltAmtField = value; }
         }
 
@@ -91,6 +99,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 2)]
         public RegCCAmt_Type RegCCAmt
         {
+            get { return regCCAmtField; }
             set { regCCAmtField = value; }
         }
 
@@ -98,6 +107,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 3)]
         public ODProtAmt_Type ODProtAmt
         {
+            get { return oDProtAmtField; }
             set { oDProtAmtField = value; }
         }
 
@@ -105,6 +115,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 4)]
         public AvlSweepAmt_Type AvlSweepAmt
         {
+            get { return avlSweepAmtField; }
             set { avlSweepAmtField = value; }
         }
 
@@ -112,6 +123,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 5)]
         public NetMemoPostAmt_Type NetMemoPostAmt
         {
+            get { return netMemoPostAmtField; }
             set { netMemoPostAmtField = value; }
         }
 
@@ -119,6 +131,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 6)]
         public LastMainDt_Type LastMainDt
         {
+            get { return lastMainDtField; }
             set { lastMainDtField = value; }
         }
 
@@ -126,6 +139,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 7)]
         public LastDepDt_Type LastDepDt
         {
+            get { return lastDepDtField; }
             set { lastDepDtField = value; }
         }
 
@@ -133,6 +147,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 8)]
         public LastDepAmt_Type LastDepAmt
         {
+            get { return lastDepAmtField; }
             set { lastDepAmtField = value; }
         }
 
@@ -140,6 +155,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 9)]
         public CashInExmp_Type CashInExmp
         {
+            get { return cashInExmpField; }
             set { cashInExmpField = value; }
         }
 
@@ -147,6 +163,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 10)]
         public CashOutExmp_Type CashOutExmp
         {
+            get { return cashOutExmpField; }
             set { cashOutExmpField = value; }
         }
 
@@ -154,6 +171,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 11)]
         public ChgdOffDt_Type ChgdOffDt
         {
+            get { return chgdOffDtField; }
             set { chgdOffDtField = value; }
         }
 
@@ -161,6 +179,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 12)]
         public ChgdOffAmt_Type ChgdOffAmt
         {
+            get { return chgdOffAmtField; }
             set { chgdOffAmtField = value; }
         }
 
@@ -172,6 +191,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 13)]
         public Ver_1_CType Ver_1
         {
+            get { return ver_1Field; }
             set { ver_1Field = value; }
         }
 
@@ -179,6 +199,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(IsNullable = true, Order = 14)]
         public MinBal_Type MinBal
         {
+            get { return minBalField; }
             set { minBalField = value; }
         }
 
@@ -186,6 +207,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 15)]
         public Ver_2_CType Ver_2
         {
+            get { return ver_2Field; }
             set { ver_2Field = value; }
         }
 
@@ -197,6 +219,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 16)]
         public LastTrnActDt_Type LastTrnActDt
         {
+            get { return lastTrnActDtField; }
             set { lastTrnActDtField = value; }
         }
 
@@ -204,6 +227,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 17)]
         public CurQtrMinBal_Type CurQtrMinBal
         {
+            get { return curQtrMinBalField; }
             set { curQtrMinBalField = value; }
         }
 
@@ -211,6 +235,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 18)]
         public CurQtrMaxBal_Type CurQtrMaxBal
         {
+            get { return curQtrMaxBalField; }
             set { curQtrMaxBalField = value; }
         }
 
@@ -218,6 +243,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 19)]
         public Ver_3_CType Ver_3
         {
+            get { return ver_3Field; }
             set { ver_3Field = value; }
         }
 
@@ -230,6 +256,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 20)]
         public XmlElement[] Any
         {
+            get { return anyField; }
             set { anyField = value; }
         }
     }
@@ -245,6 +272,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 0)]
         public DepBalDtInfo_CType DepBalDtInfo
         {
+            get { return depBalDtInfoField; }
             set { depBalDtInfoField = value; }
         }
 
@@ -252,6 +280,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 1)]
         public YestBal_Type YestBal
         {
+            get { return yestBalField; }
             set { yestBalField = value; }
         }
 
@@ -259,6 +288,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 2)]
         public AvgColBal_Type AvgColBal
         {
+            get { return avgColBalField; }
             set { avgColBalField = value; }
         }
 
@@ -266,6 +296,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 3)]
         public AvgLdgrBal_Type AvgLdgrBal
         {
+            get { return avgLdgrBalField; }
             set { avgLdgrBalField = value; }
         }
 
@@ -273,6 +304,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 4)]
         public ClsAmt_Type ClsAmt
         {
+            get { return clsAmtField; }
             set { clsAmtField = value; }
         }
 
@@ -284,6 +316,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 5)]
         public Custom_CType Custom
         {
+            get { return customField; }
             set { customField = value; }
         }
 
@@ -291,6 +324,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 6)]
         public Ver_1_CType Ver_1
         {
+            get { return ver_1Field; }
             set { ver_1Field = value; }
         }
 
@@ -302,6 +336,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 7)]
         public MemoCrPostAmt_Type NextDayMemoCrPostAmt
         {
+            get { return nextDayMemoCrPostAmtField; }
             set { nextDayMemoCrPostAmtField = value; }
         }
 
@@ -309,6 +344,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 8)]
         public Ver_2_CType Ver_2
         {
+            get { return ver_2Field; }
             set { ver_2Field = value; }
         }
 
@@ -319,6 +355,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 9)]
         public XmlElement[] Any
         {
+            get { return anyField; }
             set { anyField = value; }
         }
     }
