@@ -35,6 +35,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         public string JHANull {
             // When this is null, the attribute is left out. When it is set, the text is expected
             // to be empty.
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -52,6 +55,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         public string Rstr {
             // When this is null, the attribute is left out. When it is set, Value still carries
             // the truncated data.
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -63,6 +69,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
