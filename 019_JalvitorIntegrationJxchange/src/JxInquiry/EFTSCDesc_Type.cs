@@ -13,6 +13,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -24,6 +25,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -35,6 +37,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -46,6 +49,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -57,6 +61,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -72,6 +77,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -79,6 +85,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -86,6 +93,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -97,6 +105,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -104,6 +113,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -111,6 +121,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -126,6 +137,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -133,6 +145,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -140,6 +153,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public int Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -151,6 +165,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -158,6 +173,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -165,6 +181,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public int Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -176,6 +193,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -183,6 +201,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -190,6 +209,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -205,6 +225,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -212,6 +233,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -219,6 +241,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public int Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -234,6 +257,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -241,6 +265,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string MaskVal 
 		{ 
+			get { return maskValField; }
 			set { maskValField = value; }
 		}
 
@@ -248,6 +273,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string SrchType 
 		{ 
+			get { return srchTypeField; }
 			set { srchTypeField = value; }
 		}
 
@@ -255,6 +281,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -262,6 +289,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -273,6 +301,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -280,6 +309,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -287,6 +317,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
@@ -302,6 +333,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(IsNullable=true, Order=0)]
 		public EFTCardText_Type EFTCardText 
 		{ 
+			get { return eFTCardTextField; }
 			set { eFTCardTextField = value; }
 		}
 
@@ -309,6 +341,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(IsNullable=true, Order=1)]
 		public EFTCardNum_Type EFTCardNum 
 		{ 
+			get { return eFTCardNumField; }
 			set { eFTCardNumField = value; }
 		}
 
@@ -316,6 +349,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(IsNullable=true, Order=2)]
 		public EFTCardSufxNum_Type EFTCardSufxNum 
 		{ 
+			get { return eFTCardSufxNumField; }
 			set { eFTCardSufxNumField = value; }
 		}
 
@@ -323,6 +357,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(IsNullable=true, Order=3)]
 		public EFTCardType_Type EFTCardType 
 		{ 
+			get { return eFTCardTypeField; }
 			set { eFTCardTypeField = value; }
 		}
 
@@ -330,6 +365,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(IsNullable=true, Order=4)]
 		public POSCardIssuedNum_Type POSCardIssuedNum 
 		{ 
+			get { return pOSCardIssuedNumField; }
 			set { pOSCardIssuedNumField = value; }
 		}
 
@@ -337,6 +373,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(IsNullable=true, Order=5)]
 		public ATMCardIssuedNum_Type ATMCardIssuedNum 
 		{ 
+			get { return aTMCardIssuedNumField; }
 			set { aTMCardIssuedNumField = value; }
 		}
 
@@ -348,6 +385,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(Order = 6)]
 		public Ver_1_CType Ver_1
 		{
+			get { return ver_1Field; }
 			set { ver_1Field = value; }
 		}
 
@@ -355,6 +393,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(IsNullable=true, Order=7)]
 		public EFTCardStat_Type EFTCardStat 
 		{ 
+			get { return eFTCardStatField; }
 			set { eFTCardStatField = value; }
 		}
 
@@ -362,6 +401,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(Order=8)]
 		public Ver_2_CType Ver_2 
 		{ 
+			get { return ver_2Field; }
 			set { ver_2Field = value; }
 		}
 
@@ -369,6 +409,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(IsNullable=true, Order=9)]
 		public EFTCardStatType_Type EFTCardStatType 
 		{ 
+			get { return eFTCardStatTypeField; }
 			set { eFTCardStatTypeField = value; }
 		}
 
@@ -376,6 +417,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(Order=10)]
 		public Ver_3_CType Ver_3 
 		{ 
+			get { return ver_3Field; }
 			set { ver_3Field = value; }
 		}
 
@@ -383,6 +425,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(Order=11)]
 		public CustId_Type CustId 
 		{ 
+			get { return custIdField; }
 			set { custIdField = value; }
 		}
         
@@ -390,6 +433,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlElement(Order=12)]
 		public Ver_4_CType Ver_4 
 		{ 
+			get { return ver_4Field; }
 			set { ver_4Field = value; }
 		}
         
@@ -401,6 +445,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=13)]
 		public System.Xml.XmlElement[] Any 
 		{ 
+			get { return anyField; }
 			set { anyField = value; }
 		}
     }
@@ -415,6 +460,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull 
 		{ 
+			get { return jHANullField; }
 			set { jHANullField = value; }
 		}
 
@@ -422,6 +468,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr 
 		{ 
+			get { return rstrField; }
 			set { rstrField = value; }
 		}
 
@@ -429,6 +476,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText]
 		public string Value 
 		{ 
+			get { return valueField; }
 			set { valueField = value; }
 		}
 	}
