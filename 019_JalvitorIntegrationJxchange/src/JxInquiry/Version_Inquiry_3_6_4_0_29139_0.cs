@@ -528,17 +528,20 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
     }
     
@@ -553,12 +556,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         /// <summary>
@@ -566,7 +571,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
     }
     
@@ -581,17 +587,20 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
     }
     
@@ -606,17 +615,20 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
     }
     
@@ -631,12 +643,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         /// <summary>
@@ -644,7 +658,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
     }
     
@@ -659,12 +674,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         /// <summary>
@@ -673,7 +690,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
     }
     
@@ -688,12 +706,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         /// <summary>
@@ -701,7 +721,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
     }
     
