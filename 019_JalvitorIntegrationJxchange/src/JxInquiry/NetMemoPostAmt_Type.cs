@@ -24,16 +24,26 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
             }
         }
         
@@ -44,8 +54,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
             }
         }
     }
