@@ -242,20 +242,20 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// element can therefore carry these attributes with empty text.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string OvrrdInstRtId { set { this.ovrrdInstRtIdField = value; } }
+        public string OvrrdInstRtId { get { return this.ovrrdInstRtIdField; } set { this.ovrrdInstRtIdField = value; } }
 
         /// <summary>
         /// XmlText makes Value the character content of the CustId element instead of a child
         /// element.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set { this.valueField = value; } }
+        public string Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
