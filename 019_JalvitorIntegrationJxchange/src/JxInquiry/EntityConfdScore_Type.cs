@@ -14,12 +14,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
