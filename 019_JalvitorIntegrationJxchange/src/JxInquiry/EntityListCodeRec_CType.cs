@@ -31,36 +31,42 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public EntityListType_Type EntityListType {
+            get => this.entityListTypeField;
             set => this.entityListTypeField = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public EntityListDesc_Type EntityListAgencyDesc {
+            get => this.entityListAgencyDescField;
             set => this.entityListAgencyDescField = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public EntityListDesc_Type EntityListDesc {
+            get => this.entityListDescField;
             set => this.entityListDescField = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public Custom_CType Custom {
+            get => this.customField;
             set => this.customField = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public Ver_1_CType Ver_1 {
+            get => this.ver_1Field;
             set => this.ver_1Field = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 5)]
         public System.Xml.XmlElement[] Any {
+            get => this.anyField;
             set => this.anyField = value;
         }
     }
