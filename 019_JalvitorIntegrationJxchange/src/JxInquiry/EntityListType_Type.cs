@@ -15,12 +15,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
