@@ -19,6 +19,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.jHANullField;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.jHANullField = value;
             }
@@ -26,6 +30,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.rstrField = value;
@@ -38,6 +46,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.valueField = value;
