@@ -51,101 +51,120 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private System.Xml.XmlElement[] anyField;
         
         /// <summary>
-        /// These properties are write-only. XmlSerializer can only serialize a public member that
+        /// These properties expose both get and set. XmlSerializer can only serialize a public member that
         /// has both get and set, so without a getter these members are never written or read.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public JxVer_Type JxVer {
+            get { return this.jxVerField; }
             set { this.jxVerField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public AuditUsrId_Type AuditUsrId {
+            get { return this.auditUsrIdField; }
             set { this.auditUsrIdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AuditWsId_Type AuditWsId {
+            get { return this.auditWsIdField; }
             set { this.auditWsIdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public AuthenUsrId_Type AuthenUsrId {
+            get { return this.authenUsrIdField; }
             set { this.authenUsrIdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public ConsumerName_Type ConsumerName {
+            get { return this.consumerNameField; }
             set { this.consumerNameField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public ConsumerProd_Type ConsumerProd {
+            get { return this.consumerProdField; }
             set { this.consumerProdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1 {
+            get { return this.ver_1Field; }
             set { this.ver_1Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public jXLogTrackingId_Type jXLogTrackingId {
+            get { return this.jXLogTrackingIdField; }
             set { this.jXLogTrackingIdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public Ver_2_CType Ver_2 {
+            get { return this.ver_2Field; }
             set { this.ver_2Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public InstRtId_Type InstRtId {
+            get { return this.instRtIdField; }
             set { this.instRtIdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public InstEnv_Type InstEnv {
+            get { return this.instEnvField; }
             set { this.instEnvField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public Ver_3_CType Ver_3 {
+            get { return this.ver_3Field; }
             set { this.ver_3Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public BusCorrelId_Type BusCorrelId {
+            get { return this.busCorrelIdField; }
             set { this.busCorrelIdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public Ver_4_CType Ver_4 {
+            get { return this.ver_4Field; }
             set { this.ver_4Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public WorkflowCorrelId_Type WorkflowCorrelId {
+            get { return this.workflowCorrelIdField; }
             set { this.workflowCorrelIdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public Ver_5_CType Ver_5 {
+            get { return this.ver_5Field; }
             set { this.ver_5Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public ValidConsmName_Type ValidConsmName {
+            get { return this.validConsmNameField; }
             set { this.validConsmNameField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public ValidConsmProd_Type ValidConsmProd {
+            get { return this.validConsmProdField; }
             set { this.validConsmProdField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public Ver_6_CType Ver_6 {
+            get { return this.ver_6Field; }
             set { this.ver_6Field = value; }
         }
         
@@ -155,6 +174,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=19)]
         public System.Xml.XmlElement[] Any {
+            get { return this.anyField; }
             set { this.anyField = value; }
         }
     }
@@ -170,6 +190,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -181,6 +202,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -192,6 +214,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -203,6 +226,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -214,6 +238,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -225,6 +250,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -236,6 +262,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -255,16 +282,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set { this.rstrField = value; }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -276,6 +306,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -287,6 +318,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -298,6 +330,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -309,6 +342,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -320,6 +354,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -331,6 +366,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -342,6 +378,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -360,11 +397,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public XtendElem_Type XtendElem {
+            get { return this.xtendElemField; }
             set { this.xtendElemField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get { return this.ver_1Field; }
             set { this.ver_1Field = value; }
         }
         
@@ -374,6 +413,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get { return this.anyField; }
             set { this.anyField = value; }
         }
     }
@@ -389,6 +429,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd", Order=0)]
         public SecurityHeaderType Security {
+            get { return this.securityField; }
             set { this.securityField = value; }
         }
     }
@@ -404,6 +445,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
         public System.Xml.XmlElement[] Any {
+            get { return this.anyField; }
             set { this.anyField = value; }
         }
     }
@@ -419,6 +461,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd", Order=0)]
         public SecurityHeaderType Security {
+            get { return this.securityField; }
             set { this.securityField = value; }
         }
     }
@@ -446,36 +489,43 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public jXchangeHdr_CType jXchangeHdr {
+            get { return this.jXchangeHdrField; }
             set { this.jXchangeHdrField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get { return this.ver_1Field; }
             set { this.ver_1Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AuthenUsrCred_CType AuthenUsrCred {
+            get { return this.authenUsrCredField; }
             set { this.authenUsrCredField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Ver_2_CType Ver_2 {
+            get { return this.ver_2Field; }
             set { this.ver_2Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public AuthenProdCred_CType AuthenProdCred {
+            get { return this.authenProdCredField; }
             set { this.authenProdCredField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_3_CType Ver_3 {
+            get { return this.ver_3Field; }
             set { this.ver_3Field = value; }
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
         public System.Xml.XmlElement[] Any {
+            get { return this.anyField; }
             set { this.anyField = value; }
         }
     }
@@ -595,6 +645,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public jXchangeHdr_CType jXchangeHdr {
+            get { return this.jXchangeHdrField; }
             set { this.jXchangeHdrField = value; }
         }
         
@@ -603,6 +654,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public MaxRec_Type MaxRec {
+            get { return this.maxRecField; }
             set { this.maxRecField = value; }
         }
         
@@ -611,36 +663,43 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Cursor_Type Cursor {
+            get { return this.cursorField; }
             set { this.cursorField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Ver_1_CType Ver_1 {
+            get { return this.ver_1Field; }
             set { this.ver_1Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public AuthenUsrCred_CType AuthenUsrCred {
+            get { return this.authenUsrCredField; }
             set { this.authenUsrCredField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_2_CType Ver_2 {
+            get { return this.ver_2Field; }
             set { this.ver_2Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public AuthenProdCred_CType AuthenProdCred {
+            get { return this.authenProdCredField; }
             set { this.authenProdCredField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_3_CType Ver_3 {
+            get { return this.ver_3Field; }
             set { this.ver_3Field = value; }
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=8)]
         public System.Xml.XmlElement[] Any {
+            get { return this.anyField; }
             set { this.anyField = value; }
         }
     }
@@ -656,6 +715,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
@@ -667,6 +727,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set { this.valueField = value; }
         }
     }
