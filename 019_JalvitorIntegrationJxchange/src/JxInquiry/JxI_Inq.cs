@@ -5,8 +5,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
     using System.ServiceModel;
 
     /// <summary>
-    /// Stop-payment detail record. Its element sequence is fixed by the Order values, and every
-    /// member only has a setter.
+    /// Stop-payment detail record. Its element sequence is fixed by the Order values.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class StopChkInfo_CType {
@@ -74,6 +73,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public OffCode_Type OffCode {
+            get {
+                return this.offCodeField;
+            }
             set {
                 this.offCodeField = value;
             }
@@ -81,6 +83,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ExpDt_Type ExpDt {
+            get {
+                return this.expDtField;
+            }
             set {
                 this.expDtField = value;
             }
@@ -88,6 +93,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public LowAmt_Type LowAmt {
+            get {
+                return this.lowAmtField;
+            }
             set {
                 this.lowAmtField = value;
             }
@@ -95,6 +103,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public HighAmt_Type HighAmt {
+            get {
+                return this.highAmtField;
+            }
             set {
                 this.highAmtField = value;
             }
@@ -102,6 +113,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public ChkDt_Type ChkDt {
+            get {
+                return this.chkDtField;
+            }
             set {
                 this.chkDtField = value;
             }
@@ -109,6 +123,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public ChkNumStart_Type ChkNumStart {
+            get {
+                return this.chkNumStartField;
+            }
             set {
                 this.chkNumStartField = value;
             }
@@ -116,6 +133,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public ChkNumEnd_Type ChkNumEnd {
+            get {
+                return this.chkNumEndField;
+            }
             set {
                 this.chkNumEndField = value;
             }
@@ -123,6 +143,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public StopChg_Type StopChg {
+            get {
+                return this.stopChgField;
+            }
             set {
                 this.stopChgField = value;
             }
@@ -130,6 +153,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public PayeeName_Type PayeeName {
+            get {
+                return this.payeeNameField;
+            }
             set {
                 this.payeeNameField = value;
             }
@@ -137,6 +163,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACHCompId_Type ACHCompId {
+            get {
+                return this.aCHCompIdField;
+            }
             set {
                 this.aCHCompIdField = value;
             }
@@ -144,6 +173,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public ACHStdEntryClass_Type ACHStdEntryClass {
+            get {
+                return this.aCHStdEntryClassField;
+            }
             set {
                 this.aCHStdEntryClassField = value;
             }
@@ -151,6 +183,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public ACHDrCRAll_Type ACHDrCRAll {
+            get {
+                return this.aCHDrCRAllField;
+            }
             set {
                 this.aCHDrCRAllField = value;
             }
@@ -163,6 +198,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=12)]
         [System.Xml.Serialization.XmlArrayItemAttribute("RmkInfo")]
         public RmkInfo_CType[] RmkArray {
+            get {
+                return this.rmkArrayField;
+            }
             set {
                 this.rmkArrayField = value;
             }
@@ -175,23 +213,29 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 13)]
         public Ver_1_CType Ver_1
         {
+            get { return this.ver_1Field; }
             set { this.ver_1Field = value; }
         }
 
         [XmlElement(Order = 14)]
         public HldEntireBal_Type HldEntireBal
         {
+            get { return this.hldEntireBalField; }
             set { this.hldEntireBalField = value; }
         }
 
         [XmlElement(Order = 15)]
         public Ver_2_CType Ver_2
         {
+            get { return this.ver_2Field; }
             set { this.ver_2Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public StopNotCode_Type StopNotCode {
+            get {
+                return this.stopNotCodeField;
+            }
             set {
                 this.stopNotCodeField = value;
             }
@@ -199,6 +243,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public EffDt_Type EffDt {
+            get {
+                return this.effDtField;
+            }
             set {
                 this.effDtField = value;
             }
@@ -207,11 +254,15 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 18)]
         public Ver_3_CType Ver_3
         {
+            get { return this.ver_3Field; }
             set { this.ver_3Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public RelAcctId_Type RelAcctId {
+            get {
+                return this.relAcctIdField;
+            }
             set {
                 this.relAcctIdField = value;
             }
@@ -219,6 +270,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public RelAcctType_Type RelAcctType {
+            get {
+                return this.relAcctTypeField;
+            }
             set {
                 this.relAcctTypeField = value;
             }
@@ -226,6 +280,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public PostAdvCode_Type PostAdvCode {
+            get {
+                return this.postAdvCodeField;
+            }
             set {
                 this.postAdvCodeField = value;
             }
@@ -234,11 +291,15 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 22)]
         public Ver_4_CType Ver_4
         {
+            get { return this.ver_4Field; }
             set { this.ver_4Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
         public AvlBalEffDt_Type AvlBalEffDt {
+            get {
+                return this.avlBalEffDtField;
+            }
             set {
                 this.avlBalEffDtField = value;
             }
@@ -247,6 +308,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 24)]
         public Ver_5_CType Ver_5
         {
+            get { return this.ver_5Field; }
             set { this.ver_5Field = value; }
         }
         
@@ -257,6 +319,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=25)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ApprvOffInfoRec", IsNullable=false)]
         public ApprvOffInfoRec_CType[] ApprvOffInfoArray {
+            get {
+                return this.apprvOffInfoArrayField;
+            }
             set {
                 this.apprvOffInfoArrayField = value;
             }
@@ -265,6 +330,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlElement(Order = 26)]
         public Ver_6_CType Ver_6
         {
+            get { return this.ver_6Field; }
             set { this.ver_6Field = value; }
         }
         
@@ -276,6 +342,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=27)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -297,6 +366,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -304,6 +376,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -315,6 +390,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -332,6 +410,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -339,6 +420,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -350,6 +434,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -367,6 +454,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -374,6 +464,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -385,6 +478,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -402,6 +498,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -409,6 +508,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -416,6 +518,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -433,6 +538,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -440,6 +548,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -447,6 +558,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -466,6 +580,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -473,6 +590,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -490,6 +610,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -497,6 +620,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -504,6 +630,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -521,6 +650,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -528,6 +660,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -538,6 +673,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -554,6 +692,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -567,6 +708,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -655,6 +799,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -668,6 +815,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -689,6 +839,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -696,6 +849,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -703,6 +859,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
