@@ -18,20 +18,20 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            // All properties in this file are setter-only, so XmlSerializer can fill them while
-            // reading, but a round trip writes nothing back out and calling code cannot read the
-            // values through these members. Adding a getter changes serialization output, because
-            // XmlSerializer then emits the member.
+            // XmlSerializer binds only public members that have both a getter and a setter.
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -47,16 +47,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -72,16 +75,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -97,16 +103,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -122,11 +131,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
@@ -140,6 +151,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
             // Value is a non-nullable DateTime. If the element is empty, the parse fails instead
             // of producing null, so absence has to be signalled through JHANull or by leaving the
             // element out.
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -155,16 +167,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -180,16 +195,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -205,16 +223,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -235,16 +256,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -260,11 +284,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
@@ -275,6 +301,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public System.DateTime Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -290,11 +317,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
@@ -305,6 +334,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public System.DateTime Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -320,16 +350,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -345,16 +378,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -372,11 +408,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -392,16 +430,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -417,11 +458,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
@@ -431,6 +474,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -446,11 +490,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
@@ -461,6 +507,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -476,16 +523,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -501,16 +551,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -526,16 +579,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -551,16 +607,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -585,21 +644,25 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public CalMonth_Type CalMonth {
+            get => this.calMonthField;
             set => this.calMonthField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public CalYr_Type CalYr {
+            get => this.calYrField;
             set => this.calYrField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public PmtHistActType_Type PmtHistActType {
+            get => this.pmtHistActTypeField;
             set => this.pmtHistActTypeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public Ver_1_CType Ver_1 {
+            get => this.ver_1Field;
             set => this.ver_1Field = value;
         }
 
@@ -610,6 +673,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 4)]
         public System.Xml.XmlElement[] Any {
+            get => this.anyField;
             set => this.anyField = value;
         }
     }
@@ -625,6 +689,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -640,6 +705,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -655,16 +721,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
@@ -696,41 +765,49 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public PersonName_CType DebtorName {
+            get => this.debtorNameField;
             set => this.debtorNameField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public BirthDt_Type DebtorBirthDt {
+            get => this.debtorBirthDtField;
             set => this.debtorBirthDtField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public TaxId_Type DebtorTaxId {
+            get => this.debtorTaxIdField;
             set => this.debtorTaxIdField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public ECOACode_Type ECOACode {
+            get => this.eCOACodeField;
             set => this.eCOACodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public BnkRptcyFileCode_Type BnkRptcyFileCode {
+            get => this.bnkRptcyFileCodeField;
             set => this.bnkRptcyFileCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
         public CrBurTranCode_Type CrBurTranCode {
+            get => this.crBurTranCodeField;
             set => this.crBurTranCodeField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
         public CrBurTranDesc_Type CrBurTranDesc {
+            get => this.crBurTranDescField;
             set => this.crBurTranDescField = value;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
         public Ver_1_CType Ver_1 {
+            get => this.ver_1Field;
             set => this.ver_1Field = value;
         }
 
@@ -740,6 +817,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 8)]
         public System.Xml.XmlElement[] Any {
+            get => this.anyField;
             set => this.anyField = value;
         }
     }
@@ -755,6 +833,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
