@@ -4,9 +4,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
     
     /// <summary>
     /// Each of these value wrappers maps one XML element. The XmlText member carries the element's
-    /// content and the XmlAttribute members carry JHANull and Rstr. Every property is write-only,
-    /// so XmlSerializer can fill it while reading, but code outside the class cannot read the
-    /// stored values back.
+    /// content and the XmlAttribute members carry JHANull and Rstr. XmlSerializer fills only
+    /// properties that have both a getter and a setter, and callers read the stored values through
+    /// those getters.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class StateWithStateDesc_Type {
@@ -19,6 +19,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -26,6 +29,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -33,6 +39,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -55,6 +64,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -62,6 +74,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -73,6 +88,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -96,6 +114,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public TimeDepTaxInfo_CType TimeDepTaxInfo {
+            get {
+                return this.timeDepTaxInfoField;
+            }
             set {
                 this.timeDepTaxInfoField = value;
             }
@@ -103,6 +124,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 this.customField = value;
             }
@@ -110,6 +134,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -123,6 +150,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -136,6 +166,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -149,6 +182,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -162,6 +198,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -179,6 +218,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -186,6 +228,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -193,6 +238,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -214,6 +262,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -221,6 +272,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -232,6 +286,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -253,6 +310,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -260,6 +320,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -267,6 +330,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -284,6 +350,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -291,6 +360,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -298,6 +370,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -315,6 +390,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -322,6 +400,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -329,6 +410,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -372,6 +456,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public LastRenDt_Type LastRenDt {
+            get {
+                return this.lastRenDtField;
+            }
             set {
                 this.lastRenDtField = value;
             }
@@ -379,6 +466,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public RenCode_Type RenCode {
+            get {
+                return this.renCodeField;
+            }
             set {
                 this.renCodeField = value;
             }
@@ -386,6 +476,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public OvrrdRenCode_Type OvrrdRenCode {
+            get {
+                return this.ovrrdRenCodeField;
+            }
             set {
                 this.ovrrdRenCodeField = value;
             }
@@ -393,6 +486,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public OvrrdRenRate_Type OvrrdRenRate {
+            get {
+                return this.ovrrdRenRateField;
+            }
             set {
                 this.ovrrdRenRateField = value;
             }
@@ -400,6 +496,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public OvrrdRenRateNum_Type OvrrdRenRateNum {
+            get {
+                return this.ovrrdRenRateNumField;
+            }
             set {
                 this.ovrrdRenRateNumField = value;
             }
@@ -407,6 +506,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public RenToProdCode_Type RenToProdCode {
+            get {
+                return this.renToProdCodeField;
+            }
             set {
                 this.renToProdCodeField = value;
             }
@@ -418,6 +520,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -429,6 +534,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public TermCnt_Type RenTermFreq {
+            get {
+                return this.renTermFreqField;
+            }
             set {
                 this.renTermFreqField = value;
             }
@@ -436,6 +544,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public TermUnits_Type RenTermUnits {
+            get {
+                return this.renTermUnitsField;
+            }
             set {
                 this.renTermUnitsField = value;
             }
@@ -443,6 +554,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -454,6 +568,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=10)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -484,6 +601,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public TimeDepRenInfo_CType TimeDepRenInfo {
+            get {
+                return this.timeDepRenInfoField;
+            }
             set {
                 this.timeDepRenInfoField = value;
             }
@@ -495,6 +615,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public RenDesc_Type RenDesc {
+            get {
+                return this.renDescField;
+            }
             set {
                 this.renDescField = value;
             }
@@ -502,6 +625,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public OvrrdRenDesc_Type OvrrdRenDesc {
+            get {
+                return this.ovrrdRenDescField;
+            }
             set {
                 this.ovrrdRenDescField = value;
             }
@@ -509,6 +635,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public RenToProdDesc_Type RenToProdDesc {
+            get {
+                return this.renToProdDescField;
+            }
             set {
                 this.renToProdDescField = value;
             }
@@ -516,6 +645,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 this.customField = value;
             }
@@ -523,6 +655,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -530,6 +665,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -563,6 +701,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public IncCombStmt_Type IncCombStmt {
+            get {
+                return this.incCombStmtField;
+            }
             set {
                 this.incCombStmtField = value;
             }
@@ -570,6 +711,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public StmtPasCode_Type StmtPasCode {
+            get {
+                return this.stmtPasCodeField;
+            }
             set {
                 this.stmtPasCodeField = value;
             }
@@ -577,6 +721,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public StmtFreqCode_Type StmtFreqCode {
+            get {
+                return this.stmtFreqCodeField;
+            }
             set {
                 this.stmtFreqCodeField = value;
             }
@@ -584,6 +731,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -595,6 +745,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public StmtCycle_Type StmtCycle {
+            get {
+                return this.stmtCycleField;
+            }
             set {
                 this.stmtCycleField = value;
             }
@@ -602,6 +755,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -609,6 +765,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public LastStmtDt_Type LastStmtDt {
+            get {
+                return this.lastStmtDtField;
+            }
             set {
                 this.lastStmtDtField = value;
             }
@@ -616,6 +775,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -627,6 +789,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=8)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -644,6 +809,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -651,6 +819,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -658,6 +829,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -675,6 +849,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -682,6 +859,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -689,6 +869,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -716,6 +899,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public TimeDepStmtInfo_CType TimeDepStmtInfo {
+            get {
+                return this.timeDepStmtInfoField;
+            }
             set {
                 this.timeDepStmtInfoField = value;
             }
@@ -723,6 +909,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public StmtBal_Type StmtBal {
+            get {
+                return this.stmtBalField;
+            }
             set {
                 this.stmtBalField = value;
             }
@@ -730,6 +919,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public StmtFreqDesc_Type StmtFreqDesc {
+            get {
+                return this.stmtFreqDescField;
+            }
             set {
                 this.stmtFreqDescField = value;
             }
@@ -737,6 +929,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 this.customField = value;
             }
@@ -744,6 +939,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -751,6 +949,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -768,6 +969,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -781,6 +985,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -794,6 +1001,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -815,6 +1025,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -822,6 +1035,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -829,6 +1045,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
