@@ -29,6 +29,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlElement(Order = 0)]
         public RateRevStat_Type RateRevStat {
+            get {
+                return this.rateRevStatField;
+            }
             set {
                 this.rateRevStatField = value;
             }
@@ -36,6 +39,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 1)]
         public RateRevDt_Type RateRevDt {
+            get {
+                return this.rateRevDtField;
+            }
             set {
                 this.rateRevDtField = value;
             }
@@ -43,6 +49,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 2)]
         public NewRate_Type NewRate {
+            get {
+                return this.newRateField;
+            }
             set {
                 this.newRateField = value;
             }
@@ -50,6 +59,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 3)]
         public NewRateEffDt_Type NewRateEffDt {
+            get {
+                return this.newRateEffDtField;
+            }
             set {
                 this.newRateEffDtField = value;
             }
@@ -57,6 +69,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 4)]
         public PrimeRateIdx_Type PrimeRateIdx {
+            get {
+                return this.primeRateIdxField;
+            }
             set {
                 this.primeRateIdxField = value;
             }
@@ -67,6 +82,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlElement(Order = 5)]
         public LnUnitId_Type LnUnitId {
+            get {
+                return this.lnUnitIdField;
+            }
             set {
                 this.lnUnitIdField = value;
             }
@@ -74,6 +92,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 6)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -84,6 +105,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 7)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
