@@ -27,6 +27,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=0)]
         public MemoPost_Type MemoPost {
+            get {
+                return this.memoPostField;
+            }
             set {
                 this.memoPostField = value;
             }
@@ -39,6 +42,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlArray(Order=1)]
         [XmlArrayItem("MemoPostRmkInfo")]
         public MemoPostRmkInfo_CType[] MemoPostRmkArray {
+            get {
+                return this.memoPostRmkArrayField;
+            }
             set {
                 this.memoPostRmkArrayField = value;
             }
@@ -49,6 +55,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlElement(Order=2)]
         public MemoTimeEntry_Type MemoTimeEntry {
+            get {
+                return this.memoTimeEntryField;
+            }
             set {
                 this.memoTimeEntryField = value;
             }
@@ -56,6 +65,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=3)]
         public MemoDtEntry_Type MemoDtEntry {
+            get {
+                return this.memoDtEntryField;
+            }
             set {
                 this.memoDtEntryField = value;
             }
@@ -63,6 +75,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=4)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -74,6 +89,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
