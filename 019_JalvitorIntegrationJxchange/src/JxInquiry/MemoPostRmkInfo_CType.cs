@@ -21,6 +21,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlElement(IsNullable=true, Order=0)]
         public MemoPostRmk_Type MemoPostRmk {
+            get {
+                return this.memoPostRmkField;
+            }
             set {
                 this.memoPostRmkField = value;
             }
@@ -28,6 +31,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -35,6 +41,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
