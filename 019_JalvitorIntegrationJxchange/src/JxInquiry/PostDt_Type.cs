@@ -14,6 +14,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
