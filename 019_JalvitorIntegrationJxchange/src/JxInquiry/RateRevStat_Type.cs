@@ -19,6 +19,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -26,6 +29,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -37,6 +43,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
