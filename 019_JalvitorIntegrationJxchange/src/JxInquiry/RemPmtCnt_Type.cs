@@ -12,15 +12,15 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private string rstrField;
         private int valueField;
         [XmlAttribute]
-        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
+        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] get { return jHANullField; } [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
         [XmlAttribute]
-        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
+        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] get { return rstrField; } [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
         /// <summary>
         /// Int32 text: a value beyond 2147483647, or an empty value, makes deserialization fail
         /// instead of being clamped or defaulted.
         /// </summary>
         [XmlText]
-        public int Value { [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
+        public int Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return valueField; } [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public RemPmtCnt_Type() { }
     }
