@@ -19,6 +19,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -26,6 +29,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -37,6 +43,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public long Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
