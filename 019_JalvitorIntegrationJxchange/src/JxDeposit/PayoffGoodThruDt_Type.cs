@@ -14,15 +14,15 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         private string rstrField;
         private System.DateTime valueField;
         [XmlAttribute]
-        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
+        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] get { return jHANullField; } [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
         [XmlAttribute]
-        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
+        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] get { return rstrField; } [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
         /// <summary>
         /// Only the calendar day travels, as yyyy-MM-dd. A value read back carries no time of day,
         /// whatever time was set before sending.
         /// </summary>
         [XmlText(DataType="date")]
-        public DateTime Value { [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
+        public DateTime Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return valueField; } [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PayoffGoodThruDt_Type() { }
     }
