@@ -14,15 +14,15 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         private string rstrField;
         private string valueField;
         [XmlAttribute]
-        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
+        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] get { return jHANullField; } [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
         [XmlAttribute]
-        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
+        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] get { return rstrField; } [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
         /// <summary>
         /// The code is kept as string text, so leading zeros and letters stay exactly as sent
         /// rather than being turned into a number.
         /// </summary>
         [XmlText]
-        public string Value { [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
+        public string Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return valueField; } [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PmtCode_Type() { }
     }
