@@ -18,11 +18,11 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
         private string rstrField;
         private string valueField;
         [XmlAttribute]
-        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
+        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] get { return jHANullField; } [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
         [XmlAttribute]
-        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
+        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] get { return rstrField; } [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
         [XmlText]
-        public string Value { [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
+        public string Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return valueField; } [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
         /// <summary>
         /// XmlSerializer needs this public parameterless constructor to create the object before it
         /// assigns any members.
