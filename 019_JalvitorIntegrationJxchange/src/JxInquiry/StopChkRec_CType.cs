@@ -48,6 +48,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public StopSeq_Type StopSeq {
+            get { return this.stopSeqField; }
             set {
                 this.stopSeqField = value;
             }
@@ -55,6 +56,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public StopHldType_Type StopHldType {
+            get { return this.stopHldTypeField; }
             set {
                 this.stopHldTypeField = value;
             }
@@ -62,6 +64,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public StopChkPlaceDt_Type StopChkPlaceDt {
+            get { return this.stopChkPlaceDtField; }
             set {
                 this.stopChkPlaceDtField = value;
             }
@@ -69,6 +72,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public StopUserId_Type StopUserId {
+            get { return this.stopUserIdField; }
             set {
                 this.stopUserIdField = value;
             }
@@ -76,6 +80,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public StopWSId_Type StopWSId {
+            get { return this.stopWSIdField; }
             set {
                 this.stopWSIdField = value;
             }
@@ -83,6 +88,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public ChngTime_Type ChngTime {
+            get { return this.chngTimeField; }
             set {
                 this.chngTimeField = value;
             }
@@ -90,6 +96,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public StopChkInfo_CType StopChkInfo {
+            get { return this.stopChkInfoField; }
             set {
                 this.stopChkInfoField = value;
             }
@@ -97,6 +104,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Custom_CType CustomStopChkRec {
+            get { return this.customStopChkRecField; }
             set {
                 this.customStopChkRecField = value;
             }
@@ -104,6 +112,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public Ver_1_CType Ver_1 {
+            get { return this.ver_1Field; }
             set {
                 this.ver_1Field = value;
             }
@@ -111,6 +120,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public StopNotDesc_Type StopNotDesc {
+            get { return this.stopNotDescField; }
             set {
                 this.stopNotDescField = value;
             }
@@ -118,6 +128,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Ver_2_CType Ver_2 {
+            get { return this.ver_2Field; }
             set {
                 this.ver_2Field = value;
             }
@@ -125,6 +136,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public PostAdvDesc_Type PostAdvDesc {
+            get { return this.postAdvDescField; }
             set {
                 this.postAdvDescField = value;
             }
@@ -132,6 +144,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Ver_3_CType Ver_3 {
+            get { return this.ver_3Field; }
             set {
                 this.ver_3Field = value;
             }
@@ -139,6 +152,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public OffDesc_Type OffDesc {
+            get { return this.offDescField; }
             set {
                 this.offDescField = value;
             }
@@ -146,6 +160,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public Ver_4_CType Ver_4 {
+            get { return this.ver_4Field; }
             set {
                 this.ver_4Field = value;
             }
@@ -157,6 +172,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=15)]
         public System.Xml.XmlElement[] Any {
+            get { return this.anyField; }
             set {
                 this.anyField = value;
             }
