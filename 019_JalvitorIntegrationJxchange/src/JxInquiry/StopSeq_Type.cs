@@ -14,6 +14,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
