@@ -29,6 +29,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
 		public SvcGtwyMsgStat_Type SvcGtwyMsgStat
 		{
+			get
+			{
+				return this.svcGtwyMsgStatField;
+			}
 			set
 			{
 				this.svcGtwyMsgStatField = value;
@@ -41,6 +45,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
 		public SvcGtwyMsgCnt_Type SvcGtwyMsgCnt
 		{
+			get
+			{
+				return this.svcGtwyMsgCntField;
+			}
 			set
 			{
 				this.svcGtwyMsgCntField = value;
@@ -50,6 +58,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlElementAttribute(Order = 2)]
 		public Ver_1_CType Ver_1
 		{
+			get
+			{
+				return this.ver_1Field;
+			}
 			set
 			{
 				this.ver_1Field = value;
@@ -62,6 +74,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 3)]
 		public System.Xml.XmlElement[] Any
 		{
+			get
+			{
+				return this.anyField;
+			}
 			set
 			{
 				this.anyField = value;
