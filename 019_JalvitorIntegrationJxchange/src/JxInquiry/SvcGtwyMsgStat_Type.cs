@@ -22,6 +22,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+				return this.valueField;
+			}
 			set
 			{
 				this.valueField = value;
