@@ -23,6 +23,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public System.DateTime Value
 		{
+			get
+			{
+				return this.valueField;
+			}
 			set
 			{
 				this.valueField = value;
