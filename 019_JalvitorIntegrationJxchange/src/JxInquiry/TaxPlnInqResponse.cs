@@ -14,7 +14,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         public CustId_Type CustId;
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PlnCode", Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public PlnCode_Type PlanCode;
         
