@@ -24,6 +24,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+				return this.jHANullField;
+			}
 			set
 			{
 				this.jHANullField = value;
@@ -33,6 +37,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+				return this.rstrField;
+			}
 			set
 			{
 				this.rstrField = value;
@@ -46,6 +54,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[System.Xml.Serialization.XmlTextAttribute(DataType = "time")]
 		public System.DateTime Value
 		{
+			get
+			{
+				return this.valueField;
+			}
 			set
 			{
 				this.valueField = value;
