@@ -15,6 +15,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         public System.DateTime Value {
             // DataType "date" writes and reads only the calendar part, so any time of day is
             // dropped.
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
