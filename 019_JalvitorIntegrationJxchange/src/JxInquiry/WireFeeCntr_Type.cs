@@ -13,6 +13,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
