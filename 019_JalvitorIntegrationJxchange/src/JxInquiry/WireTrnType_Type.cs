@@ -17,6 +17,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [System.Diagnostics.DebuggerStepThrough()]
             set
             {
