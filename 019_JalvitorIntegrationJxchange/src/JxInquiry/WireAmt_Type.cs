@@ -14,8 +14,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
             }
         }
     }
