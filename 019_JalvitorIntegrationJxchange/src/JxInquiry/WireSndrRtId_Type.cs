@@ -12,6 +12,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
