@@ -20,18 +20,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get => this.jHANullField;
             set => this.jHANullField = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get => this.rstrField;
             set => this.rstrField = value;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get => this.valueField;
             set => this.valueField = value;
         }
     }
