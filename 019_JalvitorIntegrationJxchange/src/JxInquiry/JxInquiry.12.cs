@@ -672,7 +672,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -684,7 +688,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
