@@ -19,10 +19,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<HttpResponseMessage> GetOutDatedContactInfo(CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await HttpClient.GetAsync("api/outdatedContactInfo/", cancellationToken);
-            {
-                return response;
-            }
+            return await HttpClient.GetAsync("api/outdatedContactInfo/", cancellationToken);
         }
     
 

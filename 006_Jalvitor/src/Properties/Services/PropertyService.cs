@@ -146,14 +146,7 @@ namespace Jalvitor.Properties.Services
 
             // Dropping the package from this environment's cache makes the next GetProperties
             // refetch it.
-            lock (environmentPackagePropertyCache)
-            {
-                var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
-                if (packagePropertyCache != null)
-                {
-                    packagePropertyCache.Remove(package);
-                }
-            }
+            this.ForgetPackage(package);
 
             return guid;
         }
@@ -176,14 +169,7 @@ namespace Jalvitor.Properties.Services
                 }
             }
 
-            lock (environmentPackagePropertyCache)
-            {
-                var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
-                if (packagePropertyCache != null)
-                {
-                    packagePropertyCache.Remove(package);
-                }
-            }
+            this.ForgetPackage(package);
         }
 
         public IList<string> GetPackages(bool includeDeleted = false)
@@ -302,10 +288,13 @@ namespace Jalvitor.Properties.Services
 
         private void ForgetPackage(string package)
         {
-            var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
-            if (packagePropertyCache != null && package != null)
+            lock (environmentPackagePropertyCache)
             {
-                packagePropertyCache.Remove(package);
+                var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
+                if (packagePropertyCache != null && package != null)
+                {
+                    packagePropertyCache.Remove(package);
+                }
             }
         }
 
