@@ -31,6 +31,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -43,6 +44,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -55,6 +57,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -96,6 +99,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -108,6 +112,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -120,6 +125,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -157,6 +163,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -169,6 +176,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -181,6 +189,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -214,6 +223,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -226,6 +236,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -238,6 +249,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -271,6 +283,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -283,6 +296,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -295,6 +309,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -328,6 +343,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -340,6 +356,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -352,6 +369,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -441,6 +459,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue90YTDField = value;
+                this.RaisePropertyChanged("PastDue90YTD");
             }
         }
         
@@ -453,6 +472,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue90LTDField = value;
+                this.RaisePropertyChanged("PastDue90LTD");
             }
         }
         
@@ -465,6 +485,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue90LastYrField = value;
+                this.RaisePropertyChanged("PastDue90LastYr");
             }
         }
         
@@ -477,6 +498,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue60YTDField = value;
+                this.RaisePropertyChanged("PastDue60YTD");
             }
         }
         
@@ -489,6 +511,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue60LTDField = value;
+                this.RaisePropertyChanged("PastDue60LTD");
             }
         }
         
@@ -501,6 +524,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue60LastYrField = value;
+                this.RaisePropertyChanged("PastDue60LastYr");
             }
         }
         
@@ -513,6 +537,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue30YTDField = value;
+                this.RaisePropertyChanged("PastDue30YTD");
             }
         }
         
@@ -525,6 +550,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue30LTDField = value;
+                this.RaisePropertyChanged("PastDue30LTD");
             }
         }
         
@@ -537,6 +563,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue30LastYrField = value;
+                this.RaisePropertyChanged("PastDue30LastYr");
             }
         }
         
@@ -549,6 +576,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue180YTDField = value;
+                this.RaisePropertyChanged("PastDue180YTD");
             }
         }
         
@@ -561,6 +589,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue180LTDField = value;
+                this.RaisePropertyChanged("PastDue180LTD");
             }
         }
         
@@ -573,6 +602,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue180LastYrField = value;
+                this.RaisePropertyChanged("PastDue180LastYr");
             }
         }
         
@@ -585,6 +615,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue150YTDField = value;
+                this.RaisePropertyChanged("PastDue150YTD");
             }
         }
         
@@ -597,6 +628,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue150LTDField = value;
+                this.RaisePropertyChanged("PastDue150LTD");
             }
         }
         
@@ -609,6 +641,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue150LastYrField = value;
+                this.RaisePropertyChanged("PastDue150LastYr");
             }
         }
         
@@ -621,6 +654,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue120YTDField = value;
+                this.RaisePropertyChanged("PastDue120YTD");
             }
         }
         
@@ -633,6 +667,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue120LTDField = value;
+                this.RaisePropertyChanged("PastDue120LTD");
             }
         }
         
@@ -645,6 +680,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue120LastYrField = value;
+                this.RaisePropertyChanged("PastDue120LastYr");
             }
         }
         
@@ -657,6 +693,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue10YTDField = value;
+                this.RaisePropertyChanged("PastDue10YTD");
             }
         }
         
@@ -669,6 +706,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue10LTDField = value;
+                this.RaisePropertyChanged("PastDue10LTD");
             }
         }
         
@@ -681,6 +719,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDue10LastYrField = value;
+                this.RaisePropertyChanged("PastDue10LastYr");
             }
         }
         
@@ -693,6 +732,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -706,6 +746,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.pastDueArrayField = value;
+                this.RaisePropertyChanged("PastDueArray");
             }
         }
         
@@ -718,6 +759,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
         
@@ -730,6 +772,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.dlqConDtField = value;
+                this.RaisePropertyChanged("DlqConDt");
             }
         }
         
@@ -742,6 +785,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.ver_3Field = value;
+                this.RaisePropertyChanged("Ver_3");
             }
         }
         
@@ -756,6 +800,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
@@ -793,6 +838,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -805,6 +851,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -817,6 +864,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -852,6 +900,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -864,6 +913,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -876,6 +926,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -909,6 +960,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -921,6 +973,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -933,6 +986,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -966,6 +1020,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -978,6 +1033,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -990,6 +1046,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -1023,6 +1080,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -1035,6 +1093,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -1047,6 +1106,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
