@@ -20,6 +20,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -34,6 +38,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
