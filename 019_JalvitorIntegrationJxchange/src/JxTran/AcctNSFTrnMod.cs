@@ -386,7 +386,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// The array gets its own wrapper element, and each item is written as ErrOvrRd. Items are
         /// not nullable, so a null entry is skipped, while a null array gives a nil wrapper.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=8)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ErrOvrRd", IsNullable=false)]
         public ErrOvrRd_CType[] ErrOvrRdInfoArray;
