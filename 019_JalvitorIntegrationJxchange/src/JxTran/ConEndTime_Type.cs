@@ -15,16 +15,16 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         DateTime valueField;
 
         [XmlAttribute]
-        public string JHANull { set { jHANullField = value; } }
+        public string JHANull { get { return jHANullField; } set { jHANullField = value; } }
 
         [XmlAttribute]
-        public string Rstr { set { rstrField = value; } }
+        public string Rstr { get { return rstrField; } set { rstrField = value; } }
 
         /// <summary>
         /// As a non-nullable DateTime, an empty element cannot be represented here; it becomes a
         /// deserialization error rather than null.
         /// </summary>
         [XmlText(DataType="time")]
-        public DateTime Value { set { valueField = value; } }
+        public DateTime Value { get { return valueField; } set { valueField = value; } }
     }
 }
