@@ -16,21 +16,21 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         string valueField;
 
         [XmlAttribute]
-        public string JHANull { set { jHANullField = value; } }
+        public string JHANull { get { return jHANullField; } set { jHANullField = value; } }
 
         [XmlAttribute]
-        public string Rstr { set { rstrField = value; } }
+        public string Rstr { get { return rstrField; } set { rstrField = value; } }
 
         [XmlAttribute]
-        public string SrchType { set { srchTypeField = value; } }
+        public string SrchType { get { return srchTypeField; } set { srchTypeField = value; } }
 
         [XmlAttribute]
-        public string NotOccurType { set { notOccurTypeField = value; } }
+        public string NotOccurType { get { return notOccurTypeField; } set { notOccurTypeField = value; } }
 
         /// <summary>
         /// The address text is not validated here; any string is accepted.
         /// </summary>
         [XmlText]
-        public string Value { set { valueField = value; } }
+        public string Value { get { return valueField; } set { valueField = value; } }
     }
 }
