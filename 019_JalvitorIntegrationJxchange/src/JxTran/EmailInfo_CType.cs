@@ -16,18 +16,18 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         XmlElement[] anyField;
 
         [XmlElement(Order=0, IsNullable=true)]
-        public EmailAddr_Type EmailAddr { set { emailAddrField = value; } }
+        public EmailAddr_Type EmailAddr { get { return emailAddrField; } set { emailAddrField = value; } }
 
         [XmlElement(Order=1, IsNullable=true)]
-        public EmailType_Type EmailType { set { emailTypeField = value; } }
+        public EmailType_Type EmailType { get { return emailTypeField; } set { emailTypeField = value; } }
 
         [XmlElement(Order=2)]
-        public Ver_1_CType Ver_1 { set { ver_1Field = value; } }
+        public Ver_1_CType Ver_1 { get { return ver_1Field; } set { ver_1Field = value; } }
 
         /// <summary>
         /// Unknown trailing elements from newer versions land here instead of failing.
         /// </summary>
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
-        public XmlElement[] Any { set { anyField = value; } }
+        public XmlElement[] Any { get { return anyField; } set { anyField = value; } }
     }
 }
