@@ -12,6 +12,6 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         string valueField;
 
         [XmlText]
-        public string Value { set { valueField = value; } }
+        public string Value { get { return valueField; } set { valueField = value; } }
     }
 }
