@@ -22,6 +22,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public string JHANull
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.jHANullField;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.jHANullField = value;
@@ -32,6 +37,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public string Rstr
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.rstrField;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.rstrField = value;
@@ -41,6 +51,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.valueField;
+            }
             [System.Diagnostics.DebuggerStepThrough()]
             set
             {
