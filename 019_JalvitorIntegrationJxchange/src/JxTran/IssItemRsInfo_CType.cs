@@ -28,6 +28,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public IssItemId_Type IssItemId
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.issItemIdField;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.issItemIdField = value;
@@ -37,6 +42,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public BatchNum_Type BatchNum
         {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.batchNumField;
+            }
             [System.Diagnostics.DebuggerStepThrough()]
             set
             {
@@ -48,6 +58,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public SeqNum_Type SeqNum
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.seqNumField;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.seqNumField = value;
@@ -57,6 +72,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Custom_CType Custom
         {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.customField;
+            }
             [System.Diagnostics.DebuggerStepThrough()]
             set
             {
@@ -68,6 +88,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public Ver_1_CType Ver_1
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.ver_1Field;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.ver_1Field = value;
@@ -77,6 +102,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any
         {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.anyField;
+            }
             [System.Diagnostics.DebuggerStepThrough()]
             set
             {
