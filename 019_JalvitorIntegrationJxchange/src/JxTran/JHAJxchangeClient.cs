@@ -10,8 +10,8 @@ namespace Jalvitor.Integration.Jxchange.JxTran
     
     
     /// <summary>
-    /// Date wrapper with attribute flags. Every member is write-only, so values set here can be
-    /// serialized but not read back through these properties.
+    /// Date wrapper with attribute flags. Every member can be set and read back, so values set
+    /// here are serialized.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class NxtPayDt_Type {
@@ -28,6 +28,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -35,6 +38,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -47,6 +53,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -88,6 +97,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public IssItemId_Type IssItemId {
+            get {
+                return this.issItemIdField;
+            }
             set {
                 this.issItemIdField = value;
             }
@@ -95,6 +107,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public AcctId_Type AcctId {
+            get {
+                return this.acctIdField;
+            }
             set {
                 this.acctIdField = value;
             }
@@ -102,6 +117,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AcctType_Type AcctType {
+            get {
+                return this.acctTypeField;
+            }
             set {
                 this.acctTypeField = value;
             }
@@ -109,6 +127,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public IssItemType_Type IssItemType {
+            get {
+                return this.issItemTypeField;
+            }
             set {
                 this.issItemTypeField = value;
             }
@@ -116,6 +137,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public ChkNum_Type ChkNum {
+            get {
+                return this.chkNumField;
+            }
             set {
                 this.chkNumField = value;
             }
@@ -123,6 +147,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Amt_Type Amt {
+            get {
+                return this.amtField;
+            }
             set {
                 this.amtField = value;
             }
@@ -130,6 +157,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public ChkDt_Type ChkDt {
+            get {
+                return this.chkDtField;
+            }
             set {
                 this.chkDtField = value;
             }
@@ -137,6 +167,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public ChkVoidDt_Type ChkVoidDt {
+            get {
+                return this.chkVoidDtField;
+            }
             set {
                 this.chkVoidDtField = value;
             }
@@ -144,6 +177,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public PayeeName_Type PayeeName {
+            get {
+                return this.payeeNameField;
+            }
             set {
                 this.payeeNameField = value;
             }
@@ -151,6 +187,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public Addr_CType PayeeAddr {
+            get {
+                return this.payeeAddrField;
+            }
             set {
                 this.payeeAddrField = value;
             }
@@ -158,6 +197,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 this.customField = value;
             }
@@ -165,6 +207,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -176,6 +221,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=12)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -197,6 +245,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -204,6 +255,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -211,6 +265,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -228,6 +285,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -235,6 +295,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -242,6 +305,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -259,6 +325,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -266,6 +335,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -277,6 +349,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -334,6 +409,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         [System.Xml.Serialization.XmlArrayItemAttribute("AddrLineInfo")]
         public AddrLineInfo_CType[] FreeFormAddrArray {
+            get {
+                return this.freeFormAddrArrayField;
+            }
             set {
                 this.freeFormAddrArrayField = value;
             }
@@ -346,6 +424,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public StreetAddr1_Type StreetAddr1 {
+            get {
+                return this.streetAddr1Field;
+            }
             set {
                 this.streetAddr1Field = value;
             }
@@ -353,6 +434,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public StreetAddr2_Type StreetAddr2 {
+            get {
+                return this.streetAddr2Field;
+            }
             set {
                 this.streetAddr2Field = value;
             }
@@ -360,6 +444,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public City_Type City {
+            get {
+                return this.cityField;
+            }
             set {
                 this.cityField = value;
             }
@@ -367,6 +454,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public StateProv_Type StateProv {
+            get {
+                return this.stateProvField;
+            }
             set {
                 this.stateProvField = value;
             }
@@ -374,6 +464,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public StateCode_Type StateCode {
+            get {
+                return this.stateCodeField;
+            }
             set {
                 this.stateCodeField = value;
             }
@@ -381,6 +474,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public PostalCode_Type PostalCode {
+            get {
+                return this.postalCodeField;
+            }
             set {
                 this.postalCodeField = value;
             }
@@ -388,6 +484,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public DlvryPt_Type DlvryPt {
+            get {
+                return this.dlvryPtField;
+            }
             set {
                 this.dlvryPtField = value;
             }
@@ -395,6 +494,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public County_Type County {
+            get {
+                return this.countyField;
+            }
             set {
                 this.countyField = value;
             }
@@ -402,6 +504,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public Cntry_Type Cntry {
+            get {
+                return this.cntryField;
+            }
             set {
                 this.cntryField = value;
             }
@@ -409,6 +514,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public CntryType_Type CntryType {
+            get {
+                return this.cntryTypeField;
+            }
             set {
                 this.cntryTypeField = value;
             }
@@ -416,6 +524,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public BusAddr_Type BusAddr {
+            get {
+                return this.busAddrField;
+            }
             set {
                 this.busAddrField = value;
             }
@@ -423,6 +534,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public FornAddr_Type FornAddr {
+            get {
+                return this.fornAddrField;
+            }
             set {
                 this.fornAddrField = value;
             }
@@ -430,6 +544,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public InvAddr_Type InvAddr {
+            get {
+                return this.invAddrField;
+            }
             set {
                 this.invAddrField = value;
             }
@@ -441,6 +558,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -452,6 +572,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
         public StreetAddr3_Type StreetAddr3 {
+            get {
+                return this.streetAddr3Field;
+            }
             set {
                 this.streetAddr3Field = value;
             }
@@ -459,6 +582,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -469,6 +595,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=17)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -493,6 +622,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public AddrLine_Type AddrLine {
+            get {
+                return this.addrLineField;
+            }
             set {
                 this.addrLineField = value;
             }
@@ -500,6 +632,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -507,6 +642,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -524,6 +662,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -531,6 +672,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -538,6 +682,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -563,6 +710,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -570,6 +720,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -577,6 +730,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA {
+            get {
+                return this.jHANAField;
+            }
             set {
                 this.jHANAField = value;
             }
@@ -584,6 +740,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal {
+            get {
+                return this.maskValField;
+            }
             set {
                 this.maskValField = value;
             }
@@ -591,6 +750,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -614,6 +776,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -621,6 +786,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -628,6 +796,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal {
+            get {
+                return this.maskValField;
+            }
             set {
                 this.maskValField = value;
             }
@@ -635,6 +806,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -652,6 +826,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -659,6 +836,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -666,6 +846,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -683,6 +866,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -690,6 +876,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -697,6 +886,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -714,6 +906,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -721,6 +916,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -728,6 +926,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -745,6 +946,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -752,6 +956,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -759,6 +966,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -776,6 +986,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -783,6 +996,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -790,6 +1006,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
