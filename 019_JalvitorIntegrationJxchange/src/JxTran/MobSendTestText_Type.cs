@@ -12,9 +12,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         string valueField;
 
         [XmlAttribute]
-        public string JHANull { set { jHANullField = value; } }
+        public string JHANull { get { return jHANullField; } set { jHANullField = value; } }
 
         [XmlText]
-        public string Value { set { valueField = value; } }
+        public string Value { get { return valueField; } set { valueField = value; } }
     }
 }
