@@ -13,12 +13,12 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         string valueField;
 
         [XmlAttribute]
-        public string JHANull { set { jHANullField = value; } }
+        public string JHANull { get { return jHANullField; } set { jHANullField = value; } }
 
         [XmlAttribute]
-        public string Rstr { set { rstrField = value; } }
+        public string Rstr { get { return rstrField; } set { rstrField = value; } }
 
         [XmlText]
-        public string Value { set { valueField = value; } }
+        public string Value { get { return valueField; } set { valueField = value; } }
     }
 }
