@@ -26,6 +26,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public string JHANull
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.jHANullField;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.jHANullField = value;
@@ -35,6 +40,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.rstrField;
+            }
             [System.Diagnostics.DebuggerStepThrough()]
             set
             {
@@ -46,6 +56,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public string JHANA
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.jHANAField;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.jHANAField = value;
@@ -56,6 +71,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public string MaskVal
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.maskValField;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.maskValField = value;
@@ -65,6 +85,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.valueField;
+            }
             [System.Diagnostics.DebuggerStepThrough()]
             set
             {
