@@ -86,6 +86,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Amt_Type Amt {
+            get { return this.amtField; }
             set {
                 this.amtField = value;
             }
@@ -93,6 +94,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public TrnCodeCode_Type TrnCodeCode {
+            get { return this.trnCodeCodeField; }
             set {
                 this.trnCodeCodeField = value;
             }
@@ -100,6 +102,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public EftType_Type EftType {
+            get { return this.eftTypeField; }
             set {
                 this.eftTypeField = value;
             }
@@ -107,6 +110,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public EffDt_Type EffDt {
+            get { return this.effDtField; }
             set {
                 this.effDtField = value;
             }
@@ -114,6 +118,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public SrcCode_Type SrcCode {
+            get { return this.srcCodeField; }
             set {
                 this.srcCodeField = value;
             }
@@ -121,6 +126,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public BatchNum_Type BatchNum {
+            get { return this.batchNumField; }
             set {
                 this.batchNumField = value;
             }
@@ -128,6 +134,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public ChkNum_Type ChkNum {
+            get { return this.chkNumField; }
             set {
                 this.chkNumField = value;
             }
@@ -135,6 +142,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public DrCr_Type DrCr {
+            get { return this.drCrField; }
             set {
                 this.drCrField = value;
             }
@@ -148,6 +156,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         [System.Xml.Serialization.XmlArrayAttribute(Order=8)]
         [System.Xml.Serialization.XmlArrayItemAttribute("RmkInfo")]
         public RmkInfo_CType[] TrnDescArray {
+            get { return this.trnDescArrayField; }
             set {
                 this.trnDescArrayField = value;
             }
@@ -155,6 +164,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public RefDescCode_Type RefDescCode {
+            get { return this.refDescCodeField; }
             set {
                 this.refDescCodeField = value;
             }
@@ -162,6 +172,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public OffCode_Type OffCode {
+            get { return this.offCodeField; }
             set {
                 this.offCodeField = value;
             }
@@ -169,6 +180,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public BrCode_Type BrCode {
+            get { return this.brCodeField; }
             set {
                 this.brCodeField = value;
             }
@@ -176,6 +188,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public GLCostCtr_Type GLCostCtr {
+            get { return this.gLCostCtrField; }
             set {
                 this.gLCostCtrField = value;
             }
@@ -183,6 +196,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public GLProdCode_Type GLProdCode {
+            get { return this.gLProdCodeField; }
             set {
                 this.gLProdCodeField = value;
             }
@@ -190,6 +204,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public GLInterfaceCode_Type GLInterfaceCode {
+            get { return this.gLInterfaceCodeField; }
             set {
                 this.gLInterfaceCodeField = value;
             }
@@ -197,6 +212,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public RunNum_Type RunNum {
+            get { return this.runNumField; }
             set {
                 this.runNumField = value;
             }
@@ -204,6 +220,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public RtNum_Type RtNum {
+            get { return this.rtNumField; }
             set {
                 this.rtNumField = value;
             }
@@ -211,6 +228,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public FltSchedCode_Type FltSchedCode {
+            get { return this.fltSchedCodeField; }
             set {
                 this.fltSchedCodeField = value;
             }
@@ -218,6 +236,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public FltDays_Type FltDays {
+            get { return this.fltDaysField; }
             set {
                 this.fltDaysField = value;
             }
@@ -225,6 +244,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public ImgNum_Type ImgNum {
+            get { return this.imgNumField; }
             set {
                 this.imgNumField = value;
             }
@@ -232,6 +252,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public MemoPostOnly_Type MemoPostOnly {
+            get { return this.memoPostOnlyField; }
             set {
                 this.memoPostOnlyField = value;
             }
@@ -239,6 +260,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public ColBalAmt_Type ColBalAmt {
+            get { return this.colBalAmtField; }
             set {
                 this.colBalAmtField = value;
             }
@@ -246,6 +268,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public AvlBalAmt_Type AvlBalAmt {
+            get { return this.avlBalAmtField; }
             set {
                 this.avlBalAmtField = value;
             }
@@ -253,6 +276,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
         public LdgrBalAmt_Type LdgrBalAmt {
+            get { return this.ldgrBalAmtField; }
             set {
                 this.ldgrBalAmtField = value;
             }
@@ -260,6 +284,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public SrcFundsCode_Type SrcFundsCode {
+            get { return this.srcFundsCodeField; }
             set {
                 this.srcFundsCodeField = value;
             }
@@ -271,6 +296,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=25)]
         public Ver_1_CType Ver_1 {
+            get { return this.ver_1Field; }
             set {
                 this.ver_1Field = value;
             }
@@ -278,6 +304,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=26)]
         public ChkDlvryMthd_Type ChkDlvryMthd {
+            get { return this.chkDlvryMthdField; }
             set {
                 this.chkDlvryMthdField = value;
             }
@@ -289,6 +316,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=27)]
         public Ver_2_CType Ver_2 {
+            get { return this.ver_2Field; }
             set {
                 this.ver_2Field = value;
             }
@@ -296,6 +324,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public MemoPostHldOvr_Type MemoPostHldOvr {
+            get { return this.memoPostHldOvrField; }
             set {
                 this.memoPostHldOvrField = value;
             }
@@ -306,6 +335,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=29)]
         public Ver_3_CType Ver_3 {
+            get { return this.ver_3Field; }
             set {
                 this.ver_3Field = value;
             }
@@ -313,6 +343,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public EFTTrnId_Type EFTTrnId {
+            get { return this.eFTTrnIdField; }
             set {
                 this.eFTTrnIdField = value;
             }
@@ -320,6 +351,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public TrnAcptTimeDt_Type TrnAcptTimeDt {
+            get { return this.trnAcptTimeDtField; }
             set {
                 this.trnAcptTimeDtField = value;
             }
@@ -330,6 +362,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public Ver_4_CType Ver_4 {
+            get { return this.ver_4Field; }
             set {
                 this.ver_4Field = value;
             }
@@ -337,6 +370,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=33)]
         public LnSvcTrnCode_Type LnSvcTrnCode {
+            get { return this.lnSvcTrnCodeField; }
             set {
                 this.lnSvcTrnCodeField = value;
             }
@@ -347,6 +381,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=34)]
         public Ver_5_CType Ver_5 {
+            get { return this.ver_5Field; }
             set {
                 this.ver_5Field = value;
             }
@@ -358,6 +393,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=35)]
         public System.Xml.XmlElement[] Any {
+            get { return this.anyField; }
             set {
                 this.anyField = value;
             }
@@ -384,6 +420,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -394,6 +431,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -404,6 +442,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -421,6 +460,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -428,6 +468,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -435,6 +476,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -456,6 +498,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -463,6 +506,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -474,6 +518,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -495,6 +540,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -502,6 +548,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -509,6 +556,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -526,6 +574,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -533,6 +582,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -540,6 +590,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -557,6 +608,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -564,6 +616,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -571,6 +624,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -588,6 +642,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -595,6 +650,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -602,6 +658,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -619,6 +676,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -626,6 +684,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -633,6 +692,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -650,6 +710,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -657,6 +718,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -664,6 +726,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -681,6 +744,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -688,6 +752,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -695,6 +760,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -715,6 +781,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -722,6 +789,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -729,6 +797,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -750,6 +819,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -757,6 +827,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -767,6 +838,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -784,6 +856,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -791,6 +864,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -798,6 +872,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -819,6 +894,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -826,6 +902,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -833,6 +910,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -853,6 +931,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -860,6 +939,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -867,6 +947,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -884,6 +965,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -905,6 +987,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -912,6 +995,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -923,6 +1007,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -944,6 +1029,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -951,6 +1037,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -958,6 +1045,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
@@ -978,6 +1066,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set {
                 this.jHANullField = value;
             }
@@ -985,6 +1074,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set {
                 this.rstrField = value;
             }
@@ -992,6 +1082,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get { return this.valueField; }
             set {
                 this.valueField = value;
             }
