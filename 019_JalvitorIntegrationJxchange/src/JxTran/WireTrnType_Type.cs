@@ -18,6 +18,11 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         public string Value
         {
             [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this.valueField;
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
             set
             {
                 this.valueField = value;
