@@ -25,6 +25,10 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 // The field is stored before the event is raised, so handlers observe the new
@@ -37,6 +41,10 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -51,6 +59,10 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
