@@ -18,6 +18,9 @@ namespace Jalvitor.Integration.Jxchange.JxTran
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
