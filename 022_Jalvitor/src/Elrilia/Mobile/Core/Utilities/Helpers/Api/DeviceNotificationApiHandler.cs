@@ -68,10 +68,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
                     exceptionResponse.ApiErrorCodeResult == null &&
                     exceptionResponse.HttpStatusCode is not null and not 0)
                 {
-                    // Every other exception is swallowed, and the method falls through with
-                    // validatorDevice still null, which yields Undefined.
                     return VerifyDeviceEnrolledType.UnknownError;
                 }
+
+                // Every other exception is passed on to the caller.
+                throw;
             }
 
             // Undefined covers both a missing response and a device that is not enrolled, so
