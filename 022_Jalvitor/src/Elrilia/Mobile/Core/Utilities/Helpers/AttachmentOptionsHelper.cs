@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Helpers;
@@ -61,8 +62,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
                 var fileResult = new FileResultExtension
                 {
                     DocumentType = photo.FileName
-                        .Split(':')[0].Split('.')[1],
-                    Extension = $".{photo.FileName.Split(':')[0].Split('.')[1]}",
+                        .Split(':')[0].Split('.').Skip(1).Last(),
+                    Extension = $".{photo.FileName.Split(':')[0].Split('.').Skip(1).Last()}",
                     FileName = photo.FileName.Split(':')[0],
                     PathName = photo.FullPath,
                     ContentType = photo.ContentType
