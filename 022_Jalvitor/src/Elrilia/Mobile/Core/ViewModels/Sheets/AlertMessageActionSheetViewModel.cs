@@ -118,9 +118,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                     Item2Visible = true;
                 }
 
-                // Every message is added to this list, whatever its due type, so upcoming messages
-                // also appear in the past-due group.
-                foreach (var item in messages)
+                // Only pending messages are added to this list.
+                foreach (var item in messages.Where(i => i.DueType == Enums.PaymentAlert._PendingType))
                 {
                     var payment = new SheetListItemObservableModel
                     {
@@ -145,11 +144,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             }
 
             // Evaluated independently of the pending branch, so a list with only upcoming messages
-            // fills just this group and leaves the visibility flags unchanged.
+            // fills just this group and shows the upcoming section.
             if (messages.Any(i => i.DueType == Enums.PaymentAlert._UpcomingType))
             {
-                // As above, every message is added regardless of its due type.
-                foreach (var sheet in messages)
+                this.ItemVisible = true;
+                Item2Visible = true;
+                // Only upcoming messages are added to this list.
+                foreach (var sheet in messages.Where(i => i.DueType == Enums.PaymentAlert._UpcomingType))
                 {
                     var payment = new SheetListItemObservableModel
                     {
