@@ -121,7 +121,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                 await currentVMContributions.TotalContributionAmount(item.TotalContribution);
             }catch(Exception ex)
             {
-                
+                System.Diagnostics.Debug.WriteLine(ex);
+                await _dialogService.DisplayToast(Jalvitor.Udb.Mobile.UnitResources.ErrorTryAgainLater);
             }
         }
         #endregion
