@@ -90,6 +90,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             // used.
             var debitCard = (await _elriliaDebitCardService.GetDebitCardsByAccountNumber(Account.Number.Last(4))).FirstOrDefault();
         
+            if (debitCard == null)
+            {
+                _loadingService.LoadingEnd();
+                return;
+            }
             var responseCard = await _elriliaDebitCardService.ActivateDebitCard(debitCard.Account, debitCard.DuplicateNumber, Account.Number);
             var result = responseCard;
 
@@ -97,7 +102,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                 _navigationService.ShowStaticPopupAsync(async () => await _errorService.ShowAlertAsync(ResourceExtensions.GetLocalizedValue("applicationHomeBanner_debitCardActiveLbl"), result.Message));
             else
                 _navigationService.ShowStaticPopupAsync(async () => await _errorService.ShowAlertAsync("Error", result.Message));
-            // The loading indicator ends only on this path, so an exception above leaves it
+            // The loading indicator ends only on this path or when no card is found, so an exception above leaves it
             // running.
             _loadingService.LoadingEnd();
             return;           
@@ -109,9 +114,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
             // The sheet is dismissed before the reference request, so a failure here happens after
             // the sheet has closed.
-            var response = await _elriliaDebitCardService.GetExternalDebiCardActivationReference("1", "enroll");
+            try
+            {
+                var response = await _elriliaDebitCardService.GetExternalDebiCardActivationReference("1", "enroll");
 
-            await _xamarinEssentialsService.OpenBrowserAsync(response.ReferenceUrl);
+                await _xamarinEssentialsService.OpenBrowserAsync(response.ReferenceUrl);
+            }
+            catch (Exception ex)
+            {
+                await _errorService.ShowErrorAlertAsync();
+            }
 
         }
 
