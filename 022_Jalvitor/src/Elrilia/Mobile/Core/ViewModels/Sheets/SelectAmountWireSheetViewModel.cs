@@ -132,9 +132,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                         if (amountsSelected != null)
                         {
                            // If the remembered account is not in the new list, FirstOrDefault
-                           // gives null and the next line throws.
+                           // gives null and nothing is marked.
                            selectedItem = SheetItems.FirstOrDefault(c => c.Content == amountsSelected);
-                           selectedItem.IsSelected = true;
+                           if (selectedItem != null)
+                               selectedItem.IsSelected = true;
                         }
 
                     }
