@@ -148,10 +148,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                         CreateSheetOptions(model);
                         if (bankAccountSelected != null)
                         {
-                            // Marks the earlier choice again. The account must be in the new list,
-                            // or selectedItem is null and this throws.
+                            // Marks the earlier choice again. If the account is not in the new list,
+                            // selectedItem is null and nothing is marked.
                             selectedItem = SheetItems.FirstOrDefault(c => c.Content == bankAccountSelected);
-                            selectedItem.IsSelected = true;
+                            if (selectedItem != null)
+                                selectedItem.IsSelected = true;
                         }
                     }
                     break;
@@ -181,8 +182,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                 { NavigationConstants.Parameters.CurrentAccount, items[0] ?? null }
             };
             SheetItems.Clear();
-            // NOSTRO or LORO accounts are added here and again by the classification switch below,
-            // so the same accounts can appear twice.
+            // NOSTRO or LORO accounts are added here, and the classification switch below is then
+            // skipped.
             if (items[0].ProductCode == PayeeConstants.TransactionCodes.NOSTRO || items[0].ProductCode == PayeeConstants.TransactionCodes.LORO)
             {
                 var accounts = items.Where(c => c.IsExternal == false);
@@ -200,7 +201,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
             // Every classification case keeps only internal accounts. A classification not listed
             // adds nothing.
-            switch (items[0].Classification)
+            else switch (items[0].Classification)
             {
                 case BankAccount.AccountClassification.Domestic:
                     {
