@@ -73,34 +73,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
             if (paymentFrequencies?.Count > 0)
             {
-                // _currentPaymentFrequency keeps the value from the last recognised code in the
-                // list. An unrecognised code leaves the previous value in place.
+                // Each code is mapped to a ScheduledTransferFrequency. An unrecognised code maps
+                // to nothing.
                 foreach (var Payment in paymentFrequencies)
                 {
-                    if (Payment.Code == "ONE")
-                    { 
-                        _currentPaymentFrequency = ScheduledTransferFrequency.OneTime;
-                    }
-                   else if (Payment.Code.ToLowerInvariant().Equals(TransferConstants.ScheduleTransferFrequency.Weekly.ToLowerInvariant()))
-                    {
-                       _currentPaymentFrequency = ScheduledTransferFrequency.Weekly;
-                    }
-                   else if (Payment.Code.ToLowerInvariant().Equals(TransferConstants.ScheduleTransferFrequency.Quarterly.ToLowerInvariant())) 
-                    {
-                       _currentPaymentFrequency = ScheduledTransferFrequency.Quarterly;
-                    }
-                   else if (Payment.Code.ToLowerInvariant().Equals(TransferConstants.ScheduleTransferFrequency.Monthly.ToLowerInvariant()))
-                    {
-                      _currentPaymentFrequency = ScheduledTransferFrequency.Monthly;
-                    }
-                   else if (Payment.Code.ToLowerInvariant().Equals(TransferConstants.ScheduleTransferFrequency.Yearly.ToLowerInvariant())) 
-                    {
-                       _currentPaymentFrequency = ScheduledTransferFrequency.Annually;
-                    }
-
-                    // A row is preselected only when its code equals the enum name exactly,
-                    // including case. Each match adds one more item to SelectedItems.
-                    if (Payment.Code == _currentPaymentFrequency.ToString())
+                    // A row is preselected when its code maps to the current frequency.
+                    if (_currentPaymentFrequency != null && ToFrequency(Payment.Code) == _currentPaymentFrequency)
                     {
                         SheetListItemObservableModel itemSelected = SheetItems?.FirstOrDefault(item => item.UniqueId == Payment.Id);
                         itemSelected.IsSelected = true;
@@ -133,6 +111,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                     selectedItem.IsSelected = true;
                     SelectedItems.Clear();
                     SelectedItems.Add(selectedItem);
+
+                    var selectedPayment = paymentFrequencies?.FirstOrDefault(p => p.Id == selectedItem.UniqueId);
+                    _currentPaymentFrequency = ToFrequency(selectedPayment?.Code) ?? _currentPaymentFrequency;
                    
                     var parameters = new Dictionary<string, object> {
                         {NavigationConstants.Parameters.SelectedItem, selectedItem},
@@ -151,6 +132,21 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                     });
                 }
             });
+        }
+
+        private static ScheduledTransferFrequency ToFrequency(string code)
+        {
+            if (code == "ONE")
+                return ScheduledTransferFrequency.OneTime;
+            if (string.Equals(code, TransferConstants.ScheduleTransferFrequency.Weekly, StringComparison.OrdinalIgnoreCase))
+                return ScheduledTransferFrequency.Weekly;
+            if (string.Equals(code, TransferConstants.ScheduleTransferFrequency.Quarterly, StringComparison.OrdinalIgnoreCase))
+                return ScheduledTransferFrequency.Quarterly;
+            if (string.Equals(code, TransferConstants.ScheduleTransferFrequency.Monthly, StringComparison.OrdinalIgnoreCase))
+                return ScheduledTransferFrequency.Monthly;
+            if (string.Equals(code, TransferConstants.ScheduleTransferFrequency.Yearly, StringComparison.OrdinalIgnoreCase))
+                return ScheduledTransferFrequency.Annually;
+            return null;
         }
 
         #endregion
