@@ -120,12 +120,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
                     {
                         if (initial != null)
                         {
-                            // Rows are matched by their displayed text, so the first row (whose
-                            // text depends on the flow) only matches when it shows
-                            // Common_OnlyOneTime.
+                            // Rows are matched by their displayed text; one time uses the first
+                            // row's text, which depends on the flow.
                             var freq = ((TransferFrequencyType)initial) switch
                             {
-                                TransferFrequencyType.OneTime => ScreenContent.Strings.Common_OnlyOneTime,
+                                TransferFrequencyType.OneTime => SheetItems[0].Text,
                                 TransferFrequencyType.Weekly => ScreenContent.Strings.Common_Weekly,
                                 TransferFrequencyType.Biweekly => ScreenContent.Strings.Common_Biweekly,
                                 TransferFrequencyType.Monthly => ScreenContent.Strings.Common_Monthly,
