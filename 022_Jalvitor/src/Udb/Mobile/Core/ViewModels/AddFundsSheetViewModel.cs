@@ -100,9 +100,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         private async Task GetApexToken(int methodID)
         {
+            var loadingShown = false;
             try
             {
                 await _navigationService.PushModalAsync($"../{Helpers.PageRegistration.NavigationTargets.LoadingContent}");
+                loadingShown = true;
 
                 _startSessionResponse = await _remoteDepositApiHandler.StartSession();
 
@@ -116,6 +118,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 // The loading modal is closed before any later modal so the alert or next page
                 // isn't stacked on top of it.
                 await _navigationService.PopModalAsync();
+                loadingShown = false;
 
                 // A null session means no token, so the user gets the deposit token alert and
                 // neither flow starts.
@@ -151,6 +154,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             }
             catch(Exception ex)
             {
+                if (loadingShown)
+                {
+                    await _navigationService.PopModalAsync();
+                }
+
                 // The origin name lets the error screen know which view model failed.
                 var data = new Dictionary<string, object>();
                 data.Add(Constants.Navigation.NavigationKeys.ErrorType, ErrorHandling.ErrorType.NoConnectionIcon);
