@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -29,6 +30,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         private LargeMarketingBillboardBGType _largeMarketingBillboardBGType;
 
         private readonly ICacheService _cacheService;
+        private readonly SemaphoreSlim _sendStatsLock = new SemaphoreSlim(1, 1);
 
         private readonly IErrorService _errorService;
         private readonly ILocalStorageKeyHandler _localStorageKeyHandler;
@@ -159,15 +161,23 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 var rcId = await _cacheService.Get(CacheKey.SitecoreHomeId);
                 var compName = Tile.Component.Name;
                 rcId = rcId + "|" + Tile.Id;
-                var sendStat = await _cacheService.Get(rcId + "_sendStats");
-                // Any value other than the exact string "true", including null for a missing key,
-                // suppresses the stat.
-                if (sendStat == "true")
+                await _sendStatsLock.WaitAsync();
+                try
                 {
-                    // The flag is cleared before sending so a second call made while the send is
-                    // still running does not report the same display twice.
-                    await _cacheService.SetObject(rcId + "_sendStats", "false");
-                    await Task.Run(() => _interactionStudioApiHandler.SendDisplayStat(compName, "Dashboard", Tile.TemplateName, rcId));
+                    var sendStat = await _cacheService.Get(rcId + "_sendStats");
+                    // Any value other than the exact string "true", including null for a missing key,
+                    // suppresses the stat.
+                    if (sendStat == "true")
+                    {
+                        // The flag is cleared before sending so a second call made while the send is
+                        // still running does not report the same display twice.
+                        await _cacheService.SetObject(rcId + "_sendStats", "false");
+                        await Task.Run(() => _interactionStudioApiHandler.SendDisplayStat(compName, "Dashboard", Tile.TemplateName, rcId));
+                    }
+                }
+                finally
+                {
+                    _sendStatsLock.Release();
                 }
             }
         }
@@ -194,7 +204,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
                         if (imageUrl != null)
                         {
-                            if (!imageUrl.Contains(".jpg") && !imageUrl.Contains(".svg") && !imageUrl.Contains(".png"))
+                            if (!imageUrl.Contains(".jpg") && !imageUrl.Contains(".svg") && !imageUrl.Contains(".png") && !imageUrl.Contains(".jpeg"))
                             {
                                 imageUrl = imageUrl + ".aspx";
                             }
@@ -251,7 +261,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                                 if (_imageUrl != null && !string.IsNullOrWhiteSpace(_imageUrl))
                                 {
                                     // This extension list is wider than the ImageSource branch:
-                                    // .jpeg and .heic also skip the ".aspx" suffix.
+                                    // .heic also skips the ".aspx" suffix.
                                     if (!_imageUrl.Contains(".jpg") && !_imageUrl.Contains(".svg") && !_imageUrl.Contains(".png") && !_imageUrl.Contains(".jpeg")
                                         && !_imageUrl.Contains(".heic"))
                                     {
@@ -283,7 +293,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                                 // https background image; the image still loads as the poster.
                                 if (!string.IsNullOrWhiteSpace(billboard.VideoSrc))
                                 {
-                                    _largeMarketingBillboardBGType = LargeMarketingBillboardBGType.Video;
+                                    LargeMarketingBillboardBGType = LargeMarketingBillboardBGType.Video;
                                 }
                             }
                         }
