@@ -60,7 +60,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 await _dialogService.DisplayProgress();
 
                 // Any exception in the sequence below is logged and shown as a retry toast, and
-                // the method returns before HideProgressWithTimerSupport runs.
+                // the progress indicator is hidden before the method returns.
                 try
                 {
                     var token = await _creditScoreApiHandler.GetToken();
@@ -94,6 +94,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 catch (Exception e)
                 {
                     Logger.Log(LogLevel.Error, "Unenroll Credit Score Failed", e);
+                    await _dialogService.HideProgressWithTimerSupport();
                     _ = _dialogService.DisplayToast(UnitResources.ErrorTryAgainLater);
                     return;
                 }
