@@ -2,6 +2,10 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -11,7 +15,7 @@ namespace Jalvitor.Tests.Mobile
     /// the score's history (each score of the last year with its month) and its chart tile.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class PlanTabTests
+    public sealed class PlanTabTests : HeadlessDeviceTests
     {
         [Fact]
         public async Task The_plan_tab_shows_the_credit_score_tile_of_the_signed_in_user_and_opens_its_page()
@@ -66,6 +70,34 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains(parts, p => p.StartsWith("CreditScoreEnrollQuestionsVerification", StringComparison.Ordinal) && p.Contains("Label \"Question 2 of 2\"") && p.Contains("Button \"6789\""));
                 Assert.StartsWith("PlanPage", parts.Last());
                 Assert.Contains("Label \"742\"", parts.Last());
+            });
+        }
+
+        /// <summary>
+        /// The unenrol screen's command twice: the back end refuses the second (jdoe is no longer
+        /// enrolled), the error toast shows and the progress goes as it came, each time.
+        /// </summary>
+        [Fact]
+        public async Task A_refused_unenrolment_shows_the_error_and_hides_the_progress()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var dialogs = Recorder.Of<IDialogService>();
+                container.RegisterSingleton(() => dialogs);
+                container.RegisterSingleton(() => Recorder.Of<INavigationService>());
+                container.RegisterSingleton(() => Recorder.Of<IInteractionStudioApiHandler>());
+                var screen = container.Resolve<CreditScoreUnenrollViewModel>();
+
+                for (var n = 1; n <= 2; n++)
+                {
+                    screen.UnenrollCommand.Execute(null);
+                    for (var i = 0; i < 200 && Recorder.CallsOf(dialogs).Count(c => c.Name == nameof(IDialogService.DisplayToast)) < n; i++)
+                        await Task.Delay(25);
+                }
+
+                var calls = Recorder.CallsOf(dialogs);
+                Assert.Equal(2, calls.Count(c => c.Name == nameof(IDialogService.DisplayProgress)));
+                Assert.Equal(2, calls.Count(c => c.Name == nameof(IDialogService.HideProgressWithTimerSupport)));
             });
         }
 
