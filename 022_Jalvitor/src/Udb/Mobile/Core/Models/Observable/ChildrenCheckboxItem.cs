@@ -48,9 +48,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string CheckboxImageSource { set => _checkboxImageSource = value; }
 
         /// <summary>
-        /// Getter only, with no initializer or constructor assignment, so it is always false.
+        /// Getter only, true when the description set through the constructor is not empty.
         /// </summary>
-        public bool HasDescription { get; }
+        public bool HasDescription => !string.IsNullOrEmpty(Description);
 
         #endregion
     }
