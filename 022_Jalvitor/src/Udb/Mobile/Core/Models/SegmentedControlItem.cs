@@ -56,12 +56,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models
             get => _isActived;
             set 
             {
-                // The prefix is added on every true assignment, even when already active, so
-                // repeated activation stacks it, e.g. "Selected  Selected  Pay". Setting false
-                // never removes it.
-                if (value == true)
+                // The prefix is added when the item becomes active and removed when it becomes
+                // inactive.
+                if (value == true && !_isActived)
                 {
                     ADADescription = string.Format("{0} {1}", _adaSelected, ADADescription);
+                }
+                else if (value == false && _isActived && ADADescription != null && ADADescription.StartsWith(_adaSelected + " "))
+                {
+                    ADADescription = ADADescription.Substring(_adaSelected.Length + 1);
                 }
 
                 SetProperty(ref _isActived, value);
