@@ -172,16 +172,12 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
             string deviceOs = DeviceInfo.Platform == DevicePlatform.iOS ? Device.iOS : Device.Android;
             // For example, version 1.2.0 on iOS gives "App/1.2.0/iOS".
             string applicationVersion = $"App/{_applicationProperties.Version}/{deviceOs}";
-            IEnumerable<ProductHeaderValue> headerValues = new [] { new ProductHeaderValue(applicationVersion)};
 
             // Clearing first keeps repeated Init calls from adding duplicate User-Agent entries to
             // the same client.
             _client.DefaultRequestHeaders.UserAgent.Clear();
 
-            foreach (ProductHeaderValue headerValue in headerValues)
-            {
-                _client.DefaultRequestHeaders.UserAgent.Add(new ProductInfoHeaderValue(headerValue));
-            }
+            _client.DefaultRequestHeaders.TryAddWithoutValidation("User-Agent", applicationVersion);
             
             // Plain string concatenation, so the prefix is appended exactly as given to the base
             // address text.
