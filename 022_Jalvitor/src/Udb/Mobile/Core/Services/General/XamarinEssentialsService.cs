@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
                 action();
             });
 #else
+            MainThread.BeginInvokeOnMainThread(action);
 #endif
         }
 
