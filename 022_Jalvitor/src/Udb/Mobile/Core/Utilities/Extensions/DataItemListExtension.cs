@@ -43,9 +43,9 @@ public static class DataItemListExtension
             for (var j = 0; j < t.DaysToBeAdded; j++)
             {
                 // An entry with no balances has no first date, so its placeholders fall back to
-                // today.
-                var date = t.Balances.FirstOrDefault()?.DateTime.AddDays(-1);
-                var transactionEvent = new Balance<double>(date ?? DateTime.Today, 0)
+                // consecutive days counting back from today.
+                var date = t.Balances.FirstOrDefault()?.DateTime.AddDays(-(j + 1));
+                var transactionEvent = new Balance<double>(date ?? DateTime.Today.AddDays(-j), 0)
                 {
                     IsTransactionEventDateOnly = true
                 };
@@ -77,11 +77,10 @@ public static class DataItemListExtension
         if (firstItem != null)
             for (var i = 0; i < addFirstItemCtr; i++)
             {
-                // Leading pads are appended after the data, not inserted before it, so the list is
-                // no longer in date order.
+                // Leading pads are inserted before the data, so the list stays in date order.
                 var date = firstItem.DateTime.Date.AddDays(-(i + 1));
                 var transactionEvent = new Balance<double>(date, 0) { IsTransactionEventDateOnly = true };
-                finalList.Add(transactionEvent);
+                finalList.Insert(0, transactionEvent);
             }
 
         if (lastItem != null)
@@ -132,8 +131,8 @@ public static class DataItemListExtension
 
             if (currentItem?.Balances.Count == 0)
             {
-                // If the entry at lastIndex is itself empty, Balances[0] throws.
-                var difference = (nextItem?.Balances[0]?.DateTime - transactionEventsList[lastIndex]?.Balances[0]?.DateTime).GetValueOrDefault();
+                // If the entry at lastIndex or the next entry is empty, the gap is taken as zero.
+                var difference = (nextItem?.Balances.FirstOrDefault()?.DateTime - transactionEventsList[lastIndex]?.Balances.FirstOrDefault()?.DateTime).GetValueOrDefault();
                 var daysToBeAdded = Convert.ToInt32(difference.TotalDays);
 
                 if (difference.Hours > 0)
@@ -142,7 +141,7 @@ public static class DataItemListExtension
                 currentItem.DaysToBeAdded = daysToBeAdded - 1;
             }
 
-            if (nextItem?.Balances.Count > 0)
+            if (currentItem?.Balances.Count > 0)
                 lastIndex = i;
         }
 
