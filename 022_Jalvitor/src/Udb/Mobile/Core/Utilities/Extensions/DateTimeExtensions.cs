@@ -81,9 +81,9 @@ public static class DateTimeExtensions
                 default:
                 {
                     var total = TimeSpan.FromMinutes(range);
-                    // Only the Hours part of the TimeSpan is shown, so anything of a day or more
-                    // loses its days. For example, 1500 minutes prints "1 hours 0 minutes".
-                    return $"{total.Hours} hours {total.Minutes} minutes ago";
+                    // Whole hours are counted from the total, so days are included in the hours.
+                    // For example, 1500 minutes prints "25 hours 0 minutes".
+                    return $"{(int)total.TotalHours} hours {total.Minutes} minutes ago";
                 }
             }
         }
