@@ -40,8 +40,8 @@ public static class StringExtensions
     }
 
     /// <summary>
-    /// Every occurrence of each letter found in the range is masked across the whole string, not
-    /// only inside the range. An end index past the string throws.
+    /// Letters inside the range are masked; the rest of the string is left as it is. An end index
+    /// past the string throws.
     /// </summary>
     public static string MaskNameWithoutSuffix(this string? value, int[]? range)
     {
@@ -62,8 +62,10 @@ public static class StringExtensions
             if (char.IsWhiteSpace(chars[i])) continue;
             if (char.IsDigit(chars[i])) continue;
 
-            masked = masked.Replace(chars[i], '•');
+            chars[i] = '•';
         }
+
+        masked = new string(chars);
 
         return masked;
     }
@@ -76,46 +78,47 @@ public static class StringExtensions
         if (range is not { Length: 2 })
             return string.Empty;
 
+        // This check runs before the masking loop, and the loop stops at the end of the string.
+        if (range[1] > value.Length)
+            return value;
+
         var masked = value;
 
         var (start, end) = (range[0], range[1]);
 
         var chars = value.ToCharArray();
 
-        for (var i = start; i <= end; i++)
+        for (var i = start; i <= end && i < chars.Length; i++)
         {
             if (char.IsWhiteSpace(chars[i])) continue;
             if (char.IsDigit(chars[i])) continue;
 
-            masked = masked.Replace(chars[i], '•');
+            chars[i] = '•';
         }
 
-        // This check runs after the masking loop has already indexed up to range[1], so it cannot
-        // guard that loop.
-        if (range[1] > value.Length)
-            return value;
+        masked = new string(chars);
 
         return masked.Insert(range[1], suffix.AddLeftPadding());
     }
 
     /// <summary>
     /// Keeps the last four characters and pads the rest with bullets to the original length. Input
-    /// shorter than four characters throws.
+    /// shorter than four characters is returned as it is.
     /// </summary>
     public static string AccountMask(this string? value)
-        => string.IsNullOrEmpty(value) ? string.Empty : value[^4..].PadLeft(value.Length, '•');
+        => string.IsNullOrEmpty(value) ? string.Empty : value[^Math.Min(4, value.Length)..].PadLeft(value.Length, '•');
 
     public static string PlaidAccountMask(this string? value)
-        => string.IsNullOrEmpty(value) ? string.Empty : value[^4..].PadLeft(value.Length, '•');
+        => string.IsNullOrEmpty(value) ? string.Empty : value[^Math.Min(4, value.Length)..].PadLeft(value.Length, '•');
 
     public static string RightSideAccountMask(this string? value)
     {
         _ = value ?? throw new System.ArgumentNullException(nameof(value));
 
-        // Always prints a fixed prefix, whatever the length. Fewer than four characters throws.
+        // Always prints a fixed prefix, whatever the length. Fewer than four characters are kept whole.
         string mask = "***••••";
 
-        return $"{mask}{value[^4..]}";
+        return $"{mask}{value[^Math.Min(4, value.Length)..]}";
     }
 
     public static string AccountMask(this long value) => value.ToString().AccountMask();
@@ -125,8 +128,8 @@ public static class StringExtensions
     public static string RightSideAccountMask(this long value) => value.ToString().RightSideAccountMask();
 
     /// <summary>
-    /// Returns the placeholder names that the string also ends with. For "a {x} b {y}" the result
-    /// is "y" only if the string ends with "y".
+    /// Returns the placeholder names found in the string. For "a {x} b {y}" the result
+    /// is "x" and "y".
     /// </summary>
     public static string[] GetMessageParameters(this string? value)
     {
@@ -139,7 +142,6 @@ public static class StringExtensions
             where match.Success
             select match.Value.Trim('{', '}')
             into name
-            where value.EndsWith(name)
             select name).ToArray();
     }
 
@@ -174,14 +176,14 @@ public static class StringExtensions
     }
 
     /// <summary>
-    /// Returns empty when any argument is blank, including replace, so this cannot replace with an
-    /// empty string.
+    /// Returns empty when text or search is blank or replace is null. An empty replace removes the
+    /// first occurrence.
     /// </summary>
     public static string ReplaceFirst(this string text, string search, string replace)
     {
         if (string.IsNullOrWhiteSpace(text) ||
             string.IsNullOrWhiteSpace(search) ||
-            string.IsNullOrWhiteSpace(replace))
+            replace is null)
             return string.Empty;
 
         var pos = text.IndexOf(search, StringComparison.Ordinal);
@@ -229,9 +231,8 @@ public static class StringExtensions
         if (string.IsNullOrWhiteSpace(value))
             return value;
 
-        // Lowercases everything. The Select returns each character unchanged, so word boundaries
-        // are lost.
-        var result = string.Concat(value.Select((x, i) => i > 0 && char.IsUpper(x) ? $"{x}" : x.ToString(CultureInfo.InvariantCulture))).ToLower();
+        // Lowercases the first character and keeps the rest, so word boundaries are kept.
+        var result = string.Concat(value.Select((x, i) => i == 0 ? char.ToLowerInvariant(x).ToString() : x.ToString(CultureInfo.InvariantCulture)));
 
         // Fixed edge case on PersonalInformation
         if (result.StartsWith("personaL", StringComparison.OrdinalIgnoreCase))
