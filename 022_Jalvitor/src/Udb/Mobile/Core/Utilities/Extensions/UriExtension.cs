@@ -30,20 +30,19 @@ public static class UriExtension
         {
 
             var isNotString = property.PropertyType != typeof(string);
-            // IsEnum is true only for enum types, and an enum does not implement IEnumerable, so
-            // this is always false and the enumerator branch handles every property that is not a
-            // string.
-            var ignoreIfAsEnum = property.PropertyType.IsEnum && property.PropertyType.GetInterface(nameof(IEnumerable)) is not null;
+            // Enums and types that do not implement IEnumerable are added directly; the enumerator
+            // branch handles the remaining properties that are not a string.
+            var ignoreIfAsEnum = property.PropertyType.IsEnum || property.PropertyType.GetInterface(nameof(IEnumerable)) is null;
 
             if (isNotString && ignoreIfAsEnum is false)
             {
-                var getPropertyEnumerator = property.PropertyType.GetProperty("GetEnumerator");
+                var getPropertyEnumerator = property.GetValue(target) as IEnumerable;
 
-                if (getPropertyEnumerator is not null && getPropertyEnumerator.GetValue(property.PropertyType) is IEnumerator enumerator)
+                if (getPropertyEnumerator?.GetEnumerator() is IEnumerator enumerator)
                 {
                     while (enumerator.MoveNext())
                     {
-                        var setValue = enumerator.Current?.GetPropertiesValues().ToList();
+                        var setValue = enumerator.Current is string or IFormattable ? new List<string> { enumerator.Current.ToString() } : enumerator.Current?.GetPropertiesValues().ToList();
 
                         var values = setValue?.Select(s => s.Replace( $"{property.Name}=", "").Replace( $"[{enumerator.Current}]", enumerator.Current?.ToString()));
 
