@@ -178,10 +178,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             _ = Task.Run(async () => { 
                 // Runs in the background after the cached value has been returned, so the new
                 // model never reaches the caller; only a change notification for Model is raised.
-                _model = await GetService<DataModel, ApiResponse>(key, loadApiData, null, cancellationToken: cancellationToken, cachedModelLifeSpan: cachedModelLifeSpan);
-                // Raised without a switch to the UI thread; the page reacts to it on whatever
-                // thread the service call ends on.
-                _layoutManagerDetailsSupport.RaisePropertyChanged(nameof(IDataModel<ApiResponse>.Model));
+                try
+                {
+                    _model = await GetService<DataModel, ApiResponse>(key, loadApiData, null, cancellationToken: cancellationToken, cachedModelLifeSpan: cachedModelLifeSpan);
+                    // Raised without a switch to the UI thread; the page reacts to it on whatever
+                    // thread the service call ends on.
+                    _layoutManagerDetailsSupport.RaisePropertyChanged(nameof(IDataModel<ApiResponse>.Model));
+                }
+                catch (Exception ex)
+                {
+                    ex.Track();
+                }
             });
 
             return _model;
@@ -203,8 +210,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             _ = Task.Run(async () => { 
                 // As with the model overload, the fresh response only updates a local variable and
                 // triggers a notification for ApiResponse.
-                _apiResponse = await GetService(key, loadApiData, null, cancellationToken: cancellationToken, cachedModelLifeSpan: cachedModelLifeSpan);
-                _layoutManagerDetailsSupport.RaisePropertyChanged(nameof(IViewModel.ApiResponse));
+                try
+                {
+                    _apiResponse = await GetService(key, loadApiData, null, cancellationToken: cancellationToken, cachedModelLifeSpan: cachedModelLifeSpan);
+                    _layoutManagerDetailsSupport.RaisePropertyChanged(nameof(IViewModel.ApiResponse));
+                }
+                catch (Exception ex)
+                {
+                    ex.Track();
+                }
             });
 
             return _apiResponse;
