@@ -53,8 +53,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         private readonly IErrorService _errorService;
         private readonly IDialogService _dialogService;
         /// <summary>
-        /// Counts loop passes across all Register calls and is never reset, so after 99 passes in
-        /// total later restarts exit at once.
+        /// Counts loop passes since the last Restart, which resets it, so each restart gets up to
+        /// 99 passes.
         /// </summary>
         private int _currentRegisterIntent = 0;
         private const int MAX_REGISTER_INTENT = 99;
@@ -90,6 +90,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public void Restart()
         {
 
+            _currentRegisterIntent = 0;
             Status = PushRegister.Check;
             Register();
         }
@@ -101,7 +102,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         private async Task Register([CallerFilePath] string callerFile = "", [CallerMemberName] string callerMember = "")
         {
             // The post-increment compares the old value, so with a cap of 99 the loop runs at most
-            // 99 passes, counting earlier calls too.
+            // 99 passes since the last Restart.
             while (Status != PushRegister.Success
                 && _currentRegisterIntent++ < MAX_REGISTER_INTENT)
             {
@@ -130,7 +131,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                             {
                                 try
                                 {
-                                    await CreateAndConfigureMobilePush();
+                                    var configured = await CreateAndConfigureMobilePush();
+                                    if (!configured.Item1)
+                                        throw new ApplicationException("Unable to configure mobile push");
                                     var contactKey = await ContactKeyUp();
                                     // -1 comes from ContactKeyUp when the profile has no data.
                                     // Registration still goes ahead with "-1" as the contact key
@@ -307,7 +310,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 var accessToken = jwtToken.access_token;
                 // The timeout setting is read in seconds and limits only the Post call below, not
                 // the UDB handler call.
-                CancellationTokenSource cancellationTokenSource = new (TimeSpan.FromSeconds(Convert.ToDouble(GlobalSetting.VerifyDeviceEnrolledTimeout)));
+                using CancellationTokenSource cancellationTokenSource = new (TimeSpan.FromSeconds(Convert.ToDouble(GlobalSetting.VerifyDeviceEnrolledTimeout)));
 
                 // Fills the ":id" placeholder in the route with the device ID.
                 string rendered = ApiRoutingGlobalSetting.VerifyDeviceIsEnrolled.Replace(":id", $"{deviceId}");
@@ -347,7 +350,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 // device is enrolled.
                 var response = await utils.VerifyDeviceIsEnrolled(bodyVm);
                 Debug.WriteCustomLogSecrets(nameof(MarketingCloudHelper), "VerifyDeviceEnrolled", $"after new MarketingCloudHelper");
-                var httpResponseMessage = await Post(serviceUrl, bodyContent, cancellationTokenSource);
+                using var httpResponseMessage = await Post(serviceUrl, bodyContent, cancellationTokenSource);
                 Debug.WriteCustomLogSecrets(nameof(MarketingCloudHelper), "VerifyDeviceEnrolled", $"BodyContentUdb {response}");
                 Debug.WriteCustomLogSecrets(nameof(MarketingCloudHelper), "VerifyDeviceEnrolled", $"Status of verify enrolled From Jalvitor");
                 
@@ -379,7 +382,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                     Debug.WriteCustomLogSecrets(nameof(MarketingCloudHelper), "VerifyDeviceEnrolled", $"Status of verify enrolled is else");
 
                     // A 405 reply counts as not enrolled instead of being parsed as an error body.
-                    if (httpResponseMessage.ReasonPhrase == nameof(System.Net.HttpStatusCode.MethodNotAllowed))
+                    if (httpResponseMessage.StatusCode == System.Net.HttpStatusCode.MethodNotAllowed)
                         return false;
 
                     var errorContent = await httpResponseMessage.Content.ReadAsStringAsync();
@@ -418,8 +421,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         /// <summary>
         /// Builds the Marketing Cloud and data hub configuration and initializes the provider. It
-        /// never throws: on failure it logs and returns (false, null). Register ignores this result
-        /// and still goes on to RegisterAsync.
+        /// never throws: on failure it logs and returns (false, null). Register checks this result
+        /// and retries instead of going on to RegisterAsync.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         async Task<Tuple<bool, string>> CreateAndConfigureMobilePush()
@@ -509,8 +512,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         }
 
         /// <summary>
-        /// Sends dto as JSON with Basic and Bearer authorization headers plus channel headers. The
-        /// URL is the environment prefix, then ApiVersion6363, then serviceUrl.
+        /// Sends dto as JSON with a Bearer authorization header plus channel headers. The URL is
+        /// the environment prefix, then serviceUrl, which already starts with ApiVersion6363.
         /// </summary>
         async Task<HttpResponseMessage> Post<T>(string serviceUrl, T dto, CancellationTokenSource token)
         {
@@ -525,17 +528,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 // request is sent.
                 await recorder.Do(MarketingCloudProvider.AsSharingBody(), ApiRoutingGlobalSetting.PushUpsertPermission);
 
-                // A new HttpClient is made on every call and never disposed.
-                HttpClient httpClient = new HttpClient();
+                // A new HttpClient is made on every call and disposed when the call returns.
+                using HttpClient httpClient = new HttpClient();
 
                 string credentials = Convert.ToBase64String(Encoding.ASCII.GetBytes(String.Concat("<CLIENT_ID>:", "<CLIENT_SECRET>")));
                 httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", credentials);
                 Debug.WriteCustomLogSecrets(nameof(MarketingCloudHelper), "Post", $" before - getAccessToken");
                 string accessToken = await GetAccessToken(GlobalSetting.IdentityAuthenticationHost);
                 Debug.WriteCustomLogSecrets(nameof(MarketingCloudHelper), "Post", $" after- getAccessToken");
-                // Add on Authorization after the Basic value is set above, so a second value goes
-                // under the same header name.
-                httpClient.DefaultRequestHeaders.Add("Authorization", "Bearer " + accessToken);
+                // The Bearer value replaces the Basic value set above, since Authorization holds
+                // a single value.
+                httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", accessToken);
                 httpClient.DefaultRequestHeaders.Add("Accept", "application/json");
                 httpClient.DefaultRequestHeaders.Add("Platform", Device.RuntimePlatform);
                 httpClient.DefaultRequestHeaders.Add("SubChannel", GlobalSetting.SubChannel);
@@ -553,9 +556,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 if (environment.Equals("prod"))
                     environment = "";
 
-                // The caller already put ApiVersion6363 into serviceUrl, so the version segment
-                // shows up twice in this URL.
-                var requestUrl = $"{environment}{GlobalSetting.ApiVersion6363}{serviceUrl}";
+                // The caller already put ApiVersion6363 into serviceUrl, so only the environment
+                // prefix is added here.
+                var requestUrl = $"{environment}{serviceUrl}";
 
                 var response = await httpClient.PostAsync($"{requestUrl}", restContent, token.Token);
                 return response;
