@@ -174,6 +174,12 @@ namespace Jalvitor.Tests.Core
         }
 
         [Fact]
+        public void QueryStringCarriesNumbersAndEachValueOfAList()
+        {
+            Assert.Equal("?Page=2&Ids=5&Ids=7", new { Page = 2, Ids = new[] { 5, 7 } }.GetQueryString());
+        }
+
+        [Fact]
         public async Task SecurityQuestionsListFailureReadsAsNoneWhileSavingFailuresReachTheCaller()
         {
             var errors = new Errors();
