@@ -287,12 +287,13 @@ public partial class PlanBorrowingApiHandler : BaseHelper
 				}).GetList(cancellationToken: cancellationToken);
 
 			// Adds the accounts from the second query whose adjusted amount, without its sign, is
-			// neither "0.00" nor null. The list is not de-duplicated against the earlier entries,
-			// so an account can be counted twice.
+			// neither "0.00" nor null. Accounts already in the list are skipped, so each account
+			// is counted once.
 			creditCardPaymentsIn.AddRange(transWithPaystatusIn.PostedTransactions?.In?
 				.Where(i => i.IsPayment && i.TransactionAmount?.AdjTransactionAmt?.Replace("-", string.Empty) is not ("0.00" or null))
 				.Select(c => c.AccountId).ToList()
 				.Distinct()
+				.Where(accountId => !creditCardPaymentsIn.Contains(accountId))
 				.ToList() ?? []);
 
 			existingCreditCardPaymentsIn = creditCardPaymentsIn.Where(accountId => accounts.existingBorrowAccounts.Select(x => x.FullAccountNumber).Contains(accountId)).ToList();
@@ -317,7 +318,7 @@ public partial class PlanBorrowingApiHandler : BaseHelper
 			}).GetList(cancellationToken: cancellationToken);
 
 		// All included service-charge accounts. This feeds ServiceChargesAmount, the Amount of
-		// every CreditCardPayments block, and ApplicantDetails.
+		// the overall CreditCardPayments block, and ApplicantDetails.
 		var transactionsFilters = new PfmTransactionsFilters
 		{
 			TransactionCategories = [TransactionCategory.Expense, TransactionCategory.Refund],
@@ -371,6 +372,9 @@ public partial class PlanBorrowingApiHandler : BaseHelper
 		var potentialTransactions = await _udbPfmService
 			.GetRepository<PfmTransactionsResponse, PfmTransactionsFilters>(potentialTransactionsFilters)
 			.GetList(cancellationToken: cancellationToken);
+
+		var existingChargesAmount = existingTransactions?.PostedTransactions?.In?.Sum(t => decimal.TryParse(t.TransactionAmount?.TransactionAmt, out decimal amount) ? amount : 0);
+		var potentialChargesAmount = potentialTransactions?.PostedTransactions?.In?.Sum(t => decimal.TryParse(t.TransactionAmount?.TransactionAmt, out decimal amount) ? amount : 0);
 
 		// The existing and potential "In" lists keep only refunds, but the service-charge totals
 		// below still sum every row of the unfiltered query.
@@ -466,14 +470,14 @@ public partial class PlanBorrowingApiHandler : BaseHelper
 				ExistingCreditCardPayments = new CreditCardPayments
 				{
 					Count = existingCreditCardPaymentsIn.Count,
-					Amount = transactions?.PostedTransactions?.In?.Sum(t => decimal.TryParse(t.TransactionAmount?.TransactionAmt, out decimal amount) ? amount : 0),
+					Amount = existingChargesAmount,
 					PendingCount = existingCreditCardPaymentsPending.Count,
 					PendingAmount = 0
 				},
 				PotentialCreditCardPayments = new CreditCardPayments
 				{
 					Count = potentialCreditCardPaymentsIn.Count,
-					Amount = transactions?.PostedTransactions?.In?.Sum(t => decimal.TryParse(t.TransactionAmount?.TransactionAmt, out decimal amount) ? amount : 0),
+					Amount = potentialChargesAmount,
 					PendingCount = potentialCreditCardPaymentsPending.Count,
 					PendingAmount = 0
 				},
