@@ -63,14 +63,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 else
                 {
                     // The replacements are plain text replacements of "1" and "2", so every such
-                    // character in the message is affected. The second replacement also runs over
-                    // the digits just put in: a minimum of 12 becomes "1" then "1" again, and ends
-                    // up as a replaced 2 in "12". Changing this message text can change the
-                    // output.
+                    // character in the message is affected. Each "2" is held by a placeholder first,
+                    // so the digits put in for the minimum are not replaced again. Changing this
+                    // message text can change the output.
                     throw new ValidationApiException(
                         Strings.fld_CDMaturityAlertCreateValidationText
-                            ?.Replace("1", $@"{alertDuractionDaysMin}")
-                            .Replace("2", $@"{alertDuractionDaysMax}"));
+                            ?.Replace("2", "\u0001")
+                            .Replace("1", $@"{alertDuractionDaysMin}")
+                            .Replace("\u0001", $@"{alertDuractionDaysMax}"));
                 }
             }
             catch
@@ -109,8 +109,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 {
                     throw new ValidationApiException(
                         Strings.fld_CDMaturityAlertCreateValidationText
-                            ?.Replace("1", $@"{alertDuractionDaysMin}")
-                            .Replace("2", $@"{alertDuractionDaysMax}"));
+                            ?.Replace("2", "\u0001")
+                            .Replace("1", $@"{alertDuractionDaysMin}")
+                            .Replace("\u0001", $@"{alertDuractionDaysMax}"));
                 }
             }
             catch
