@@ -435,8 +435,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// With a non-empty Documents collection, each document is saved in sequence, and only the
         /// last call's result is returned. Earlier results are overwritten, so a failure followed
         /// by a success reports success. Without documents, the single Document is sent instead.
-        /// Any exception, including a null argument, yields a new default result rather than
-        /// propagating.
+        /// Any exception, including one from a null argument, propagates to the caller.
         /// </summary>
         public async Task<JalvitorResult> AddApplicationPortfolioAnswers(Guid ApplicationId, MultipleDocument multipleDocumets, CancellationToken cancellationToken)
         {
@@ -460,9 +459,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             catch (Exception)
             {
-                // The default result is returned in place of an error, so callers cannot tell an
-                // exception apart from a default response by exceptions alone.
-                return await Task.FromResult(new JalvitorResult());
+                // The exception is passed on so callers do not mistake a failed save for a saved one.
+                throw;
             }
         }
 
@@ -576,10 +574,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
                 var vestingTypeResultsList = vestingTypeResults.ToList();
                 var legacyResultsList = legacyResults.Data.ToList();
-                // ToDictionary throws when two vesting types share a DisplayName. That exception,
-                // like any other in this method, is caught below, and the whole call returns null
-                // instead of a partial list.
-                var vestingTypeDictionary = vestingTypeResultsList.ToDictionary(item => item.DisplayName, item => item);
+                // Vesting types sharing a DisplayName are grouped, and the first one seen is used
+                // for matching.
+                var vestingTypeDictionary = vestingTypeResultsList.GroupBy(item => item.DisplayName).ToDictionary(group => group.Key, group => group.First());
 
                 var result = legacyResultsList.Select(legacyItem =>
                 {
@@ -619,9 +616,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 return result;
             } catch (Exception)
             {
-                // Null means any failure: a service error, a null value, or a duplicate display
-                // name.
-                return null;
+                // Failures such as a service error or a null value are passed on to the caller.
+                throw;
             }
         };
         /// <summary>
