@@ -268,7 +268,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // returned even when cancellation is signalled.
                 cancellationToken.ThrowIfCancellationRequested();
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -316,7 +316,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
                 cancellationToken.ThrowIfCancellationRequested();
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -353,7 +353,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -387,7 +387,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -421,7 +421,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -476,7 +476,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -536,7 +536,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -571,7 +571,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -604,7 +604,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -639,7 +639,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -722,7 +722,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -757,7 +757,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -821,7 +821,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     }
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
@@ -858,7 +858,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     cancellationToken.ThrowIfCancellationRequested();
                 }
             }
-            catch (TaskCanceledException taskCanceledException)
+            catch (OperationCanceledException taskCanceledException)
             {
                 LoggerService.RecordInformation(taskCanceledException);
             }
