@@ -152,8 +152,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         /// <summary>
-        /// Same service call as GetOrders, materialised into a List. Unlike the search path, a null
-        /// result is not replaced, so ToList would throw if TryExecuteAsync returned null.
+        /// Same service call as GetOrders, materialised into a List. As in the search path, a null
+        /// result from TryExecuteAsync becomes an empty list.
         /// </summary>
         public async Task<List<Order>> GetOrdersList(string accountNumber, string symbol, TradingTypeList? tradingTypeList, CancellationToken cancellationToken)
         {
@@ -166,7 +166,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                         tradingTypeList,
                         cancellationToken));
 
-            return response.ToList();
+            return response?.ToList() ?? new List<Order>();
         }
 
         public async Task<PortfolioAccountInformation> GetPortfolioAccount(string accountNumber, CancellationToken cancellationToken)
