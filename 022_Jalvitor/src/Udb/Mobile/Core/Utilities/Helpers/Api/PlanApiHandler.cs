@@ -196,11 +196,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                         };
                     }
 
-                    // Unlike the other families, 360 accounts are not filtered by status, so
-                    // inactive ones are included too.
+                    // As with the other families, 360 accounts are filtered to Active before they
+                    // are split into debit and credit.
                     if (apiResponse.InvestAccountResponse.Invest360Accounts is not null)
                     {
-                        var selfDirectedTradingAccounts = apiResponse.InvestAccountResponse.Invest360Accounts.ToList();
+                        var selfDirectedTradingAccounts = apiResponse.InvestAccountResponse.Invest360Accounts
+                            .Where(x => x.Status == BaseAccountStatus.Active).ToList();
                         planAccountsResponse.Invest360Accounts = new IXDEZO.Accounts()
                         {
                             Debit = selfDirectedTradingAccounts.Where(x => x.IsDebit)
