@@ -69,13 +69,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             };
             // WhenAll throws if any one tab query fails, so there is no partial result.
             var data = await Task.WhenAll(borrowingTasks);
-            // Active, hidden and pending fall back to empty lists, but a null data entry or a null
-            // borrowAccountResponse would still throw. Reserved lines and DLR come back as whole
+            // Active, hidden and pending fall back to empty lists, also when a data entry or its
+            // borrowAccountResponse is null. Reserved lines and DLR come back as whole
             // responses that may be null.
-            return (data[0].borrowAccountResponse.borrowAccounts ?? new List<BorrowAccount>(),
-            data[1].borrowAccountResponse.borrowAccounts ?? new List<BorrowAccount>(),
-            data[2].borrowAccountResponse.borrowAccounts ?? new List<BorrowAccount>(),
-            data[3].borrowAccountResponse, data[4].borrowAccountResponse);
+            return (data[0]?.borrowAccountResponse?.borrowAccounts ?? new List<BorrowAccount>(),
+            data[1]?.borrowAccountResponse?.borrowAccounts ?? new List<BorrowAccount>(),
+            data[2]?.borrowAccountResponse?.borrowAccounts ?? new List<BorrowAccount>(),
+            data[3]?.borrowAccountResponse, data[4]?.borrowAccountResponse);
         }
     }
 }
