@@ -145,8 +145,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         /// <summary>
-        /// On failure this yields null, and GetPlanNetWorth then throws on categories.Categories,
-        /// landing in its catch and returning the previous summary.
+        /// On failure this yields null, and GetPlanNetWorth then lists no categories in the
+        /// summary.
         /// </summary>
         public async Task<PfmCategoriesResponse> GetCategoriesAsync(CancellationToken cancellationToken)
         {
@@ -225,7 +225,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                         .Select(account => new ReferenceAccountWithTransaction(account.CreateUdbReferenceAccount(), Enumerable.Empty<ITransactions>())).ToList() :
                         new List<ReferenceAccountWithTransaction>(),
                     PfmTransactionsResponse = pfmTransactionsResponse,
-                    PfmCategories = categories.Categories.Where(category => validCategoryIds.Contains(category.CategoryId)).Select(cat => cat.CategoryName).ToList()
+                    PfmCategories = (categories?.Categories ?? Enumerable.Empty<PfmCategory>()).Where(category => validCategoryIds.Contains(category.CategoryId)).Select(cat => cat.CategoryName).ToList()
                 };
                 
                 // Returning the field, not a local, means a later failed call hands back this same
