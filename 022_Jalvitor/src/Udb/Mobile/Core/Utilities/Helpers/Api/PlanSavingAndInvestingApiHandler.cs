@@ -496,6 +496,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             : new List<string>{   LOBTypeExtensions.GetKeyName(LOBType.EFT) };
             // The exclusion list applies only to investors.
             var results = SummaryAccountUtil.IsUserInvestor() ? PlanSavingAndInvestmentDataUtil.GetResult(investmentBalanceExciudeLOBs) : PlanSavingAndInvestmentDataUtil.GetResult();
+            results.IsError = _planSavingAndInvestingResponse.IsError;
+            results.SavingErrorMessage = _planSavingAndInvestingResponse.SavingErrorMessage;
             var referenceAccounts = await GetOrderedAccounts();
 
             if (referenceAccounts is null)
