@@ -269,9 +269,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             if (pfmSpendingTransactions == null) return null;
             if (!pfmSpendingTransactions.Any()) return null;
-            // Only the first transaction is checked for a null PfmCategory; the grouping below
-            // reads PfmCategory on every item.
+            // Only the first transaction decides an early null return; later items without a
+            // PfmCategory are dropped before filtering and grouping.
             if (pfmSpendingTransactions.First().PfmCategory is null) return null;
+            pfmSpendingTransactions = pfmSpendingTransactions.Where(t => t.PfmCategory != null);
             var EnrolledonIndulogence = _applicationAnalyticHelper.IsEnrolled<IndulgenceEnrollmentUtility>();
             IEnumerable<PfmSpendingTransaction> spendingData = new List<PfmSpendingTransaction>();
 
