@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Tests.Jxchange;
 using Jalvitor.Udb.Client.Enums;
@@ -52,6 +53,16 @@ namespace Jalvitor.Tests.Core
             var stocks = await Handler(server).GetStocksAsync(true, "a");
 
             Assert.Empty(stocks);
+        }
+
+        [Fact]
+        public async Task A_failed_orders_load_gives_an_empty_list()
+        {
+            using var server = new LocalHttpServer(r => (500, "{}"));
+
+            var orders = await Handler(server).GetOrdersList("A-1", null, null, CancellationToken.None);
+
+            Assert.Empty(orders);
         }
     }
 }

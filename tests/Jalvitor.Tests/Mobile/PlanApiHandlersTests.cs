@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Akavache;
 using Jalvitor.FinancialPortal.Client.Services;
@@ -48,6 +49,29 @@ namespace Jalvitor.Tests.Mobile
             Assert.Equal(100.5m, (decimal)sent["InternalAssetsBalance"]);
             Assert.Equal(0m, (decimal)sent["InternalLiabilitiesBalance"]);
             Assert.Equal((int)NetworthInterval.Monthly, (int)sent["Interval"]);
+        }
+
+        [Fact]
+        public async Task A_failed_categories_read_still_gives_the_net_worth_summary()
+        {
+            using var server = new LocalHttpServer(r => (r.Path.EndsWith("pfm/categories") ? 500 : 200, "{}"));
+            var handler = Container(server).Resolve<IPlanNetWorthApiHandler>();
+
+            var summary = await handler.GetPlanNetWorthDataAsync(CancellationToken.None)();
+
+            Assert.Empty(summary.PfmCategories);
+        }
+
+        [Fact]
+        public async Task An_uncategorized_spending_is_left_out_of_the_months_categories()
+        {
+            const string spent = "{\"Total\":{\"Amount\":-30},\"Transactions\":[{\"PfmCategory\":{\"Name\":\"Groceries\"},\"Amount\":{\"Amount\":-20}},{\"Amount\":{\"Amount\":-10}}]}";
+            using var server = new LocalHttpServer(r => (200, r.Path.EndsWith("get-pfm-spending-transactions") ? spent : "{\"Accounts\":[]}"));
+            var handler = Container(server).Resolve<IPlanSpendingApiHandler>();
+
+            var spending = (await handler.GetSpendingAsync(null)).Model;
+
+            Assert.Equal("Groceries", Assert.Single(spending.SpentByCategories).PfmCategory);
         }
 
         private static IAppContainer Container(LocalHttpServer server)
