@@ -59,9 +59,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
                 // The modal is popped before the result is set, so the caller resumes only after
                 // the dialog is gone.
                 await this.PopModalAsync(true);
-                // SetResult throws if the source is already completed, so a second button press
-                // after the first completion would throw.
-                this._pageResult?.SetResult(dialogResult.ToTextResult());
+                // TrySetResult does nothing if the source is already completed, so a second button
+                // press after the first completion is ignored.
+                this._pageResult?.TrySetResult(dialogResult.ToTextResult());
                 return;
             });
 
