@@ -32,10 +32,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         #region Public Commands
         /// <summary>
-        /// The getter is private, so only the view binding reads the command; it is set again each
+        /// The view binding reads the command; it is set again each
         /// time InitializeCommands runs.
         /// </summary>
-        public ICommand GetStartedCommand { private get; set; }
+        public ICommand GetStartedCommand { get; set; }
         #endregion
 
         #region Public Properties
