@@ -386,19 +386,22 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             UberTileItems = new ObservableRangeCollection<UberTileItemObservableModel>();
             // The accounts shown are gathered anew too: a load skips an account already gathered.
             AccountAggregationItems = new ObservableCollection<AccountAggregation>();
-            // Shimmer placeholders fill the list until accounts load. Later loads add to these
-            // items and do not clear them.
+            // Shimmer placeholders fill the list until accounts load. LoadAccounts clears them
+            // and the gathered accounts before adding the loaded items.
             UberTileItems.AddRange(_iconHelper.CreateUberTileTileModelForAllProductsShimmer());
         }
 
         /// <summary>
-        /// On an API error the tile stays visible and is rebuilt from whatever response is held.
+        /// On an API error the tile stays visible and is rebuilt from the held response, if one is held.
         /// The totals are then zeroed by SetUpdateText.
         /// </summary>
         private void OnAPIErrorReceived(Exception obj)
         {
             DisplayInvestUberTile = true;
-            SetUberTilesProperties();
+            if (InvestUberTileResponse != null)
+            {
+                SetUberTilesProperties();
+            }
             SetUpdateText();
         }
 
@@ -479,6 +482,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             // makes the lifted comparison false, so a missing cache counts as having agreements.
             var hasAgreementsAction = hasAgreements?.Count <= 0;
 
+            UberTileItems.Clear();
+            AccountAggregationItems.Clear();
+
             if (InvestUberTileResponse.IsManagedPortfolio)
             {
                 AccountAggregationItems ??= new ObservableCollection<AccountAggregation>();
@@ -508,7 +514,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
                         {
                             if (applicationProduct.AccountNumber != null)
                             {
-                                var accountMp = sdaAndMPAsync.Result.Managed.First(account => account.AccountNumber == applicationProduct.AccountNumber && account.IsManagedPortfolioAccount && !account.IsClosed);
+                                var accountMp = sdaAndMPAsync.Result.Managed.FirstOrDefault(account => account.AccountNumber == applicationProduct.AccountNumber && account.IsManagedPortfolioAccount && !account.IsClosed);
                                 active = accountMp?.IsReady == true && !application.IsRejected;
                                 // The viewed-notification flag for an opened account is keyed by
                                 // account number. Pending applications are keyed by application id
@@ -702,7 +708,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
                                 isNotifViewed = false;
                             }
 
-                            var mpItem = InitializeVerticalTileProperties(application, active, false);
+                            var mpItem = InitializeVerticalTileProperties(application, active, isNotifViewed);
 
                             _homeUberTileAlerts.SetHomeUberTileAlerts(null, application, false, estimateActivationFeePendingAccount, mpItem.HomeUberTileAlertsModel);
 
@@ -768,7 +774,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
                         {
                             if (applicationProduct.AccountNumber != null)
                             {
-                                var accountSda = selfDirectedAsync.Result.SelfDirected.First(account => account.AccountNumber == applicationProduct.AccountNumber);
+                                var accountSda = selfDirectedAsync.Result.SelfDirected.FirstOrDefault(account => account.AccountNumber == applicationProduct.AccountNumber);
                                 active = accountSda?.IsReady == true && !application.IsRejected;
                                 isNotifViewed = _localStorageKeyHandler.RetriveLocalKeyExists($"{applicationProduct.AccountNumber}:{nameof(AccountOverviewViewModel.DisplayedNotifications)}");
                             }
@@ -983,6 +989,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             AllTimeRangeTasksCompleted = true;
 
             CreateTimeFilterOptions();
+            foreach (var option in TimeFilterOptions)
+            {
+                option.IsSelected = false;
+            }
             // The returned range must be one of the nine options above, or First throws.
             var selectedFilter = TimeFilterOptions.First(timeFilter => timeFilter.Value == timeRange);
             selectedFilter.IsSelected = true;
