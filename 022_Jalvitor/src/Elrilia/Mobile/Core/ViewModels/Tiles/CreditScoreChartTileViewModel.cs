@@ -283,8 +283,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 // them wins.
                 var lastMonthDate = latestData.CreatedDate.ToUniversalTime().Date.AddMonths(-1);
                 var lastMonthData = historicalData
-                    .Where(data => data.CreatedDate.AddMonths(1).DateTime.ToUniversalTime().Date == latestData.CreatedDate.ToUniversalTime().Date
-                        || data.CreatedDate.AddMonths(1).DateTime.ToUniversalTime().Date == lastMonthDate)
+                    .Where(data => data.CreatedDate.AddMonths(1).ToUniversalTime().Date == latestData.CreatedDate.ToUniversalTime().Date
+                        || data.CreatedDate.AddMonths(1).ToUniversalTime().Date == lastMonthDate)
                     .OrderBy(x => x.CreatedDate)
                     .LastOrDefault();
 
@@ -292,15 +292,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 if (lastMonthData == null)
                 {
                     // The fallback takes the newest record dated after one month before the latest
-                    // report and up to one month after it, which can return the latest report
-                    // itself.
+                    // report and earlier than the latest report itself.
                     var currentDate = latestData.CreatedDate.ToUniversalTime().Date;
                     var minDate = currentDate.AddMonths(-1);
-                    var maxDate = currentDate.AddMonths(1);
 
                     lastMonthData = historicalData
-                        .Where(data => data.CreatedDate.DateTime.ToUniversalTime().Date > minDate
-                            && data.CreatedDate.DateTime.ToUniversalTime().Date <= maxDate)
+                        .Where(data => data.CreatedDate.ToUniversalTime().Date > minDate
+                            && data.CreatedDate < latestData.CreatedDate)
                         .OrderBy(x => x.CreatedDate)
                         .LastOrDefault();
                 }
