@@ -111,6 +111,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         {
             _creditScoreApiHandler = creditScoreApiHandler;
             _layoutManager = layoutManager;
+            LayoutManager = layoutManager;
       
         }
 
@@ -130,7 +131,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 cancellationToken.ThrowIfCancellationRequested();
 
                 // Step 1 - Check if we have results
-                if(creditScoreResult?.Any() == false)
+                if(creditScoreResult?.Any() != true)
                 {
                     IsBusy = false;
                     IsTileEnable = false;
@@ -144,8 +145,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                                                     .OrderBy(data => data.CreatedDate)
                                                     .ToList();
 
-                // When historicalData is null the comparison is false, so FillChart runs and
-                // throws on the null list.
+                // historicalData is never null here because step 1 returns when the result is null.
                 if(historicalData?.Count < CreditScoreConstants.ChartMinCount)
                 {
                     IsBusy = false;
@@ -156,7 +156,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 FillChart(historicalData);
                 cancellationToken.ThrowIfCancellationRequested();
                 IsBusy = false;
-            });
+            }).ContinueWith(task =>
+            {
+                if (task.IsFaulted)
+                    AnalyticsManager.LogFabricCrash(task.Exception);
+                IsBusy = false;
+            }, TaskContinuationOptions.NotOnRanToCompletion);
         }
 
         /// <summary>
