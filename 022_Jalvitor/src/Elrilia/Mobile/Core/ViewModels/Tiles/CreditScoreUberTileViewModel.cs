@@ -138,6 +138,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
             _cifService = cifService;
             _creditScoreApiHandler = creditScoreApiHandler;
             _layoutManager = layoutManager;
+            LayoutManager = layoutManager;
             _navigationService = navigationService;
             _historicServiceApiHandler = historicServiceApiHandler;
             _localCacheHelper = localCacheHelper;
@@ -155,6 +156,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 Task.Run(async () =>
                 {
             AnalyticsManager.TrackView("TileScorePlan");
+                    try
+                    {
             
                     IsBusy = true; 
                     var isCustomer = await _cifService.IsCustomer();
@@ -231,6 +234,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 }
             }
             
+                    }
+                    catch (Exception ex)
+                    {
+                        AnalyticsManager.LogFabricCrash(ex);
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                    }
+
             // The commands are recreated on every Init, replacing any earlier instances bound by
             // the view.
             GetCreditScoreCommand = new Command(async () =>
