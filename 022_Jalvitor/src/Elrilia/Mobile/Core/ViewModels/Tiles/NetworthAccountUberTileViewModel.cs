@@ -251,8 +251,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         private void InitAccountsCollection()
         {
             // The fetch runs off the calling thread; property changes from here raise
-            // notifications on a worker thread, and exceptions are not caught, only the finally
-            // block runs.
+            // notifications on a worker thread, and exceptions are caught and shown as an error
+            // message.
             Task.Run(async () =>
             {
                 try
@@ -268,7 +268,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                             // The "as" cast yields null for any other response type, and LoadData
                             // then does nothing.
                             var accountResponse = accountResponseData as PlanAccountsResponse;
-                            LoadData(accountResponse);
+                            Device.BeginInvokeOnMainThread(() => LoadData(accountResponse));
                         }
                         else
                         {
@@ -279,8 +279,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                         }
                     }
                 }
+                catch (Exception ex)
+                {
+                    ErrorVisibility = true;
+                    ErrorMessageText = Jalvitor.Udb.Mobile.UnitResources.ErrorTryAgainLater;
+                }
                 finally
                 {
+                    ShowLoading = false;
                     // Reset in finally so a failed or thrown fetch does not leave the builder
                     // asking to load again.
                     LayoutManager.SetBuilderShouldLoadData(false);
