@@ -142,9 +142,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                 decimal totalBalance;
                 if (openRevolvers is not null && openRevolvers.Any())
                 {
-                    // Accounts without a balance are skipped in the total, but the item mapping
-                    // below reads AccountBalance.Amount for every account and would throw on a
-                    // null balance.
+                    // Accounts without a balance are skipped in the total and listed below with a
+                    // zero amount.
                     totalBalance = openRevolvers.Where(r => r.AccountBalance is not null).Sum(r => r.AccountBalance.Amount);
                     TotalCurrentBalance = totalBalance.ToCustomCurrency();
                     ShowCreditCountText = true;
@@ -157,7 +156,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                         openRevolvers.Select(x => new RevolvingAccountItem
                         {
                             Id = x.Id,
-                            Amount = x.AccountBalance.Amount.ToCustomCurrency(),
+                            Amount = (x.AccountBalance?.Amount ?? 0m).ToCustomCurrency(),
                             Number = x.AccountNumber,
                             Name = $"{x.AccountDetails.Field1} {x.AccountDetails.Field3} {x.AccountDetails.Field2}",
                             Closed = x.Comments is not null && (x.Comments.Any(c => CloseRevolvingAccountStatuses.All.Contains(c.Code)) || x.Status.ToLower() == "closed"),
@@ -185,7 +184,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                         closedRevolvers.Select(x => new RevolvingAccountItem
                         {
                             Id = x.Id,
-                            Amount = x.AccountBalance.Amount.ToCustomCurrency(),
+                            Amount = (x.AccountBalance?.Amount ?? 0m).ToCustomCurrency(),
                             Number = x.AccountNumber,
                             Name = $"{x.AccountDetails.Field1} {x.AccountDetails.Field3} {x.AccountDetails.Field2}",
                             Closed = x.Comments is not null && (x.Comments.Any(c => CloseRevolvingAccountStatuses.All.Contains(c.Code)) || x.Status.ToLower() == "closed"),
