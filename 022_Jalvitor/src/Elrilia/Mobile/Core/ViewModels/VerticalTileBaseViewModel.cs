@@ -90,7 +90,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         /// <summary>
         /// Bool to enable or disable the "Add account" button.
         /// </summary>
-        public Func<bool> AddAccountCommandCanExecute { set => _addAccountCommandCanExecute = value; }
+        public Func<bool> AddAccountCommandCanExecute { set { _addAccountCommandCanExecute = value; (_addAccountCommand as Command)?.ChangeCanExecute(); } }
         /// <summary>
         /// Bool that informs wether the view loader is in display or not. 
         /// Pass this value to the appropriated layout if needed.
@@ -296,9 +296,22 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             if (!_hasAppeared)
             {
                 this.IsBusy = true;
-                // Fire-and-forget: the returned task is not observed, so exceptions from the
-                // loader are not caught here.
-                System.Threading.Tasks.Task.Run(_loadApiDataFunc);
+                // The load is not awaited here; RunLoaderAsync observes the loader's exceptions.
+                _ = RunLoaderAsync();
+            }
+        }
+
+        private async Task RunLoaderAsync()
+        {
+            try
+            {
+                await Task.Run(_loadApiDataFunc);
+            }
+            catch (Exception ex)
+            {
+                AppCenterLog.BetaLog(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
+                IsBusy = false;
+                await ShowErrorAsync(ResourceKey.GenericErrorMessageText);
             }
         }
 
@@ -308,8 +321,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         public virtual void InitializeCommands()
         {
             // InitializeCommands runs in the constructor, before any setter can assign
-            // _addAccountCommandCanExecute, so a null can-execute is captured here unless a
-            // subclass calls this again.
+            // _addAccountCommandCanExecute, so the can-execute reads the field when queried.
             _addAccountCommand = new Command(() =>
             {
                 if (_tab == TabEnum.Accounts)
@@ -337,7 +349,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
                     _navigationService.NavigateToDefaultView();
                 }
             },
-            _addAccountCommandCanExecute);
+            () => _addAccountCommandCanExecute == null || _addAccountCommandCanExecute());
         }
 
         /// <summary>
