@@ -13,7 +13,8 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// The rules the plan's tiles rest on, with the app's container against the back end's stand-in
     /// (jdoe signed in): the header keeps one credit score tile, which starts as it joins and shows
-    /// the score in effect; the member is a customer by a CIF number, else by the bank's accounts.
+    /// the score in effect; the net worth tile stops loading once its accounts are in; the member is
+    /// a customer by a CIF number, else by the bank's accounts.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PlanTilesTests : HeadlessDeviceTests
@@ -36,6 +37,17 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal(742, tile.Score);
                 Assert.Equal("11/01/2026", tile.DateDescription);
                 Assert.True(tile.IsTileEnable);
+
+                // The net worth tile loads once the app's user has a session (the sign-in's token).
+                var netWorth = Assert.Single(plan.Pills.OfType<NetworthAccountUberTileViewModel>());
+                var token = Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Token;
+                token.BearerToken = "t";
+                netWorth.Init();
+                for (var i = 0; i < 100 && !(netWorth.Accounts?.Count > 0 && !netWorth.ShowLoading); i++)
+                    await Task.Delay(50);
+                token.BearerToken = null;
+                Assert.NotEmpty(netWorth.Accounts);
+                Assert.False(netWorth.ShowLoading);
             });
         }
 
