@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -195,7 +196,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
             // Newest first so that the daily branch's Take(7) keeps the seven most recent days.
             var orderedNetworthData = networthResponse.PfmNetworthList
-                .OrderByDescending(o => o.EffectiveDate);
+                .OrderByDescending(o => DateTime.ParseExact(o.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
 
             // - RESET CHART DATA PROPS - 
             ChartInterval = 7;
@@ -213,7 +214,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                     {
                         // Dates must match "dd/M/yyyy HH:mm:ss" exactly or ParseExact throws;
                         // year*100+month gives a sortable key, e.g. March 2023 becomes 202303.
-                        var effectiveDate = DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", null);
+                        var effectiveDate = DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                         return effectiveDate.Year * 100 + effectiveDate.Month;
                     });
 
@@ -226,7 +227,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                              networth: g.Select(x => x.Networth).Max(),
                              netAssets: g.Select(x => x.NetAssets).Max(),
                              totalLiabilities: g.Select(x => x.TotalLiabilities).Max()))
-                     .OrderBy(i => DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", null))
+                     .OrderBy(i => DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture))
                      .ToList();
 
                 // add the values that are now grouped by months
@@ -242,18 +243,18 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
                 // Group by the years
                 IEnumerable<IGrouping<int, PfmNetworth>> groupedData = orderedNetworthData
-                    .GroupBy(i => DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", null).Year);
+                    .GroupBy(i => DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture).Year);
 
                 // Get one value per year
                 var dataSelected = groupedData
                     .Select(g =>
                         new PfmNetworth(
-                            dateEffective: g.Select(x => x.EffectiveDate).Max(),
-                            dateProcessed: g.Select(x => x.ProcessedDate).Max(),
+                            dateEffective: g.OrderBy(x => DateTime.ParseExact(x.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture)).Last().EffectiveDate,
+                            dateProcessed: g.OrderBy(x => DateTime.ParseExact(x.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture)).Last().ProcessedDate,
                             networth: g.Select(x => x.Networth).Max(),
                             netAssets: g.Select(x => x.NetAssets).Max(),
                             totalLiabilities: g.Select(x => x.TotalLiabilities).Max()))
-                    .OrderBy(i => DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", null))
+                    .OrderBy(i => DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture))
                     .ToList();
 
                 // add the values that are now grouped by years
@@ -268,7 +269,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 var dataSelected = orderedNetworthData.Where(i => i.TotalAssets >= 0).Take(7).ToList();
 
                 // order the data by days ascending
-                dataSelected = dataSelected.OrderBy(i => DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", null)).ToList();
+                dataSelected = dataSelected.OrderBy(i => DateTime.ParseExact(i.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture)).ToList();
 
                 // add the values to the chart
                 foreach (PfmNetworth chartData in dataSelected)
@@ -280,8 +281,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             // Set the chart miniumum down a little just so it displays better visually
             var lastObject = _netWorthChartData.LastOrDefault();
 
-            // Safe because the early return guarantees at least one entry, and every branch adds
-            // at least one point unless the daily filter drops them all, in which case Min throws.
+            // Every branch adds at least one point unless the daily filter drops them all, in
+            // which case the chart stays cleared.
+            if (_netWorthChartData.Count <= 0)
+                return;
+
             var lowestVal = _netWorthChartData.Min(i => i.Networth);
             var highestVal = _netWorthChartData.Max(i => i.Networth);
 
@@ -296,8 +300,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 }
                 else
                 {
-                    lowestVal = lowestVal - (lowestVal * .5m);
-                    highestVal = highestVal + (highestVal * .5m);
+                    lowestVal = lowestVal < 0 ? lowestVal + (lowestVal * .5m) : lowestVal - (lowestVal * .5m);
+                    highestVal = highestVal < 0 ? highestVal - (highestVal * .5m) : highestVal + (highestVal * .5m);
                 }
             }
             else
@@ -372,7 +376,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                     var networthModel = new PfmNetworthResponse();
 
                     networthModel.PfmNetworthList = model.Model.PfmNetworthList
-                        .Where(x => DateTime.ParseExact(x.EffectiveDate, "dd/M/yyyy HH:mm:ss", null) >= DateTime.Now.AddDays(-8))
+                        .Where(x => DateTime.ParseExact(x.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture) >= DateTime.Now.AddDays(-8))
                         .ToList();
 
                     TimeSelected = NetworthInterval.Daily;
@@ -398,6 +402,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 // An empty filter string is passed, so the response covers whatever the API
                 // returns by default for the interval.
                 var networthResponse = await _netWorthApiHandler.GetNetWorth(filterParams: string.Empty, timeFilter: TimeSelected);
+                cancellationToken.ThrowIfCancellationRequested();
 
                 // A null response makes the cast of the null result throw, which ends in the
                 // general catch and returns false.
@@ -408,7 +413,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
                 // The earliest effective date in the response becomes the "Since" date; an empty
                 // list makes Min throw.
-                aggregatedSince = networthResponse.PfmNetworthList.Select(x => DateTime.ParseExact(x.EffectiveDate, "dd/M/yyyy HH:mm:ss", null)).Min();
+                aggregatedSince = networthResponse.PfmNetworthList.Select(x => DateTime.ParseExact(x.EffectiveDate, "dd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture)).Min();
 
                 if (IsCacheableTimeFilters())
                 {
