@@ -167,12 +167,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
             CancellationTokenSource = new CancellationTokenSource();
             var cancellationToken = CancellationTokenSource.Token; // For passing Cancellation Token to API call
+            var ownTokenSource = CancellationTokenSource;
 
             try
             {
                 // get latest network transactions from api
                 var responseTo = await _planApiHanlder.GetNetWorthTransactionsAsync(
-                                   dateTimeTo: DateTimeTo,
+                                   dateTimeTo: dateTo ?? DateTimeTo,
                                    networthInterval: networthInterval,
                                    cancellationToken: cancellationToken);
 
@@ -208,6 +209,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 {
                     hadError = true;
                     System.Diagnostics.Debug.WriteLine($"## [{nameof(NetworthTransactionViewModel)}] Networth; Api Returned A NULL RESPONSE.");
+                    AssignCollections(loadLatest: true);
+                    if (isRefresh is false && null != dataModelFrom.Model)
+                    {
+                        AssignTransactionInformations(responseModel: dataModelFrom.Model);
+                    }
+                    else if (null != dataModelTo.Model)
+                    {
+                        AssignTransactionInformations(responseModel: dataModelTo.Model);
+                    }
                 }
             }
             catch (OperationCanceledException opex)
@@ -235,7 +245,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             finally
             {
                 // The finally block also runs after cancellation, so loading stops and the empty
-                // state is worked out again in every case.
+                // state is worked out again unless a newer load has taken over.
+                if (ReferenceEquals(CancellationTokenSource, ownTokenSource))
+                {
                 IsLoading = false;
                 IsEmpty = null == _PfmTransactionModels || 0 == _PfmTransactionModels.Count;
 
@@ -248,6 +260,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                     // set message text from resource manager
                     ErrorMessage = (hasDataLoadError || hadError) ? _resourceManager.AccountLastPlanTransactionErrorMessage : string.Empty;
                 }));
+                }
             }
 
             // Returns true after a success or a handled error; only a cancellation returns false.
