@@ -158,10 +158,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <param name="experienceId">Id of the tapped offer experience</param>
         public async void IsClickedStat(string experienceId)
         {
-            // Stats are keyed by the central customer id from the layout manager, not by the
-            // cached login used for loading.
-            var userId = await _layoutManager.GetCentralCustomerId().ConfigureAwait(false);
-            await _interactionStudioApiHandler.RecordClickStat(experienceId, userId).ConfigureAwait(false);
+            try
+            {
+                // Stats are keyed by the central customer id from the layout manager, not by the
+                // cached login used for loading.
+                var userId = await _layoutManager.GetCentralCustomerId().ConfigureAwait(false);
+                await _interactionStudioApiHandler.RecordClickStat(experienceId, userId).ConfigureAwait(false);
+            }
+            catch (Exception e)
+            {
+                Debug.WriteLine(e);
+            }
         }
 
         /// <summary>
@@ -170,8 +177,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <param name="experienceId">Id of the displayed offer experience</param>
         public async void IsDisplayedStat(string experienceId)
         {
-            var userId = await _layoutManager.GetCentralCustomerId().ConfigureAwait(false);
-            await _interactionStudioApiHandler.RecordDisplayedStat(experienceId, userId).ConfigureAwait(false);
+            try
+            {
+                var userId = await _layoutManager.GetCentralCustomerId().ConfigureAwait(false);
+                await _interactionStudioApiHandler.RecordDisplayedStat(experienceId, userId).ConfigureAwait(false);
+            }
+            catch (Exception e)
+            {
+                Debug.WriteLine(e);
+            }
         }
         #endregion
 
@@ -219,15 +233,16 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                                 offer.ComponentCommunications.Verticals?.Count > 0
                                 ? offer.ComponentCommunications.Verticals[0]?.TreatmentMixTag ?? string.Empty
                                 : string.Empty,
-                            MainText = contentArea.MainText ?? string.Empty,
-                            ButtonText = contentArea.Experience.Cta.CtaFields.DisplayText ?? "Learn More",
+                            MainText = contentArea?.MainText ?? string.Empty,
+                            ButtonText = contentArea?.Experience.Cta.CtaFields.DisplayText ?? "Learn More",
                             ImageSource = imageUri ?? string.Empty,
-                            LearnMore = new OfferLearnMoreButton(contentArea, contentArea.Experience.Cta.CtaFields.DisplayText, contentArea.Experience.Cta.CtaFields.ActionLink, _verticalsHelpers),
-                            Disclaimer = contentArea.Disclosures?.DependentBody ?? string.Empty,
-                            PersonalizedText = contentArea.HeaderLine ?? string.Empty,
+                            LearnMore = new OfferLearnMoreButton(contentArea ?? new DecisionOffersFieldsOutput(), contentArea?.Experience.Cta.CtaFields.DisplayText, contentArea?.Experience.Cta.CtaFields.ActionLink, _verticalsHelpers),
+                            Disclaimer = contentArea?.Disclosures?.DependentBody ?? string.Empty,
+                            PersonalizedText = contentArea?.HeaderLine ?? string.Empty,
                             IsVisible = true
                         };
                     offersList.Add(output);
+                    if (contentArea?.OfferHighlights == null) continue;
                     // Every highlight becomes its own card. It shares the parent offer's image,
                     // disclaimer, header line and communication/treatment ids, and uses its own
                     // title, content and call to action.
@@ -244,7 +259,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                                 TreatmentMixTag = offer.ComponentCommunications.Verticals?.Count > 0 ? offer.ComponentCommunications.Verticals[0]?.TreatmentMixTag ?? string.Empty : string.Empty,
                                 MainText = item.Title ?? string.Empty,
                                 Content = item.Content ?? string.Empty,
-                                ButtonText = item.Cta.CtaFields.DisplayText ?? "Learn More",
+                                ButtonText = item.Cta?.CtaFields.DisplayText ?? "Learn More",
                                 Disclaimer = contentArea.Disclosures?.DependentBody ?? string.Empty,
                                 ImageSource = imageUri ?? string.Empty,
                                 PersonalizedText = contentArea.HeaderLine ?? string.Empty,
@@ -290,7 +305,16 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             // co-branding URL fetched from the profile service before anything is opened.
             if (Constants.iAgreeLink.Equals(arg.OfferActionLink, System.StringComparison.OrdinalIgnoreCase))
             {
-                urlToOpen = await _profileServiceApiHandler.RetrieveCobrandingUrl().ConfigureAwait(false);
+                try
+                {
+                    urlToOpen = await _profileServiceApiHandler.RetrieveCobrandingUrl().ConfigureAwait(false);
+                }
+                catch (Exception e)
+                {
+                    Debug.WriteLine(e);
+                    MainThread.BeginInvokeOnMainThread(() => _errorService.ShowGenericDialog(e));
+                    return;
+                }
             }
 
             // The loan-studio flag is decided from the link as received, before the iAgree
@@ -321,7 +345,16 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             var urlToOpen = arg.OfferActionLink;
             if (Constants.iAgreeLink.Equals(arg.OfferActionLink, System.StringComparison.OrdinalIgnoreCase))
             {
-                urlToOpen = await _profileServiceApiHandler.RetrieveCobrandingUrl().ConfigureAwait(false);
+                try
+                {
+                    urlToOpen = await _profileServiceApiHandler.RetrieveCobrandingUrl().ConfigureAwait(false);
+                }
+                catch (Exception e)
+                {
+                    Debug.WriteLine(e);
+                    MainThread.BeginInvokeOnMainThread(() => _errorService.ShowGenericDialog(e));
+                    return;
+                }
             }
 
             if (arg.OfferActionLink.Contains("LoanProcessing/Apply?"))
