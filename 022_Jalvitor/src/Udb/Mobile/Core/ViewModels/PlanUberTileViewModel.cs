@@ -417,11 +417,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                     return true;
                 }
                 var result = await _planSpendingApiHandler.GetSpendingAsync(GetKeyForSelectedPeriodSelector(AppConstants.PlanningTilePeriodSelectedIndex));
+                if (result != null)
+                {
+                    result.LastUpdateDateTime = DateTime.Now;
+                }
                 _mainThreadService.SmartBeginInvokeOnMainThread(() =>
                 {
                     if (result != null)
                     {
-                        result.LastUpdateDateTime = DateTime.Now;
                         ApiResponseSourceCaptured(RawDataPayloadOtherInfo.PlanSpendingApiCall, XamarinHelpers.IsDataFromCache);
                     }
                     CommonExecuteExtended(null, null);
@@ -447,7 +450,6 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             }
             catch (Exception ex)
             {
-                _refreshed = false;
                 AppCenterHelper.TrackError(ex);
                 return false;
             }
@@ -498,7 +500,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 var cachedDataModelSpending = ReadCachedSpendingDataModel(DataModelSpendingCacheKey);
                 // The cached spending replaces the shown model only when it is newer or nothing
                 // dated is shown, so an older cache cannot overwrite fresher API data.
-                if (cachedDataModelSpending == null || _dataModelSpending?.LastUpdateDateTime == null || cachedDataModelSpending.LastUpdateDateTime > _dataModelSpending.LastUpdateDateTime)
+                if (cachedDataModelSpending != null && (_dataModelSpending?.LastUpdateDateTime == null || cachedDataModelSpending.LastUpdateDateTime > _dataModelSpending.LastUpdateDateTime))
                 {
                     DataModelSpending = cachedDataModelSpending;
                     MonthSpendingValue = decimal.Negate(DataModelSpending?.Values?.FirstOrDefault() ?? 0m);
