@@ -108,15 +108,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
             if (content == null)
                 return;
 
-            // Because && binds tighter than ||, an account whose EarnBasedAccountType is
-            // BusinessExternal or ConsumerExternal matches even when that option is not chosen.
-            // Only the AllExternal and AccountType checks depend on the flags.
+            // Each account type only matches when its option is chosen.
             var aggregates = _aggregatedAccounts.Where(x =>
                 (content.IsAll && x.EarnBasedAccountType == EarnBasedAccountType.AllExternal ||
-                    (content.IsBusiness && x.AccountType == EarnBasedAccountType.BusinessExternal ||
-                    x.EarnBasedAccountType == EarnBasedAccountType.BusinessExternal) ||
-                    (content.IsConsumers && x.AccountType == EarnBasedAccountType.ConsumerExternal ||
-                    x.EarnBasedAccountType == EarnBasedAccountType.ConsumerExternal))).ToList();
+                    (content.IsBusiness && (x.AccountType == EarnBasedAccountType.BusinessExternal ||
+                    x.EarnBasedAccountType == EarnBasedAccountType.BusinessExternal)) ||
+                    (content.IsConsumers && (x.AccountType == EarnBasedAccountType.ConsumerExternal ||
+                    x.EarnBasedAccountType == EarnBasedAccountType.ConsumerExternal)))).ToList();
 
             var temp = new List<AccountAggregation>();
 
@@ -126,7 +124,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
                 // Fills in empty lists so the loop below and later readers of storage never meet a
                 // null Accounts or Aggregates.
                 e.Accounts ??= new List<SelfDirectedTradingAccount>();
-                e.Aggregates ??= new List<AccountAggregation>();
+                e.Aggregates = new List<AccountAggregation> { e };
 
                 var request = new BorrowAggregateRequest
                 {
@@ -142,8 +140,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 
                 if (borrowResponse.IsSuccessful)
                 {
-                    // The fetched accounts go into each child aggregate, not into e itself. If
-                    // Aggregates was just created empty, the response is dropped.
+                    // The fetched accounts go into each child aggregate; e is its own only child.
                     foreach (var el in e.Aggregates)
                     {
                         el.Accounts.AddRange(borrowResponse.Data.SelectMany(x => x.AggregatedAccounts).ToList().Select(acc => new SelfDirectedTradingAccount
@@ -159,8 +156,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
             }
 
             // This runs after every request has finished, so each stored aggregate ends up listing
-            // only itself as its child. Anything filled into the old child lists above is replaced
-            // here.
+            // only itself as its child, keeping the accounts filled in above.
             foreach (var e in temp)
             {
                 e.Aggregates = new List<AccountAggregation> { e };
