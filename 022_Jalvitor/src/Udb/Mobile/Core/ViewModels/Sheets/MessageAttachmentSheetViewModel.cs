@@ -122,12 +122,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 
                             // The action sheet is awaited through ContinueWith, which returns at
                             // once. The user's choice is then handled on the main thread, outside
-                            // this try block, so exceptions there are not caught by it.
+                            // this try block, so exceptions there are caught by a handler inside it.
                             await Navigation.NavigateModalTo<ActionSheetPageViewModel>(true, cancelText, sublist).ContinueWith(
                                 pickTask =>
                                 {
                                     Device.BeginInvokeOnMainThread(async () =>
                                     {
+                                        try
+                                        {
                                         pickTask.Result.FixStatusBar();
                                         var action = await pickTask.Result.WaitForInput();
                                         if (action == cameraText)
@@ -136,7 +138,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
                                             if (file == null)
                                                 return;
 
-                                            var stream = await file.OpenReadAsync();
+                                            using var stream = await file.OpenReadAsync();
                                             // Camera photos are compressed before encoding, but
                                             // gallery picks are sent uncompressed.
                                             var compressionResponse = await _imageCompressionService.CompressImageAsync(stream);
@@ -167,7 +169,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
                                             if (result == null)
                                                 return;
 
-                                            var fileContent = await result.OpenReadAsync();
+                                            using var fileContent = await result.OpenReadAsync();
                                             resultsBuilder.SetContent(Convert.ToBase64String(fileContent.ToArray()));
 
                                             var formattedExtension = Path.GetExtension(result.FullPath).Replace(".", string.Empty).ToUpper();
@@ -193,6 +195,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
                                         // The action sheet is closed first, then this sheet.
                                         await pickTask.Result.Back();
                                         await Close().ConfigureAwait(false);
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            await _errorService.HandleErrorAsync(ex);
+                                        }
                                     });
 
                                     return Task.CompletedTask;
@@ -232,7 +239,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
                                 _ = _dialogService.ShowDialog(AppResource.GetString("File_Not_Supported_Error_Message_Heading"), AppResource.GetString("Supported_File_Error_Subtext"), AppResource.GetString("Just_Got_It"));
                                 return;
                             }
-                            var fileContent = await result.OpenReadAsync();
+                            using var fileContent = await result.OpenReadAsync();
 
                             var resultsBuilder = new AttachableResultBuilder();
                             resultsBuilder.SetContent(Convert.ToBase64String(fileContent.ToArray()));
