@@ -377,6 +377,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public void EmptyState()
         {
+            if (!MainThread.IsMainThread)
+            {
+                MainThread.InvokeOnMainThreadAsync(() => EmptyState()).Wait();
+                return;
+            }
             // This guard reads the field, not the property. Repeated calls do nothing once the
             // empty state is shown, so the lists are cleared only on the switch from filled to
             // empty.
