@@ -104,7 +104,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>
         /// Command that navigates to the Evovent chat.
         /// </summary>
-        public ICommand OpenEvoChatCommand { private get => _openEvoChatCommand; set => SetProperty(ref _openEvoChatCommand, value); }
+        public ICommand OpenEvoChatCommand { get => _openEvoChatCommand; set => SetProperty(ref _openEvoChatCommand, value); }
 
         /// <summary>
         /// Backing field for IconsCommand
@@ -114,7 +114,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>
         /// Command for Icons
         /// </summary>
-        public ICommand IconsCommand { private get => _iconsCommand; set => SetProperty(ref _iconsCommand, value); }
+        public ICommand IconsCommand { get => _iconsCommand; set => SetProperty(ref _iconsCommand, value); }
 
         /// <summary>
         /// Backing field for GetStartedCommand.
@@ -124,7 +124,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>
         /// Command for GetStartedCommand.
         /// </summary>
-        public ICommand GetStartedCommand { private get => _getStartedCommand; set => SetProperty(ref _getStartedCommand, value); }
+        public ICommand GetStartedCommand { get => _getStartedCommand; set => SetProperty(ref _getStartedCommand, value); }
 
         /// <summary>
         /// Backing field for OptionSelectedCommand.
@@ -134,7 +134,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>
         /// Command for OptionSelected items.
         /// </summary>
-        public ICommand OptionSelectedCommand { private get => _optionSelectedCommand; set => SetProperty(ref _optionSelectedCommand, value); }
+        public ICommand OptionSelectedCommand { get => _optionSelectedCommand; set => SetProperty(ref _optionSelectedCommand, value); }
 
         /// <summary>
         /// Backing field for the default placeholder items
@@ -424,8 +424,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 if (menuOption.MenuOption is not null)
                 {
                     // Finds where this menu option's tab goes. A label that is already present
-                    // resolves to its existing index, so a second placeholder sharing that label
-                    // inserts again at the same position rather than at the end. A new label
+                    // resolves to its existing index, and a second placeholder sharing that label
+                    // adds no further tab. A new label
                     // resolves to Options.Count and is appended. For example, with tabs [All,
                     // Common], "All" gives 0 and a new label gives 2.
                     var index = Options.FirstOrDefault(o => o.Key == menuOption.MenuOption)?.Key switch
@@ -438,6 +438,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                     // thread, because nothing after the insert touches the UI.
                     await MainThread.InvokeOnMainThreadAsync(() =>
                     {
+                        if (Options.Any(o => o.Key == menuOption.MenuOption)) return;
                         try
                         {
                             // Insert can throw the duplicate-item ArgumentException named in the
