@@ -1,12 +1,18 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -75,6 +81,44 @@ namespace Jalvitor.Tests.Mobile
 
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
                 Assert.True(await container.Resolve<ICIFService>().IsCustomer()));
+        }
+    }
+
+    /// <summary>
+    /// The net worth chart tile draws the interval's answer: the seven newest days (across a month's
+    /// end), each year at its latest date, an axis that holds a flat negative net worth, and an empty
+    /// chart (not a crash) when no day has assets.
+    /// </summary>
+    public sealed class NetworthChartTileTests
+    {
+        private static async Task<NetworthChartTileViewModel> Fetched(NetworthInterval interval, params PfmNetworth[] points)
+        {
+            var answer = new PfmNetworthResponse { PfmNetworthList = points.ToList() };
+            var api = Jalvitor.Tests.Core.CoreUtilitiesTests.Fake<INetworthApiHandler>.Create((m, a) => m.Name == nameof(INetworthApiHandler.GetNetWorth)
+                ? (object)Task.FromResult(answer) : new Func<Task<PfmNetworthResponse>>(() => Task.FromResult(answer)));
+            var tile = new NetworthChartTileViewModel(null, api, Recorder.Of<ILocalCacheHelper>()) { TimeSelected = interval };
+            tile.SetDataModelCacheKey(interval);
+            await tile.FetchNetWorthNewDataAsync(default);
+            return tile;
+        }
+
+        private static PfmNetworth Point(DateTime date, decimal assets, decimal networth = 100) =>
+            new PfmNetworth(date.ToString(PfmNetworth.EffectiveDateFormat, CultureInfo.InvariantCulture), null, networth, assets, 0);
+
+        [Fact]
+        public async Task The_chart_shows_the_newest_days_each_years_latest_date_and_a_valid_axis()
+        {
+            var daily = await Fetched(NetworthInterval.Daily, Enumerable.Range(0, 9).Select(i => Point(new DateTime(2026, 1, 26).AddDays(i), 10)).ToArray());
+            Assert.Equal(new[] { 28, 29, 30, 31, 1, 2, 3 }, daily.NetWorthChartData.Select(p => p.OccurredDate.Value.Day));
+
+            var yearly = await Fetched(NetworthInterval.Yearly, Point(new DateTime(2025, 3, 15), 10), Point(new DateTime(2025, 11, 2), 10));
+            Assert.Equal(new DateTime(2025, 11, 2), Assert.Single(yearly.NetWorthChartData).OccurredDate);
+
+            var flat = await Fetched(NetworthInterval.Daily, Point(new DateTime(2026, 2, 5), 10, -2000), Point(new DateTime(2026, 2, 6), 10, -2000));
+            Assert.True(flat.MinValue < flat.MaxValue);
+
+            var noAssets = await Fetched(NetworthInterval.Daily, Point(new DateTime(2026, 2, 5), -5), Point(new DateTime(2026, 2, 6), -5));
+            Assert.Empty(noAssets.NetWorthChartData);
         }
     }
 }
