@@ -279,9 +279,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             // A blank placeholder entry is always kept at index 0, matching the field's initial
             // value. The caller's list is mutated and stored rather than copied.
             _filteredAccounts.Insert(0, new BorrowingFilterModel { Title = " ", IsSelected = false });
-            // This is evaluated after the insert, so the list always has at least one item at this
-            // point.
-            IsFiltered = accounts.Any();
+            // The placeholder at index 0 is skipped, so only chosen accounts count.
+            IsFiltered = accounts.Skip(1).Any();
         }
         private void InitCommands()
         {
@@ -398,16 +397,16 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             {
                 // On All_activity the axis maximum is the peak Credits plus the peak Loans, even
                 // when they occur on different dates. For example, peaks of 500 and 2000 give
-                // 2500, so a stacked total always fits. Max throws if NetWorthChartData is empty.
-                MaxValue = (double)(NetWorthChartData.Max(x => x.Credits) + NetWorthChartData.Max(x => x.Loans));
+                // 2500, so a stacked total always fits. An empty NetWorthChartData gives 0.
+                MaxValue = (double)(NetWorthChartData.Select(x => x.Credits).DefaultIfEmpty().Max() + NetWorthChartData.Select(x => x.Loans).DefaultIfEmpty().Max());
             }
             else if (selectedTab == BorrowingTabOption.Loans.ToString())
             {
-                MaxValue = (double)(NetWorthChartData.Max(a => a.Loans));
+                MaxValue = (double)(NetWorthChartData.Select(a => a.Loans).DefaultIfEmpty().Max());
             }
             else if (selectedTab == BorrowingTabOption.Credits.ToString())
             {
-                MaxValue = (double)(NetWorthChartData.Max(a => a.Credits));
+                MaxValue = (double)(NetWorthChartData.Select(a => a.Credits).DefaultIfEmpty().Max());
             }
             // Only dates later than DateTime.MinValue are used to measure the span, so placeholder
             // dates do not stretch it.
