@@ -162,7 +162,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             {
                 TransactionFilter = PfmTransactionType.NotDefined;
 
-                _filterIsApplied = true;
+                FilterIsApplied = true;
             }
 
             await LoadAsync();
