@@ -80,23 +80,31 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public async override Task LoadAsync(CancellationToken cancellationToken = default)
         {
-            // The loading indicator is turned on before the cancellation check, so an early cancel
-            // returns with it still showing.
+            // The loading indicator is turned on before the cancellation check and turned off on
+            // every exit, including an early cancel.
             ShowLoading(true);
-
-            if (cancellationToken.IsCancellationRequested)
-                return;
-
-            UdbExploreCreditSummaryResponse data = await _creditScoreApiHandler.GetAssetsProtectionLoanSummaryAsync(cancellationToken);
-
-            Title = "Loan Collections";
-
-
-            // With no data or no loans the empty state is shown; FillView then returns at once for
-            // null data or loans, and leaves an empty loan list with a zero total.
-            if (data == null || data?.Loans == null || data?.Loans.Count == 0)
+            try
             {
-                ShowEmptyState = true;
+                if (cancellationToken.IsCancellationRequested)
+                    return;
+
+                UdbExploreCreditSummaryResponse data = await _creditScoreApiHandler.GetAssetsProtectionLoanSummaryAsync(cancellationToken);
+
+                Title = "Loan Collections";
+
+
+                // With no data or no loans the empty state is shown; FillView then returns at once for
+                // null data or loans, and leaves an empty loan list with a zero total.
+                if (data == null || data?.Loans == null || data?.Loans.Count == 0)
+                {
+                    ShowEmptyState = true;
+
+                    FillView(data);
+
+                    ShowLoading(false);
+
+                    return;
+                }
 
                 FillView(data);
 
@@ -104,12 +112,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
                 return;
             }
-
-            FillView(data);
-
-            ShowLoading(false);
-
-            return;
+            finally
+            {
+                ShowLoading(false);
+            }
         }
 
         /// <summary>
