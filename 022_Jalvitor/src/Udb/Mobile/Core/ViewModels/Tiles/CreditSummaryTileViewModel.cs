@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         #region Public Properties
 
-        public ILayoutManager LayoutManager { get; }
+        public ILayoutManager LayoutManager => _layoutManager;
 
         public string FooterText
         {
@@ -125,6 +125,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         private void InitCommand()
         {
             FooterCommand = new Command(OnFooterCommand);
+            OnPropertyChanged(nameof(FooterCommand));
         }
 
         /// <summary>
@@ -181,13 +182,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             var totalBalanceRevolvingAccounts = revolvingAccounts?.Sum(revolvingAcct => revolvingAcct.Balance ?? 0);
             var totalBalanceLoans = installmentLoans?.Sum(loan => loan.CurrentBalance ?? 0);
 
-            // Zero only when both balance lists are null; a single missing list counts as a
+            // Zero when both balance lists are null or the credit limit is 0; a single missing list counts as a
             // balance of 0.
-            if (totalBalanceRevolvingAccounts == null && totalBalanceLoans == null)
+            if ((totalBalanceRevolvingAccounts == null && totalBalanceLoans == null) || _summaryResponse.CreditSummary.TotalCreditLimit == 0)
                 creditSummary.OverallAvailableCreditPercent = 0;
             else
-                creditSummary.OverallAvailableCreditPercent = Math.Round((((totalBalanceRevolvingAccounts ?? 0) + (totalBalanceLoans ?? 0))
-                                                                 + (_summaryResponse.CreditSummary.TotalCreditLimit - ((totalBalanceRevolvingAccounts ?? 0) + (totalBalanceLoans ?? 0)))
+                creditSummary.OverallAvailableCreditPercent = Math.Round(((_summaryResponse.CreditSummary.TotalCreditLimit - ((totalBalanceRevolvingAccounts ?? 0) + (totalBalanceLoans ?? 0)))
                                                                  / _summaryResponse.CreditSummary.TotalCreditLimit) * 100, 0);
 
             #endregion
