@@ -132,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             // refresh relies on these notifications.
             RaisePropertyChanged(() => TotalOutstandingBalance);
             RaisePropertyChanged(() => Title);
+            RaisePropertyChanged(() => SummaryItems);
         }
 
         #endregion
