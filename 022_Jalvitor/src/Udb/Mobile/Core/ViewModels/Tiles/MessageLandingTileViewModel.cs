@@ -101,7 +101,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         {
             // Only unread messages are marked read on the server. If the call fails to return a
             // case, the message keeps its existing cases.
-            if (message.IsNew && (await _messageCenterApiHandler.MessageDetailUpdateRead(message.CaseReNr).ConfigureAwait(false))?.Cases?.FirstOrDefault() is MessageCenterCase updatedMessage)
+            if (message.IsNew && (await _messageCenterApiHandler.MessageDetailUpdateRead(message.CaseReNr))?.Cases?.FirstOrDefault() is MessageCenterCase updatedMessage)
             {
                 // The first case is swapped for the server's updated copy. The remaining cases
                 // stay in their original order.
@@ -118,9 +118,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
             // The list is refreshed before navigating so that the read state it shows matches the
             // server.
-            await SetMessagesAsync().ConfigureAwait(false);
+            await SetMessagesAsync();
 
-            NavigationService.NavigateAsync(TileType.MessageDetail, SelectedMessage);
+            await NavigationService.NavigateAsync(TileType.MessageDetail, SelectedMessage);
         }
 
         public void SetDataModelCachedKey()
