@@ -98,7 +98,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             }
             catch(Exception ex)
             {
-
+                ErrorMessage = UnitResources.ErrorTryAgainLater;
+                ShowError = true;
+                HasNoContent = TransactionList == null || TransactionList.Count == 0;
+                _mainThreadService.BeginInvokeOnMainThread(
+                    () => LoadingOverlayHelper.HideLoadingOverlay());
             }
         }
 
@@ -115,7 +119,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         {
             // The request covers only the accounts found in the cached plans, so the cache must be
             // loaded first.
-            string accountIds = SavingAndInvestingPlanAccountModel.GetAccountIds(oldResponse.SavingAndInvestingPlans.SavingAndInvestingAccounts);
+            string accountIds = oldResponse?.SavingAndInvestingPlans == null
+                ? null
+                : SavingAndInvestingPlanAccountModel.GetAccountIds(oldResponse.SavingAndInvestingPlans.SavingAndInvestingAccounts);
 
             PlanSavingAndInvestingResponse response = await _planSavingAndInvestingApiHandler.GetPlanSavingAndInvestingAsync(
                accountIds, false);
@@ -125,11 +131,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
             // The comparison runs before the settlements are merged, so it measures only the
             // server data against the cache; carried-over settlements never count as a change.
-            bool hasUpdated = !await CompareDataAsync(oldResponse, newResponse);
+            bool hasUpdated = oldResponse == null || !await CompareDataAsync(oldResponse, newResponse);
 
             // Earlier settlements from the cache are carried into the fresh model before it is
             // saved, so a refresh does not drop them.
-            newResponse.UpdateAndOverwriteSettlements(oldResponse);
+            if (oldResponse != null)
+                newResponse.UpdateAndOverwriteSettlements(oldResponse);
 
             _localCacheHelper.SetCache(newResponse);
 
