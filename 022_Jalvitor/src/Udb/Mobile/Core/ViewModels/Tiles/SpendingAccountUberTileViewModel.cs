@@ -700,6 +700,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             {
                 _loadingService.Show();
 
+                try
+                {
                 var bankSearchResponse = await _aggregatedAccountApiHandler.GetAggregatedAccountsAsync();
 
                 // Tokens are fetched and the validation page opened only when aggregation has not
@@ -745,6 +747,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                 // its separator visible.
                 IsAccountsExpanded = true;
                 SeparatorLineVisibility = true;
+                }
+                finally
+                {
+                    _loadingService.Hide();
+                }
             });
 
             ShowLoading = false;
