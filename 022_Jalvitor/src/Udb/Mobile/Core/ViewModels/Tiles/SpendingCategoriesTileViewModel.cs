@@ -130,7 +130,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                 // Matches by display text, case-insensitively, so every entry sharing the tapped
                 // name is charted. Throws if no response has been loaded yet, because
                 // spendCategories is still null.
-                chartedData = chartedData.Where(x => x.Text.ToLower() == s.Text.ToLower()).ToList();
+                chartedData = chartedData.Where(x => x.Text?.ToLower() == s.Text?.ToLower()).ToList();
                 // The shared charted list is cleared before refilling, so it ends up holding only
                 // the tapped category.
                 SpendingHelper.ChartedCategories.Clear();
