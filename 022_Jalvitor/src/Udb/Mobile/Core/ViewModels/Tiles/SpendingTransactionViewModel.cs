@@ -54,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         /// <summary>
         /// Runs as async void, so any exception is caught and logged here instead of reaching a
-        /// caller; on failure the tile keeps whatever state was set before the throw.
+        /// caller; on failure the tile shows its error state.
         /// </summary>
         public override async void Init()
         {
@@ -149,6 +149,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
+                ErrorMessage = UnitResources.ErrorTryAgainLater;
+                ShowError = __isErrorVisible = true;
             }
         }
         #endregion
