@@ -73,6 +73,30 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// The credit summary's available credit is the share of the revolving limit that the open balances
+        /// leave; with open loans but no revolving limit it is 0 and the tile still loads.
+        /// </summary>
+        [Fact]
+        public void The_credit_summary_gives_the_share_of_the_limit_left_and_loads_with_no_limit()
+        {
+            decimal Percent(params Jalvitor.Udb.Models.CreditScores.UdbTradeLineAccount[] revolving)
+            {
+                var summary = new Jalvitor.Udb.Models.CreditScores.UdbExploreCreditSummaryResponse { CreditSummary = new Jalvitor.Udb.Models.CreditScores.UdbCreditSummary() };
+                var trades = new Jalvitor.Udb.Models.CreditScores.UdbCreditProfileTradeLinesResponse { RevolvingAccounts = revolving.ToList(),
+                    Loans = new() { new Jalvitor.Udb.Models.CreditScores.UdbTradeLineAccount { Status = "Open", CurrentBalance = 500 } } };
+                var api = Jalvitor.Tests.Core.CoreUtilitiesTests.Fake<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.ICreditScoreApiHandler>.Create((m, a) =>
+                    m.Name == "GetExploreCreditSummary" ? Task.FromResult(summary) : Task.FromResult(trades));
+                var tile = new Jalvitor.Udb.Mobile.Core.ViewModels.Tiles.CreditSummaryTileViewModel(null, api, null);
+                tile.Init();
+                Assert.False(tile.ErrorVisibility);
+                return summary.CreditSummary.OverallAvailableCreditPercent;
+            }
+
+            Assert.Equal(0m, Percent());
+            Assert.Equal(25m, Percent(new Jalvitor.Udb.Models.CreditScores.UdbTradeLineAccount { Status = "open", Limit = 1000, Balance = 250 }));
+        }
+
         [Fact]
         public async Task A_member_is_a_customer_by_a_cif_number_else_by_the_banks_accounts()
         {
