@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
@@ -6,12 +7,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
     /// Request to attach a username and password to a user id. By default, RequiredAttribute
     /// rejects both null and empty strings during model validation.
     /// </summary>
-    public sealed class UdbAddUserCredentialsRequest
+    public sealed class UdbAddUserCredentialsRequest : IValidatableObject
     {
         [Required]
         public int UserId
         {
-            get => userId;
+            get => userId ?? 0;
             set => userId = value;
         }
 
@@ -29,7 +30,15 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
             set => password = value;
         }
 
-        private int userId;
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            if (userId == null)
+            {
+                yield return new ValidationResult("The UserId field is required.", new[] { nameof(UserId) });
+            }
+        }
+
+        private int? userId;
         private string username;
         private string password;
         public string OldPassword { get; set; }
