@@ -113,9 +113,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         {
             if (fieldList != null && fieldList.Count > 0)
             {
-                // Only the first entry of fieldList is wrapped; with three fields, two are
-                // dropped. The wrapper gets default origin and type.
-                this.AddPlaceholderInsert(componentType, new List<BaseComponentOutput>() { new BaseComponentOutput(default(ComponentOrigin), default(ComponentType), fieldList.FirstOrDefault()) });
+                // Each entry of fieldList is wrapped in its own component. The wrappers get
+                // default origin and type.
+                this.AddPlaceholderInsert(componentType, fieldList.Select(field => new BaseComponentOutput(default(ComponentOrigin), default(ComponentType), field)).ToList());
             }
         }
 
