@@ -290,10 +290,15 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         /// <summary>Returns a set of tiles ordered by largest to smallest.</summary>
         public System.Collections.Generic.IEnumerable<CarouselTileFieldsOutput> Tiles
         {
-            // Throws if the container was built with the parameterless constructor or with a null
-            // dictionary, because _carousels is then null.
+            // Yields nothing if the container was built with the parameterless constructor or with
+            // a null dictionary, because _carousels is then null.
             get
             {
+                if (_carousels == null)
+                {
+                    yield break;
+                }
+
                 // Foreach Key/Value position
                 foreach (var carousel in _carousels)
                 {
