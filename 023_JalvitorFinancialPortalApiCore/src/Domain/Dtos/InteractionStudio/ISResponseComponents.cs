@@ -72,9 +72,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         public string finalYesCtaText { get; set; } // 5
         public string contentZone { get; set; } // 6
         /// <summary>
-        /// Private, so Newtonsoft.Json skips both flags under default settings and they stay false.
+        /// Private, but marked with JsonProperty so Newtonsoft.Json reads and writes both flags.
         /// </summary>
+        [JsonProperty]
         bool inAppLink { get; set; } // 7
+        [JsonProperty]
         bool showSpeedBump { get; set; } // 8
         public string webUrl { get; set; } // 9
         public string campaign { get; set; } // 10
