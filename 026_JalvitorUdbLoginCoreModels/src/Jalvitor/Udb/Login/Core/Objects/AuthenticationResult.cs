@@ -7,31 +7,30 @@ using System.Collections.Generic;
 namespace Jalvitor.Udb.Login.Core.Objects
 {
     /// <summary>
-    /// Setters are public but getters private, so other code can fill this result yet never read it
-    /// back; only reflection-based serializers or this class itself see the values.
+    /// Getters and setters are public, so other code can fill this result and read it back.
     /// </summary>
     public sealed class AuthenticationResult
     {
-        public AuthenticationStatus AuthStatus { private get; set; }
-        public Guid AuthToken { private get; set; }
-        public string Token { private get; set; }
-        public long TokenExpires { private get; set; }
-        public Guid ChallengeToken { private get; set; }
-        public string RefreshToken { private get; set; }
-        public bool Success { private get; set; }
-        public IEnumerable<string> Errors { private get; set; }
+        public AuthenticationStatus AuthStatus { get; set; }
+        public Guid AuthToken { get; set; }
+        public string Token { get; set; }
+        public long TokenExpires { get; set; }
+        public Guid ChallengeToken { get; set; }
+        public string RefreshToken { get; set; }
+        public bool Success { get; set; }
+        public IEnumerable<string> Errors { get; set; }
         
-        public bool IsBRIVODORRegistered { private get; set; }
-        public string FullName { private get; set; }
-        public string TelephoneNumber { private get; set; }
-        public string Email { private get; set; }
-        public int BrandId { private get; set; }
-        public DateTimeOffset? LastLogin { private get; set; }
-        public bool HasSecurityQuestions { private get; set; }
-        public bool InsightsAvailable { private get; set; }
-        public bool EmailNotificationAvailable { private get; set; }
-        public bool SmsNotificationAvailable { private get; set; }
-        public Device DeviceInfo { private get; set; }
+        public bool IsBRIVODORRegistered { get; set; }
+        public string FullName { get; set; }
+        public string TelephoneNumber { get; set; }
+        public string Email { get; set; }
+        public int BrandId { get; set; }
+        public DateTimeOffset? LastLogin { get; set; }
+        public bool HasSecurityQuestions { get; set; }
+        public bool InsightsAvailable { get; set; }
+        public bool EmailNotificationAvailable { get; set; }
+        public bool SmsNotificationAvailable { get; set; }
+        public Device DeviceInfo { get; set; }
 
         public AuthenticationResult()
         {
