@@ -13,13 +13,13 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// <summary>
         /// Not marked Required, so an omitted method binds to the enum default.
         /// </summary>
-        public OtpDeliveryMethod AuthenticationMethod { private get; set; }
+        public OtpDeliveryMethod AuthenticationMethod { get; set; }
         [Required]
-        public string UserName { private get; set; }
+        public string UserName { get; set; }
         /// <summary>
         /// Required on a non-nullable Guid never fails, since an omitted value binds to Guid.Empty.
         /// </summary>
         [Required]
-        public Guid ChallengeToken { private get; set; }
+        public Guid ChallengeToken { get; set; }
     }
 }
