@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Login.Core.Models
     /// </summary>
     public sealed class ReadOnlyTokenResponse
     {
-        public string AccessToken { private get; set; }
-        public long ExpiresIn { private get; set; }
+        public string AccessToken { get; set; }
+        public long ExpiresIn { get; set; }
     }
 }
