@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         }
 
         /// <summary>
-        /// This is the only readable property, so it is the one the serializer can emit from the
+        /// The getter turns the stored enum into text, so the serializer emits the description from the
         /// getter.
         /// </summary>
         [JsonProperty("status")]
