@@ -12,6 +12,7 @@ namespace Calnezo.Integration.CARiskMinder.iOS.DependencyServices
         string LogTag;
         RiskAuthDeviceDNA.RMDeviceInventory _riskMinder;
         string _deviceDNA = null;
+        bool _deviceDNAFailed = false;
 
         public static void InitCAMobileLibraries() { }
 
@@ -19,9 +20,9 @@ namespace Calnezo.Integration.CARiskMinder.iOS.DependencyServices
         {
             ExecuteDeviceDNA();
 
-            // Polls every two seconds and returns only once the completion callback has stored a
-            // non-null fingerprint.
-            while (_deviceDNA == null)
+            // Polls every two seconds and returns once the completion callback has stored a
+            // non-null fingerprint, or the failure callback has fired (returning null).
+            while (_deviceDNA == null && !_deviceDNAFailed)
             {
                 await Task.Delay(TimeSpan.FromSeconds(2));
             }
@@ -35,12 +36,13 @@ namespace Calnezo.Integration.CARiskMinder.iOS.DependencyServices
         }
 
         /// <summary>
-        /// A failure leaves the field null, so the polling loop in ExecuteDeviceDNAAndReturnString
-        /// keeps waiting.
+        /// A failure leaves the field null and marks the run as failed, so the polling loop in
+        /// ExecuteDeviceDNAAndReturnString stops waiting.
         /// </summary>
         public sealed override void DidFailWithError(NSError error)
         {
             _deviceDNA = null;
+            _deviceDNAFailed = true;
         }
 
         /// <summary>
@@ -57,6 +59,7 @@ namespace Calnezo.Integration.CARiskMinder.iOS.DependencyServices
             // Clears any earlier result so the poll waits for this run's fingerprint rather than
             // returning the previous one.
             _deviceDNA = null;
+            _deviceDNAFailed = false;
 
             _riskMinder = new RiskAuthDeviceDNA.RMDeviceInventory();
             _riskMinder.CompressionEnabled = true;
