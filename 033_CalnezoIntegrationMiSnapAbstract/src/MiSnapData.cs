@@ -3,8 +3,8 @@ namespace Calnezo.Integration.MiSnap.Abstractions
     public sealed class MiSnapData
     {
         /// <summary>
-        /// Set-only properties: values stored here cannot be read back through this type's shown
-        /// members.
+        /// Properties backed by private fields: values stored here can be read back through this
+        /// type's getters.
         /// </summary>
         private byte[] imageBytes;
         private string base64Image;
@@ -27,16 +27,19 @@ namespace Calnezo.Integration.MiSnap.Abstractions
 
         public byte[] ImageBytes
         {
+            get => this.imageBytes;
             set => this.imageBytes = value;
         }
 
         public string Base64Image
         {
+            get => this.base64Image;
             set => this.base64Image = value;
         }
 
         public string MiSnapMIBIData
         {
+            get => this.mibiData;
             set => this.mibiData = value;
         }
     }
