@@ -46,9 +46,12 @@ namespace DalvaNo.iOS
 
         public void Setup(string appKey)
         {
-            // Setup always uses Development evaluation mode, whatever build is running, so
-            // production builds also set up in that mode.
+            // Debug builds set up in Development evaluation mode; other builds use Production.
+#if DEBUG
             AlsatoSDK.SetupWithAppKeyAndEvaluationMode(appKey, EvaluationModeType.Development);
+#else
+            AlsatoSDK.SetupWithAppKeyAndEvaluationMode(appKey, EvaluationModeType.Production);
+#endif
         }
 
         public void SetVisitorData(Dictionary<string, object> visitorData)
