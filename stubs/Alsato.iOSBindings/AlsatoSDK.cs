@@ -8,6 +8,7 @@ namespace Alsato.iOSBindings.SDK
 	public enum EvaluationModeType
 	{
 		Development,
+		Production,
 	}
 
 	public static class AlsatoSDK
