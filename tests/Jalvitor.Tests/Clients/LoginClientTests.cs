@@ -50,6 +50,18 @@ namespace Jalvitor.Tests.Clients
         }
 
         [Fact]
+        public async Task Sign_in_passcode_request_carries_the_user_and_the_challenge()
+        {
+            using var server = new LocalHttpServer(r => (200, "{}"));
+            var challenge = Guid.NewGuid();
+
+            await new OtpClient(Manager(server)).GetOtpLogin(new GetLoginOtpRequest { UserName = "jdoe", ChallengeToken = challenge }, CancellationToken.None);
+
+            var body = JObject.Parse(server.Requests.Single().Body);
+            Assert.Equal(("jdoe", challenge), ((string)body["UserName"], (Guid)body["ChallengeToken"]));
+        }
+
+        [Fact]
         public async Task Organization_lookup_sends_the_name_and_settings_flag_in_the_path()
         {
             using var server = new LocalHttpServer(r => (200, "{\"id\":7,\"name\":\"acme\"}"));
