@@ -22,6 +22,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
         private static void IsSelectedPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
             FullScreenItemVisualStateManagerBehavior itemVisualStateManager = (FullScreenItemVisualStateManagerBehavior)bindable;
+            if (itemVisualStateManager.AssociatedObject == null)
+                return;
             // Selection changes apply even while disabled, and can replace the "Disabled" state.
             VisualStateManager.GoToState(itemVisualStateManager.AssociatedObject.Descendants().OfType<JalvitorFullImageButton>().FirstOrDefault(), itemVisualStateManager.IsSelected ? "Focused" : "Normal");
         }
@@ -29,6 +31,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
         private static void IsEnabledPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
             FullScreenItemVisualStateManagerBehavior itemVisualStateManager = (FullScreenItemVisualStateManagerBehavior)bindable;
+
+            if (itemVisualStateManager.AssociatedObject == null)
+                return;
 
             switch (itemVisualStateManager.IsEnabled)
             {
