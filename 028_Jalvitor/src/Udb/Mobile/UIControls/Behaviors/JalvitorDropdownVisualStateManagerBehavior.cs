@@ -85,7 +85,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
             if (!(bindable is JalvitorDropdownVisualStateManagerBehavior uiControl))
                 return;
 
-            if (uiControl.AssociatedObject.GetView(nameof(SfComboBox), out SfComboBox comboBox))
+            if (newValue != null && uiControl.AssociatedObject.GetView(nameof(SfComboBox), out SfComboBox comboBox))
                 comboBox.CurrentValue(item => item.GetType().GetProperty(newValue.ToString())?.GetValue(item, null));
         }
         #endregion
