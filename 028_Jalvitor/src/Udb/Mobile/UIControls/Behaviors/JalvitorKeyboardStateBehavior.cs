@@ -91,9 +91,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
             if (element.View is null)
                 return;
 
-            // Unregistering uses the current EventName, which already holds the new value, so a
-            // handler added under the old name stays subscribed.
-            element.UnregisterEvent();
+            // EventName already holds the new value, so the handler is removed from both events
+            // before subscribing under the new name.
+            element.View.Focused -= element.OnTriggerHandled;
+            element.View.Unfocused -= element.OnTriggerHandled;
             element.RegisterEvent();
         }
 
