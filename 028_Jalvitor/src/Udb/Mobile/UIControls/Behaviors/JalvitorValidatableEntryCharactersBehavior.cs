@@ -103,6 +103,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
             // added back, so the text keeps one trailing space while focused.
             if (View.IsFocused)
                 View.Text = View.Text?.ReplaceUsingRegex(CharacterType, MaskType).Trim() + " ";
+            else
+                TextPropertyChanged();
         }
 
         private void TextPropertyChanged()
@@ -183,9 +185,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
                 return;
             }
 
-            // MaxLength defaults to 0, so unless it is set, any non-empty unfocused text takes
-            // this branch and is never formatted.
-            if (View.Text.Length > MaxLength)
+            // MaxLength defaults to 0, which applies no length limit.
+            if (MaxLength > 0 && View.Text.Length > MaxLength)
             {
                 View.Text = View.Text.ReplaceLastCharacter(View.Text.RemoveFromEnd(1));
                 return;
@@ -193,7 +194,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
 
             if (isFocused is not null && isFocused.GetValueOrDefault() is not true)
             {
-                double decimalValue = System.Convert.ToDouble(View.Text);
+                if (!double.TryParse(View.Text, out double decimalValue))
+                    return;
                 // For example, with DecimalPlaces 2, 1234.5 becomes "1,234.50" under a culture
                 // that uses commas to group thousands.
                 View.Text = decimalValue.ToString($"N{DecimalPlaces}").Trim();
@@ -211,7 +213,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
                 return;
             }
 
-            if (View.Text.Length > MaxLength)
+            if (MaxLength > 0 && View.Text.Length > MaxLength)
             {
                 View.Text = View.Text.ReplaceLastCharacter(View.Text.RemoveFromEnd(1));
                 return;
@@ -242,7 +244,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
                 return;
             }
             
-            if (View.Text.Length > MaxLength)
+            if (MaxLength > 0 && View.Text.Length > MaxLength)
             {
                 View.Text = View.Text.ReplaceLastCharacter(View.Text.RemoveFromEnd(1));
                 return;
@@ -276,7 +278,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
                 return;
             }
             
-            if (View.Text.Length > MaxLength)
+            if (MaxLength > 0 && View.Text.Length > MaxLength)
             {
                 View.Text = View.Text.ReplaceLastCharacter(View.Text.RemoveFromEnd(1));
                 return;
