@@ -21,8 +21,21 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
         {
             JalvitorViewVisibilityBehavior viewVisibilityBehavior = (JalvitorViewVisibilityBehavior)bindable;
 
+            switch (oldValue)
+            {
+                case ScrollView oldScrollView:
+                    oldScrollView.Scrolled -= viewVisibilityBehavior.ScrollView_Scrolled;
+                    break;
+                case CollectionView oldCollectionView:
+                    oldCollectionView.Scrolled -= viewVisibilityBehavior.CollectionViewControl_Scrolled;
+                    break;
+                case ListView oldListView:
+                    oldListView.Scrolled -= viewVisibilityBehavior.ListViewControl_Scrolled;
+                    break;
+            }
+
             // Only ScrollView, CollectionView and ListView are subscribed; the handler added for
-            // the old control is not removed when the control changes.
+            // the old control is removed when the control changes.
             switch (viewVisibilityBehavior.ScrollControl)
             {
                 case ScrollView:
@@ -77,7 +90,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
         private void ListViewControl_Scrolled(object sender, ScrolledEventArgs e)
         {
             ListView listView = (ListView)sender;
-            bool hideControl = e.ScrollY + listView.Height < listView.Height;
+            bool hideControl = e.ScrollY > 0;
             ChangeViewVisibility(hideControl);
         }
 
