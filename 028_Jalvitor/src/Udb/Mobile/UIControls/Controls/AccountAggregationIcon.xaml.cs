@@ -50,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                     BankIconContainer.IsVisible = false;
 
                     BankAcronymLabel.Text = value.ToUpper();
+                    BankAcronymLabelContainer.IsVisible = true;
                     BankAcronymLabelContainer.HeightRequest = NoImageIconContainer.HeightRequest - ((NoImageIconContainer.HeightRequest / 4) + 2);
                     BankAcronymLabelContainer.WidthRequest = NoImageIconContainer.WidthRequest - ((NoImageIconContainer.WidthRequest / 4) + 2);
                     BankAcronymLabelContainer.Padding = new Thickness(0, 4, 0, 0);
