@@ -237,9 +237,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
             TextButtonContainer.Children.Add(Icon);
 
-            // The row is 1 only for NextBestAction, which defines a single row; every other layout
-            // puts the link in row 0.
-            Children.Add(TextButtonContainerParent, 0, Type == ButtonStackViewType.NextBestAction ? 1 : 0);
+            // The row is 1 only for StackedButtons, which puts the link below the primary button;
+            // every other layout puts the link in row 0.
+            Children.Add(TextButtonContainerParent, 0, Type == ButtonStackViewType.StackedButtons ? 1 : 0);
         }
 
         /// <summary>
