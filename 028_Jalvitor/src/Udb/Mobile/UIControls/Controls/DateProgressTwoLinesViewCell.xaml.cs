@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         #region Header
 
         /// <summary>
-        /// A null Header makes newValue.ToString() throw; Subheader casts instead and just shows
+        /// A null Header is cast like Subheader and just shows
         /// nothing.
         /// </summary>
         public static readonly BindableProperty HeaderProperty = BindableProperty.Create(
@@ -25,7 +25,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             propertyChanged: (bindable, oldValue, newValue) =>
             {
                 var view = bindable as DateProgressTwoLinesViewCell;
-                view.headerLabel.Text = newValue.ToString();
+                view.headerLabel.Text = (string)newValue;
             });
 
         #endregion
@@ -253,12 +253,17 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         }
 
         /// <summary>
-        /// The command runs only after the highlight animation ends, and only if the bound ICommand
-        /// is a Command; other ICommand types are ignored.
+        /// The command runs only after the highlight animation ends, and only when it can execute.
         /// </summary>
         private void SelectionHighlightEffect_AnimationCompleted(object sender, System.EventArgs e)
         {
-            (this.GetValue(OnSelectCommandProperty) as Command)?.Execute(this.GetValue(OnSelectCommandParameterProperty));
+            var command = this.GetValue(OnSelectCommandProperty) as ICommand;
+            var parameter = this.GetValue(OnSelectCommandParameterProperty);
+
+            if (command != null && command.CanExecute(parameter))
+            {
+                command.Execute(parameter);
+            }
         }
 
         /// <summary>
