@@ -142,7 +142,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
                     // The command runs only when the bank account really changed, not when the
                     // same account is picked again.
-                    if (SelectedAccount.BankAccount != SelectBankAccountBottomSheet.SelectedAccount.BankAccount)
+                    if (SelectedAccount?.BankAccount != SelectBankAccountBottomSheet.SelectedAccount.BankAccount)
                     {
                         if (SelectedAccountCommand != null && SelectedAccountCommand.CanExecute(null))
                         {
