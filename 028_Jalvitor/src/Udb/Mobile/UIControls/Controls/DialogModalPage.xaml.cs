@@ -218,7 +218,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
             // A rich text dialog swaps the main view for the rich text view and skips focus
             // handling entirely.
-            if (this.ViewModel.DisplayRichTextModal)
+            if (this.ViewModel?.DisplayRichTextModal == true)
             {
                 mainView.IsVisible = false;
                 richTextModalView.IsVisible = true;
