@@ -25,13 +25,13 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public string BankSourceImage
         {
-            // A non-empty value starts loading the logo on a worker thread. An empty value shows
+            // A non-empty value starts loading the logo on the main thread. An empty value shows
             // the standard bank icon on white right away.
             set
             {
                 if (!string.IsNullOrEmpty(value))
                 {
-                    Task.Run(() => UpdateLogo(value));
+                    MainThread.BeginInvokeOnMainThread(() => UpdateLogo(value));
                 }
                 else
                 {
