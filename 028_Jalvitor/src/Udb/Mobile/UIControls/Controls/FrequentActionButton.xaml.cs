@@ -21,9 +21,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         {
             set
             {
-                // The label text also becomes the automation id and overwrites any earlier
-                // ButtonAutomationId, so set ButtonAutomationId after ButtonLabel.
-                ButtomAction.AutomationId = value;
+                // The label text also becomes the automation id when none is set yet,
+                // so set ButtonAutomationId before ButtonLabel.
+                if (string.IsNullOrEmpty(ButtomAction.AutomationId))
+                    ButtomAction.AutomationId = value;
                 LabelButtonText.Text = value;
             }
         }
@@ -32,7 +33,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         {
             set
             {
-                ButtomAction.AutomationId = value;
+                if (string.IsNullOrEmpty(ButtomAction.AutomationId))
+                    ButtomAction.AutomationId = value;
             }
         }
 
