@@ -291,11 +291,17 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         /// <summary>
         /// Like the date cell, the tap command runs after the highlight animation, and only when it
-        /// is a Command.
+        /// can execute.
         /// </summary>
         private void SelectionHighlightEffect_AnimationCompleted(object sender, System.EventArgs e)
         {
-            (this.GetValue(TapCommandProperty) as Command)?.Execute(this.GetValue(TapCommandParameterProperty));
+            var command = this.GetValue(TapCommandProperty) as ICommand;
+            var parameter = this.GetValue(TapCommandParameterProperty);
+
+            if (command != null && command.CanExecute(parameter))
+            {
+                command.Execute(parameter);
+            }
         }
 
         private static void OnTypeChaanged(BindableObject bindable, object oldValue, object newValue)
@@ -337,10 +343,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                     case AddEditListType.ACHExternalAccount:
                         view.Body = view.achExternalAccountCollection;
                         break;
-                    // Unlisted types keep whatever Body was last set, with the list detached.
+                    // Unlisted types keep whatever Body was last set.
                     default:
                         break;
                 }
+
+                view.bodyCollectionView.ItemsSource = (ObservableCollection<BodyItemModel>)view.GetValue(BodyProperty);
             }
         }
 
@@ -408,9 +416,16 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
             this.BodyADADescription = string.Empty;
 
-            // Reads Body again after the delay, so a Body set to null meanwhile makes the loop
-            // throw.
-            foreach (var item in (ObservableCollection<BodyItemModel>)this.GetValue(BodyProperty))
+            // Reads Body again after the delay; a Body set to null meanwhile leaves the description
+            // empty.
+            var body = (ObservableCollection<BodyItemModel>)this.GetValue(BodyProperty);
+
+            if (body == null)
+            {
+                return;
+            }
+
+            foreach (var item in body)
             {
                 // Each item appends "Title Description " with a trailing space, e.g. two items
                 // give "A 1 B 2 ".
