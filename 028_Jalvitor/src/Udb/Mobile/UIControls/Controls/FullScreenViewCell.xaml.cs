@@ -323,6 +323,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             // this runs from the property-changed callback.
             if ((bool)GetValue(HasLeftIconProperty))
             {
+                RemoveRadioButton();
                 _leftIconContainer.IsVisible = (bool)GetValue(HasLeftIconProperty);
                 _leftIconContainer.IconSize = (IconSize)GetValue(LeftIconSizeProperty);
             }
@@ -348,8 +349,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                 }
                 else
                 {
-                    // Each call appends another column and another radio button, so calling this
-                    // twice produces duplicates.
+                    // Each call replaces any radio button and column added by an earlier call.
                     CreateRadioButton();
                 }
 
@@ -382,8 +382,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             }
         }
 
+        SfRadioButton _radioButton;
+        ColumnDefinition _radioColumn;
+
         public void CreateRadioButton()
         {
+            RemoveRadioButton();
             // Disabled so the radio button only shows the state; taps are handled by the cell's
             // gesture recognizer.
             var radioButton = new SfRadioButton
@@ -404,9 +408,25 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
             // The button goes in column 2, which is the third column only when the grid starts
             // with two columns; the new Auto column makes it fit its content.
-            _mainGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
+            _radioColumn = new ColumnDefinition { Width = GridLength.Auto };
+            _mainGrid.ColumnDefinitions.Add(_radioColumn);
             _mainGrid.Children.Add(radioButton);
             Grid.SetColumn(radioButton, 2);
+            _radioButton = radioButton;
+        }
+
+        private void RemoveRadioButton()
+        {
+            if (_radioButton != null)
+            {
+                _mainGrid.Children.Remove(_radioButton);
+                _radioButton = null;
+            }
+            if (_radioColumn != null)
+            {
+                _mainGrid.ColumnDefinitions.Remove(_radioColumn);
+                _radioColumn = null;
+            }
         }
     }
 }
