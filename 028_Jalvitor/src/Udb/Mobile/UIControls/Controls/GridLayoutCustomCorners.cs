@@ -20,10 +20,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             base.OnSizeAllocated(width, height);
 
             // The left-hand corners become the right-hand ones and the left side is set to zero.
-            // This runs on every size allocation, so each pass repeats the swap.
-            if (RightIconCornerRadiusContainer.CornerRadius != default)
+            // This runs on every size allocation, so the swap is only made while the left side still has a radius.
+            if (RightIconCornerRadiusContainer.CornerRadius.TopLeft != 0 || RightIconCornerRadiusContainer.CornerRadius.BottomLeft != 0)
             {
-                RightIconCornerRadiusContainer.CornerRadius = new CornerRadius(0, RightIconCornerRadiusContainer.CornerRadius.TopLeft, RightIconCornerRadiusContainer.CornerRadius.BottomLeft, 0);
+                RightIconCornerRadiusContainer.CornerRadius = new CornerRadius(0, RightIconCornerRadiusContainer.CornerRadius.TopLeft, 0, RightIconCornerRadiusContainer.CornerRadius.BottomLeft);
             }
         }
     }
