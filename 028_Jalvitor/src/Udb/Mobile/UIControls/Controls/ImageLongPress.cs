@@ -50,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// </summary>
         private void InitializeTimer() 
         {
+            DeInitializeTimer();
             _timer = new Timer();
             _timer.Interval = _pressDuration;
             _timer.Enabled = true;
@@ -59,16 +60,13 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         private void DeInitializeTimer() 
         {
-            // Once Enabled is set to false, the two checks below are false, so only the disabling
-            // step runs.
+            // Once Enabled is set to false, the timer is closed and disposed.
             if(_timer != null)
             {
                 if (_timer.Enabled)
                     _timer.Enabled = false;
-                if (_timer.Enabled)
-                    _timer.Close();
-                if (_timer.Enabled)
-                    _timer.Dispose();
+                _timer.Close();
+                _timer.Dispose();
             }
         }
 
