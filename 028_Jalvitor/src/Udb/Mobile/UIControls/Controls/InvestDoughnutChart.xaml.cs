@@ -131,9 +131,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
                 static void SfDoughnutChart_ItemsSourceChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
-                    // The handler casts sender to this control type and dereferences it without a
-                    // null check.
-                    var donut = sender as InvestDoughnutChart;
+                    // The sender is the inner chart, so the handler walks up its parents to find
+                    // this control type.
+                    var element = sender as Element;
+                    while (element != null && !(element is InvestDoughnutChart))
+                        element = element.Parent;
+                    var donut = element as InvestDoughnutChart;
+                    if (donut == null)
+                        return;
                     System.Collections.IEnumerable dataSource = donut.sfDoughnutChart.ItemsSource;
                     if (dataSource?.Cast<object>().Count() > 0)
                         donut.sfDoughnutChart.LegendItems.Clear();
