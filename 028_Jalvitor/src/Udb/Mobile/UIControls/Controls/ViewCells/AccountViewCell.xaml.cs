@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
         private string viewCellAutomationId;
         private string leftIconAutomationId;
         private string rightIconAutomationId;
+        private object tapCommandParameter;
 
         /// <summary>
         /// Setting true only; false leaves the cell as it is. The binding on IsEnabled is removed
@@ -85,13 +86,23 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
         /// </summary>
         public ICommand TapCommand
         {
-            set => this.ContentGrid.GestureRecognizers.Add(new TapGestureRecognizer { Command = value });
+            set => this.ContentGrid.GestureRecognizers.Add(new TapGestureRecognizer { Command = value, CommandParameter = this.tapCommandParameter });
         }
 
         public object TapCommandParameter
         {
-            // This recognizer carries only the parameter and no command.
-            set => this.ContentGrid.GestureRecognizers.Add(new TapGestureRecognizer { CommandParameter = value });
+            // The parameter is applied to the tap recognizers already attached and to later ones.
+            set
+            {
+                this.tapCommandParameter = value;
+                foreach (var recognizer in this.ContentGrid.GestureRecognizers)
+                {
+                    if (recognizer is TapGestureRecognizer tap)
+                    {
+                        tap.CommandParameter = value;
+                    }
+                }
+            }
         }
 
         public string ADADescription
@@ -166,7 +177,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 			{
 				this.leftIconAutomationId = value;
 				this.CustomLeftIconImage.AutomationId = $"{value}_img_CustomLeftIcon";
-				this.BankAcronymImage.AutomationId = $"{value}_img_BankAcronymLeftIconn";
+				this.BankAcronymImage.AutomationId = $"{value}_img_BankAcronymIcon";
 
 			}
 		}
