@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
         private string leftIconAutomationId;
         private string rightIconAutomationId;
         private string titleAccountType;
+        private TapGestureRecognizer tapRecognizer;
 
         public double AmountValue
         {
@@ -51,17 +52,28 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
         }
 
         /// <summary>
-        /// Each set adds another recognizer to MainGrid; earlier ones stay attached.
+        /// Command and parameter share one recognizer attached to MainGrid.
         /// </summary>
         public ICommand TapCommand
         {
-            set => this.MainGrid.GestureRecognizers.Add(new TapGestureRecognizer { Command = value });
+            set => this.GetTapRecognizer().Command = value;
         }
 
         public object TapCommandParameter
         {
-            // This recognizer carries only the parameter and no command.
-            set => this.MainGrid.GestureRecognizers.Add(new TapGestureRecognizer { CommandParameter = value });
+            // Uses the same recognizer as TapCommand.
+            set => this.GetTapRecognizer().CommandParameter = value;
+        }
+
+        private TapGestureRecognizer GetTapRecognizer()
+        {
+            if (this.tapRecognizer == null)
+            {
+                this.tapRecognizer = new TapGestureRecognizer();
+                this.MainGrid.GestureRecognizers.Add(this.tapRecognizer);
+            }
+
+            return this.tapRecognizer;
         }
 
         public string ADADescription
@@ -118,7 +130,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 			{
 				this.leftIconAutomationId = value;
 				this.TitleStack.AutomationId = $"{value}_img_CustomLeftIcon";
-				this.JalvitorBankLogo.AutomationId = $"{value}_img_BankAcronymLeftIconn";
+				this.JalvitorBankLogo.AutomationId = $"{value}_img_BankAcronymIcon";
 
 			}
 		}
