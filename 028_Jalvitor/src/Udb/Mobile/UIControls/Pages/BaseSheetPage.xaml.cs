@@ -222,11 +222,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
                                 SheetOverLay.GestureRecognizers.Clear();
                             openSheet.State = BottomSheetState.Hidden;
                         })
-                    });
+                    }, 0, 1);
            
             SheetView.Content = grid;
 
-            // Subscribed once per build; a second build would add a second handler.
+            // Removed before subscribing so a second build keeps a single handler.
+            SheetView.SizeChanged -= SheetSizeChanged;
             SheetView.SizeChanged += SheetSizeChanged;
         }
 
