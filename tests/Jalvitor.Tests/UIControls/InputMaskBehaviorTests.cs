@@ -58,5 +58,28 @@ namespace Jalvitor.Tests.UIControls
                 CultureInfo.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void CharactersBehavior_KeepsADecimalWithoutMaxLength_AndALoneSign()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                var amount = new Entry();
+                amount.Behaviors.Add(new JalvitorValidatableEntryCharactersBehavior { MaskType = MaskType.DecimalFormat, CharacterType = CharacterType.WithDecimal, DecimalPlaces = 2 });
+                amount.Text = "1234.5";
+                Assert.Equal("1,234.50", amount.Text);
+
+                var sign = new Entry();
+                sign.Behaviors.Add(new JalvitorValidatableEntryCharactersBehavior { MaskType = MaskType.DecimalFormat, CharacterType = CharacterType.WithDecimal, MaxLength = 10 });
+                sign.Text = "-";
+                Assert.Equal("-", sign.Text);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
     }
 }
