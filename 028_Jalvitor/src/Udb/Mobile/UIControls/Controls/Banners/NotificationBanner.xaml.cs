@@ -78,7 +78,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Banners {
             this.SetDynamicResource(TextColorProperty, availableHours && hasJalvitorElite ? nameof(ColorKeys.GlobalPrimaryText) : nameof(ColorKeys.GlobalWhiteText));
             // Title colour follows the bound market-hours property, not the availableHours
             // argument, so the two can differ when called directly.
-            this.SetDynamicResource(TitleDateUpdateTextColorProperty, IsAvailableMarketHoursJalvitorElite ? nameof(ColorKeys.GlobalPrimaryText) : nameof(ColorKeys.GlobalWhiteText));
+            this.SetDynamicResource(TitleDateUpdateTextColorProperty, IsAvailableMarketHoursJalvitorElite && hasJalvitorElite ? nameof(ColorKeys.GlobalPrimaryText) : nameof(ColorKeys.GlobalWhiteText));
         }
     }
 }
