@@ -55,8 +55,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Cards
         private void UpdateValidation()
         {
             // Empty or blank input counts as below the minimum. Any non-integer text, such as
-            // "12.5", makes Convert.ToInt32 throw.
-            var flag = string.IsNullOrWhiteSpace(Amount) || Convert.ToInt32(Amount) < MinimunValue;
+            // "12.5", is treated as invalid.
+            var flag = string.IsNullOrWhiteSpace(Amount) || !int.TryParse(Amount, out var amountValue) || amountValue < MinimunValue;
 
             TaxesInputView.ErrorMessage = flag ? ErrorMessage : string.Empty;
 
@@ -66,9 +66,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Cards
                                             ? Strings.HOLDING_LIST_REBALANCE_TAXES_BELOW_MINIMUM_DOLLAR_VALUE_ERROR_MESSAGE
                                             : HelperText;
 
-            // This check is true only when ErrorMessage is null, while the line above assigns an
-            // empty string when valid.
-            TaxesInputView.HelperTextColor = DynamicResourceSetter.GetHelperTextColor(TaxesInputView.HelperText, TaxesInputView.PickerView.IsFocused, TaxesInputView.ErrorMessage is null);
+            // This check is true when ErrorMessage is null or empty, which is the case when valid.
+            TaxesInputView.HelperTextColor = DynamicResourceSetter.GetHelperTextColor(TaxesInputView.HelperText, TaxesInputView.PickerView.IsFocused, string.IsNullOrEmpty(TaxesInputView.ErrorMessage));
         }
     }
 }
