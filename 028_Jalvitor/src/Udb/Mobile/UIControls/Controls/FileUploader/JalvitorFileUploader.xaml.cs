@@ -60,6 +60,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.FileUploader
         /// </summary>
         public bool EnableUpload { get; private set; }
         private bool _enableUpload;
+        private SelectionMode? _previousSelectionMode;
         public Thickness MainIconMargin { get { return (Thickness)GetValue(MainIconMarginProperty); } set { SetValue(MainIconMarginProperty, value); } }
         public Thickness TitleTextMargin { get { return (Thickness)GetValue(TitleTextMarginProperty); } set { SetValue(TitleTextMarginProperty, value); } }
         public Thickness TitleTextPadding { get { return (Thickness)GetValue(TitleTextPaddingProperty); } set { SetValue(TitleTextPaddingProperty, value); } }
@@ -151,11 +152,17 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.FileUploader
             // updated.
             control.UploadedItemsChanged?.Invoke(control, new EventArgs());
 
-            // When the list becomes empty, selection is switched off. Nothing here switches it
-            // back on when files are added again.
+            // When the list becomes empty, selection is switched off. It is switched back to its
+            // earlier mode when files are added again.
             if (control.FileUploadedList.Count == 0)
             {
+                if (control.FileUploaderCollectionView.SelectionMode != SelectionMode.None)
+                    control._previousSelectionMode = control.FileUploaderCollectionView.SelectionMode;
                 control.FileUploaderCollectionView.SelectionMode = SelectionMode.None;
+            }
+            else if (control._previousSelectionMode.HasValue)
+            {
+                control.FileUploaderCollectionView.SelectionMode = control._previousSelectionMode.Value;
             }
         }
         #endregion
