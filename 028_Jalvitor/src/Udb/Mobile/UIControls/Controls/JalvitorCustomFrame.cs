@@ -19,7 +19,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             {
                 if(RightIconCornerRadiusContainer.CornerRadius != default)
                 {
-                    RightIconCornerRadiusContainer.CornerRadius = new CornerRadius(0, value.TopRight, value.BottomRight, 0);
+                    RightIconCornerRadiusContainer.CornerRadius = new CornerRadius(0, value.TopRight, 0, value.BottomRight);
                 }
             }
         }
