@@ -110,9 +110,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             set
             {
                 _statusLabel.Text = value;
-                // Every status text or image update toggles the expanded look, so two updates
-                // return it to its starting state.
-                _isExpandedAux = !_isExpanded;
+                // Every status text or image update applies the expanded look.
+                _isExpandedAux = true;
             }
         }
 
@@ -121,7 +120,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             set
             {
                 _statusIcon.Source = value;
-                _isExpandedAux = !_isExpanded;
+                _isExpandedAux = true;
             }
         }
 
@@ -522,9 +521,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             _headerStackLayout.AutomationId = string.Concat(_iconSource, "AL_StackLayout");
             _headerLeftStackLayout.AutomationId = string.Concat(_titleText, "AL_StackLayout");
             _helpIconStackLayout.AutomationId = string.Concat(_titleText, "AL_HelpIcon");
-            // The status label gets the same automation id as the help icon, title plus
-            // "AL_HelpIcon".
-            _labelContainerStatusAutomationId = string.Concat(_titleText, "AL_HelpIcon");
+            // The status label gets its own automation id, title plus "AL_StatusLabel".
+            _labelContainerStatusAutomationId = string.Concat(_titleText, "AL_StatusLabel");
             _statusLabel.AutomationId = _labelContainerStatusAutomationId;
             _titleLabel.AutomationId = string.Concat(_titleText, "AL_TitleLabel");
 
