@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     {
         /// <summary>
         /// The lines image is only rebuilt here when it starts visible and has more than one step;
-        /// later changes to TotalSteps do not rebuild it.
+        /// later changes to TotalSteps rebuild it through StepsUpdated.
         /// </summary>
         public JalvitorProgressBar()
         {
@@ -130,6 +130,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                 return;
 
             progressBar.UpdateProgress();
+            if (progressBar.LinesImage.IsVisible && (int)progressBar.GetValue(TotalStepsProperty) > 1)
+                progressBar.UpdateLinesAxisValues();
+            progressBar.UpdateAccessibility();
         }
 
         /// <summary>
@@ -284,7 +287,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         /// <summary>
         /// Format receives ActualStep as {0} and TotalSteps as {1}; with the default format, step 2
-        /// of 10 reads "2 Items of 10 Completed". Changing only the steps does not refresh this
+        /// of 10 reads "2 Items of 10 Completed". Changing the steps also refreshes this
         /// text.
         /// </summary>
         private void UpdateAccessibility()
@@ -413,6 +416,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// </summary>
         private void UpdateLinesAxisValues()
         {
+            LinesImage.Children.Clear();
             LinesImage.RowDefinitions.Clear();
             LinesImage.ColumnDefinitions.Clear();
             LinesImage.Opacity = 1;
