@@ -236,7 +236,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             }
             else if (!control.IsEnabled)
             {
-                control.GoToStateManager("unCheckedAndDisabled");
+                control.GoToStateManager((bool)control.GetValue(IsSelectedProperty) ? "checkedAndDisabled" : "unCheckedAndDisabled");
             }
             else
             {
@@ -245,15 +245,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         }
 
         /// <summary>
-        /// The state chosen depends only on the platform, not on whether the control is now enabled
-        /// or disabled.
+        /// The state chosen follows whether the control is now enabled or disabled.
         /// </summary>
         private static void IsEnabledItemPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
             if (!(bindable is JalvitorRadioButton control))
                 return;
 
-            control.GoToStateManager(DeviceInfo.Platform == DevicePlatform.Android ? "normal" : "disabled");
+            control.GoToStateManager((bool)newValue ? "normal" : "disabled");
         }
 
         /// <summary>
