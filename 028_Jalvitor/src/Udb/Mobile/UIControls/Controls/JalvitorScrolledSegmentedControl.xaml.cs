@@ -101,15 +101,15 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         }
 
         /// <summary>
-        /// The base layout is replaced, so the ScrollView's own child layout never runs here.
+        /// The base layout is wrapped, so the ScrollView's own child layout runs here.
         /// </summary>
         protected override sealed void LayoutChildren(double x, double y, double width, double height)
         {
             // Option sizes are updated before the size pass so the pass sees current sizes.
             SegmentedControlOptionRepeater.UpdateOptionsSize();
-            // The override goes through OnSizeAllocated with the given width and height, then the
+            // The override goes through the base child layout with the given bounds, then the
             // repeater corrects sizes that did not bind to the available width.
-            OnSizeAllocated(width, height);
+            base.LayoutChildren(x, y, width, height);
             SegmentedControlOptionRepeater.UpdateOptionsSizeWhenAvailableWidthDidNotBind();
         }
 
