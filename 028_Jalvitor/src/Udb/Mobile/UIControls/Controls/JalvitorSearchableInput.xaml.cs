@@ -39,9 +39,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// </summary>
         public static readonly BindableProperty IsInputEnabledProperty = BindableProperty.Create(nameof(IsInputEnabled), typeof(bool), typeof(JalvitorSearchableInput), true, propertyChanged: (bindable, oldValue, newValue) => ((JalvitorSearchableInput)bindable).InputField.InputTransparent = !(bool)newValue);
         /// <summary>
-        /// Any change, including a change to false, calls Focus on the inner field.
+        /// A change to true calls Focus on the inner field; a change to false calls Unfocus.
         /// </summary>
-        public static readonly BindableProperty IsInputFocusedProperty = BindableProperty.Create(nameof(IsInputFocused), typeof(bool), typeof(JalvitorSearchableInput), false, BindingMode.TwoWay, propertyChanged: (bindableObj, oldValue, newValue) => ((JalvitorSearchableInput)bindableObj).InputField.Focus());
+        public static readonly BindableProperty IsInputFocusedProperty = BindableProperty.Create(nameof(IsInputFocused), typeof(bool), typeof(JalvitorSearchableInput), false, BindingMode.TwoWay, propertyChanged: (bindableObj, oldValue, newValue) => { if ((bool)newValue) ((JalvitorSearchableInput)bindableObj).InputField.Focus(); else ((JalvitorSearchableInput)bindableObj).InputField.Unfocus(); });
         public static readonly BindableProperty RightIconColorProperty = BindableProperty.Create(nameof(RightIconColor), typeof(Color), typeof(JalvitorSearchableInput), Color.Default);
         public static readonly BindableProperty LeftIconColorProperty = BindableProperty.Create(nameof(LeftIconColor), typeof(Color), typeof(JalvitorSearchableInput), Color.Default);
         public static readonly BindableProperty LeftIconTabIndexProperty = BindableProperty.Create(nameof(LeftIconTabIndex), typeof(int), typeof(JalvitorSearchableInput), 0, propertyChanged: (bind, old, newv) => ((JalvitorSearchableInput)bind).IconLeft.TabIndex = ((int)newv));
@@ -361,12 +361,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         }
 
         /// <summary>
-        /// The flag only goes to true, so Focus is triggered once, on the first focus or unfocus
-        /// event.
+        /// The flag follows the focus state of the inner field on each focus or unfocus event.
         /// </summary>
         private void InputField_FocusChanged(object sender, FocusEventArgs e)
         {
-            if (!IsInputFocused) IsInputFocused = true;
+            if (IsInputFocused != e.IsFocused) IsInputFocused = e.IsFocused;
         }
 
         /// <summary>
