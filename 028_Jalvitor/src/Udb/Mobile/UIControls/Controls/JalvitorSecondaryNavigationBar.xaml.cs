@@ -31,6 +31,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             get => scrollControl;
             set
             {
+                scrollControl?.Behaviors.Remove(scrollControl.Behaviors.FindByName("JalvitorScrollControlBehavior"));
                 scrollControl = value;
                 OnPropertyChanged();
             }
