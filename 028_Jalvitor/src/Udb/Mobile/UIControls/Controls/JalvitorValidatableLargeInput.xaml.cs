@@ -78,9 +78,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// </summary>
         public static readonly BindableProperty IsValidProperty = BindableProperty.Create(nameof(IsValid), typeof(bool), typeof(JalvitorValidatableLargeInput), true, BindingMode.TwoWay, propertyChanged: IsValidPropertyChanged);
         /// <summary>
-        /// Any change of this value, to true or to false, calls Focus on the inner field.
+        /// A change to true calls Focus on the inner field; a change to false calls Unfocus.
         /// </summary>
-        public static readonly BindableProperty IsInputFocusedProperty = BindableProperty.Create(nameof(IsInputFocused), typeof(bool), typeof(JalvitorValidatableLargeInput), false, BindingMode.TwoWay, propertyChanged: (bindableObj, oldValue, newValue) => ((JalvitorValidatableLargeInput)bindableObj).InputField.Focus());
+        public static readonly BindableProperty IsInputFocusedProperty = BindableProperty.Create(nameof(IsInputFocused), typeof(bool), typeof(JalvitorValidatableLargeInput), false, BindingMode.TwoWay, propertyChanged: (bindableObj, oldValue, newValue) => { if ((bool)newValue) ((JalvitorValidatableLargeInput)bindableObj).InputField.Focus(); else ((JalvitorValidatableLargeInput)bindableObj).InputField.Unfocus(); });
         public static readonly BindableProperty ErrorIconSourceProperty = BindableProperty.Create(nameof(ErrorIconSource), typeof(string), typeof(JalvitorValidatableLargeInput), ImageStyleConstants.AlertCircle, BindingMode.TwoWay);
         public static readonly BindableProperty ErrorIconColorProperty = BindableProperty.Create(nameof(ErrorIconColor), typeof(Color), typeof(JalvitorValidatableLargeInput), ColorStyleConstants.Error, BindingMode.TwoWay);
         /// <summary>
@@ -319,12 +319,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         }
 
         /// <summary>
-        /// Both Focused and Unfocused land here. The flag is only ever set to true, so Focus is
-        /// triggered at most once, on the first focus event.
+        /// Both Focused and Unfocused land here. The flag follows the focus state of the inner
+        /// field on each event.
         /// </summary>
         private void InputField_FocusChanged(object sender, FocusEventArgs e)
         {
-            if (!IsInputFocused) IsInputFocused = true;
+            if (IsInputFocused != e.IsFocused) IsInputFocused = e.IsFocused;
         }
 
         private void AnimateEmptyElements()
@@ -403,7 +403,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             JalvitorValidatableLargeInput jalvitorEntry = (JalvitorValidatableLargeInput)bindable;
             if (jalvitorEntry.InputField != null)
             {
-                jalvitorEntry.InputField.Completed -= (sender, args) =>
+                jalvitorEntry.InputField.Completed += (sender, args) =>
                 {
                     if (newValue != null)
                     {
@@ -455,8 +455,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public void ClearTextBehaviors()
         {
-            if (_TextColorBehavior != null) InputField.Behaviors.Remove(_TextColorBehavior);
             if (_onCompleteCommand != null) InputField.Behaviors.Remove((EventToCommandBehavior)InputField.Behaviors[2]);
+            if (_TextColorBehavior != null) InputField.Behaviors.Remove(_TextColorBehavior);
         }
         #endregion
 
