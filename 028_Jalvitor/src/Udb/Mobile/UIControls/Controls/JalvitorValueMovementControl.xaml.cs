@@ -13,8 +13,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     {
         #region - Bindable properties -
         /// <summary>
-        /// Percentage is only ever read in this file and is never assigned, so it stays at 0; the
-        /// colour choice and callout text built from it follow from that.
+        /// Percentage holds the last value set through PercentageValue; the colour choice and
+        /// callout text are built from it.
         /// </summary>
         double Percentage;
         ValueMovementType CurrentType;
@@ -25,7 +25,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public double PercentageValue
         {
-            set => NumberFormatter_Percentage.Value = value;
+            set
+            {
+                Percentage = value;
+                NumberFormatter_Percentage.Value = value;
+            }
         }
 
         public string TextValue
@@ -208,7 +212,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         }
         /// <summary>
         /// A positive Percentage gives the red set and zero or a negative value gives the green
-        /// set; because Percentage stays 0 here, the green set is always used.
+        /// set.
         /// </summary>
         private void UpdateColors()
         {
