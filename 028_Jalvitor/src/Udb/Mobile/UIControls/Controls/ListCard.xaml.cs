@@ -223,13 +223,13 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         /// <summary>
         /// A custom header description, when present, wins over the header text; otherwise the text
-        /// itself is read out. newValue must not be null in the first branch.
+        /// itself is read out. A null newValue in the first branch clears the name.
         /// </summary>
         private static void HeaderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
             if (string.IsNullOrEmpty(((ListCard)bindable).headerADADescription))
             {
-                AutomationProperties.SetName(((ListCard)bindable).HeaderLabel, newValue.ToString());
+                AutomationProperties.SetName(((ListCard)bindable).HeaderLabel, newValue?.ToString());
             }
             else
             {
@@ -291,7 +291,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                 return;
             }
 
-            SetADADescription(FunctionLabel, AutomationProperties.GetName(InfoLabel), AutomationProperties.GetName(FunctionLabel));
+            SetADADescription(FunctionLabel, AutomationProperties.GetName(FunctionLabel), AutomationProperties.GetName(InfoLabel));
         }
 
         /// <summary>
