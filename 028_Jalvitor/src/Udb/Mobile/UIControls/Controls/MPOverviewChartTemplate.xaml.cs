@@ -67,11 +67,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         private static void OnChartItemsChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            // Null is already excluded by the pattern match; an empty collection throws at
-            // items[0].
+            // Null is already excluded by the pattern match; an empty collection is skipped
+            // before items[0] is read.
             if (bindable is MPOverviewChartTemplate mpChartTemplate && newValue is ObservableCollection<DataItem> items)
             {
-                if (items == null)
+                if (items.Count == 0)
                     return;
 
                 DataItem openChart = new() { XAxis = items[0].XAxis, YAxis = items[0].YAxis };
@@ -104,9 +104,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         private void SetLabelFormat()
         {
-            // Only detaches the label handler: no line attaches it again, so the margins in
-            // DateTimeAxis_LabelCreated stop applying after the first change of position.
+            // Detaches and reattaches the label handler so it stays attached exactly once and
+            // the margins in DateTimeAxis_LabelCreated keep applying after a change of position.
             GraphDateTimeAxis.LabelCreated -= DateTimeAxis_LabelCreated;
+            GraphDateTimeAxis.LabelCreated += DateTimeAxis_LabelCreated;
 
             // The switch is used only for its assignments; the discard throws away the result.
             _ = ((TimeRangeFilters)this.btnSegmentedControlItems.Position) switch
