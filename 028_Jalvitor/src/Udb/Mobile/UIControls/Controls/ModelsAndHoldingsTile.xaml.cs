@@ -17,7 +17,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// The Title Setter
         /// </summary>
         /// <param name="value">.</param+>
-        public string Title { set { ModelsAndHoldingTitle.Text = UIControls.Controls.ModelsAndHoldings.ModelsAndHoldingsView.ModelText = System.Text.RegularExpressions.Regex.Replace(value.Trim(), @"\s", " "); } }
+        public string Title { set { ModelsAndHoldingTitle.Text = UIControls.Controls.ModelsAndHoldings.ModelsAndHoldingsView.ModelText = modelText = System.Text.RegularExpressions.Regex.Replace(value.Trim(), @"\s", " "); } }
+
+        private string modelText;
 
         /// <summary>
         /// The RiaType Setter
@@ -211,7 +213,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                 }
                 else
                 {
-                    ModelsAndHoldingsView.Title = UIControls.Controls.ModelsAndHoldings.ModelsAndHoldingsView.ModelText;
+                    ModelsAndHoldingsView.Title = modelText;
                     SetModelItems();
 
                 }
