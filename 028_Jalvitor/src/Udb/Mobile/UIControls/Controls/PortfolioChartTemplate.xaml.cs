@@ -65,9 +65,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         {
             if (bindable is PortfolioChartTemplate portfolioChartTemplate && newValue is ObservableCollection<DataItem> items)
             {
-                // Null is already excluded by the pattern match; an empty collection throws at
-                // items[0].
-                if (items == null)
+                // Null is already excluded by the pattern match; an empty collection is skipped
+                // before items[0] is read.
+                if (items.Count == 0)
                     return;
 
                 DataItem openChart = new() { XAxis = items[0].XAxis, YAxis = items[0].YAxis };
