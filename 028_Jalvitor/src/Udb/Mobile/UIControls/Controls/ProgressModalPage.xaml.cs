@@ -21,11 +21,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         {
             InitializeComponent();
             this.CloseWhenBackgroundIsClicked = false;
-            // Keeps the animation sized to the layout after each resize, using the window size
-            // while the layout still reports zero.
+            // In full-screen mode, keeps the animation sized to the layout after each resize,
+            // using the window size while the layout still reports zero.
             this.AbsoluteLayout.SizeChanged += (s, e) =>
             {
-                if(animation!=null)
+                if(animation!=null && ViewModel?.IsPresentToBottom != true)
                 {
                     animation.HeightRequest = AbsoluteLayout.Height > 0 ? AbsoluteLayout.Height : WindowHeight;
                     animation.WidthRequest = AbsoluteLayout.Width > 0 ? AbsoluteLayout.Width : WindowWidth;
