@@ -34,16 +34,15 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         #region SelectedItems
 
         /// <summary>
-        /// Like ItemsSource, the default here is one shared instance; the selection command refills
-        /// it with ReplaceRange, so a caller that never binds its own collection shares selections
-        /// across lists.
+        /// Unlike ItemsSource, each SheetList gets its own default instance; the selection command
+        /// refills it with ReplaceRange.
         /// </summary>
         public static readonly BindableProperty SelectedItemsProperty =
             BindableProperty.Create(
                 nameof(SelectedItems),
                 typeof(ObservableRangeCollection<SheetListItemObservableModel>),
                 typeof(SheetList),
-                new ObservableRangeCollection<SheetListItemObservableModel>());
+                defaultValueCreator: bindable => new ObservableRangeCollection<SheetListItemObservableModel>());
 
         #endregion
 
@@ -235,7 +234,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                             view.FindByName<Frame>(item.Value
                                 ? "SelectedContentFrame"
                                 :
-                                "UnselectedContentFrame").BorderColor = item.Key.Equals(selectedCell.Description)
+                                "UnselectedContentFrame").BorderColor = selectedCell.IsItemSelected
                                         ? Color.FromHex(COLOR_AXOSBLUE)
                                         : Color.FromHex(COLOR_BORDER);
 
@@ -249,7 +248,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                             view.FindByName<Label>(item.Value
                                 ? "SelectedContentLabel"
                                 : "UnselectedContentLabel")
-                                        .TextColor = item.Key.Equals(selectedCell.Description)
+                                        .TextColor = selectedCell.IsItemSelected
                                             ? Color.FromHex(COLOR_AXOSBLUE)
                                             : Color.FromHex(COLOR_PROFILE_LABEL);
 
