@@ -54,8 +54,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         protected sealed override void LayoutChildren(double x, double y, double width, double height)
         {
             base.LayoutChildren(x, y, width, height);
-            // Subscribes again on every layout pass; each completion removes only one
-            // subscription.
+            // Subscribes on every layout pass, replacing any earlier subscription; a completion
+            // removes it.
+            HighlightEffect.OnAnimationCompleted -= RippleAnimationCompleted;
             HighlightEffect.OnAnimationCompleted += RippleAnimationCompleted;
         }
 
