@@ -94,8 +94,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                         CheckIcon.IsVisible = false;
                         break;
                     case "Select":
-                        // The mark is shown only when the app theme is set explicitly to Light or
-                        // Dark; with the theme unspecified, "Select" changes nothing.
+                        // The mark is shown for Light, Dark and an unspecified app theme alike.
                         switch (Application.Current.UserAppTheme)
                         {
                             case OSAppTheme.Light:
@@ -105,7 +104,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                                 CheckIcon.IsVisible = true;
                                 break;
                             default:
-
+                                CheckIcon.IsVisible = true;
                                 break;
                         }
                         break;
