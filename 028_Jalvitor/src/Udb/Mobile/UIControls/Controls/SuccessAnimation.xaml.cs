@@ -34,9 +34,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public ICommand OnFinishedCommand
         {
-            // The chained assignment stores the same command both in the field and on the Lottie
-            // view.
-            set => _onFinishedCommand = AnimationView.OnFinishedCommand = value;
+            // The command is stored only in the field; the finished-animation handler runs it
+            // once.
+            set => _onFinishedCommand = value;
         }
 
         public object OnFinishedCommandParameter
