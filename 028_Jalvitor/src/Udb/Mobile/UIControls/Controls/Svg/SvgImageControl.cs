@@ -56,9 +56,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Svg
         {
             if (bindable is SvgImageControl svgCanvasView)
             {
+                if (newValue is not Stream svgStream)
+                {
+                    return;
+                }
+
                 var newStream = new SKDynamicMemoryWStream();
                 var picture = new SvgPicture(svgCanvasView._assetLoader);
-                picture.Load((Stream) newValue);
+                picture.Load(svgStream);
                 picture.Picture?.Serialize(newStream, new SvgToSKImage());
                 svgCanvasView.Data = newStream.DetachAsData().ToArray();
             }
@@ -70,19 +75,22 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Svg
             // Setting the URL alone does not start a fetch from here.
             if (BindingContext is not null && !String.IsNullOrEmpty((string) GetValue(SvgImageUrlProperty)))
             {
+                var httpClientService = (IHttpClientService) GetValue(HttpClientServiceProperty);
+                var svgImageUrl = (string) GetValue(SvgImageUrlProperty);
+
                 // The fetch runs on a thread-pool thread and is not awaited. This method returns
-                // before the image arrives, and Data is assigned from that background thread.
+                // before the image arrives, and Data is assigned on the main thread.
                 Task.Run(async () =>
                 {
                     // Without a client service the fetch is skipped silently and Data keeps its
                     // previous value.
-                    if (GetValue(HttpClientServiceProperty) is null)
+                    if (httpClientService is null)
                     {
                         return;
                     }
 
                     await using var objResponseStream =
-                        await ((IHttpClientService) GetValue(HttpClientServiceProperty)).Get((string) GetValue(SvgImageUrlProperty), "Loading image...", Constants.ApplicationName, true)
+                        await httpClientService.Get(svgImageUrl, "Loading image...", Constants.ApplicationName, true)
                             .ConfigureAwait(false);
                     var newStream = new SKDynamicMemoryWStream();
 
@@ -93,7 +101,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Svg
                         var picture = new SvgPicture(_assetLoader);
                         picture.Load(imageProvider.Stream);
                         picture.Picture?.Serialize(newStream, new SvgToSKImage());
-                        Data = newStream.DetachAsData().ToArray();
+                        var data = newStream.DetachAsData().ToArray();
+                        Device.BeginInvokeOnMainThread(() => Data = data);
                     }
                 }).ConfigureAwait(false);
             }
@@ -127,6 +136,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Svg
             var svgObj = new SvgPicture(_assetLoader);
 
             svgObj.Load(newStream);
+            newStream.Position = 0;
             svgPicture = ShimSkiaSharp.SKPicture.Deserialize(newStream);
 
             var skCanvas = e.Surface.Canvas;
@@ -169,17 +179,18 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Svg
         {
             if (canvasCommand is CanvasDrawPath canvasDrawPath)
             {
-                var skPath = SkiaSharp.SKPath.ParseSvgPathData(canvasDrawPath.SvgPath);
+                using var skPath = SkiaSharp.SKPath.ParseSvgPathData(canvasDrawPath.SvgPath);
                 // The clip rule is cast to the Skia fill type by its numeric value.
                 skPath.FillType = (SkiaSharp.SKPathFillType)canvasDrawPath.ClipRule;
                 // The paint colour always comes from FillColor, for stroked paths as well as
                 // filled ones.
-                skCanvas.DrawPath(skPath, new SkiaSharp.SKPaint
+                using var skPaint = new SkiaSharp.SKPaint
                 {
                     IsAntialias = canvasDrawPath.Antialias,
                     Style = canvasDrawPath.IsStroke ? SkiaSharp.SKPaintStyle.Stroke : SkiaSharp.SKPaintStyle.Fill,
                     Color = new SkiaSharp.SKColor(canvasDrawPath.FillColor.Red, canvasDrawPath.FillColor.Green, canvasDrawPath.FillColor.Blue, canvasDrawPath.FillColor.Alpha),
-                });
+                };
+                skCanvas.DrawPath(skPath, skPaint);
 
                 return;
             }
