@@ -178,6 +178,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.UserFeedback
                 // before the close finishes.
                 if(value == true)
                 {
+                    IsYesSelected = true;
                     UpdateFeedbackStatus(value);
                     WaitAndClose(CloseFadeOutTime);
                 }
