@@ -61,11 +61,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Toast
         {
             base.OnAppearing();
             
-            _ = Task.Run(OnAppearingAsync);
+            OnAppearingAsync();
         }
 
         /// <summary>
-        /// Runs off the main thread; the timer starts only after the backdrop is set from the view
+        /// Runs on the main thread; the timer starts only after the backdrop is set from the view
         /// model.
         /// </summary>
         private void OnAppearingAsync()
@@ -95,17 +95,23 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Toast
 
         /// <summary>
         /// Each tick unhooks and stops the timer, then shortens the interval by 5 ms, so the
-        /// fade-in speeds up: 20, 15, 10, 5, 0.
+        /// fade-in speeds up: 20, 15, 10, 5, then 1 (the timer needs a positive interval).
         /// </summary>
         private void _animationTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
+            Device.BeginInvokeOnMainThread(AnimateStep);
+        }
+
+        private void AnimateStep()
+        {
             _animationTimer.Stop();
             _animationTimer.Elapsed -= _animationTimer_Elapsed;
-            _animationTimer.Interval -= 5;
+            double nextInterval = _animationTimer.Interval - 5;
             // While the interval is 0 or more, opacity rises by 0.1 and the toast moves up 0.25;
             // when it reaches full opacity the interval is reset from the platform duration.
-            if (_animationTimer.Interval >= 0)
+            if (nextInterval >= 0)
             {
+                _animationTimer.Interval = Math.Max(nextInterval, 1);
                 if (GrdContainer.Opacity < 1)
                 {
                     GrdContainer.Opacity += 0.1;
