@@ -12,6 +12,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan
     {
         private ICommand focusedCommand;
         private ICommand unfocusedCommand;
+        private ViewModels.TransactionListViewModel subscribedVm;
 
         public ICommand FocusedCommand { get => focusedCommand; set => focusedCommand = value; }
         public ICommand UnfocusedCommand { get => unfocusedCommand; set => unfocusedCommand = value; }
@@ -28,8 +29,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan
         protected sealed override void OnBindingContextChanged()
         {
             base.OnBindingContextChanged();
+            if (subscribedVm != null)
+                subscribedVm.PropertyChanged -= Vm_PropertyChanged;
+            subscribedVm = null;
             if (BindingContext is ViewModels.TransactionListViewModel vm)
+            {
                 vm.PropertyChanged += Vm_PropertyChanged;
+                subscribedVm = vm;
+            }
         }
 
         /// <summary>
