@@ -53,11 +53,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         private static void OnChartItemsChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            // The pattern match already excludes null, so the later null check never returns; an
-            // empty collection throws at items[0].
+            // The pattern match already excludes null; an empty collection is skipped before
+            // items[0] is read.
             if (bindable is IndividualStockChartTemplate chartTemplate && newValue is ObservableCollection<DataItem> items)
             {
-                if (items == null)
+                if (items.Count == 0)
                     return;
 
 
