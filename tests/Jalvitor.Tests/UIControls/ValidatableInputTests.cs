@@ -61,6 +61,27 @@ namespace Jalvitor.Tests.UIControls
         }
 
         [Fact]
+        public void LargeInput_DisposeDetachesItsTextColourBehavior()
+        {
+            var input = new Jalvitor.Udb.Mobile.UIControls.Controls.JalvitorValidatableLargeInput();
+            var field = input.FindByName<Entry>("InputField");
+
+            input.Dispose();
+
+            Assert.Equal(2, field.Behaviors.Count);
+        }
+
+        [Fact]
+        public void TaxesCard_TakesADecimalAmountAsInvalid()
+        {
+            var card = new Jalvitor.Udb.Mobile.UIControls.Controls.Cards.TaxesCard { ErrorMessage = "below" };
+
+            card.Amount = "12.5";
+
+            Assert.Equal("12.5", card.Amount);
+        }
+
+        [Fact]
         public void DatePicker_ShowsItsDateInItsFormat_AndHandsItToItsCommand()
         {
             DateTime? changed = null;
