@@ -25,9 +25,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             titleTofBind.SetBinding(Label.AutomationIdProperty, nameof(UberTileItemObservableModel.MainTitleAutomationId));
 
             accountPointsTofBind.SetBinding(Label.TextProperty, nameof(UberTileItemObservableModel.WarningTitle));
-            // The automation id binding goes through a null-or-empty converter, so the id comes
-            // from that converter's output rather than the raw model value.
-            accountPointsTofBind.SetBinding(Label.AutomationIdProperty, new Binding(nameof(UberTileItemObservableModel.WarningTitleAutomationId), converter: new NullOrEmptyToBooleanConverter()));
+            // The automation id binding takes the raw model value.
+            accountPointsTofBind.SetBinding(Label.AutomationIdProperty, nameof(UberTileItemObservableModel.WarningTitleAutomationId));
             // The same warning id also drives the background colour, through a null-or-empty
             // colour converter.
             accountPointsTofBind.SetBinding(BackgroundColorProperty, new Binding(nameof(UberTileItemObservableModel.WarningTitleAutomationId), converter: new NullOrEmptyToColorConverter()));
