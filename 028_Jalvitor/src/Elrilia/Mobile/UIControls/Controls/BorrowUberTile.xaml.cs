@@ -23,9 +23,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             titleTofBind.SetBinding(Label.AutomationIdProperty, nameof(UberTileItemObservableModel.MainTitleAutomationId));
 
             accountPointsTofBind.SetBinding(Label.TextProperty, nameof(UberTileItemObservableModel.WarningTitle));
-            // The automation id comes from the null-or-empty converter's output, not the raw model
-            // value.
-            accountPointsTofBind.SetBinding(Label.AutomationIdProperty, new Binding(nameof(UberTileItemObservableModel.WarningTitleAutomationId), converter: new NullOrEmptyToBooleanConverter()));
+            // The automation id comes from the raw model value.
+            accountPointsTofBind.SetBinding(Label.AutomationIdProperty, nameof(UberTileItemObservableModel.WarningTitleAutomationId));
             accountPointsTofBind.SetBinding(BackgroundColorProperty, new Binding(nameof(UberTileItemObservableModel.WarningTitleAutomationId), converter: new NullOrEmptyToColorConverter()));
 
             hubPointsTofBind.SetBinding(Label.TextProperty, nameof(UberTileItemObservableModel.AlertLabel));
