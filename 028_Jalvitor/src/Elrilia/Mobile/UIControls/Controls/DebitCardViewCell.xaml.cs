@@ -64,8 +64,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
                 new Task(async () =>
                 {
                     await Task.Delay(1000);
-                    // This runs on a pool thread, not the UI thread.
-                    control.SetContainerStyle(!cardState.IsInactiveCard);
+                    // The style change is marshalled to the UI thread.
+                    Device.BeginInvokeOnMainThread(() => control.SetContainerStyle(!cardState.IsInactiveCard));
                 }).Start();
                 return;
             }
