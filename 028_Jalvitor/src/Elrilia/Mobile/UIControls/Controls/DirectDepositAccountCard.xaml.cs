@@ -35,7 +35,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
                 {
                     await Task.Delay(500);
 
-                    this.Account.SetValue(AutomationProperties.NameProperty, $"{value.Name}, {value.Bank}, {value.AccountNumber}");
+                    Device.BeginInvokeOnMainThread(() => this.Account.SetValue(AutomationProperties.NameProperty, $"{value.Name}, {value.Bank}, {value.AccountNumber}"));
                 }).Start();
             }
         }
