@@ -231,8 +231,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         public void SelectedItemsCollectionChanged(object s, EventArgs e)
         {
             // The sender must be the ObservableCollection<string> itself.
-            // SelectedItemsPropertyChanged also calls this directly with the new list, which may
-            // be null.
+            // SelectedItemsPropertyChanged also calls this directly with the new list, when it is
+            // not null.
             ObservableCollection<string> items = (ObservableCollection<string>)s;
 
             bool isChecked = false;
@@ -319,7 +319,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 
             // The state is refreshed right away, because a new list raises no CollectionChanged
             // until it is edited.
-            checkInputView.SelectedItemsCollectionChanged(newObservableList, new EventArgs());
+            if (newObservableList != null)
+                checkInputView.SelectedItemsCollectionChanged(newObservableList, new EventArgs());
         }
 
         static void ItemPropertyChanged(BindableObject bindable, object oldValue, object newValue)
