@@ -260,6 +260,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             // The bottom margin is 4 only while visible help text sits below the dates grid.
             if (string.IsNullOrWhiteSpace(HelpText) == false && HelpTextLabel.IsVisible)
                 DatesGrid.Margin = new Thickness(0, 0, 0, 4);
+            else
+                DatesGrid.Margin = new Thickness(0);
         }
 
         /// <summary>
@@ -354,7 +356,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
                     if (DisplayYearView)
                         DatePickerControl.ToYearView();
                     // The selection path re-runs so the label, Date and DateChangedCommand stay in
-                    // step. DateSelected re-assigns Date only when it differs, which stops the
+                    // step. DateSelected re-assigns Date only for a picker selection, which stops the
                     // change from recursing.
                     DatePickerControl_DateSelected(DatePickerControl.TrySetValue(() => DatePickerControl.Date), null);
                     break;
@@ -440,9 +442,9 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         {
             PickerLabel.Text = DatePickerControl.Date.ToString(Format);
 
-            // Date is only written when it actually differs, so the OnPropertyChanged Date case
-            // does not loop back here.
-            if (Date != DatePickerControl.Date)
+            // Date is only written for a picker selection that differs from it, so the
+            // OnPropertyChanged Date case does not loop back here.
+            if (e != null && Date != DatePickerControl.Date)
                 Date = DatePickerControl.Date;
 
             // The command runs only when CanExecute is true for the current parameter.
