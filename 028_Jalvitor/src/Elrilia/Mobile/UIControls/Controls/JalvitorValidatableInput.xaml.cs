@@ -663,14 +663,18 @@ public partial class JalvitorValidatableInput : Grid, IDisposable
 	}
 
 	/// <summary>
-	/// A TextChanged handler is added each time this property changes, including when it is set to
-	/// false. Every change adds another handler, and none is ever removed.
+	/// The password TextChanged handler is removed on each change and added back only while this
+	/// property is true, so at most one handler is attached.
 	/// </summary>
 	private static void HasPasswordValidationChanged(BindableObject bindable, object oldValue, object newValue)
 	{
 		var control = bindable as JalvitorValidatableInput;
-		control.InputField.TextChanged += (sender, e) => control.ValidatePassword();
+		control.InputField.TextChanged -= control.PasswordInput_TextChanged;
+		if ((bool)newValue)
+			control.InputField.TextChanged += control.PasswordInput_TextChanged;
 	}
+
+	private void PasswordInput_TextChanged(object sender, TextChangedEventArgs e) => ValidatePassword();
 
 	private static void IsPasswordPropertyChanged(BindableObject bindable, object oldValue, object newValue)
 	{
@@ -915,8 +919,8 @@ public partial class JalvitorValidatableInput : Grid, IDisposable
 		}
 		else
 		{
-			// On blur, the error label is shown only when Error is null or empty.
-			ErrorLabel.IsVisible = Error is not string { Length: > 0 };
+			// On blur, the error label is shown only when Error holds text.
+			ErrorLabel.IsVisible = Error is string { Length: > 0 };
 
 			if (HighlightOnFocus)
 				DropShadowValue.SetApply(InputContainer, false);
@@ -973,7 +977,7 @@ public partial class JalvitorValidatableInput : Grid, IDisposable
 			MaskType.CreditCard => "#### #### #### ####",
 			MaskType.PhoneNumber => "### ### ####",
 			MaskType.ExpirationDate => "##/##",
-			MaskType.Zip => "###",
+			MaskType.Zip => "#####",
 			MaskType.Date => "##/##/##",
 			MaskType.None => null,
 			MaskType.MobileApp_ReferenceNumber => "AA-##-##-##-#####",
@@ -1092,12 +1096,13 @@ public partial class JalvitorValidatableInput : Grid, IDisposable
 	#endregion
 
 	/// <summary>
-	/// This detaches only the focus handler. The lambdas added from the HasPasswordValidation and
-	/// ManualFocus callbacks stay attached.
+	/// This detaches the focus handler and the password handler. The lambdas added from the
+	/// ManualFocus callback stay attached.
 	/// </summary>
 	public void Dispose()
 	{
 		InputField.FocusChanged -= InputField_FocusChanged;
+		InputField.TextChanged -= PasswordInput_TextChanged;
 	}
 
 	/// <summary>
@@ -1237,9 +1242,9 @@ public partial class JalvitorValidatableInput : Grid, IDisposable
 			((Button)RightContentLayout.Children[0]).Style = AlphaNumericButtonWhiteStyle;
 
 		// The light blue style replaces the button style when the first child is a Button whose
-		// text is "Edit", or whenever the error label is hidden. button.Text is dereferenced
-		// without a check, so a Button with null Text would throw here.
-		if ((RightContentLayout.Children.Count != 0 && RightContentLayout.Children[0] is Button button && button?.Text.Equals("Edit") == true)
+		// text is "Edit", or whenever the error label is hidden. A Button with null Text does not
+		// match.
+		if ((RightContentLayout.Children.Count != 0 && RightContentLayout.Children[0] is Button button && button.Text?.Equals("Edit") == true)
 			|| ErrorLabel.IsVisible == false)
 			RightContentLayout.Style = AlphaNumericButtonLightBlueStyle;
 
