@@ -137,6 +137,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
                 // FooterTapCommandParameter below finds it as the first entry.
                 footerLabel.GestureRecognizers.Clear();
                 footerLabel.GestureRecognizers.Add(footerTapGesture);
+                if (footerTapGesture is TapGestureRecognizer footerTap)
+                    footerTap.CommandParameter = footerTapCommandParameter;
             }
         }
 
@@ -156,7 +158,18 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         /// FooterTapCommandParameter is the parameter used when FooterTapCommand action is executed whenever the user taps on the footer link.
         /// </summary>
         /// <value>An object value.</value>
-        public object FooterTapCommandParameter { set => footerLabel.GestureRecognizers.Cast<TapGestureRecognizer>().FirstOrDefault().CommandParameter = value; }
+        public object FooterTapCommandParameter
+        {
+            set
+            {
+                footerTapCommandParameter = value;
+                TapGestureRecognizer footerTap = footerLabel.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+                if (footerTap != null)
+                    footerTap.CommandParameter = value;
+            }
+        }
+
+        private object footerTapCommandParameter;
 
         /// <summary>
         /// Gets or sets IsEnabledFooter
