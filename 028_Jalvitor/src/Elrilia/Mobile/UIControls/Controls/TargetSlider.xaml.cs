@@ -110,6 +110,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 
                 GridHorizontalLineContent.TranslationX = minimumPoint;
 
+                GridHorizontalLineContent.IsVisible = true;
+
                 FrameRecommended.IsVisible = true;
             }
             else
