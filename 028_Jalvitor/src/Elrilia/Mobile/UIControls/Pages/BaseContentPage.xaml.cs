@@ -456,7 +456,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Pages
             {
                 // Exactly one of the custom, prospecting and simple grids is shown for any value,
                 // and Native hides all three. The native bar is turned on only for Native; every
-                // other case except the Custom path turns it off.
+                // other case turns it off.
                 switch (value)
                 {
                     case NavigationBarType.Prospecting:
@@ -483,6 +483,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Pages
                             this.grdCustomNavigationBar.IsVisible = true;
                             this.grdCustomProspectingNavigationBar.IsVisible = false;
                             this.grdCustomSimpleNavigationBar.IsVisible = false;
+                            NavigationPage.SetHasNavigationBar(this, false);
                             // Before the first OnAppearing, grdNavigationBar is left as it is.
                             // Once the page has appeared, choosing Custom again makes it visible.
                             if (this.HasAppeared)
