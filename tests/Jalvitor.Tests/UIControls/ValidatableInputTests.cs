@@ -9,7 +9,8 @@ namespace Jalvitor.Tests.UIControls
     /// <summary>
     /// The validatable input checks a password against its rules as it is typed, and its field
     /// keeps to the characters its type allows; the large input's field keeps to its length; the
-    /// date picker shows its date in its format.
+    /// date picker shows its date in its format and can be cleared; the checkbox takes a cleared
+    /// selection.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class ValidatableInputTests : HeadlessDeviceTests
@@ -47,6 +48,16 @@ namespace Jalvitor.Tests.UIControls
             input.Text = "123a";
 
             Assert.Equal("123", input.Text);
+        }
+
+        [Fact]
+        public void Checkbox_TakesAClearedSelection()
+        {
+            var checkbox = new JalvitorCheckbox { SelectedItems = new System.Collections.ObjectModel.ObservableCollection<string>() };
+
+            checkbox.SelectedItems = null;
+
+            Assert.Null(checkbox.SelectedItems);
         }
 
         [Fact]
@@ -92,6 +103,16 @@ namespace Jalvitor.Tests.UIControls
 
             Assert.Equal("01/02/2020", picker.FindByName<Label>("PickerLabel").Text);
             Assert.Equal(new DateTime(2020, 1, 2), changed);
+        }
+
+        [Fact]
+        public void DatePicker_CanBeCleared()
+        {
+            var picker = new JalvitorDatePicker { Date = new DateTime(2020, 1, 2) };
+
+            picker.Date = null;
+
+            Assert.Null(picker.Date);
         }
     }
 }
