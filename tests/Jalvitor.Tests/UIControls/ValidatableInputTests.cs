@@ -9,7 +9,8 @@ namespace Jalvitor.Tests.UIControls
     /// <summary>
     /// The validatable input checks a password against its rules as it is typed, and its field
     /// keeps to the characters its type allows; the large input's field keeps to its length; the
-    /// date picker shows its date in its format.
+    /// date picker shows its date in its format and can be cleared; the checkbox takes a cleared
+    /// selection.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class ValidatableInputTests : HeadlessDeviceTests
@@ -50,6 +51,16 @@ namespace Jalvitor.Tests.UIControls
         }
 
         [Fact]
+        public void Checkbox_TakesAClearedSelection()
+        {
+            var checkbox = new JalvitorCheckbox { SelectedItems = new System.Collections.ObjectModel.ObservableCollection<string>() };
+
+            checkbox.SelectedItems = null;
+
+            Assert.Null(checkbox.SelectedItems);
+        }
+
+        [Fact]
         public void LargeInput_CutsTheTextAtItsMaximumLength()
         {
             var input = new Jalvitor.Udb.Mobile.UIControls.Controls.JalvitorValidatableLargeInput { MaxLength = 5 };
@@ -58,6 +69,27 @@ namespace Jalvitor.Tests.UIControls
             field.Text = "abcdefg";
 
             Assert.Equal("abcde", field.Text);
+        }
+
+        [Fact]
+        public void LargeInput_DisposeDetachesItsTextColourBehavior()
+        {
+            var input = new Jalvitor.Udb.Mobile.UIControls.Controls.JalvitorValidatableLargeInput();
+            var field = input.FindByName<Entry>("InputField");
+
+            input.Dispose();
+
+            Assert.Equal(2, field.Behaviors.Count);
+        }
+
+        [Fact]
+        public void TaxesCard_TakesADecimalAmountAsInvalid()
+        {
+            var card = new Jalvitor.Udb.Mobile.UIControls.Controls.Cards.TaxesCard { ErrorMessage = "below" };
+
+            card.Amount = "12.5";
+
+            Assert.Equal("12.5", card.Amount);
         }
 
         [Fact]
@@ -71,6 +103,16 @@ namespace Jalvitor.Tests.UIControls
 
             Assert.Equal("01/02/2020", picker.FindByName<Label>("PickerLabel").Text);
             Assert.Equal(new DateTime(2020, 1, 2), changed);
+        }
+
+        [Fact]
+        public void DatePicker_CanBeCleared()
+        {
+            var picker = new JalvitorDatePicker { Date = new DateTime(2020, 1, 2) };
+
+            picker.Date = null;
+
+            Assert.Null(picker.Date);
         }
     }
 }
