@@ -248,18 +248,18 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 // state is worked out again unless a newer load has taken over.
                 if (ReferenceEquals(CancellationTokenSource, ownTokenSource))
                 {
-                IsLoading = false;
-                IsEmpty = null == _PfmTransactionModels || 0 == _PfmTransactionModels.Count;
+                    IsLoading = false;
+                    IsEmpty = null == _PfmTransactionModels || 0 == _PfmTransactionModels.Count;
 
-                _mainThreadService.BeginInvokeOnMainThreadSafely(new System.Action(() =>
-                {
-                    // An earlier login error stored for net worth shows the error message even
-                    // when this load succeeded.
-                    bool hasDataLoadError = _localStorageManager.GetPreference(key: ILocalStorageKeys.UserLoginErrorForNetworth, defaultValue: false);
-                    ShowError = hasDataLoadError || hadError;
-                    // set message text from resource manager
-                    ErrorMessage = (hasDataLoadError || hadError) ? _resourceManager.AccountLastPlanTransactionErrorMessage : string.Empty;
-                }));
+                    _mainThreadService.BeginInvokeOnMainThreadSafely(new System.Action(() =>
+                    {
+                        // An earlier login error stored for net worth shows the error message even
+                        // when this load succeeded.
+                        bool hasDataLoadError = _localStorageManager.GetPreference(key: ILocalStorageKeys.UserLoginErrorForNetworth, defaultValue: false);
+                        ShowError = hasDataLoadError || hadError;
+                        // set message text from resource manager
+                        ErrorMessage = (hasDataLoadError || hadError) ? _resourceManager.AccountLastPlanTransactionErrorMessage : string.Empty;
+                    }));
                 }
             }
 

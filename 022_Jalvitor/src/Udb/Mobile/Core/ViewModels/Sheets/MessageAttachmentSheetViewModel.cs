@@ -122,7 +122,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 
                             // The action sheet is awaited through ContinueWith, which returns at
                             // once. The user's choice is then handled on the main thread, outside
-                            // this try block, so exceptions there are caught by a handler inside it.
+                            // this try block, so its own try/catch reports the exceptions there.
                             await Navigation.NavigateModalTo<ActionSheetPageViewModel>(true, cancelText, sublist).ContinueWith(
                                 pickTask =>
                                 {
@@ -130,71 +130,71 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
                                     {
                                         try
                                         {
-                                        pickTask.Result.FixStatusBar();
-                                        var action = await pickTask.Result.WaitForInput();
-                                        if (action == cameraText)
-                                        {
-                                            var file = await Xamarin.Essentials.MediaPicker.CapturePhotoAsync();
-                                            if (file == null)
-                                                return;
-
-                                            using var stream = await file.OpenReadAsync();
-                                            // Camera photos are compressed before encoding, but
-                                            // gallery picks are sent uncompressed.
-                                            var compressionResponse = await _imageCompressionService.CompressImageAsync(stream);
-                                            if (!compressionResponse.IsSuccessful)
+                                            pickTask.Result.FixStatusBar();
+                                            var action = await pickTask.Result.WaitForInput();
+                                            if (action == cameraText)
                                             {
-                                                // something went wrong with the image compression.
-                                                await _errorService.HandleErrorAsync(compressionResponse.ErrorMessage, compressionResponse.ErrorGuid,
-                                                    true, HandleRetryCompression);
+                                                var file = await Xamarin.Essentials.MediaPicker.CapturePhotoAsync();
+                                                if (file == null)
+                                                    return;
+
+                                                using var stream = await file.OpenReadAsync();
+                                                // Camera photos are compressed before encoding, but
+                                                // gallery picks are sent uncompressed.
+                                                var compressionResponse = await _imageCompressionService.CompressImageAsync(stream);
+                                                if (!compressionResponse.IsSuccessful)
+                                                {
+                                                    // something went wrong with the image compression.
+                                                    await _errorService.HandleErrorAsync(compressionResponse.ErrorMessage, compressionResponse.ErrorGuid,
+                                                        true, HandleRetryCompression);
+                                                    return;
+                                                }
+
+                                                var base64 = Convert.ToBase64String(compressionResponse.Data.ToArray());
+                                                resultsBuilder.SetContent(base64);
+                                                // Stores the extension without the dot and in upper
+                                                // case, so "photo.jpg" gives "JPG".
+                                                var formattedExtension = Path.GetExtension(file.FullPath).Replace(".", string.Empty).ToUpper();
+                                                resultsBuilder.SetName(file.FileName)
+                                                    .SetExtension(formattedExtension)
+                                                    .SetSecureType(AttachableDocumentSecureType.StandardSecure);
+                                            }
+                                            else if (action == galleryText)
+                                            {
+                                                var options = new PickOptions();
+                                                options.PickerTitle = galleryText;
+                                                options.FileTypes = ImagePickerStrings.Platform();
+                                                var result = await Xamarin.Essentials.FilePicker.PickAsync(options);
+
+                                                if (result == null)
+                                                    return;
+
+                                                using var fileContent = await result.OpenReadAsync();
+                                                resultsBuilder.SetContent(Convert.ToBase64String(fileContent.ToArray()));
+
+                                                var formattedExtension = Path.GetExtension(result.FullPath).Replace(".", string.Empty).ToUpper();
+                                                resultsBuilder.SetName(result.FileName)
+                                                    .SetExtension(formattedExtension)
+                                                    .SetSecureType(AttachableDocumentSecureType.StandardSecure);
+
+                                            }
+                                            else
+                                            {
+                                                // Cancel or any unknown action closes the action sheet
+                                                // without calling the callback.
+                                                await pickTask.Result.Back();
                                                 return;
                                             }
 
-                                            var base64 = Convert.ToBase64String(compressionResponse.Data.ToArray());
-                                            resultsBuilder.SetContent(base64);
-                                            // Stores the extension without the dot and in upper
-                                            // case, so "photo.jpg" gives "JPG".
-                                            var formattedExtension = Path.GetExtension(file.FullPath).Replace(".", string.Empty).ToUpper();
-                                            resultsBuilder.SetName(file.FileName)
-                                                .SetExtension(formattedExtension)
-                                                .SetSecureType(AttachableDocumentSecureType.StandardSecure);
-                                        }
-                                        else if (action == galleryText)
-                                        {
-                                            var options = new PickOptions();
-                                            options.PickerTitle = galleryText;
-                                            options.FileTypes = ImagePickerStrings.Platform();
-                                            var result = await Xamarin.Essentials.FilePicker.PickAsync(options);
-
-                                            if (result == null)
-                                                return;
-
-                                            using var fileContent = await result.OpenReadAsync();
-                                            resultsBuilder.SetContent(Convert.ToBase64String(fileContent.ToArray()));
-
-                                            var formattedExtension = Path.GetExtension(result.FullPath).Replace(".", string.Empty).ToUpper();
-                                            resultsBuilder.SetName(result.FileName)
-                                                .SetExtension(formattedExtension)
-                                                .SetSecureType(AttachableDocumentSecureType.StandardSecure);
-
-                                        }
-                                        else
-                                        {
-                                            // Cancel or any unknown action closes the action sheet
-                                            // without calling the callback.
+                                            _callbackCommand?.Execute(new AttachableImageItem()
+                                            {
+                                                ImageName = resultsBuilder.Name,
+                                                ImageStream = resultsBuilder.Content,
+                                                Ext = resultsBuilder.Extension
+                                            });
+                                            // The action sheet is closed first, then this sheet.
                                             await pickTask.Result.Back();
-                                            return;
-                                        }
-
-                                        _callbackCommand?.Execute(new AttachableImageItem()
-                                        {
-                                            ImageName = resultsBuilder.Name,
-                                            ImageStream = resultsBuilder.Content,
-                                            Ext = resultsBuilder.Extension
-                                        });
-                                        // The action sheet is closed first, then this sheet.
-                                        await pickTask.Result.Back();
-                                        await Close().ConfigureAwait(false);
+                                            await Close().ConfigureAwait(false);
                                         }
                                         catch (Exception ex)
                                         {

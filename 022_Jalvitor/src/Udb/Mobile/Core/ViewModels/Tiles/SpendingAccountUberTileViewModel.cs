@@ -702,51 +702,51 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
                 try
                 {
-                var bankSearchResponse = await _aggregatedAccountApiHandler.GetAggregatedAccountsAsync();
+                    var bankSearchResponse = await _aggregatedAccountApiHandler.GetAggregatedAccountsAsync();
 
-                // Tokens are fetched and the validation page opened only when aggregation has not
-                // completed; otherwise the command just expands the tile.
-                if (bankSearchResponse != null &&
-                    bankSearchResponse.EbsAggregationStatus != EbsAggregationStatus.Completed)
-                {
-                    // Each institution is handled on its own; a failure for one is swallowed so
-                    // the others are still tried.
-                    foreach (var account in bankSearchResponse.Institution)
+                    // Tokens are fetched and the validation page opened only when aggregation has not
+                    // completed; otherwise the command just expands the tile.
+                    if (bankSearchResponse != null &&
+                        bankSearchResponse.EbsAggregationStatus != EbsAggregationStatus.Completed)
                     {
-                        try
+                        // Each institution is handled on its own; a failure for one is swallowed so
+                        // the others are still tried.
+                        foreach (var account in bankSearchResponse.Institution)
                         {
-                            var fastLinkAccessTokenResponse =
-                                await _aggregatedAccountApiHandler.GetFastLinkTokenAsync(account.FastLinkId);
-
-                            if (fastLinkAccessTokenResponse != null)
+                            try
                             {
-                                // Storing per institution means that after the loop only the last
-                                // successful institution's token and FastLink id remain stored.
-                                _localStorageManager.SetStorageValue(_localStorageKeyHandler.FastLinkAccessToken,
-                                    fastLinkAccessTokenResponse.AccessToken, false);
-                                _localStorageManager.SetStorageValue(_localStorageKeyHandler.FastLinkPreCacheId,
-                                    account.FastLinkId);
+                                var fastLinkAccessTokenResponse =
+                                    await _aggregatedAccountApiHandler.GetFastLinkTokenAsync(account.FastLinkId);
+
+                                if (fastLinkAccessTokenResponse != null)
+                                {
+                                    // Storing per institution means that after the loop only the last
+                                    // successful institution's token and FastLink id remain stored.
+                                    _localStorageManager.SetStorageValue(_localStorageKeyHandler.FastLinkAccessToken,
+                                        fastLinkAccessTokenResponse.AccessToken, false);
+                                    _localStorageManager.SetStorageValue(_localStorageKeyHandler.FastLinkPreCacheId,
+                                        account.FastLinkId);
+                                }
+                            }
+                            catch
+                            {
+                            }
+                            finally
+                            {
+                                // Hide runs after every institution, so the indicator is hidden after
+                                // the first one even while later ones are still processed.
+                                _loadingService.Hide();
                             }
                         }
-                        catch
-                        {
-                        }
-                        finally
-                        {
-                            // Hide runs after every institution, so the indicator is hidden after
-                            // the first one even while later ones are still processed.
-                            _loadingService.Hide();
-                        }
+
+                        // Navigation happens after the loop even if every token request failed.
+                        await AppNavigation.NavigateToPageAsync<StackNavigationSegue>(AppPage.DigitalAggregationValidationPage);
                     }
 
-                    // Navigation happens after the loop even if every token request failed.
-                    await AppNavigation.NavigateToPageAsync<StackNavigationSegue>(AppPage.DigitalAggregationValidationPage);
-                }
-
-                // Runs whether or not navigation took place, so the tile always ends expanded with
-                // its separator visible.
-                IsAccountsExpanded = true;
-                SeparatorLineVisibility = true;
+                    // Runs whether or not navigation took place, so the tile always ends expanded with
+                    // its separator visible.
+                    IsAccountsExpanded = true;
+                    SeparatorLineVisibility = true;
                 }
                 finally
                 {
