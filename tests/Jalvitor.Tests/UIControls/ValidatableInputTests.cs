@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Jalvitor.Elrilia.Mobile.UIControls.Controls;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Xamarin.Forms;
@@ -89,7 +90,7 @@ namespace Jalvitor.Tests.UIControls
 
             card.Amount = "12.5";
 
-            Assert.Equal("12.5", card.Amount);
+            Assert.Contains(card.Descendants().OfType<Label>(), label => label.Text == "below");
         }
 
         [Fact]
