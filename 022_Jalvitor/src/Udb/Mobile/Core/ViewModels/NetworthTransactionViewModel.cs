@@ -209,15 +209,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 {
                     hadError = true;
                     System.Diagnostics.Debug.WriteLine($"## [{nameof(NetworthTransactionViewModel)}] Networth; Api Returned A NULL RESPONSE.");
-                    AssignCollections(loadLatest: true);
-                    if (isRefresh is false && null != dataModelFrom.Model)
-                    {
-                        AssignTransactionInformations(responseModel: dataModelFrom.Model);
-                    }
-                    else if (null != dataModelTo.Model)
-                    {
-                        AssignTransactionInformations(responseModel: dataModelTo.Model);
-                    }
+                    AssignFromCachedModels();
                 }
             }
             catch (OperationCanceledException opex)
@@ -229,18 +221,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             {
                 hadError = true;
                 System.Diagnostics.Debug.WriteLine($"## [{nameof(NetworthTransactionViewModel)}] ** LoadMore Networth Throws Exception : {ex.Message}");
-                // assign from latest data even if refresh is being requested since it wont load or caching wont work
-                AssignCollections(loadLatest: true);
-                // On failure the list is filled from the "from" cache unless this is a refresh,
-                // and from the "to" cache otherwise.
-                if (isRefresh is false && null != dataModelFrom.Model)
-                {
-                    AssignTransactionInformations(responseModel: dataModelFrom.Model); // Overload 1 = From Latest networth transactions
-                }
-                else if (null != dataModelTo.Model) // new networth transactions
-                {
-                    AssignTransactionInformations(responseModel: dataModelTo.Model); // Overload 2 = To
-                }
+                AssignFromCachedModels();
             }
             finally
             {
@@ -265,6 +246,22 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
             // Returns true after a success or a handled error; only a cancellation returns false.
             return true;
+
+            void AssignFromCachedModels()
+            {
+                // assign from latest data even if refresh is being requested since it wont load or caching wont work
+                AssignCollections(loadLatest: true);
+                // On failure the list is filled from the "from" cache unless this is a refresh,
+                // and from the "to" cache otherwise.
+                if (isRefresh is false && null != dataModelFrom.Model)
+                {
+                    AssignTransactionInformations(responseModel: dataModelFrom.Model); // Overload 1 = From Latest networth transactions
+                }
+                else if (null != dataModelTo.Model) // new networth transactions
+                {
+                    AssignTransactionInformations(responseModel: dataModelTo.Model); // Overload 2 = To
+                }
+            }
         }
         #endregion
     }
