@@ -1,50 +1,65 @@
-using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace Jalvitor.Integration.Jxchange.JxInquiry
 {
 	/// <remarks/>
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
-	public sealed class TrnFinalType_Type {
-		
-		/// <summary>
-		/// Held as a plain string and written as the element's text content, so any value passes
-		/// through unchecked.
-		/// </summary>
-		private string valueField;
+	[System.ServiceModel.MessageContractAttribute(WrapperName="PmtHubUsrActSrch", WrapperNamespace="http://jackhenry.com/jxchange/TPG/2008", IsWrapped=true)]
+	public sealed class PmtHubUsrActSrchRequest {
 		
 		/// <remarks/>
-		[System.Xml.Serialization.XmlTextAttribute()]
-		public string Value {
-			get {
-				return this.valueField;
-			}
-			set {
-				this.valueField = value;
-			}
-		}
-	}
-	
-	/// <remarks/>
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
-	public sealed class PmtStatDt_Type {
-		
-		/// <summary>
-		/// Serialized with the XML "date" type, so only the calendar date is written and any time
-		/// of day or offset on this value is dropped.
-		/// </summary>
-		private System.DateTime valueField;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=1)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public UsrToken_Type UsrToken;
 		
 		/// <remarks/>
-		[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-		public System.DateTime Value {
-			get {
-				return this.valueField;
-			}
-			set {
-				this.valueField = value;
-			}
-		}
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public PmtHubEnrollType_Type PmtHubEnrollType;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public AccountId_CType AccountId;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=4)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public LegalEntityId_Type LegalEntityId;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public LegalEntityIdType_Type LegalEntityIdType;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public StartDt_Type ActStartDt;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=7)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public EndDt_Type ActEndDt;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=8)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public PmtHubActType_Type PmtHubActType;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=9)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public PmtHubActStat_Type PmtHubActStat;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=10)]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public Custom_CType Custom;
+		
+		/// <remarks/>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=12)]
+		[System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+		public System.Xml.XmlElement[] Any;
 	}
 }
