@@ -150,7 +150,7 @@ namespace UdbBackend
                 loan.PrincipalBalance -= request.Amount;
                 loan.LastPaymentAmount = request.Amount;
                 loan.LastPaid = DateTime.Today;
-                var id = state.Post(user, from, -request.Amount, $"LOAN PAYMENT {loan.Name}", "Loan Payment");
+                var id = state.Post(user, from, -request.Amount, $"LOAN PAYMENT {loan.Name}", BorrowingRoutes.LoanPaymentCategory);
                 return new TransferResponse { IsSuccessStatusCode = true, ConfirmationNumber = "LN" + id, DataResult = id };
             }
         }
