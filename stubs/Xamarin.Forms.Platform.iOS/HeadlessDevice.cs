@@ -291,10 +291,7 @@ namespace Xamarin.Forms.Platform.iOS
 					}
 				if (shell.FlyoutBehavior != FlyoutBehavior.Disabled)
 					foreach (var flyoutItem in shell.Items.Where(i => !(i is TabBar) && !string.IsNullOrEmpty(i.Title) && i.IsVisible && Shell.GetFlyoutItemIsVisible(i)))
-					{
-						var it = flyoutItem;
-						items.Add(new Item { Element = it, Text = it.Title, Line = Line(it, "FlyoutItem", it.Title), Tap = () => shell.CurrentItem = it });
-					}
+						items.Add(new Item { Element = flyoutItem, Text = flyoutItem.Title, Line = Line(flyoutItem, "FlyoutItem", flyoutItem.Title), Tap = () => shell.CurrentItem = flyoutItem });
 			}
 
 			Walk(page, items, null);
@@ -304,16 +301,9 @@ namespace Xamarin.Forms.Platform.iOS
 				var title = string.Join(": ", new[] { d.Title, d.Message }.Where(s => !string.IsNullOrEmpty(s)));
 				items.Add(new Item { Line = (d.IsPrompt ? "PROMPT " : "ALERT ") + Quote(title) + (d.IsPrompt ? " [prompt] " + Quote(d.Text) : "") });
 				foreach (var b in d.Buttons)
-				{
-					var dialog = d;
-					var button = b;
-					items.Add(new Item { Text = b, Line = "  [" + b + "] Button " + Quote(b), Tap = () => { dialogs.Remove(dialog); dialog.Answer(button); } });
-				}
+					items.Add(new Item { Text = b, Line = "  [" + b + "] Button " + Quote(b), Tap = () => { dialogs.Remove(d); d.Answer(b); } });
 				if (d.IsPrompt)
-				{
-					var dialog = d;
-					items.Add(new Item { Element = null, Text = "prompt", Line = "  [prompt] Entry " + Quote(d.Text), Type = s => dialog.Text = s });
-				}
+					items.Add(new Item { Element = null, Text = "prompt", Line = "  [prompt] Entry " + Quote(d.Text), Type = s => d.Text = s });
 			}
 			return items;
 		}
@@ -477,7 +467,7 @@ namespace Xamarin.Forms.Platform.iOS
 				}
 				Walk(view, items, Select(itemsView, data));
 			}
-			if (itemsView is StructuredItemsView s2 && s2.Footer is View footer)
+			if (itemsView is StructuredItemsView withFooter && withFooter.Footer is View footer)
 				Walk(footer, items, null);
 		}
 
