@@ -17,12 +17,12 @@ using Xunit;
 namespace Jalvitor.Tests.Clients
 {
     /// <summary>
-    /// The UDB client services of the second join (014): debit cards, message center, order
+    /// The UDB client services of 014 for debit cards, message center, order
     /// checks, enrollment, the BRIVODOR sign-in and the brokerage orders, against a listener on
     /// 127.0.0.1 that the manager's settings name as the Local address.
     /// </summary>
     [Collection("UdbEnvironment")]
-    public sealed class UdbSecondJoinServiceTests
+    public sealed class UdbCardMessageAndEnrollmentServiceTests
     {
         private static UdbManagerService Manager(LocalHttpServer server)
         {

@@ -26,12 +26,12 @@ using Xunit;
 namespace Jalvitor.Tests.Clients
 {
     /// <summary>
-    /// The UDB client services that joined the build with their missing members (014): remote
+    /// The UDB client services of 014 for remote
     /// deposit, direct deposit, documents, the second-generation transfers, profile and bill pay,
     /// against a listener on 127.0.0.1 that the manager's settings name as the Local address.
     /// </summary>
     [Collection("UdbEnvironment")]
-    public sealed class UdbJoinedServiceTests
+    public sealed class UdbDepositPaymentAndProfileServiceTests
     {
         private static UdbManagerService Manager(LocalHttpServer server)
         {

@@ -28,10 +28,10 @@ namespace Jalvitor.Tests.UIControls
         }
 
         /// <summary>
-        /// The tiles that joined later get the templates both selectors made for them.
+        /// The borrowing, net worth chart and revolving account tiles get the templates both selectors made for them.
         /// </summary>
         [Fact]
-        public void JoinedTilesGetTheirOwnTemplates()
+        public void BorrowNetworthAndRevolvingTilesGetTheirOwnTemplates()
         {
             object Tile<T>() => RuntimeHelpers.GetUninitializedObject(typeof(T));
 
