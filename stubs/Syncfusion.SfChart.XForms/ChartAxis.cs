@@ -252,7 +252,7 @@ namespace Syncfusion.SfChart.XForms
         protected override void OnLabelCreated(ChartAxisLabelEventArgs e) => LabelCreated?.Invoke(this, e);
 
         private static double? ToDouble(object value) =>
-            value == null ? (double?)null : Convert.ToDouble(value, CultureInfo.InvariantCulture);
+            value == null ? null : Convert.ToDouble(value, CultureInfo.InvariantCulture);
     }
 
     public class DateTimeAxis : ChartAxis

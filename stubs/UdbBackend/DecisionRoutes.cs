@@ -144,7 +144,7 @@ namespace UdbBackend
             {
                 ApplicantId = application.ApplicationId,
                 Type = "Primary",
-                DateOfBirth = user.DateOfBirth == default ? (DateTime?)null : user.DateOfBirth,
+                DateOfBirth = user.DateOfBirth == default ? null : user.DateOfBirth,
                 Ssn = user.TaxId,
                 PrimaryResult = application.ApplicationDecision
             };

@@ -169,11 +169,11 @@ namespace Foundation
 
 		public TValue this[TKey key]
 		{
-			get => (TValue)base[(NSObject)key];
-			set => base[(NSObject)key] = value;
+			get => (TValue)base[key];
+			set => base[key] = value;
 		}
 
-		public void Add(TKey key, TValue value) => base[(NSObject)key] = value;
+		public void Add(TKey key, TValue value) => base[key] = value;
 
 		public bool TryGetValue(TKey key, out TValue value)
 		{
