@@ -53,7 +53,7 @@ namespace Jalvitor.Tests.Mobile
             var page = new AddAlertsPage();
 
             navigation.BindViewModel(page);
-            ((IPageController)page).SendAppearing();
+            page.SendAppearing();
             Assert.IsType<AddAlertsViewModel>(page.BindingContext);
             var list = page.FindByName<CollectionView>("ItemsList");
             for (var i = 0; i < 100 && (list.ItemsSource as IEnumerable<AddAlertsModel>)?.Count() != 2; i++)
@@ -88,7 +88,7 @@ namespace Jalvitor.Tests.Mobile
             var page = new AddAlertsPage();
 
             navigation.BindViewModel(page);
-            ((IPageController)page).SendAppearing();
+            page.SendAppearing();
             var list = page.FindByName<CollectionView>("ItemsList");
             for (var i = 0; i < 100 && (list.ItemsSource as IEnumerable<AddAlertsModel>)?.Any() != true; i++)
                 await Task.Delay(50);

@@ -59,7 +59,7 @@ namespace Jalvitor.Tests.Mobile
             var viewModel = (DebitCardsAllActivityHistoryViewModel)page.BindingContext;
 
             viewModel.ApplyQueryAttributes(new Dictionary<string, string> { { NavigationParameter.QueutKeyKey, "card-history" } });
-            ((IPageController)page).SendAppearing();
+            page.SendAppearing();
 
             var row = Assert.Single(viewModel.DebitCardHistoryItems);
             Assert.Equal(("Card turned OFF", "Done", "Card turned OFF"), (row.Title, row.CardStatusMessage, row.AcivityStatus));

@@ -76,7 +76,7 @@ namespace Jalvitor.Tests.Mobile
                 var page = Assert.IsType<PersonalInfoPage>(stack.Last());
                 var screen = Assert.IsType<PersonalInfoViewModel>(page.BindingContext);
                 // The device shows the page (the headless host sends no appearing of its own).
-                ((IPageController)page).SendAppearing();
+                page.SendAppearing();
                 for (var i = 0; i < 100 && (screen.ItemsOccupationList == null || screen.ItemsOccupationList.Count == 0); i++)
                     await Task.Delay(50);
                 await body(screen, page);

@@ -25,7 +25,7 @@ namespace Jalvitor.Tests.Mobile
         {
             protected override object Invoke(MethodInfo method, object[] args) =>
                 method.Name == nameof(IDialogService.ShowTextDialog) ? Task.FromResult((string)args[2])
-                    : method.Name == nameof(IDialogService.GetPopupInstanceCount) ? 0 : (object)Task.FromResult<string>(null);
+                    : method.Name == nameof(IDialogService.GetPopupInstanceCount) ? 0 : Task.FromResult<string>(null);
         }
 
         private static async Task<T> SubmitAsync<T>(IAppContainer container, Action<T> type, Func<bool> done = null) where T : Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel

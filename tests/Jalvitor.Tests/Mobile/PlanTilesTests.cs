@@ -119,7 +119,7 @@ namespace Jalvitor.Tests.Mobile
         {
             var answer = new PfmNetworthResponse { PfmNetworthList = points.ToList() };
             var api = Jalvitor.Tests.Core.CoreUtilitiesTests.Fake<INetworthApiHandler>.Create((m, a) => m.Name == nameof(INetworthApiHandler.GetNetWorth)
-                ? (object)Task.FromResult(answer) : new Func<Task<PfmNetworthResponse>>(() => Task.FromResult(answer)));
+                ? Task.FromResult(answer) : new Func<Task<PfmNetworthResponse>>(() => Task.FromResult(answer)));
             var tile = new NetworthChartTileViewModel(null, api, Recorder.Of<ILocalCacheHelper>()) { TimeSelected = interval };
             tile.SetDataModelCacheKey(interval);
             await tile.FetchNetWorthNewDataAsync(default);

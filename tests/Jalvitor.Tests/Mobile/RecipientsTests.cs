@@ -124,7 +124,7 @@ namespace Jalvitor.Tests.Mobile
                 var list = new RecipientsPage();
                 navigation.BindViewModel(list);
                 await root.Navigation.PushAsync(list);
-                ((IPageController)list).SendAppearing();
+                list.SendAppearing();
                 await Until(() => list.ItemsFullScreen?.Any() == true);
 
                 WeakReferenceMessenger.Default.Send(new RecipientMessage { recipientId = 501 });
