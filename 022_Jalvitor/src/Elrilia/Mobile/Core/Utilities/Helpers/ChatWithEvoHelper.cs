@@ -56,15 +56,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
                                                           string secondaryButton = null,
                                                           string tertiaryButton = null)
         {
-            var choice = await _dialogService.ShowActionSheetAsync(
+            return await _dialogService.ShowActionSheetAsync(
                 title: tittle,
                 message: message,
                 actionsEnum: dialogModalCTACount,
                 primaryAction: primaryButton,
                 secondaryAction: secondaryButton,
                 tertiaryAction: tertiaryButton);
-
-            return choice;
         }
         #endregion
     }

@@ -77,8 +77,6 @@ public sealed class PhoneDialerService : IPhoneDialerService
     {
         // The second argument is passed as false to the permission request.
         var phonePermissionResult = await _permissionHelper.AskPermissionsAsync(DevicePermission.Phone, false);
-        var hasPhonePermission = phonePermissionResult.IsGranted();
-        
-        return hasPhonePermission;
+        return phonePermissionResult.IsGranted();
     }
 }

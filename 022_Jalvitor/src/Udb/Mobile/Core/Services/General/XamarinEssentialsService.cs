@@ -104,8 +104,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task<PermissionStatus> Permissions_CheckStatusAsync<TPermission>() where TPermission : Permissions.BasePermission, new()
         {
-            var permissionStatus = await Permissions.CheckStatusAsync<TPermission>();
-            return permissionStatus;
+            return await Permissions.CheckStatusAsync<TPermission>();
         }
 
 

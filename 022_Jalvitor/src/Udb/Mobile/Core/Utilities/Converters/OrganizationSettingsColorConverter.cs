@@ -25,9 +25,7 @@ public sealed class OrganizationSettingsColorConverter : BaseConverter
 
             if (lst.Any())
             {
-                var name = lst.Find(o => o.Contains(val.PrimaryColor ?? "na", StringComparison.OrdinalIgnoreCase));
-
-                return name;
+                return lst.Find(o => o.Contains(val.PrimaryColor ?? "na", StringComparison.OrdinalIgnoreCase));
             }
         }
 

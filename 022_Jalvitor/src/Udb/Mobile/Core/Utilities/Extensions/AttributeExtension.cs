@@ -13,8 +13,7 @@ public static class AttributeExtension{
     public static T GetAttribute<T>(this Enum enumVal) where T : Attribute
     {
         var type = enumVal.GetType();
-        var attribute = type.GetTypeInfo().GetMember(enumVal.ToString()).First().GetCustomAttribute<T>();
-        return attribute;
+        return type.GetTypeInfo().GetMember(enumVal.ToString()).First().GetCustomAttribute<T>();
     }
     /// <summary>
     /// Falls back to the member name when the member has no Description attribute.

@@ -36,7 +36,7 @@ public static class DocumentExtensions
     /// </summary>
     public static List<Document> EnumerateToGroupByName(this List<DocumentV2> data)
     {
-        var result = data
+        return data
             .GroupBy(t => new
             {
                 t.PeriodEndDate,
@@ -51,8 +51,6 @@ public static class DocumentExtensions
                 Count = t.Count(),
             })
             .ToList();
-
-        return result;
     }
 
     /// <summary>
@@ -61,7 +59,7 @@ public static class DocumentExtensions
     /// </summary>
     public static List<DocumentV2> EnumerateToGroupByDateSelected(this List<DocumentV2> data)
     {
-        var result = data
+        return data
             .Where(t => t.IsSelected.ValueOrDefault())
             .GroupBy(t => new
             {
@@ -72,8 +70,6 @@ public static class DocumentExtensions
                 ArchiveDate = t.Key.ArchiveDate
             })
             .ToList();
-
-        return result;
     }
 
     /// <summary>
@@ -81,7 +77,7 @@ public static class DocumentExtensions
     /// </summary>
     public static IEnumerable<DocumentV2> DistinctByDateSelected(this IEnumerable<DocumentV2> data)
     {
-        var result = data
+        return data
             .GroupBy(t => new
             {
                 t.ArchiveDate
@@ -90,8 +86,6 @@ public static class DocumentExtensions
             {
                 ArchiveDate = t.Key.ArchiveDate
             });
-
-        return result;
     }
 
     /// <summary>
@@ -100,7 +94,7 @@ public static class DocumentExtensions
     /// </summary>
     public static IEnumerable<DocumentV2> EnumerateToGroupByDateSelected(this IEnumerable<DocumentV2> data)
     {
-        var result = data
+        return data
             .Where(t => (t.IsSelected ?? false) || t.IsNew)
             .GroupBy(t => new
             {
@@ -113,8 +107,6 @@ public static class DocumentExtensions
                 IsSelected = t.Any(x => x.IsSelected == true),
                 IsUpdated = t.Any(x => x.IsUpdated),
             });
-
-        return result;
     }
 
     /// <summary>
@@ -125,7 +117,7 @@ public static class DocumentExtensions
     {
         _ = data ?? throw new ArgumentNullException(nameof(data));
 
-        var result = data.GroupBy(t => new
+        return data.GroupBy(t => new
             {
                 t.ArchiveDate,
                 t.AccountType,
@@ -152,8 +144,6 @@ public static class DocumentExtensions
             .ThenByDescending(t => t.profileDocumentGetResponse.IsSelected)
             .Select(t => t.profileDocumentGetResponse)
             .ToList();
-
-        return result;
     }
 
     /// <summary>
@@ -163,10 +153,8 @@ public static class DocumentExtensions
     {
         // Matches new documents, updated documents that have not been read, and selected documents
         // that have not been downloaded.
-        var result = data.Where(t => t.IsNew
+        return data.Where(t => t.IsNew
                                      || (t.IsUpdated && string.IsNullOrWhiteSpace(t.EmailReadDate))
                                      || (t.IsSelected is not null && t.IsSelected == true && t.DownloadDate is null));
-
-        return result;
     }
 }

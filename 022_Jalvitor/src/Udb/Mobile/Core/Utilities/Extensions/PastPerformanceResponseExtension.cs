@@ -22,14 +22,12 @@ public static class PastPerformanceResponseExtension
                 totalBalance += outcome.Balances?[0]?.Amt ?? 0;
             }
 
-            var result = new GoalProjectionDataItem
+            return new GoalProjectionDataItem
             {
                 Date = item.Date ?? DateTime.Today,
                 Amount = totalBalance,
                 NormalizedAmount = totalBalance / 1000
             };
-
-            return result;
         }).ToArray();
 
         return target ?? Array.Empty<GoalProjectionDataItem>();

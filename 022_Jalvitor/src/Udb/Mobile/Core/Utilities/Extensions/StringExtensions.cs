@@ -153,9 +153,7 @@ public static class StringExtensions
         // Uses UTF-16, so FromBase64String must be used to decode it. Other encoders will not
         // produce a matching string.
         var plainTextBytes = Encoding.Unicode.GetBytes(value);
-        var encoding = Convert.ToBase64String(plainTextBytes);
-
-        return encoding;
+        return Convert.ToBase64String(plainTextBytes);
     }
 
     /// <summary>
@@ -170,9 +168,7 @@ public static class StringExtensions
             return string.Empty;
 
         var base64EncodedBytes = Convert.FromBase64String(value);
-        var decoded = Encoding.Unicode.GetString(base64EncodedBytes);
-
-        return decoded;
+        return Encoding.Unicode.GetString(base64EncodedBytes);
     }
 
     /// <summary>

@@ -55,8 +55,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                     return null;
 
                 var bytes = await response.Content.ReadAsByteArrayAsync();
-                var source = _xamarinFormsDevice.GetImageSource(bytes);
-                return source;
+                return _xamarinFormsDevice.GetImageSource(bytes);
             }
             catch (Exception ex)
             {

@@ -560,8 +560,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 // prefix is added here.
                 var requestUrl = $"{environment}{serviceUrl}";
 
-                var response = await httpClient.PostAsync($"{requestUrl}", restContent, token.Token);
-                return response;
+                return await httpClient.PostAsync($"{requestUrl}", restContent, token.Token);
             }
             catch (Exception e)
             {

@@ -423,8 +423,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             // neither the cache nor the API produced a response.
             SpendingAccountsResponse spendingAccountsResponse = await _localCacheHelper.GetOrDefaultAsync<SpendingAccountsResponse>(cacheKey, async (cancellationToken) =>
             {
-                var result = await _planSpendingApiHandler.GetSpendingAccountsAsync(AggregatedAccountsIds?.ToArray());
-                return result;
+                return await _planSpendingApiHandler.GetSpendingAccountsAsync(AggregatedAccountsIds?.ToArray());
             });
 
             // Fallback path: a cached data model under the same key is used only to get the

@@ -88,8 +88,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>The score's latest changes (the newest first), as the change chart shows them when no history is read.</summary>
         async Task<Jalvitor.Elrilia.Models.CreditScoreChartResult> CreditScoreChangeData(CancellationToken cancellationToken = default)
         {
-            var result = await CreditScoreDetailsList(new Jalvitor.Elrilia.Models.ScoreDetailRequest { OrderBy = Jalvitor.Elrilia.Models.ScoreDetailRequest.Descending }, cancellationToken);
-            return result;
+            return await CreditScoreDetailsList(new Jalvitor.Elrilia.Models.ScoreDetailRequest { OrderBy = Jalvitor.Elrilia.Models.ScoreDetailRequest.Descending }, cancellationToken);
         }
 
         /// <summary>Whether the change is a loss of points (a change written with a minus sign).</summary>

@@ -277,9 +277,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // latency. A refresh-and-retry stamps it again.
                 End2EndParams.AccountsStart = DateTime.UtcNow;
 
-                var response = await _udbAccountService.SyncOLB(cancellationToken);
-
-                return response;
+                return await _udbAccountService.SyncOLB(cancellationToken);
             }
             catch (HttpRequestException httpRequestException)
             {
@@ -901,10 +899,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var result = await _udbAccountAggregationService.UpdateNickname(accountId, accountNumber, oldName,
+                return await _udbAccountAggregationService.UpdateNickname(accountId, accountNumber, oldName,
                     newNickName, accountMask, cancellationToken);
-
-                return result;
             }
             catch (Exception exception)
             {

@@ -486,8 +486,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public Func<Task<List<ProductOrder>>> GetOrder(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
             List<ProductOrder> response = await _enrollApplicationService.GetProductOrder(applicationId, cancellationToken);
-            var productOrders = response.Where(x => x.ParentProductOrderPublicID == Guid.Empty).ToList();
-            return productOrders;
+            return response.Where(x => x.ParentProductOrderPublicID == Guid.Empty).ToList();
         };
 
         public async Task<ApplicantIdentificationPip> UpdateApplicantIdentification(Guid applicantId, ApplicantIdentificationPip identification, bool skipHistory, CancellationToken cancellationToken = default)
@@ -626,40 +625,33 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public Func<Task<IEnumerable<SimpleProduct>>> GetProductsFromProductCode(List<string> productCode, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollProductService.GetProducts(productCode, cancellationToken);
-            return response;
+            return await _enrollProductService.GetProducts(productCode, cancellationToken);
         };
 
         public Func<Task<JalvitorResult<ResolutionResult>>> ValidateApplication(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollApplicationService.ValidateApplication(applicationId, cancellationToken);
-            return response;
+            return await _enrollApplicationService.ValidateApplication(applicationId, cancellationToken);
         };
         public async Task<string> GetApplicationStatusByIDcsCode(Guid ApplicationId, Guid AccountNumber, CancellationToken cancellationToken)
         {
-            var response = await _enrollDisclosureDocumentService.GetApplicationStatusByIDcsCode(ApplicationId, AccountNumber, cancellationToken);
-            return response;
+            return await _enrollDisclosureDocumentService.GetApplicationStatusByIDcsCode(ApplicationId, AccountNumber, cancellationToken);
         }
         public Func<Task<DetailDisclosure>> GetEDisclosureForApplicantOfApplication(string disclosureName, int organizationId, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollApplicationService.GetApplicationApplicantDisclosure(disclosureName, organizationId, cancellationToken);
-            return response;
+            return await _enrollApplicationService.GetApplicationApplicantDisclosure(disclosureName, organizationId, cancellationToken);
         };
         public Func<Task<JalvitorResult>> SaveApplicantDisclosures(Guid applicationId, List<DetailDisclosure> disclosures) => async () =>
         {
-            var response = await _enrollDisclosureDocumentService.SaveApplicantDisclosures(applicationId, disclosures, CancellationToken.None);
-            return response;
+            return await _enrollDisclosureDocumentService.SaveApplicantDisclosures(applicationId, disclosures, CancellationToken.None);
         };
         public Func<Task<CurrentBundlingApplication>> GetCurrentBundlingApplication(Guid bundlePublicId) => async () =>
         {
-            var response = await _enrollBundlingService.GetCurrentBundlingApplication(bundlePublicId, CancellationToken.None);
-            return response;
+            return await _enrollBundlingService.GetCurrentBundlingApplication(bundlePublicId, CancellationToken.None);
         };
 
         public Func<Task<Jalvitor.Udb.Models.Enrollment.Bundling.BundleStatus>> GetBundlingStatus(Guid applicationID) => async () =>
         {
-            var response = await _enrollApplicationService.GetBundlingStatus(applicationID, CancellationToken.None);
-            return response;
+            return await _enrollApplicationService.GetBundlingStatus(applicationID, CancellationToken.None);
         };
 
         public Func<Task<JalvitorResult>> CancelBundle(Guid bundlePublicId, CancellationToken cancellationToken) => async () =>
@@ -670,14 +662,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Func<Task<BundleApplication>> CreateBundleApplication(BundleApplicationRequest bundleApplicationRequest, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollBundlingService.CreateBundleApplication(bundleApplicationRequest, cancellationToken);
-            return response;
+            return await _enrollBundlingService.CreateBundleApplication(bundleApplicationRequest, cancellationToken);
         };
 
         public Func<Task<BundleCreateResponse>> CreateBundle(BundleCreateRequest bundleCreateRequest, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollBundlingService.CreateBundling(bundleCreateRequest, cancellationToken);
-            return response;
+            return await _enrollBundlingService.CreateBundling(bundleCreateRequest, cancellationToken);
         };
 
         /// <summary>
@@ -724,36 +714,29 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public async Task<JalvitorResult> AssignIdInJira(Guid applicationId, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await _enrollProxyService.AssignIdInJira(applicationId, cancellationToken);
-            return response;
+            return await _enrollProxyService.AssignIdInJira(applicationId, cancellationToken);
         }
 
         public async Task<JalvitorResult> SetMitekNotified(Guid applicationId, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await _enrollProxyService.SetMitekNotified(applicationId, cancellationToken);            
-            
-
-            return response;
+            return await _enrollProxyService.SetMitekNotified(applicationId, cancellationToken);
         }
 
         public async Task<JalvitorResult> MitekNotifyApplication(Guid applicationId, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await _enrollProxyService.MitekNotifyApplication(applicationId, cancellationToken);
-            return response;
+            return await _enrollProxyService.MitekNotifyApplication(applicationId, cancellationToken);
         }
 
         // BUNDLE INFORMATION SECTION
 
         public async Task<JalvitorResult> AddProductIdentifier(Guid applicationId, string productCode, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await _enrollBundlingService.AddProductIdentifier(applicationId, productCode, cancellationToken);
-            return response;
+            return await _enrollBundlingService.AddProductIdentifier(applicationId, productCode, cancellationToken);
         }
 
         public Func<Task<JalvitorResult>> RemoveProductFromApplication(Guid applicationId, string productCode, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollApplicationService.RemoveProductFromApplicationApplicant(applicationId, productCode, cancellationToken);
-            return response;
+            return await _enrollApplicationService.RemoveProductFromApplicationApplicant(applicationId, productCode, cancellationToken);
         };
         public Func<Task<IEnumerable<Account>>> GetAccounts(CancellationToken cancellationToken) => () => _enrollAccountService.GetAccounts(cancellationToken);
         public Func<Task<string>> BoardingPing(CancellationToken cancellationToken) => () => _enrollApplicationService.BoardingPing(cancellationToken);

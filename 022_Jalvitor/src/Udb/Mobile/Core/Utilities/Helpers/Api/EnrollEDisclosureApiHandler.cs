@@ -125,10 +125,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // ?? applies to the awaited result, so only a null list, and not a failed call,
                 // becomes empty.
-                var newApplicationDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
+                return await TaskHelpers.RunSynchronouslyAsync(() =>
                        _enrollDisclosureDocumentService.GetTradingDisclosures(applicationId, cancellationToken))
                     ?? new List<DetailDisclosure>();
-                return newApplicationDisclosure;
             }
             catch (ApiErrorException err)
             {
@@ -144,10 +143,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // A null result becomes an empty List<ECMDisclosure>; errors still surface as
                 // ApiCallFailedException.
-                var ecmDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
+                return await TaskHelpers.RunSynchronouslyAsync(() =>
                     _enrollDisclosureDocumentService.GetECMDisclosures(applicationId, cancellationToken))
                     ?? new List<ECMDisclosure>();
-                return ecmDisclosure;
             }
             catch (ApiErrorException err)
             {
@@ -162,10 +160,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // An empty list here means the service returned null or no items; the two cases
                 // cannot be told apart after this point.
-                var applicationDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
+                return await TaskHelpers.RunSynchronouslyAsync(() =>
                         _enrollDisclosureDocumentService.GetConsumerDepositDisclosures(applicationId, cancellationToken))
                     ?? new List<DetailDisclosure>();
-                return applicationDisclosure;
             }
             catch (ApiErrorException err)
             {

@@ -57,8 +57,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             // The token and cancellation token are passed through unchanged, and the service's
             // result is returned as is.
-            var result = await _enrollUserService.Create(token, cancellationToken);
-            return result;
+            return await _enrollUserService.Create(token, cancellationToken);
         }
 
         public Func<Task<JalvitorResult>> VerifyGuid(Guid token, CancellationToken cancellationToken)

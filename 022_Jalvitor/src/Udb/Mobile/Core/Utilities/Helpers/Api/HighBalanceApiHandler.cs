@@ -43,9 +43,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // static setting, so it affects every other client using it.
                 Udb.Client.Interfaces.API_Status = Udb.Client.Interfaces.API_Status_Options.Online;
 
-                var highBalanceAlert = await _udbAlertsService.AddHighBalanceAlert(highBalanceAlertRequest, default);
-
-                return highBalanceAlert;
+                return await _udbAlertsService.AddHighBalanceAlert(highBalanceAlertRequest, default);
             }
             catch (Exception ex)
             {
@@ -64,9 +62,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 Udb.Client.Interfaces.API_Status = Udb.Client.Interfaces.API_Status_Options.Online;
 
-                var highBalanceAlert = await _udbAlertsService.UpdateHighBalanceAlert(highBalanceAlertRequest, default);
-
-                return highBalanceAlert;
+                return await _udbAlertsService.UpdateHighBalanceAlert(highBalanceAlertRequest, default);
             }
             catch (Exception ex)
             {

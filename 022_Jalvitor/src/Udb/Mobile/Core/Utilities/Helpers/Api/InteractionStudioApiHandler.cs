@@ -40,8 +40,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 var personalizedContent = await GetPersonalizedContentOutput(pageKey, userEmail, cancellationToken);
                 var components = personalizedContent.ComponentsContents;
-                var fieldWithValue = GetFieldsToReplace(component, components, personalizedContent);
-                return fieldWithValue;
+                return GetFieldsToReplace(component, components, personalizedContent);
             });
         }
 
@@ -51,8 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 var personalizedContent = await GetPersonalizedContentOutput(pageKey, userEmail, cancellationToken);
                 var components = personalizedContent.ComponentsContents;
-                var fieldWithValue = GetFieldsToReplace(componentType, components, personalizedContent);
-                return fieldWithValue;
+                return GetFieldsToReplace(componentType, components, personalizedContent);
             });
         }
 
@@ -108,8 +106,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private async Task<PersonalizedContentOutput> GetPersonalizedContentOutput(string pageKey, string userEmail, CancellationToken cancellationToken)
         {
             var application = Application.Mobile;
-            var persConOutput = await _interactionStudioService.GetPersonalizedContent(application.ToString(), pageKey, userEmail, cancellationToken);
-            return persConOutput;
+            return await _interactionStudioService.GetPersonalizedContent(application.ToString(), pageKey, userEmail, cancellationToken);
         }
 
         private BaseComponentOutput GetFieldsToReplace(string component, List<BaseComponentOutput> components, PersonalizedContentOutput personalizedContent)
@@ -131,8 +128,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 selectedStrategyMethod = DefaultGetFieldAndApplicableComponent(components);
 
 
-            var selected = selectedStrategyMethod(components);
-            return selected;
+            return selectedStrategyMethod(components);
         }
 
         private BaseComponentOutput GetFieldsToReplace(ComponentType componentType, List<BaseComponentOutput> components, PersonalizedContentOutput personalizedContent)
@@ -178,8 +174,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             // With no strategy matching, this falls back to the default selection, which throws on
             // an empty components list because FirstOrDefault returns null there.
-            var selected = selectedStrategyMethod(components);
-            return selected;
+            return selectedStrategyMethod(components);
         }
 
         #endregion

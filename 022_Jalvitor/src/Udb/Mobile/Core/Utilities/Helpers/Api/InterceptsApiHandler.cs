@@ -40,10 +40,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // and rethrown unchanged.
                 return await RequestHandler(cancellationToken, async () =>
                 {
-                    var rawAllSiteCoreCardItems = await this._udbInterceptService
+                    return await this._udbInterceptService
                                                  .GetAllIntercepts(cancellationToken);
-
-                    return rawAllSiteCoreCardItems;
                 });
             }
             catch (Exception ex)
@@ -62,10 +60,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // Unlike the intercepts call, this one is not wrapped in RequestHandler; failures
                 // are reported and rethrown.
-                var rawFundingWireStaticInfo = await this._udbInterceptService
+                return await this._udbInterceptService
                                              .GetFundingWireCheckStaticInfo(cancellationToken);
-
-                return rawFundingWireStaticInfo;
             }
             catch (Exception ex)
             {
@@ -95,10 +91,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // Calls the dynamic funding endpoint despite the variable name; the error path is
                 // the same report-and-rethrow.
-                var rawFundingWireStaticInfo = await this._udbInterceptService
+                return await this._udbInterceptService
                                              .GetFundingDynamicInfo(cancellationToken);
-
-                return rawFundingWireStaticInfo;
             }
             catch (Exception ex)
             {

@@ -86,8 +86,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 };
                 // The request always asks for the Login URL type, and the URL from the invest API
                 // is returned unchanged.
-                var url = await _investApiHandler.GetUrl(investLinksRequest);
-                return url;
+                return await _investApiHandler.GetUrl(investLinksRequest);
             }
             catch (Exception ex)
             {

@@ -54,9 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 }
                 // The deletion type picks between removing the whole series and removing a single
                 // occurrence.
-                var result = await _udbLoansService.DeleteACHScheduledTransfer(scheduledTransferSeriesId, deletionType, cancellationToken);
-
-                return result;
+                return await _udbLoansService.DeleteACHScheduledTransfer(scheduledTransferSeriesId, deletionType, cancellationToken);
             }
             catch (HttpRequestException ex)
             {

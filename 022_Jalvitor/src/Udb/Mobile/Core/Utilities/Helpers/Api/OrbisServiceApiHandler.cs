@@ -49,10 +49,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public async Task<IEnumerable<PortfolioBalanceHistoryResponse>> GetBalanceHistory(BalanceHistoryRequest balanceHistoryRequest, CancellationToken cancellationToken)
         {
-            var response = await _udbOrbisService.TryExecuteAsync(
+            return await _udbOrbisService.TryExecuteAsync(
                     func: $"{nameof(OrbisServiceApiHandler)}.{nameof(GetBalanceHistory)}",
                     method: () => _udbOrbisService.GetPortfolioBalanceHistory(balanceHistoryRequest, cancellationToken));
-            return response;
         }
 
         /// <summary>
@@ -60,14 +59,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public async Task<IEnumerable<EquityHistory>> GetEquityHistory(string symbol, DateTime from, DateTime to, CancellationToken cancellationToken)
         {
-            var response = await _udbOrbisService.TryExecuteAsync(
+            return await _udbOrbisService.TryExecuteAsync(
                 func: $"{nameof(OrbisServiceApiHandler)}.{nameof(GetEquityHistory)}",
                 method: () => _udbOrbisService.GetEquityHistory(
                     symbol,
                     from,
                     to,
                     cancellationToken));
-            return response;
         }
 
         public async Task<Company> GetCompany(string symbol, CancellationToken cancellationToken)
@@ -92,10 +90,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             CancellationToken cancellationToken,
             IErrorNotificationManager errorNotificationManager)
         {
-            var equity = await _udbOrbisService.TryExecuteAsync(
+            return await _udbOrbisService.TryExecuteAsync(
                 func: $"{nameof(OrbisServiceApiHandler)}.{nameof(GetEquity)}",
                 method: () => _udbOrbisService.GetEquity(symbol, delayed, cancellationToken));
-            return equity;
         }
 
         public async Task<List<SearchEquitiesResponse>> SearchEquities(string searchParam, bool hasCripto, CancellationToken cancellationToken)
@@ -171,8 +168,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public async Task<PortfolioAccountInformation> GetPortfolioAccount(string accountNumber, CancellationToken cancellationToken)
         {
-            var accountResult = await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(GetPortfolioAccount)}", () => _udbOrbisService.GetAccountInformation(accountNumber, cancellationToken));
-            return accountResult;
+            return await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(GetPortfolioAccount)}", () => _udbOrbisService.GetAccountInformation(accountNumber, cancellationToken));
         }
 
         /// <summary>
@@ -221,10 +217,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public async Task<CancelOrderResponse> CancelOrderSubmit(CancelOrderRequest orderRequest, CancellationToken cancellationToken)
         {
-            var cancelOrderResponse = await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(CancelOrderSubmit)}", () => _udbOrbisService.CancelOrder(
+            return await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(CancelOrderSubmit)}", () => _udbOrbisService.CancelOrder(
                 orderRequest,
                 cancellationToken));
-            return cancelOrderResponse;
         }
     }
 }

@@ -40,9 +40,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             return await ExceptionHandler(async () =>
             {
-                var organization = await _organizationService.GetFirm(organizationRequest, cancellationToken);
-
-                return organization;
+                return await _organizationService.GetFirm(organizationRequest, cancellationToken);
             }, new ExceptionResponse());
         }
 

@@ -43,11 +43,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public async Task<string> GetPaymentCutOffTimeAsync(string routingNumber, CancellationToken cancellationToken)
         {
-            var cutOffResponse = await ExceptionHandler(async () => await _udbPaymentService.GetPaymentCutOffTimeAsync(routingNumber, cancellationToken),
+            return await ExceptionHandler(async () => await _udbPaymentService.GetPaymentCutOffTimeAsync(routingNumber, cancellationToken),
                new ExceptionResponse
                { Log = true });
-
-            return cutOffResponse;
         }
 
         /// <summary>
@@ -56,20 +54,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public async Task<IEnumerable<LoanPaymentFrequency>> GetLoanPaymentFrequencies(CancellationToken cancellationToken)
         {
-            var frequencies = await ExceptionHandler(() => Task.FromResult(_udbPaymentService.GetLoanPaymentFrequencies(cancellationToken)),
+            return await ExceptionHandler(() => Task.FromResult(_udbPaymentService.GetLoanPaymentFrequencies(cancellationToken)),
               new ExceptionResponse
               { Log = true });
-
-            return frequencies;
         }
 
         public async Task<ExternalAccount> AddExternalAccount(UdbAccountVm account, CancellationToken cancellationToken)
         {
-            var externalAccount = await ExceptionHandler(async () => await _udbAccountService.AddExternalAccount(account, cancellationToken),
+            return await ExceptionHandler(async () => await _udbAccountService.AddExternalAccount(account, cancellationToken),
               new ExceptionResponse
               { Log = true });
-
-            return externalAccount;
         }
 
         public async Task<Tuple<ScheduledPaymentResponse, string>> ScheduleAPayment(Payment payment, CancellationToken cancellationToken, bool validateDuplicate)

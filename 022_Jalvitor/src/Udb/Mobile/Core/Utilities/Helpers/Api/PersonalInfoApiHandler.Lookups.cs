@@ -76,8 +76,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateCustomerProfileName(newDateOfBirth);
-                    return result;
+                    return await _udbProfileService.UpdateCustomerProfileName(newDateOfBirth);
                 }
             );
         }

@@ -56,10 +56,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateEmploymentInformation(
+                    return await _udbProfileService.UpdateEmploymentInformation(
                         customerEmploymentInfoRequest, cancellationToken
                     );
-                    return result;
                 }
             );
         }
@@ -72,10 +71,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateFinancialInformation(
+                    return await _udbProfileService.UpdateFinancialInformation(
                         financialInformationRequest, cancellationToken
                     );
-                    return result;
                 }
             );
         }
@@ -88,10 +86,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateFamilyInformation(
+                    return await _udbProfileService.UpdateFamilyInformation(
                         maritalDependantRequest, cancellationToken
                     );
-                    return result;
                 }
             );
         }
@@ -105,8 +102,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var CurrentCustomer = await _udbProfileService.GetCustomerDetails(cancellationToken, CheckInJH);
-                    return CurrentCustomer;
+                    return await _udbProfileService.GetCustomerDetails(cancellationToken, CheckInJH);
                 }
             );
         }
@@ -138,8 +134,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateAddresses(addressAccountAssociation, cancellationToken);
-                    return result;
+                    return await _udbProfileService.UpdateAddresses(addressAccountAssociation, cancellationToken);
                 }
             );
         }
@@ -156,8 +151,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.AddEditEmail(customerEmailRequest, cancellationToken);
-                    return result;
+                    return await _udbProfileService.AddEditEmail(customerEmailRequest, cancellationToken);
                 }
             );
         }
@@ -176,10 +170,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdatePhoneNumbers(
+                    return await _udbProfileService.UpdatePhoneNumbers(
                         customerPhoneNumbersRequest, cancellationToken
                     );
-                    return result;
                 }
             );
         }
@@ -196,8 +189,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateDateOfBirth(newDateOfBirth, cancellationToken);
-                    return result;
+                    return await _udbProfileService.UpdateDateOfBirth(newDateOfBirth, cancellationToken);
                 }
             );
         }

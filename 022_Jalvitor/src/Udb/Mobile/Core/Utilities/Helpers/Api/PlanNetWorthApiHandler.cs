@@ -54,8 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var mortgageAccounts = await _udbAccountService.GetMortgageAccountsAsync(Settings.Idp).ConfigureAwait(false);
-                return mortgageAccounts;
+                return await _udbAccountService.GetMortgageAccountsAsync(Settings.Idp).ConfigureAwait(false);
             }
             catch (Exception exception)
             {
@@ -72,8 +71,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var securedLoanAccounts = await _udbAccountService.GetSecuredLoanAccountsAsync(Settings.Idp).ConfigureAwait(false);
-                return securedLoanAccounts;
+                return await _udbAccountService.GetSecuredLoanAccountsAsync(Settings.Idp).ConfigureAwait(false);
             }
             catch (Exception exception)
             {
@@ -114,8 +112,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var creditLineAccounts = await _udbAccountService.GetCreditLineAccountsAsync(Settings.Idp).ConfigureAwait(false);
-                return creditLineAccounts;
+                return await _udbAccountService.GetCreditLineAccountsAsync(Settings.Idp).ConfigureAwait(false);
             }
             catch (Exception exception)
             {
@@ -130,12 +127,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // Uses a freshly constructed clearing service rather than the injected
                 // _udbJalvitorClearingService field.
-                var investmentAccounts = await new UdbJalvitorClearingService().GetInvestmentAccounts(
+                return await new UdbJalvitorClearingService().GetInvestmentAccounts(
                     new InvestmentAccountsRequest()
                     {
                         Idp = Settings.Idp,
                     }).ConfigureAwait(false);
-                return investmentAccounts;
             }
             catch (Exception exception)
             {
@@ -152,8 +148,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var categoriesResponse = await _udbAccountAggregationService.GetPfmCategoriesAsync(new PfmCategoriesRequest()).ConfigureAwait(false);
-                return categoriesResponse;
+                return await _udbAccountAggregationService.GetPfmCategoriesAsync(new PfmCategoriesRequest()).ConfigureAwait(false);
             }
             catch (Exception exception)
             {

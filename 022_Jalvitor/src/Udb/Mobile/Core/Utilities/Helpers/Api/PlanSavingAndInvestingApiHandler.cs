@@ -82,8 +82,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             // Result assembly must wait for both loads, since it reads the grouped accounts they
             // produced.
-            var result = await ProcessPlanSavingAndInvestingResult(cancellationToken);
-            return result;
+            return await ProcessPlanSavingAndInvestingResult(cancellationToken);
         }
         #endregion - Public Methods -
 
@@ -111,8 +110,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             ).ConfigureAwait(false);
 
 
-            var result = await ProcessPlanSavingAndInvestingResult(cancellationToken);
-            return result;
+            return await ProcessPlanSavingAndInvestingResult(cancellationToken);
         }
 
 
@@ -352,8 +350,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private async Task<AllAccountResponse> GetAllAccountResponseAsync(AllAccountRequest allAccountRequest, CancellationToken cancellationToken = default)
         {
             // The account request is marked for retry.
-            var accountResponse = await _commandManager.Execute(CommandTypes.AllAccountCommand, new StandardApiRequest<AllAccountRequest> { RequestData = allAccountRequest, HasRetry = true }, cancellationToken);
-            return accountResponse;
+            return await _commandManager.Execute(CommandTypes.AllAccountCommand, new StandardApiRequest<AllAccountRequest> { RequestData = allAccountRequest, HasRetry = true }, cancellationToken);
 
         }
 
@@ -383,11 +380,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             // All organizations are fetched only when the net-worth filter exists and is empty; a
             // null filter yields null, which makes callers skip processing.
-            var orginazationResult = ApplicationContext.LoginAccess?.NetworthOrgFilter?.Any() is false
+            return ApplicationContext.LoginAccess?.NetworthOrgFilter?.Any() is false
                 ? await _organizationServiceApiHandler.GetAllOrganizationsAsync(cancellationToken, settings)
                 : ApplicationContext.LoginAccess?.NetworthOrgFilter;
-
-            return orginazationResult;
         }
         /// <summary>
         /// Collects reference accounts in display order: savings, CDs, investing, advisory,

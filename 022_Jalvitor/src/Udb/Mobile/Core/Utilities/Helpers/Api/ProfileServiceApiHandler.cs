@@ -28,8 +28,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var customerDetailResponse = await _udbProfileService.GetCustomerDetails(cancellationToken);
-                return customerDetailResponse;
+                return await _udbProfileService.GetCustomerDetails(cancellationToken);
             }
             catch (Exception e)
             {

@@ -60,11 +60,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             // An unsuccessful response gives null rather than an empty list, so callers must check
             // for null before using the list.
-            var result = transactionsResponse.IsSuccessful
+            return transactionsResponse.IsSuccessful
                 ? transactionsResponse.ResultAs<List<UdbInternalTransaction>>()
                 : null;
-
-            return result;
         }
 
         public async Task<List<UdbAggregatedTransaction>> GetAggregatedTransactionsAsync(
@@ -89,11 +87,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             );
 
             // Null on failure, the same as for internal transactions.
-            var result = transactionsResponse.IsSuccessful
+            return transactionsResponse.IsSuccessful
                 ? transactionsResponse.ResultAs<List<UdbAggregatedTransaction>>()
                 : null;
-
-            return result;
         }
 
         public async Task<List<UdbInvestTransaction>> GetInvestTransactionsAsync(
@@ -121,11 +117,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             );
 
             // Null on failure, the same as for the other transaction lists.
-            var result = transactionsResponse.IsSuccessful
+            return transactionsResponse.IsSuccessful
                 ? transactionsResponse.ResultAs<List<UdbInvestTransaction>>()
                 : null;
-
-            return result;
         }
 
         public async Task<PfmCategoriesResponse> GetTransactionCategoriesAsync(
@@ -142,11 +136,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             );
 
             // Null when the request fails, even if cached categories were expected.
-            var result = response.IsSuccessful
+            return response.IsSuccessful
                 ? response.ResultAs<PfmCategoriesResponse>()
                 : null;
-
-            return result;
         }
 
         public async Task<UdbTransactionsResponse> ListInvestTransactionsAsync(UdbTransactionRequest request)

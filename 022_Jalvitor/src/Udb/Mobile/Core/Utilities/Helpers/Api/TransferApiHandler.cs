@@ -50,8 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var scheduledTransfers = await _udbTransferService.GetScheduledTransfers(accountId, null, cancellationToken, timeFrameDays);
-                return scheduledTransfers;
+                return await _udbTransferService.GetScheduledTransfers(accountId, null, cancellationToken, timeFrameDays);
             }
             catch (Exception e)
             {
@@ -82,8 +81,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.GetScheduledTransfersV2(request, cancellationToken);
-                return response;
+                return await _udbTransferService.GetScheduledTransfersV2(request, cancellationToken);
             }
             catch (Exception e)
             {
@@ -152,9 +150,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var sendTransfer = await _udbTransferServiceV2.TransferV2(transferRequestRia, cancellationToken);
-
-                return sendTransfer;
+                return await _udbTransferServiceV2.TransferV2(transferRequestRia, cancellationToken);
 
             }
             catch (Exception e)
@@ -211,9 +207,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var holidays = await _udbTransferService.GetHolidayDates(cancellationToken);
-
-                return holidays;
+                return await _udbTransferService.GetHolidayDates(cancellationToken);
             }
             catch (Exception e)
             {
@@ -227,9 +221,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var detailsResponse = await _udbTransferService.GetScheduledTransferDetailsV2(scheduledDetailsRequest, cancellationToken);
-
-                return detailsResponse;
+                return await _udbTransferService.GetScheduledTransferDetailsV2(scheduledDetailsRequest, cancellationToken);
             }
             catch (Exception e)
             {
@@ -243,9 +235,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
 
-                var response = await _udbTransferService.UpdateScheduledTransfers(editScheduleTransferRequest, cancellationToken);
-
-                return response;
+                return await _udbTransferService.UpdateScheduledTransfers(editScheduleTransferRequest, cancellationToken);
             }
             catch (Exception e)
             {
@@ -285,9 +275,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.UpdateScheduledTransfersForLoan(editScheduledTransferBorrow, cancellationToken);
-
-                return response;
+                return await _udbTransferService.UpdateScheduledTransfersForLoan(editScheduledTransferBorrow, cancellationToken);
             }
             catch (Exception e)
             {
@@ -326,9 +314,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.DeleteP2PTransfer(transferId, cancellationToken);
-
-                return response;
+                return await _udbTransferService.DeleteP2PTransfer(transferId, cancellationToken);
             }
             catch (Exception e)
             {
@@ -346,9 +332,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var validateAccount = await _udbTransferService.GetValidateTransferAccount(scheduleTransfer, cancellationToken);
-
-                return validateAccount;
+                return await _udbTransferService.GetValidateTransferAccount(scheduleTransfer, cancellationToken);
             }
             catch (Exception e)
             {
@@ -363,9 +347,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.CreateInvestScheduledTransfer(transferTransaction, isExternal, cancellationToken);
-
-                return response;
+                return await _udbTransferService.CreateInvestScheduledTransfer(transferTransaction, isExternal, cancellationToken);
             }
             catch (Exception e)
             {
@@ -394,8 +376,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.GetJalvitorInvestScheduledTransfers(cancellationToken);
-                return response;
+                return await _udbTransferService.GetJalvitorInvestScheduledTransfers(cancellationToken);
             }
             catch (Exception e)
             {
@@ -544,9 +525,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.TradingTransferFunds(transferTransaction, isFunding, cancellationToken);
-
-                return response;
+                return await _udbTransferService.TradingTransferFunds(transferTransaction, isFunding, cancellationToken);
 
             }
             catch (Exception e)
@@ -582,9 +561,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.GetContributionYears(cancellationToken);
-
-                return response;
+                return await _udbTransferService.GetContributionYears(cancellationToken);
             }
             catch (Exception e)
             {
@@ -609,8 +586,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.GetJalvitorInvestScheduledTransfers(cancellationToken);
-                return response;
+                return await _udbTransferService.GetJalvitorInvestScheduledTransfers(cancellationToken);
             }
             catch (Exception e)
             {

@@ -521,14 +521,12 @@ public partial class PlanBorrowingApiHandler : BaseHelper
              var (tranAccounts, transactions) = transactionsTask.Result;
              var borrowHistorical = borrowHistoricalTask.Result;
 
-             var result = new BorrowingResponse
+             return new BorrowingResponse
              {
                  Accounts = tranAccounts,
                  BorrowHistorical = borrowHistorical,
                  Transactions = transactions
              };
-
-             return result;
          }
          catch (Exception exception)
          {

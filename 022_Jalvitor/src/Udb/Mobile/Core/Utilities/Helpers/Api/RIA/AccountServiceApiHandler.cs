@@ -52,8 +52,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         /// </summary>
         public async Task<bool> CheckAccessibilityAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
-            var hasNormalizationIssue = await _accountService.CheckAccessibility(cancellationToken);
-            return hasNormalizationIssue;
+            return await _accountService.CheckAccessibility(cancellationToken);
         }
     }
 }
