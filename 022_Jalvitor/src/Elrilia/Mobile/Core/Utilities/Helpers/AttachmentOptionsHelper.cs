@@ -70,11 +70,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
                 };
 
                 // Expected as "WIDTHxHEIGHT", e.g. "1024x768" becomes (1024, 768) below.
-                var res = AppResources.GetResource<string>(JalvitorConfigurationKeys.CompressImageSizeKey, string.Empty);
+                var imageSize = AppResources.GetResource<string>(JalvitorConfigurationKeys.CompressImageSizeKey, string.Empty);
 
                 // Without a target size the original, uncompressed file is returned, with PathName
                 // still pointing at photo.FullPath.
-                if (string.IsNullOrWhiteSpace(res))
+                if (string.IsNullOrWhiteSpace(imageSize))
                 {
                     logger.LogInformation($"GetResourceAsync: Invalid arguments - {JalvitorConfigurationKeys.CompressImageSizeKey} is empty.");
                     return new Tuple<FileResultExtension, bool>(fileResult, false);
@@ -82,9 +82,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 
                 // Parsed as an int percentage. A non-numeric value throws FormatException, which
                 // the catch turns into an empty result.
-                var res2 = AppResources.GetResource<string>(JalvitorConfigurationKeys.CompressImageQualityPercentageKey, string.Empty);
+                var qualityPercentage = AppResources.GetResource<string>(JalvitorConfigurationKeys.CompressImageQualityPercentageKey, string.Empty);
                     
-                if (string.IsNullOrWhiteSpace(res2))
+                if (string.IsNullOrWhiteSpace(qualityPercentage))
                 {
                     logger.LogInformation($"GetResourceAsync: Invalid arguments - {JalvitorConfigurationKeys.CompressImageQualityPercentageKey} is empty.");
                     return new Tuple<FileResultExtension, bool>(fileResult, false);
@@ -94,8 +94,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 
                 using var outputStream = await _imageCompressionService.CompressAsync(
                     inputStream,
-                    (int.Parse(res.Split('x')[0]), int.Parse(res.Split('x')[1])),
-                    int.Parse(res2)
+                    (int.Parse(imageSize.Split('x')[0]), int.Parse(imageSize.Split('x')[1])),
+                    int.Parse(qualityPercentage)
                 );
 
                 // Compression yielded no stream, so the original file path is kept.
