@@ -200,7 +200,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 				{
 					// The indexer throws KeyNotFoundException when the query holds other keys but
 					// not this one, which lands in the catch and skips the rest.
-					var taxPayerResponse = (string)query[IdentificationConstants.TaxPayerNavigation];
+					var taxPayerResponse = query[IdentificationConstants.TaxPayerNavigation];
 					if (taxPayerResponse != null)
                     {
                         // Marks that Save must not send a new SSN; the request then carries no

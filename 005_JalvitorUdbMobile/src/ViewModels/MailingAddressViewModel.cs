@@ -448,7 +448,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // character. For example "12 Main St. #4" matches and "12 Main St, #4" fails on
                 // the comma.
                 Regex regex = new Regex("^[a-zA-Z0-9 .#-]+$");
-                Match match = regex.Match((string)StreetAddress);
+                Match match = regex.Match(StreetAddress);
                 ValidStreetAddress = Validator<string>.Validate(StreetAddress, new Required(true));
                 if (ValidStreetAddress == false)
                 {
@@ -507,7 +507,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     EmpAddress2RighIconEnable = _isInvalidUSPSAddress;
                 }
                 Regex regex = new Regex("^[a-zA-Z0-9 .#-]+$");
-                Match match = regex.Match((string)ApartmentOrSuite);
+                Match match = regex.Match(ApartmentOrSuite);
                 if (match.Success == false)
                 {
                     ValidApartmentOrSuite = false;
@@ -646,7 +646,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     EmpCityRighIconEnable = _isInvalidUSPSAddress;
                 }
                 Regex regex = new Regex("^[a-zA-Z0-9 .#-]+$");
-                Match match = regex.Match((string)City);
+                Match match = regex.Match(City);
                 if (match.Success == false)
                 {
                     ValidCity = false;

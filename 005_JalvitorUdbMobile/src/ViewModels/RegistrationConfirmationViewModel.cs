@@ -53,8 +53,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             // Both keys must be present in the query; the indexer throws KeyNotFoundException if
             // either is missing.
-            Username = (string)query[NavigationConstants.UsernameChangePassword];
-            Token = (string)query[NavigationConstants.TokenSecurityQuestionBoolean];
+            Username = query[NavigationConstants.UsernameChangePassword];
+            Token = query[NavigationConstants.TokenSecurityQuestionBoolean];
             // Read once when the query arrives, so a later change to the remember-device setting
             // is not seen until the page is navigated to again.
             IsDeviceRemember = _sessionManager.GetRememberDevice();

@@ -59,7 +59,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             {
                 var detailId = JsonConvert.DeserializeObject<TransferDetailId>(query["detailItemIds"]);
                 var detailItems = JsonConvert.DeserializeObject<IEnumerable<DetailItem>>(query["detailItems"]);
-                var confirmationNumber = (string)query["confirmationNumber"];
+                var confirmationNumber = query["confirmationNumber"];
                 // Items keep their order from "detailItems", not from IdConfirmations. Duplicate
                 // ids in IdConfirmations do not duplicate rows, but duplicate items with the same
                 // Id are all kept.

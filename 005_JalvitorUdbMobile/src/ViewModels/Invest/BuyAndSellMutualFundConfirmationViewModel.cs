@@ -268,7 +268,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             {
                 // A missing order request key would throw here, because only null values are
                 // guarded and not absent keys.
-                MutualFundOrder mutualFundOrder = query[ConstantsNavigation.OrderRequest] != null ? JsonConvert.DeserializeObject<MutualFundOrder>((string)query[ConstantsNavigation.OrderRequest]) : null;
+                MutualFundOrder mutualFundOrder = query[ConstantsNavigation.OrderRequest] != null ? JsonConvert.DeserializeObject<MutualFundOrder>(query[ConstantsNavigation.OrderRequest]) : null;
 
                 // A failed parse leaves the value at zero, so an unreadable price shows as a zero
                 // amount instead of throwing.
@@ -294,11 +294,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 IsSellUIVisible = isSellOrder;
                 bool.TryParse(query[ConstantsNavigation.IsMutualFundBuyOrder], out bool isBuyOrder);
                 IsBuyUIVisible = isBuyOrder;
-                BackButtonText = (string)query[ConstantsNavigation.BackButtonText];
-                BackButtonDescription = (string)query[ConstantsNavigation.BackButtonDescription];
+                BackButtonText = query[ConstantsNavigation.BackButtonText];
+                BackButtonDescription = query[ConstantsNavigation.BackButtonDescription];
                 // Only the text before the first "(" is kept, so "Growth Fund (GRF)" shows as
                 // "Growth Fund " with its trailing space; a name without "(" is kept whole.
-                AssetName = ((string)query[ConstantsNavigation.AssetName]).Split(new char[] { '(' })[0];
+                AssetName = query[ConstantsNavigation.AssetName].Split(new char[] { '(' })[0];
 
                 // The order is assigned after the display fields so the details command always
                 // carries the request that matches what is shown.

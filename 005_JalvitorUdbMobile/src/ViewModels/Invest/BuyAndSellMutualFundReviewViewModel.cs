@@ -341,7 +341,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                     Equity = JsonConvert.DeserializeObject<Jalvitor.Udb.Models.JalvitorClearing.Equity>(equity);
                 // The order request key must be present and hold valid JSON, otherwise this throws
                 // before anything else is set.
-                MutualFundOrderRequest = JsonConvert.DeserializeObject<MutualFundOrder>((string)query[ConstantsNavigation.OrderRequest]);
+                MutualFundOrderRequest = JsonConvert.DeserializeObject<MutualFundOrder>(query[ConstantsNavigation.OrderRequest]);
                 if (IsBuyMutualFund)
                 {
                     TitlePage = UdbCommon.AppResources.BackNavigationBarViewModel.GetResource("$INVEST$");
@@ -369,7 +369,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                     AmountToShow = Equity.PricePerShare;
                 }
 
-                AssetName = ((string)query[ConstantsNavigation.AssetName]).Split(new char[] { '(' })[0];
+                AssetName = query[ConstantsNavigation.AssetName].Split(new char[] { '(' })[0];
                 // Errors left from an earlier visit are cleared before the page appears again.
                 _errorService.ClearError();
                 base.OnAppearing();

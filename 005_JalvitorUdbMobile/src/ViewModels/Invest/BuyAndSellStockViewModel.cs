@@ -751,7 +751,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             var isGoodForDay = _goodUntil is GoodUntilEnum.GoodForDay;
             // A USFR Limit or StopLimit order that is not good for the day is refused while the
             // elite fee applies, and the review never opens.
-            if ((SelectedOrderTypeItem is OrderType.Limit or OrderType.StopLimit) && Symbol?.ToUpperInvariant() == "USFR" && !isGoodForDay && (bool)IsJalvitorElite)
+            if ((SelectedOrderTypeItem is OrderType.Limit or OrderType.StopLimit) && Symbol?.ToUpperInvariant() == "USFR" && !isGoodForDay && IsJalvitorElite)
             {
                 var errorModel = ErrorModelHelper.GetInstance().FromCustomMessage(Text.USFRLimitOrderIsJalvitorEliteInvalidMessage);
                 _ = _navigationService.ShowAnnouncement(errorModel);

@@ -524,9 +524,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                 SecondaryButtonText = query["SecondaryButtonText"];
                 IsPrimaryCTAVisible = Convert.ToBoolean(query["IsPrimaryCTAVisible"]);
                 IsSecondaryCTAVisible = Convert.ToBoolean(query["IsSecondaryCTAVisible"]);
-                IsCTASectionVisible = (bool)Convert.ToBoolean(query["IsCTASectionVisible"]);
-                PagePath = (string)query["ProductDetailPagePath"];
-                ProductCode = (string)query["ProductCode"];
+                IsCTASectionVisible = Convert.ToBoolean(query["IsCTASectionVisible"]);
+                PagePath = query["ProductDetailPagePath"];
+                ProductCode = query["ProductCode"];
                 NavigationBarType = NavigationBarType.ProductsDetail;
             }
             else

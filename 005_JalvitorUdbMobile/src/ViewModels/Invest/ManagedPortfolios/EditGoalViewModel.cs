@@ -316,7 +316,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                             _goalProjectionData = new GoalProjectionModel(_goal, _months, _date, _retirementAge, _spendPerYear, _resourceManager);
                             // The emergency fund is saved under _milestoneItemId from the query,
                             // not _goal.Milestone.ItemId.
-                            await GetGoalsDetailErrorHandler(async () => await _investApiHandler.SetMonthsResponeDefined(_milestoneItemId, (int)_months));
+                            await GetGoalsDetailErrorHandler(async () => await _investApiHandler.SetMonthsResponeDefined(_milestoneItemId, _months));
                             break;
                     }
 
@@ -815,7 +815,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                     break;
                 case (int)GoalsTypesEnums.RainyDayFund:
                     _goalProjectionData = new GoalProjectionModel(_goal, _months, _date, _retirementAge, _spendPerYear, _resourceManager);
-                    await GetGoalsDetailErrorHandler(async () => await _investApiHandler.SetMonthsResponeDefined(_milestoneItemId, (int)_months));
+                    await GetGoalsDetailErrorHandler(async () => await _investApiHandler.SetMonthsResponeDefined(_milestoneItemId, _months));
                     break;
             }
 

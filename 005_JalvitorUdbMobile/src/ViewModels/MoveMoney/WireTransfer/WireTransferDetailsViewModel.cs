@@ -462,7 +462,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
                 // amount modes and copies the amount into the custom field.
                 var amount = Transforms.FormatCurrency(vs[1]);
                 SelectedFrom = payload;
-                if (!string.IsNullOrEmpty((string)amount.ToString()))
+                if (!string.IsNullOrEmpty(amount.ToString()))
                 {
                     _customAmount.value = ((decimal)amount).ToString();
                     IsCustomAccountEnabled = IsCustomAmount = IsCurrentAmount = true;
@@ -715,7 +715,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
             {
                 UpdateTheFrom(_accountlistSheet.FirstOrDefault(w => w.DisplayName == ((BankAccount)o[0]).DisplayName));
             }
-            else if (string.IsNullOrEmpty((string)o[0].ToString()))
+            else if (string.IsNullOrEmpty(o[0].ToString()))
             {
                 IsCurrentAmount = false;
                 IsCustomAmount = false;

@@ -530,7 +530,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         {
 
           
-                if (query.ContainsKey("QuestionResponse") && bool.TryParse((string)query["QuestionResponse"], out var result) && result)
+                if (query.ContainsKey("QuestionResponse") && bool.TryParse(query["QuestionResponse"], out var result) && result)
                 {
                       questionResponse = JsonConvert.DeserializeObject<UdbGetIDVerificationResponse>(query["Data"]);
 
