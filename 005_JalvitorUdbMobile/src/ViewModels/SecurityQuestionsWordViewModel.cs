@@ -327,8 +327,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         public void ApplyQueryAttributes(System.Collections.Generic.IDictionary<string, string> query)
         {
-            Username = (string)query[NavigationConstants.UsernameChangePassword];
-            Token = (string)query[NavigationConstants.TokenSecurityQuestionBoolean];
+            Username = query[NavigationConstants.UsernameChangePassword];
+            Token = query[NavigationConstants.TokenSecurityQuestionBoolean];
 
             // Defaults to true when the flag was never stored, so a device with no preference is
             // treated as remembered.
