@@ -452,17 +452,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         // The request sent by the update call is cast to SecurityWordRequest to
                         // read back the word and hint it carried, in the same encoded form as the
                         // stored values.
-                        var kee = Convert.FromBase64String(WebUtility.UrlDecode((((SecurityWordRequest)result.RequestMessage).SecurityWord)));
-                        var keee = Convert.FromBase64String(WebUtility.UrlDecode((((SecurityWordRequest)result.RequestMessage).SecurityWordHint)));
+                        var sentSecurityWord = Convert.FromBase64String(WebUtility.UrlDecode((((SecurityWordRequest)result.RequestMessage).SecurityWord)));
+                        var sentSecurityHint = Convert.FromBase64String(WebUtility.UrlDecode((((SecurityWordRequest)result.RequestMessage).SecurityWordHint)));
 
                         // A null stored value counts as different, so a profile with no saved word
                         // always gets one provisioned.
-                        var cmp1 = decodedSecurityWord?.SequenceEqual(kee) ?? false;
-                        var cmp2 = decodedSecurityHint?.SequenceEqual(keee) ?? false;
+                        var isSameSecurityWord = decodedSecurityWord?.SequenceEqual(sentSecurityWord) ?? false;
+                        var isSameSecurityHint = decodedSecurityHint?.SequenceEqual(sentSecurityHint) ?? false;
 
                         // Provisioning runs when either the word or the hint differs from the
                         // stored one; it is skipped only when both match.
-                        if (!cmp1 || !cmp2)
+                        if (!isSameSecurityWord || !isSameSecurityHint)
                         {
                             await _securityService.ProvisionSecurityWordAsync(new SecurityWord()
                             {
