@@ -1385,9 +1385,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async Task<Document> GetOneDocumentAsync(string id)
         {
-            var document = await _documentsApiHelper.GetOneDocumentAsync(id: id);
-
-            return document;
+            return await _documentsApiHelper.GetOneDocumentAsync(id: id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

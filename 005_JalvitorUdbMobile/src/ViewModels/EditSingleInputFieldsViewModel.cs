@@ -425,8 +425,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                 // Plain substring test against the current product code, so a
                                 // product code of "AB12" passes when the first golden-checking
                                 // code is "B1".
-                                var result = string.Format("{0}", bankProductCode).Contains(goldenCheckingCode);
-                                return result;
+                                return string.Format("{0}", bankProductCode).Contains(goldenCheckingCode);
                             }
                         });
                         // Ineligible dates are never saved; the applicant sees the age toast for
@@ -932,8 +931,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     }
                     else
                     {
-                        var result = string.Format("{0}", bankProductCode).Contains(goldenCheckingCode);
-                        return result;
+                        return string.Format("{0}", bankProductCode).Contains(goldenCheckingCode);
                     }
                 });
                 // On success this only calls SaveEditApplicantInfoViewModel, with no

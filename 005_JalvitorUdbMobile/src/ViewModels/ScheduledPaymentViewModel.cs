@@ -681,8 +681,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 DateTime firstDay = _dataTimeConverter.NextWorkDay(DateTime.Today).Date;
                 DateTime[] holidayDates = new DateTime[2] { firstDay, lastDay };
 
-                HolidayDates nightyMaintenanceData = await _transferApiHandler.GetPayeeNightMaintenance(holidayDates);
-                return nightyMaintenanceData;
+                return await _transferApiHandler.GetPayeeNightMaintenance(holidayDates);
             }).ContinueWith((nightyMaintenanceData) => {
                     // The business day is computed in a separate main-thread post. If the lookup
                     // returned null, withdrawalDate stays DateTime.MinValue.

@@ -157,8 +157,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                 if (memberDetails.IsNotNull())
                     return memberDetails;
 
-                var response = await profileServiceApiHandler.GetUdbUserTaskAsync(default);
-                return response;
+                return await profileServiceApiHandler.GetUdbUserTaskAsync(default);
             }
             catch (Exception exception)
             {

@@ -318,8 +318,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Jobs
                 {
                     // Organization IDs are de-duplicated, so each organization is requested once.
                     organizationsKeys = await _organizationServiceApiHandler.GetOrganization(allAccounts.SelfDirectedTradingAccounts.GetData().Select(x => x.OrganizationId.ToString()).Distinct().ToList());
-                    var investUberTileResponse = await _homeApiHandler.GetInvestUberTileResponse(allAccounts, organizationsKeys, cancellationToken);
-                    return investUberTileResponse;
+                    return await _homeApiHandler.GetInvestUberTileResponse(allAccounts, organizationsKeys, cancellationToken);
                 }
                 // With no account data, an empty response still flows to the reload below so the
                 // tile refreshes.

@@ -237,9 +237,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             // format used above.
             var messageRequest = new MessageSend(MessagesConstant.MessageTopic_Payoff, MessagesConstant.BillPay_Payoff_RequestSubject, selectedDate.ToString(), MessagesConstant.BillPay_Payoff_RequestDescription);
 
-            var result = await _loadingService.LoadingAsyncTask(_messageCenterApiHandler.PostDirectSecureMessage(messageRequest));
-
-            return result;
+            return await _loadingService.LoadingAsyncTask(_messageCenterApiHandler.PostDirectSecureMessage(messageRequest));
         }
         #endregion
         #endregion

@@ -174,8 +174,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         private async Task<ConfirmationStatus> ConfirmVerificationAsync()
         {
             var confirmationType = await GetWarningRecommendationAsync("mobile.wrappertxt.recommendationyellow", "");
-            var confirmationStatus = await ShowConfirmationAsync("mobile.profile.personalinformation.primaryemail.infludatalert", "mobile.global.verify");
-            return confirmationStatus;
+            return await ShowConfirmationAsync("mobile.profile.personalinformation.primaryemail.infludatalert", "mobile.global.verify");
         }
 
         private async Task<ConfirmationStatus> ConfirmRiskAsync()

@@ -163,8 +163,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         private async Task<ConfirmationStatus> ConfirmVerificationAsync()
         {
             var confirmationType = await GetPhoneWarningRecommendationAsync("mobile.wrappertxt.recommendationyellow", "");
-            var confirmationStatus = await ShowConfirmationAsync("mobile.profile.personalinformation.primaryphone.infludatalert", "mobile.global.verify");
-            return confirmationStatus;
+            return await ShowConfirmationAsync("mobile.profile.personalinformation.primaryphone.infludatalert", "mobile.global.verify");
         }
 
         #region UI and Action part of fields

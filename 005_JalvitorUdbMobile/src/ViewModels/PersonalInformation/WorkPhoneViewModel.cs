@@ -294,8 +294,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         private async Task<ConfirmationStatus> ConfirmVerificationAsync()
         {
             var confirmationType = await GetPhoneWarningRecommendationAsync("mobile.wrappertxt.recommendationyellow", "");
-            var confirmationStatus =  await ShowConfirmationAsync("mobile.profile.personalinformation.workphone.infludatalert", "mobile.global.verify");
-            return confirmationStatus;
+            return await ShowConfirmationAsync("mobile.profile.personalinformation.workphone.infludatalert", "mobile.global.verify");
         }
 
         #endregion

@@ -175,9 +175,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
                 {
                     var response = await this._transactionsApiHandler.GetCategories();
                     var str = await response.Content.ReadAsStringAsync().ConfigureAwait(continueOnCapturedContext: false);
-                    var account = JsonHelper.Deserialize<PfmCategoriesResponse>(str);
-
-                    return account;
+                    return JsonHelper.Deserialize<PfmCategoriesResponse>(str);
                 }
                 catch (HttpRequestException httpRequestException)
                 {
