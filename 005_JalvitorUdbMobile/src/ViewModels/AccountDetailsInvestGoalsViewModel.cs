@@ -255,18 +255,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     {
                         // Rows look like ":(id,buffer,rate,months,freq,lumpsum,term)". Each row
                         // needs 7 comma fields, or the indexing or float.Parse throws.
-                        string str1 = str.TrimStart(':');
-                        string str2 = str1.TrimStart('(');
-                        string str3 = str2.TrimEnd(')');
-                        string[] str4 = str3.Split(',');
+                        string rowWithoutColon = str.TrimStart(':');
+                        string rowWithoutOpeningParenthesis = rowWithoutColon.TrimStart('(');
+                        string fieldsText = rowWithoutOpeningParenthesis.TrimEnd(')');
+                        string[] fields = fieldsText.Split(',');
                         AvailableMilestones availableMilestonesData = new AvailableMilestones();
-                        availableMilestonesData.Id = str4[0];
-                        availableMilestonesData.Buffer = float.Parse(str4[1]);
-                        availableMilestonesData.Rate = float.Parse(str4[2]);
-                        availableMilestonesData.PreferedInvestmentMonths = float.Parse(str4[3]);
-                        availableMilestonesData.FeqInvestment = float.Parse(str4[4]);
-                        availableMilestonesData.LumpsumAmount = float.Parse(str4[5]);
-                        availableMilestonesData.Term = float.Parse(str4[6]);
+                        availableMilestonesData.Id = fields[0];
+                        availableMilestonesData.Buffer = float.Parse(fields[1]);
+                        availableMilestonesData.Rate = float.Parse(fields[2]);
+                        availableMilestonesData.PreferedInvestmentMonths = float.Parse(fields[3]);
+                        availableMilestonesData.FeqInvestment = float.Parse(fields[4]);
+                        availableMilestonesData.LumpsumAmount = float.Parse(fields[5]);
+                        availableMilestonesData.Term = float.Parse(fields[6]);
                         // A secondary build-wealth row with a term of 65 or more goes to a
                         // separate list. If there is any such row, the whole list is replaced
                         // below by the single row with the lowest Buffer.
