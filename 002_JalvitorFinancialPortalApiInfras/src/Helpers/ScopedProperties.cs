@@ -84,7 +84,6 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Helpers
             {
                 Console.WriteLine("Cookiee {0}", cookie.Key);
             }
-            int forbidden = 403;
             // A missing header gives an empty StringValues, which converts to a null string.
             var Api_Url = httpContextAccesor.HttpContext.Request.Headers["Api_Url"];
             // Null when the user has no Request_id claim, and then no check is made.
@@ -115,7 +114,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Helpers
                         Console.WriteLine("Request id 1 doesnot match");
                         // The 403 is set here, but ErrorWrapperMiddleware sets it again when it
                         // handles the exception.
-                        httpContextAccesor.HttpContext.Response.StatusCode = forbidden;
+                        httpContextAccesor.HttpContext.Response.StatusCode = StatusCodes.Status403Forbidden;
                     }
                     if (!apiUrlValid || apiUrlId != Convert.ToInt32(api2))
                     {
