@@ -45,8 +45,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var requestUrl = $"{BaseAuth}v2/Authenticate/Users/{Uri.EscapeDataString(request.Username ?? string.Empty)}";
             var response = await PostAsync(requestUrl, request, SerializationFormat.Json, cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var auth = JsonConvert.DeserializeObject<BrivodorUser>(responseContent);
-            return auth;
+            return JsonConvert.DeserializeObject<BrivodorUser>(responseContent);
         }
 
         public async Task<UdbAuthenticationInfo> AuthenticateV3Async(AuthRequestViewModel request, CancellationToken cancellationToken = new CancellationToken())
@@ -55,8 +54,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var requestUrl = $"{BaseAuth}v3/Authenticate/Users/{Uri.EscapeDataString(request.Username ?? string.Empty)}/";
             var response = await PostAsync(requestUrl, request, SerializationFormat.Json, cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var authInfo = JsonConvert.DeserializeObject<UdbAuthenticationInfo>(responseContent);
-            return authInfo;
+            return JsonConvert.DeserializeObject<UdbAuthenticationInfo>(responseContent);
         }
 
         public async Task<UdbUserMatchResponse> UserAccountMatchAsync(UdbUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken = new CancellationToken())
@@ -68,8 +66,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(responseHandler.Url, udbUserMatchRequest, SerializationFormat.Json,
                 cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var authInfo = JsonConvert.DeserializeObject<UdbUserMatchResponse>(responseContent);
-            return authInfo;
+            return JsonConvert.DeserializeObject<UdbUserMatchResponse>(responseContent);
         }
 
         public async Task<UdbSsnDobMatchResponse> UserSsnDobMatchAsync(UdbUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken = new CancellationToken())
@@ -79,8 +76,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(responseHandler.Url, udbUserMatchRequest, SerializationFormat.Json,
                 cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var authInfo = JsonConvert.DeserializeObject<UdbSsnDobMatchResponse>(responseContent);
-            return authInfo;
+            return JsonConvert.DeserializeObject<UdbSsnDobMatchResponse>(responseContent);
         }
 
         public async Task<UdbSsnDobMatchWithUiResponse> UserSsnDobMatchWithUiAsync(UdbSsnDobMatchRequest udbSsnDobMatchRequest, CancellationToken cancellationToken = new CancellationToken())
@@ -90,8 +86,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(responseHandler.Url, udbSsnDobMatchRequest, SerializationFormat.Json,
                 cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var authInfo = JsonConvert.DeserializeObject<UdbSsnDobMatchWithUiResponse>(responseContent);
-            return authInfo;
+            return JsonConvert.DeserializeObject<UdbSsnDobMatchWithUiResponse>(responseContent);
         }
 
         public async Task<UdbUpdateSsnDobResponse> UpdateUserDetailsDobAsync(UdbUpdateSsnDobRequest udbUpdateSsnDobRequest, CancellationToken cancellationToken = new CancellationToken())
@@ -102,8 +97,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(responseHandler.Url, udbUpdateSsnDobRequest, SerializationFormat.Json,
                 cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var authInfo = JsonConvert.DeserializeObject<UdbUpdateSsnDobResponse>(responseContent);
-            return authInfo;
+            return JsonConvert.DeserializeObject<UdbUpdateSsnDobResponse>(responseContent);
         }
 
         public async Task<ReadOnlyTokenResponse> GetReadTransactionsTokenAsync(CancellationToken cancellationToken = default(CancellationToken))
@@ -113,8 +107,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // This is a GET with no body; the token comes back in the JSON response.
             var response = await GetAsync(responseHandler.Url, cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var readToken = JsonConvert.DeserializeObject<ReadOnlyTokenResponse>(responseContent);
-            return readToken;
+            return JsonConvert.DeserializeObject<ReadOnlyTokenResponse>(responseContent);
         }
 
         public async Task<PreloadedUserResponseViewModel> ValidateCredentialsAsync(UdbAddUserCredentialsRequest userRequest, CancellationToken cancellationToken = default(CancellationToken))
@@ -125,8 +118,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // one exists.
             var response = await PostAsync(resolver.Url, userRequest, SerializationFormat.Json, cancellationToken);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var authInfo = JsonConvert.DeserializeObject<PreloadedUserResponseViewModel>(responseContent);
-            return authInfo;
+            return JsonConvert.DeserializeObject<PreloadedUserResponseViewModel>(responseContent);
         }
 
         public async Task<UdbCreateUserIdentityResponse> CreateUserIdentityAsync(UdbCreateUserIdentity udbCreateUserIdentity, CancellationToken cancellationToken = new CancellationToken())
@@ -137,8 +129,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // base.
             var response = await PostAsync(resolver.Url, udbCreateUserIdentity, SerializationFormat.Json, cancellationToken);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var userIdentityResponse = JsonConvert.DeserializeObject<UdbCreateUserIdentityResponse>(responseContent);
-            return userIdentityResponse;
+            return JsonConvert.DeserializeObject<UdbCreateUserIdentityResponse>(responseContent);
         }
 
 
@@ -149,8 +140,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var requestUrl = $"{BaseUrl}UYnI/V3/user/validate/Username/{Uri.EscapeDataString(username ?? string.Empty)}";
             var response = await GetAsync(requestUrl, cancellationToken).ConfigureAwait(false);
             var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var auth = JsonConvert.DeserializeObject<UdbValidateUserViewModel>(responseContent);
-            return auth;
+            return JsonConvert.DeserializeObject<UdbValidateUserViewModel>(responseContent);
         }
 
         public async Task<HttpResponseMessage> SaveDeviceDetailsAsync(int userid, UdbSaveDeviceDetailsRequest udbBiometricDeviceDetailsRequest, CancellationToken cancellationToken = default(CancellationToken))
@@ -158,8 +148,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // The path is passed straight to PostAsync without WebResponseUrlResolver. The raw
             // response is returned.
             var requestUrl = $"{BaseAuth}v3/BiometricDeviceDetails/Save/{userid}";
-            var response = await PostAsync(requestUrl, udbBiometricDeviceDetailsRequest, SerializationFormat.Json, cancellationToken);
-            return response;
+            return await PostAsync(requestUrl, udbBiometricDeviceDetailsRequest, SerializationFormat.Json, cancellationToken);
         }
 
         public async Task<HttpResponseMessage> DeleteBiometricDeviceAsync(int userid, BiometricType biometricType, UdbDeleteDeviceRequest udbDeleteBiometricDeviceRequest, CancellationToken cancellationToken = default(CancellationToken))
@@ -167,8 +156,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // The enum is interpolated through its ToString, so a named member appears by name and
             // an undefined value as its number.
             var requestUrl = $"{BaseAuth}v2/DeviceDetails/Delete/{userid}/{biometricType}";
-            var response = await PostAsync(requestUrl, udbDeleteBiometricDeviceRequest, SerializationFormat.Json, cancellationToken);
-            return response;
+            return await PostAsync(requestUrl, udbDeleteBiometricDeviceRequest, SerializationFormat.Json, cancellationToken);
         }
 
         public async Task<HttpResponseMessage> AllowSecTokenToUserAsync(LogoutRequestVm vm, CancellationToken cancellationToken = default)

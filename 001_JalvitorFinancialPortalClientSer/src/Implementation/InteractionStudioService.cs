@@ -42,8 +42,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // The anonymous object sets the JSON field names, which are application, email and
             // page.
             var data = new { application, email = requestEmail, page = pageKey };
-            var personalizedContent = await PostAsync<PersonalizedContentOutput>($"{BaseEndpoint}/content/personalized-pages/retrieval", data, cancellationToken);
-            return personalizedContent;
+            return await PostAsync<PersonalizedContentOutput>($"{BaseEndpoint}/content/personalized-pages/retrieval", data, cancellationToken);
         }
 
         private string DeascaEmail(string email)

@@ -62,16 +62,14 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 
             var response = await PostAsync(refreshTokenRequest, $"{BaseUrl}RefreshToken", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<string>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<string>(response, cancellationToken);
         }
 
         public async Task<bool> SaveSecurityQuestions(string username, QuestionRequestViewModel request,
            CancellationToken cancellationToken)
         {
             var response = await PostAsync(request, $"{BaseUrl}SaveSecurityQuestion/{Uri.EscapeDataString(username ?? string.Empty)}", cancellationToken);
-            var results = await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
         }
         
         public async Task<UdbUser> UnlockAccount(string username, PasswordChangeViewModel passwordChangeViewModel,
@@ -86,8 +84,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // The username and the unlock request token both travel in the route, and the token
             // ties this call to an earlier security-question step.
             var response = await PostAsync(passwordChangeViewModel, $"{BaseUrl}UnlockUser/Using/{Uri.EscapeDataString(username ?? string.Empty)}/and/SecurityQuestion/{unlockAccountRequestToken}", cancellationToken);
-            var results = await ResponseHelper.GetDataResponseAsync<UdbUser>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbUser>(response, cancellationToken);
         }
 
         public async Task<UdbResetPasswordResponse> VerifyForgotPasswordToken(Guid token, Guid validationToken, CancellationToken cancellationToken)
@@ -95,8 +92,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // No body is sent; both guids travel in the route, with the forgot-password token
             // first and the validation token second.
             var results = await PostAsync(null, $"{BaseUrl}{token}/VerifyToken/{validationToken}", cancellationToken);
-            var response = await ResponseHelper.GetDataResponseAsync<UdbResetPasswordResponse>(results, cancellationToken);
-            return response;
+            return await ResponseHelper.GetDataResponseAsync<UdbResetPasswordResponse>(results, cancellationToken);
         }
 
         public async Task<ForgotPasswordResponse> ForgotPassword(string username, CancellationToken cancellationToken)
@@ -106,16 +102,14 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // string fixes the reset type to the question-based flow. The username is escaped into
             // the route.
             var response = await PostAsync(null, $"{BaseUrl}users/{Uri.EscapeDataString(username ?? string.Empty)}/{appName}/ForgotPassword?type=QuestionsId", cancellationToken);
-            var results = await ResponseHelper.GetDataResponseAsync<ForgotPasswordResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<ForgotPasswordResponse>(response, cancellationToken);
         }
 
         public async Task<IEnumerable<string>> GetUpdateDeviceReasonsAsync(CancellationToken cancellationToken)
         {
             // A GET with no parameters; the reply is read as a list of reason strings.
             var response = await GetAsync($"{BaseUrl}GetMultiFactorUpdateReasons", cancellationToken);
-            var results = await ResponseHelper.GetDataResponseAsync<IEnumerable<string>>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<IEnumerable<string>>(response, cancellationToken);
         }
 
         public async Task<int?> UpdateUserIdentity(int userID, CancellationToken cancellationToken)
@@ -123,8 +117,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // This uses PUT with no body, so the user id in the route is the only input the server
             // receives.
             var response = await PutAsync(null, $"{BaseUrl}{userID}/UpdateToPostConsolidationIdentity/", cancellationToken);
-            var results = await ResponseHelper.GetDataResponseAsync<int?>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<int?>(response, cancellationToken);
         }
 
         public async Task<SecurityQuestionResponseViewModel> GetSecurityQuestionsAsync(Guid token, Guid userSecurityQuestionRequestToken,
@@ -134,8 +127,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response =
                     await GetAsync($"{BaseUrl}{token}/GetSecurityQuestion/{userSecurityQuestionRequestToken}", cancellationToken);
                 
-            var results = await ResponseHelper.GetDataResponseAsync<SecurityQuestionResponseViewModel>(response,cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<SecurityQuestionResponseViewModel>(response,cancellationToken);
         }
 
         public async Task<UdbOtpChallengeResponse> MultiFactorCodeAuthentication(MultiFactorRequest multiFactorRequest, CancellationToken cancellationToken)
@@ -145,8 +137,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(multiFactorRequest,
                 $"{BaseUrl}users/MultiFactor", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
         }
 
         public async Task<UdbOtpChallengeResponse> ForgotPasswordOtpChallenge(UdbForgotPasswordOtpRequest request, CancellationToken cancellationToken)
@@ -154,8 +145,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(request, $"{BaseUrl}users/ForgotPassword/OtpChallenge",
                 cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
         }
 
         public Task<Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaOtpChallengeResponse> PrepareTextOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.ElriliaForgotPasswordOtpRequest request)
@@ -183,8 +173,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(multiFactorRequest,
                 $"{BaseUrl}users/RegistrationOtpChallenge", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
         }
 
         public async Task<UdbVerificationResponse> MultiFactorVerifyOtpChallenge(UdbValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken)
@@ -192,8 +181,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(udbValidateOtpRequest,
                 $"{BaseUrl}userotpchallenge/MultiFactorVerify", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
         }
 
         public async Task<UdbVerificationResponse> ForgotPasswordOtpVerification(UdbForgotPasswordOtpValidationRequest request, CancellationToken cancellationToken)
@@ -201,8 +189,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(request, $"{BaseUrl}userotpchallenge/ForgotPassword/OtpVerification",
                 cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
         }
 
         public async Task<UdbVerificationResponse> RegistrationOtpVerification(UdbRegistrationValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken)
@@ -210,8 +197,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(udbValidateOtpRequest, $"{BaseUrl}userotpchallenge/RegistrationOtpVerification",
                 cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
         }
 
         public async Task<UdbLoginOtpResponse> LoginOtpChallenge(UdbLoginOtpRequest udbLoginOtpRequest, CancellationToken cancellationToken)
@@ -221,16 +207,14 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(udbLoginOtpRequest,
                 $"{BaseUrl}users/multifactorforbanking", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<UdbLoginOtpResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbLoginOtpResponse>(response, cancellationToken);
         }
         public async Task<UdbAuthenticationInfo> LoginOtpVerification(UdbLoginValidateOtpRequest request, CancellationToken cancellationToken)
         {
             var response = await PostAsync(request,
                 $"{BaseUrl}userotpchallenge/multifactorverifyforbanking", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<UdbAuthenticationInfo>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<UdbAuthenticationInfo>(response, cancellationToken);
         }
 
         public async Task<string> ResendOtpChallenge(MultiFactorDeviceRequestViewModel multiFactorDeviceRequestViewModel,
@@ -239,8 +223,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(multiFactorDeviceRequestViewModel,
                 $"{BaseUrl}users/ResendChallenge", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<string>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<string>(response, cancellationToken);
         }
 
         public async Task<BrivodorOtpResponse> AuthenticationOtpChallenge(MultiFactorRequest multiFactorRequest,
@@ -252,8 +235,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(multiFactorRequest,
                 $"{BaseUrl}users/MultiFactor", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<BrivodorOtpResponse>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<BrivodorOtpResponse>(response, cancellationToken);
         }
 
         public async Task<bool> AccountExistsAsync(string username, CancellationToken cancellationToken)
@@ -262,9 +244,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // whether the account exists.
             var response = await GetAsync($"{BaseUrl}users/exists/{Uri.EscapeDataString(username ?? string.Empty)}", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
-
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
         }
 
         public async Task<QuestionResponseViewModel> ValidateSecurityQuestion(string username,
@@ -277,8 +257,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var response = await PostAsync(validateQuestionRequest,
                 $"{BaseUrl}{Uri.EscapeDataString(username ?? string.Empty)}/ValidateSecurityQuestion?type=QuestionsId", cancellationToken);
 
-            var results = await ResponseHelper.GetDataResponseAsync<QuestionResponseViewModel>(response, cancellationToken);
-            return results;
+            return await ResponseHelper.GetDataResponseAsync<QuestionResponseViewModel>(response, cancellationToken);
         }
     
 

@@ -65,12 +65,10 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Extensions
                 client.BaseAddress = appProperties.Endpoints[environment][Constants.Endpoints.MICROBILT];
             }).ConfigurePrimaryHttpMessageHandler(() =>
             {
-                var handler = new HttpClientHandler
+                return new HttpClientHandler
                 {
                     UseCookies = false
                 };
-
-                return handler;
             });
 
             services.AddHttpClient<ITokenizationService, TokenizationService>(client =>

@@ -126,8 +126,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         /// <returns></returns>
         internal async Task<Jalvitor.Identity.Client.Models.User?> GetUserByUsernameAsync(string username)
         {
-            var result = await this.IdentityClientProfile.GetByUsernameAsync(username);
-            return result;
+            return await this.IdentityClientProfile.GetByUsernameAsync(username);
         }
 
         /// <summary>

@@ -117,9 +117,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         {
             var sb = new StringBuilder();
             // Newtonsoft serializes a null request as the text "null" rather than throwing.
-            var stringPayload = JsonConvert.SerializeObject(requestData);
-
-            return stringPayload;
+            return JsonConvert.SerializeObject(requestData);
         }
 
         /// <summary>
@@ -129,9 +127,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task<List<responsePersonalizedContent>> GetPersonalizedContentAsync(InteractionStudioRequestViewModel requestData)
         {
-            var tempList = new List<responsePersonalizedContent>();
-
-            return tempList;
+            return new List<responsePersonalizedContent>();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -32,8 +32,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         {
             // IDistributedCache returns null for a missing or expired key, and callers must treat
             // null as a cache miss.
-            var cachedResponse = await _distributedCache.GetStringAsync(cacheKey);
-            return cachedResponse;
+            return await _distributedCache.GetStringAsync(cacheKey);
         }
     }
 }

@@ -76,8 +76,7 @@ namespace Jalvitor.Udb.Client.Services.Base
             }
             else
             {
-                var data = await DataProcessor<T>(response);
-                return data;
+                return await DataProcessor<T>(response);
             }
         }
 
@@ -85,8 +84,7 @@ namespace Jalvitor.Udb.Client.Services.Base
         private async Task<T> DataProcessor<T>(HttpResponseMessage response) where T : class
         {
             var content = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            var result = JsonConvert.DeserializeObject<T>(content);
-            return result;
+            return JsonConvert.DeserializeObject<T>(content);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -47,8 +47,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // Unlike most methods here, the body is read into a string before parsing, so the
             // GetResultObject overload that takes a string is the one used.
             var responseAsString = await response.Content.ReadAsStringAsync();
-            var result = GetResultObject<DateTime?>(responseAsString);
-            return result;
+            return GetResultObject<DateTime?>(responseAsString);
         }
 
         public async Task<ApplicationInformation> GetApplication(Guid applicationId, Guid applicantId, ApplicationDetail applicationSummary, CancellationToken cancellationToken)

@@ -33,9 +33,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             var content = new ObjectContent<IEnumerable<MultipleDocument>>(document, new JsonMediaTypeFormatter());
 
-            var getResult = await CallTo<JalvitorResult>($"{BaseAuth}upload-documents",
+            return await CallTo<JalvitorResult>($"{BaseAuth}upload-documents",
                 HttpMethod.Put, content, cancellationToken);
-            return getResult;
         }
 
         /// <summary>
@@ -44,9 +43,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<JalvitorResult<int>> TotalDocumentsAsync(Guid applicantId, CancellationToken cancellationToken)
         {
-            var getResult = await CallTo<JalvitorResult<int>>($"{BaseAuth}totaldocuments/{applicantId}",
+            return await CallTo<JalvitorResult<int>>($"{BaseAuth}totaldocuments/{applicantId}",
                 HttpMethod.Get, null, cancellationToken);
-            return getResult;
         }
 
         /// <summary>
@@ -57,9 +55,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             var content = new ObjectContent<Document>(document, new JsonMediaTypeFormatter());
 
-            var getResult = await CallTo<JalvitorResult>($"{BaseAuth}upload-documents/document/{documentTypeName}",
+            return await CallTo<JalvitorResult>($"{BaseAuth}upload-documents/document/{documentTypeName}",
                 HttpMethod.Put, content, cancellationToken);
-            return getResult;
         }
     
 

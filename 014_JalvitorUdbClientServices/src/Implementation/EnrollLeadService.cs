@@ -29,9 +29,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             var content = new ObjectContent<EnrollLeadResponse>(data, new JsonMediaTypeFormatter());
 
-            var getResult = await CallTo<EnrollLeadResponse>($"{BaseAuth}enrolllead",
+            return await CallTo<EnrollLeadResponse>($"{BaseAuth}enrolllead",
                 HttpMethod.Post, content, cancellationToken);
-            return getResult;
         }
     
 

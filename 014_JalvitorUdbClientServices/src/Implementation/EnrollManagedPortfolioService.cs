@@ -47,8 +47,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<JalvitorResult> RemoveRecentVisitsAsync(string userId, Guid applicationId, CancellationToken cancellationToken)
         {
-           var getResult = await CallTo<JalvitorResult>($"{BaseAuth}remove-recent-visits/{userId}/{applicationId}", HttpMethod.Get, null, cancellationToken);
-            return getResult;
+           return await CallTo<JalvitorResult>($"{BaseAuth}remove-recent-visits/{userId}/{applicationId}", HttpMethod.Get, null, cancellationToken);
         }
 
         /// <summary>
@@ -60,9 +59,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var content = new ObjectContent<ApplicationPortfolio>(applicationPortfolio, new JsonMediaTypeFormatter());
 
             // The bool is written with C# formatting, giving "True" or "False" in the path.
-            var getContent = await CallTo<NextStepResult>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Post, content, cancellationToken);
-
-            return getContent;
+            return await CallTo<NextStepResult>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Post, content, cancellationToken);
         }
 
         /// <summary>
@@ -73,16 +70,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             var content = new ObjectContent<RiskScoreRequest>(dto, new JsonMediaTypeFormatter());
 
-            var getContent = await CallTo<WorkflowBackResponse>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Put, content, cancellationToken);
-
-            return getContent;
+            return await CallTo<WorkflowBackResponse>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Put, content, cancellationToken);
         }
 
         public async Task<IEnumerable<ApplicationPortfolio>> GetCurrentApplicationsAsync(string identityID, CancellationToken cancellationToken)
         {
-            var getContent = await CallTo<IEnumerable<ApplicationPortfolio>>($"{BaseAuth}currentapplicationsbyidentity/{identityID}",
+            return await CallTo<IEnumerable<ApplicationPortfolio>>($"{BaseAuth}currentapplicationsbyidentity/{identityID}",
                 HttpMethod.Get, null, cancellationToken);
-            return getContent;
         }
 
         /// <summary>
@@ -96,9 +90,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var dates = birthDate.Date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             // Income is formatted with the invariant culture before it is placed
             // in the path.
-            var getResult = await CallTo<IEnumerable<GoalWorkflow>>($"{BaseAuth}goalworkflow/{dates}/{income.ToString(CultureInfo.InvariantCulture)}",
+            return await CallTo<IEnumerable<GoalWorkflow>>($"{BaseAuth}goalworkflow/{dates}/{income.ToString(CultureInfo.InvariantCulture)}",
                 HttpMethod.Get, null, cancellationToken);
-            return getResult;
         }
         
         /// <summary>
@@ -109,9 +102,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             var content = new ObjectContent<MilestoneCalRequest>(data, new JsonMediaTypeFormatter());
 
-            var getResult = await CallTo<MilestoneCalResponse>($"{BaseAuth}milestonecal/{milestone}",
+            return await CallTo<MilestoneCalResponse>($"{BaseAuth}milestonecal/{milestone}",
                 HttpMethod.Post, content, cancellationToken);
-            return getResult;
         }
         
         /// <summary>
@@ -120,8 +112,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<IEnumerable<RiskQuestionAnswers>> GetRiskQuestionAnswersAsync(string experience, CancellationToken cancellationToken)
         {
-           var getResult = await CallTo<IEnumerable<RiskQuestionAnswers>>($"{BaseAuth}risks/{experience}", HttpMethod.Get, null, cancellationToken);
-            return getResult;
+           return await CallTo<IEnumerable<RiskQuestionAnswers>>($"{BaseAuth}risks/{experience}", HttpMethod.Get, null, cancellationToken);
         }
         
         /// <summary>
@@ -130,14 +121,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<RiskScoreResponse> GetRiskScoreAsync(Questionnaire que, CancellationToken cancellationToken)
         {
             var content = new ObjectContent<Questionnaire>(que, new JsonMediaTypeFormatter());
-            var getResult = await CallTo<RiskScoreResponse>($"{BaseAuth}riskscores", HttpMethod.Post, content, cancellationToken);
-            return getResult;
+            return await CallTo<RiskScoreResponse>($"{BaseAuth}riskscores", HttpMethod.Post, content, cancellationToken);
         }
         
         public async Task<MpAssetsAllocation> GetMpAssetsAllocationAsync(CancellationToken cancellationToken)
         {
-            var getResult = await CallTo<MpAssetsAllocation>($"{BaseAuth}assets-allocation", HttpMethod.Get, null, cancellationToken);
-            return getResult;
+            return await CallTo<MpAssetsAllocation>($"{BaseAuth}assets-allocation", HttpMethod.Get, null, cancellationToken);
         }
 
         /// <summary>
@@ -147,16 +136,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<ApplicationPortfolioAnswerResponse> AnswerNextStepServiceAsync(Guid applicationId, bool skipHistory, SaveInvestingHistory investingHistory, CancellationToken cancellationToken)
         {
             var content = new ObjectContent<SaveInvestingHistory>(investingHistory, new JsonMediaTypeFormatter());
-            var getResult = await CallTo<ApplicationPortfolioAnswerResponse>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Post, content, cancellationToken);
-            return getResult;
+            return await CallTo<ApplicationPortfolioAnswerResponse>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Post, content, cancellationToken);
         }
 
         public async Task<ApplicationPortfolio> GetByApplicationIdAsync(Guid applicationId, CancellationToken cancellationToken)
         {
-            var getContent = await CallTo<ApplicationPortfolio>($"{BaseAuth}applications/{applicationId}",
+            return await CallTo<ApplicationPortfolio>($"{BaseAuth}applications/{applicationId}",
                HttpMethod.Get, null, cancellationToken);
-
-            return getContent;
         }
     
 

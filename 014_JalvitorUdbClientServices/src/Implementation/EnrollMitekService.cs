@@ -52,8 +52,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // Guid as a quoted string between the base segment and nothing else. The segments are
             // passed to PostAsync in this order, with no separator added here; each segment
             // supplies its own slashes.
-            var result = await this.PostAsync<string>(new[] { BaseAuth, @"""", applicationId.ToString(), @"""" }, cancellationToken);
-            return result;
+            return await this.PostAsync<string>(new[] { BaseAuth, @"""", applicationId.ToString(), @"""" }, cancellationToken);
         }
 
         /// <summary>

@@ -47,10 +47,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // applicantId and identification are sent, but skipHistory does not reach the request
             // here. The path segments bring their own slashes, since BaseAuth ends with one and
             // "persons/" does too.
-            var result = await this.PostAsync(
+            return await this.PostAsync(
                 new[] { BaseAuth, @"persons/", applicantId.ToString(), "/identifications/detailed" },
                 identification, cancellationToken);
-            return result;
         }
 
         #endregion

@@ -27,8 +27,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 // The status code is checked before the body is deserialized as Organization.
                 response.EnsureSuccessStatusCode();
-                var dataResult = await response.Content.ReadAsAsync<Organization>(cancellationToken);
-                return dataResult;
+                return await response.Content.ReadAsAsync<Organization>(cancellationToken);
             }
         }
     

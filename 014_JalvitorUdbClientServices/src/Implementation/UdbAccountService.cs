@@ -39,9 +39,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
 
             // includeExternal is sent under the name "includeExternalDDA" here, but as
             // "includeExternal" on the secured endpoints.
-            var response = await SendAsync<BankAccountsResponse>( qs, null );
-
-            return response;
+            return await SendAsync<BankAccountsResponse>( qs, null );
         }
 
         /// <summary>
@@ -58,9 +56,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             qs.AddOptionalParameter( "ignorePendingReportEntitlement", request.IgnorePendingReportEntitlement );
             qs.AddOptionalParameter( "clientIp", request.ClientIp );
 
-            var response = await SendAsync<UdbAccountDetails>( qs );
-
-            return response;
+            return await SendAsync<UdbAccountDetails>( qs );
         }
 
         public async Task<BankAccountsResponse> GetAccountsSecuredAsync( bool includeExternal, CancellationToken cancellationToken = default ) {
@@ -94,27 +90,21 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
         }
         public async Task<IEnumerable<DormantAccountResponse>> GetAccountsDormantStateAsync( CancellationToken cancellationToken = default ) {
             var qs = new QueryStringBuilder( $"{ BaseAuth }GetAccountsDormantState", cancellationToken );
-            var response = await SendAsync<IEnumerable<DormantAccountResponse>>( qs );
-
-            return response;
+            return await SendAsync<IEnumerable<DormantAccountResponse>>( qs );
         }
 
         public async Task<UdbAccountSyncRequest> ImportAllAccountsOfClientAsync( int cifId, CancellationToken cancellationToken = default ) {
             // cifId is built into the path string itself and not added through
             // AddOptionalParameter; an int has no characters that need escaping.
             var qs = new QueryStringBuilder( $"{ BaseAuth }ImportAllAccountsOfClient?cifId={ cifId }", cancellationToken );
-            var response = await SendAsync<UdbAccountSyncRequest>( qs );
-
-            return response;
+            return await SendAsync<UdbAccountSyncRequest>( qs );
         }
 
         public async Task<AccountSyncSummary> ImportAccountsSummaryAsync( int cifId, CancellationToken cancellationToken = default ) {
             // Built the same way as ImportAllAccountsOfClientAsync, with cifId inside the path
             // string.
             var qs = new QueryStringBuilder( $"{ BaseAuth }GetClientAccountsSummaryInfo?cifId={ cifId }", cancellationToken );
-            var response = await SendAsync<AccountSyncSummary>( qs );
-
-            return response;
+            return await SendAsync<AccountSyncSummary>( qs );
         }
 
         public async Task<BankAccountsForLoanPaymentResponse> GetBankAccounts( CancellationToken cancellationToken ) {
@@ -161,9 +151,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             // sent does not depend on the current culture; 7 March 2025 goes as "03-07-2025".
             qs.AddOptionalParameter( "paymentDate", paymentDate.ToString( "MM-dd-yyyy", System.Globalization.CultureInfo.InvariantCulture ) );
             qs.AddOptionalParameter( "paymentAmount", paymentAmount );
-            var response = await SendAsync<SchedulePayoffResponse>( qs );
-
-            return response;
+            return await SendAsync<SchedulePayoffResponse>( qs );
         }
         /// <summary>
         /// The reply is read as a flat map of strings to strings; amount is nullable and is passed
@@ -175,9 +163,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             qs.AddOptionalParameter( "destinationAccountNumber", toAccountNumber );
             qs.AddOptionalParameter( "amount", amount );
 
-            var response = await SendAsync<Dictionary<string, string>>( qs );
-
-            return response;
+            return await SendAsync<Dictionary<string, string>>( qs );
         }
         #endregion
 
@@ -186,9 +172,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var qs = new QueryStringBuilder( $"{ BaseAuth }GetAccountsExternal", cancellationToken );
             qs.AddOptionalParameter( "attachAccountNumber", attachAccountNumber );
 
-            var response = await SendAsync<IEnumerable<ExternalAccount>>( qs );
-
-            return response;
+            return await SendAsync<IEnumerable<ExternalAccount>>( qs );
         }
 
         public async Task<IEnumerable<ExternalAccount>> GetExternalAccountsSecuredAsync( CancellationToken cancellationToken = default ) {
@@ -204,9 +188,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var qs = new QueryStringBuilder( $"{ BaseAuth }AddExternalDDAAccount", cancellationToken );
             // The single account is sent inside an array, so the body is a JSON array with one
             // element.
-            var response = await SendAsync( qs, new[] { account } );
-
-            return response;
+            return await SendAsync( qs, new[] { account } );
         }
 
         public async Task<ExternalAccount> AddExternalAccountSecuredAsync( UdbAccountVm account, CancellationToken cancellationToken = default ) {
@@ -226,14 +208,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             var qs = new QueryStringBuilder( $"{ BaseAuth }RemoveExternalAccount", cancellationToken );
             qs.AddOptionalParameter( "externalAccountId", accountId );
 
-            var response = await SendAsync( qs );
-            return response;
+            return await SendAsync( qs );
         }
 
         public async Task<BankAccount> ActivateExternalAccountAsync( ExternalAccountActivation activation, CancellationToken cancellationToken = default ) {
             var qs = new QueryStringBuilder( $"{ BaseAuth }ActivateExternalAccount", cancellationToken );
-            var response = await SendAsync<BankAccount>( qs, activation );
-            return response;
+            return await SendAsync<BankAccount>( qs, activation );
         }
 
         #endregion

@@ -82,9 +82,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                 // Reading uses the shared formatter collection from the provider, so serializer
                 // settings there decide how the body maps onto DebitCard.
-                var udbDebitCard = await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
-
-                return udbDebitCard;
+                return await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
         }
 
@@ -107,9 +105,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                 UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
 
-                var udbDebitCard = await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
-
-                return udbDebitCard;
+                return await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
         }
 
@@ -139,9 +135,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                 UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
 
-                var udbDebitCard = await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
-
-                return udbDebitCard;
+                return await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
         }
 
@@ -211,9 +205,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 var response = await JsonHttpClient.GetAsync(endPoint, cancellationToken).ConfigureAwait(false);
                 UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
 
-                var udbTravelNotifications = await response.Content.ReadAsAsync<TravelNotification>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
-
-                return udbTravelNotifications;
+                return await response.Content.ReadAsAsync<TravelNotification>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
         }
 
@@ -232,9 +224,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 var response = await JsonHttpClient.GetAsync(endPoint, cancellationToken).ConfigureAwait(false);
                 UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
 
-                var udbTravelNotifications = await response.Content.ReadAsAsync<IEnumerable<TravelNotification>>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
-
-                return udbTravelNotifications;
+                return await response.Content.ReadAsAsync<IEnumerable<TravelNotification>>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
         }
 
@@ -254,9 +244,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 var response = await JsonHttpClient.PostAsync(endPoint, reportCard, cancellationToken).ConfigureAwait(false);
                 UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
 
-                var debitCard = await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
-
-                return debitCard;
+                return await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
         }
 
@@ -276,9 +264,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 var response = await JsonHttpClient.PostAsync(endPoint, reportCard, cancellationToken).ConfigureAwait(false);
                 UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
 
-                var debitCard = await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
-
-                return debitCard;
+                return await response.Content.ReadAsAsync<DebitCard>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
         }
 

@@ -207,13 +207,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // Filters go in a POST body rather than the query string; the result is deserialized
             // straight into the enumerable.
-            var response = await SentAsync<IEnumerable<TransactionInvest>>(
+            return await SentAsync<IEnumerable<TransactionInvest>>(
                 $"{UdbBase}JalvitorInvest/GetTransactions",
                 HttpMethod.Post,
                 JsonConvert.SerializeObject(filters),
                 cancellationToken);
-
-            return response;
         }
         #endregion
 
@@ -224,12 +222,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // GET with no body; the path names BusinessFormula while the method and result type
             // say user formula.
-            var response = await SentAsync<IEnumerable<UserFormula>>(
+            return await SentAsync<IEnumerable<UserFormula>>(
                 $"{UdbBase}JalvitorInvest/BusinessFormula",
                 HttpMethod.Get,
                 null,
                 cancellationToken);
-            return response;
         }
 
         #endregion

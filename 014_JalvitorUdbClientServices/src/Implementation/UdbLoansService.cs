@@ -120,8 +120,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 using var response = await Client.GetAsync(url, cancellationToken);
                 response.EnsureSuccessStatusCode();
 
-                var result = await response.Content.ReadAsAsync<bool>();
-                return result;
+                return await response.Content.ReadAsAsync<bool>();
             }
             catch (Exception)
             {

@@ -240,9 +240,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 {
                     request.Payload = msgPayloadString;
                     using var content = new StringContent(JsonConvert.SerializeObject(request), System.Text.Encoding.UTF8, "application/json");
-                    var response = await Client.PostAsync(messageUrl, content, cancellationToken);
-
-                    return response;
+                    return await Client.PostAsync(messageUrl, content, cancellationToken);
                 }
             }
             catch (Exception)
@@ -330,9 +328,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 // This reads "results" in lower case, while other calls in this class read
                 // "Results".
                 var messageArray = jsonpPayload.results;
-                var messages = messageArray.ToObject<List<Message>>();
-
-                return messages;
+                return messageArray.ToObject<List<Message>>();
             }
             catch (Exception)
             {
@@ -460,9 +456,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 // the query text depends on the thread culture.
                 var url = $"{BaseOlbUrl}payoff/check-existing-request?accountId={accountNumber}&payOffDate={PayoffDate}";
 
-                var response = await Client.GetAsync(url, cancellationToken);
-
-                return response;
+                return await Client.GetAsync(url, cancellationToken);
             }
             catch (Exception)
             {
@@ -478,9 +472,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                 // No body is sent and cancellationToken is not passed, so this request cannot be
                 // cancelled; the caller must dispose the response.
-                var response = await Client.PutAsync(url, null);
-
-                return response;
+                return await Client.PutAsync(url, null);
 
             }
             catch (Exception)

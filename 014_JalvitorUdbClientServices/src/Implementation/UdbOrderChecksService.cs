@@ -45,9 +45,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // flag is never read.
             var client = GetOrCreateHttpClient(cancellationToken);
 
-            var response = await client.SendAsync(request, cancellationToken).ConfigureAwait(false);
-
-            return response;
+            return await client.SendAsync(request, cancellationToken).ConfigureAwait(false);
         }
     
 

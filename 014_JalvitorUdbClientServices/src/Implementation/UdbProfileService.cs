@@ -58,9 +58,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}notificationPreference").Execute(cancellationToken);
             if (response != null)
             {
-                var content = await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
-
-                return content;
+                return await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
             }
 
             return new ReadOnlyDictionary<string, string>(new Dictionary<string, string>());
@@ -72,9 +70,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}emailAddress").Execute(cancellationToken);
             if (response != null)
             {
-                var content = await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
-
-                return content;
+                return await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
             }
 
             return new ReadOnlyDictionary<string, string>(new Dictionary<string, string>());
@@ -88,9 +84,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 // The body is returned as raw text without JSON parsing; a null response gives
                 // null.
-                var content = await response.Content.ReadAsStringAsync();
-
-                return content;
+                return await response.Content.ReadAsStringAsync();
             }
 
             return null;
@@ -102,9 +96,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}phoneNumber").Execute(cancellationToken);
             if (response != null)
             {
-                var content = await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
-
-                return content;
+                return await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
             }
 
             return new ReadOnlyDictionary<string, string>(new Dictionary<string, string>());
@@ -162,9 +154,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 // A null response reads as not verified, so callers cannot tell a failed call from
                 // an unverified email.
-                var content = await response.Content.ReadAsAsync<bool>(cancellationToken);
-
-                return content;
+                return await response.Content.ReadAsAsync<bool>(cancellationToken);
             }
 
             return false;
@@ -178,9 +168,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await HttpClientDefault.Value.Get($"{BaseAuth}notification/{userId}/{onlyCheck}").Execute(cancellationToken);
             if (response != null)
             {
-                var content = await response.Content.ReadAsAsync<IEnumerable<Preference>>(cancellationToken);
-
-                return content;
+                return await response.Content.ReadAsAsync<IEnumerable<Preference>>(cancellationToken);
             }
             else
             {
@@ -212,11 +200,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             StatementNotificationRequest request,
             CancellationToken cancellationToken = default)
         {
-            var response = await HttpClientDefault.Value.Post($"{BaseAuth}statementsNotification").WithJsonContent(request)
+            return await HttpClientDefault.Value.Post($"{BaseAuth}statementsNotification").WithJsonContent(request)
                 .WithJsonMediaType()
                 .Execute(cancellationToken);
-
-            return response;
         }
 
         /// <inheritdoc />
@@ -227,9 +213,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await HttpClientChallenge.Value.Get($"{BaseAuth}{userId}/smsVerified").Execute(cancellationToken);
             if (response != null)
             {
-                var content = await response.Content.ReadAsAsync<bool>(cancellationToken);
-
-                return content;
+                return await response.Content.ReadAsAsync<bool>(cancellationToken);
             }
 
             // A null response reads as not verified, the same as a real false from the service.
@@ -267,11 +251,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // The user id is taken from the request itself for the path, so request must not be
             // null.
-            var response = await HttpClientDefault.Value.Post($"{BaseAuth}{request.UserId}/employment").WithJsonContent(request)
+            return await HttpClientDefault.Value.Post($"{BaseAuth}{request.UserId}/employment").WithJsonContent(request)
                 .WithJsonMediaType()
                 .Execute(cancellationToken);
-
-            return response;
         }
 
         /// <inheritdoc />
@@ -279,11 +261,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             MaritalDependantRequest request,
             CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await HttpClientDefault.Value.Post($"{BaseAuth}maritalAndDependants").WithJsonContent(request)
+            return await HttpClientDefault.Value.Post($"{BaseAuth}maritalAndDependants").WithJsonContent(request)
                 .WithJsonMediaType()
                 .Execute(cancellationToken);
-
-            return response;
         }
 
         /// <inheritdoc />
@@ -291,11 +271,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             FinancialInformationRequest request,
             CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await HttpClientDefault.Value.Post($"{BaseAuth}annualIncome").WithJsonContent(request)
+            return await HttpClientDefault.Value.Post($"{BaseAuth}annualIncome").WithJsonContent(request)
                 .WithJsonMediaType()
                 .Execute(cancellationToken);
-
-            return response;
         }
 
         /// <inheritdoc />
@@ -307,11 +285,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // built, so it rides along with this post; whether it persists for later calls depends
             // on how WithHeader stores it.
             HttpClientDefault.Value.WithHeader("Referer", "UdbInternal");
-            var response = await HttpClientDefault.Value.Post($"{BaseAuth}changePassword").WithJsonContent(request)
+            return await HttpClientDefault.Value.Post($"{BaseAuth}changePassword").WithJsonContent(request)
                 .WithJsonMediaType()
                 .Execute(cancellationToken);
-
-            return response;
         }
 
         /// <inheritdoc />
@@ -322,11 +298,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // Same Referer header as the password change, set on the shared client before the post
             // is built.
             HttpClientDefault.Value.WithHeader("Referer", "UdbInternal");
-            var response = await HttpClientDefault.Value.Post($"{BaseAuth}changeSecurityWord").WithJsonContent(request)
+            return await HttpClientDefault.Value.Post($"{BaseAuth}changeSecurityWord").WithJsonContent(request)
                 .WithJsonMediaType()
                 .Execute(cancellationToken);
-
-            return response;
         }
 
         /// <inheritdoc />
@@ -339,9 +313,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await HttpClientDefault.Value.Get($"{BaseAuthApi}emailNotification/{userid}").Execute(cancellationToken);
             if (response != null)
             {
-                var content = await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
-
-                return content;
+                return await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
             }
 
             return new ReadOnlyDictionary<string, string>(new Dictionary<string, string>());
@@ -356,9 +328,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
             if (response != null)
             {
-                var content = await response.Content.ReadAsAsync<IEnumerable<string>>(cancellationToken);
-
-                return content;
+                return await response.Content.ReadAsAsync<IEnumerable<string>>(cancellationToken);
             }
 
             // A null response gives an empty list, not null.
@@ -386,11 +356,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             HttpClientDefault.Value.WithHeader("Referer", "UdbInternal");
             // The bare bool is serialized as the JSON body, so the request body is just true or
             // false.
-            var response = await HttpClientDefault.Value.Post($"{BaseAuth}SmsOptIn").WithJsonContent(smsOptin)
+            return await HttpClientDefault.Value.Post($"{BaseAuth}SmsOptIn").WithJsonContent(smsOptin)
                 .WithJsonMediaType()
                 .Execute(cancellationToken);
-
-            return response;
         }
 
         /// <inheritdoc />
@@ -403,8 +371,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 // The body is parsed as a JSON string, unlike GetEmailRelationshipAsync, which
                 // returns raw text.
-                var content = await response.Content.ReadAsAsync<string>(cancellationToken);
-                return content;
+                return await response.Content.ReadAsAsync<string>(cancellationToken);
             }
 
             return null;
@@ -430,8 +397,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             if (response != null)
             {
                 // A null response reads as off.
-                var content = await response.Content.ReadAsAsync<bool>(cancellationToken);
-                return content;
+                return await response.Content.ReadAsAsync<bool>(cancellationToken);
             }
 
             return false;

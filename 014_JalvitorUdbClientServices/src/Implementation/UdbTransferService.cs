@@ -89,8 +89,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             HttpResponseMessage result = await HttpClientWrapper.PostAsync(url, request, cancellationToken)
                 .ConfigureAwait(false);
             await this.EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
-            var response = await result.Content.ReadAsStringAsync();
-            return response;
+            return await result.Content.ReadAsStringAsync();
         }
 
         public async Task<MilestoneTransactionResponseVm> AddMilestoneTransferAsync(
@@ -150,8 +149,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 .ConfigureAwait(false);
             await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
 
-            var response = await result.Content.ReadAsStringAsync();
-            return response;
+            return await result.Content.ReadAsStringAsync();
         }
 
         public async Task<DeleteScheduleTransferResponse> DeleteScheduledTransferAsync(ScheduledTransfer transfer, DeletionType deletionType, CancellationToken cancellationToken = default)
@@ -409,8 +407,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 
             var response = await HttpClientWrapper.PostAsync(url, postContent, cancellationToken);
             await this.EnsureSuccessStatusCode(response, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
-            var result = await response.Content.ReadAsStringAsync();
-            return result;
+            return await response.Content.ReadAsStringAsync();
         }
 
         public async Task<TransactionResponseVm> AddTransferAsync(TransactionRequestVm transactionRequest, bool isExternal, CancellationToken cancellationToken = default)

@@ -26,9 +26,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<IEnumerable<string>> GetAllPairedDeviceIdsAsync(CancellationToken cancellationToken = default)
         {
-            var deviceIds = await GetAsync<IEnumerable<string>>(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAGetAllUserDevices, cancellationToken);
-
-            return deviceIds;
+            return await GetAsync<IEnumerable<string>>(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAGetAllUserDevices, cancellationToken);
         }
 
         /// <summary>
@@ -37,9 +35,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<HttpResponseMessage> PairUserDeviceAsync(BiometricDeviceRequest biometricDeviceRequest, CancellationToken cancellationToken = default)
         {
-            var response = await PostAsync(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAPairDeviceId, biometricDeviceRequest, null, cancellationToken);
-
-            return response;
+            return await PostAsync(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAPairDeviceId, biometricDeviceRequest, null, cancellationToken);
         }
 
         /// <summary>
@@ -49,11 +45,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // Enum ToString gives the member name, not its number. A null deviceId turns the
             // placeholder into an empty segment.
-            var response = await PostAsync(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAUnpairDeviceId
+            return await PostAsync(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAUnpairDeviceId
                 .Replace("{deviceId}", deviceId)
                 .Replace("{biometricType}", biometricType.ToString()), null, null, cancellationToken);
-
-            return response;
         }
     
 

@@ -25,10 +25,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<AccountAuthorizations> GetAccountListByUserAsync(string accountNumber, CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<AccountAuthorizations>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountAuthorizationsByUser
+            return await GetAsync<AccountAuthorizations>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountAuthorizationsByUser
                                                                     .Replace("{accountNumber}", accountNumber), cancellationToken);
-
-            return response;
         }
     
 

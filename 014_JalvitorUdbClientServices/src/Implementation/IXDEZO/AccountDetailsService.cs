@@ -38,10 +38,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<AccountDetails> GetAccountMaskDetailsAsync(string accountNumber, CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<AccountDetails>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
+            return await GetAsync<AccountDetails>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
                                                                     .Replace("{accountNumber}", accountNumber), cancellationToken);
-
-            return response;
         }
     
 

@@ -25,10 +25,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<AccountPeople> GetAccountPeopleResponseByAccountNumberAsync(string accountNumber, CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<AccountPeople>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountPeople
+            return await GetAsync<AccountPeople>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountPeople
                                                                     .Replace("{accountNumber}", accountNumber), cancellationToken);
-
-            return response;
         }
     
 

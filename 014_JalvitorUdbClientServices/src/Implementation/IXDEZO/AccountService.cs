@@ -43,10 +43,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<Account> GetAccountByAccountNumberAsync(string accountNumber, CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<Account>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
+            return await GetAsync<Account>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
                                                                     .Replace("{accountNumber}", accountNumber), cancellationToken);
-
-            return response;
         }
 
         /// <summary>
@@ -54,10 +52,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<AccountDetailResponse> GetAccountDetailResponseByAccountNumberAsync(string accountNumber, CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<AccountDetailResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
+            return await GetAsync<AccountDetailResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
                                                                         .Replace("{accountNumber}", accountNumber), cancellationToken);
-
-            return response;
         }        
 
         /// <summary>
@@ -66,10 +62,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<IEnumerable<Account>> GetAccountListAsync(CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<IEnumerable<Account>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountListByUser,
+            return await GetAsync<IEnumerable<Account>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountListByUser,
                                                                     cancellationToken);
-
-            return response;
         }
 
         /// <summary>
@@ -77,10 +71,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<AccountsResponse> GetAccountListDetailByUserAsync(CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<AccountsResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountListDetailByUser,
+            return await GetAsync<AccountsResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountListDetailByUser,
                                                                     cancellationToken);
-
-            return response;
         }
 
         /// <summary>
@@ -88,10 +80,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<IEnumerable<Udb.Models.IXDEZO.Models>> GetModelsByAccountNumber(string accountNumber, CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<IEnumerable<Udb.Models.IXDEZO.Models>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetModelsByAccountNumber
+            return await GetAsync<IEnumerable<Udb.Models.IXDEZO.Models>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetModelsByAccountNumber
                                                                                     .Replace("{accountNumber}", accountNumber), cancellationToken);
-
-            return response;
         }
 
         /// <summary>
@@ -112,9 +102,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<List<TotalContributions>> GetTotalContributions(CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<List<TotalContributions>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetTotalContributions, cancellationToken);
-
-            return response;
+            return await GetAsync<List<TotalContributions>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetTotalContributions, cancellationToken);
         }
 
         /// <summary>
@@ -122,9 +110,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<bool> HasCloneabooleAccountsAsync(CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<bool>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.HasCloneableAccounts, cancellationToken);
-
-            return response;
+            return await GetAsync<bool>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.HasCloneableAccounts, cancellationToken);
         }
 
         /// <summary>
@@ -132,9 +118,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<InvestorCheckingAccountResponse> GetInvestorCheckingAccount(CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<InvestorCheckingAccountResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetInvestorCheckingAccount, cancellationToken);
-
-            return response;
+            return await GetAsync<InvestorCheckingAccountResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetInvestorCheckingAccount, cancellationToken);
         }
 
         /// <summary>
@@ -142,9 +126,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// </summary>
         public async Task<bool> UseTdameritrade(CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<bool>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.UseTdAmeritrade, cancellationToken);
-
-            return response;
+            return await GetAsync<bool>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.UseTdAmeritrade, cancellationToken);
         }
     
 

@@ -30,8 +30,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             queryParams = queryParams.Length > 0 ? "?" + queryParams : "";
 
             var requestUri = $"{BaseAuth}accounts/{accountNumber}/values"+ queryParams;
-            var response = await GetAsync<ValueModel>(requestUri, cancellationToken);
-            return response;
+            return await GetAsync<ValueModel>(requestUri, cancellationToken);
         }
 
         public Task<ValueModel> GetTotalValue(string accountNumber, CancellationToken cancellationToken, int? modelId = null)

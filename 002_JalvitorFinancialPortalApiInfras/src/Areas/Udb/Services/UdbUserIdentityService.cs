@@ -303,9 +303,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
             var userIdentities = await _identityClientProfile.UserSearch(userIdentiyRequest);
 
             
-            var user = userIdentities?.Data?.FirstOrDefault();
-
-            return user;
+            return userIdentities?.Data?.FirstOrDefault();
         }
 
         /// <summary>

@@ -35,9 +35,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<ValidateOtpResponse> ValidateOtp(ValidateOtpRequest request, CancellationToken cancellationToken)
         {
             // Checks a passcode that came from GetOtp.
-            var response = await PostAsync<ValidateOtpResponse, ValidateOtpRequest>($"{BaseUrl}validate", request, cancellationToken);
-
-            return response;
+            return await PostAsync<ValidateOtpResponse, ValidateOtpRequest>($"{BaseUrl}validate", request, cancellationToken);
         }
 
         public async Task<ValidationLoginOtpResponse> ValidateLoginOtp(ValidationLoginOtpRequest request, CancellationToken cancellationToken)
@@ -51,18 +49,14 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<GetForgotPasswordOtpResponse> GetForgotPasswordOtp(GetForgotPasswordOtpRequest request, CancellationToken cancellationToken)
         {
             // Asks for a passcode to start password recovery.
-            var response = await PostAsync<GetForgotPasswordOtpResponse, GetForgotPasswordOtpRequest>($"{BaseUrl}getForgotPasswordOtp", request, cancellationToken);
-
-            return response;
+            return await PostAsync<GetForgotPasswordOtpResponse, GetForgotPasswordOtpRequest>($"{BaseUrl}getForgotPasswordOtp", request, cancellationToken);
         }
 
         public async Task<ValidateForgotPasswordOtpResponse> ForgotPasswordOtp(ValidateForgotPasswordOtpRequest request, CancellationToken cancellationToken)
         {
             // Checks a password-recovery passcode. Despite the method name, this call validates a
             // code rather than requesting one.
-            var response = await PostAsync<ValidateForgotPasswordOtpResponse, ValidateForgotPasswordOtpRequest>($"{BaseUrl}validateforgotpasswordOtp", request, cancellationToken);
-
-            return response;
+            return await PostAsync<ValidateForgotPasswordOtpResponse, ValidateForgotPasswordOtpRequest>($"{BaseUrl}validateforgotpasswordOtp", request, cancellationToken);
         }
 
         public async Task<GetLoginOtpResponse> GetOtpLogin(GetLoginOtpRequest request, CancellationToken cancellationToken)
@@ -76,17 +70,13 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<GetRegistrationOtpResponse> GetRegistrationOtp(GetRegistrationOtpRequest getRegistrationOtpRequest, CancellationToken cancellationToken)
         {
             // Asks for a passcode used during registration.
-            var response = await PostAsync<GetRegistrationOtpResponse, GetRegistrationOtpRequest>($"{BaseUrl}getRegistrationOtp", getRegistrationOtpRequest, cancellationToken);
-
-            return response;
+            return await PostAsync<GetRegistrationOtpResponse, GetRegistrationOtpRequest>($"{BaseUrl}getRegistrationOtp", getRegistrationOtpRequest, cancellationToken);
         }
 
         public async Task<ValidateRegistrationOtpResponse> ValidateRegistrationOtpRequest(ValidateRegistrationOtpRequest validateRegistrationOtpRequest, CancellationToken cancellationToken)
         {
             // Checks a registration passcode that came from GetRegistrationOtp.
-            var response = await PostAsync<ValidateRegistrationOtpResponse, ValidateRegistrationOtpRequest>($"{BaseUrl}validateRegistrationOtp", validateRegistrationOtpRequest, cancellationToken);
-
-            return response;
+            return await PostAsync<ValidateRegistrationOtpResponse, ValidateRegistrationOtpRequest>($"{BaseUrl}validateRegistrationOtp", validateRegistrationOtpRequest, cancellationToken);
         }
 
         public Task<ValidateRegistrationOtpResponse> ValidateRegistrationOtp(ValidateRegistrationOtpRequest validateRegistrationOtpRequest, CancellationToken cancellationToken)
