@@ -110,25 +110,25 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                     conMsg.Payload = json;
 
-                    var c1 = new StringContent(JsonConvert.SerializeObject(conMsg), System.Text.Encoding.UTF8, "application/json");
+                    var jsonPart = new StringContent(JsonConvert.SerializeObject(conMsg), System.Text.Encoding.UTF8, "application/json");
 
                     // The part names "json", "file" and "filename" are the form field names the
                     // attachment endpoint reads.
-                    c1.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "json" };
-                    content.Add(c1);
+                    jsonPart.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "json" };
+                    content.Add(jsonPart);
 
-                    var c2 = new StreamContent(new MemoryStream(data));
-                    c2.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "file", FileName = attachments.First().FileName };
-                    content.Add(c2);
+                    var filePart = new StreamContent(new MemoryStream(data));
+                    filePart.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "file", FileName = attachments.First().FileName };
+                    content.Add(filePart);
 
 
                     // Strips any directory part, so "C:\docs\a.pdf" becomes "a.pdf"; the second
                     // call has no further effect.
                     var filename = Path.GetFileName(Path.GetFileName(attachments.First().FileName));
 
-                    var c3 = new StringContent(filename, System.Text.Encoding.UTF8, "text/plain");
-                    c3.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "filename" };
-                    content.Add(c3);
+                    var fileNamePart = new StringContent(filename, System.Text.Encoding.UTF8, "text/plain");
+                    fileNamePart.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "filename" };
+                    content.Add(fileNamePart);
 
                     var finalResponse = await Client.PostAsync(messageUrl, content, cancellationToken);
 
@@ -216,20 +216,20 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                     var conMsg = new MessageRequest(1, "com.jalvitor.digital.security.model.SecureMessageText, com.jalvitor.modulith.commons", false, false, "json");
                     conMsg.Payload = msgPayloadString;
 
-                    var c1 = new StringContent(JsonConvert.SerializeObject(conMsg), System.Text.Encoding.UTF8, "application/json");
-                    c1.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "json" };
-                    content.Add(c1);
+                    var jsonPart = new StringContent(JsonConvert.SerializeObject(conMsg), System.Text.Encoding.UTF8, "application/json");
+                    jsonPart.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "json" };
+                    content.Add(jsonPart);
 
-                    var c2 = new StreamContent(new MemoryStream(data));
-                    c2.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "file", FileName = files[0].FileName };
-                    content.Add(c2);
+                    var filePart = new StreamContent(new MemoryStream(data));
+                    filePart.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "file", FileName = files[0].FileName };
+                    content.Add(filePart);
 
 
                     var filename = Path.GetFileName(Path.GetFileName(files[0].FileName));
 
-                    var c3 = new StringContent(filename, System.Text.Encoding.UTF8, "text/plain");
-                    c3.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "filename" };
-                    content.Add(c3);
+                    var fileNamePart = new StringContent(filename, System.Text.Encoding.UTF8, "text/plain");
+                    fileNamePart.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "filename" };
+                    content.Add(fileNamePart);
 
                     var finalResponse = await Client.PostAsync(url, content, cancellationToken);
                     // The response is returned undisposed; the caller owns and must dispose it.
