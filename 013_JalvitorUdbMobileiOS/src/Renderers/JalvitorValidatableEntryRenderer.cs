@@ -442,17 +442,17 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                     && !AppConstants.ConsumedNegative)
                 {
                     string mText = Control.Text;
-                    bool m1 = mText.Contains(AppConstants.Minus);
+                    bool hasMinus = mText.Contains(AppConstants.Minus);
                     if (mText.Length > 1)
                     {
                         // could also remove just the '-' if user entered it in the wrong place,
                         // but might take several '-' key hits before one removed
 
-                        if (m1 && mText[..1] != AppConstants.Minus)
+                        if (hasMinus && mText[..1] != AppConstants.Minus)
                         {
                             // if user hit '-' key
                             mText = mText.Replace(AppConstants.Minus, "");
-                            m1 = false;
+                            hasMinus = false;
                         }
                         else if (mText.IndexOf(AppConstants.Minus, 1, StringComparison.OrdinalIgnoreCase) > 0)
                         {
@@ -461,7 +461,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                             var max = mText.Split(AppConstants.Minus).Length;
                             for (int i = 1; i < max; i++)
                                 mText = mText.Replace(AppConstants.Minus, "");
-                            m1 = false;
+                            hasMinus = false;
 
                         }
                         Control.Text = mText;
