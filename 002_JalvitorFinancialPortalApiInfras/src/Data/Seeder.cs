@@ -186,15 +186,15 @@
                                 var environment = _environment;
                                 AppSetting dbSetting = null;
 
-                                var k = Context?.AppSettings;
+                                var storedSettings = Context?.AppSettings;
 
                                 // The loop uses the first database row that matches and then
                                 // stops.
-                                foreach (var lst in k)
+                                foreach (var storedSetting in storedSettings)
                                 {
                                     // Throws when _environment is not a property of AppSetting.
-                                    var environmentValue = lst.GetType().GetProperty(environment).GetValue(lst);
-                                    var settingValue2 = property.GetValue(lst);
+                                    var environmentValue = storedSetting.GetType().GetProperty(environment).GetValue(storedSetting);
+                                    var storedSettingValue = property.GetValue(storedSetting);
 
                                     if (environmentValue == null)
                                         environmentValue = "";
@@ -202,16 +202,16 @@
                                     if (settingValue == null)
                                         settingValue = "";
 
-                                    if (settingValue2 == null)
-                                        settingValue2 = "";
+                                    if (storedSettingValue == null)
+                                        storedSettingValue = "";
 
                                     // A row with the same key, compared case-insensitively and
                                     // ignoring spaces, is used when it has no value for this
                                     // environment. Null seed values become "" before copying.
-                                    if (((string)settingValue2).ToLower().Trim().Equals(((string)settingValue).ToLower().Trim()) &&
+                                    if (((string)storedSettingValue).ToLower().Trim().Equals(((string)settingValue).ToLower().Trim()) &&
                                         string.IsNullOrEmpty(((string)environmentValue).ToLower().Trim()))
                                     {
-                                        dbSetting = lst;
+                                        dbSetting = storedSetting;
 
                                         if (setting.DevelopmentValue == null)
                                             setting.DevelopmentValue = "";
@@ -235,15 +235,15 @@
                                         dbSetting.UatValue = setting.UatValue;
                                         break;
                                     }
-                                    else if (((string)settingValue2).ToLower().Trim().Equals(((string)settingValue).ToLower().Trim()))
+                                    else if (((string)storedSettingValue).ToLower().Trim().Equals(((string)settingValue).ToLower().Trim()))
                                     {
-                                        lst.DevelopmentValue = setting.DevelopmentValue;
-                                        lst.AlphaValue = setting.AlphaValue;
-                                        lst.ProductionValue = setting.ProductionValue;
-                                        lst.StagingValue = setting.StagingValue;
-                                        lst.UatValue = setting.UatValue;
+                                        storedSetting.DevelopmentValue = setting.DevelopmentValue;
+                                        storedSetting.AlphaValue = setting.AlphaValue;
+                                        storedSetting.ProductionValue = setting.ProductionValue;
+                                        storedSetting.StagingValue = setting.StagingValue;
+                                        storedSetting.UatValue = setting.UatValue;
 
-                                        dbSetting = lst;
+                                        dbSetting = storedSetting;
                                         break;
                                     }
                                 }
@@ -281,24 +281,24 @@
 
                             // Rows whose key is missing from the seed list are removed when their
                             // value for this environment is empty.
-                            foreach (var lst in Context.AppSettings)
+                            foreach (var storedSetting in Context.AppSettings)
                             {
                                 PropertyInfo propertyName = typeof(AppSetting).GetProperty("Name");
                                 object[] attributesName = (propertyName.GetCustomAttributesData().Where(c => c.AttributeType == typeof(AppSettingsNameAttribute))).ToArray();
 
                                 PropertyInfo property = !attributesName.Any() ? propertyName : typeof(AppSetting).GetProperty(((CustomAttributeData)attributesName[0]).ConstructorArguments[0].Value.ToString());
-                                var settingValue = (string)property.GetValue(lst);
+                                var settingValue = (string)property.GetValue(storedSetting);
 
                                 // Throws on a seed item whose key is null, because ToLower is
                                 // called on it.
                                 if (items.All(s => ((string)property.GetValue(s)).ToLower().Trim() != settingValue.ToLower().Trim()))
                                 {
                                     PropertyInfo propertyEnvironment = typeof(AppSetting).GetProperty(_environment);
-                                    if (String.IsNullOrEmpty((string)propertyEnvironment.GetValue(lst)))
+                                    if (String.IsNullOrEmpty((string)propertyEnvironment.GetValue(storedSetting)))
                                     {
                                         // Removing while iterating Context.AppSettings can throw,
                                         // because the query is still being read.
-                                        Context.AppSettings.Remove(lst);
+                                        Context.AppSettings.Remove(storedSetting);
                                     }
 
                                     // In production, rows with an empty ProductionValue are
@@ -306,9 +306,9 @@
                                     if (_environment.ToLower().Equals("production"))
                                     {
                                         PropertyInfo propertyProduction = typeof(AppSetting).GetProperty("ProductionValue");
-                                        if (String.IsNullOrEmpty((string)propertyProduction.GetValue(lst)))
+                                        if (String.IsNullOrEmpty((string)propertyProduction.GetValue(storedSetting)))
                                         {
-                                            Context.AppSettings.Remove(lst);
+                                            Context.AppSettings.Remove(storedSetting);
                                         }
                                     }
                                 }
