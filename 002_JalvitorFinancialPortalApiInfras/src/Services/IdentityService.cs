@@ -290,10 +290,8 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         {
             // The enrollment result is returned as the client gives it, with no null check or
             // mapping.
-            EnrollmentResult result = await this
+            return await this
                 .IdentityClientProfile.EnrollAsync(user);
-
-            return result;
         }
 
         /// <summary>
@@ -303,9 +301,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         /// <returns></returns>
         public async Task<EnrollmentResult> EnrollUserAsync(AddUserCredentialsRequest userCredentialsRequest)
         {
-            EnrollmentResult result = await this.IdentityClientProfile.EnrollAsync(userCredentialsRequest);
-
-            return result;
+            return await this.IdentityClientProfile.EnrollAsync(userCredentialsRequest);
         }
 
         #region Core.Interfaces.IIdentityService

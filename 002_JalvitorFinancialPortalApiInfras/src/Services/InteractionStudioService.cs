@@ -133,9 +133,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task<PersonalizedContentOutput> GetContentFromSitecoreAsync(PersonalizedContentInput payload, CookieContainer sitecoreCookie = null)
         {
-            PersonalizedContentOutput output = null;
-
-            return output;
+            return null;
         }
 
         /// <summary>

@@ -159,12 +159,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // The response is returned unchanged, with no client-side processing like
             // GetForecastValue does.
-            MilestoneForecastGraphInfo response = await SentAsync<MilestoneForecastGraphInfo>(
+            return await SentAsync<MilestoneForecastGraphInfo>(
                 $"{UdbBase}JalvitorInvest/GetMilestoneDetailForecast",
                 HttpMethod.Post,
                 JsonConvert.SerializeObject(forecastRequest),
                 cancellationToken);
-            return response;
         }
 
         #endregion

@@ -184,10 +184,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
             // The result can be null if the service answers with an empty body or the literal
             // null, because JsonConvert returns null for those.
-            DeleteScheduleTransferResponse scheduleTransferResponse =
-                JsonConvert.DeserializeObject<DeleteScheduleTransferResponse>(response);
-
-            return scheduleTransferResponse;
+            return JsonConvert.DeserializeObject<DeleteScheduleTransferResponse>(response);
         }
 
         #endregion
@@ -346,8 +343,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             HttpResponseMessage result = await HttpClientWrapper.GetAsync(url, cancellationToken).ConfigureAwait(false);
             await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
 
-            ScheduledTransfersResponse scheduledTransfers = await result.Content.ReadAsAsync<ScheduledTransfersResponse>();
-            return scheduledTransfers;
+            return await result.Content.ReadAsAsync<ScheduledTransfersResponse>();
         }
 
         public async Task<UdbScheduledTransfersResponse> GetScheduledTransfersAsync(
@@ -376,9 +372,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
             // The response is read as an array and returned as an IEnumerable, so callers get a
             // fully materialised sequence.
-            IEnumerable<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse> scheduledTransfers = await result.Content
+            return await result.Content
                 .ReadAsAsync<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse[]>(cancellationToken);
-            return scheduledTransfers;
         }
 
         public async Task<IEnumerable<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>> GetScheduledTransfersRecurringActionAsync(Guid transferSeriesId, CancellationToken cancellationToken = default)
@@ -460,9 +455,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             await this.EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 
             var resultContent = await result.Content.ReadAsStringAsync();
-            WireTransferResponse response = JsonConvert.DeserializeObject<WireTransferResponse>(resultContent);
-
-            return response;
+            return JsonConvert.DeserializeObject<WireTransferResponse>(resultContent);
         }
 
         public async Task<TradingTransferResponse> AddTransferTradingAsync(

@@ -448,12 +448,11 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
         {
             string tsnParams = "";
 
-            UdbSsnDobMatchResponse udbSsnDobMatchResponse = new UdbSsnDobMatchResponse
+            return new UdbSsnDobMatchResponse
             {
                 IsMatch = true,
                 TsnParam = tsnParams
             };
-            return udbSsnDobMatchResponse;
         }
 
         public async Task<UdbSsnDobMatchWithUiResponse> SsnDobMatchWithUi(UdbSsnDobMatchRequest udbSsnDobMatchRequest)

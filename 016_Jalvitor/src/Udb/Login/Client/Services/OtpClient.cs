@@ -27,9 +27,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         {
             // Asks for a passcode for plain use, which is the only call sent to the base path
             // itself.
-            GetOtpResponse response = await PostAsync<GetOtpResponse, GetOtpRequest>(BaseUrl, request, cancellationToken);
-
-            return response;
+            return await PostAsync<GetOtpResponse, GetOtpRequest>(BaseUrl, request, cancellationToken);
         }
 
         public async Task<ValidateOtpResponse> ValidateOtp(ValidateOtpRequest request, CancellationToken cancellationToken)
@@ -41,9 +39,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<ValidationLoginOtpResponse> ValidateLoginOtp(ValidationLoginOtpRequest request, CancellationToken cancellationToken)
         {
             // Checks a sign-in passcode that came from GetOtpLogin.
-            ValidationLoginOtpResponse response = await PostAsync<ValidationLoginOtpResponse, ValidationLoginOtpRequest>($"{BaseUrl}validateLoginOtp", request, cancellationToken);
-
-            return response;
+            return await PostAsync<ValidationLoginOtpResponse, ValidationLoginOtpRequest>($"{BaseUrl}validateLoginOtp", request, cancellationToken);
         }
 
         public async Task<GetForgotPasswordOtpResponse> GetForgotPasswordOtp(GetForgotPasswordOtpRequest request, CancellationToken cancellationToken)
@@ -62,9 +58,7 @@ namespace Jalvitor.Udb.Login.Client.Services
         public async Task<GetLoginOtpResponse> GetOtpLogin(GetLoginOtpRequest request, CancellationToken cancellationToken)
         {
             // Asks for a passcode used during sign-in.
-            GetLoginOtpResponse response = await PostAsync<GetLoginOtpResponse, GetLoginOtpRequest>($"{BaseUrl}getOtpLogin", request, cancellationToken);
-
-            return response;
+            return await PostAsync<GetLoginOtpResponse, GetLoginOtpRequest>($"{BaseUrl}getOtpLogin", request, cancellationToken);
         }
 
         public async Task<GetRegistrationOtpResponse> GetRegistrationOtp(GetRegistrationOtpRequest getRegistrationOtpRequest, CancellationToken cancellationToken)
