@@ -416,30 +416,30 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 using var response = await Client.GetAsync(url, cancellationToken);
                 var responseStr = await response.Content.ReadAsStringAsync();
 
-                IList<Message> loanTransactions = new List<Message>();
+                IList<Message> unreadMessages = new List<Message>();
 
                 switch (response.StatusCode)
                 {
                     case System.Net.HttpStatusCode.NoContent:
-                        return loanTransactions;
+                        return unreadMessages;
                     case System.Net.HttpStatusCode.OK:
 
 
 
                         dynamic obj = JsonConvert.DeserializeObject(responseStr) as Newtonsoft.Json.Linq.JContainer;
 
-                        var losn = obj["Results"];
+                        var results = obj["Results"];
 
-                        var json = Newtonsoft.Json.JsonConvert.SerializeObject(losn);
-                        var losnsret = Newtonsoft.Json.JsonConvert.DeserializeObject<List<Message>>(json);
+                        var json = Newtonsoft.Json.JsonConvert.SerializeObject(results);
+                        var parsedMessages = Newtonsoft.Json.JsonConvert.DeserializeObject<List<Message>>(json);
 
                         // A null Results deserializes to null, so the empty list is kept.
-                        loanTransactions = losnsret ?? loanTransactions;
+                        unreadMessages = parsedMessages ?? unreadMessages;
 
-                        return loanTransactions;
+                        return unreadMessages;
                     default:
 
-                        return loanTransactions;
+                        return unreadMessages;
                 }
             }
             catch (Exception)
