@@ -38,7 +38,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string RateWatchId { get { return rateWatchId; } set { rateWatchId = value; } }
         public string UpdateType { get { return updateType; } set { updateType = value; } }
         public string UpdateCadence { get { return updateCadence; } set { updateCadence = value; } }
-        public string LoanTerms { get { return loanTerms; } set { var t = value; loanTerms = t; } }
+        public string LoanTerms { get { return loanTerms; } set { loanTerms = value; } }
         public string TR1LoanTerm { get { return tR1LoanTerm; } set { tR1LoanTerm = value; } }
         public string TR1DesiredRate { get { return tR1DesiredRate; } set { tR1DesiredRate = value; } }
         public string TR1DiscountPoints { get { return tR1DiscountPoints; } set { tR1DiscountPoints = value; } }

@@ -15,12 +15,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// Null when biometric sign-in is not used; nothing here enforces that it is present.
         /// </summary>
         private BiometricIdentityRequestViewModel biometricIdentity;
-        public string Username { get => username; set { var t = value; username = t; } }
+        public string Username { get => username; set { username = value; } }
         public string Password { get => password; set { password = value; } }
         public string BrandId { get => brandId; set { brandId = value; } }
         public string BrandCode { get => brandCode; set { brandCode = value; } }
-        public string DeviceSignature { set { var t = value; deviceSignature = t; } }
-        public string DeviceId { get => deviceId; set { var t = value; deviceId = t; } }
+        public string DeviceSignature { set { deviceSignature = value; } }
+        public string DeviceId { get => deviceId; set { deviceId = value; } }
         public BiometricIdentityRequestViewModel BiometricIdentity { set { biometricIdentity = value; } }
         public bool? BiometricLogin { get; set; }
         public string MemberToken { get; set; }
