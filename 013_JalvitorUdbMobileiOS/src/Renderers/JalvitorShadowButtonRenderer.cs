@@ -140,13 +140,13 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
                 if (Element is not JalvitorShadowButton button) return;
 
                 Control.Layer.CornerRadius = button.CornerRadius;
-                var sr = Control.Layer;
-                sr.ShadowColor = button.ShadowColor.ToCGColor();
-                sr.ShadowOpacity = button.ShadowOpacity;
-                sr.ShadowOffset = new CGSize((nfloat)button.ShadowOffset.Width, (nfloat)button.ShadowOffset.Height);
-                sr.ShadowRadius = (nfloat)button.ShadowBlur;
+                var shadowLayer = Control.Layer;
+                shadowLayer.ShadowColor = button.ShadowColor.ToCGColor();
+                shadowLayer.ShadowOpacity = button.ShadowOpacity;
+                shadowLayer.ShadowOffset = new CGSize((nfloat)button.ShadowOffset.Width, (nfloat)button.ShadowOffset.Height);
+                shadowLayer.ShadowRadius = (nfloat)button.ShadowBlur;
                 // MasksToBounds must stay false or the shadow outside the bounds gets clipped.
-                sr.MasksToBounds = false;
+                shadowLayer.MasksToBounds = false;
                 // UIEdgeInsets takes top, left, bottom, right, not the Forms Thickness order.
                 Control.ContentEdgeInsets = new UIEdgeInsets((float)button.Padding.Top, (float)button.Padding.Left, (float)button.Padding.Bottom, (float)button.Padding.Right);
             }
