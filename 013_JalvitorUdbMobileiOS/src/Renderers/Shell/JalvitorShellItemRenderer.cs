@@ -233,9 +233,9 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers.Shell
 
         private void UpdateTabBarSelectionIndicator()
         {
-            var solidity = Settings.IsEnableUpdatedUIFeatures;
+            var updatedUiEnabled = Settings.IsEnableUpdatedUIFeatures;
             // Skipped entirely when the updated UI features are enabled.
-            if (SelectedViewController == null || solidity)
+            if (SelectedViewController == null || updatedUiEnabled)
             {
                 return;
             }
