@@ -68,6 +68,22 @@ namespace Jalvitor.Tests.Mobile
             }, Recorder.Of<IToastService>());
         }
 
+        /// <summary>The credit score alert's edit page shown again (back from a modal) lists the alert once.</summary>
+        [Fact]
+        public void The_credit_score_alerts_edit_page_shown_again_lists_the_alert_once()
+        {
+            var container = AppContainer.Create();
+            container.RegisterSingleton(() => Recorder.Of<IUdbManagerService>());
+            var viewModel = container.Resolve<CreditScoreChangeAlertsViewModel>();
+            viewModel.InitializeCommands();
+            viewModel.OnInitialize(true, new AlertResponse());
+
+            viewModel.OnAppearing();
+            viewModel.OnAppearing();
+
+            Assert.Single(viewModel.AlertAccounts);
+        }
+
         [Fact]
         public async Task A_low_balance_alert_is_set_up_changed_and_turned_off_and_an_empty_threshold_is_refused()
         {

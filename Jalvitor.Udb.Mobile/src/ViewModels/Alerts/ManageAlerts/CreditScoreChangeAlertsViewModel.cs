@@ -87,8 +87,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 				SelectedAccounts = null;
 				IsDeleteAlert = _selectedAlert.AlertType == AlertType.CreditScoreDelete;
 				IsDismissed = _selectedAlert.Dismissed;
-				// Adds the edited alert on every appearance, so showing the page again adds it
-				// again.
+				// Cleared first so that showing the page again keeps the edited alert once.
+				AlertAccounts.Clear();
 				AlertAccounts.Add(_selectedAlert);
 				LoadSelectedAlert();
 				AccountDetailsVisibility = true;
