@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -21,7 +22,7 @@ namespace Jalvitor.Tests.Mobile
     [Collection("Xamarin.Forms device")]
     public sealed class SettingsPasswordTests : HeadlessDeviceTests
     {
-        private static (SettingsPasswordViewModel ViewModel, INavigationService Navigation) Open(string address, string token)
+        private static (SettingsPasswordViewModel ViewModel, INavigationService Navigation) Open(string address, string token, Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService brivodor = null)
         {
             var container = AppContainer.Create();
             var settings = new Jalvitor.Udb.Client.Services.Settings.UdbClientSettings();
@@ -30,7 +31,7 @@ namespace Jalvitor.Tests.Mobile
             manager.SetEnvironment(Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local);
             manager.SetHeaders(new Dictionary<string, string> { ["Authorization"] = "Bearer " + token });
             container.RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbManagerService>(() => manager);
-            container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+            container.RegisterSingleton(() => brivodor ?? Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
             container.RegisterSingleton(() => Recorder.Of<INavigationService>());
             container.RegisterSingleton(() => Recorder.Of<ILoadingService>());
             container.RegisterSingleton(() => Recorder.Of<IToastService>());
@@ -61,6 +62,28 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.Equal(nameof(INavigationService.GoBackAsync), Assert.Single(Recorder.CallsOf(navigation)).Name);
                 Assert.True(await SignsInWith(address, "N3w-Passw0rd"));
+            });
+        }
+
+        [Fact]
+        public async Task The_right_current_password_checked_as_its_field_is_left_keeps_the_user_signed_in()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                Jalvitor.Financial.Portal.Api.Core.Helpers.BrivodorManagerUrl.Addresses[Jalvitor.FinancialPortal.Client.Enums.BrivodorClientEnvironment.Local] = address.TrimEnd('/') + "/";
+                var brivodor = new Jalvitor.FinancialPortal.Client.Services.Implementation.BrivodorManagerService();
+                brivodor.SetEnvironment(Jalvitor.FinancialPortal.Client.Enums.BrivodorClientEnvironment.Local);
+                var (viewModel, navigation) = Open(address, await CustomerDetailsChangeTests.SignInAsync(address), brivodor);
+                foreach (var field in new[] { "userID", "userReference" })
+                    typeof(SettingsPasswordViewModel).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(viewModel, "jdoe");
+                viewModel.CurrentPassword = "Passw0rd!";
+
+                // The page binds no focus command (they have no getter): the field's own is run.
+                ((ICommand)typeof(SettingsPasswordViewModel).GetField("_currentpasswordUnfocusedCommand", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewModel)).Execute(null);
+                await Task.Delay(1500);
+
+                Assert.Empty(Recorder.CallsOf(AppContainer.Instance.Resolve<ILoadingService>()));
+                Assert.Empty(Recorder.CallsOf(navigation));
             });
         }
 

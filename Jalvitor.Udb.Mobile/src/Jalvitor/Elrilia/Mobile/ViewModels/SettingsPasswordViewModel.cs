@@ -677,8 +677,8 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         /// <summary>
         /// Checks the current password with the service when the field loses focus. The service is
-        /// chosen by PwdAuthService in the stored banking configuration. If the check succeeds, the
-        /// user is signed out.
+        /// chosen by PwdAuthService in the stored banking configuration. If the check leaves the user
+        /// locked out, the user is signed out.
         /// </summary>
         async void OnCurrentPasswordUnfocused(object obj)
         {
@@ -768,17 +768,20 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                 }
             }
 
-            // Both routes meet here. A verified current password ends the session with the
-            // logged-in flag set.
+            // Both routes meet here. A verified current password clears the error; a refused one
+            // that leaves the user locked out ends the session with the logged-in flag set.
             if (isValid)
             {
                 IsCurrentPassword = false;
+            }
+            else if (remainLockoutTime > 0)
+            {
                 await TerminateUserSession(AppConstants.Logout, isLoggedIn:true);
             }
 
         }
         /// <summary>
-        /// Signs the user out after the current password is accepted. Only AppConstants.Logout is
+        /// Signs the user out once the current password's check locks the user out. Only AppConstants.Logout is
         /// handled; any other action falls through the switch and does nothing.
         /// </summary>
         private async Task TerminateUserSession(string action,bool isLoggedIn = false, string navigation = "")
