@@ -195,11 +195,11 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
                     string displayName = "";
 
                     // For payee transfers the ToAccountId is looked up as a funding account and
-                    // its name is used as the from-side name. .Value throws
+                    // its name and number are used as the from side. .Value throws
                     // InvalidOperationException if ToAccountId is null.
                     FundingAccountResponse? accountRes = await _accountApiHandler.GetApiClient().GetFundingAccount(scheduledTransfers[i].ToAccountId.Value);
                     if (accountRes != null) displayName = accountRes.DisplayName;
-                    fromAccount = new AccountListItem() { DisplayName = displayName };
+                    fromAccount = new AccountListItem() { Identification = accountRes?.Identification, DisplayName = displayName };
                 }
                 else
                 {
