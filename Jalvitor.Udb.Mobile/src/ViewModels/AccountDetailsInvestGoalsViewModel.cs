@@ -103,11 +103,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public string HeaderTitle { get => _headerTitle; set => SetProperty(ref _headerTitle, value, nameof(HeaderTitle)); }
         public ICommand NextCommand { private set => _nextCommand = value; get => _nextCommand; }
 
-        public override void Initialize()
+        public override async void Initialize()
         {
             try
             {
-                GetGoals();
+                await GetGoals();
             }
             catch (Exception ex)
             {
@@ -118,10 +118,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
-        /// async void means exceptions after the first await don't reach the try/catch in
-        /// Initialize.
+        /// Awaited by Initialize, so its exceptions reach the try/catch there.
         /// </summary>
-        public async void GetGoals()
+        public async Task GetGoals()
         {
             // The goal workflows, read as the retirement account step reads them (nothing else sets them).
             _goalWorkflows ??= (await _localStorageManager.GetGoalWorkflowAsync()).Response.Value ?? await _enrollApiHandler.GetGoalWorkflowsAsync();
