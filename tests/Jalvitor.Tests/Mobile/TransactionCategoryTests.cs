@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Xamarin.Forms;
 using Xunit;
 
 namespace Jalvitor.Tests.Mobile
@@ -42,6 +43,22 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("TransactionDetails", parts.Last());
                 Assert.Contains("Label \"Restaurants\"", parts.Last());
             });
+        }
+
+        /// <summary>The collapsed input's menu opens the expanded list; the expanded input's menu closes it.</summary>
+        [Fact]
+        public void Each_search_inputs_menu_switches_to_the_other_list()
+        {
+            var container = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Create();
+            container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Client.Services.IUdbManagerService>());
+            var viewModel = container.Resolve<Jalvitor.Udb.Mobile.ViewModels.Transactions.CategorySelectorViewModel>();
+            var page = new Jalvitor.Elrilia.Mobile.Pages.Transactions.CategorySelectorPage { BindingContext = viewModel };
+            Button Menu(string input) => (Button)((StackLayout)page.FindByName<Jalvitor.Elrilia.Mobile.UIControls.Controls.SearchSelectorInput>(input).Content).Children[2];
+
+            Menu("ContainerInput").Command.Execute(null);
+            Assert.True(viewModel.IsExpanded);
+            Menu("ContainerInputExpanded").Command.Execute(null);
+            Assert.False(viewModel.IsExpanded);
         }
     }
 }

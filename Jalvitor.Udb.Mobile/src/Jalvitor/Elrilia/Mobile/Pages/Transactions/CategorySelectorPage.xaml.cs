@@ -37,12 +37,12 @@ namespace Jalvitor.Elrilia.Mobile.Pages.Transactions
                     viewModel.ApplyFilter(ContainerexpandedItems);
                 });
                 ContainerInput.OnUserExpansionMenu = new Action(() => {
-                    // The collapsed input's menu sets IsExpanded false, and the expanded input's
-                    // sets it true.
-                    viewModel.IsExpanded = false;
+                    // The collapsed input's menu sets IsExpanded true, and the expanded input's
+                    // sets it false.
+                    viewModel.IsExpanded = true;
                 });
                 ContainerInputExpanded.OnUserExpansionMenu = new Action(() => {
-                    viewModel.IsExpanded = true;
+                    viewModel.IsExpanded = false;
                 });
                 
                 (SpinWheelValidation as TabValidationBehaviour)
