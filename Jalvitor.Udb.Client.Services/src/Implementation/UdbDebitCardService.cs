@@ -476,7 +476,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public Task<DebitCard> ActivateCard(int accountId, string cardMask, CancellationToken cancellationToken)
         {
-            return GetDebitCard(accountId, cardMask, cancellationToken);
+            return ActivateOrDeactivateDebitCard(accountId, cardMask, true, cancellationToken);
         }
 
         public Task<DebitCard> BlockCard(int accountId, string cardMask, bool status, CancellationToken cancellationToken)

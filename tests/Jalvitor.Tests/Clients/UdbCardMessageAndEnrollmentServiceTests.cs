@@ -55,6 +55,19 @@ namespace Jalvitor.Tests.Clients
         }
 
         [Fact]
+        public async Task Activating_a_card_posts_it_active_to_its_account_and_mask()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"CardNumberMask\":\"1111\"}"));
+
+            var card = await new UdbDebitCardService(Manager(server)).ActivateCard(7, "1111", CancellationToken.None);
+
+            Assert.Equal("POST", server.Requests[0].Method);
+            Assert.Equal("/udb/debitMembership/account/7/cardMask/1111/activateOrDeactivate", server.Requests[0].Path);
+            Assert.True((bool)JObject.Parse(server.Requests[0].Body)["active"]);
+            Assert.Equal("1111", card.CardNumberMask);
+        }
+
+        [Fact]
         public async Task A_new_case_posts_its_description_as_the_first_secure_message_of_the_case()
         {
             using var server = new LocalHttpServer(r => (200, r.Path.EndsWith("/messages") ? "{\"Results\":[{\"CustomerCaseMessageId\":9}]}" : "{\"Results\":[{\"CustomerCaseId\":41}]}"));

@@ -180,8 +180,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         }
 
         /// <summary>
-        /// Checks the details of a card to activate with the card service: succeeded when the service
-        /// answers the card of that account and number.
+        /// Checks the details of a card to activate by activating it with the card service: succeeded
+        /// when the service answers the card of that account and number.
         /// </summary>
         /// <summary>
         /// The address the user's cards are mailed to, and its change: no client service or route
