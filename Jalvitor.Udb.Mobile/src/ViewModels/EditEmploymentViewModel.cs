@@ -814,8 +814,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                                                             );
 
 
-                                // Because ZipClickCount was set by the focus call just before,
-                                // this unfocus call runs the lookup again on the same value.
+                                // The focus call just before armed ZipClickCount; it is disarmed so
+                                // this unfocus call recomputes the flags without looking the same
+                                // value up again.
+                                NameAddressInformationViewModel.ZipClickCount = 0;
                                 OnEmployerZipCodeUnfocusCommand(null);
                             }
                         }
@@ -841,6 +843,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                                                      }
                                                                     );
 
+                        NameAddressInformationViewModel.ZipClickCount = 0;
                         OnEmployerZipCodeUnfocusCommand(null);
                         return;
                     }
@@ -893,6 +896,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             // message.
                             ToastModalPopup(data.Title);
 
+                            NameAddressInformationViewModel.ZipClickCount = 0;
                             OnEmployerZipCodeUnfocusCommand(null);
                         }
                     }

@@ -13,6 +13,7 @@ using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Xamarin.Forms;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -78,6 +79,32 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("Teacher", saved.PreviousOccupation);
                 Assert.Equal(string.Empty, saved.Occupation);
                 Assert.Equal("Example Works", saved.Employment.Employer);
+            });
+        }
+
+        /// <summary>
+        /// A five-digit employer ZIP that the address search does not know, left after typing: the
+        /// screen tells it once and does not look the same value up again.
+        /// </summary>
+        [Fact]
+        public async Task An_unknown_zip_is_told_once()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                CustomerDetailsChangeTests.RegisterEnrollManager(container);
+                container.RegisterSingleton<IKeyboardService, Jalvitor.Udb.Mobile.iOS.Services.KeyboardService>();
+                var dialogs = Recorder.Of<IDialogService>();
+                container.RegisterSingleton(() => dialogs);
+                ViewModelLocator.Initialize(container);
+                var screen = container.Resolve<EditEmploymentViewModel>();
+                screen.InitializeCommands();
+
+                screen.EmployerZipCode = "99999";
+                screen.EmployerZipCodeFocusCommand.Execute(null);
+                screen.EmployerZipCodeUnfocusCommand.Execute(null);
+                await Task.Delay(2000);
+
+                Assert.Single(Recorder.CallsOf(dialogs), c => c.Name == nameof(IDialogService.DisplayAlertAsync));
             });
         }
 
