@@ -182,6 +182,37 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The travel form given its account in the id parameter before it initialises submits the
+        /// notice for that account: the back end keeps it on the card.
+        /// </summary>
+        [Fact]
+        public async Task The_travel_form_given_its_account_in_the_id_parameter_submits_the_notice()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                Application.Current = new Application { MainPage = new Shell { Items = { new ShellContent { Content = new ContentPage() } } } };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var helper = container.Resolve<IDebitCardManagementHelper>();
+                var card = (await helper.LoadAccountDebitCardsAsync(1)).Single().DebitCards.Single();
+                navigation.NavigationParameters["DebitCard"] = card;
+                var viewModel = container.Resolve<ScheduleNewTravelViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["IdNavigationParameter"] = JsonConvert.SerializeObject(card.GetAccountFromDebitCard(null)) });
+                viewModel.Initialize();
+                viewModel.OnAppearing();
+
+                viewModel.SelectedStartDate = DateTime.Today.AddDays(3);
+                viewModel.SelectedEndDate = DateTime.Today.AddDays(6);
+                viewModel.Destination.Value = "Rome, Italy";
+                await ((Xamarin.CommunityToolkit.ObjectModel.AsyncCommand)viewModel.SubmitCommand).ExecuteAsync();
+
+                Assert.Contains((await helper.LoadAccountDebitCardsAsync(1)).Single().DebitCards.Single().TravelNotifications, t => t.Comments == "Rome, Italy");
+            });
+        }
+
+        /// <summary>
         /// From the start: the checking account's card reported lost shows the replace button, which
         /// opens the order screen for the account with the customer's address on file; its submit has
         /// the back end issue the replacement, listed on the card screen the confirmation's Done lands on.

@@ -195,10 +195,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         #region apply query
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
-            // The navigation parameter arrives as a string and is stored unchanged in TypedEntity;
-            // Initialize then expects it to be a BankAccount.
+            // The navigation parameter arrives as the account's JSON text and is read back as the
+            // BankAccount that Initialize expects.
             if (query.ContainsKey(NavigationConstants.IdNavigationParameter))
-                TypedEntity = query[NavigationConstants.IdNavigationParameter];
+                TypedEntity = query[NavigationConstants.IdNavigationParameter].AsType<BankAccount>();
         }
         #endregion
 
