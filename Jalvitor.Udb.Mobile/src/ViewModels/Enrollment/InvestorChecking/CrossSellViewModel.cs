@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
+using Jalvitor.Udb.Mobile.Core.Services.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
@@ -62,6 +63,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.InvestorChecking
             _enrollmentInfoHelper = enrollmentInfoHelper;
             _localStorageManager = localStorageManager;
             _localStorageKeyHandler = localStorageKeyHandler;
+            _textLocalization = TextLocalizationService.Of(_localStorageKeyHandler.GetSelectedLanguageAppKey());
             _cacheService = cacheService;
             _applicationProperties = applicationProperties;
             _loadingService = loadingService;
