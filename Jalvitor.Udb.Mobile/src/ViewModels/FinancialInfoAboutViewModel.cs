@@ -58,7 +58,7 @@ public sealed class FinancialInfoAboutViewModel : EnrollmentBaseViewModel
     /// <summary>
     /// Stablish default for TaxBracketCountry View
     /// </summary>
-    public bool IsVisibleTaxBracket { set => _isVisibleTaxBracket = value; }
+    public bool IsVisibleTaxBracket { get => _isVisibleTaxBracket; set => SetProperty(ref _isVisibleTaxBracket, value); }
     #endregion Properties
 
     #region Overridden Methods
@@ -142,8 +142,8 @@ public sealed class FinancialInfoAboutViewModel : EnrollmentBaseViewModel
     private void SetTaxBracketVisibility()
     {
         if (_cacheService.FormType == FormTypes.Couple && _cacheService.IsPrimaryApplicant == false)
-            _isVisibleTaxBracket = false;
-        else _isVisibleTaxBracket = true;
+            IsVisibleTaxBracket = false;
+        else IsVisibleTaxBracket = true;
     }
     #endregion Private Methods and Event Handler
 }

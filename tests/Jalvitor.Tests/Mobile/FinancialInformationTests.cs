@@ -73,6 +73,25 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// The financial info about you step, initialised for the primary applicant: a view bound to
+        /// its tax bracket visibility shows the tax bracket.
+        /// </summary>
+        [Fact]
+        public async Task The_about_you_step_shows_the_tax_bracket_to_a_view_bound_to_it()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var screen = container.Resolve<FinancialInfoAboutViewModel>();
+                var view = new Switch { BindingContext = screen };
+                view.SetBinding(Switch.IsToggledProperty, nameof(FinancialInfoAboutViewModel.IsVisibleTaxBracket));
+
+                screen.Initialize();
+
+                Assert.True(view.IsToggled);
+            });
+        }
+
         /// <summary>The page's Next button.</summary>
         private static void Next(IReadOnlyList<Page> stack, FinancialInformationViewModel screen)
             => Elements(stack.OfType<FinancialInformationPage>().Single()).OfType<Button>().Single(b => b.Command == screen.ButtonNextCommand).SendClicked();
