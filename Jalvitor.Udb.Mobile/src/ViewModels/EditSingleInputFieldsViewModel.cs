@@ -621,21 +621,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                     app.CurrentApplication.AccountCode,
                                     _primaryApplicantInfo);
 
-                        // Unlike the other branches, this one has no else, so the code below runs
-                        // even after a failed save and the page still navigates back.
                         if (applicationSaveContactResponse != ApplicationSaveContactResponse.ContactSaved)
                         {
                             ToastMessage = AppResources.errEmailFailed;
                             _errorMethod = ErrorMethod.InitializeAsync;
                             ShowDisplayToastMessageCommand.Execute(ToastMessage);
                         }
-
-                        // FirstOrDefault picks the earliest permanent email in the list, which is
-                        // not necessarily the address just added; if none exists, .Address throws
-                        // and the catch navigates back.
-                        var permanentEmail = _primaryApplicantInfo.ApplicantEmails.FirstOrDefault(e => e.Type == EmailType.Permanent);
-                        app.CurrentApplication.PrimaryApplicant.PreferredEmail = permanentEmail.Address;
-                        await _navigationService.GoToBackAsync();
+                        else
+                        {
+                            // FirstOrDefault picks the earliest permanent email in the list, which is
+                            // not necessarily the address just added; if none exists, .Address throws
+                            // and the catch navigates back.
+                            var permanentEmail = _primaryApplicantInfo.ApplicantEmails.FirstOrDefault(e => e.Type == EmailType.Permanent);
+                            app.CurrentApplication.PrimaryApplicant.PreferredEmail = permanentEmail.Address;
+                            await _navigationService.GoToBackAsync();
+                        }
                     }
                     else
                     {
