@@ -16,8 +16,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Http
     public class BaseHttpService
     {
         /// <summary>
-        /// Supplied by the caller and shared across calls; SendRequest changes its BaseAddress on
-        /// every call.
+        /// Supplied by the caller and shared across calls; SendRequest sends absolute urls on it.
         /// </summary>
         protected readonly HttpClient Client;
 
@@ -49,10 +48,9 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Http
 
                 if (!string.IsNullOrEmpty(relativeUrl))
                 {
-                    httpRequestMessage = new HttpRequestMessage(httpMethod, relativeUrl);
-                    // BaseAddress is set on the client instance, so concurrent calls on the same
-                    // client see each other's base.
-                    Client.BaseAddress = fullUrl;
+                    // The base goes on the request, not the shared client: a client's BaseAddress
+                    // cannot change once it has sent a request.
+                    httpRequestMessage = new HttpRequestMessage(httpMethod, new Uri(fullUrl, relativeUrl));
                 }
                 else
                 {

@@ -136,6 +136,23 @@ namespace Jalvitor.Tests.Api
             Assert.Equal(HttpStatusCode.InternalServerError, error.StatusCode);
             Assert.Same(client, tools.GetCurrentClient());
         }
+
+        private sealed class Sender : BaseHttpService
+        {
+            public Sender(HttpClient client) : base(client) { }
+            public Task<Payload> Send(Uri url) => SendRequest<Payload>(HttpMethod.Get, null, url);
+        }
+
+        [Fact]
+        public async Task ASharedClientSendsEveryRequestToItsOwnAddress()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"Name\":\"" + r.Path + "\"}"));
+            using var client = new HttpClient();
+            var sender = new Sender(client);
+
+            Assert.Equal("/first", (await sender.Send(new Uri(server.Url + "first"))).Name);
+            Assert.Equal("/second", (await sender.Send(new Uri(server.Url + "second?x=1"))).Name);
+        }
     }
 }
 
