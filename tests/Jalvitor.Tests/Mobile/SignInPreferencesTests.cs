@@ -74,5 +74,22 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("[]", await http.GetStringAsync("api/stepup/2fa/devices"));
             });
         }
+
+        [Fact]
+        public void The_fingerprint_is_offered_on_a_device_with_Touch_ID()
+        {
+            var service = new Jalvitor.Udb.Mobile.Services.General.FingerPrintService();
+            Environment.SetEnvironmentVariable("IOS_STANDIN_BIOMETRY", "TouchId");
+            try
+            {
+                service.InitFingerprint();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("IOS_STANDIN_BIOMETRY", null);
+            }
+
+            Assert.True(service.IsFingerprintAvailable());
+        }
     }
 }

@@ -14,13 +14,13 @@ namespace Jalvitor.Udb.Mobile.Services.General
     {
         bool IsDialogDisplayed { set; get; }
 
-        bool BiometricsWorks;
+        bool BiometricsWorks = true;
         bool FingerprintAvailable;
 
 
         /// <summary>
-        /// BiometricsWorks is never set in this class, so unless it is set elsewhere it stays false
-        /// and FingerprintAvailable ends false.
+        /// FingerprintAvailable is true when the plugin is supported and the device's sensor is
+        /// available.
         /// </summary>
         public void InitFingerprint(bool removeKeys = false)
         {
