@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Helpers;
@@ -13,6 +14,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Services.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Utilities.Helpers;
 using Jalvitor.Elrilia.Login.Client.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
@@ -24,7 +27,7 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// The session-token refresh as the app's container joins it: the stored token goes encrypted
     /// to the portal's refresh route (a listener of the test's own), and the new one is stored and
-    /// sent by the clients from then on.
+    /// sent by the clients from then on; a touch while the inactivity timer runs restarts the inactivity.
     /// </summary>
     [Collection(EnvironmentCollection.Name)]
     public sealed class RefreshTokenHelperTests
@@ -59,6 +62,24 @@ namespace Jalvitor.Tests.Mobile
 
             Assert.False(await helper.SetRefreshToken());
             Assert.Equal("new", preferences.Token);
+        }
+
+        [Fact]
+        public void A_touch_while_the_inactivity_timer_runs_restarts_the_inactivity()
+        {
+            var container = AppContainer.Create();
+            container.RegisterSingleton<IEnvironmentsService>(() => new EnvironmentsService());
+            ViewModelLocator.Initialize(container);
+            var preferences = container.Resolve<IPreferencesService>();
+            preferences.OnSleepTime = DateTime.UtcNow;
+            var begin = DateTime.UtcNow.AddMinutes(-5);
+            preferences.InactivityBeginTime = begin;
+
+            JalvitorInactivityTimer.Start();
+            JalvitorInactivityTimer.StartTocuhEvent();
+            JalvitorInactivityTimer.Stop();
+
+            Assert.True(preferences.InactivityBeginTime > begin);
         }
     }
 }

@@ -189,7 +189,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         private static async Task ExecuteActivityCheckAsync(bool fromTouchEvent = true)
         {
 
-            if (!_isStarted)
+            if (_isStarted)
             {
 
                 // Compares full date and time, so a sleep across midnight or longer than a day is
