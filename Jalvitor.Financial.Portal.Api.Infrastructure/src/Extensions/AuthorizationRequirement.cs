@@ -11,7 +11,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Extensions
         private string _restriction;
 
         /// <summary>
-        /// Write-only. The value can be set but not read through this property.
+        /// The restriction a handler checks.
         /// </summary>
         public string Restriction
         {
