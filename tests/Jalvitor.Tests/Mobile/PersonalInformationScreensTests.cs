@@ -81,5 +81,21 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal(before, (await container.Resolve<IPersonalInfoApiHandler>().GetPersonalInformation(true)).Email);
             });
         }
+
+        [Fact]
+        public async Task Focusing_the_email_fields_clear_icon_empties_the_entry()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(container =>
+            {
+                var viewModel = container.Resolve<PrimaryEmailViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.PrimaryEmailEntryValue = "jane.doe@example.com";
+
+                viewModel.InputFocusedCommand.Execute("MobilefullBorderWithOutShadowView");
+
+                Assert.Empty(viewModel.PrimaryEmailEntryValue);
+                return Task.CompletedTask;
+            });
+        }
     }
 }

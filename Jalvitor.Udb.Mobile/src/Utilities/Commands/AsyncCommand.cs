@@ -3,8 +3,13 @@ using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Commands
 {
-    public sealed class AsyncCommand : Xamarin.CommunityToolkit.ObjectModel.AsyncCommand
+    public sealed class AsyncCommand : Xamarin.CommunityToolkit.ObjectModel.AsyncCommand, System.Windows.Input.ICommand
     {
+        /// <summary>
+        /// The parameter of the execution being started, which the parameterized delegates read; null for the others.
+        /// </summary>
+        readonly object[] _parameter;
+
         public AsyncCommand(Func<Task> execute) : base(execute) { }
 
         /// <summary>
@@ -14,17 +19,28 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         public AsyncCommand(Action execute) : base(() => { execute(); return Task.CompletedTask; }) { }
 
         /// <summary>
-        /// The parameter is never forwarded: the wrapped delegate always receives null, whatever
-        /// the command is executed with.
+        /// The wrapped delegate receives the parameter the command is executed with.
         /// </summary>
-        public AsyncCommand(Func<object, Task> execute) : base(() => execute(null)) { }
+        public AsyncCommand(Func<object, Task> execute) : this(execute, true) { }
 
         /// <summary>
-        /// Runs synchronously and always receives null in place of the command parameter.
+        /// Runs synchronously and receives the command parameter.
         /// </summary>
-        public AsyncCommand(Action<object> execute) : base(() => { execute(null); return Task.CompletedTask; }) { }
+        public AsyncCommand(Action<object> execute) : this(parameter => { execute(parameter); return Task.CompletedTask; }) { }
 
-        public AsyncCommand(Func<object, Task> execute, bool allowsMultipleExecutions) : base(() => execute(null), allowsMultipleExecutions: allowsMultipleExecutions) { }
+        public AsyncCommand(Func<object, Task> execute, bool allowsMultipleExecutions) : this(new object[1], execute, allowsMultipleExecutions) { }
+
+        AsyncCommand(object[] parameter, Func<object, Task> execute, bool allowsMultipleExecutions) : base(() => execute(parameter[0]), allowsMultipleExecutions: allowsMultipleExecutions) => _parameter = parameter;
+
+        /// <summary>
+        /// The delegate is started, and reads the parameter, before the base's Execute first waits.
+        /// </summary>
+        public new void Execute(object parameter)
+        {
+            if (_parameter != null)
+                _parameter[0] = parameter;
+            base.Execute(parameter);
+        }
 
         /// <summary>
         /// A second execution that starts within the interval of the last one is ignored.
@@ -50,8 +66,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         public AsyncCommand(Func<Task> execute, Func<object, Task<bool>> canExecute, bool allowsMultipleExecutions)
             : base(execute, parameter => { var check = canExecute(parameter); return !check.IsCompleted || check.Result; }, allowsMultipleExecutions: allowsMultipleExecutions) { }
 
-        /// <summary>The work runs through the executor given (the command manager's), handed the parameter (always null, as above).</summary>
-        public AsyncCommand(Func<Func<object, Task>, object, Task> executor, Func<object, Task> execute) : base(() => executor(execute, null)) { }
+        /// <summary>The work runs through the executor given (the command manager's), handed the parameter.</summary>
+        public AsyncCommand(Func<Func<object, Task>, object, Task> executor, Func<object, Task> execute) : this(parameter => executor(execute, parameter)) { }
 
         public AsyncCommand(Func<Func<object, Task>, object, Task> executor, Func<Task> execute) : base(() => executor(_ => execute(), null)) { }
 
