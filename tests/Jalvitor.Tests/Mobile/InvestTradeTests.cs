@@ -385,6 +385,8 @@ namespace Jalvitor.Tests.Mobile
                 var noShares = await OpenFormAsync(container, account, "");
                 Assert.False(noShares.NumberOfSharesIsValid);
                 noShares.GoToReviewPageCommand.Execute(null);
+                // As the form opens: no shares typed and no sheet chosen yet.
+                (await OpenFormAsync(container, account, null)).GoToReviewPageCommand.Execute(null);
 
                 await Task.Delay(1000);
                 Assert.DoesNotContain(Recorder.CallsOf(navigation), c => c.Name == nameof(INavigationService.GoToAsync));
@@ -442,7 +444,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// The buy form opened on JLV in the account, the quote loaded, and the shares typed (the
-        /// form checks an entry against the one before it, so it is typed twice).
+        /// form checks an entry against the one before it, so it is typed twice); with no shares, as
+        /// it opens, before either.
         /// </summary>
         private static async Task<BuyAndSellStockViewModel> OpenFormAsync(IAppContainer container, Udb.Models.Accounts.SelfDirectedTradingAccount account, string shares)
         {
@@ -454,6 +457,8 @@ namespace Jalvitor.Tests.Mobile
                 [RouteConstants.PositionKey] = new PortfolioPositionModel { Symbol = "JLV", MarketValue = 48.36m, AccountNumber = account.AccountNumber, InvesmentAccount = account }
             });
             form.OnAppearing();
+            if (shares == null)
+                return form;
             await form.UpdateEquityAsync();
             form.NumberOfShares = shares;
             form.NumberOfSharesTextAction(shares);

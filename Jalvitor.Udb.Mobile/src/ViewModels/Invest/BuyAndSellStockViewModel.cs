@@ -612,8 +612,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 {
                     LoadOrders(orderNumbers);
                 }
-                // ValidateInformation casts members of this model without null checks, so review
-                // is reached safely only after this or a text/sheet action has set it.
                 _jalvitorEliteModel = _tradingMarketHoursHelper.IsJalvitorEliteFee(equity, SelectedOrderType, SelectedFillTypeItemText, LimitPrice,
                                                                                 SelectedGoodUntil, NumberOfShares, IsMutualFundOrETF, Symbol);
                 IsJalvitorElite = _jalvitorEliteModel.IsJalvitorEliteFee ?? false;
@@ -726,8 +724,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
 
         /// <summary>
-        /// This requires the fee model to be set. Its nullable members are cast to decimal, which
-        /// throws when they are null.
+        /// The fee model is made from the current selections when no entry or sheet has made it yet
+        /// (as the form opens), since its members are cast to decimal.
         /// </summary>
         public void ValidateInformation()
         {
@@ -760,6 +758,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             #endregion
 
             #region Clearing Fees Validation
+            _jalvitorEliteModel ??= _tradingMarketHoursHelper.IsJalvitorEliteFee(Equity, SelectedOrderType, SelectedFillTypeItemText, LimitPrice,
+                                                                                SelectedGoodUntil, NumberOfShares, IsMutualFundOrETF, Symbol);
             // This is the clearing ceiling plus the clearing fee. For example, a limit of 100 and
             // a fee of 5 give a requirement of 105 to test against the NLS amount.
             var maxClearingRequirement = (decimal)_jalvitorEliteModel?.MaxAmountSharesForClearingFees
