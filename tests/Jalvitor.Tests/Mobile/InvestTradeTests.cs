@@ -321,6 +321,36 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// A pull on the fund form's refresh (a refresh view bound as a page binds it) reads the
+        /// fund's quote again and the spinner stops.
+        /// </summary>
+        [Fact]
+        public async Task A_pull_to_refresh_on_the_mutual_fund_form_reads_the_quote_again_and_stops_spinning()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var account = (await container.Resolve<IOrbisServiceApiHandler>().GetInvestmentAccountsAsync()).SelfDirected[0];
+                var form = container.Resolve<BuyAndSellMutualFundViewModel>();
+                form.InitializeCommands();
+                form.ApplyQueryAttributes(new Dictionary<string, string>
+                {
+                    [RouteConstants.IsBuyStockKey] = "true",
+                    [RouteConstants.PositionKey] = JsonConvert.SerializeObject(new PortfolioPositionModel { Symbol = "JVGFX", MarketValue = 25m, AccountNumber = account.AccountNumber, InvesmentAccount = account })
+                });
+                await WaitForAsync(() => form.Equity);
+                await Task.Delay(500);
+                var refresh = new RefreshView { BindingContext = form };
+                refresh.SetBinding(RefreshView.CommandProperty, nameof(form.RefreshCommand));
+                refresh.SetBinding(RefreshView.IsRefreshingProperty, nameof(form.IsRefreshing));
+
+                form.Equity = null;
+                refresh.IsRefreshing = true;
+                await WaitForAsync(() => refresh.IsRefreshing ? null : refresh);
+                Assert.Equal("JVGFX", form.Equity.Symbol);
+            });
+        }
+
         [Fact]
         public async Task The_stock_page_shows_the_stocks_quote_and_its_buy_button_opens_the_buy_form_on_the_stock_in_the_account()
         {

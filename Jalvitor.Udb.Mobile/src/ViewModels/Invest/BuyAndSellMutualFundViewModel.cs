@@ -262,7 +262,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 TotalPrice = $"{_totalPriceValue:C}";
             }
 
-            _isRefreshing = false;
+            IsRefreshing = false;
         }
         /// <summary>
         /// Review is enabled only when both helper checks pass. The second check runs only if the
