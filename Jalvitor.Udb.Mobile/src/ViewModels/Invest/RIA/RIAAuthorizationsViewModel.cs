@@ -233,9 +233,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
                     bankwire.Add(new FullScreenListItem { Description = bankWireAuthority.BeneficiaryBank, Separator = 0});
                     bankwire.Add(new FullScreenListItem { Description = bankWireAuthority.BeneficiaryName, Value = bankWireAuthority.BeneficiaryAccountNumber, IsLongText = true});
                     bankwire.Add(new FullScreenListItem { Description = bankWireAuthority.BeneficiaryAba, Value = bankWireAuthority.Aba, IsLongText = true});
-                    // The reference row shows Aba as its value, the same field as the ABA row
-                    // above.
-                    bankwire.Add(new FullScreenListItem { Description = bankWireAuthority.BeneficiaryReference, Value = bankWireAuthority.Aba, IsLongText = true});
+                    bankwire.Add(new FullScreenListItem { Description = bankWireAuthority.BeneficiaryReference, Value = bankWireAuthority.BeneficiaryReferenceText, IsLongText = true});
 
                     bankwireAuthorityItems.Add(bankwire);
                 });

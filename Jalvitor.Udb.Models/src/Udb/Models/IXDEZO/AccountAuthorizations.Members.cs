@@ -72,8 +72,8 @@ namespace Jalvitor.Udb.Models.IXDEZO
     /// <summary>
     /// A bank wire authority as its screen lists it: its kind (icon, name, most paid at once), the
     /// authorized party, its keys and reporting, the bank's use instructions and memorandum,
-    /// whether incoming wires are accepted, and the beneficiary's captions; the beneficiary's ABA
-    /// and account are the authority's routing and account numbers.
+    /// whether incoming wires are accepted, and the beneficiary's captions and reference text; the
+    /// beneficiary's ABA and account are the authority's routing and account numbers.
     /// </summary>
     public sealed partial class BankWireAuthority
     {
@@ -97,6 +97,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
         public string BeneficiaryName { get; set; }
         public string BeneficiaryAba { get; set; }
         public string BeneficiaryReference { get; set; }
+        public string BeneficiaryReferenceText { get; set; }
 
         [JsonIgnore]
         public string Aba => AbaRoutingNumber;
