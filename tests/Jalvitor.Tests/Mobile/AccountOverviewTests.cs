@@ -70,5 +70,30 @@ namespace Jalvitor.Tests.Mobile
                 return Task.CompletedTask;
             });
         }
+
+        /// <summary>
+        /// Ten goals are the most an account holds: the add-goal button is then hidden.
+        /// </summary>
+        [Fact]
+        public async Task An_account_with_ten_goals_hides_its_add_goal_button()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(container =>
+            {
+                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix>());
+                container.RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments, Jalvitor.Udb.Mobile.iOS.Services.HandleDocuments>();
+                var viewModel = container.Resolve<AccountOverviewViewModel>();
+                viewModel.InitializeCommands();
+
+                viewModel.LoadGoalsDetail(new MilestonesDetail
+                {
+                    Account = new Account { AccountNumber = "6000000016", OpenDate = new DateTime(2024, 1, 2) },
+                    Milestones = Enumerable.Range(1, 10).Select(i => new Milestone { Id = Guid.NewGuid(), Name = $"Goal {i}", AccountId = 6000 + i, Deposits = 100m, CurrentValue = 100m }).ToList(),
+                });
+
+                Assert.Equal(10, viewModel.GoalsList.Count);
+                Assert.False(viewModel.IsAddGoalVisible);
+                return Task.CompletedTask;
+            });
+        }
     }
 }

@@ -716,8 +716,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
                 AddGoalTextColor = MoonColor.Neutral50;
             }
-
-            IsAddGoalVisible = true;
         }
 
         public void FillWallet(MilestonesDetail milestonesDetail)
