@@ -95,5 +95,32 @@ namespace Jalvitor.Tests.Mobile
                 return Task.CompletedTask;
             });
         }
+
+        /// <summary>
+        /// The statements of a self-directed account, opened from the overview: the list of its
+        /// documents, and no empty state over it.
+        /// </summary>
+        [Fact]
+        public async Task A_self_directed_accounts_statements_show_without_the_empty_state()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(container =>
+            {
+                container.RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments, Jalvitor.Udb.Mobile.iOS.Services.HandleDocuments>();
+                var layout = container.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILayoutManagerDetails>();
+                layout.PortfolioType = Jalvitor.Udb.Mobile.Core.Utilities.Constants.NavigationTypeEnum.SelfDirected;
+                layout.AccountInformation = new Jalvitor.Udb.Mobile.Core.Models.Observable.AccountInformation { AccountNumber = "1000000001" };
+                container.RegisterSingleton(() => layout);
+                Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Initialize(container);
+                var viewModel = container.Resolve<StatementsAndDocumentsViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string>());
+
+                Assert.Equal(new[] { "Statement November 2026", "Statement November 2025" }, viewModel.StatementTaxList.Select(s => s.Title));
+                Assert.False(viewModel.EmptyStatementDocuments);
+                return Task.CompletedTask;
+            });
+        }
     }
 }

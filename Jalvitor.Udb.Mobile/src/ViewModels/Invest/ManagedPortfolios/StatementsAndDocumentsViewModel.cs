@@ -150,7 +150,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
                     StatementTaxList = _statementTaxList;
                     // The list is assigned even when TryGetV2DocumentResponse fails, and in that
                     // case it may be null.
-                    EmptyStatementDocuments = true;
+                    EmptyStatementDocuments = _statementTaxList == null || _statementTaxList.Count == 0;
                 }
                 else
                 {
