@@ -40,5 +40,29 @@ namespace Jalvitor.Tests.Mobile
                 Assert.False((bool)intercepts.GetValue("IsUserInfoOutdated", StringComparison.OrdinalIgnoreCase));
             }, seed => ((Newtonsoft.Json.Linq.JArray)seed["users"]).First(user => (string)user["userName"] == "jdoe")["userInfoOutdated"] = true);
         }
+
+        [Fact]
+        public async Task A_user_with_no_phone_confirms_the_details_with_no_error_and_goes_on_to_home()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "until Everyday Checking")
+                    .Concat(new[] { "until PersonalInformationConfirmationInterceptPage", "wait 1000", "screen", "tap #9", "until HomePage", "until Everyday Checking", "screen", "quit" }));
+                var parts = screens.Split("=== ");
+
+                // no phone row: the e-mail and the address keep their own rows
+                var intercept = parts.Last(p => p.StartsWith("PersonalInformationConfirmationInterceptPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"jane.doe@example.com\"", intercept);
+                Assert.Contains("Label \"100 Main St", intercept);
+                Assert.DoesNotContain("ALERT", intercept);
+                Assert.StartsWith("HomePage", parts.Last());
+            }, seed =>
+            {
+                var user = (Newtonsoft.Json.Linq.JObject)((Newtonsoft.Json.Linq.JArray)seed["users"]).First(user => (string)user["userName"] == "jdoe");
+                user["userInfoOutdated"] = true;
+                user.Remove("phone");
+                user.Remove("alternatePhone");
+            });
+        }
     }
 }

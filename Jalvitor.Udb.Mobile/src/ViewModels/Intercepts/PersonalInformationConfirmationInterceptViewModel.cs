@@ -262,16 +262,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                     _personalInformation.Add(primaryMailingItem);
                 }
 
-                // Indexes 1 to 3 assume email, phone and address rows were all added; if any was
-                // skipped, the values shift or the index is out of range.
+                // Each value is read from the row of its type; a row that was skipped gives none.
                 var personalInfoModel = _personalInformation.ToLocalized();
 
                 var personalInfo = new PersonalInfo
                 {
-                    Email = personalInfoModel[1].Content,
-                    PhoneNumber = personalInfoModel[2].Content,
+                    Email = personalInfoModel.Find(x => x.Type == (Core.Utilities.Enumerations.FullScreenListType)7)?.Content,
+                    PhoneNumber = personalInfoModel.Find(x => x.Type == (Core.Utilities.Enumerations.FullScreenListType)6)?.Content,
                     Login = _resourceManager.GetKey(ConstantsMobileApp.ResourceKeys.Keys.Pages_Settings_Sublabel_88),
-                    Address = personalInfoModel[3].Content,
+                    Address = personalInfoModel.Find(x => x.Type == (Core.Utilities.Enumerations.FullScreenListType)9)?.Content,
                     PageTitle = AlertTitle,
                     ConfirmAllButton = _resourceManager.GetKey(ConstantsMobileApp.ResourceKeys.Keys.ButtonLabel_EveryThingCorrect),
                     RemindMeLaterButton = _resourceManager.GetKey(ConstantsMobileApp.ResourceKeys.Keys.Jalvitor_Button_RemindMeLater)
