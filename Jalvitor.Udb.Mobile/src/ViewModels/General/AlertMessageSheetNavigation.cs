@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -21,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
         public async Task GoToPayDueDialog(LoanPaymentPending_DueResponse arg, string makeAPaymentPreloadEnconded)
         {
             await ((AppShell) AppShell.Current).NavigateToAsync(
-                $"{UdbConstants.NavigationRoutes.AlertMessageSheetNavigation}?account = {arg}&{PageParameters.MakeAPaymentPreload} = {makeAPaymentPreloadEnconded}");
+                $"{UdbConstants.NavigationRoutes.AlertMessageSheetNavigation}?account={Uri.EscapeDataString(arg.ToJsonObject())}&{PageParameters.MakeAPaymentPreload}={makeAPaymentPreloadEnconded}");
         }
 
         /// <summary>
