@@ -220,6 +220,37 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// Picking a frequency with a number of transfers entered opens the frequency screen again (no screen binds it:
+        /// through its view model) with what it reads: the frequency and the transfer's count and date.
+        /// </summary>
+        [Fact]
+        public void Picking_a_frequency_with_a_number_of_transfers_opens_the_frequency_screen_again_on_them()
+        {
+            var navigation = LoginViewModelTests.Recorder.Of<INavigationService>();
+            EditFrequencyViewModel Screen(IDictionary<string, string> query)
+            {
+                var screen = new EditFrequencyViewModel(LoginViewModelTests.Recorder.Of<IAccountApiHandler>(), LoginViewModelTests.Recorder.Of<ICommandManager>(),
+                    navigation, LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IKeyboardService>());
+                screen.Initialize();
+                screen.ApplyQueryAttributes(query);
+                return screen;
+            }
+            var first = Screen(new Dictionary<string, string>
+            {
+                [nameof(Parameters.Key.INIT_VALUES)] = "[4]",
+                [nameof(Parameters.Key.SCHEDULED_TRANSFER_MODEL)] = JsonConvert.SerializeObject(new ScheduledTransferModel { NumOfTrans = 6, ScheduledDate = DateTime.Today.AddDays(3) })
+            });
+
+            first.ChooseChangedCommand.Execute(null);
+            var call = Assert.Single(LoginViewModelTests.Recorder.CallsOf(navigation), c => c.Name == nameof(INavigationService.NavigatingToAsync));
+            Assert.Equal(NavigationPath.EditFrequency, call.Args[0]);
+            var reopened = Screen((IDictionary<string, string>)call.Args[1]);
+            Assert.Equal(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.TransferFrequencyType.Monthly, reopened.TransferItemSelected);
+            Assert.Equal("6", reopened.NumOfTrans);
+            Assert.Equal(DateTime.Today.AddDays(3), reopened.DateTransfer);
+        }
+
         private static async Task Until(Func<bool> condition)
         {
             for (var i = 0; i < 100 && !condition(); i++)

@@ -363,7 +363,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             var frequency = TransferItemSelected;
             FromHandler(async () => await _navigationService.NavigatingToAsync(NavigationPath.EditFrequency, new Dictionary<string, string>
             {
-                {nameof(Parameters.Key.INIT_VALUES), ConvertUtilities.SerializeObject(frequency)}
+                {nameof(Parameters.Key.INIT_VALUES), ConvertUtilities.SerializeObject(new List<int?> { (int)frequency })},
+                {nameof(Parameters.Key.SCHEDULED_TRANSFER_MODEL), ConvertUtilities.SerializeObject(ScheduledTransferModel)}
             }));
         }
 
