@@ -7,7 +7,7 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The menu's profile row opens the personal information screen with the customer's details
-    /// from the back end's stand-in; its mobile phone row opens the phone screen, which keeps its
+    /// from the back end's stand-in, each phone on file listed once; its mobile phone row opens the phone screen, which keeps its
     /// submit off for a malformed number and saves a valid one, shown on the screen after; the home
     /// phone row's screen sends any number, and the back end refuses a malformed one; the dependents
     /// row offers its choices with none on file and saves the number picked; the marital status row keeps
@@ -48,6 +48,23 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task The_personal_information_lists_each_phone_on_file_once()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until [AlternatePhoneValue] Label \"(555) 555-0163\"",
+                    "wait 500", "screen", "quit"
+                }));
+                var shown = screens.Split("=== ").Last();
+
+                Assert.StartsWith("PersonalInformationPage", shown);
+                Assert.Single(shown.Split('\n'), line => line.TrimEnd().EndsWith("Label \"Alternate\"", StringComparison.Ordinal));
+            });
+        }
+
+        [Fact]
         public async Task The_primary_email_row_keeps_a_malformed_email_and_saves_a_valid_one_shown_after()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
@@ -78,7 +95,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
-                    "tap #77", "until PrimaryEmailPage", "type PrimaryEmailEntry jane.alt@example.com", "tap PrimaryEmailSubmitButton",
+                    "tap #75", "until PrimaryEmailPage", "type PrimaryEmailEntry jane.alt@example.com", "tap PrimaryEmailSubmitButton",
                     "until mobile.wrappertxt.acceptrisknstart", "tap mobile.wrappertxt.acceptrisknstart",
                     "until [AlternateEmailValue] Label \"jane.alt@example.com\"", "screen", "quit"
                 }));

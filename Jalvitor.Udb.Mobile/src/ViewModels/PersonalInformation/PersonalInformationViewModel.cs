@@ -1272,13 +1272,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         }
 
         /// <summary>
-        /// Adds a Home row only when Phone2 has an area code. This one uses dashes instead of
-        /// parentheses.
+        /// Adds a Home row only when Phone2 has an area code and no Home row is listed. This one
+        /// uses dashes instead of parentheses.
         /// </summary>
         void AddHomePhoneSection()
         {
             var Phone2 = $"{_memberDetails.Phone2.AreaCode}-{_memberDetails.Phone2.Prefix}-{_memberDetails.Phone2.Suffix}";
-            if (_memberDetails.Phone2.AreaCode == default(String))
+            if (_memberDetails.Phone2.AreaCode == default(String) || PhoneInformation.Any(x => x.Title == "Home"))
                 return;
             PhoneInformation.Add(new FullScreenListItem() { Icon = FeatureIcons.Phone254.GetStringValue(), Style = "SubTitle2", Title = "Home", Value = Phone2, ItemCommand = HomePhoneCommand, ShowContactIfBlankValue = true, Opacity = 1 });
         }
@@ -1286,7 +1286,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         void AddAlternatePhoneSection()
         {
             var alternatePhone = $"({_memberDetails.Phone4.AreaCode}) {_memberDetails.Phone4.Prefix}-{_memberDetails.Phone4.Suffix}";
-            if (_memberDetails.Phone4.AreaCode == default(String))
+            if (_memberDetails.Phone4.AreaCode == default(String) || PhoneInformation.Any(x => x.Title == "Alternate"))
                 return;
             PhoneInformation.Add(new FullScreenListItem() { Icon = FeatureIcons.Phone254.GetStringValue(), Style = "SubTitle2",Title = "Alternate", Value = alternatePhone, ItemCommand = AlternatePhoneCommand, ShowContactIfBlankValue = true, Opacity = 1 });
         }
@@ -1294,7 +1294,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         void AddWorkPhoneSection()
         {
             var Phone3 = $"({_memberDetails.Phone3.AreaCode}) {_memberDetails.Phone3.ExchangeCode}-{_memberDetails.Phone3.PhoneNumber}";
-            if (_memberDetails.Phone3.AreaCode == default(String))
+            if (_memberDetails.Phone3.AreaCode == default(String) || PhoneInformation.Any(x => x.Title == "Work"))
                 return;
 
             PhoneInformation.Add(new FullScreenListItem() { Icon = FeatureIcons.Phone254.GetStringValue(), Style = "SubTitle2",Title = "Work", Value = Phone3, ItemCommand = WorkPhoneCommand, ShowContactIfBlankValue = true, Opacity = 1 });
@@ -1562,8 +1562,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             }
 
             // These add the Home, Alternate and Work rows, or add nothing when there is no area
-            // code. They run after BindContactInformationSection, which has already built
-            // PhoneInformation.
+            // code or the row is listed. They run after BindContactInformationSection, which has
+            // already built PhoneInformation with a row for each slot.
             AddHomePhoneSection();
 
             AddAlternatePhoneSection();
