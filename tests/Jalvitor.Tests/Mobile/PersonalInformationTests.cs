@@ -11,7 +11,7 @@ namespace Jalvitor.Tests.Mobile
     /// submit off for a malformed number and saves a valid one, shown on the screen after; the home
     /// phone row's screen sends any number, and the back end refuses a malformed one; the dependents
     /// row offers its choices with none on file and saves the number picked; the marital status row keeps
-    /// its submit off until the dependents are given; the annual income row's picker saves the range
+    /// its submit off until the dependents are given, and with a status on file offers it first and saves changed dependents; the annual income row's picker saves the range
     /// picked, shown when it opens again; the alternate phone row's screen refuses a short number, saves a
     /// full one and deletes the alternate phone; the add phone row's form stays for a malformed number and
     /// a valid one fills the first empty slot (mobile, home, work), none left being told; the add e-mail row, with a primary on file, saves the alternate; the alternate e-mail row's
@@ -264,6 +264,29 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[MaritalStatusSubmitButton] Button (disabled)", screens.Split("=== ").Last(p => p.Contains("[DependentsEntry] Entry \"\"", StringComparison.Ordinal)));
                 Assert.StartsWith("=== PersonalInformationPage", last);
                 Assert.Contains("[DependentsValue] Label \"2\"", last);
+            });
+        }
+
+        [Fact]
+        public async Task The_marital_status_row_offers_the_status_on_file_first_and_saves_changed_dependents()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap MaritalStatusButton", "until MaritalStatusPage", "type MaritalStatusPicker Married", "type DependentsEntry 2",
+                    "tap MaritalStatusSubmitButton", "until [MaritalStatusValue] Label \"Married\"",
+                    "tap MaritalStatusButton", "until MaritalStatusPage", "wait 300", "screen",
+                    "type DependentsEntry 3", "tap MaritalStatusSubmitButton", "until [DependentsValue] Label \"3\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var reopened = parts.Last(p => p.StartsWith("MaritalStatusPage", StringComparison.Ordinal) && p.Contains("[DependentsEntry] Entry \"\"", StringComparison.Ordinal));
+
+                Assert.Contains("[MaritalStatusPicker] Picker \"\" options Married | Single", reopened);
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.Contains("[MaritalStatusValue] Label \"Married\"", parts.Last());
+                Assert.Contains("[DependentsValue] Label \"3\"", parts.Last());
             });
         }
 

@@ -57,12 +57,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             {
                 IsBusy = false;
                 MaritalStatusList = new ObservableCollection<ItemPicker<object>>();
-                // This is not awaited, so the values are set on a background thread and may arrive
-                // after the list below is filled; the selected item can therefore be missing.
-                BindDropdownValue();
-                // The previous status is passed as the list's first option, so it can be set only
-                // if BindDropdownValue has already finished.
+                // The values are awaited, so the previous status is known before the list is filled.
+                await BindDropdownValue();
+                // The previous status is passed as the list's first option, and then picked.
                 maritalStatusList.PopulateList(CacheService.Marital, previousMaritalStatus, Constants.Selection_None);
+                SelectedMaritalStatus = maritalStatusList.FirstOrDefault(x => x.Value == maritalStatusvalue);
                 ExceptionService.CustomerDetailsResponse = clientDetailsResponse;
                 EnabledOrDisableSubmitButton();
                 await UpdateCardAndPageLayout();
@@ -86,7 +85,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         /// <summary>
         /// Bind drop down value
         /// </summary>
-        public async void BindDropdownValue()
+        public async Task BindDropdownValue()
         {
             await Task.Run(delegate
             {
@@ -94,7 +93,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 MaritalStatusValue = clientDetailsResponse.DemographicData?.MaritalStatus;
                 PreviousMaritalStatus = clientDetailsResponse.DemographicData?.MaritalStatus;
                 DependentsValue = clientDetailsResponse.Dependents?.NumberOfDependents;
-                SelectedMaritalStatus = maritalStatusList.FirstOrDefault(x => x.Value == maritalStatusvalue);
             }).ConfigureAwait(false);
         }
 
