@@ -143,9 +143,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                         City = ClientDetailsResponse.EmploymentDetails?.AddressDetails?.City;
                         ZipCode = ClientDetailsResponse.EmploymentDetails?.AddressDetails?.Zip;
                         Employer = ClientDetailsResponse.EmploymentDetails?.Employer;
-                        // YearsAtJob is converted with ToString, so a missing value becomes an
-                        // empty string; the int.Parse in the submit check would then throw.
-                        YearsEmployed = ClientDetailsResponse.EmploymentDetails?.YearsAtJob.ToString();
+                        // YearsAtJob is already text; a missing value leaves the years empty.
+                        YearsEmployed = ClientDetailsResponse.EmploymentDetails?.YearsAtJob;
                     }
                     else
                     {
@@ -271,8 +270,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         {
             // Save is enabled when any field differs from the loaded details. For example, a
             // stored status of "Employed" that is still "Employed" with every other field
-            // unchanged gives false. The two int.Parse calls throw if either years value is empty
-            // or not a number, and the occupation and state items must not be null.
+            // unchanged gives false. Years that are empty or not a number count as 0, and the
+            // occupation and state items must not be null.
             SubmitEnabled = !string.Equals(ClientDetailsResponse.EmploymentDetails?.EmploymentStatus, employmentStatusValue)
                 || !string.Equals(ClientDetailsResponse.EmploymentDetails?.OccupationDescription, selectedOccupationItem.Key.ToString())
                 || !string.Equals(ClientDetailsResponse.EmploymentDetails?.Employer, employer)
@@ -281,7 +280,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 || !string.Equals(ClientDetailsResponse.EmploymentDetails?.AddressDetails?.City, city)
                 || !string.Equals(ClientDetailsResponse.EmploymentDetails?.AddressDetails?.Zip, zipCode)
                 || !string.Equals(ClientDetailsResponse.EmploymentDetails?.AddressDetails?.State, selectedStateItem.Value)
-                || int.Parse(ClientDetailsResponse.EmploymentDetails?.YearsAtJob) != int.Parse(yearsEmployed);
+                || TryToParseInt(ClientDetailsResponse.EmploymentDetails?.YearsAtJob) != TryToParseInt(yearsEmployed);
             // Any difference clears every invalid mark so the form can be submitted.
             if (submitEnabled)
             {
