@@ -103,6 +103,7 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.Contains("[AlternateEmailValue] Label \"jane.alt@example.com\"", last);
                 Assert.Contains("[PrimaryEmailValue] Label \"jane.doe@example.com\"", last);
+                Assert.Single(last.Split('\n'), line => line.TrimEnd().EndsWith("Label \"Alternate Email\"", StringComparison.Ordinal));
             });
         }
 

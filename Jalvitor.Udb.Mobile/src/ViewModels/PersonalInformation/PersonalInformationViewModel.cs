@@ -1570,8 +1570,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
             AddWorkPhoneSection();
 
-            // The alternate e-mail row is added only when an alternate e-mail exists.
-            if (!string.IsNullOrEmpty(_memberDetails.EmailAddress2.EmailAddress))
+            // The alternate e-mail row is added only when an alternate e-mail exists and no row
+            // of it is listed.
+            if (!string.IsNullOrEmpty(_memberDetails.EmailAddress2.EmailAddress) && !ContactInformation.Any(x => x.Title == "Alternate Email"))
             {
                 AddAlternateEmailSection();
             }
