@@ -29,7 +29,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
         private readonly string _nameParam = "Name";
         private readonly string _nicknameKey = "Nickname";
         private readonly string _memoKey = "Memo";
-        private readonly string _accountNumber = "AccountNumber";
+        private readonly string _accountNumberKey = "AccountNumber";
+        private string _accountNumber;
 
         private InputValidatableObservableModel<string> _name;
         private InputValidatableObservableModel<string> _address1;
@@ -162,14 +163,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
         }
 
         /// <summary>
-        /// A passed name prefills the field; all address inputs are then enabled, since they start
-        /// disabled from Initialize.
+        /// A passed name prefills the field and a passed account number is saved with the payee; all
+        /// address inputs are then enabled, since they start disabled from Initialize.
         /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
             if (query.ContainsKey(_nameParam))
             {
                 Name.Text = query[_nameParam];
+            }
+
+            if (query.ContainsKey(_accountNumberKey))
+            {
+                _accountNumber = query[_accountNumberKey];
             }
 
             // State is a dropdown rather than a text input, so it is enabled separately below.

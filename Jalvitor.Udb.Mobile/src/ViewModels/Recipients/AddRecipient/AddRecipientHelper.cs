@@ -29,7 +29,7 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
             DependencyInjection.ViewModelLocator.Resolve<INavigationService>().BindViewModel(page);
             var addRecipient = (AddCheckRecipientViewModel)page.BindingContext;
             addRecipient.Biller = biller;
-            addRecipient.ApplyQueryAttributes(new Dictionary<string, string> { ["Name"] = biller?.Name });
+            addRecipient.ApplyQueryAttributes(new Dictionary<string, string> { ["Name"] = biller?.Name, ["AccountNumber"] = accountNumber });
             addRecipient.Nickname.Text = nickname;
             return Task.FromResult(new AddManuallyRecipientArgument { Page = page, AddRecipient = addRecipient, AccountNumber = accountNumber });
         }
