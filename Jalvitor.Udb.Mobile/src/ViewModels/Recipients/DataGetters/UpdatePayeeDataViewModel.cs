@@ -166,7 +166,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
         #endregion
         #region Setters
 
-        public ICommand SaveCommand { set; private get; }
+        public ICommand SaveCommand { set; get; }
         #endregion
         #region Commands
         public sealed override void InitializeCommands()
