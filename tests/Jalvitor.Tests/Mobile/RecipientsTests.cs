@@ -13,6 +13,8 @@ using Jalvitor.Udb.Mobile.Services.General;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient;
+using Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills;
+using Jalvitor.Udb.Mobile.Models.Recipients;
 using Jalvitor.Udb.Mobile.Pages.Recipients.AddRecipient;
 using Jalvitor.Udb.Models.Payees;
 using Newtonsoft.Json;
@@ -320,6 +322,41 @@ namespace Jalvitor.Tests.Mobile
                 await Until(() => root.CurrentPage is AddCheckRecipientPage);
                 var addRecipient = (AddCheckRecipientViewModel)root.CurrentPage.BindingContext;
                 Assert.Equal(("Harbor Water", "Water"), (addRecipient.Name.Text, addRecipient.Nickname.Text));
+
+                var check = root.CurrentPage;
+                addRecipient.Address1.Text = "1 Harbor Drive";
+                addRecipient.City.Text = "San Diego";
+                addRecipient.ZipCode.Text = "92101";
+                addRecipient.State.SetText("California");
+                addRecipient.NextCommand.Execute(null);
+                await Until(() => root.CurrentPage != check);
+                var added = Assert.Single(await container.Resolve<IRecipientsApiHandler>().GetRecipientsFunction()(), p => p.DisplayName == "Harbor Water");
+                Assert.Equal("778899", added.PaymentAccount);
+            });
+        }
+
+        /// <summary>
+        /// The e-bill set-up's one-time code step, opened on a biller that sent its code by text: its
+        /// subtitle names the payee and the way the code was sent.
+        /// </summary>
+        [Fact]
+        public async Task The_e_bill_one_time_code_step_names_the_payee_and_the_way_its_code_was_sent()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var page = new SetUpEBillMFAOneTimeCodePage();
+                navigation.BindViewModel(page);
+                var viewModel = (SetUpEBillMFAOneTimeCodeViewModel)page.BindingContext;
+                viewModel.ApplyQueryAttributes(SetupModelHelpers.ToQuery(new SetUpEBillModel
+                {
+                    Payee = new Payee { DisplayName = "City Power and Light" },
+                    EBillLoginStatusResponse = new EBillLoginStatusResponse { OneTimePasscode = new OneTimePasscode { DeliveryMethod = new[] { new DeliveryMethod { Id = 1, Value = "Text" } } } }
+                }));
+                Assert.Equal("City Power and Light Text", viewModel.SubTitle);
+                return Task.CompletedTask;
             });
         }
 

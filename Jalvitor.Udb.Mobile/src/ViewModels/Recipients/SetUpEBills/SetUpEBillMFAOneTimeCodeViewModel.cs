@@ -116,6 +116,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
             ApplyQueryBase(query);
+            Initialice();
         }
         #endregion
         #region Private Methods
