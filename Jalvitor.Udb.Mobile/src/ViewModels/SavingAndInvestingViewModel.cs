@@ -270,7 +270,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private void FocusedAction(object obj)
         {
-            PreventMultipleClicksAndExecFunc(_throttleCtsFilterAccounts, () => {
+            PreventMultipleClicksAndExecFunc(ref _throttleCtsFilterAccounts, () => {
 
                 if (_savingAndInvestingTransactionViewModel == null)
                 {
@@ -390,7 +390,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// Cancels the previous pending run, if any, then runs the task after the delay, 400 ms by
         /// default. Once the task finishes or is cancelled, IsBusy is cleared on the main thread.
         /// </summary>
-        private void PreventMultipleClicksAndExecFunc(CancellationTokenSource cancellationTokenSource, Func<Task> task, double delay = 400d)
+        private void PreventMultipleClicksAndExecFunc(ref CancellationTokenSource cancellationTokenSource, Func<Task> task, double delay = 400d)
         {
             if (cancellationTokenSource != null)
             {

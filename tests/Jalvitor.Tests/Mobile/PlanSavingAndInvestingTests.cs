@@ -1,6 +1,10 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.ViewModels;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -26,6 +30,31 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("SavingAndInvestingPage", page);
                 Assert.Contains("Label \"GROCERY MARKET\"", page);
             });
+        }
+
+        /// <summary>
+        /// An unfocus that follows a focus within the focus's delay cancels it: the page stays unfocused.
+        /// </summary>
+        [Fact]
+        public async Task An_unfocus_right_after_a_focus_leaves_the_page_unfocused()
+        {
+            var container = (AppContainer)AppContainer.Create();
+            container.RegisterSingleton(() => Recorder.Of<IErrorService>());
+            container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Client.Services.IUdbManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IKeyboardService>());
+            container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+            container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+            var viewModel = container.Resolve<SavingAndInvestingViewModel>();
+            viewModel.InitializeCommands();
+            viewModel.Initialize();
+
+            viewModel.FocusedCommand.Execute(null);
+            viewModel.UnfocusedCommand.Execute(null);
+            await Task.Delay(800);
+
+            Assert.False(viewModel.IsFocused);
+            Assert.True(viewModel.IsUnfocused);
         }
     }
 }
