@@ -254,9 +254,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
             });
 
             // The submit command can execute only while IsValidPayment is true. A failed response
-            // pushes the error page with the server message. On success the confirmation page gets
-            // the selected account and payee, plus the last amount that was validated.
+            // pushes the error page with the server message. The last amount that was validated is
+            // sent, and on success the confirmation page gets it with the selected account and payee.
             EditScheduledPaymentCommand = ICommandManager.Command(async () => {
+                _paymentInformation.PaymentInformation.Amount = _amountCurrent;
                 BillPayPaymentInformation billPayPaymentInformation = new BillPayPaymentInformation {
                     AccountFrom = SelectedAccount,
                     RecipientSelected = SelectedRecipient,

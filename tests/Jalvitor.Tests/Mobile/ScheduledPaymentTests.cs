@@ -19,8 +19,8 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The edit scheduled payment screen as the navigation service binds it, signed in to the back
-    /// end's stand-in: a payment scheduled for the payee is opened, its account changed through the
-    /// picker, and the edit sent; the back end then holds it from the new account.
+    /// end's stand-in: a payment scheduled for the payee is opened, its amount and its account changed
+    /// (through the picker), and the edit sent; the back end then holds the new amount from the new account.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class ScheduledPaymentTests : IDisposable
@@ -43,11 +43,12 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task A_scheduled_payment_is_opened_moved_to_another_account_and_saved()
+        public async Task A_scheduled_payment_is_opened_given_a_new_amount_moved_to_another_account_and_saved()
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
                 var (root, edit, day) = await OpenScheduledPaymentAsync(container);
+                edit.Amount = "55.00";
                 edit.OpenAccountSheetCommand.Execute(null);
                 await Until(() => root.CurrentPage is V3PickerPage);
                 var choices = ((StackLayout)((ScrollView)((ContentPage)root.CurrentPage).Content).Content).Children.OfType<Button>().ToList();
@@ -60,6 +61,7 @@ namespace Jalvitor.Tests.Mobile
                 await Until(() => root.CurrentPage is SuccessEditScheduledPaymentPage);
                 var scheduled = (await container.Resolve<IRecipientsApiHandler>().GetScheduledPaymentsFunction(501)()).SelectMany(s => s.ScheduledPayments);
                 Assert.Equal("2000000002", scheduled.Single(p => p.ProcessingDate.Date == day).AccountCode);
+                Assert.Equal(55m, scheduled.Single(p => p.ProcessingDate.Date == day).Amount);
             });
         }
 
