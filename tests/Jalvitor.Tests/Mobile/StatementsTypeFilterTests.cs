@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -65,6 +66,32 @@ namespace Jalvitor.Tests.Mobile
 
             Assert.False(viewModel.SeeResultsEnabled);
             Assert.Contains(Recorder.CallsOf(toasts), call => call.Name == nameof(IToastService.ShowToast));
+            StatementsDocumentsViewModel.Filters = null;
+        }
+
+        /// <summary>
+        /// With an account listed and the oldest-first sort chosen, the filter screen opens with one
+        /// sort row ticked.
+        /// </summary>
+        [Fact]
+        public void The_filter_screen_opens_on_the_chosen_sort()
+        {
+            var container = (AppContainer)AppContainer.Create();
+            container.RegisterSingleton(() => Recorder.Of<IErrorService>());
+            ViewModelLocator.Initialize(container);
+            var navigation = (NavigationService)container.Resolve<INavigationService>();
+            navigation.Init();
+            StatementsDocumentsViewModel.Filters = new StatementsDocumentsFilterDataModel
+            {
+                FilterAccounts = new List<StatementsDocumentsAccountsModel> { new StatementsDocumentsAccountsModel { AccountId = 1, AccountNumber = "1000000001" } }
+            };
+            StatementsDocumentsViewModel.SortingDirection = StatementsDocumentsSortingDirection.Ascending;
+            var page = new StatementsDocumentsFiltersPage();
+
+            navigation.BindViewModel(page);
+
+            Assert.Single(((StatementsDocumentsFiltersViewModel)page.BindingContext).SortList, row => row.RightIconStatus == (int)RightIconStatus.Chechmark);
+            StatementsDocumentsViewModel.SortingDirection = StatementsDocumentsSortingDirection.none;
             StatementsDocumentsViewModel.Filters = null;
         }
     }

@@ -107,10 +107,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             // An empty serialized filter, "{}", is treated as "nothing loaded". Both the sort
             // checkmark choice and the cancel restore path depend on that string.
             _currentLoadedFiltersJSON = FillCustomFilter();
-            // The checkmark is matched by comparing the enum's name with HeaderText. If no row
-            // text equals that name, FirstOrDefault is null and the constructor throws.
+            // The checkmark is matched by comparing the sort's row text with HeaderText: oldest
+            // first for an ascending sort, latest first otherwise.
             if (_currentLoadedFiltersJSON != "{}" && StatementsDocumentsData.Instance.SortSelected != Core.Utilities.Enumerations.StatementsDocumentsSortingDirection.none)
-                SortList.Where(f => f.HeaderText == StatementsDocumentsData.Instance.SortSelected.ToString()).FirstOrDefault().RightIconStatus = (int)RightIconStatus.Chechmark;
+                SortList.Where(f => f.HeaderText == (StatementsDocumentsData.Instance.SortSelected == StatementsDocumentsSortingDirection.Ascending ? AppResources.TransactionsActivityOldestFirst : AppResources.TransactionsActivityLatestFirst)).FirstOrDefault().RightIconStatus = (int)RightIconStatus.Chechmark;
             else
                 SortList.Where(f => f.HeaderText == AppResources.TransactionsActivityLatestFirst).FirstOrDefault().RightIconStatus = (int)RightIconStatus.Chechmark;
         }
