@@ -473,7 +473,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             string primaryProduct = string.Empty, cDPrimaryProductCode = string.Empty;
             try
             {
-                cDPrimaryProductCode = _productdetailFields.PrimaryProductCode;
+                cDPrimaryProductCode = _productdetailFields?.PrimaryProductCode;
 
                 /*PS with zip telescopic flow*/
                 var ztovs = Task.Run(

@@ -42,5 +42,49 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Single(stack);
             });
         }
+
+        /// <summary>
+        /// An assisted enrollment off the CD page goes on, at Next, along the telescopic route.
+        /// </summary>
+        [Fact]
+        public async Task The_assisted_welcome_step_off_the_cd_page_goes_on_at_next()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                Jalvitor.Udb.Mobile.Resources.TextResources.Culture = System.Globalization.CultureInfo.CurrentCulture;
+                // The portal's manager (the product's content) on the back end's address, as the start makes it.
+                var before = System.Environment.GetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting);
+                System.Environment.SetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting, container.Resolve<Jalvitor.Udb.Client.Services.IUdbManagerService>().Client.BaseAddress.ToString());
+                var portal = new Jalvitor.FinancialPortal.Client.Services.Implementation.BrivodorManagerService();
+                portal.SetEnvironment(new Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService().BrivodorClientEnvironment);
+                System.Environment.SetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting, before);
+                container.RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>(() => portal);
+                ViewModelLocator.Initialize(container);
+                var shell = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
+                Application.Current = new Application { MainPage = shell };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+                Routing.RegisterRoute("WelcomeNextStep", typeof(ContentPage));
+                ScApiManager.CurrentEnrollAppType = EnrollAppType.AssistedEnroll;
+                ScApiManager.CurrentUDB.TelescopicResult.NextRoute = "WelcomeNextStep";
+                try
+                {
+                    await container.Resolve<INavigationService>().NavigateToAsync<WelcomeViewModel>();
+                    var screen = (WelcomeViewModel)shell.CurrentPage.BindingContext;
+                    for (var i = 0; i < 100 && screen.NextCommand == null; i++)
+                        await Task.Delay(50);
+
+                    screen.NextCommand.Execute(null);
+                    for (var i = 0; i < 60 && shell.CurrentPage is WelcomePage; i++)
+                        await Task.Delay(50);
+                    Assert.Equal(3, shell.Navigation.NavigationStack.Count);
+                    Assert.IsType<ContentPage>(shell.CurrentPage);
+                }
+                finally
+                {
+                    ScApiManager.CurrentEnrollAppType = default;
+                    ScApiManager.CurrentUDB.TelescopicResult.NextRoute = null;
+                }
+            });
+        }
     }
 }
