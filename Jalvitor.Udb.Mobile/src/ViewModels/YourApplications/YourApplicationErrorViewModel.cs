@@ -147,7 +147,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
             ButtonCallCommand = new Command(() => OpenChatbotCommand());
         }
         /// <summary>
-        /// The loading indicator is shown a second time here, and hidden once the accounts load;
+        /// The loading indicator is shown a second time here, and hidden once the accounts are read;
         /// without them the error modal replaces the screen.
         /// </summary>
         public async void InitializeAsync()
@@ -161,6 +161,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
             // screen with the error modal.
             if (cachedAccounts == null)
             {
+                _loadingService.HideLoading();
                 await _navigationService.SetErrorModal();
                 return;
             }
