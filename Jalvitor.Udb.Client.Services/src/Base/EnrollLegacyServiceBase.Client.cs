@@ -48,8 +48,8 @@ namespace Jalvitor.Udb.Client.Services.Base
                 response = await client.GetAsync(requestUri, cancellationToken).ConfigureAwait(false);
             }
 
-            var result = await ProcessResponse<T>(response);
             await EnsureSuccessAsync(response);
+            var result = await ProcessResponse<T>(response);
             return result;
         }
     }

@@ -103,11 +103,11 @@ namespace Jalvitor.Udb.Client.Services.Base
       
             var response = await PostAsync(requestUri, data, cancellationToken);
             
-            // The body is deserialized before the status is checked. A deserialization error
-            // therefore throws before the event is marked complete or failed.
-            var enrollLegacyResponse = await ProcessResponse<T>(response);
-
+            // The status is checked before the body is deserialized, so a failed status is marked
+            // on the event whatever its body holds.
             await EnsureSuccessAsync(response);
+
+            var enrollLegacyResponse = await ProcessResponse<T>(response);
             
             return enrollLegacyResponse;    
         }
@@ -124,9 +124,9 @@ namespace Jalvitor.Udb.Client.Services.Base
 
             var response = await PostAsync(requestUri, cancellationToken);
 
-            var enrollLegacyResponse = await ProcessResponse<T>(response);
-
             await EnsureSuccessAsync(response);
+
+            var enrollLegacyResponse = await ProcessResponse<T>(response);
 
             return enrollLegacyResponse;
         }
@@ -172,8 +172,8 @@ namespace Jalvitor.Udb.Client.Services.Base
             // Unlike the other public overloads, this one never creates an enroll event before
             // posting.
             var response = await PostAsync(requestUri, data, cancellationToken);
-            var responseObject = await ProcessResponse<T>(response);
             await EnsureSuccessAsync(response);
+            var responseObject = await ProcessResponse<T>(response);
             return responseObject;        
         }
     }

@@ -53,10 +53,10 @@ namespace Jalvitor.Tests.Clients
         }
 
         [Fact]
-        public async Task A_400_stops_further_processing_and_another_failure_throws_both_marking_the_event_in_error()
+        public async Task A_400_stops_further_processing_and_another_failure_throws_both_marking_the_event_in_error_whatever_the_body()
         {
             var status = 400;
-            using var server = new LocalHttpServer(r => (status, "{}"));
+            using var server = new LocalHttpServer(r => (status, "<html>Service error</html>"));
             var manager = Manager(server);
             var service = new EnrollConsumerLegacyService(manager);
 
