@@ -44,11 +44,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </returns>        
         public async Task<ApplicantIdentificationPip> AddIdentification(Guid applicantId, bool skipHistory, ApplicantIdentificationPip identification, CancellationToken cancellationToken)
         {
-            // applicantId and identification are sent, but skipHistory does not reach the request
-            // here. The path segments bring their own slashes, since BaseAuth ends with one and
-            // "persons/" does too.
+            // skipHistory is sent as "True" or "False" by bool.ToString(). The path segments bring
+            // their own slashes, since BaseAuth ends with one and "persons/" does too.
             return await this.PostAsync(
-                new[] { BaseAuth, @"persons/", applicantId.ToString(), "/identifications/detailed" },
+                new[] { BaseAuth, @"persons/", applicantId.ToString(), "/identifications/detailed?skipHistory=", skipHistory.ToString() },
                 identification, cancellationToken);
         }
 
