@@ -11,12 +11,8 @@ namespace Jalvitor.Udb.Client.Services
     /// </summary>
     public interface IEnrollVerifyExistingCustomerService
     {
-        /// <summary>
-        /// The return type is a System.Action delegate, not a result object; callers receive a
-        /// delegate.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<System.Action> VerifyExistingCustomer(System.Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer, CancellationToken cancellationToken);
+        Task<JalvitorResult> VerifyExistingCustomer(System.Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer, CancellationToken cancellationToken);
 
 
         /// <summary>

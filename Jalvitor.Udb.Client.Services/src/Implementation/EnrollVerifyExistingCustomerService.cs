@@ -36,15 +36,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         /// <summary>
         /// Resends the email for an existing customer. The customer is posted as JSON using its
-        /// runtime type, and the reply body is deserialized into an Action.
+        /// runtime type, and the reply body is read as a JalvitorResult.
         /// </summary>
-        public async Task<Action> AdditionalOwnerResendEmail(Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<JalvitorResult> AdditionalOwnerResendEmail(Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer, CancellationToken cancellationToken = default(CancellationToken))
         {
             using (var response = await HttpClient.PostAsync("api/user/ResendEmail",
                 new ObjectContent(enrollVerifyExistingCustomer.GetType(), enrollVerifyExistingCustomer, JsonMediaType),
                 cancellationToken))
             {
-                return await response.Content.ReadAsAsync<Action>(cancellationToken);
+                return await response.Content.ReadAsAsync<JalvitorResult>(cancellationToken);
             }
         }
     
@@ -56,15 +56,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         /// <summary>
         /// Matches the applicant under the token against the existing customers; posted as JSON
-        /// using its runtime type, the reply read as the contract's Action, like the resend.
+        /// using its runtime type, the reply read as a JalvitorResult, like the resend.
         /// </summary>
-        async Task<Action> IEnrollVerifyExistingCustomerService.VerifyExistingCustomer(Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer, CancellationToken cancellationToken)
+        async Task<JalvitorResult> IEnrollVerifyExistingCustomerService.VerifyExistingCustomer(Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer, CancellationToken cancellationToken)
         {
             using (var response = await HttpClient.PostAsync(BaseAuth + "verify/existing-customer/" + token,
                 new ObjectContent(enrollVerifyExistingCustomer.GetType(), enrollVerifyExistingCustomer, JsonMediaType),
                 cancellationToken))
             {
-                return await response.Content.ReadAsAsync<Action>(cancellationToken);
+                return await response.Content.ReadAsAsync<JalvitorResult>(cancellationToken);
             }
         }
     }

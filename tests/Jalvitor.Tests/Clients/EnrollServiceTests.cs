@@ -8,6 +8,7 @@ using Jalvitor.Tests.Jxchange;
 using Jalvitor.Udb.Client.Enums;
 using Jalvitor.Udb.Client.Services.Implementation;
 using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Models.Enrollment.EnrollVerifyExistingCustomer;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -63,6 +64,35 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal(JTokenType.Object, JToken.Parse(server.Requests[0].Body).Type);
             Assert.Equal(HttpStatusCode.BadRequest, error.StatusCode);
             Assert.Contains("bad ssn", error.Message);
+        }
+
+        [Fact]
+        public async Task Identification_update_sends_the_skip_history_flag()
+        {
+            using var server = new LocalHttpServer(r => (200, "{}"));
+            var service = new EnrollPersonalInformationService(Manager(server));
+            var applicant = Guid.NewGuid();
+
+            await service.UpdateApplicantIdentification(applicant, new ApplicantIdentificationPip(), CancellationToken.None, true);
+
+            Assert.Equal($"/api/persons/{applicant}/identifications/detailed", server.Requests.Single().Path);
+            Assert.Equal("?skipHistory=True", server.Requests.Single().Query);
+        }
+
+        [Fact]
+        public async Task Owner_resend_and_existing_customer_check_read_the_reply_as_a_result()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"success\":true}"));
+            var service = new EnrollVerifyExistingCustomerService(Manager(server));
+            var token = Guid.NewGuid();
+
+            var resent = await service.AdditionalOwnerResendEmail(token, new EnrollVerifyExistingCustomer(), CancellationToken.None);
+            var verified = await ((Jalvitor.Udb.Client.Services.IEnrollVerifyExistingCustomerService)service).VerifyExistingCustomer(token, new EnrollVerifyExistingCustomer(), CancellationToken.None);
+
+            Assert.True(resent.Success);
+            Assert.True(verified.Success);
+            Assert.Equal("/api/user/ResendEmail", server.Requests[0].Path);
+            Assert.Equal($"/api/user/verify/existing-customer/{token}", server.Requests[1].Path);
         }
 
         [Fact]
