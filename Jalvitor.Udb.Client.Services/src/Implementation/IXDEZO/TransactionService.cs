@@ -8,6 +8,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.IXDEZO;
 using System;
+using System.Globalization;
 using Newtonsoft.Json.Linq;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
@@ -31,16 +32,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             var queryParams = string.Empty;
             if (startDate.HasValue)
             {
-                // Nullable ToString uses the current culture's default date format, and the text
-                // goes into the query without encoding.
-                queryParams += string.Format("startDate={0}", startDate.ToString());
+                // The date goes as ISO 8601 text, whatever the culture, escaped for the query.
+                queryParams += string.Format("startDate={0}", Uri.EscapeDataString(startDate.Value.ToString("o", CultureInfo.InvariantCulture)));
             }
             if (endDate.HasValue)
             {
                 // "&" is added only when a parameter already precedes, so endDate plus limit 5
                 // gives "endDate=...&limit=5".
                 queryParams += queryParams.Length > 0 ? "&" : "";
-                queryParams += string.Format("endDate={0}", endDate.ToString());
+                queryParams += string.Format("endDate={0}", Uri.EscapeDataString(endDate.Value.ToString("o", CultureInfo.InvariantCulture)));
             }
             if (limit.HasValue)
             {
