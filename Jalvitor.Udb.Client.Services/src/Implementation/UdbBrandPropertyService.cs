@@ -33,9 +33,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         public async Task<IEnumerable<BrandProperty>> GetProperties(int brandId,bool isBusiness, CancellationToken cancellationToken = default)
         {
-            // isBusiness is never sent, so this returns the same result as the two-argument
-            // overload.
-            return await SentAsync<IEnumerable<BrandProperty>>($"{BaseOlbUrl}?brandId={brandId}", System.Net.Http.HttpMethod.Get, null, cancellationToken);
+            return await SentAsync<IEnumerable<BrandProperty>>($"{BaseOlbUrl}?brandId={brandId}&isBusiness={isBusiness}", System.Net.Http.HttpMethod.Get, null, cancellationToken);
         }
     
 

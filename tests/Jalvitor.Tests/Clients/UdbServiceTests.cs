@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -66,6 +68,46 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("/api/A-9/ixdezo/AccountPeople", server.Requests[0].Path);
             Assert.Equal(HttpStatusCode.Forbidden, error.StatusCode);
             Assert.Contains("locked", error.Message);
+        }
+
+        [Fact]
+        public async Task Transactions_send_the_date_filters_as_iso_text_whatever_the_culture()
+        {
+            using var server = new LocalHttpServer(r => (200, "[]"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings, new HttpContextAccessor { HttpContext = new DefaultHttpContext() });
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string>());
+            var service = new TransactionService(manager);
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("de-DE");
+            try
+            {
+                await service.GetTransactions("77", CancellationToken.None, new DateTime(2026, 1, 2), new DateTime(2026, 3, 4, 13, 30, 0), 5);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
+            var query = System.Web.HttpUtility.ParseQueryString(server.Requests.Single().Query);
+            Assert.Equal("/api/accounts/77/transactions", server.Requests.Single().Path);
+            Assert.Equal(new DateTime(2026, 1, 2), DateTime.Parse(query["startDate"], CultureInfo.InvariantCulture));
+            Assert.Equal(new DateTime(2026, 3, 4, 13, 30, 0), DateTime.Parse(query["endDate"], CultureInfo.InvariantCulture));
+            Assert.Equal("5", query["limit"]);
+        }
+
+        [Fact]
+        public async Task Brand_properties_asked_for_a_business_send_the_business_flag()
+        {
+            using var server = new LocalHttpServer(r => (200, "[]"));
+            var service = new UdbBrandPropertyService(Manager(server));
+
+            await service.GetProperties(3, true, CancellationToken.None);
+
+            Assert.Equal("/api/brand/", server.Requests.Single().Path);
+            Assert.Equal("?brandId=3&isBusiness=True", server.Requests.Single().Query);
         }
 
         [Fact]
