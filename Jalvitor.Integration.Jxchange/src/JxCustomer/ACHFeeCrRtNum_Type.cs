@@ -12,11 +12,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         private string rstrField;
         
-        /// <summary>
-        /// Value is the element text parsed as an int. It is 0 until set, and text that is not an
-        /// integer makes deserialization throw.
-        /// </summary>
-        private int valueField;
+        private string valueField;
 
         #pragma warning disable 67
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -40,7 +36,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get {
                 return this.valueField;
             }

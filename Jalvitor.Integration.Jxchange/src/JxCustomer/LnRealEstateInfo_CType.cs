@@ -854,7 +854,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         private string rstrField;
         
-        private int valueField;
+        private string valueField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
@@ -878,13 +878,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
 
-        /// <summary>
-        /// Stored as an int, so leading zeros are not kept. For example, text "01234" reads back as
-        /// 1234 and is written as "1234". Text with letters or a hyphen cannot be parsed and throws
-        /// during deserialization.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get {
                 return this.valueField;
             }

@@ -730,10 +730,7 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         private string jHANullField;
         private string rstrField;
-        /// <summary>
-        /// This holds a numeric value, so formatting in the text, such as a hyphen, cannot be kept.
-        /// </summary>
-        private int valueField;
+        private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
@@ -755,12 +752,8 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
             }
         }
         
-        /// <summary>
-        /// The text must parse as an xsd:int when read. A value that does not parse causes
-        /// deserialization to fail.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get {
                 return this.valueField;
             }

@@ -11,29 +11,28 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         private string rstrField;
         
-        /// <summary>
-        /// Value is the element text parsed as an int. It is 0 until set, and text that is not an
-        /// integer makes deserialization throw.
-        /// </summary>
-        private int valueField;
+        private string valueField;
 
         #pragma warning disable 67
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         #pragma warning restore 67
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get { return this.jHANullField; }
             set { this.jHANullField = value; RaisePropertyChanged("JHANull"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get { return this.rstrField; }
             set { this.rstrField = value; RaisePropertyChanged("Rstr"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
+            get { return this.valueField; }
             // Notification fires even when the same number is assigned again.
             set { this.valueField = value; RaisePropertyChanged("Value"); }
         }

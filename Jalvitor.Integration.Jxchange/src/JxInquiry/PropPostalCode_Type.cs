@@ -15,7 +15,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         private string jHANAField;
         
-        private int valueField;
+        private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
@@ -45,12 +45,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
             }
         }
         
-        /// <summary>
-        /// Value is the element's text parsed as an int, so it must be whole digits within int
-        /// range. As a number it has no leading zeros, and it stays 0 when never set.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.valueField = value;

@@ -3,10 +3,6 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
     using System;
     using System.Xml.Serialization;
 
-    /// <summary>
-    /// Unlike the sibling types, Value here is an int. It defaults to 0 and is always written as
-    /// element text, and non-numeric text in incoming XML fails deserialization.
-    /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class PropPostalCode_Type : object, System.ComponentModel.INotifyPropertyChanged {
@@ -15,7 +11,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         
         private string rstrField;
         
-        private int valueField;
+        private string valueField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
@@ -39,12 +35,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
             }
         }
         
-        /// <summary>
-        /// An int cannot be null, so an unset code is serialized as "0". Leading zeros are lost on
-        /// the wire: text such as "00501" reads in as 501.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get {
                 return this.valueField;
             }
