@@ -85,9 +85,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             {
                 return this.yTDIntField;
             }
-            // The property has only a setter. The value is stored first, and the notification is
-            // raised after it, so listeners are told only once the field already holds the new
-            // value.
+            // The value is stored first, and the notification is raised after it, so listeners
+            // are told only once the field already holds the new value.
             set
             {
                 this.yTDIntField = value;
