@@ -27,11 +27,11 @@ namespace Jalvitor.Tests.Clients
     [Collection("UdbEnvironment")]
     public sealed class UdbServiceTests
     {
-        private static UdbManagerService Manager(LocalHttpServer server, IDictionary<string, string> headers = null)
+        private static UdbManagerService Manager(LocalHttpServer server, IDictionary<string, string> headers = null, IHttpContextAccessor httpContextAccessor = null)
         {
             var settings = new UdbClientSettings();
             settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
-            var manager = new UdbManagerService(settings);
+            var manager = new UdbManagerService(settings, httpContextAccessor);
             manager.SetEnvironment(UdbClientEnvironment.Local);
             manager.SetHeaders(headers ?? new Dictionary<string, string>());
             return manager;
@@ -74,12 +74,7 @@ namespace Jalvitor.Tests.Clients
         public async Task Transactions_send_the_date_filters_as_iso_text_whatever_the_culture()
         {
             using var server = new LocalHttpServer(r => (200, "[]"));
-            var settings = new UdbClientSettings();
-            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
-            var manager = new UdbManagerService(settings, new HttpContextAccessor { HttpContext = new DefaultHttpContext() });
-            manager.SetEnvironment(UdbClientEnvironment.Local);
-            manager.SetHeaders(new Dictionary<string, string>());
-            var service = new TransactionService(manager);
+            var service = new TransactionService(Manager(server, httpContextAccessor: new HttpContextAccessor { HttpContext = new DefaultHttpContext() }));
             var culture = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("de-DE");
             try
