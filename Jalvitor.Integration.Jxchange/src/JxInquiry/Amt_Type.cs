@@ -17,6 +17,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -24,6 +27,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -31,6 +37,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }

@@ -112,6 +112,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlElement(Order=0)]
         public AccountId_CType DepAcctId {
+            get {
+                return this.depAcctIdField;
+            }
             set {
                 this.depAcctIdField = value;
             }
@@ -119,6 +122,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=1)]
         public TrnStat_Type TrnStat {
+            get {
+                return this.trnStatField;
+            }
             set {
                 this.trnStatField = value;
             }
@@ -126,6 +132,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=2)]
         public TrnCodeCode_Type TrnCodeCode {
+            get {
+                return this.trnCodeCodeField;
+            }
             set {
                 this.trnCodeCodeField = value;
             }
@@ -133,6 +142,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=3)]
         public TrnCodeDesc_Type TrnCodeDesc {
+            get {
+                return this.trnCodeDescField;
+            }
             set {
                 this.trnCodeDescField = value;
             }
@@ -140,6 +152,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=4)]
         public PostDt_Type PostDt {
+            get {
+                return this.postDtField;
+            }
             set {
                 this.postDtField = value;
             }
@@ -147,6 +162,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=5)]
         public Amt_Type Amt {
+            get {
+                return this.amtField;
+            }
             set {
                 this.amtField = value;
             }
@@ -154,6 +172,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=6)]
         public BatchNum_Type BatchNum {
+            get {
+                return this.batchNumField;
+            }
             set {
                 this.batchNumField = value;
             }
@@ -161,6 +182,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=7)]
         public SeqNum_Type SeqNum {
+            get {
+                return this.seqNumField;
+            }
             set {
                 this.seqNumField = value;
             }
@@ -168,6 +192,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=8)]
         public SrcCodeDesc_Type SrcCodeDesc {
+            get {
+                return this.srcCodeDescField;
+            }
             set {
                 this.srcCodeDescField = value;
             }
@@ -175,6 +202,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=9)]
         public TrnType_Type TrnType {
+            get {
+                return this.trnTypeField;
+            }
             set {
                 this.trnTypeField = value;
             }
@@ -182,6 +212,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=10)]
         public AffCode_Type AffCode {
+            get {
+                return this.affCodeField;
+            }
             set {
                 this.affCodeField = value;
             }
@@ -189,6 +222,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=11)]
         public ImgNum_Type ImgNum {
+            get {
+                return this.imgNumField;
+            }
             set {
                 this.imgNumField = value;
             }
@@ -196,6 +232,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=12)]
         public EffDt_Type EffDt {
+            get {
+                return this.effDtField;
+            }
             set {
                 this.effDtField = value;
             }
@@ -203,6 +242,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=13)]
         public ChkNum_Type ChkNum {
+            get {
+                return this.chkNumField;
+            }
             set {
                 this.chkNumField = value;
             }
@@ -210,6 +252,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=14)]
         public StmtPasCode_Type StmtPasCode {
+            get {
+                return this.stmtPasCodeField;
+            }
             set {
                 this.stmtPasCodeField = value;
             }
@@ -217,6 +262,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=15)]
         public OldRate_Type OldRate {
+            get {
+                return this.oldRateField;
+            }
             set {
                 this.oldRateField = value;
             }
@@ -230,6 +278,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlArray(Order=16)]
         [XmlArrayItem("EftDescInfo")]
         public EftDescInfo_CType[] EftDescArray {
+            get {
+                return this.eftDescArrayField;
+            }
             set {
                 this.eftDescArrayField = value;
             }
@@ -237,6 +288,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=17)]
         public MemoPost_CType MemoPost {
+            get {
+                return this.memoPostField;
+            }
             set {
                 this.memoPostField = value;
             }
@@ -244,6 +298,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=18)]
         public TellerNum_Type TellerNum {
+            get {
+                return this.tellerNumField;
+            }
             set {
                 this.tellerNumField = value;
             }
@@ -255,6 +312,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlElement(Order=19)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -262,6 +322,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=20)]
         public XferKey_Type XferKey {
+            get {
+                return this.xferKeyField;
+            }
             set {
                 this.xferKeyField = value;
             }
@@ -269,6 +332,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=21)]
         public PayeeName_Type PayeeName {
+            get {
+                return this.payeeNameField;
+            }
             set {
                 this.payeeNameField = value;
             }
@@ -276,6 +342,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=22)]
         public TrnUsrId_Type TrnUsrId {
+            get {
+                return this.trnUsrIdField;
+            }
             set {
                 this.trnUsrIdField = value;
             }
@@ -283,6 +352,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=23)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -290,6 +362,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=24)]
         public MemoPostHldOvr_Type MemoPostHldOvr {
+            get {
+                return this.memoPostHldOvrField;
+            }
             set {
                 this.memoPostHldOvrField = value;
             }
@@ -301,6 +376,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlElement(Order=25)]
         public x_EFTCardHistSrchRec_CType x_EFTCardHistSrchRec {
+            get {
+                return this.x_EFTCardHistSrchRecField;
+            }
             set {
                 this.x_EFTCardHistSrchRecField = value;
             }
@@ -308,6 +386,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=26)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -315,6 +396,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=27)]
         public ODPrvlgTrnType_Type ODPrvlgTrnType {
+            get {
+                return this.oDPrvlgTrnTypeField;
+            }
             set {
                 this.oDPrvlgTrnTypeField = value;
             }
@@ -322,6 +406,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=28)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
             }
@@ -329,6 +416,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=29)]
         public x_ACHHistSrchRec_CType x_ACHHistSrchRec {
+            get {
+                return this.x_ACHHistSrchRecField;
+            }
             set {
                 this.x_ACHHistSrchRecField = value;
             }
@@ -336,6 +426,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=30)]
         public Ver_5_CType Ver_5 {
+            get {
+                return this.ver_5Field;
+            }
             set {
                 this.ver_5Field = value;
             }
@@ -343,6 +436,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=31)]
         public TrnWsId_Type TrnWsId {
+            get {
+                return this.trnWsIdField;
+            }
             set {
                 this.trnWsIdField = value;
             }
@@ -350,6 +446,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=32)]
         public TrnAcptTimeDt_Type TrnAcptTimeDt {
+            get {
+                return this.trnAcptTimeDtField;
+            }
             set {
                 this.trnAcptTimeDtField = value;
             }
@@ -357,6 +456,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=33)]
         public AffCodeDesc_Type AffCodeDesc {
+            get {
+                return this.affCodeDescField;
+            }
             set {
                 this.affCodeDescField = value;
             }
@@ -364,6 +466,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=34)]
         public Ver_6_CType Ver_6 {
+            get {
+                return this.ver_6Field;
+            }
             set {
                 this.ver_6Field = value;
             }
@@ -371,6 +476,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=35)]
         public x_StmtDataHistSrchRec_CType x_StmtDataHistSrchRec {
+            get {
+                return this.x_StmtDataHistSrchRecField;
+            }
             set {
                 this.x_StmtDataHistSrchRecField = value;
             }
@@ -378,6 +486,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=36)]
         public Ver_7_CType Ver_7 {
+            get {
+                return this.ver_7Field;
+            }
             set {
                 this.ver_7Field = value;
             }
@@ -385,6 +496,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=37)]
         public TrnRcptId_Type TrnRcptId {
+            get {
+                return this.trnRcptIdField;
+            }
             set {
                 this.trnRcptIdField = value;
             }
@@ -392,6 +506,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=38)]
         public Ver_8_CType Ver_8 {
+            get {
+                return this.ver_8Field;
+            }
             set {
                 this.ver_8Field = value;
             }
@@ -399,6 +516,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=39)]
         public TrnHistBalAmt_Type TrnHistBalAmt {
+            get {
+                return this.trnHistBalAmtField;
+            }
             set {
                 this.trnHistBalAmtField = value;
             }
@@ -406,6 +526,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=40)]
         public Ver_9_CType Ver_9 {
+            get {
+                return this.ver_9Field;
+            }
             set {
                 this.ver_9Field = value;
             }
@@ -413,6 +536,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=41)]
         public EFTTrnId_Type EFTTrnId {
+            get {
+                return this.eFTTrnIdField;
+            }
             set {
                 this.eFTTrnIdField = value;
             }
@@ -420,6 +546,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=42)]
         public Ver_10_CType Ver_10 {
+            get {
+                return this.ver_10Field;
+            }
             set {
                 this.ver_10Field = value;
             }
@@ -427,6 +556,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=43)]
         public HistRecId_Type HistRecId {
+            get {
+                return this.histRecIdField;
+            }
             set {
                 this.histRecIdField = value;
             }
@@ -434,6 +566,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=44)]
         public Ver_11_CType Ver_11 {
+            get {
+                return this.ver_11Field;
+            }
             set {
                 this.ver_11Field = value;
             }
@@ -446,6 +581,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=45)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }

@@ -21,6 +21,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlElement(IsNullable=true, Order=0)]
         public EftDesc_Type EftDesc {
+            get {
+                return this.eftDescField;
+            }
             set {
                 this.eftDescField = value;
             }
@@ -28,6 +31,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlElement(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -39,6 +45,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }

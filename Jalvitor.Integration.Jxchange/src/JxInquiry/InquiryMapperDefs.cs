@@ -859,18 +859,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public AcctId_Type AcctId
         {
+            get { return acctIdField; }
             set { acctIdField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public AcctType_Type AcctType
         {
+            get { return acctTypeField; }
             set { acctTypeField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public Ver_1_CType Ver_1
         {
+            get { return ver_1Field; }
             set { ver_1Field = value; }
         }
 
@@ -881,6 +884,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 3)]
         public System.Xml.XmlElement[] Any
         {
+            get { return anyField; }
             set { anyField = value; }
         }
 
@@ -891,6 +895,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
     }

@@ -12,6 +12,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }

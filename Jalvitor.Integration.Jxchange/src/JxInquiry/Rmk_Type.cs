@@ -19,17 +19,20 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get { return this.jHANullField; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set { this.jHANullField = value; }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get { return this.rstrField; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set { this.rstrField = value; }
         }
         
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get { return this.valueField; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set { this.valueField = value; }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {

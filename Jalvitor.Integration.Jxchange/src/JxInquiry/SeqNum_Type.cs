@@ -13,6 +13,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlText()]
         public long Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }

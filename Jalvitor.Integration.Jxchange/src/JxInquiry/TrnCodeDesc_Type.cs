@@ -13,6 +13,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
