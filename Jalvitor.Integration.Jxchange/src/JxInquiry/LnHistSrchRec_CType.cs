@@ -114,6 +114,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public AccountId_CType LoanAcctId {
+            get {
+                return this.loanAcctIdField;
+            }
             set {
                 this.loanAcctIdField = value;
             }
@@ -121,6 +124,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public TrnStat_Type TrnStat {
+            get {
+                return this.trnStatField;
+            }
             set {
                 this.trnStatField = value;
             }
@@ -128,6 +134,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public TrnCodeCode_Type TrnCodeCode {
+            get {
+                return this.trnCodeCodeField;
+            }
             set {
                 this.trnCodeCodeField = value;
             }
@@ -135,6 +144,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public TrnCodeDesc_Type TrnCodeDesc {
+            get {
+                return this.trnCodeDescField;
+            }
             set {
                 this.trnCodeDescField = value;
             }
@@ -143,6 +155,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public PostDt_Type PostDt {
 
+            get {
+                return this.postDtField;
+            }
             set {
                 this.postDtField = value;
             }
@@ -151,6 +166,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Amt_Type Amt {
 
+            get {
+                return this.amtField;
+            }
             set {
                 this.amtField = value;
             }
@@ -159,6 +177,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public BatchNum_Type BatchNum {
 
+            get {
+                return this.batchNumField;
+            }
             set {
                 this.batchNumField = value;
             }
@@ -167,6 +188,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public SeqNum_Type SeqNum {
 
+            get {
+                return this.seqNumField;
+            }
             set {
                 this.seqNumField = value;
             }
@@ -175,6 +199,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public SrcCodeDesc_Type SrcCodeDesc {
 
+            get {
+                return this.srcCodeDescField;
+            }
             set {
                 this.srcCodeDescField = value;
             }
@@ -183,6 +210,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public TrnType_Type TrnType {
 
+            get {
+                return this.trnTypeField;
+            }
             set {
                 this.trnTypeField = value;
             }
@@ -191,6 +221,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public AffCode_Type AffCode {
 
+            get {
+                return this.affCodeField;
+            }
             set {
                 this.affCodeField = value;
             }
@@ -199,6 +232,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public ImgNum_Type ImgNum {
 
+            get {
+                return this.imgNumField;
+            }
             set {
                 this.imgNumField = value;
             }
@@ -207,6 +243,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public EffDt_Type EffDt {
 
+            get {
+                return this.effDtField;
+            }
             set {
                 this.effDtField = value;
             }
@@ -215,6 +254,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public ChkNum_Type ChkNum {
 
+            get {
+                return this.chkNumField;
+            }
             set {
                 this.chkNumField = value;
             }
@@ -223,6 +265,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public PmtDueDt_Type PmtDueDt {
 
+            get {
+                return this.pmtDueDtField;
+            }
             set {
                 this.pmtDueDtField = value;
             }
@@ -231,6 +276,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public PostSeq_Type PostSeq {
 
+            get {
+                return this.postSeqField;
+            }
             set {
                 this.postSeqField = value;
             }
@@ -239,6 +287,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public SplitPostSeq_Type SplitPostSeq {
 
+            get {
+                return this.splitPostSeqField;
+            }
             set {
                 this.splitPostSeqField = value;
             }
@@ -247,6 +298,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public OldRate_Type OldRate {
 
+            get {
+                return this.oldRateField;
+            }
             set {
                 this.oldRateField = value;
             }
@@ -255,6 +309,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public NewRate_Type NewRate {
 
+            get {
+                return this.newRateField;
+            }
             set {
                 this.newRateField = value;
             }
@@ -269,6 +326,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayItemAttribute("EftDescInfo", IsNullable=false)]
         public EftDescInfo_CType[] EftDescArray {
 
+            get {
+                return this.eftDescArrayField;
+            }
             set {
                 this.eftDescArrayField = value;
             }
@@ -277,6 +337,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public MemoPost_CType MemoPost {
 
+            get {
+                return this.memoPostField;
+            }
             set {
                 this.memoPostField = value;
             }
@@ -285,6 +348,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public TellerNum_Type TellerNum {
 
+            get {
+                return this.tellerNumField;
+            }
             set {
                 this.tellerNumField = value;
             }
@@ -298,6 +364,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public Ver_1_CType Ver_1 {
 
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -306,6 +375,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
         public XferKey_Type XferKey {
 
+            get {
+                return this.xferKeyField;
+            }
             set {
                 this.xferKeyField = value;
             }
@@ -314,6 +386,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public TrnUsrId_Type TrnUsrId {
 
+            get {
+                return this.trnUsrIdField;
+            }
             set {
                 this.trnUsrIdField = value;
             }
@@ -322,6 +397,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=25)]
         public Ver_2_CType Ver_2 {
 
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -330,6 +408,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=26)]
         public MemoPostHldOvr_Type MemoPostHldOvr {
 
+            get {
+                return this.memoPostHldOvrField;
+            }
             set {
                 this.memoPostHldOvrField = value;
             }
@@ -341,6 +422,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=27)]
         public x_EFTCardHistSrchRec_CType x_EFTCardHistSrchRec {
 
+            get {
+                return this.x_EFTCardHistSrchRecField;
+            }
             set {
                 this.x_EFTCardHistSrchRecField = value;
             }
@@ -349,6 +433,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public Ver_3_CType Ver_3 {
 
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -357,6 +444,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=29)]
         public x_ACHHistSrchRec_CType x_ACHHistSrchRec {
 
+            get {
+                return this.x_ACHHistSrchRecField;
+            }
             set {
                 this.x_ACHHistSrchRecField = value;
             }
@@ -365,6 +455,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public Ver_4_CType Ver_4 {
 
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
             }
@@ -377,6 +470,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public LnSvcTrnCode_Type LnSvcTrnCode {
 
+            get {
+                return this.lnSvcTrnCodeField;
+            }
             set {
                 this.lnSvcTrnCodeField = value;
             }
@@ -385,6 +481,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public LnSvcTrnCodeDesc_Type LnSvcTrnCodeDesc {
 
+            get {
+                return this.lnSvcTrnCodeDescField;
+            }
             set {
                 this.lnSvcTrnCodeDescField = value;
             }
@@ -393,6 +492,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=33)]
         public Ver_5_CType Ver_5 {
 
+            get {
+                return this.ver_5Field;
+            }
             set {
                 this.ver_5Field = value;
             }
@@ -401,6 +503,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=34)]
         public TrnWsId_Type TrnWsId {
 
+            get {
+                return this.trnWsIdField;
+            }
             set {
                 this.trnWsIdField = value;
             }
@@ -409,6 +514,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=35)]
         public TrnAcptTimeDt_Type TrnAcptTimeDt {
 
+            get {
+                return this.trnAcptTimeDtField;
+            }
             set {
                 this.trnAcptTimeDtField = value;
             }
@@ -417,6 +525,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=36)]
         public AffCodeDesc_Type AffCodeDesc {
 
+            get {
+                return this.affCodeDescField;
+            }
             set {
                 this.affCodeDescField = value;
             }
@@ -425,6 +536,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=37)]
         public Ver_6_CType Ver_6 {
 
+            get {
+                return this.ver_6Field;
+            }
             set {
                 this.ver_6Field = value;
             }
@@ -433,6 +547,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=38)]
         public x_StmtDataHistSrchRec_CType x_StmtDataHistSrchRec {
 
+            get {
+                return this.x_StmtDataHistSrchRecField;
+            }
             set {
                 this.x_StmtDataHistSrchRecField = value;
             }
@@ -441,6 +558,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=39)]
         public Ver_7_CType Ver_7 {
 
+            get {
+                return this.ver_7Field;
+            }
             set {
                 this.ver_7Field = value;
             }
@@ -449,6 +569,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=40)]
         public TrnRcptId_Type TrnRcptId {
 
+            get {
+                return this.trnRcptIdField;
+            }
             set {
                 this.trnRcptIdField = value;
             }
@@ -457,6 +580,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=41)]
         public Ver_8_CType Ver_8 {
 
+            get {
+                return this.ver_8Field;
+            }
             set {
                 this.ver_8Field = value;
             }
@@ -465,6 +591,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=42)]
         public TrnHistBalAmt_Type TrnHistBalAmt {
 
+            get {
+                return this.trnHistBalAmtField;
+            }
             set {
                 this.trnHistBalAmtField = value;
             }
@@ -473,6 +602,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=43)]
         public Ver_9_CType Ver_9 {
 
+            get {
+                return this.ver_9Field;
+            }
             set {
                 this.ver_9Field = value;
             }
@@ -481,6 +613,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=44)]
         public HistRecId_Type HistRecId {
 
+            get {
+                return this.histRecIdField;
+            }
             set {
                 this.histRecIdField = value;
             }
@@ -489,6 +624,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order=45)]
         public Ver_10_CType Ver_10 {
 
+            get {
+                return this.ver_10Field;
+            }
             set {
                 this.ver_10Field = value;
             }
@@ -501,6 +639,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=46)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -522,6 +663,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -540,6 +684,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -557,6 +704,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -579,6 +729,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -586,6 +739,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -597,6 +753,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -618,6 +777,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -625,6 +787,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -635,6 +800,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -651,6 +819,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
