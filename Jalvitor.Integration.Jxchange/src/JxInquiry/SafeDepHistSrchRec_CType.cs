@@ -70,9 +70,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public AccountId_CType SafeDepAcctId {
-            // Only setters are exposed. XmlSerializer serializes only members that have both a
-            // public get and a public set, so these members are skipped when writing and reading
-            // XML.
+            get {
+                return this.safeDepAcctIdField;
+            }
             set {
                 this.safeDepAcctIdField = value;
             }
@@ -80,6 +80,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public TrnStat_Type TrnStat {
+            get {
+                return this.trnStatField;
+            }
             set {
                 this.trnStatField = value;
             }
@@ -87,6 +90,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public TrnCodeCode_Type TrnCodeCode {
+            get {
+                return this.trnCodeCodeField;
+            }
             set {
                 this.trnCodeCodeField = value;
             }
@@ -94,6 +100,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public TrnCodeDesc_Type TrnCodeDesc {
+            get {
+                return this.trnCodeDescField;
+            }
             set {
                 this.trnCodeDescField = value;
             }
@@ -101,6 +110,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public PostDt_Type PostDt {
+            get {
+                return this.postDtField;
+            }
             set {
                 this.postDtField = value;
             }
@@ -108,6 +120,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Amt_Type Amt {
+            get {
+                return this.amtField;
+            }
             set {
                 this.amtField = value;
             }
@@ -115,6 +130,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public BatchNum_Type BatchNum {
+            get {
+                return this.batchNumField;
+            }
             set {
                 this.batchNumField = value;
             }
@@ -122,6 +140,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public SeqNum_Type SeqNum {
+            get {
+                return this.seqNumField;
+            }
             set {
                 this.seqNumField = value;
             }
@@ -129,6 +150,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public SrcCodeDesc_Type SrcCodeDesc {
+            get {
+                return this.srcCodeDescField;
+            }
             set {
                 this.srcCodeDescField = value;
             }
@@ -136,6 +160,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public TrnType_Type TrnType {
+            get {
+                return this.trnTypeField;
+            }
             set {
                 this.trnTypeField = value;
             }
@@ -143,6 +170,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public AffCode_Type AffCode {
+            get {
+                return this.affCodeField;
+            }
             set {
                 this.affCodeField = value;
             }
@@ -150,6 +180,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public ImgNum_Type ImgNum {
+            get {
+                return this.imgNumField;
+            }
             set {
                 this.imgNumField = value;
             }
@@ -157,6 +190,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public MemoPost_CType MemoPost {
+            get {
+                return this.memoPostField;
+            }
             set {
                 this.memoPostField = value;
             }
@@ -164,6 +200,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public TellerNum_Type TellerNum {
+            get {
+                return this.tellerNumField;
+            }
             set {
                 this.tellerNumField = value;
             }
@@ -171,6 +210,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -178,6 +220,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public PmtDueDt_Type PmtDueDt {
+            get {
+                return this.pmtDueDtField;
+            }
             set {
                 this.pmtDueDtField = value;
             }
@@ -185,6 +230,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -192,6 +240,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public TrnUsrId_Type TrnUsrId {
+            get {
+                return this.trnUsrIdField;
+            }
             set {
                 this.trnUsrIdField = value;
             }
@@ -199,6 +250,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public TrnWsId_Type TrnWsId {
+            get {
+                return this.trnWsIdField;
+            }
             set {
                 this.trnWsIdField = value;
             }
@@ -206,6 +260,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public AffCodeDesc_Type AffCodeDesc {
+            get {
+                return this.affCodeDescField;
+            }
             set {
                 this.affCodeDescField = value;
             }
@@ -213,6 +270,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -224,6 +284,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public x_StmtDataHistSrchRec_CType x_StmtDataHistSrchRec {
+            get {
+                return this.x_StmtDataHistSrchRecField;
+            }
             set {
                 this.x_StmtDataHistSrchRecField = value;
             }
@@ -231,6 +294,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
             }
@@ -238,6 +304,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
         public HistRecId_Type HistRecId {
+            get {
+                return this.histRecIdField;
+            }
             set {
                 this.histRecIdField = value;
             }
@@ -245,6 +314,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public Ver_5_CType Ver_5 {
+            get {
+                return this.ver_5Field;
+            }
             set {
                 this.ver_5Field = value;
             }
@@ -256,6 +328,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=25)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
