@@ -56,6 +56,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         [System.Xml.Serialization.XmlArrayItemAttribute("AddrLineInfo")]
         public AddrLineInfo_CType[] FreeFormAddrArray {
+            get {
+                return this.freeFormAddrArrayField;
+            }
             set {
                 this.freeFormAddrArrayField = value;
             }
@@ -68,6 +71,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public StreetAddr1_Type StreetAddr1 {
+            get {
+                return this.streetAddr1Field;
+            }
             set {
                 this.streetAddr1Field = value;
             }
@@ -75,6 +81,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public StreetAddr2_Type StreetAddr2 {
+            get {
+                return this.streetAddr2Field;
+            }
             set {
                 this.streetAddr2Field = value;
             }
@@ -82,6 +91,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public City_Type City {
+            get {
+                return this.cityField;
+            }
             set {
                 this.cityField = value;
             }
@@ -89,6 +101,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public StateProv_Type StateProv {
+            get {
+                return this.stateProvField;
+            }
             set {
                 this.stateProvField = value;
             }
@@ -96,6 +111,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public StateCode_Type StateCode {
+            get {
+                return this.stateCodeField;
+            }
             set {
                 this.stateCodeField = value;
             }
@@ -103,6 +121,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public PostalCode_Type PostalCode {
+            get {
+                return this.postalCodeField;
+            }
             set {
                 this.postalCodeField = value;
             }
@@ -110,6 +131,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public DlvryPt_Type DlvryPt {
+            get {
+                return this.dlvryPtField;
+            }
             set {
                 this.dlvryPtField = value;
             }
@@ -117,6 +141,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public County_Type County {
+            get {
+                return this.countyField;
+            }
             set {
                 this.countyField = value;
             }
@@ -124,6 +151,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public Cntry_Type Cntry {
+            get {
+                return this.cntryField;
+            }
             set {
                 this.cntryField = value;
             }
@@ -131,6 +161,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public CntryType_Type CntryType {
+            get {
+                return this.cntryTypeField;
+            }
             set {
                 this.cntryTypeField = value;
             }
@@ -138,6 +171,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public BusAddr_Type BusAddr {
+            get {
+                return this.busAddrField;
+            }
             set {
                 this.busAddrField = value;
             }
@@ -145,6 +181,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public FornAddr_Type FornAddr {
+            get {
+                return this.fornAddrField;
+            }
             set {
                 this.fornAddrField = value;
             }
@@ -152,6 +191,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public InvAddr_Type InvAddr {
+            get {
+                return this.invAddrField;
+            }
             set {
                 this.invAddrField = value;
             }
@@ -163,6 +205,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -174,6 +219,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
         public StreetAddr3_Type StreetAddr3 {
+            get {
+                return this.streetAddr3Field;
+            }
             set {
                 this.streetAddr3Field = value;
             }
@@ -181,6 +229,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -191,6 +242,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=17)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }

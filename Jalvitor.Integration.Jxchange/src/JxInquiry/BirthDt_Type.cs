@@ -24,6 +24,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return jHANullField;
+			}
 			set
 			{
 				jHANullField = value;
@@ -34,6 +38,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return rstrField;
+			}
 			set
 			{
 				rstrField = value;
@@ -48,6 +56,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		[XmlText(DataType = "date")]
 		public DateTime Value
 		{
+			get
+			{
+			    return valueField;
+			}
 			set
 			{
 				valueField = value;

@@ -174,6 +174,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public ECOACode_Type ECOACode {
+            get {
+                return this.eCOACodeField;
+            }
             set {
                 this.eCOACodeField = value;
             }
@@ -181,6 +184,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public BnkRptcyFileCode_Type BnkRptcyFileCode {
+            get {
+                return this.bnkRptcyFileCodeField;
+            }
             set {
                 this.bnkRptcyFileCodeField = value;
             }
@@ -188,6 +194,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public CrBurAddrRptCode_Type CrBurAddrRptCode {
+            get {
+                return this.crBurAddrRptCodeField;
+            }
             set {
                 this.crBurAddrRptCodeField = value;
             }
@@ -195,6 +204,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public OccupCode_Type CrBurOccupCode {
+            get {
+                return this.crBurOccupCodeField;
+            }
             set {
                 this.crBurOccupCodeField = value;
             }
@@ -202,6 +214,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public NameSuffix_Type NameSuffix {
+            get {
+                return this.nameSuffixField;
+            }
             set {
                 this.nameSuffixField = value;
             }
@@ -209,6 +224,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public CrBurTranCode_Type CrBurTranCode {
+            get {
+                return this.crBurTranCodeField;
+            }
             set {
                 this.crBurTranCodeField = value;
             }
@@ -216,6 +234,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public CrBurCplCode_Type CrBurCplCode {
+            get {
+                return this.crBurCplCodeField;
+            }
             set {
                 this.crBurCplCodeField = value;
             }
@@ -223,6 +244,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public CrBurStatCode_Type CrBurStatCode {
+            get {
+                return this.crBurStatCodeField;
+            }
             set {
                 this.crBurStatCodeField = value;
             }
@@ -230,6 +254,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public CrBurAcctClsfCode_Type CrBurAcctClsfCode {
+            get {
+                return this.crBurAcctClsfCodeField;
+            }
             set {
                 this.crBurAcctClsfCodeField = value;
             }
@@ -237,6 +264,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public CrClsfCode_Type CrClsfCode {
+            get {
+                return this.crClsfCodeField;
+            }
             set {
                 this.crClsfCodeField = value;
             }
@@ -244,6 +274,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public CrBurActnCode_Type CrBurActnCode {
+            get {
+                return this.crBurActnCodeField;
+            }
             set {
                 this.crBurActnCodeField = value;
             }
@@ -251,6 +284,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public CntryType_Type CntryType {
+            get {
+                return this.cntryTypeField;
+            }
             set {
                 this.cntryTypeField = value;
             }
@@ -258,6 +294,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public CrBurSpecCmntCode_Type CrBurSpecCmntCode {
+            get {
+                return this.crBurSpecCmntCodeField;
+            }
             set {
                 this.crBurSpecCmntCodeField = value;
             }
@@ -265,6 +304,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public CrBurId_Type CrBurId {
+            get {
+                return this.crBurIdField;
+            }
             set {
                 this.crBurIdField = value;
             }
@@ -272,6 +314,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
         public CrBurId_Type OrigCrBurId {
+            get {
+                return this.origCrBurIdField;
+            }
             set {
                 this.origCrBurIdField = value;
             }
@@ -279,6 +324,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
         public OrigAcctId_Type OrigAcctId {
+            get {
+                return this.origAcctIdField;
+            }
             set {
                 this.origAcctIdField = value;
             }
@@ -286,6 +334,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
         public ChgdOffAmt_Type ChgdOffAmt {
+            get {
+                return this.chgdOffAmtField;
+            }
             set {
                 this.chgdOffAmtField = value;
             }
@@ -293,6 +344,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
         public LiabInstName_Type LiabInstName {
+            get {
+                return this.liabInstNameField;
+            }
             set {
                 this.liabInstNameField = value;
             }
@@ -300,6 +354,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
         public DlqDt_Type DlqDt {
+            get {
+                return this.dlqDtField;
+            }
             set {
                 this.dlqDtField = value;
             }
@@ -307,6 +364,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
         public PrtcpCode_Type CrBurPrtcpCode {
+            get {
+                return this.crBurPrtcpCodeField;
+            }
             set {
                 this.crBurPrtcpCodeField = value;
             }
@@ -314,6 +374,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
         public PrtcpCompName_Type PrtcpCompName {
+            get {
+                return this.prtcpCompNameField;
+            }
             set {
                 this.prtcpCompNameField = value;
             }
@@ -321,6 +384,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
         public EmplName_Type EmplName {
+            get {
+                return this.emplNameField;
+            }
             set {
                 this.emplNameField = value;
             }
@@ -332,6 +398,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public Addr_CType EmplAddr {
+            get {
+                return this.emplAddrField;
+            }
             set {
                 this.emplAddrField = value;
             }
@@ -339,6 +408,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
         public OccType_Type OccType {
+            get {
+                return this.occTypeField;
+            }
             set {
                 this.occTypeField = value;
             }
@@ -350,6 +422,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -361,6 +436,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=25)]
         public ODLmt_Type ODLmt {
+            get {
+                return this.oDLmtField;
+            }
             set {
                 this.oDLmtField = value;
             }
@@ -368,6 +446,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=26)]
         public ODHighBal_Type ODHighBal {
+            get {
+                return this.oDHighBalField;
+            }
             set {
                 this.oDHighBalField = value;
             }
@@ -375,6 +456,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=27)]
         public PastDueAmt_Type PastDueAmt {
+            get {
+                return this.pastDueAmtField;
+            }
             set {
                 this.pastDueAmtField = value;
             }
@@ -386,6 +470,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -397,6 +484,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=29)]
         public PersonName_CType DebtorName {
+            get {
+                return this.debtorNameField;
+            }
             set {
                 this.debtorNameField = value;
             }
@@ -404,6 +494,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public Addr_CType DebtorAddr {
+            get {
+                return this.debtorAddrField;
+            }
             set {
                 this.debtorAddrField = value;
             }
@@ -411,6 +504,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public BirthDt_Type DebtorBirthDt {
+            get {
+                return this.debtorBirthDtField;
+            }
             set {
                 this.debtorBirthDtField = value;
             }
@@ -418,6 +514,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public PhoneNum_Type DebtorPhoneNum {
+            get {
+                return this.debtorPhoneNumField;
+            }
             set {
                 this.debtorPhoneNumField = value;
             }
@@ -425,6 +524,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=33)]
         public CrBurCorrType_Type CrBurCorrType {
+            get {
+                return this.crBurCorrTypeField;
+            }
             set {
                 this.crBurCorrTypeField = value;
             }
@@ -432,6 +534,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=34)]
         public TaxId_Type DebtorTaxId {
+            get {
+                return this.debtorTaxIdField;
+            }
             set {
                 this.debtorTaxIdField = value;
             }
@@ -439,6 +544,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=35)]
         public CrBurRptTimeDt_Type CrBurRptTimeDt {
+            get {
+                return this.crBurRptTimeDtField;
+            }
             set {
                 this.crBurRptTimeDtField = value;
             }
@@ -446,6 +554,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=36)]
         public CrBurCycleId_Type CrBurCycleId {
+            get {
+                return this.crBurCycleIdField;
+            }
             set {
                 this.crBurCycleIdField = value;
             }
@@ -453,6 +564,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=37)]
         public CrBurLnType_Type CrBurLnType {
+            get {
+                return this.crBurLnTypeField;
+            }
             set {
                 this.crBurLnTypeField = value;
             }
@@ -460,6 +574,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=38)]
         public CrBurPmtRateCode_Type CrBurPmtRateCode {
+            get {
+                return this.crBurPmtRateCodeField;
+            }
             set {
                 this.crBurPmtRateCodeField = value;
             }
@@ -470,6 +587,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=39)]
         public PmtFreqUnits_Type CrBurTermType {
+            get {
+                return this.crBurTermTypeField;
+            }
             set {
                 this.crBurTermTypeField = value;
             }
@@ -477,6 +597,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=40)]
         public CrBurTermFreqType_Type CrBurTermFreqType {
+            get {
+                return this.crBurTermFreqTypeField;
+            }
             set {
                 this.crBurTermFreqTypeField = value;
             }
@@ -484,6 +607,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=41)]
         public OpenDt_Type OpenDt {
+            get {
+                return this.openDtField;
+            }
             set {
                 this.openDtField = value;
             }
@@ -491,6 +617,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=42)]
         public CurBal_Type CurBal {
+            get {
+                return this.curBalField;
+            }
             set {
                 this.curBalField = value;
             }
@@ -498,6 +627,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=43)]
         public LastPmtDt_Type LastPmtDt {
+            get {
+                return this.lastPmtDtField;
+            }
             set {
                 this.lastPmtDtField = value;
             }
@@ -505,6 +637,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=44)]
         public PmtAmt_Type PmtAmt {
+            get {
+                return this.pmtAmtField;
+            }
             set {
                 this.pmtAmtField = value;
             }
@@ -512,6 +647,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=45)]
         public BilDueDt_Type BilDueDt {
+            get {
+                return this.bilDueDtField;
+            }
             set {
                 this.bilDueDtField = value;
             }
@@ -519,6 +657,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=46)]
         public PmtAmtTot_Type PmtAmtTot {
+            get {
+                return this.pmtAmtTotField;
+            }
             set {
                 this.pmtAmtTotField = value;
             }
@@ -526,6 +667,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=47)]
         public ClsDt_Type ClsDt {
+            get {
+                return this.clsDtField;
+            }
             set {
                 this.clsDtField = value;
             }
@@ -533,6 +677,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=48)]
         public SecdMktAgencyType_Type SecdMktAgencyType {
+            get {
+                return this.secdMktAgencyTypeField;
+            }
             set {
                 this.secdMktAgencyTypeField = value;
             }
@@ -540,6 +687,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=49)]
         public PrtcpAcctId_Type PrtcpAcctId {
+            get {
+                return this.prtcpAcctIdField;
+            }
             set {
                 this.prtcpAcctIdField = value;
             }
@@ -547,6 +697,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=50)]
         public MERSId_Type MERSId {
+            get {
+                return this.mERSIdField;
+            }
             set {
                 this.mERSIdField = value;
             }
@@ -554,6 +707,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=51)]
         public PmtExcpCode_Type PmtExcpCode {
+            get {
+                return this.pmtExcpCodeField;
+            }
             set {
                 this.pmtExcpCodeField = value;
             }
@@ -565,6 +721,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=52)]
         public PmtDueDt_Type PmtExcpStartDt {
+            get {
+                return this.pmtExcpStartDtField;
+            }
             set {
                 this.pmtExcpStartDtField = value;
             }
@@ -572,6 +731,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=53)]
         public PmtDueDt_Type PmtExcpDueDt {
+            get {
+                return this.pmtExcpDueDtField;
+            }
             set {
                 this.pmtExcpDueDtField = value;
             }
@@ -579,6 +741,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=54)]
         public CrBurFileMainCode_Type CrBurFileMainCode {
+            get {
+                return this.crBurFileMainCodeField;
+            }
             set {
                 this.crBurFileMainCodeField = value;
             }
@@ -586,6 +751,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=55)]
         public NonCrBurRptRsn_Type NonCrBurRptRsn {
+            get {
+                return this.nonCrBurRptRsnField;
+            }
             set {
                 this.nonCrBurRptRsnField = value;
             }
@@ -599,6 +767,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=56)]
         [System.Xml.Serialization.XmlArrayItemAttribute("PmtHistInfo", IsNullable=false)]
         public PmtHistInfo_CType[] PmtHistArray {
+            get {
+                return this.pmtHistArrayField;
+            }
             set {
                 this.pmtHistArrayField = value;
             }
@@ -611,6 +782,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=57)]
         [System.Xml.Serialization.XmlArrayItemAttribute("HouseHoldDebtorInfo", IsNullable=false)]
         public HouseHoldDebtorInfo_CType[] HouseHoldDebtorArray {
+            get {
+                return this.houseHoldDebtorArrayField;
+            }
             set {
                 this.houseHoldDebtorArrayField = value;
             }
@@ -623,6 +797,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=58)]
         [System.Xml.Serialization.XmlArrayItemAttribute("NonHouseHoldDebtorInfo", IsNullable=false)]
         public NonHouseHoldDebtorInfo_CType[] NonHouseHoldDebtorArray {
+            get {
+                return this.nonHouseHoldDebtorArrayField;
+            }
             set {
                 this.nonHouseHoldDebtorArrayField = value;
             }
@@ -634,6 +811,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=59)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -641,6 +821,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=60)]
         public DefRptType_Type DefRptType {
+            get {
+                return this.defRptTypeField;
+            }
             set {
                 this.defRptTypeField = value;
             }
@@ -648,6 +831,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=61)]
         public DefPmtStartDt_Type DefPmtStartDt {
+            get {
+                return this.defPmtStartDtField;
+            }
             set {
                 this.defPmtStartDtField = value;
             }
@@ -655,6 +841,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=62)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
             }
@@ -667,6 +856,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=63)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }

@@ -805,24 +805,39 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 		public string JHANull 
 		{
 			
+			get
+			{
+			    return this.jHANullField;
+			}
 			set 
 			{
+			    this.jHANullField = value;
 			}
 		}
 		
 		[XmlAttribute()]
 		public string Rstr 
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set 
 			{
+			    this.rstrField = value;
 			}
 		}
 		
 		[XmlText()]
 		public decimal Value 
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set 
 			{
+			    this.valueField = value;
 			}
 		}
 	}

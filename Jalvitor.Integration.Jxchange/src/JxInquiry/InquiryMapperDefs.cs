@@ -22,12 +22,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -38,6 +40,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -54,18 +57,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -90,30 +96,35 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA
         {
+            get { return jHANAField; }
             set { jHANAField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal
         {
+            get { return maskValField; }
             set { maskValField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -509,12 +520,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -525,6 +538,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }

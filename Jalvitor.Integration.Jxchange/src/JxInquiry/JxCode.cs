@@ -260,6 +260,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -270,6 +274,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -280,6 +288,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;

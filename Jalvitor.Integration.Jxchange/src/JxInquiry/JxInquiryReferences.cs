@@ -293,10 +293,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private decimal valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         /// <summary>
         /// A decimal text value keeps the amount exact, so 12.10 does not pick up binary rounding.
@@ -304,7 +304,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// member alone.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal Value { set { this.valueField = value; } }
+        public decimal Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -362,13 +362,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private System.DateTime valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-        public System.DateTime Value { set { this.valueField = value; } }
+        public System.DateTime Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -574,31 +574,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private System.Xml.XmlElement[] anyField;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-        public ComName_Type ComName { set { this.comNameField = value; } }
+        public ComName_Type ComName { get { return this.comNameField; } set { this.comNameField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
-        public FirstName_Type FirstName { set { this.firstNameField = value; } }
+        public FirstName_Type FirstName { get { return this.firstNameField; } set { this.firstNameField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-        public MiddleName_Type MiddleName { set { this.middleNameField = value; } }
+        public MiddleName_Type MiddleName { get { return this.middleNameField; } set { this.middleNameField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
-        public LastName_Type LastName { set { this.lastNameField = value; } }
+        public LastName_Type LastName { get { return this.lastNameField; } set { this.lastNameField = value; } }
 
         /// <summary>
         /// This element has no IsNullable, so leaving the value null omits it from the output.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public x_PersonName_CType x_PersonName { set { this.x_PersonNameField = value; } }
+        public x_PersonName_CType x_PersonName { get { return this.x_PersonNameField; } set { this.x_PersonNameField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public Ver_1_CType Ver_1 { set { this.ver_1Field = value; } }
+        public Ver_1_CType Ver_1 { get { return this.ver_1Field; } set { this.ver_1Field = value; } }
 
         /// <summary>
         /// Unknown name elements in this namespace are kept here. It sits after Ver_1, so Order
         /// must stay highest.
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
-        public System.Xml.XmlElement[] Any { set { this.anyField = value; } }
+        public System.Xml.XmlElement[] Any { get { return this.anyField; } set { this.anyField = value; } }
     }
 }

@@ -21,6 +21,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -28,6 +31,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -39,6 +45,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }

@@ -44,79 +44,131 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public PersonName_CType DebtorName {
+            get {
+                return this.debtorNameField;
+            }
             set {
+                this.debtorNameField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Addr_CType DebtorAddr {
+            get {
+                return this.debtorAddrField;
+            }
             set {
+                this.debtorAddrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public PhoneNum_Type DebtorPhoneNum {
+            get {
+                return this.debtorPhoneNumField;
+            }
             set {
+                this.debtorPhoneNumField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public BirthDt_Type DebtorBirthDt {
+            get {
+                return this.debtorBirthDtField;
+            }
             set {
+                this.debtorBirthDtField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public TaxId_Type DebtorTaxId {
+            get {
+                return this.debtorTaxIdField;
+            }
             set {
+                this.debtorTaxIdField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public ECOACode_Type ECOACode {
+            get {
+                return this.eCOACodeField;
+            }
             set {
+                this.eCOACodeField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public BnkRptcyFileCode_Type BnkRptcyFileCode {
+            get {
+                return this.bnkRptcyFileCodeField;
+            }
             set {
+                this.bnkRptcyFileCodeField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public CrBurTranCode_Type CrBurTranCode {
+            get {
+                return this.crBurTranCodeField;
+            }
             set {
+                this.crBurTranCodeField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public CrBurTranDesc_Type CrBurTranDesc {
+            get {
+                return this.crBurTranDescField;
+            }
             set {
+                this.crBurTranDescField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public CrBurAddrRptCode_Type CrBurAddrRptCode {
+            get {
+                return this.crBurAddrRptCodeField;
+            }
             set {
+                this.crBurAddrRptCodeField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public CrBurAddrRptDesc_Type CrBurAddrRptDesc {
+            get {
+                return this.crBurAddrRptDescField;
+            }
             set {
+                this.crBurAddrRptDescField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public OccupCode_Type CrBurOccupCode {
+            get {
+                return this.crBurOccupCodeField;
+            }
             set {
+                this.crBurOccupCodeField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public OccupDesc_Type CrBurOccupDesc {
+            get {
+                return this.crBurOccupDescField;
+            }
             set {
+                this.crBurOccupDescField = value;
             }
         }
         
@@ -126,7 +178,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
             }
         }
         
@@ -137,7 +193,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=14)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
             }
         }
     }
@@ -153,7 +213,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -173,19 +237,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -201,13 +277,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -217,7 +301,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }

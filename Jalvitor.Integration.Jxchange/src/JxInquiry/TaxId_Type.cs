@@ -16,19 +16,23 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set {}
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal {
-            set {}
+            get { return this.maskValField; }
+            set { this.maskValField = value; }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set {}
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string SrchType {
-            set {}
+            get { return this.srchTypeField; }
+            set { this.srchTypeField = value; }
         }
         /// <summary>
         /// The element's text content maps to Value, while the other properties below become
@@ -36,7 +40,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set {}
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
         /// <summary>
         /// Declared to satisfy INotifyPropertyChanged; subscribers are told of changes only where
