@@ -20,13 +20,15 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
 
         /// <summary>
@@ -36,7 +38,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlText(DataType = "date")]
         public DateTime Value 
         {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

@@ -16,19 +16,22 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
 
         [XmlText]
         public string Value 
         {
-            set { }
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

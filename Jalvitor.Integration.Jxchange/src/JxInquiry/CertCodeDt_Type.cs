@@ -18,11 +18,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private System.DateTime valueField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set {}
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set {}
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         /// <summary>
         /// DataType "date" makes XmlSerializer emit only the calendar date, dropping any time of
@@ -30,7 +32,8 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
-            set {}
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {

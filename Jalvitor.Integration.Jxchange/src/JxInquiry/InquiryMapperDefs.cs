@@ -145,12 +145,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -161,6 +163,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -177,18 +180,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -205,18 +211,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -233,18 +242,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -261,18 +273,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -308,30 +323,35 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public TermCnt_Type TermCnt
         {
+            get { return termCntField; }
             set { termCntField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public TermUnits_Type TermUnits
         {
+            get { return termUnitsField; }
             set { termUnitsField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public Desc_Type Desc
         {
+            get { return descField; }
             set { descField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public DaysCall_Type DaysCall
         {
+            get { return daysCallField; }
             set { daysCallField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public Ver_1_CType Ver_1
         {
+            get { return ver_1Field; }
             set { ver_1Field = value; }
         }
 
@@ -343,6 +363,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 5)]
         public System.Xml.XmlElement[] Any
         {
+            get { return anyField; }
             set { anyField = value; }
         }
     }
@@ -364,18 +385,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA
         {
+            get { return jHANAField; }
             set { jHANAField = value; }
         }
 
@@ -385,6 +409,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -401,18 +426,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -429,18 +457,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -460,18 +491,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -488,18 +522,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -561,24 +598,28 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA
         {
+            get { return jHANAField; }
             set { jHANAField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -598,18 +639,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -626,18 +670,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -654,18 +701,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -685,12 +735,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -701,6 +753,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public DateTime Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -717,18 +770,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }

@@ -87,37 +87,37 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// sequence on the wire, so inserting a member means renumbering the ones after it.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-        public CustId_Type CustId { set { this.custIdField = value; } }
+        public CustId_Type CustId { get { return this.custIdField; } set { this.custIdField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
-        public BrCode_Type BrCode { set { this.brCodeField = value; } }
+        public BrCode_Type BrCode { get { return this.brCodeField; } set { this.brCodeField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-        public PmtAmt_Type PmtAmt { set { this.pmtAmtField = value; } }
+        public PmtAmt_Type PmtAmt { get { return this.pmtAmtField; } set { this.pmtAmtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
-        public NxtPayDt_Type NxtPayDt { set { this.nxtPayDtField = value; } }
+        public NxtPayDt_Type NxtPayDt { get { return this.nxtPayDtField; } set { this.nxtPayDtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
-        public PmtAmtDue_Type PmtAmtDue { set { this.pmtAmtDueField = value; } }
+        public PmtAmtDue_Type PmtAmtDue { get { return this.pmtAmtDueField; } set { this.pmtAmtDueField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
-        public LastPmtDt_Type LastPmtDt { set { this.lastPmtDtField = value; } }
+        public LastPmtDt_Type LastPmtDt { get { return this.lastPmtDtField; } set { this.lastPmtDtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
-        public LastPmtAmt_Type LastPmtAmt { set { this.lastPmtAmtField = value; } }
+        public LastPmtAmt_Type LastPmtAmt { get { return this.lastPmtAmtField; } set { this.lastPmtAmtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
-        public SalesPerson_Type SalesPerson { set { this.salesPersonField = value; } }
+        public SalesPerson_Type SalesPerson { get { return this.salesPersonField; } set { this.salesPersonField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
-        public MailDirCode_Type MailDirCode { set { this.mailDirCodeField = value; } }
+        public MailDirCode_Type MailDirCode { get { return this.mailDirCodeField; } set { this.mailDirCodeField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
-        public IncCombStmt_Type IncCombStmt { set { this.incCombStmtField = value; } }
+        public IncCombStmt_Type IncCombStmt { get { return this.incCombStmtField; } set { this.incCombStmtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
-        public AcctLvlSecCode_Type AcctLvlSecCode { set { this.acctLvlSecCodeField = value; } }
+        public AcctLvlSecCode_Type AcctLvlSecCode { get { return this.acctLvlSecCodeField; } set { this.acctLvlSecCodeField = value; } }
 
         /// <summary>
         /// XmlArray writes a wrapping AcctTitleArray element with one AcctTitleInfo child per
@@ -126,14 +126,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlArrayAttribute(Order=11)]
         [System.Xml.Serialization.XmlArrayItemAttribute("AcctTitleInfo")]
-        public AcctTitleInfo_CType[] AcctTitleArray { set { this.acctTitleArrayField = value; } }
+        public AcctTitleInfo_CType[] AcctTitleArray { get { return this.acctTitleArrayField; } set { this.acctTitleArrayField = value; } }
 
         [System.Xml.Serialization.XmlArrayAttribute(Order=12)]
         [System.Xml.Serialization.XmlArrayItemAttribute("UserDefInfo")]
-        public UserDefInfo_CType[] UserDefInfoArray { set { this.userDefInfoArrayField = value; } }
+        public UserDefInfo_CType[] UserDefInfoArray { get { return this.userDefInfoArrayField; } set { this.userDefInfoArrayField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
-        public CurBal_Type CurBal { set { this.curBalField = value; } }
+        public CurBal_Type CurBal { get { return this.curBalField; } set { this.curBalField = value; } }
 
         /// <summary>
         /// IsNullable=false on the item means a null entry in the array is skipped rather than
@@ -141,56 +141,56 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlArrayAttribute(Order=14)]
         [System.Xml.Serialization.XmlArrayItemAttribute("OffInfoRec", IsNullable=false)]
-        public OffInfoRec_CType[] OffInfoArray { set { this.offInfoArrayField = value; } }
+        public OffInfoRec_CType[] OffInfoArray { get { return this.offInfoArrayField; } set { this.offInfoArrayField = value; } }
 
         /// <summary>
         /// Unlike most members here, this element has no IsNullable, so a null address is simply
         /// left out rather than written with xsi:nil.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
-        public Addr_CType PropAddr { set { this.propAddrField = value; } }
+        public Addr_CType PropAddr { get { return this.propAddrField; } set { this.propAddrField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
-        public EscrwCurBal_Type EscrwCurBal { set { this.escrwCurBalField = value; } }
+        public EscrwCurBal_Type EscrwCurBal { get { return this.escrwCurBalField; } set { this.escrwCurBalField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
-        public EscrwPmtAmt_Type EscrwPmtAmt { set { this.escrwPmtAmtField = value; } }
+        public EscrwPmtAmt_Type EscrwPmtAmt { get { return this.escrwPmtAmtField; } set { this.escrwPmtAmtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
-        public PIAmt_Type PIAmt { set { this.pIAmtField = value; } }
+        public PIAmt_Type PIAmt { get { return this.pIAmtField; } set { this.pIAmtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
-        public LateChgDueAmt_Type LateChgDueAmt { set { this.lateChgDueAmtField = value; } }
+        public LateChgDueAmt_Type LateChgDueAmt { get { return this.lateChgDueAmtField; } set { this.lateChgDueAmtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
-        public OrigBal_Type OrigBal { set { this.origBalField = value; } }
+        public OrigBal_Type OrigBal { get { return this.origBalField; } set { this.origBalField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
-        public PurpCode_Type PurpCode { set { this.purpCodeField = value; } }
+        public PurpCode_Type PurpCode { get { return this.purpCodeField; } set { this.purpCodeField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
-        public Term_CType Term { set { this.termField = value; } }
+        public Term_CType Term { get { return this.termField; } set { this.termField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
-        public ProdCode_Type ProdCode { set { this.prodCodeField = value; } }
+        public ProdCode_Type ProdCode { get { return this.prodCodeField; } set { this.prodCodeField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
-        public OpenDt_Type OpenDt { set { this.openDtField = value; } }
+        public OpenDt_Type OpenDt { get { return this.openDtField; } set { this.openDtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
-        public IntRate_Type IntRate { set { this.intRateField = value; } }
+        public IntRate_Type IntRate { get { return this.intRateField; } set { this.intRateField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=26)]
-        public CurLnToValRatio_Type CurLnToValRatio { set { this.curLnToValRatioField = value; } }
+        public CurLnToValRatio_Type CurLnToValRatio { get { return this.curLnToValRatioField; } set { this.curLnToValRatioField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
-        public AvailCr_Type AvailCr { set { this.availCrField = value; } }
+        public AvailCr_Type AvailCr { get { return this.availCrField; } set { this.availCrField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
-        public LOCLmt_Type LOCLmt { set { this.lOCLmtField = value; } }
+        public LOCLmt_Type LOCLmt { get { return this.lOCLmtField; } set { this.lOCLmtField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
-        public MatDt_Type MatDt { set { this.matDtField = value; } }
+        public MatDt_Type MatDt { get { return this.matDtField; } set { this.matDtField = value; } }
 
         /// <summary>
         /// Ver_1, Ver_2 and Ver_3 are empty types, so each writes and reads only an empty element.
@@ -198,19 +198,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// element sequence.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=30)]
-        public Ver_1_CType Ver_1 { set { this.ver_1Field = value; } }
+        public Ver_1_CType Ver_1 { get { return this.ver_1Field; } set { this.ver_1Field = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=31)]
-        public PersonName_CType AliasCustName { set { this.aliasCustNameField = value; } }
+        public PersonName_CType AliasCustName { get { return this.aliasCustNameField; } set { this.aliasCustNameField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=32)]
-        public Ver_2_CType Ver_2 { set { this.ver_2Field = value; } }
+        public Ver_2_CType Ver_2 { get { return this.ver_2Field; } set { this.ver_2Field = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=33)]
-        public BrandCode_Type BrandCode { set { this.brandCodeField = value; } }
+        public BrandCode_Type BrandCode { get { return this.brandCodeField; } set { this.brandCodeField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=34)]
-        public Ver_3_CType Ver_3 { set { this.ver_3Field = value; } }
+        public Ver_3_CType Ver_3 { get { return this.ver_3Field; } set { this.ver_3Field = value; } }
 
         /// <summary>
         /// Catches any extra element in this namespace that matches no named member, so
@@ -218,7 +218,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// Order so such elements sit after every known element.
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=35)]
-        public System.Xml.XmlElement[] Any { set { this.anyField = value; } }
+        public System.Xml.XmlElement[] Any { get { return this.anyField; } set { this.anyField = value; } }
     }
     
     /// <summary>
@@ -269,13 +269,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set { this.valueField = value; } }
+        public string Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -318,17 +318,17 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private System.DateTime valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         /// <summary>
         /// DataType="date" writes only the calendar date, for example 2024-03-05, and drops any
         /// time of day held in the DateTime.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-        public System.DateTime Value { set { this.valueField = value; } }
+        public System.DateTime Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -342,13 +342,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private decimal valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal Value { set { this.valueField = value; } }
+        public decimal Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -382,13 +382,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private decimal valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal Value { set { this.valueField = value; } }
+        public decimal Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -402,13 +402,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set { this.valueField = value; } }
+        public string Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -422,13 +422,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set { this.valueField = value; } }
+        public string Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -442,13 +442,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set { this.rstrField = value; } }
+        public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set { this.valueField = value; } }
+        public string Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     /// <summary>
@@ -480,19 +480,19 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private System.Xml.XmlElement[] anyField;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-        public AcctTitle_Type AcctTitle { set { this.acctTitleField = value; } }
+        public AcctTitle_Type AcctTitle { get { return this.acctTitleField; } set { this.acctTitleField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public Ver_1_CType Ver_1 { set { this.ver_1Field = value; } }
+        public Ver_1_CType Ver_1 { get { return this.ver_1Field; } set { this.ver_1Field = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public PersonName_CType AddlName { set { this.addlNameField = value; } }
+        public PersonName_CType AddlName { get { return this.addlNameField; } set { this.addlNameField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public TINInfo_CType AddlTIN { set { this.addlTINField = value; } }
+        public TINInfo_CType AddlTIN { get { return this.addlTINField; } set { this.addlTINField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
-        public BirthDt_Type AddlBirthDt { set { this.addlBirthDtField = value; } }
+        public BirthDt_Type AddlBirthDt { get { return this.addlBirthDtField; } set { this.addlBirthDtField = value; } }
 
         /// <summary>
         /// Unlike the account-level arrays, IsNullable=true here makes a null phone array write an
@@ -500,23 +500,23 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=5)]
         [System.Xml.Serialization.XmlArrayItemAttribute("PhoneInfo")]
-        public PhoneInfo_CType[] AddlPhoneArray { set { this.addlPhoneArrayField = value; } }
+        public PhoneInfo_CType[] AddlPhoneArray { get { return this.addlPhoneArrayField; } set { this.addlPhoneArrayField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
-        public Ver_2_CType Ver_2 { set { this.ver_2Field = value; } }
+        public Ver_2_CType Ver_2 { get { return this.ver_2Field; } set { this.ver_2Field = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
-        public AddlNameStat_Type AddlNameStat { set { this.addlNameStatField = value; } }
+        public AddlNameStat_Type AddlNameStat { get { return this.addlNameStatField; } set { this.addlNameStatField = value; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public Ver_3_CType Ver_3 { set { this.ver_3Field = value; } }
+        public Ver_3_CType Ver_3 { get { return this.ver_3Field; } set { this.ver_3Field = value; } }
 
         /// <summary>
         /// Extension catch-all for title entries; it is kept last for the same reason as the
         /// account-level Any.
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=9)]
-        public System.Xml.XmlElement[] Any { set { this.anyField = value; } }
+        public System.Xml.XmlElement[] Any { get { return this.anyField; } set { this.anyField = value; } }
     }
 
     /// <summary>
@@ -534,13 +534,13 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set { this.jHANullField = value; } }
+        public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string SrchType { set { this.srchTypeField = value; } }
+        public string SrchType { get { return this.srchTypeField; } set { this.srchTypeField = value; } }
 
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set { this.valueField = value; } }
+        public string Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 
     /// <summary>
