@@ -356,7 +356,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
@@ -365,7 +369,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
@@ -375,7 +383,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -707,19 +719,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -795,19 +819,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }

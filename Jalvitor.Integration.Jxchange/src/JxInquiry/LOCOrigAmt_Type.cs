@@ -13,10 +13,10 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private string rstrField;
         private decimal valueField;
 
-        [XmlAttribute] public string JHANull { set { } }
+        [XmlAttribute] public string JHANull { get { return this.jHANullField; } set { this.jHANullField = value; } }
 
-        [XmlAttribute] public string Rstr { set { } }
+        [XmlAttribute] public string Rstr { get { return this.rstrField; } set { this.rstrField = value; } }
 
-        [XmlText] public decimal Value { set { } }
+        [XmlText] public decimal Value { get { return this.valueField; } set { this.valueField = value; } }
     }
 }

@@ -121,6 +121,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlElement(Order = 0)]
         public LOCAmt_Type LOCAmt {
+            get {
+                return this.lOCAmtField;
+            }
             set {
                 this.lOCAmtField = value;
             }
@@ -128,6 +131,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 1)]
         public LOCExpDt_Type LOCExpDt {
+            get {
+                return this.lOCExpDtField;
+            }
             set {
                 this.lOCExpDtField = value;
             }
@@ -135,6 +141,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 2)]
         public LOCCode_Type LOCCode {
+            get {
+                return this.lOCCodeField;
+            }
             set {
                 this.lOCCodeField = value;
             }
@@ -142,6 +151,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 3)]
         public LOCDesc_Type LOCDesc {
+            get {
+                return this.lOCDescField;
+            }
             set {
                 this.lOCDescField = value;
             }
@@ -149,6 +161,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 4)]
         public LOCStat_Type LOCStat {
+            get {
+                return this.lOCStatField;
+            }
             set {
                 this.lOCStatField = value;
             }
@@ -156,6 +171,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 5)]
         public LOCStatDesc_Type LOCStatDesc {
+            get {
+                return this.lOCStatDescField;
+            }
             set {
                 this.lOCStatDescField = value;
             }
@@ -163,6 +181,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 6)]
         public BrCode_Type LOCBrCode {
+            get {
+                return this.lOCBrCodeField;
+            }
             set {
                 this.lOCBrCodeField = value;
             }
@@ -170,6 +191,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 7)]
         public BrDesc_Type LOCBrDesc {
+            get {
+                return this.lOCBrDescField;
+            }
             set {
                 this.lOCBrDescField = value;
             }
@@ -177,6 +201,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 8)]
         public OffCode_Type LOCOffCode {
+            get {
+                return this.lOCOffCodeField;
+            }
             set {
                 this.lOCOffCodeField = value;
             }
@@ -184,6 +211,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 9)]
         public OffDesc_Type LOCOffDesc {
+            get {
+                return this.lOCOffDescField;
+            }
             set {
                 this.lOCOffDescField = value;
             }
@@ -191,6 +221,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 10)]
         public LOCCurBal_Type LOCCurBal {
+            get {
+                return this.lOCCurBalField;
+            }
             set {
                 this.lOCCurBalField = value;
             }
@@ -198,6 +231,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 11)]
         public LOCOrigAmt_Type LOCOrigAmt {
+            get {
+                return this.lOCOrigAmtField;
+            }
             set {
                 this.lOCOrigAmtField = value;
             }
@@ -205,6 +241,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 12)]
         public LOCAvlBal_Type LOCAvlBal {
+            get {
+                return this.lOCAvlBalField;
+            }
             set {
                 this.lOCAvlBalField = value;
             }
@@ -212,6 +251,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 13)]
         public LOCCommBal_Type LOCCommBal {
+            get {
+                return this.lOCCommBalField;
+            }
             set {
                 this.lOCCommBalField = value;
             }
@@ -219,6 +261,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 14)]
         public LOCTotAdvaAmt_Type LOCTotAdvaAmt {
+            get {
+                return this.lOCTotAdvaAmtField;
+            }
             set {
                 this.lOCTotAdvaAmtField = value;
             }
@@ -226,6 +271,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 15)]
         public LOCFrzAmt_Type LOCFrzAmt {
+            get {
+                return this.lOCFrzAmtField;
+            }
             set {
                 this.lOCFrzAmtField = value;
             }
@@ -233,6 +281,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 16)]
         public CallRptCode_Type LOCCallRptCode {
+            get {
+                return this.lOCCallRptCodeField;
+            }
             set {
                 this.lOCCallRptCodeField = value;
             }
@@ -240,6 +291,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 17)]
         public CallRptDesc_Type LOCCallRptDesc {
+            get {
+                return this.lOCCallRptDescField;
+            }
             set {
                 this.lOCCallRptDescField = value;
             }
@@ -247,6 +301,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 18)]
         public CollatCode_Type LOCCollatCode {
+            get {
+                return this.lOCCollatCodeField;
+            }
             set {
                 this.lOCCollatCodeField = value;
             }
@@ -254,6 +311,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 19)]
         public CollatDesc_Type LOCCollatDesc {
+            get {
+                return this.lOCCollatDescField;
+            }
             set {
                 this.lOCCollatDescField = value;
             }
@@ -261,6 +321,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 20)]
         public LOCOrigTerm_Type LOCOrigTerm {
+            get {
+                return this.lOCOrigTermField;
+            }
             set {
                 this.lOCOrigTermField = value;
             }
@@ -268,6 +331,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 21)]
         public LOCOrigTermUnit_Type LOCOrigTermUnit {
+            get {
+                return this.lOCOrigTermUnitField;
+            }
             set {
                 this.lOCOrigTermUnitField = value;
             }
@@ -275,6 +341,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 22)]
         public LOCPrtCnsldtStmt_Type LOCPrtCnsldtStmt {
+            get {
+                return this.lOCPrtCnsldtStmtField;
+            }
             set {
                 this.lOCPrtCnsldtStmtField = value;
             }
@@ -282,6 +351,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 23)]
         public StmtDay_Type LOCStmtDay {
+            get {
+                return this.lOCStmtDayField;
+            }
             set {
                 this.lOCStmtDayField = value;
             }
@@ -289,6 +361,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 24)]
         public StmtFreq_Type LOCStmtFreq {
+            get {
+                return this.lOCStmtFreqField;
+            }
             set {
                 this.lOCStmtFreqField = value;
             }
@@ -296,6 +371,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 25)]
         public StmtFreqCode_Type LOCStmtFreqCode {
+            get {
+                return this.lOCStmtFreqCodeField;
+            }
             set {
                 this.lOCStmtFreqCodeField = value;
             }
@@ -303,6 +381,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 26)]
         public StmtFreqDesc_Type LOCStmtFreqDesc {
+            get {
+                return this.lOCStmtFreqDescField;
+            }
             set {
                 this.lOCStmtFreqDescField = value;
             }
@@ -310,6 +391,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 27)]
         public SemiDay1_Type LOCSemiDay1 {
+            get {
+                return this.lOCSemiDay1Field;
+            }
             set {
                 this.lOCSemiDay1Field = value;
             }
@@ -317,6 +401,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 28)]
         public SemiDay2_Type LOCSemiDay2 {
+            get {
+                return this.lOCSemiDay2Field;
+            }
             set {
                 this.lOCSemiDay2Field = value;
             }
@@ -324,6 +411,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 29)]
         public LastStmtDt_Type LOCLastStmtDt {
+            get {
+                return this.lOCLastStmtDtField;
+            }
             set {
                 this.lOCLastStmtDtField = value;
             }
@@ -331,6 +421,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 30)]
         public LastMainDt_Type LOCLastMainDt {
+            get {
+                return this.lOCLastMainDtField;
+            }
             set {
                 this.lOCLastMainDtField = value;
             }
@@ -338,6 +431,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 31)]
         public LOCTaxRefId_Type LOCTaxRefId {
+            get {
+                return this.lOCTaxRefIdField;
+            }
             set {
                 this.lOCTaxRefIdField = value;
             }
@@ -345,6 +441,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 32)]
         public LOCGdnceBal_Type LOCGdnceBal {
+            get {
+                return this.lOCGdnceBalField;
+            }
             set {
                 this.lOCGdnceBalField = value;
             }
@@ -352,6 +451,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 33)]
         public LOCGdnceAvlBal_Type LOCGdnceAvlBal {
+            get {
+                return this.lOCGdnceAvlBalField;
+            }
             set {
                 this.lOCGdnceAvlBalField = value;
             }
@@ -359,6 +461,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 34)]
         public LOCGdnceType_Type LOCGdnceType {
+            get {
+                return this.lOCGdnceTypeField;
+            }
             set {
                 this.lOCGdnceTypeField = value;
             }
@@ -366,6 +471,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 35)]
         public LOCGdnceBorwAck_Type LOCGdnceBorwAck {
+            get {
+                return this.lOCGdnceBorwAckField;
+            }
             set {
                 this.lOCGdnceBorwAckField = value;
             }
@@ -373,6 +481,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 36)]
         public LOCGdnceRedType_Type LOCGdnceRedType {
+            get {
+                return this.lOCGdnceRedTypeField;
+            }
             set {
                 this.lOCGdnceRedTypeField = value;
             }
@@ -380,6 +491,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 37)]
         public LOCPrincRedAmt_Type LOCPrincRedAmt {
+            get {
+                return this.lOCPrincRedAmtField;
+            }
             set {
                 this.lOCPrincRedAmtField = value;
             }
@@ -387,6 +501,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 38)]
         public LOCMasterAcctId_Type LOCMasterAcctId {
+            get {
+                return this.lOCMasterAcctIdField;
+            }
             set {
                 this.lOCMasterAcctIdField = value;
             }
@@ -398,6 +515,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlElement(Order = 39)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 this.customField = value;
             }
@@ -409,6 +529,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlElement(Order = 40)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -420,6 +543,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlElement(Order = 41)]
         public LOCAvlCalcType_Type LOCAvlCalcType {
+            get {
+                return this.lOCAvlCalcTypeField;
+            }
             set {
                 this.lOCAvlCalcTypeField = value;
             }
@@ -427,6 +553,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 42)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -434,6 +563,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 43)]
         public LOCLmt_Type LtrOfCrLmt {
+            get {
+                return this.ltrOfCrLmtField;
+            }
             set {
                 this.ltrOfCrLmtField = value;
             }
@@ -441,6 +573,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 44)]
         public LOCAvlBal_Type LtrOfCrAvl {
+            get {
+                return this.ltrOfCrAvlField;
+            }
             set {
                 this.ltrOfCrAvlField = value;
             }
@@ -448,6 +583,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 45)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -459,6 +597,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlElement(Order = 46)]
         public RecCnt_Type MaxTrancheCrtCnt {
+            get {
+                return this.maxTrancheCrtCntField;
+            }
             set {
                 this.maxTrancheCrtCntField = value;
             }
@@ -466,6 +607,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         [XmlElement(Order = 47)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
             }
@@ -477,6 +621,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 48)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }

@@ -12,15 +12,15 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         private string rstrField;
         private int valueField;
         [XmlAttribute]
-        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
+        public string JHANull { get { return jHANullField; } [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
         [XmlAttribute]
-        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
+        public string Rstr { get { return rstrField; } [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
         /// <summary>
         /// A plain int with no range check. Empty text throws during deserialization, and an unset
         /// field reads as 0, just like a sent zero.
         /// </summary>
         [XmlText]
-        public int Value { [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
+        public int Value { get { return valueField; } [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SemiDay1_Type() { }
     }
