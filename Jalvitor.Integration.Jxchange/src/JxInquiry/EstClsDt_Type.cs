@@ -14,13 +14,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -30,7 +38,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }

@@ -582,19 +582,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -610,19 +622,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -638,19 +662,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -666,19 +702,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -694,19 +742,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -722,13 +782,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
@@ -738,7 +806,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -754,19 +826,31 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -782,13 +866,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
@@ -798,7 +890,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -814,13 +910,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
@@ -829,7 +933,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }

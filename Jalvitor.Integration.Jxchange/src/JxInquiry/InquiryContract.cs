@@ -679,22 +679,34 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
 
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
             }
         }
     }

@@ -745,15 +745,15 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull { get { return this.jHANullField; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { this.jHANullField = value; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr { get { return this.rstrField; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { this.rstrField = value; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Value { get { return this.valueField; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { this.valueField = value; } }
     }
 
     /// <remarks/>

@@ -13,13 +13,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -29,7 +37,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }

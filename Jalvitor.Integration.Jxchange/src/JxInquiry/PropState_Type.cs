@@ -19,6 +19,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.jHANullField = value;
@@ -27,6 +30,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.rstrField = value;
@@ -39,6 +45,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA {
+            get {
+                return this.jHANAField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.jHANAField = value;
@@ -51,6 +60,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.valueField = value;

@@ -175,6 +175,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public DecOffc_Type DecOffc {
+            get {
+                return this.decOffcField;
+            }
             set {
                 this.decOffcField = value;
             }
@@ -186,6 +189,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public AppDt_Type AppDt {
+            get {
+                return this.appDtField;
+            }
             set {
                 this.appDtField = value;
             }
@@ -193,6 +199,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public AppEffDt_Type AppEffDt {
+            get {
+                return this.appEffDtField;
+            }
             set {
                 this.appEffDtField = value;
             }
@@ -200,6 +209,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public ApprDt_Type ApprDt {
+            get {
+                return this.apprDtField;
+            }
             set {
                 this.apprDtField = value;
             }
@@ -207,6 +219,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public AppDecDt_Type AppDecDt {
+            get {
+                return this.appDecDtField;
+            }
             set {
                 this.appDecDtField = value;
             }
@@ -214,6 +229,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public CrAppCode_Type CrAppCode {
+            get {
+                return this.crAppCodeField;
+            }
             set {
                 this.crAppCodeField = value;
             }
@@ -221,6 +239,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public ProceedAmt_Type ProceedAmt {
+            get {
+                return this.proceedAmtField;
+            }
             set {
                 this.proceedAmtField = value;
             }
@@ -228,6 +249,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public IntRate_Type IntRate {
+            get {
+                return this.intRateField;
+            }
             set {
                 this.intRateField = value;
             }
@@ -239,6 +263,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public Term_CType LnTerm {
+            get {
+                return this.lnTermField;
+            }
             set {
                 this.lnTermField = value;
             }
@@ -246,6 +273,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public PurpCode_Type PurpCode {
+            get {
+                return this.purpCodeField;
+            }
             set {
                 this.purpCodeField = value;
             }
@@ -253,6 +283,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public PropLegalInfo_Type PropLegalInfo {
+            get {
+                return this.propLegalInfoField;
+            }
             set {
                 this.propLegalInfoField = value;
             }
@@ -260,6 +293,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public YrBuilt_Type YrBuilt {
+            get {
+                return this.yrBuiltField;
+            }
             set {
                 this.yrBuiltField = value;
             }
@@ -267,6 +303,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public PropCode_Type PropCode {
+            get {
+                return this.propCodeField;
+            }
             set {
                 this.propCodeField = value;
             }
@@ -274,6 +313,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public PropPostalCode_Type PropPostalCode {
+            get {
+                return this.propPostalCodeField;
+            }
             set {
                 this.propPostalCodeField = value;
             }
@@ -286,6 +328,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=14)]
         [System.Xml.Serialization.XmlArrayItemAttribute("OffInfoRec", IsNullable=false)]
         public OffInfoRec_CType[] OffInfoArray {
+            get {
+                return this.offInfoArrayField;
+            }
             set {
                 this.offInfoArrayField = value;
             }
@@ -293,6 +338,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
         public ClsCost_Type ClsCost {
+            get {
+                return this.clsCostField;
+            }
             set {
                 this.clsCostField = value;
             }
@@ -300,6 +348,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
         public OccupCode_Type OccupCode {
+            get {
+                return this.occupCodeField;
+            }
             set {
                 this.occupCodeField = value;
             }
@@ -312,6 +363,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=17)]
         [System.Xml.Serialization.XmlArrayItemAttribute("LnFeeInfoRec", IsNullable=false)]
         public LnFeeInfoRec_CType[] LnFeeArray {
+            get {
+                return this.lnFeeArrayField;
+            }
             set {
                 this.lnFeeArrayField = value;
             }
@@ -319,6 +373,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
         public HMDARpt_Type HMDARpt {
+            get {
+                return this.hMDARptField;
+            }
             set {
                 this.hMDARptField = value;
             }
@@ -326,6 +383,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
         public AppStatCode_Type AppStatCode {
+            get {
+                return this.appStatCodeField;
+            }
             set {
                 this.appStatCodeField = value;
             }
@@ -333,6 +393,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
         public PropState_Type PropState {
+            get {
+                return this.propStateField;
+            }
             set {
                 this.propStateField = value;
             }
@@ -340,6 +403,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
         public CRACenTract_Type CRACenTract {
+            get {
+                return this.cRACenTractField;
+            }
             set {
                 this.cRACenTractField = value;
             }
@@ -347,6 +413,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
         public CRASMSACode_Type CRASMSACode {
+            get {
+                return this.cRASMSACodeField;
+            }
             set {
                 this.cRASMSACodeField = value;
             }
@@ -354,6 +423,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
         public CRACountyCode_Type CRACountyCode {
+            get {
+                return this.cRACountyCodeField;
+            }
             set {
                 this.cRACountyCodeField = value;
             }
@@ -361,6 +433,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
         public SecdMtgCode_Type SecdMtgCode {
+            get {
+                return this.secdMtgCodeField;
+            }
             set {
                 this.secdMtgCodeField = value;
             }
@@ -368,6 +443,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
         public ApprVal_Type ApprVal {
+            get {
+                return this.apprValField;
+            }
             set {
                 this.apprValField = value;
             }
@@ -375,6 +453,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=26)]
         public PropPurchaseAmt_Type PropPurchaseAmt {
+            get {
+                return this.propPurchaseAmtField;
+            }
             set {
                 this.propPurchaseAmtField = value;
             }
@@ -386,6 +467,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
         public CurLnToValRatio_Type CurLnToValRatio {
+            get {
+                return this.curLnToValRatioField;
+            }
             set {
                 this.curLnToValRatioField = value;
             }
@@ -393,6 +477,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
         public RateSpread_Type RateSpread {
+            get {
+                return this.rateSpreadField;
+            }
             set {
                 this.rateSpreadField = value;
             }
@@ -400,6 +487,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
         public AnnPctRate_Type AnnPctRate {
+            get {
+                return this.annPctRateField;
+            }
             set {
                 this.annPctRateField = value;
             }
@@ -407,6 +497,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
         public LnAcctId_Type LnAcctId {
+            get {
+                return this.lnAcctIdField;
+            }
             set {
                 this.lnAcctIdField = value;
             }
@@ -414,6 +507,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
         public PIAmt_Type PIAmt {
+            get {
+                return this.pIAmtField;
+            }
             set {
                 this.pIAmtField = value;
             }
@@ -421,6 +517,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
         public HOEPAStat_Type HOEPAStat {
+            get {
+                return this.hOEPAStatField;
+            }
             set {
                 this.hOEPAStatField = value;
             }
@@ -428,6 +527,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
         public LienStatCode_Type LienStatCode {
+            get {
+                return this.lienStatCodeField;
+            }
             set {
                 this.lienStatCodeField = value;
             }
@@ -435,6 +537,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=34)]
         public EstClsDt_Type EstClsDt {
+            get {
+                return this.estClsDtField;
+            }
             set {
                 this.estClsDtField = value;
             }
@@ -442,6 +547,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=35)]
         public PropSMSALoc_Type PropSMSALoc {
+            get {
+                return this.propSMSALocField;
+            }
             set {
                 this.propSMSALocField = value;
             }
@@ -449,6 +557,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
         public HMDANoRptRsn_Type HMDANoRptRsn {
+            get {
+                return this.hMDANoRptRsnField;
+            }
             set {
                 this.hMDANoRptRsnField = value;
             }
@@ -456,6 +567,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=37)]
         public CRADelinCode_Type CRADelinCode {
+            get {
+                return this.cRADelinCodeField;
+            }
             set {
                 this.cRADelinCodeField = value;
             }
@@ -463,6 +577,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=38)]
         public FHLBPropCode_Type FHLBPropCode {
+            get {
+                return this.fHLBPropCodeField;
+            }
             set {
                 this.fHLBPropCodeField = value;
             }
@@ -475,6 +592,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=39)]
         [System.Xml.Serialization.XmlArrayItemAttribute("DenialRsnInfo", IsNullable=false)]
         public DenialRsnInfo_CType[] DenialRsnArray {
+            get {
+                return this.denialRsnArrayField;
+            }
             set {
                 this.denialRsnArrayField = value;
             }
@@ -482,6 +602,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=40)]
         public PreApprvAppCode_Type PreApprvAppCode {
+            get {
+                return this.preApprvAppCodeField;
+            }
             set {
                 this.preApprvAppCodeField = value;
             }
@@ -489,6 +612,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=41)]
         public PurpCode_Type LnPurpCode {
+            get {
+                return this.lnPurpCodeField;
+            }
             set {
                 this.lnPurpCodeField = value;
             }
@@ -500,6 +626,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=42)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -507,6 +636,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=43)]
         public RateLockInDt_Type RateLockInDt {
+            get {
+                return this.rateLockInDtField;
+            }
             set {
                 this.rateLockInDtField = value;
             }
@@ -518,6 +650,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=44)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -525,6 +660,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=45)]
         public StreetAddr1_Type StreetAddr1 {
+            get {
+                return this.streetAddr1Field;
+            }
             set {
                 this.streetAddr1Field = value;
             }
@@ -532,6 +670,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=46)]
         public City_Type City {
+            get {
+                return this.cityField;
+            }
             set {
                 this.cityField = value;
             }
@@ -539,6 +680,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=47)]
         public TermCnt_Type PrePmtPenTerm {
+            get {
+                return this.prePmtPenTermField;
+            }
             set {
                 this.prePmtPenTermField = value;
             }
@@ -546,6 +690,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=48)]
         public TotDebtPct_Type TotDebtPct {
+            get {
+                return this.totDebtPctField;
+            }
             set {
                 this.totDebtPctField = value;
             }
@@ -553,6 +700,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=49)]
         public CombLTV_Type CombLTV {
+            get {
+                return this.combLTVField;
+            }
             set {
                 this.combLTVField = value;
             }
@@ -560,6 +710,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=50)]
         public TermCnt_Type TeaserRatePeriod {
+            get {
+                return this.teaserRatePeriodField;
+            }
             set {
                 this.teaserRatePeriodField = value;
             }
@@ -567,6 +720,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=51)]
         public BallPmtType_Type BallPmtType {
+            get {
+                return this.ballPmtTypeField;
+            }
             set {
                 this.ballPmtTypeField = value;
             }
@@ -574,6 +730,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=52)]
         public IntOnlyType_Type IntOnlyType {
+            get {
+                return this.intOnlyTypeField;
+            }
             set {
                 this.intOnlyTypeField = value;
             }
@@ -581,6 +740,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=53)]
         public NegAmrtzType_Type NegAmrtzType {
+            get {
+                return this.negAmrtzTypeField;
+            }
             set {
                 this.negAmrtzTypeField = value;
             }
@@ -588,6 +750,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=54)]
         public NonFullAmrtzType_Type NonFullAmrtzType {
+            get {
+                return this.nonFullAmrtzTypeField;
+            }
             set {
                 this.nonFullAmrtzTypeField = value;
             }
@@ -595,6 +760,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=55)]
         public PropEstVal_Type PropEstVal {
+            get {
+                return this.propEstValField;
+            }
             set {
                 this.propEstValField = value;
             }
@@ -602,6 +770,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=56)]
         public MHSecuredPropCode_Type MHSecuredPropCode {
+            get {
+                return this.mHSecuredPropCodeField;
+            }
             set {
                 this.mHSecuredPropCodeField = value;
             }
@@ -609,6 +780,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=57)]
         public MHLandPropIntCode_Type MHLandPropIntCode {
+            get {
+                return this.mHLandPropIntCodeField;
+            }
             set {
                 this.mHLandPropIntCodeField = value;
             }
@@ -616,6 +790,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=58)]
         public NumUnit_Type TotUnit {
+            get {
+                return this.totUnitField;
+            }
             set {
                 this.totUnitField = value;
             }
@@ -623,6 +800,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=59)]
         public NumUnit_Type MultiAffrdUnit {
+            get {
+                return this.multiAffrdUnitField;
+            }
             set {
                 this.multiAffrdUnitField = value;
             }
@@ -630,6 +810,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=60)]
         public SbmAppType_Type SbmAppType {
+            get {
+                return this.sbmAppTypeField;
+            }
             set {
                 this.sbmAppTypeField = value;
             }
@@ -637,6 +820,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=61)]
         public InitialPayInstType_Type InitialPayInstType {
+            get {
+                return this.initialPayInstTypeField;
+            }
             set {
                 this.initialPayInstTypeField = value;
             }
@@ -644,6 +830,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=62)]
         public LnOrignId_Type LnOrignId {
+            get {
+                return this.lnOrignIdField;
+            }
             set {
                 this.lnOrignIdField = value;
             }
@@ -651,6 +840,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=63)]
         public LnOrignCompId_Type LnOrignCompId {
+            get {
+                return this.lnOrignCompIdField;
+            }
             set {
                 this.lnOrignCompIdField = value;
             }
@@ -658,6 +850,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=64)]
         public LnUnvId_Type LnUnvId {
+            get {
+                return this.lnUnvIdField;
+            }
             set {
                 this.lnUnvIdField = value;
             }
@@ -665,6 +860,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=65)]
         public RvrMtgType_Type RvrMtgType {
+            get {
+                return this.rvrMtgTypeField;
+            }
             set {
                 this.rvrMtgTypeField = value;
             }
@@ -672,6 +870,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=66)]
         public OpenEndLOCType_Type OpenEndLOCType {
+            get {
+                return this.openEndLOCTypeField;
+            }
             set {
                 this.openEndLOCTypeField = value;
             }
@@ -679,6 +880,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         [System.Xml.Serialization.XmlElementAttribute(Order=67)]
         public BusCommType_Type BusCommType {
+            get {
+                return this.busCommTypeField;
+            }
             set {
                 this.busCommTypeField = value;
             }
@@ -691,6 +895,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlArrayAttribute(Order=68)]
         [System.Xml.Serialization.XmlArrayItemAttribute("AutoUndrwrtInfoRec", IsNullable=false)]
         public AutoUndrwrtInfoRec_CType[] AutoUndrwrtArray {
+            get {
+                return this.autoUndrwrtArrayField;
+            }
             set {
                 this.autoUndrwrtArrayField = value;
             }
@@ -701,6 +908,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=69)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -713,6 +923,9 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=70)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
