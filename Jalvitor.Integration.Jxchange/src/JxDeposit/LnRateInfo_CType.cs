@@ -161,6 +161,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public UseRateCarryOvrs_Type UseRateCarryOvrs {
+            get {
+                return this.useRateCarryOvrsField;
+            }
             set {
                 this.useRateCarryOvrsField = value;
                 this.RaisePropertyChanged("UseRateCarryOvrs");
@@ -169,6 +172,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public RateVarCode_Type RateVarCode {
+            get {
+                return this.rateVarCodeField;
+            }
             set {
                 this.rateVarCodeField = value;
                 this.RaisePropertyChanged("RateVarCode");
@@ -181,6 +187,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public RateVar_Type RateVar {
+            get {
+                return this.rateVarField;
+            }
             set {
                 this.rateVarField = value;
                 this.RaisePropertyChanged("RateVar");
@@ -189,6 +198,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public RateRoundToPct_Type RateRoundToPct {
+            get {
+                return this.rateRoundToPctField;
+            }
             set {
                 this.rateRoundToPctField = value;
                 this.RaisePropertyChanged("RateRoundToPct");
@@ -197,6 +209,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public RateRoundMthd_Type RateRoundMthd {
+            get {
+                return this.rateRoundMthdField;
+            }
             set {
                 this.rateRoundMthdField = value;
                 this.RaisePropertyChanged("RateRoundMthd");
@@ -205,6 +220,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public RateRevTermUnits_Type RateRevTermUnits {
+            get {
+                return this.rateRevTermUnitsField;
+            }
             set {
                 this.rateRevTermUnitsField = value;
                 this.RaisePropertyChanged("RateRevTermUnits");
@@ -213,6 +231,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public RateRevTerm_Type RateRevTerm {
+            get {
+                return this.rateRevTermField;
+            }
             set {
                 this.rateRevTermField = value;
                 this.RaisePropertyChanged("RateRevTerm");
@@ -221,6 +242,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public RateRevDt_Type RateRevDt {
+            get {
+                return this.rateRevDtField;
+            }
             set {
                 this.rateRevDtField = value;
                 this.RaisePropertyChanged("RateRevDt");
@@ -229,6 +253,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public RateIdxNum_Type RateIdxNum {
+            get {
+                return this.rateIdxNumField;
+            }
             set {
                 this.rateIdxNumField = value;
                 this.RaisePropertyChanged("RateIdxNum");
@@ -237,6 +264,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public RateFlr_Type RateFlr {
+            get {
+                return this.rateFlrField;
+            }
             set {
                 this.rateFlrField = value;
                 this.RaisePropertyChanged("RateFlr");
@@ -245,6 +275,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public RateCeil_Type RateCeil {
+            get {
+                return this.rateCeilField;
+            }
             set {
                 this.rateCeilField = value;
                 this.RaisePropertyChanged("RateCeil");
@@ -257,6 +290,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public RateCapUp_Type RateCapUp {
+            get {
+                return this.rateCapUpField;
+            }
             set {
                 this.rateCapUpField = value;
                 this.RaisePropertyChanged("RateCapUp");
@@ -265,6 +301,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public RateCapRevTermUnits_Type RateCapRevTermUnits {
+            get {
+                return this.rateCapRevTermUnitsField;
+            }
             set {
                 this.rateCapRevTermUnitsField = value;
                 this.RaisePropertyChanged("RateCapRevTermUnits");
@@ -273,6 +312,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public RateCapRevTerm_Type RateCapRevTerm {
+            get {
+                return this.rateCapRevTermField;
+            }
             set {
                 this.rateCapRevTermField = value;
                 this.RaisePropertyChanged("RateCapRevTerm");
@@ -281,6 +323,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
         public RateCapRevDt_Type RateCapRevDt {
+            get {
+                return this.rateCapRevDtField;
+            }
             set {
                 this.rateCapRevDtField = value;
                 this.RaisePropertyChanged("RateCapRevDt");
@@ -289,6 +334,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
         public RateCapDown_Type RateCapDown {
+            get {
+                return this.rateCapDownField;
+            }
             set {
                 this.rateCapDownField = value;
                 this.RaisePropertyChanged("RateCapDown");
@@ -297,6 +345,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
         public RateBegCapPeriod_Type RateBegCapPeriod {
+            get {
+                return this.rateBegCapPeriodField;
+            }
             set {
                 this.rateBegCapPeriodField = value;
                 this.RaisePropertyChanged("RateBegCapPeriod");
@@ -305,6 +356,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
         public RateBeforeDlq_Type RateBeforeDlq {
+            get {
+                return this.rateBeforeDlqField;
+            }
             set {
                 this.rateBeforeDlqField = value;
                 this.RaisePropertyChanged("RateBeforeDlq");
@@ -313,6 +367,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
         public PrevIdxVal_Type PrevIdxVal {
+            get {
+                return this.prevIdxValField;
+            }
             set {
                 this.prevIdxValField = value;
                 this.RaisePropertyChanged("PrevIdxVal");
@@ -325,6 +382,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
         public PrevCarryOvrSign_Type PrevCarryOvrSign {
+            get {
+                return this.prevCarryOvrSignField;
+            }
             set {
                 this.prevCarryOvrSignField = value;
                 this.RaisePropertyChanged("PrevCarryOvrSign");
@@ -333,6 +393,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
         public PrevCarryOvr_Type PrevCarryOvr {
+            get {
+                return this.prevCarryOvrField;
+            }
             set {
                 this.prevCarryOvrField = value;
                 this.RaisePropertyChanged("PrevCarryOvr");
@@ -341,6 +404,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
         public OrigRate_Type OrigRate {
+            get {
+                return this.origRateField;
+            }
             set {
                 this.origRateField = value;
                 this.RaisePropertyChanged("OrigRate");
@@ -349,6 +415,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
         public OrigIdxVal_Type OrigIdxVal {
+            get {
+                return this.origIdxValField;
+            }
             set {
                 this.origIdxValField = value;
                 this.RaisePropertyChanged("OrigIdxVal");
@@ -357,6 +426,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
         public NewPrevRateChgDt_Type NewPrevRateChgDt {
+            get {
+                return this.newPrevRateChgDtField;
+            }
             set {
                 this.newPrevRateChgDtField = value;
                 this.RaisePropertyChanged("NewPrevRateChgDt");
@@ -365,6 +437,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
         public NewPrevRate_Type NewPrevRate {
+            get {
+                return this.newPrevRateField;
+            }
             set {
                 this.newPrevRateField = value;
                 this.RaisePropertyChanged("NewPrevRate");
@@ -373,6 +448,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
         public NewIdxVal_Type NewIdxVal {
+            get {
+                return this.newIdxValField;
+            }
             set {
                 this.newIdxValField = value;
                 this.RaisePropertyChanged("NewIdxVal");
@@ -381,6 +459,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=26)]
         public NewCarryOvrSign_Type NewCarryOvrSign {
+            get {
+                return this.newCarryOvrSignField;
+            }
             set {
                 this.newCarryOvrSignField = value;
                 this.RaisePropertyChanged("NewCarryOvrSign");
@@ -389,6 +470,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
         public NewCarryOvr_Type NewCarryOvr {
+            get {
+                return this.newCarryOvrField;
+            }
             set {
                 this.newCarryOvrField = value;
                 this.RaisePropertyChanged("NewCarryOvr");
@@ -397,6 +481,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
         public MatRate_Type MatRate {
+            get {
+                return this.matRateField;
+            }
             set {
                 this.matRateField = value;
                 this.RaisePropertyChanged("MatRate");
@@ -405,6 +492,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
         public MatGraceDays_Type MatGraceDays {
+            get {
+                return this.matGraceDaysField;
+            }
             set {
                 this.matGraceDaysField = value;
                 this.RaisePropertyChanged("MatGraceDays");
@@ -413,6 +503,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
         public DlqRateMarginSign_Type DlqRateMarginSign {
+            get {
+                return this.dlqRateMarginSignField;
+            }
             set {
                 this.dlqRateMarginSignField = value;
                 this.RaisePropertyChanged("DlqRateMarginSign");
@@ -421,6 +514,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
         public DlqRateMargin_Type DlqRateMargin {
+            get {
+                return this.dlqRateMarginField;
+            }
             set {
                 this.dlqRateMarginField = value;
                 this.RaisePropertyChanged("DlqRateMargin");
@@ -429,6 +525,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
         public DlqRateIdxNum_Type DlqRateIdxNum {
+            get {
+                return this.dlqRateIdxNumField;
+            }
             set {
                 this.dlqRateIdxNumField = value;
                 this.RaisePropertyChanged("DlqRateIdxNum");
@@ -437,6 +536,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
         public DlqRateDays_Type DlqRateDays {
+            get {
+                return this.dlqRateDaysField;
+            }
             set {
                 this.dlqRateDaysField = value;
                 this.RaisePropertyChanged("DlqRateDays");
@@ -445,6 +547,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=34)]
         public DlqRate_Type DlqRate {
+            get {
+                return this.dlqRateField;
+            }
             set {
                 this.dlqRateField = value;
                 this.RaisePropertyChanged("DlqRate");
@@ -453,6 +558,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=35)]
         public DaysBeforeRateChg_Type DaysBeforeRateChg {
+            get {
+                return this.daysBeforeRateChgField;
+            }
             set {
                 this.daysBeforeRateChgField = value;
                 this.RaisePropertyChanged("DaysBeforeRateChg");
@@ -461,6 +569,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
         public CurIdx_Type CurIdx {
+            get {
+                return this.curIdxField;
+            }
             set {
                 this.curIdxField = value;
                 this.RaisePropertyChanged("CurIdx");
@@ -469,6 +580,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=37)]
         public CurCarryOvrSign_Type CurCarryOvrSign {
+            get {
+                return this.curCarryOvrSignField;
+            }
             set {
                 this.curCarryOvrSignField = value;
                 this.RaisePropertyChanged("CurCarryOvrSign");
@@ -477,6 +591,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=38)]
         public CurCarryOvr_Type CurCarryOvr {
+            get {
+                return this.curCarryOvrField;
+            }
             set {
                 this.curCarryOvrField = value;
                 this.RaisePropertyChanged("CurCarryOvr");
@@ -485,6 +602,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=39)]
         public ConvVarCode_Type ConvVarCode {
+            get {
+                return this.convVarCodeField;
+            }
             set {
                 this.convVarCodeField = value;
                 this.RaisePropertyChanged("ConvVarCode");
@@ -493,6 +613,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=40)]
         public ConvVar_Type ConvVar {
+            get {
+                return this.convVarField;
+            }
             set {
                 this.convVarField = value;
                 this.RaisePropertyChanged("ConvVar");
@@ -501,6 +624,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=41)]
         public ConvIdxNum_Type ConvIdxNum {
+            get {
+                return this.convIdxNumField;
+            }
             set {
                 this.convIdxNumField = value;
                 this.RaisePropertyChanged("ConvIdxNum");
@@ -509,6 +635,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=42)]
         public ConvARMExpDt_Type ConvARMExpDt {
+            get {
+                return this.convARMExpDtField;
+            }
             set {
                 this.convARMExpDtField = value;
                 this.RaisePropertyChanged("ConvARMExpDt");
@@ -517,6 +646,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=43)]
         public ConvARMCode_Type ConvARMCode {
+            get {
+                return this.convARMCodeField;
+            }
             set {
                 this.convARMCodeField = value;
                 this.RaisePropertyChanged("ConvARMCode");
@@ -530,6 +662,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=44)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -538,6 +673,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=45)]
         public RateSpread_Type RateSpread {
+            get {
+                return this.rateSpreadField;
+            }
             set {
                 this.rateSpreadField = value;
                 this.RaisePropertyChanged("RateSpread");
@@ -546,6 +684,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=46)]
         public TeaserRateCode_Type TeaserRateCode {
+            get {
+                return this.teaserRateCodeField;
+            }
             set {
                 this.teaserRateCodeField = value;
                 this.RaisePropertyChanged("TeaserRateCode");
@@ -558,6 +699,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=47)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
                 this.RaisePropertyChanged("Ver_2");
@@ -566,6 +710,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=48)]
         public RateRevDayOfMonth_Type RateRevDayOfMonth {
+            get {
+                return this.rateRevDayOfMonthField;
+            }
             set {
                 this.rateRevDayOfMonthField = value;
                 this.RaisePropertyChanged("RateRevDayOfMonth");
@@ -580,6 +727,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         [System.Xml.Serialization.XmlArrayAttribute(Order=49)]
         [System.Xml.Serialization.XmlArrayItemAttribute("LnTierRateInfoRec", IsNullable=false)]
         public LnTierRateInfoRec_CType[] LnTierRateArray {
+            get {
+                return this.lnTierRateArrayField;
+            }
             set {
                 this.lnTierRateArrayField = value;
                 this.RaisePropertyChanged("LnTierRateArray");
@@ -591,6 +741,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=50)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
                 this.RaisePropertyChanged("Ver_3");
@@ -599,6 +752,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=51)]
         public ConvFixRateExpDt_Type ConvFixRateExpDt {
+            get {
+                return this.convFixRateExpDtField;
+            }
             set {
                 this.convFixRateExpDtField = value;
                 this.RaisePropertyChanged("ConvFixRateExpDt");
@@ -611,6 +767,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=52)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
                 this.RaisePropertyChanged("Ver_4");
@@ -619,6 +778,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=53)]
         public PenAnnPctIdxNum_Type PenAnnPctIdxNum {
+            get {
+                return this.penAnnPctIdxNumField;
+            }
             set {
                 this.penAnnPctIdxNumField = value;
                 this.RaisePropertyChanged("PenAnnPctIdxNum");
@@ -627,6 +789,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=54)]
         public PenAnnPctRate_Type PenAnnPctRate {
+            get {
+                return this.penAnnPctRateField;
+            }
             set {
                 this.penAnnPctRateField = value;
                 this.RaisePropertyChanged("PenAnnPctRate");
@@ -635,6 +800,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=55)]
         public PenNotDays_Type PenNotDays {
+            get {
+                return this.penNotDaysField;
+            }
             set {
                 this.penNotDaysField = value;
                 this.RaisePropertyChanged("PenNotDays");
@@ -643,6 +811,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=56)]
         public PenEffDays_Type PenEffDays {
+            get {
+                return this.penEffDaysField;
+            }
             set {
                 this.penEffDaysField = value;
                 this.RaisePropertyChanged("PenEffDays");
@@ -651,6 +822,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=57)]
         public PenRevTerm_Type PenRevTerm {
+            get {
+                return this.penRevTermField;
+            }
             set {
                 this.penRevTermField = value;
                 this.RaisePropertyChanged("PenRevTerm");
@@ -659,6 +833,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=58)]
         public PenRevTermUnits_Type PenRevTermUnits {
+            get {
+                return this.penRevTermUnitsField;
+            }
             set {
                 this.penRevTermUnitsField = value;
                 this.RaisePropertyChanged("PenRevTermUnits");
@@ -667,6 +844,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=59)]
         public Ver_5_CType Ver_5 {
+            get {
+                return this.ver_5Field;
+            }
             set {
                 this.ver_5Field = value;
                 this.RaisePropertyChanged("Ver_5");
@@ -679,6 +859,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=60)]
         public LnCapRate_Type LnCapRate {
+            get {
+                return this.lnCapRateField;
+            }
             set {
                 this.lnCapRateField = value;
                 this.RaisePropertyChanged("LnCapRate");
@@ -687,6 +870,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=61)]
         public Ver_6_CType Ver_6 {
+            get {
+                return this.ver_6Field;
+            }
             set {
                 this.ver_6Field = value;
                 this.RaisePropertyChanged("Ver_6");
@@ -699,6 +885,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=62)]
         public PrtRateChgNotCode_Type PrtRateChgNotCode {
+            get {
+                return this.prtRateChgNotCodeField;
+            }
             set {
                 this.prtRateChgNotCodeField = value;
                 this.RaisePropertyChanged("PrtRateChgNotCode");
@@ -707,6 +896,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=63)]
         public InitARMNotType_Type InitARMNotType {
+            get {
+                return this.initARMNotTypeField;
+            }
             set {
                 this.initARMNotTypeField = value;
                 this.RaisePropertyChanged("InitARMNotType");
@@ -715,6 +907,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=64)]
         public DaysInitARMNot_Type DaysInitARMNot {
+            get {
+                return this.daysInitARMNotField;
+            }
             set {
                 this.daysInitARMNotField = value;
                 this.RaisePropertyChanged("DaysInitARMNot");
@@ -723,6 +918,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=65)]
         public Ver_7_CType Ver_7 {
+            get {
+                return this.ver_7Field;
+            }
             set {
                 this.ver_7Field = value;
                 this.RaisePropertyChanged("Ver_7");
@@ -731,6 +929,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=66)]
         public LastRePriceDt_Type LastRePriceDt {
+            get {
+                return this.lastRePriceDtField;
+            }
             set {
                 this.lastRePriceDtField = value;
                 this.RaisePropertyChanged("LastRePriceDt");
@@ -739,6 +940,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=67)]
         public Ver_8_CType Ver_8 {
+            get {
+                return this.ver_8Field;
+            }
             set {
                 this.ver_8Field = value;
                 this.RaisePropertyChanged("Ver_8");
@@ -752,6 +956,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=68)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");
@@ -800,6 +1007,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -811,6 +1021,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -823,6 +1036,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -863,6 +1079,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -871,6 +1090,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -883,6 +1105,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -914,6 +1139,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -922,6 +1150,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -934,6 +1165,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");

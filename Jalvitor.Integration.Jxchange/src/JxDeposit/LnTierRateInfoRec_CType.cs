@@ -21,6 +21,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -28,6 +31,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -40,6 +46,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 // The event fires on every assignment, even when the new value equals the old one.
@@ -78,6 +87,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -85,6 +97,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -92,6 +107,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -138,6 +156,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public LnTierRateText_Type LnTierRateText {
+            get {
+                return this.lnTierRateTextField;
+            }
             set {
                 this.lnTierRateTextField = value;
             }
@@ -145,6 +166,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public LnTierRateIdxNum_Type LnTierRateIdxNum {
+            get {
+                return this.lnTierRateIdxNumField;
+            }
             set {
                 this.lnTierRateIdxNumField = value;
             }
@@ -152,6 +176,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public LnTierRate_Type LnTierRate {
+            get {
+                return this.lnTierRateField;
+            }
             set {
                 this.lnTierRateField = value;
                 // Listeners learn that the rate object was replaced. Later changes inside the new
@@ -162,6 +189,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public LnTierRateBal_Type LnTierRateBal {
+            get {
+                return this.lnTierRateBalField;
+            }
             set {
                 this.lnTierRateBalField = value;
                 this.RaisePropertyChanged("LnTierRateBal");
@@ -170,6 +200,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public AccrMeth_Type AccrMeth {
+            get {
+                return this.accrMethField;
+            }
             set {
                 this.accrMethField = value;
             }
@@ -181,6 +214,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -192,6 +228,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -225,6 +264,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -232,6 +274,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -239,6 +284,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -271,6 +319,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -278,6 +329,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -285,6 +339,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -313,6 +370,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -320,6 +380,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -327,6 +390,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -359,6 +425,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -366,6 +435,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -373,6 +445,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -401,6 +476,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -408,6 +486,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -420,6 +501,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -451,6 +535,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -458,6 +545,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -465,6 +555,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -497,6 +590,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -504,6 +600,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -511,6 +610,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -543,6 +645,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -550,6 +655,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -557,6 +665,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -588,6 +699,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -595,6 +709,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -602,6 +719,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -634,6 +754,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -641,6 +764,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -648,6 +774,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -679,6 +808,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -686,6 +818,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -693,6 +828,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -725,6 +863,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -732,6 +873,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -739,6 +883,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -770,6 +917,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -777,6 +927,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -784,6 +937,9 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");

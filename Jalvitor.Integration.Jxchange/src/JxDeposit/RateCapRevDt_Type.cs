@@ -15,9 +15,13 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
             }
         }
 
@@ -25,9 +29,13 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
             }
         }
 
@@ -35,9 +43,13 @@ namespace Jalvitor.Integration.Jxchange.JxDeposit
 
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
             }
         }
 
