@@ -483,27 +483,39 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
-	            		
+			    this.jHANullField = value;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
-	            		
+			    this.rstrField = value;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
-	            		
+			    this.valueField = value;
 			}
 		}
 		

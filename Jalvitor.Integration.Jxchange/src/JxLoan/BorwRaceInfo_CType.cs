@@ -33,7 +33,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
@@ -42,7 +46,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -52,7 +60,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -92,13 +104,21 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -108,7 +128,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -137,19 +161,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -178,19 +214,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -224,13 +272,21 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -241,7 +297,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set{
+                this.valueField = value;
             }
         }
 
@@ -274,19 +334,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set{
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -315,19 +387,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -359,19 +443,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -405,19 +501,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -450,19 +558,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -491,19 +611,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set{
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set{
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set{
+                this.valueField = value;
             }
         }
 
@@ -536,19 +668,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -577,19 +721,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -618,19 +774,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
 
@@ -678,7 +846,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public BorwRaceType_Type BorwRaceType {
+            get {
+                return this.borwRaceTypeField;
+            }
             set {
+                this.borwRaceTypeField = value;
             }
         }
         
@@ -689,7 +861,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public BorwRaceCode_Type BorwRaceCode {
+            get {
+                return this.borwRaceCodeField;
+            }
             set {
+                this.borwRaceCodeField = value;
             }
         }
         
@@ -700,13 +876,21 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public BorwRaceDesc_Type BorwRaceDesc {
+            get {
+                return this.borwRaceDescField;
+            }
             set {
+                this.borwRaceDescField = value;
             }
         }
         
@@ -716,7 +900,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
             }
         }
         
@@ -727,7 +915,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
             }
         }
 

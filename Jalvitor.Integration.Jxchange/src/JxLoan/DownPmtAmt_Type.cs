@@ -24,6 +24,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -32,6 +35,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -40,6 +46,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }

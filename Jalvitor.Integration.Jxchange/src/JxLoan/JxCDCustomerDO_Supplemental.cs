@@ -218,32 +218,52 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public ComName_Type ComName
         {
+            get
+            {
+                return this.comNameField;
+            }
             set
             {
+                this.comNameField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public FirstName_Type FirstName
         {
+            get
+            {
+                return this.firstNameField;
+            }
             set
             {
+                this.firstNameField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public MiddleName_Type MiddleName
         {
+            get
+            {
+                return this.middleNameField;
+            }
             set
             {
+                this.middleNameField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public LastName_Type LastName
         {
+            get
+            {
+                return this.lastNameField;
+            }
             set
             {
+                this.lastNameField = value;
             }
         }
 
@@ -253,16 +273,26 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public x_PersonName_CType x_PersonName
         {
+            get
+            {
+                return this.x_PersonNameField;
+            }
             set
             {
+                this.x_PersonNameField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
             }
         }
 
@@ -272,8 +302,13 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
             }
         }
 
@@ -304,32 +339,52 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string SrchType
         {
+            get
+            {
+                return this.srchTypeField;
+            }
             set
             {
+                this.srchTypeField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
             }
         }
 
@@ -360,32 +415,52 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string SrchType
         {
+            get
+            {
+                return this.srchTypeField;
+            }
             set
             {
+                this.srchTypeField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
             }
         }
 
@@ -416,32 +491,52 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string SrchType
         {
+            get
+            {
+                return this.srchTypeField;
+            }
             set
             {
+                this.srchTypeField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
             }
         }
 

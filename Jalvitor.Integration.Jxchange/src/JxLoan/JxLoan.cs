@@ -451,17 +451,20 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
         public UserDefTxt_Type UserDefTxt {
-            set {}
+            get { return this.userDefTxtField; }
+            set { this.userDefTxtField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
         public UserDefCode_Type UserDefCode {
-            set {}
+            get { return this.userDefCodeField; }
+            set { this.userDefCodeField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
         public UserDefDesc_Type UserDefDesc {
-            set {}
+            get { return this.userDefDescField; }
+            set { this.userDefDescField = value; }
         }
         
         /// <summary>
@@ -470,7 +473,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
         public UserDefDt_Type UserDefDt {
-            set {}
+            get { return this.userDefDtField; }
+            set { this.userDefDtField = value; }
         }
         
         /// <summary>
@@ -479,17 +483,20 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
         public UserDefInfo_Type UserDefInfo1 {
-            set {}
+            get { return this.userDefInfo1Field; }
+            set { this.userDefInfo1Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
         public UserDefInfo_Type UserDefInfo2 {
-            set {}
+            get { return this.userDefInfo2Field; }
+            set { this.userDefInfo2Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
         public UserDefInfo_Type UserDefInfo3 {
-            set {}
+            get { return this.userDefInfo3Field; }
+            set { this.userDefInfo3Field = value; }
         }
         
         /// <summary>
@@ -498,7 +505,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_1_CType Ver_1 {
-            set {}
+            get { return this.ver_1Field; }
+            set { this.ver_1Field = value; }
         }
         
         /// <summary>
@@ -508,8 +516,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=8)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             // A null or empty array writes nothing here.
-            set {}
+            set { this.anyField = value; }
         }
 
         /// <summary>
@@ -538,12 +549,14 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set {}
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set {}
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         /// <summary>
@@ -552,7 +565,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set {}
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -577,17 +591,20 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set {}
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set {}
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set {}
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -612,17 +629,20 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set {}
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set {}
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set {}
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

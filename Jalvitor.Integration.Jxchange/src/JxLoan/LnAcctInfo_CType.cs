@@ -225,6 +225,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(IsNullable=true, Order=0)]
         public WatchListCode_Type WatchListCode {
+            get {
+                return this.watchListCodeField;
+            }
             set {
                 this.watchListCodeField = value;
                 this.RaisePropertyChanged("WatchListCode");
@@ -233,6 +236,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=1)]
         public VehicleId_Type VehicleId {
+            get {
+                return this.vehicleIdField;
+            }
             set {
                 this.vehicleIdField = value;
                 this.RaisePropertyChanged("VehicleId");
@@ -247,6 +253,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         [XmlArray(Order=2)]
         [XmlArrayItem("UserDefInfo")]
         public UserDefInfo_CType[] UserDefInfoArray {
+            get {
+                return this.userDefInfoArrayField;
+            }
             set {
                 this.userDefInfoArrayField = value;
                 this.RaisePropertyChanged("UserDefInfoArray");
@@ -259,6 +268,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(IsNullable=true, Order=3)]
         public TitleNeeded_Type TitleNeeded {
+            get {
+                return this.titleNeededField;
+            }
             set {
                 this.titleNeededField = value;
                 this.RaisePropertyChanged("TitleNeeded");
@@ -267,6 +279,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=4)]
         public SubPrimeLnCode_Type SubPrimeLnCode {
+            get {
+                return this.subPrimeLnCodeField;
+            }
             set {
                 this.subPrimeLnCodeField = value;
                 this.RaisePropertyChanged("SubPrimeLnCode");
@@ -275,6 +290,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=5)]
         public StudentLnCode_Type StudentLnCode {
+            get {
+                return this.studentLnCodeField;
+            }
             set {
                 this.studentLnCodeField = value;
                 this.RaisePropertyChanged("StudentLnCode");
@@ -283,6 +301,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=6)]
         public State_Type State {
+            get {
+                return this.stateField;
+            }
             set {
                 this.stateField = value;
                 this.RaisePropertyChanged("State");
@@ -291,6 +312,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=7)]
         public RstrAdvaOvrLmt_Type RstrAdvaOvrLmt {
+            get {
+                return this.rstrAdvaOvrLmtField;
+            }
             set {
                 this.rstrAdvaOvrLmtField = value;
                 this.RaisePropertyChanged("RstrAdvaOvrLmt");
@@ -299,6 +323,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=8)]
         public RstrAdva_Type RstrAdva {
+            get {
+                return this.rstrAdvaField;
+            }
             set {
                 this.rstrAdvaField = value;
                 this.RaisePropertyChanged("RstrAdva");
@@ -307,6 +334,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=9)]
         public RewriteToLnAcctId_Type RewriteToLnAcctId {
+            get {
+                return this.rewriteToLnAcctIdField;
+            }
             set {
                 this.rewriteToLnAcctIdField = value;
                 this.RaisePropertyChanged("RewriteToLnAcctId");
@@ -315,6 +345,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=10)]
         public RestructuredDr_Type RestructuredDr {
+            get {
+                return this.restructuredDrField;
+            }
             set {
                 this.restructuredDrField = value;
                 this.RaisePropertyChanged("RestructuredDr");
@@ -323,6 +356,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=11)]
         public RelAcctType_Type RelAcctType {
+            get {
+                return this.relAcctTypeField;
+            }
             set {
                 this.relAcctTypeField = value;
                 this.RaisePropertyChanged("RelAcctType");
@@ -331,6 +367,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=12)]
         public RelAcctId_Type RelAcctId {
+            get {
+                return this.relAcctIdField;
+            }
             set {
                 this.relAcctIdField = value;
                 this.RaisePropertyChanged("RelAcctId");
@@ -339,6 +378,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=13)]
         public PurpCode_Type PurpCode {
+            get {
+                return this.purpCodeField;
+            }
             set {
                 this.purpCodeField = value;
                 this.RaisePropertyChanged("PurpCode");
@@ -347,6 +389,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=14)]
         public PtPaid_Type PtPaid {
+            get {
+                return this.ptPaidField;
+            }
             set {
                 this.ptPaidField = value;
                 this.RaisePropertyChanged("PtPaid");
@@ -355,6 +400,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=15)]
         public PrtRcpt_Type PrtRcpt {
+            get {
+                return this.prtRcptField;
+            }
             set {
                 this.prtRcptField = value;
                 this.RaisePropertyChanged("PrtRcpt");
@@ -363,6 +411,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=16)]
         public PrtPastDueNotCode_Type PrtPastDueNotCode {
+            get {
+                return this.prtPastDueNotCodeField;
+            }
             set {
                 this.prtPastDueNotCodeField = value;
                 this.RaisePropertyChanged("PrtPastDueNotCode");
@@ -371,6 +422,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=17)]
         public PrtCouponBook_Type PrtCouponBook {
+            get {
+                return this.prtCouponBookField;
+            }
             set {
                 this.prtCouponBookField = value;
                 this.RaisePropertyChanged("PrtCouponBook");
@@ -379,6 +433,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=18)]
         public PrtBilNotCode_Type PrtBilNotCode {
+            get {
+                return this.prtBilNotCodeField;
+            }
             set {
                 this.prtBilNotCodeField = value;
                 this.RaisePropertyChanged("PrtBilNotCode");
@@ -387,6 +444,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=19)]
         public PrevStat_Type PrevStat {
+            get {
+                return this.prevStatField;
+            }
             set {
                 this.prevStatField = value;
                 this.RaisePropertyChanged("PrevStat");
@@ -395,6 +455,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=20)]
         public PrePmtPenCode_Type PrePmtPenCode {
+            get {
+                return this.prePmtPenCodeField;
+            }
             set {
                 this.prePmtPenCodeField = value;
                 this.RaisePropertyChanged("PrePmtPenCode");
@@ -403,6 +466,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=21)]
         public PayoffPend_Type PayoffPend {
+            get {
+                return this.payoffPendField;
+            }
             set {
                 this.payoffPendField = value;
                 this.RaisePropertyChanged("PayoffPend");
@@ -411,6 +477,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=22)]
         public PartIdNum_Type PartIdNum {
+            get {
+                return this.partIdNumField;
+            }
             set {
                 this.partIdNumField = value;
                 this.RaisePropertyChanged("PartIdNum");
@@ -419,6 +488,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=23)]
         public OrigPartPct_Type OrigPartPct {
+            get {
+                return this.origPartPctField;
+            }
             set {
                 this.origPartPctField = value;
                 this.RaisePropertyChanged("OrigPartPct");
@@ -427,6 +499,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=24)]
         public OrigLnToValRatio_Type OrigLnToValRatio {
+            get {
+                return this.origLnToValRatioField;
+            }
             set {
                 this.origLnToValRatioField = value;
                 this.RaisePropertyChanged("OrigLnToValRatio");
@@ -435,6 +510,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=25)]
         public LateChgCode_Type LateChgCode {
+            get {
+                return this.lateChgCodeField;
+            }
             set {
                 this.lateChgCodeField = value;
                 this.RaisePropertyChanged("LateChgCode");
@@ -443,6 +521,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=26)]
         public IncCombStmt_Type IncCombStmt {
+            get {
+                return this.incCombStmtField;
+            }
             set {
                 this.incCombStmtField = value;
                 this.RaisePropertyChanged("IncCombStmt");
@@ -451,6 +532,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=27)]
         public HldMailCode_Type HldMailCode {
+            get {
+                return this.hldMailCodeField;
+            }
             set {
                 this.hldMailCodeField = value;
                 this.RaisePropertyChanged("HldMailCode");
@@ -459,6 +543,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=28)]
         public HighRiskCust_Type HighRiskCust {
+            get {
+                return this.highRiskCustField;
+            }
             set {
                 this.highRiskCustField = value;
                 this.RaisePropertyChanged("HighRiskCust");
@@ -467,6 +554,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=29)]
         public ForcedPlaceInsur_Type ForcedPlaceInsur {
+            get {
+                return this.forcedPlaceInsurField;
+            }
             set {
                 this.forcedPlaceInsurField = value;
                 this.RaisePropertyChanged("ForcedPlaceInsur");
@@ -475,6 +565,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=30)]
         public ExmnrClsfCode_Type ExmnrClsfCode {
+            get {
+                return this.exmnrClsfCodeField;
+            }
             set {
                 this.exmnrClsfCodeField = value;
                 this.RaisePropertyChanged("ExmnrClsfCode");
@@ -483,6 +576,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=31)]
         public ExclAutoNonAccr_Type ExclAutoNonAccr {
+            get {
+                return this.exclAutoNonAccrField;
+            }
             set {
                 this.exclAutoNonAccrField = value;
                 this.RaisePropertyChanged("ExclAutoNonAccr");
@@ -491,6 +587,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=32)]
         public DeptCode_Type DeptCode {
+            get {
+                return this.deptCodeField;
+            }
             set {
                 this.deptCodeField = value;
                 this.RaisePropertyChanged("DeptCode");
@@ -499,6 +598,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=33)]
         public CurLnToValRatio_Type CurLnToValRatio {
+            get {
+                return this.curLnToValRatioField;
+            }
             set {
                 this.curLnToValRatioField = value;
                 this.RaisePropertyChanged("CurLnToValRatio");
@@ -507,6 +609,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=34)]
         public CrRatingCode_Type CrRatingCode {
+            get {
+                return this.crRatingCodeField;
+            }
             set {
                 this.crRatingCodeField = value;
                 this.RaisePropertyChanged("CrRatingCode");
@@ -515,6 +620,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=35)]
         public CouponBookTerm_Type CouponBookTerm {
+            get {
+                return this.couponBookTermField;
+            }
             set {
                 this.couponBookTermField = value;
                 this.RaisePropertyChanged("CouponBookTerm");
@@ -523,6 +631,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=36)]
         public CollatCode_Type CollatCode {
+            get {
+                return this.collatCodeField;
+            }
             set {
                 this.collatCodeField = value;
                 this.RaisePropertyChanged("CollatCode");
@@ -531,6 +642,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=37)]
         public ClsOnZeroBal_Type ClsOnZeroBal {
+            get {
+                return this.clsOnZeroBalField;
+            }
             set {
                 this.clsOnZeroBalField = value;
                 this.RaisePropertyChanged("ClsOnZeroBal");
@@ -539,6 +653,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=38)]
         public CalcPartPct_Type CalcPartPct {
+            get {
+                return this.calcPartPctField;
+            }
             set {
                 this.calcPartPctField = value;
                 this.RaisePropertyChanged("CalcPartPct");
@@ -547,6 +664,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=39)]
         public BadChkRecv_Type BadChkRecv {
+            get {
+                return this.badChkRecvField;
+            }
             set {
                 this.badChkRecvField = value;
                 this.RaisePropertyChanged("BadChkRecv");
@@ -555,6 +675,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=40)]
         public AnnIncmAmt_Type AnnIncmAmt {
+            get {
+                return this.annIncmAmtField;
+            }
             set {
                 this.annIncmAmtField = value;
                 this.RaisePropertyChanged("AnnIncmAmt");
@@ -563,6 +686,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=41)]
         public AcctClsfCode_Type AcctClsfCode {
+            get {
+                return this.acctClsfCodeField;
+            }
             set {
                 this.acctClsfCodeField = value;
                 this.RaisePropertyChanged("AcctClsfCode");
@@ -571,6 +697,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=42)]
         public HldAcctType_Type HldAcctType {
+            get {
+                return this.hldAcctTypeField;
+            }
             set {
                 this.hldAcctTypeField = value;
                 this.RaisePropertyChanged("HldAcctType");
@@ -579,6 +708,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=43)]
         public HldAcctId_Type HldAcctId {
+            get {
+                return this.hldAcctIdField;
+            }
             set {
                 this.hldAcctIdField = value;
                 this.RaisePropertyChanged("HldAcctId");
@@ -592,6 +724,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(Order=44)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -605,6 +740,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         [XmlArray(Order=45)]
         [XmlArrayItem("BorwInfo")]
         public BorwInfo_CType[] BorwInfoArray {
+            get {
+                return this.borwInfoArrayField;
+            }
             set {
                 this.borwInfoArrayField = value;
                 this.RaisePropertyChanged("BorwInfoArray");
@@ -617,6 +755,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         [XmlArray(Order=46)]
         [XmlArrayItem("LnClsInfo")]
         public LnClsInfo_CType[] LnClsInfoArray {
+            get {
+                return this.lnClsInfoArrayField;
+            }
             set {
                 this.lnClsInfoArrayField = value;
                 this.RaisePropertyChanged("LnClsInfoArray");
@@ -628,6 +769,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(IsNullable=true, Order=47)]
         public LOCAcctId_Type LOCAcctId {
+            get {
+                return this.lOCAcctIdField;
+            }
             set {
                 this.lOCAcctIdField = value;
                 this.RaisePropertyChanged("LOCAcctId");
@@ -636,6 +780,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=48)]
         public LOCCustId_Type LOCCustId {
+            get {
+                return this.lOCCustIdField;
+            }
             set {
                 this.lOCCustIdField = value;
                 this.RaisePropertyChanged("LOCCustId");
@@ -644,6 +791,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=49)]
         public CombLTV_Type CombLTV {
+            get {
+                return this.combLTVField;
+            }
             set {
                 this.combLTVField = value;
                 this.RaisePropertyChanged("CombLTV");
@@ -652,6 +802,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=50)]
         public CurrencyCode_Type CurrencyCode {
+            get {
+                return this.currencyCodeField;
+            }
             set {
                 this.currencyCodeField = value;
                 this.RaisePropertyChanged("CurrencyCode");
@@ -660,6 +813,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=51)]
         public CrScoreId_Type CrScoreId {
+            get {
+                return this.crScoreIdField;
+            }
             set {
                 this.crScoreIdField = value;
                 this.RaisePropertyChanged("CrScoreId");
@@ -668,6 +824,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=52)]
         public CrScoreCode_Type CrScoreCode {
+            get {
+                return this.crScoreCodeField;
+            }
             set {
                 this.crScoreCodeField = value;
                 this.RaisePropertyChanged("CrScoreCode");
@@ -676,6 +835,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=53)]
         public TotDownPmtAmt_Type TotDownPmtAmt {
+            get {
+                return this.totDownPmtAmtField;
+            }
             set {
                 this.totDownPmtAmtField = value;
                 this.RaisePropertyChanged("TotDownPmtAmt");
@@ -684,6 +846,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=54)]
         public ExcLndPlcyCode_Type ExcLndPlcyCode {
+            get {
+                return this.excLndPlcyCodeField;
+            }
             set {
                 this.excLndPlcyCodeField = value;
                 this.RaisePropertyChanged("ExcLndPlcyCode");
@@ -692,6 +857,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=55)]
         public LnPmtToIncmPct_Type LnPmtToIncmPct {
+            get {
+                return this.lnPmtToIncmPctField;
+            }
             set {
                 this.lnPmtToIncmPctField = value;
                 this.RaisePropertyChanged("LnPmtToIncmPct");
@@ -700,6 +868,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=56)]
         public InvrInsurCode_Type InvrInsurCode {
+            get {
+                return this.invrInsurCodeField;
+            }
             set {
                 this.invrInsurCodeField = value;
                 this.RaisePropertyChanged("InvrInsurCode");
@@ -708,6 +879,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=57)]
         public InvrPurpCode_Type InvrPurpCode {
+            get {
+                return this.invrPurpCodeField;
+            }
             set {
                 this.invrPurpCodeField = value;
                 this.RaisePropertyChanged("InvrPurpCode");
@@ -716,6 +890,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=58)]
         public ATMCard_Type ATMCard {
+            get {
+                return this.aTMCardField;
+            }
             set {
                 this.aTMCardField = value;
                 this.RaisePropertyChanged("ATMCard");
@@ -724,6 +901,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=59)]
         public MoDebtAmt_Type MoDebtAmt {
+            get {
+                return this.moDebtAmtField;
+            }
             set {
                 this.moDebtAmtField = value;
                 this.RaisePropertyChanged("MoDebtAmt");
@@ -732,6 +912,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=60)]
         public MinBilAmt_Type MinBilAmt {
+            get {
+                return this.minBilAmtField;
+            }
             set {
                 this.minBilAmtField = value;
                 this.RaisePropertyChanged("MinBilAmt");
@@ -740,6 +923,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=61)]
         public MoIncmAmt_Type MoIncmAmt {
+            get {
+                return this.moIncmAmtField;
+            }
             set {
                 this.moIncmAmtField = value;
                 this.RaisePropertyChanged("MoIncmAmt");
@@ -748,6 +934,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=62)]
         public NumBorw_Type NumBorw {
+            get {
+                return this.numBorwField;
+            }
             set {
                 this.numBorwField = value;
                 this.RaisePropertyChanged("NumBorw");
@@ -756,6 +945,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=63)]
         public PrtcpCode_Type PrtcpCode {
+            get {
+                return this.prtcpCodeField;
+            }
             set {
                 this.prtcpCodeField = value;
                 this.RaisePropertyChanged("PrtcpCode");
@@ -764,6 +956,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=64)]
         public PrtcpAcctId_Type PrtcpAcctId {
+            get {
+                return this.prtcpAcctIdField;
+            }
             set {
                 this.prtcpAcctIdField = value;
                 this.RaisePropertyChanged("PrtcpAcctId");
@@ -772,6 +967,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=65)]
         public PrtcpAcctType_Type PrtcpAcctType {
+            get {
+                return this.prtcpAcctTypeField;
+            }
             set {
                 this.prtcpAcctTypeField = value;
                 this.RaisePropertyChanged("PrtcpAcctType");
@@ -780,6 +978,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=66)]
         public TotDebtPct_Type TotDebtPct {
+            get {
+                return this.totDebtPctField;
+            }
             set {
                 this.totDebtPctField = value;
                 this.RaisePropertyChanged("TotDebtPct");
@@ -788,6 +989,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=67)]
         public TotOtherDebtAmt_Type TotOtherDebtAmt {
+            get {
+                return this.totOtherDebtAmtField;
+            }
             set {
                 this.totOtherDebtAmtField = value;
                 this.RaisePropertyChanged("TotOtherDebtAmt");
@@ -800,6 +1004,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(Order=68)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
                 this.RaisePropertyChanged("Ver_2");
@@ -811,6 +1018,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(IsNullable=true, Order=69)]
         public EndorNum_Type EndorNum {
+            get {
+                return this.endorNumField;
+            }
             set {
                 this.endorNumField = value;
                 this.RaisePropertyChanged("EndorNum");
@@ -819,6 +1029,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=70)]
         public CrBureauRptCode_Type CrBureauRptCode {
+            get {
+                return this.crBureauRptCodeField;
+            }
             set {
                 this.crBureauRptCodeField = value;
                 this.RaisePropertyChanged("CrBureauRptCode");
@@ -827,6 +1040,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=71)]
         public FirstStmtFeeCode_Type FirstStmtFeeCode {
+            get {
+                return this.firstStmtFeeCodeField;
+            }
             set {
                 this.firstStmtFeeCodeField = value;
                 this.RaisePropertyChanged("FirstStmtFeeCode");
@@ -835,6 +1051,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(IsNullable=true, Order=72)]
         public FirstStmtDt_Type FirstStmtDt {
+            get {
+                return this.firstStmtDtField;
+            }
             set {
                 this.firstStmtDtField = value;
                 this.RaisePropertyChanged("FirstStmtDt");
@@ -847,6 +1066,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(Order=73)]
         public PrePmtPenInfoRec_CType PrePmtPenInfoRec {
+            get {
+                return this.prePmtPenInfoRecField;
+            }
             set {
                 this.prePmtPenInfoRecField = value;
                 this.RaisePropertyChanged("PrePmtPenInfoRec");
@@ -861,6 +1083,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         [XmlArray(Order=74)]
         [XmlArrayItem("LnGuarInfoRec", IsNullable=false)]
         public LnGuarInfoRec_CType[] LnGuarArray {
+            get {
+                return this.lnGuarArrayField;
+            }
             set {
                 this.lnGuarArrayField = value;
                 this.RaisePropertyChanged("LnGuarArray");
@@ -869,6 +1094,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=75)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
                 this.RaisePropertyChanged("Ver_3");
@@ -882,6 +1110,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         [XmlArray(Order=76)]
         [XmlArrayItem("AllowTrnActInfo", IsNullable=false)]
         public AllowTrnActInfo_CType[] AllowTrnActArray {
+            get {
+                return this.allowTrnActArrayField;
+            }
             set {
                 this.allowTrnActArrayField = value;
                 this.RaisePropertyChanged("AllowTrnActArray");
@@ -894,6 +1125,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(IsNullable=true, Order=77)]
         public LangType_Type LangType {
+            get {
+                return this.langTypeField;
+            }
             set {
                 this.langTypeField = value;
                 this.RaisePropertyChanged("LangType");
@@ -902,6 +1136,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=78)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
                 this.RaisePropertyChanged("Ver_4");
@@ -914,6 +1151,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(Order=79)]
         public BorwDebtIncmPct_Type BorwDebtIncmPct {
+            get {
+                return this.borwDebtIncmPctField;
+            }
             set {
                 this.borwDebtIncmPctField = value;
                 this.RaisePropertyChanged("BorwDebtIncmPct");
@@ -922,6 +1162,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=80)]
         public CoBorwDebtIncmPct_Type CoBorwDebtIncmPct {
+            get {
+                return this.coBorwDebtIncmPctField;
+            }
             set {
                 this.coBorwDebtIncmPctField = value;
                 this.RaisePropertyChanged("CoBorwDebtIncmPct");
@@ -930,6 +1173,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=81)]
         public BorwLiqAssetAmt_Type BorwLiqAssetAmt {
+            get {
+                return this.borwLiqAssetAmtField;
+            }
             set {
                 this.borwLiqAssetAmtField = value;
                 this.RaisePropertyChanged("BorwLiqAssetAmt");
@@ -938,6 +1184,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=82)]
         public NetWorth_Type NetWorth {
+            get {
+                return this.netWorthField;
+            }
             set {
                 this.netWorthField = value;
                 this.RaisePropertyChanged("NetWorth");
@@ -946,6 +1195,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=83)]
         public StressRateCode_Type StressRateCode {
+            get {
+                return this.stressRateCodeField;
+            }
             set {
                 this.stressRateCodeField = value;
                 this.RaisePropertyChanged("StressRateCode");
@@ -954,6 +1206,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=84)]
         public StressRateDt_Type StressRateDt {
+            get {
+                return this.stressRateDtField;
+            }
             set {
                 this.stressRateDtField = value;
                 this.RaisePropertyChanged("StressRateDt");
@@ -966,6 +1221,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(Order=85)]
         public Ver_5_CType Ver_5 {
+            get {
+                return this.ver_5Field;
+            }
             set {
                 this.ver_5Field = value;
                 this.RaisePropertyChanged("Ver_5");
@@ -974,6 +1232,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=86)]
         public SecdCrScoreId_Type SecdCrScoreId {
+            get {
+                return this.secdCrScoreIdField;
+            }
             set {
                 this.secdCrScoreIdField = value;
                 this.RaisePropertyChanged("SecdCrScoreId");
@@ -982,6 +1243,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=87)]
         public Ver_6_CType Ver_6 {
+            get {
+                return this.ver_6Field;
+            }
             set {
                 this.ver_6Field = value;
                 this.RaisePropertyChanged("Ver_6");
@@ -990,6 +1254,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=88)]
         public CurApprLTVRatio_Type CurApprLTVRatio {
+            get {
+                return this.curApprLTVRatioField;
+            }
             set {
                 this.curApprLTVRatioField = value;
                 this.RaisePropertyChanged("CurApprLTVRatio");
@@ -998,6 +1265,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=89)]
         public Ver_7_CType Ver_7 {
+            get {
+                return this.ver_7Field;
+            }
             set {
                 this.ver_7Field = value;
                 this.RaisePropertyChanged("Ver_7");
@@ -1010,6 +1280,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(Order=90)]
         public PrePmtPenBillDt_Type PrePmtPenBillDt {
+            get {
+                return this.prePmtPenBillDtField;
+            }
             set {
                 this.prePmtPenBillDtField = value;
                 this.RaisePropertyChanged("PrePmtPenBillDt");
@@ -1018,6 +1291,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=91)]
         public PrePmtPenDueDt_Type PrePmtPenDueDt {
+            get {
+                return this.prePmtPenDueDtField;
+            }
             set {
                 this.prePmtPenDueDtField = value;
                 this.RaisePropertyChanged("PrePmtPenDueDt");
@@ -1026,6 +1302,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=92)]
         public InvrPropType_Type InvrPropType {
+            get {
+                return this.invrPropTypeField;
+            }
             set {
                 this.invrPropTypeField = value;
                 this.RaisePropertyChanged("InvrPropType");
@@ -1034,6 +1313,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=93)]
         public Ver_8_CType Ver_8 {
+            get {
+                return this.ver_8Field;
+            }
             set {
                 this.ver_8Field = value;
                 this.RaisePropertyChanged("Ver_8");
@@ -1046,6 +1328,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlElement(Order=94)]
         public NetWorthAmt_Type NetWorthAmt {
+            get {
+                return this.netWorthAmtField;
+            }
             set {
                 this.netWorthAmtField = value;
                 this.RaisePropertyChanged("NetWorthAmt");
@@ -1054,6 +1339,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         
         [XmlElement(Order=95)]
         public Ver_9_CType Ver_9 {
+            get {
+                return this.ver_9Field;
+            }
             set {
                 this.ver_9Field = value;
                 this.RaisePropertyChanged("Ver_9");
@@ -1067,6 +1355,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
         /// </summary>
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=96)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");

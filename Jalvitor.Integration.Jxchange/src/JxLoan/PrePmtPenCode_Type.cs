@@ -17,22 +17,31 @@ namespace Jalvitor.Integration.Jxchange.JxLoan {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
-
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
-
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
-
+                this.valueField = value;
             }
         }
 

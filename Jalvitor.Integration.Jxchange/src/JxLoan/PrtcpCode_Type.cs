@@ -21,6 +21,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
@@ -28,6 +31,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
@@ -39,6 +45,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }

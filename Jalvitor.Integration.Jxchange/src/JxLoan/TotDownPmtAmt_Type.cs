@@ -15,6 +15,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -24,6 +28,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -33,6 +41,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;

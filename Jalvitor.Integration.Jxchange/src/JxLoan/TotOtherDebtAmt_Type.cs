@@ -22,6 +22,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
@@ -29,6 +32,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
@@ -40,6 +46,9 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlText()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
