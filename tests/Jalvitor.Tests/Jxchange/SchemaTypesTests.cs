@@ -1,8 +1,11 @@
+using System;
 using System.IO;
 using System.Xml.Serialization;
 using Jalvitor.Integration.Jxchange.JxCustomer;
 using Xunit;
+using Deposit = Jalvitor.Integration.Jxchange.JxDeposit;
 using Inquiry = Jalvitor.Integration.Jxchange.JxInquiry;
+using Loan = Jalvitor.Integration.Jxchange.JxLoan;
 
 namespace Jalvitor.Tests.Jxchange
 {
@@ -12,7 +15,12 @@ namespace Jalvitor.Tests.Jxchange
 
         private static string RoundTrip<T>(string xml)
         {
-            var serializer = new XmlSerializer(typeof(T), new XmlRootAttribute("R") { Namespace = Tpg });
+            return RoundTrip(typeof(T), xml);
+        }
+
+        private static string RoundTrip(Type type, string xml)
+        {
+            var serializer = new XmlSerializer(type, new XmlRootAttribute("R") { Namespace = Tpg });
             object read = serializer.Deserialize(new StringReader(xml));
             var written = new StringWriter();
             serializer.Serialize(written, read);
@@ -33,6 +41,21 @@ namespace Jalvitor.Tests.Jxchange
 
             Assert.Contains(" Rstr=\"ReadOnly\"", written);
             Assert.Contains(">011000015</R>", written);
+        }
+
+        [Theory]
+        [InlineData(typeof(Inquiry.DepHistSrchRec_CType), "<TrnStat>Posted</TrnStat>")]
+        [InlineData(typeof(Inquiry.LnHistSrchRec_CType), "<TrnStat>Posted</TrnStat>")]
+        [InlineData(typeof(Inquiry.SafeDepHistSrchRec_CType), "<TrnStat>Posted</TrnStat>")]
+        [InlineData(typeof(Inquiry.CrBurInfo_CType), "<ECOACode Rstr=\"ReadOnly\">I</ECOACode>")]
+        [InlineData(typeof(Inquiry.TrckAcctInfo_CType), "<BrCode Rstr=\"ReadOnly\">0042</BrCode>")]
+        [InlineData(typeof(Inquiry.LtrOfCrInqRec_CType), "<LOCAmt Rstr=\"ReadOnly\">2500.5</LOCAmt>")]
+        [InlineData(typeof(Inquiry.ResLnAppRgtrInfo_CType), "<DecOffc Rstr=\"ReadOnly\">JD</DecOffc>")]
+        [InlineData(typeof(Deposit.LnRateInfo_CType), "<UseRateCarryOvrs Rstr=\"ReadOnly\">Y</UseRateCarryOvrs>")]
+        [InlineData(typeof(Loan.LnAcctInfo_CType), "<WatchListCode Rstr=\"ReadOnly\">W1</WatchListCode>")]
+        public void A_record_read_from_a_reply_is_written_back_with_its_values(Type record, string element)
+        {
+            Assert.Contains(element, RoundTrip(record, "<R xmlns=\"" + Tpg + "\">" + element + "</R>"));
         }
     }
 }
