@@ -47,38 +47,38 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
         public HldMailCode_Type HldMailCode {
-            get;
-            set;
+            get { return this.hldMailCodeField; }
+            set { this.hldMailCodeField = value; this.RaisePropertyChanged("HldMailCode"); }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
         public RepoBlkId_Type RepoBlkId {
-            get;
-            set;
+            get { return this.repoBlkIdField; }
+            set { this.repoBlkIdField = value; this.RaisePropertyChanged("RepoBlkId"); }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
         public AcctLvlSecCode_Type AcctLvlSecCode {
-            get;
-            set;
+            get { return this.acctLvlSecCodeField; }
+            set { this.acctLvlSecCodeField = value; this.RaisePropertyChanged("AcctLvlSecCode"); }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
         public SrcFundsCode_Type SrcFundsCode {
-            get;
-            set;
+            get { return this.srcFundsCodeField; }
+            set { this.srcFundsCodeField = value; this.RaisePropertyChanged("SrcFundsCode"); }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
         public PenCode_Type PenCode {
-            get;
-            set;
+            get { return this.penCodeField; }
+            set { this.penCodeField = value; this.RaisePropertyChanged("PenCode"); }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
         public PaperLessCode_Type PaperLessCode {
-            get;
-            set;
+            get { return this.paperLessCodeField; }
+            set { this.paperLessCodeField = value; this.RaisePropertyChanged("PaperLessCode"); }
         }
         
         /// <summary>
@@ -88,8 +88,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=6)]
         [System.Xml.Serialization.XmlArrayItemAttribute("UserDefInfo", IsNullable=false)]
         public UserDefInfo_CType[] UserDefInfoArray {
-            get;
-            set;
+            get { return this.userDefInfoArrayField; }
+            set { this.userDefInfoArrayField = value; this.RaisePropertyChanged("UserDefInfoArray"); }
         }
         
         /// <summary>
@@ -98,14 +98,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_1_CType Ver_1 {
-            get;
-            set;
+            get { return this.ver_1Field; }
+            set { this.ver_1Field = value; this.RaisePropertyChanged("Ver_1"); }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
         public PrtIntNotCode_Type PrtIntNotCode {
-            get;
-            set;
+            get { return this.prtIntNotCodeField; }
+            set { this.prtIntNotCodeField = value; this.RaisePropertyChanged("PrtIntNotCode"); }
         }
         
         /// <summary>
@@ -113,20 +113,20 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public Ver_2_CType Ver_2 {
-            get;
-            set;
+            get { return this.ver_2Field; }
+            set { this.ver_2Field = value; this.RaisePropertyChanged("Ver_2"); }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10, IsNullable=true)]
         public LangType_Type LangType {
-            get;
-            set;
+            get { return this.langTypeField; }
+            set { this.langTypeField = value; this.RaisePropertyChanged("LangType"); }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public Ver_3_CType Ver_3 {
-            get;
-            set;
+            get { return this.ver_3Field; }
+            set { this.ver_3Field = value; this.RaisePropertyChanged("Ver_3"); }
         }
         
         /// <summary>
@@ -135,14 +135,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=12)]
         public System.Xml.XmlElement[] Any {
-            get;
-            set;
+            get { return this.anyField; }
+            set { this.anyField = value; this.RaisePropertyChanged("Any"); }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
-            // Nothing in this type calls this; the auto-properties change values without notifying
-            // listeners.
             if (PropertyChanged != null)
             {
                 this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));

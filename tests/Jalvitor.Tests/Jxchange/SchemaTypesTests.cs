@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 using Jalvitor.Integration.Jxchange.JxCustomer;
@@ -56,6 +57,18 @@ namespace Jalvitor.Tests.Jxchange
         public void A_record_read_from_a_reply_is_written_back_with_its_values(Type record, string element)
         {
             Assert.Contains(element, RoundTrip(record, "<R xmlns=\"" + Tpg + "\">" + element + "</R>"));
+        }
+
+        [Fact]
+        public void Setting_a_time_deposit_account_info_property_notifies_a_subscriber()
+        {
+            var changed = new List<string>();
+            var timeDep = new TimeDepAcctInfo_CType();
+            timeDep.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+
+            timeDep.PenCode = new PenCode_Type();
+
+            Assert.Equal(new[] { "PenCode" }, changed);
         }
     }
 }
