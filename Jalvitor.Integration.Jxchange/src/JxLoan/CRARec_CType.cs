@@ -69,77 +69,77 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 0)]
         public CRAStateCode_Type CRAStateCode
         {
-            get;
-            set;
+            get { return this.cRAStateCodeField; }
+            set { this.cRAStateCodeField = value; this.RaisePropertyChanged("CRAStateCode"); }
         }
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
         public CRAStateDesc_Type CRAStateDesc
         {
-            get;
-            set;
+            get { return this.cRAStateDescField; }
+            set { this.cRAStateDescField = value; this.RaisePropertyChanged("CRAStateDesc"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
         public CRACountyCode_Type CRACountyCode
         {
-            get;
-            set;
+            get { return this.cRACountyCodeField; }
+            set { this.cRACountyCodeField = value; this.RaisePropertyChanged("CRACountyCode"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
         public CRACountyDesc_Type CRACountyDesc
         {
-            get;
-            set;
+            get { return this.cRACountyDescField; }
+            set { this.cRACountyDescField = value; this.RaisePropertyChanged("CRACountyDesc"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
         public CRACenTract_Type CRACenTract
         {
-            get;
-            set;
+            get { return this.cRACenTractField; }
+            set { this.cRACenTractField = value; this.RaisePropertyChanged("CRACenTract"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
         public CRASMSACode_Type CRASMSACode
         {
-            get;
-            set;
+            get { return this.cRASMSACodeField; }
+            set { this.cRASMSACodeField = value; this.RaisePropertyChanged("CRASMSACode"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 6)]
         public CRASMSADesc_Type CRASMSADesc
         {
-            get;
-            set;
+            get { return this.cRASMSADescField; }
+            set { this.cRASMSADescField = value; this.RaisePropertyChanged("CRASMSADesc"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 7)]
         public CRALoc_Type CRALoc
         {
-            get;
-            set;
+            get { return this.cRALocField; }
+            set { this.cRALocField = value; this.RaisePropertyChanged("CRALoc"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 8)]
         public CRAIncmLvl_Type CRAIncmLvl
         {
-            get;
-            set;
+            get { return this.cRAIncmLvlField; }
+            set { this.cRAIncmLvlField = value; this.RaisePropertyChanged("CRAIncmLvl"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 9)]
         public CRAMilitaryCode_Type CRAMilitaryCode
         {
-            get;
-            set;
+            get { return this.cRAMilitaryCodeField; }
+            set { this.cRAMilitaryCodeField = value; this.RaisePropertyChanged("CRAMilitaryCode"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 10)]
         public CRAMilitaryDesc_Type CRAMilitaryDesc
         {
-            get;
-            set;
+            get { return this.cRAMilitaryDescField; }
+            set { this.cRAMilitaryDescField = value; this.RaisePropertyChanged("CRAMilitaryDesc"); }
         }
 
         /// <summary>
@@ -149,78 +149,78 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
         public Ver_1_CType Ver_1
         {
-            get;
-            set;
+            get { return this.ver_1Field; }
+            set { this.ver_1Field = value; this.RaisePropertyChanged("Ver_1"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 12)]
         public CRACode_Type CRACode
         {
-            get;
-            set;
+            get { return this.cRACodeField; }
+            set { this.cRACodeField = value; this.RaisePropertyChanged("CRACode"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 13)]
         public CRADesc_Type CRADesc
         {
-            get;
-            set;
+            get { return this.cRADescField; }
+            set { this.cRADescField = value; this.RaisePropertyChanged("CRADesc"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 14)]
         public CRAAnnIncmAmt_Type CRAAnnIncmAmt
         {
-            get;
-            set;
+            get { return this.cRAAnnIncmAmtField; }
+            set { this.cRAAnnIncmAmtField = value; this.RaisePropertyChanged("CRAAnnIncmAmt"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 15)]
         public CRAOrigLocCode_Type CRAOrigLocCode
         {
-            get;
-            set;
+            get { return this.cRAOrigLocCodeField; }
+            set { this.cRAOrigLocCodeField = value; this.RaisePropertyChanged("CRAOrigLocCode"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 16)]
         public CRAOrigLocDesc_Type CRAOrigLocDesc
         {
-            get;
-            set;
+            get { return this.cRAOrigLocDescField; }
+            set { this.cRAOrigLocDescField = value; this.RaisePropertyChanged("CRAOrigLocDesc"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 17)]
         public CRAOrigBal_Type CRAOrigBal
         {
-            get;
-            set;
+            get { return this.cRAOrigBalField; }
+            set { this.cRAOrigBalField = value; this.RaisePropertyChanged("CRAOrigBal"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 18)]
         public CRAAnnIncmAboveMil_Type CRAAnnIncmAboveMil
         {
-            get;
-            set;
+            get { return this.cRAAnnIncmAboveMilField; }
+            set { this.cRAAnnIncmAboveMilField = value; this.RaisePropertyChanged("CRAAnnIncmAboveMil"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 19)]
         public CRAPurchaseLn_Type CRAPurchaseLn
         {
-            get;
-            set;
+            get { return this.cRAPurchaseLnField; }
+            set { this.cRAPurchaseLnField = value; this.RaisePropertyChanged("CRAPurchaseLn"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 20)]
         public CRAId_Type CRAId
         {
-            get;
-            set;
+            get { return this.cRAIdField; }
+            set { this.cRAIdField = value; this.RaisePropertyChanged("CRAId"); }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 21)]
         public CRAOrigRenDt_Type CRAOrigRenDt
         {
-            get;
-            set;
+            get { return this.cRAOrigRenDtField; }
+            set { this.cRAOrigRenDtField = value; this.RaisePropertyChanged("CRAOrigRenDt"); }
         }
 
         /// <summary>
@@ -230,8 +230,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlElementAttribute(Order = 22)]
         public Ver_2_CType Ver_2
         {
-            get;
-            set;
+            get { return this.ver_2Field; }
+            set { this.ver_2Field = value; this.RaisePropertyChanged("Ver_2"); }
         }
 
         /// <summary>
@@ -242,8 +242,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 23)]
         public System.Xml.XmlElement[] Any
         {
-            get;
-            set;
+            get { return this.anyField; }
+            set { this.anyField = value; this.RaisePropertyChanged("Any"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -284,15 +284,15 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         /// <summary>
@@ -301,8 +301,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -338,22 +338,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -385,22 +385,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -432,22 +432,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -481,15 +481,15 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         /// <summary>
@@ -499,8 +499,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -536,22 +536,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -583,22 +583,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -630,22 +630,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -677,22 +677,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -724,22 +724,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -771,22 +771,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -818,22 +818,22 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            get;
-            set;
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            get;
-            set;
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            get;
-            set;
+            get { return this.valueField; }
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

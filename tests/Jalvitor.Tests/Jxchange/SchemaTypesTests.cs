@@ -60,15 +60,18 @@ namespace Jalvitor.Tests.Jxchange
         }
 
         [Fact]
-        public void Setting_a_time_deposit_account_info_property_notifies_a_subscriber()
+        public void Setting_a_time_deposit_or_CRA_record_property_notifies_a_subscriber()
         {
             var changed = new List<string>();
             var timeDep = new TimeDepAcctInfo_CType();
+            var craRec = new Loan.CRARec_CType();
             timeDep.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+            craRec.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
 
             timeDep.PenCode = new PenCode_Type();
+            craRec.CRAStateCode = new Loan.CRAStateCode_Type();
 
-            Assert.Equal(new[] { "PenCode" }, changed);
+            Assert.Equal(new[] { "PenCode", "CRAStateCode" }, changed);
         }
     }
 }
