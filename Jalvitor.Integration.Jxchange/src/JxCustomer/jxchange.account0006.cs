@@ -1,7 +1,6 @@
 namespace Jalvitor.Integration.Jxchange.JxCustomer {
     /// <summary>
-    /// One customer row returned by a customer search. The properties are write-only, so a caller
-    /// can set values and serialize them but cannot read them back through this type.
+    /// One customer row returned by a customer search.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
