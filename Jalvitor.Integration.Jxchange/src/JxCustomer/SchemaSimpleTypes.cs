@@ -9,10 +9,6 @@ using System.Xml.Serialization;
 namespace Jalvitor.Integration.Jxchange.JxCustomer
 {
 
-    /// <summary>
-    /// This wrapper stores its text as an int, so numeric formatting applies. Text "011000015"
-    /// reads as 11000015 and is written back as "11000015", with the leading zero gone.
-    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     [System.SerializableAttribute()]
     public sealed class ACHCrRtNum_Type : object, System.ComponentModel.INotifyPropertyChanged {
@@ -21,7 +17,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         private string rstrField;
         
-        private int valueField;
+        private string valueField;
 
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
@@ -37,12 +33,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
         
-        /// <summary>
-        /// Empty or non-numeric text in this element makes XmlSerializer throw while reading the
-        /// whole message. An unset instance writes "0", because an int cannot be null.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get { return this.valueField; }
             set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }

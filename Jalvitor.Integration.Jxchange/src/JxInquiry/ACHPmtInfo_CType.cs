@@ -22,10 +22,6 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         private ACHCrName_Type aCHCrNameField;
         
-        /// <summary>
-        /// The credit routing number is an int-valued type, so its text must parse as a 32-bit
-        /// integer.
-        /// </summary>
         private ACHCrRtNum_Type aCHCrRtNumField;
         
         private ACHDrAcctId_Type aCHDrAcctIdField;

@@ -387,10 +387,6 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
             set { this.aCHCrNameField = value; this.RaisePropertyChanged("ACHCrName"); }
         }
         
-        /// <summary>
-        /// The credit routing-number wrapper carries an int Value, unlike the account and name
-        /// wrappers, which carry strings.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
         public ACHCrRtNum_Type ACHCrRtNum {
             get { return this.aCHCrRtNumField; }
@@ -770,10 +766,6 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         }
     }
     
-    /// <summary>
-    /// This wrapper stores its text as an int, so numeric formatting applies. Text "011000015"
-    /// reads as 11000015 and is written back as "11000015", with the leading zero gone.
-    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     [System.SerializableAttribute()]
     public sealed class ACHCrRtNum_Type : object, System.ComponentModel.INotifyPropertyChanged {
@@ -782,7 +774,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         
         private string rstrField;
         
-        private int valueField;
+        private string valueField;
 
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
@@ -798,12 +790,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
             set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
         
-        /// <summary>
-        /// Empty or non-numeric text in this element makes XmlSerializer throw while reading the
-        /// whole message. An unset instance writes "0", because an int cannot be null.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get { return this.valueField; }
             set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }

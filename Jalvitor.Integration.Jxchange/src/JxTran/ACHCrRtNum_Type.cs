@@ -4,9 +4,6 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
     using System.Xml.Serialization;
     
     
-    /// <summary>
-    /// Credit-side routing number; the text must parse as an Int32 or reading the element fails.
-    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class ACHCrRtNum_Type {
         
@@ -14,7 +11,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         private string rstrField;
         
-        private int valueField;
+        private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
@@ -36,12 +33,8 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
             }
         }
         
-        /// <summary>
-        /// A missing value cannot be told apart from 0 here, and the int is written without any
-        /// leading zeros.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get {
                 return this.valueField;
             }

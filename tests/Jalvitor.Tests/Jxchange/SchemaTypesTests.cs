@@ -73,5 +73,15 @@ namespace Jalvitor.Tests.Jxchange
 
             Assert.Equal(new[] { "PenCode", "CRAStateCode" }, changed);
         }
+
+        [Fact]
+        public void An_ACH_credit_routing_number_keeps_its_leading_zero()
+        {
+            string inquiry = RoundTrip<Inquiry.ACHCrRtNum_Type>("<R xmlns=\"" + Tpg + "\" Rstr=\"ReadOnly\">011000015</R>");
+
+            Assert.Contains(" Rstr=\"ReadOnly\"", inquiry);
+            Assert.Contains(">011000015</R>", inquiry);
+            Assert.Contains(">011000015</R>", RoundTrip<Loan.ACHCrRtNum_Type>("<R xmlns=\"" + Tpg + "\">011000015</R>"));
+        }
     }
 }
