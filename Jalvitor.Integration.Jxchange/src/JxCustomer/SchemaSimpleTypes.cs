@@ -96,8 +96,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
     }
 
     /// <summary>
-    /// String wrapper for the debit account identifier. Leading zeros are preserved, unlike in the
-    /// int-based routing-number wrapper.
+    /// String wrapper for the debit account identifier. Leading zeros are preserved.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     [System.SerializableAttribute()]
@@ -241,9 +240,6 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         }
     }
 
-    /// <summary>
-    /// Same shape as the string wrappers, except that the text is parsed as an int.
-    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class ACHDrRtNum_Type {
         
@@ -251,7 +247,7 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         private string rstrField;
         
-        private int valueField;
+        private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
@@ -273,13 +269,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             }
         }
         
-        /// <summary>
-        /// Text that is not a valid Int32 makes deserialization throw. An element with no text can
-        /// throw too, and a missing value is never null but reads as 0. Leading zeros in the text
-        /// are not kept on output.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get {
                 return this.valueField;
             }

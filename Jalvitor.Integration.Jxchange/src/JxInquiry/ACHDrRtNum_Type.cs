@@ -13,30 +13,27 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         private string rstrField;
         
-        /// <summary>
-        /// An int, so the text is read and written as a number, not kept as a string.
-        /// </summary>
-        private int valueField;
+        private string valueField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set {
-            }
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set {
-            }
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
-            set {
-            }
+        public string Value {
+            get { return this.valueField; }
+            set { this.valueField = value; }
         }
     }
 }

@@ -28,10 +28,6 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         
         private ACHDrName_Type aCHDrNameField;
         
-        /// <summary>
-        /// The debit routing number is an int-valued type, so its text must parse as a 32-bit
-        /// integer.
-        /// </summary>
         private ACHDrRtNum_Type aCHDrRtNumField;
         
         private ACHSendPreNoteCode_Type aCHSendPreNoteCodeField;

@@ -813,8 +813,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
     }
     
     /// <summary>
-    /// String wrapper for the debit account identifier. Leading zeros are preserved, unlike in the
-    /// int-based routing-number wrapper.
+    /// String wrapper for the debit account identifier. Leading zeros are preserved.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     [System.SerializableAttribute()]

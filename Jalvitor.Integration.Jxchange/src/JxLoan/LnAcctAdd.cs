@@ -87,10 +87,6 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         }
     }
     
-    /// <summary>
-    /// Same shape as the other wrappers, except that the text content is typed as int rather than
-    /// string.
-    /// </summary>
     [SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class ACHDrRtNum_Type : System.ComponentModel.INotifyPropertyChanged {
@@ -99,10 +95,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         
         private string rstrField;
         
-        /// <summary>
-        /// The int default is 0, so an instance never set still serializes a 0 as its text.
-        /// </summary>
-        private int valueField;
+        private string valueField;
         
         [XmlAttributeAttribute()]
         public string JHANull {
@@ -128,12 +121,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
             }
         }
         
-        /// <summary>
-        /// Incoming text must parse as an XML integer, or deserialization fails. Formatting is not
-        /// kept: text "012" reads in as 12 and is written back as "12".
-        /// </summary>
         [XmlTextAttribute()]
-        public int Value {
+        public string Value {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 return this.valueField;

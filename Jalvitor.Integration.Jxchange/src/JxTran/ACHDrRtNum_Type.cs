@@ -4,9 +4,6 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
     using System.Xml.Serialization;
     
     
-    /// <summary>
-    /// Same shape as the string wrappers, except that the text is parsed as an int.
-    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class ACHDrRtNum_Type {
         
@@ -14,7 +11,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         
         private string rstrField;
         
-        private int valueField;
+        private string valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
@@ -36,13 +33,8 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
             }
         }
         
-        /// <summary>
-        /// Text that is not a valid Int32 makes deserialization throw. An element with no text can
-        /// throw too, and a missing value is never null but reads as 0. Leading zeros in the text
-        /// are not kept on output.
-        /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public int Value {
+        public string Value {
             get {
                 return this.valueField;
             }

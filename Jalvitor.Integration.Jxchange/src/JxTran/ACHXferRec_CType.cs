@@ -159,7 +159,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran {
         }
         
         /// <summary>
-        /// The routing number is wrapped in a class instead of a bare int so it can carry the
+        /// The routing number is wrapped in a class instead of a bare string so it can carry the
         /// JHANull and Rstr attributes alongside the value.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]

@@ -75,13 +75,15 @@ namespace Jalvitor.Tests.Jxchange
         }
 
         [Fact]
-        public void An_ACH_credit_routing_number_keeps_its_leading_zero()
+        public void ACH_credit_and_debit_routing_numbers_keep_their_leading_zero()
         {
             string inquiry = RoundTrip<Inquiry.ACHCrRtNum_Type>("<R xmlns=\"" + Tpg + "\" Rstr=\"ReadOnly\">011000015</R>");
 
             Assert.Contains(" Rstr=\"ReadOnly\"", inquiry);
             Assert.Contains(">011000015</R>", inquiry);
             Assert.Contains(">011000015</R>", RoundTrip<Loan.ACHCrRtNum_Type>("<R xmlns=\"" + Tpg + "\">011000015</R>"));
+            Assert.Contains(">021000021</R>", RoundTrip<Inquiry.ACHDrRtNum_Type>("<R xmlns=\"" + Tpg + "\">021000021</R>"));
+            Assert.Contains(">021000021</R>", RoundTrip<Loan.ACHDrRtNum_Type>("<R xmlns=\"" + Tpg + "\">021000021</R>"));
         }
     }
 }
