@@ -115,14 +115,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             // entry after all payee rows, so it is always last.
             Recipients = new ObservableRangeCollection<SheetListItemObservableModel>(recipients.Select(payee => new SheetListItemObservableModel
             {
-                AccountIcon = LocalizationResourceManager["IconCardLoan"].ToString(),
+                AccountIcon = LocalizationResourceManager["IconCardLoan"]?.ToString(),
                 ItemName = "Buzzy Test",
                 UniqueId = payee.PayeeId
             }))
             {
                 new SheetListItemObservableModel
                 {
-                    AccountIcon = LocalizationResourceManager["IconCardLoan"].ToString(),
+                    AccountIcon = LocalizationResourceManager["IconCardLoan"]?.ToString(),
                     ItemName = "InHouse Loan",
                     UniqueId = "123"
                 }
