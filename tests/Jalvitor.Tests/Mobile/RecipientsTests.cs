@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Messaging;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
@@ -28,7 +29,7 @@ namespace Jalvitor.Tests.Mobile
     /// The bill-pay screens as the app's container and navigation service join them, signed in to
     /// the back end's stand-in: the payees listed, one opened on its details and its payments; a payee edited, and
     /// refused with an empty name; a payee paid through the review (an empty amount refused) and the
-    /// payment found in its history.
+    /// payment found in its history; the recipients sheet naming each payee.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class RecipientsTests : IDisposable
@@ -358,6 +359,20 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("City Power and Light Text", viewModel.SubTitle);
                 return Task.CompletedTask;
             });
+        }
+
+        /// <summary>
+        /// The recipients sheet shows a row for each payee, by its own name, and then its fixed
+        /// in-house loan entry.
+        /// </summary>
+        [Fact]
+        public void The_recipients_sheet_names_each_payee_by_its_own_name()
+        {
+            var sheet = new RecipientsSheetViewModel(null);
+
+            sheet.OnInitialize(new List<Payee> { new Payee { DisplayName = "City Power and Light", PayeeId = 1 }, new Payee { DisplayName = "Metro Water", PayeeId = 2 } });
+
+            Assert.Equal(new[] { "City Power and Light", "Metro Water", "InHouse Loan" }, sheet.Recipients.Select(row => row.ItemName));
         }
 
         private static async Task Until(Func<bool> condition)

@@ -116,7 +116,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             Recipients = new ObservableRangeCollection<SheetListItemObservableModel>(recipients.Select(payee => new SheetListItemObservableModel
             {
                 AccountIcon = LocalizationResourceManager["IconCardLoan"]?.ToString(),
-                ItemName = "Buzzy Test",
+                ItemName = payee.DisplayName,
                 UniqueId = payee.PayeeId
             }))
             {
