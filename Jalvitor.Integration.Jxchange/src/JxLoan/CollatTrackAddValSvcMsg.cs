@@ -71,6 +71,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=0)]
         public MsgRqHdr_CType MsgRqHdr
         {
+            get
+            {
+                return this.msgRqHdrField;
+            }
             set
             {
                 this.msgRqHdrField = value;
@@ -88,6 +92,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlArray(IsNullable=true, Order=1)]
         public ErrOvrRd_CType[] ErrOvrRdInfoArray
         {
+            get
+            {
+                return this.errOvrRdInfoArrayField;
+            }
             set
             {
                 this.errOvrRdInfoArrayField = value;
@@ -98,6 +106,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=2)]
         public AccountId_CType AccountId
         {
+            get
+            {
+                return this.accountIdField;
+            }
             set
             {
                 this.accountIdField = value;
@@ -112,6 +124,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(IsNullable=true, Order=3)]
         public PropCode_Type PropCode
         {
+            get
+            {
+                return this.propCodeField;
+            }
             set
             {
                 this.propCodeField = value;
@@ -122,6 +138,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=4)]
         public RealEstatePropRec_CType RealEstatePropRec
         {
+            get
+            {
+                return this.realEstatePropRecField;
+            }
             set
             {
                 this.realEstatePropRecField = value;
@@ -132,6 +152,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(IsNullable=true, Order=5)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             set
             {
                 this.customField = value;
@@ -142,6 +166,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=6)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
                 this.ver_1Field = value;
@@ -157,6 +185,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=7)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
                 this.anyField = value;
@@ -275,6 +307,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=0)]
         public RateRevStat_Type RateRevStat
         {
+            get
+            {
+                return this.rateRevStatField;
+            }
             set
             {
                 this.rateRevStatField = value;
@@ -285,6 +321,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=1)]
         public RateRevDt_Type RateRevDt
         {
+            get
+            {
+                return this.rateRevDtField;
+            }
             set
             {
                 this.rateRevDtField = value;
@@ -295,6 +335,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=2)]
         public NewRate_Type NewRate
         {
+            get
+            {
+                return this.newRateField;
+            }
             set
             {
                 this.newRateField = value;
@@ -305,6 +349,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=3)]
         public NewRateEffDt_Type NewRateEffDt
         {
+            get
+            {
+                return this.newRateEffDtField;
+            }
             set
             {
                 this.newRateEffDtField = value;
@@ -315,6 +363,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=4)]
         public RevDtRate_Type RevDtRate
         {
+            get
+            {
+                return this.revDtRateField;
+            }
             set
             {
                 this.revDtRateField = value;
@@ -325,6 +377,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=5)]
         public NewPrevRate_Type NewPrevRate
         {
+            get
+            {
+                return this.newPrevRateField;
+            }
             set
             {
                 this.newPrevRateField = value;
@@ -335,6 +391,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=6)]
         public CurIdx_Type CurIdx
         {
+            get
+            {
+                return this.curIdxField;
+            }
             set
             {
                 this.curIdxField = value;
@@ -345,6 +405,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=7)]
         public PrevIdxVal_Type PrevIdxVal
         {
+            get
+            {
+                return this.prevIdxValField;
+            }
             set
             {
                 this.prevIdxValField = value;
@@ -355,6 +419,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=8)]
         public RateRevStatDt_Type RateRevStatDt
         {
+            get
+            {
+                return this.rateRevStatDtField;
+            }
             set
             {
                 this.rateRevStatDtField = value;
@@ -365,6 +433,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=9)]
         public PrtRateChgNotCode_Type PrtRateChgNotCode
         {
+            get
+            {
+                return this.prtRateChgNotCodeField;
+            }
             set
             {
                 this.prtRateChgNotCodeField = value;
@@ -375,6 +447,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=10)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             set
             {
                 this.customField = value;
@@ -385,6 +461,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlElement(Order=11)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
                 this.ver_1Field = value;
@@ -399,6 +479,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=12)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
                 this.anyField = value;
@@ -455,6 +539,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -465,6 +553,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -478,6 +570,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -527,6 +623,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlText()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -575,6 +675,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -585,6 +689,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -600,6 +708,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlText()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -648,6 +760,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -658,6 +774,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -668,6 +788,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlText()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -715,6 +839,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -725,6 +853,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -740,6 +872,10 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         [XmlText(DataType="date")]
         public System.DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
