@@ -2,8 +2,8 @@ using System.Xml.Serialization;
 
 namespace Jalvitor.Integration.Jxchange.JxInquiry {
     /// <summary>
-    /// Serialized as text with two optional attributes. The value is a decimal, so the text must
-    /// parse as one.
+    /// Serialized as text with two optional attributes. The value is a date, so the text must
+    /// parse as one (yyyy-MM-dd).
     /// </summary>
     [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
     public  sealed class NewRateEffDt_Type {
@@ -12,7 +12,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         
         private string rstrField;
         
-        private decimal valueField;
+        private System.DateTime valueField;
         
         /// <summary>
         /// JHANull is written as an attribute on the element, not as a child element.
@@ -38,11 +38,11 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry {
         }
         
         /// <summary>
-        /// A decimal field cannot hold null. An element without text has to be handled through the
-        /// attributes rather than through this value.
+        /// A DateTime field cannot hold null. An element without text has to be handled through the
+        /// attributes rather than through this value. DataType "date" drops the time of day.
         /// </summary>
-        [XmlText()]
-        public decimal Value {
+        [XmlText(DataType = "date")]
+        public System.DateTime Value {
             get {
                 return this.valueField;
             }

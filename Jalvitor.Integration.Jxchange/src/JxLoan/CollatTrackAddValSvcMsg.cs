@@ -657,7 +657,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
     }
     
     /// <summary>
-    /// The decimal Value sits as text alongside the JHANull and Rstr attributes, which follow the
+    /// The date Value sits as text alongside the JHANull and Rstr attributes, which follow the
     /// same rule as in RateRevStat_Type.
     /// </summary>
     [Serializable()]
@@ -668,7 +668,7 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         
         private string rstrField;
         
-        private decimal valueField;
+        private System.DateTime valueField;
 
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
@@ -701,12 +701,11 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
         }
 
         /// <summary>
-        /// Unlike RateRevStatDt_Type, this effective-date value is a decimal, so it travels as a
-        /// plain number and has no date formatting. A change to DateTime would change the XML this
-        /// type writes and accepts.
+        /// As in RateRevStatDt_Type, DataType "date" reads and writes the calendar date in the form
+        /// yyyy-MM-dd, so the time part of the DateTime is dropped on the wire.
         /// </summary>
-        [XmlText()]
-        public decimal Value
+        [XmlText(DataType="date")]
+        public System.DateTime Value
         {
             get
             {
@@ -742,8 +741,8 @@ namespace Jalvitor.Integration.Jxchange.JxLoan
     }
     
     /// <summary>
-    /// Same shape as NewRateEffDt_Type: a decimal text value with optional JHANull and Rstr
-    /// attributes.
+    /// The same optional JHANull and Rstr attributes as NewRateEffDt_Type, but the text value is
+    /// a decimal.
     /// </summary>
     [Serializable()]
     [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]

@@ -85,5 +85,14 @@ namespace Jalvitor.Tests.Jxchange
             Assert.Contains(">021000021</R>", RoundTrip<Inquiry.ACHDrRtNum_Type>("<R xmlns=\"" + Tpg + "\">021000021</R>"));
             Assert.Contains(">021000021</R>", RoundTrip<Loan.ACHDrRtNum_Type>("<R xmlns=\"" + Tpg + "\">021000021</R>"));
         }
+
+        [Fact]
+        public void A_loan_rate_schedule_keeps_its_new_rate_effective_date()
+        {
+            string xml = "<R xmlns=\"" + Tpg + "\"><NewRateEffDt>2024-03-01</NewRateEffDt></R>";
+
+            Assert.Contains(">2024-03-01</NewRateEffDt>", RoundTrip<Loan.LnRateSchedInfoRec_CType>(xml));
+            Assert.Contains(">2024-03-01</NewRateEffDt>", RoundTrip<Inquiry.LnRateSchedInfoRec_CType>(xml));
+        }
     }
 }
