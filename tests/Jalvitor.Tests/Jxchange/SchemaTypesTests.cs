@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Xml.Serialization;
 using Jalvitor.Integration.Jxchange.JxCustomer;
 using Xunit;
@@ -93,6 +95,17 @@ namespace Jalvitor.Tests.Jxchange
 
             Assert.Contains(">2024-03-01</NewRateEffDt>", RoundTrip<Loan.LnRateSchedInfoRec_CType>(xml));
             Assert.Contains(">2024-03-01</NewRateEffDt>", RoundTrip<Inquiry.LnRateSchedInfoRec_CType>(xml));
+        }
+
+        [Fact]
+        public void A_payment_hub_activity_inquiry_carries_its_receipt_id()
+        {
+            var request = new Inquiry.PmtHubUsrActInqRequest { TrnRcptId = new Inquiry.TrnRcptId_Type { Value = "R-1001" } };
+            var converter = TypedMessageConverter.Create(typeof(Inquiry.PmtHubUsrActInqRequest), "PmtHubUsrActInq", new XmlSerializerFormatAttribute());
+
+            string body = converter.ToMessage(request).GetReaderAtBodyContents().ReadOuterXml();
+
+            Assert.Contains(">R-1001</TrnRcptId>", body);
         }
     }
 }
