@@ -22,12 +22,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -38,6 +40,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -54,18 +57,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -90,30 +96,35 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA
         {
+            get { return jHANAField; }
             set { jHANAField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal
         {
+            get { return maskValField; }
             set { maskValField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -134,12 +145,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -150,6 +163,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -166,18 +180,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -194,18 +211,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -222,18 +242,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -250,18 +273,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -297,30 +323,35 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public TermCnt_Type TermCnt
         {
+            get { return termCntField; }
             set { termCntField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public TermUnits_Type TermUnits
         {
+            get { return termUnitsField; }
             set { termUnitsField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public Desc_Type Desc
         {
+            get { return descField; }
             set { descField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public DaysCall_Type DaysCall
         {
+            get { return daysCallField; }
             set { daysCallField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public Ver_1_CType Ver_1
         {
+            get { return ver_1Field; }
             set { ver_1Field = value; }
         }
 
@@ -332,6 +363,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 5)]
         public System.Xml.XmlElement[] Any
         {
+            get { return anyField; }
             set { anyField = value; }
         }
     }
@@ -353,18 +385,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA
         {
+            get { return jHANAField; }
             set { jHANAField = value; }
         }
 
@@ -374,6 +409,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -390,18 +426,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -418,18 +457,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -449,18 +491,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -477,18 +522,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -509,12 +557,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -525,6 +575,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -547,24 +598,28 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA
         {
+            get { return jHANAField; }
             set { jHANAField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -584,18 +639,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -612,18 +670,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -640,18 +701,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -671,12 +735,14 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
@@ -687,6 +753,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public DateTime Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -703,18 +770,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get { return jHANullField; }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get { return valueField; }
             set { valueField = value; }
         }
     }
@@ -859,18 +929,21 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public AcctId_Type AcctId
         {
+            get { return acctIdField; }
             set { acctIdField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public AcctType_Type AcctType
         {
+            get { return acctTypeField; }
             set { acctTypeField = value; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public Ver_1_CType Ver_1
         {
+            get { return ver_1Field; }
             set { ver_1Field = value; }
         }
 
@@ -881,6 +954,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 3)]
         public System.Xml.XmlElement[] Any
         {
+            get { return anyField; }
             set { anyField = value; }
         }
 
@@ -891,6 +965,7 @@ namespace Jalvitor.Integration.Jxchange.JxInquiry
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get { return rstrField; }
             set { rstrField = value; }
         }
     }
